@@ -1,0 +1,9 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+[assembly: AssemblyTitle("aimportarproprietariofacecprocedimento")]
+[assembly: AssemblyDescription("aimportarproprietariofacecprocedimento")]
+[assembly: AssemblyProduct("aimportarproprietariofacecprocedimento")]
+[assembly: CLSCompliant(true)]
+[assembly: ComVisible(false)]

@@ -1,0 +1,255 @@
+using GeneXus.Application;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+using System.Data;
+using System.Threading;
+namespace GeneXus.Programs
+{
+	public class pgsp078 : GXProcedure
+	{
+		public pgsp078( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("MultiAcervo");
+		}
+
+		public pgsp078( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( string aP0_TxtEntrada ,
+                          string aP1_FmiTipTratamentoCaixaAlta ,
+                          out string aP2_TxtSaida )
+		{
+			this.AV8TxtEntrada = aP0_TxtEntrada;
+			this.AV9FmiTipTratamentoCaixaAlta = aP1_FmiTipTratamentoCaixaAlta;
+			this.AV10TxtSaida = "" ;
+			initialize();
+			executePrivate();
+			aP2_TxtSaida=this.AV10TxtSaida;
+		}
+
+		public string executeUdp( string aP0_TxtEntrada ,
+                                 string aP1_FmiTipTratamentoCaixaAlta )
+		{
+			execute(aP0_TxtEntrada, aP1_FmiTipTratamentoCaixaAlta, out aP2_TxtSaida);
+			return AV10TxtSaida ;
+		}
+
+		public void executeSubmit( string aP0_TxtEntrada ,
+                                 string aP1_FmiTipTratamentoCaixaAlta ,
+                                 out string aP2_TxtSaida )
+		{
+			pgsp078 objpgsp078;
+			objpgsp078 = new pgsp078();
+			objpgsp078.AV8TxtEntrada = aP0_TxtEntrada;
+			objpgsp078.AV9FmiTipTratamentoCaixaAlta = aP1_FmiTipTratamentoCaixaAlta;
+			objpgsp078.AV10TxtSaida = "" ;
+			objpgsp078.context.SetSubmitInitialConfig(context);
+			objpgsp078.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpgsp078);
+			aP2_TxtSaida=this.AV10TxtSaida;
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((pgsp078)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("Design", e);
+				throw e;
+			}
+		}
+
+		/// <summary>
+		/// Formats AV8TxtEntrada by rule code AV9FmiTipTratamentoCaixaAlta. Any code other than "2"
+		/// to "6" returns the input unchanged.
+		/// </summary>
+		void executePrivate( )
+		{
+			AV10TxtSaida = AV8TxtEntrada;
+			if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "1") == 0 )
+			{
+				AV10TxtSaida = AV8TxtEntrada;
+			}
+			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "2") == 0 )
+			{
+				AV10TxtSaida = StringUtil.Upper( AV8TxtEntrada);
+			}
+			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "3") == 0 )
+			{
+				// Rule 3 upper-cases the first word only. The length is taken after trimming, so
+				// leading spaces shift the word boundary.
+				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada)));
+				AV13i = 1;
+				while ( AV13i <= AV11Tam )
+				{
+					AV15Caracter = StringUtil.Substring( AV8TxtEntrada, AV13i, 1);
+					if ( String.IsNullOrEmpty(StringUtil.RTrim( AV15Caracter)) )
+					{
+						AV14iFimPalavra = (short)(AV13i-1);
+						AV16iResto = AV13i;
+						AV17QtdResto = (short)(AV11Tam-AV14iFimPalavra);
+						// Setting the index to the end stops the loop at the first blank. The
+						// rest, from that blank onward, is copied unchanged. Example: "ab cd"
+						// gives AV14iFimPalavra 2, rest from position 3 of length 3, so "AB cd".
+						AV13i = AV11Tam;
+					}
+					else
+					{
+						AV14iFimPalavra = AV13i;
+						AV16iResto = 0;
+						AV17QtdResto = 0;
+					}
+					AV13i = (short)(AV13i+1);
+				}
+				if ( AV17QtdResto > 0 )
+				{
+					AV10TxtSaida = StringUtil.Upper( StringUtil.Substring( AV8TxtEntrada, 1, AV14iFimPalavra)) + StringUtil.Substring( AV8TxtEntrada, AV16iResto, AV17QtdResto);
+				}
+				else
+				{
+					AV10TxtSaida = StringUtil.Upper( AV8TxtEntrada);
+				}
+			}
+			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "4") == 0 )
+			{
+				// Rule 4 upper-cases only the first character. The length is the trimmed length
+				// minus one, so trailing blanks are cut and empty input gives -1.
+				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada))-1);
+				AV12PrimeiroCaracter = StringUtil.Substring( AV8TxtEntrada, 1, 1);
+				AV10TxtSaida = StringUtil.Upper( AV12PrimeiroCaracter) + StringUtil.Substring( AV8TxtEntrada, 2, AV11Tam);
+			}
+			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "5") == 0 )
+			{
+				/* 'TRATACONCATENACAO_VIRGULAESPACO' Routine */
+				AV21TextoAux = StringUtil.StringReplace( AV8TxtEntrada, ";", "§");
+				AV21TextoAux = StringUtil.StringReplace( AV21TextoAux, ",", ";");
+				AV22TextoCollection = GxRegex.Split(AV21TextoAux,";");
+				// Only the first item is upper-cased. Later items keep their case, are trimmed,
+				// are joined by ", ", and empty items are dropped. Example: "a ,b,,c" gives "A, b,
+				// c".
+				AV10TxtSaida = StringUtil.Trim( StringUtil.Upper( AV22TextoCollection.GetString(1)));
+				if ( AV22TextoCollection.Count > 1 )
+				{
+					AV23x = 2;
+					while ( AV23x <= AV22TextoCollection.Count )
+					{
+						if ( !String.IsNullOrEmpty(StringUtil.RTrim( AV22TextoCollection.GetString(AV23x))) )
+						{
+							AV10TxtSaida = AV10TxtSaida + ", " + StringUtil.Trim( AV22TextoCollection.GetString(AV23x));
+						}
+						AV23x = (short)(AV23x+1);
+					}
+				}
+				AV10TxtSaida = StringUtil.StringReplace( AV10TxtSaida, "§", ";");
+			}
+			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "6") == 0 )
+			{
+				// Rule 6 handles at most 250 characters and a 150-slot word table. The table is
+				// cleared before each split so words from a prior call cannot leak in.
+				AV21TextoAux = StringUtil.Substring( AV8TxtEntrada, 1, 250);
+				GX_I = 1;
+				while ( GX_I <= 150 )
+				{
+					AV19TabPalavras[GX_I-1] = "";
+					GX_I = (int)(GX_I+1);
+				}
+				new desfrangalhatermosretiraacentuacaodetextomantendorepeticoes(context ).execute( ref  AV21TextoAux, ref  AV19TabPalavras, ref  AV20TabTermoExato, ref  AV18QtdTermos) ;
+				AV13i = 1;
+				while ( AV13i <= AV18QtdTermos )
+				{
+					AV21TextoAux = StringUtil.Lower( AV19TabPalavras[AV13i-1]);
+					GXt_char1 = AV21TextoAux;
+					// Each word is lower-cased and then run through rule 4 by a nested call, so
+					// every word gets an initial capital. Words are rejoined with single spaces.
+					new pgsp078(context ).execute(  AV21TextoAux,  "4", out  GXt_char1) ;
+					AV21TextoAux = GXt_char1;
+					if ( AV13i == 1 )
+					{
+						AV10TxtSaida = StringUtil.Trim( AV21TextoAux);
+					}
+					else
+					{
+						AV10TxtSaida = StringUtil.Trim( AV10TxtSaida) + " " + StringUtil.Trim( AV21TextoAux);
+					}
+					AV13i = (short)(AV13i+1);
+				}
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV15Caracter = "";
+			AV12PrimeiroCaracter = "";
+			AV21TextoAux = "";
+			AV22TextoCollection = new GxSimpleCollection<string>();
+			AV19TabPalavras = new string [150] ;
+			GX_I = 1;
+			while ( GX_I <= 150 )
+			{
+				AV19TabPalavras[GX_I-1] = "";
+				GX_I = (int)(GX_I+1);
+			}
+			AV20TabTermoExato = new string [150] ;
+			GX_I = 1;
+			while ( GX_I <= 150 )
+			{
+				AV20TabTermoExato[GX_I-1] = "";
+				GX_I = (int)(GX_I+1);
+			}
+			GXt_char1 = "";
+			context.Gx_err = 0;
+		}
+
+		private short AV11Tam ;
+		private short AV13i ;
+		private short AV14iFimPalavra ;
+		private short AV16iResto ;
+		private short AV17QtdResto ;
+		private short AV23x ;
+		private short AV18QtdTermos ;
+		private int GX_I ;
+		private string AV8TxtEntrada ;
+		private string AV9FmiTipTratamentoCaixaAlta ;
+		private string AV10TxtSaida ;
+		private string AV15Caracter ;
+		private string AV12PrimeiroCaracter ;
+		private string AV21TextoAux ;
+		private string[] AV19TabPalavras ;
+		private string[] AV20TabTermoExato ;
+		private string GXt_char1 ;
+		private string aP2_TxtSaida ;
+		private GxSimpleCollection<string> AV22TextoCollection ;
+	}
+}

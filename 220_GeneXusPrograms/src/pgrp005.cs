@@ -1,0 +1,238 @@
+using System;
+using System.Threading;
+using GeneXus.Procedure;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+	public class pgrp005 : GXProcedure {
+		public pgrp005( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("MultiAcervo");
+		}
+
+		public pgrp005( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void release( )
+		{
+		}
+
+
+		public void execute( string aP0_TipFuncao ,
+				     int aP1_CrcNroSeq ,
+				     string aP2_UsbCod ,
+				     DateTime aP3_DatEmiss ,
+				     DateTime aP4_DatVencimento ,
+				     decimal aP5_CrcValReceber ,
+				     decimal aP6_CrbValBaixa ,
+				     decimal aP7_CrbValDeducao )
+		{
+			this.AV18TipFuncao = aP0_TipFuncao;
+			this.AV11CrcNroSeq = aP1_CrcNroSeq;
+			this.AV19UsbCod = aP2_UsbCod;
+			this.AV14DatEmiss = aP3_DatEmiss;
+			this.AV15DatVencimento = aP4_DatVencimento;
+			this.AV12CrcValReceber = aP5_CrcValReceber;
+			this.AV9CrbValBaixa = aP6_CrbValBaixa;
+			this.AV10CrbValDeducao = aP7_CrbValDeducao;
+			initialize();
+			executePrivate();
+		}
+
+		public void executeSubmit( string aP0_TipFuncao ,
+					    int aP1_CrcNroSeq ,
+					    string aP2_UsbCod ,
+					    DateTime aP3_DatEmiss ,
+					    DateTime aP4_DatVencimento ,
+					    decimal aP5_CrcValReceber ,
+					    decimal aP6_CrbValBaixa ,
+					    decimal aP7_CrbValDeducao )
+		{
+			pgrp005 objpgrp005;
+			objpgrp005 = new pgrp005();
+			objpgrp005.AV18TipFuncao = aP0_TipFuncao;
+			objpgrp005.AV11CrcNroSeq = aP1_CrcNroSeq;
+			objpgrp005.AV19UsbCod = aP2_UsbCod;
+			objpgrp005.AV14DatEmiss = aP3_DatEmiss;
+			objpgrp005.AV15DatVencimento = aP4_DatVencimento;
+			objpgrp005.AV12CrcValReceber = aP5_CrcValReceber;
+			objpgrp005.AV9CrbValBaixa = aP6_CrbValBaixa;
+			objpgrp005.AV10CrbValDeducao = aP7_CrbValDeducao;
+			objpgrp005.context.SetSubmitInitialConfig(context);
+			objpgrp005.initialize();
+			// The copy runs on a pool thread with the caller's culture, so executeSubmit returns
+			// before the service call ends.
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpgrp005);
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((pgrp005)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				// Logs the exception and then rethrows it, so a failure still ends the worker
+				// thread.
+				GXUtil.SaveToEventLog("Design", e);
+				throw;
+			}
+		}
+
+		void executePrivate( )
+		{
+			AV27IaeTipIntegracao = 1;
+			// Reads the stored settings for integration type 1 into the Iae fields; those left
+			// empty by initialize() stay empty until this call fills them.
+			new retornaconfiguracoesservidor(context ).execute(  AV27IaeTipIntegracao, out  AV24IaeNomAplicacao, out  AV25IaeNomServidor, out  AV26IaeNroPorta, out  AV23IaeIndRequerAutenticacao, out  AV28IaeTipMetodoAutenticacao, out  AV29IaeValBaseUrlDominio, out  AV22IaeIndProtocoloSeguro, out  AV21IaeCodUsuario, out  AV30IaeValSenha, out  AV37IaeIndDebugar, out  AV38IaeCampo1Livre, out  AV39IaeCampo2Livre, out  AV40IaeInd2Livre, out  AV41IaeDscIdentificacao, out  AV42IaeInd3Livre, out  AV43IaeInd4Livre, out  AV44IaeDscEndereco, out  AV45IaeDscTipoIntegracao) ;
+			// Starts from the location registered under the service name, then overrides host,
+			// port and base URL with the stored settings before the service call below.
+			AV16Host = SoapParm.getlocation(context, "IntegracaoFinanceiraWSService");
+			AV16Host.Host = StringUtil.Trim( AV25IaeNomServidor);
+			AV16Host.Port = AV26IaeNroPorta;
+			AV16Host.BaseUrl = AV29IaeValBaseUrlDominio;
+			// Only an exact "S" turns on the secure connection; any other value, including empty,
+			// leaves Secure as the location already had it.
+			if ( StringUtil.StrCmp(AV22IaeIndProtocoloSeguro, "S") == 0 )
+			{
+				AV16Host.Secure = 1;
+			}
+			// Login is sent only when the flag is exactly "S"; otherwise authentication is turned
+			// off, so the stored user and password are not used.
+			if ( StringUtil.StrCmp(AV23IaeIndRequerAutenticacao, "S") == 0 )
+			{
+				AV16Host.Authentication = 1;
+				AV16Host.AuthenticationUser = StringUtil.Trim( AV21IaeCodUsuario);
+				AV16Host.AuthenticationPassword = StringUtil.Trim( AV30IaeValSenha);
+				AV16Host.AuthenticationMethod = 0;
+			}
+			else
+			{
+				AV16Host.Authentication = 0;
+			}
+			// Formats the amount with 2 decimals in a width of 10 and trims it, so 12.5 becomes
+			// "12.50".
+			AV20ValorStr = StringUtil.Trim( StringUtil.Str( AV12CrcValReceber, 10, 2));
+			// This overwrites the formatted amount, so the service always receives "5" whatever
+			// amount was passed in.
+			AV20ValorStr = "5";
+			new pgsp070(context ).execute(  AV14DatEmiss, out  AV13DatChar10) ;
+			// The sequence number goes out as trimmed text of up to 7 digits, so 42 becomes "42".
+			AV31NroPenalidadeChr = StringUtil.Trim( StringUtil.Str( (decimal)(AV11CrcNroSeq), 7, 0));
+			// Only "GERAR" calls the service; "BAIXA" and "ESTORNO" do nothing, and any other
+			// value leaves the return code empty.
+			if ( StringUtil.StrCmp(AV18TipFuncao, "GERAR") == 0 )
+			{
+				// The issue date text is passed in both date positions, so the due date parameter
+				// never reaches the service.
+				AV8CodRetorno = AV17IntegracaoFinanceiro.geravalorapagar(AV31NroPenalidadeChr, AV19UsbCod, AV13DatChar10, AV13DatChar10, AV20ValorStr, "2", "BIBLIOTECA");
+				Gx_msg = context.GetSoapErrMsg();
+				// Adds the service's return code to the message list every time GERAR runs,
+				// whether or not the call failed.
+				GX_msglist.addItem("Erro SOAP: "+AV8CodRetorno );
+			}
+			else if ( StringUtil.StrCmp(AV18TipFuncao, "BAIXA") == 0 )
+			{
+			}
+			else if ( StringUtil.StrCmp(AV18TipFuncao, "ESTORNO") == 0 )
+			{
+			}
+			// Debug output is shown only for an exact "S" and reports the values as sent,
+			// including the fixed sequence number and action text.
+			if ( StringUtil.StrCmp(AV37IaeIndDebugar, "S") == 0 )
+			{
+				GX_msglist.addItem("Valores do retorno:  Código do retorno: "+AV8CodRetorno+" NroSequencia: 1255 Cod Usuário: "+AV19UsbCod+"  Data Emissao: "+AV13DatChar10+" Data Venc: "+AV13DatChar10+" Valor: "+AV20ValorStr+" Ação: 2 TipoIntegracao: BIBLIOTECA");
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			// Connections are closed only by an instance built with its own context; one that
+			// received a context leaves it open for the caller.
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV24IaeNomAplicacao = "";
+			AV25IaeNomServidor = "";
+			AV23IaeIndRequerAutenticacao = "";
+			AV28IaeTipMetodoAutenticacao = "";
+			AV29IaeValBaseUrlDominio = "";
+			AV22IaeIndProtocoloSeguro = "";
+			AV21IaeCodUsuario = "";
+			AV30IaeValSenha = "";
+			AV37IaeIndDebugar = "";
+			AV38IaeCampo1Livre = "";
+			AV39IaeCampo2Livre = "";
+			AV40IaeInd2Livre = "";
+			AV41IaeDscIdentificacao = "";
+			AV42IaeInd3Livre = "";
+			AV43IaeInd4Livre = "";
+			AV44IaeDscEndereco = "";
+			AV45IaeDscTipoIntegracao = "";
+			AV16Host = new GeneXus.Utils.GxLocation();
+			AV20ValorStr = "";
+			AV13DatChar10 = "";
+			AV31NroPenalidadeChr = "";
+			AV8CodRetorno = "";
+			AV17IntegracaoFinanceiro = new SdtIntegracaoFinanceiraWSService(context);
+			Gx_msg = "";
+			context.Gx_err = 0;
+		}
+
+		private short AV27IaeTipIntegracao ;
+		private int AV11CrcNroSeq ;
+		private int AV26IaeNroPorta ;
+		private decimal AV12CrcValReceber ;
+		private decimal AV9CrbValBaixa ;
+		private decimal AV10CrbValDeducao ;
+		private string AV18TipFuncao ;
+		private string AV19UsbCod ;
+		private string AV24IaeNomAplicacao ;
+		private string AV25IaeNomServidor ;
+		private string AV23IaeIndRequerAutenticacao ;
+		private string AV28IaeTipMetodoAutenticacao ;
+		private string AV29IaeValBaseUrlDominio ;
+		private string AV22IaeIndProtocoloSeguro ;
+		private string AV21IaeCodUsuario ;
+		private string AV30IaeValSenha ;
+		private string AV37IaeIndDebugar ;
+		private string AV38IaeCampo1Livre ;
+		private string AV39IaeCampo2Livre ;
+		private string AV40IaeInd2Livre ;
+		private string AV41IaeDscIdentificacao ;
+		private string AV42IaeInd3Livre ;
+		private string AV43IaeInd4Livre ;
+		private string AV45IaeDscTipoIntegracao ;
+		private string AV20ValorStr ;
+		private string AV13DatChar10 ;
+		private string AV31NroPenalidadeChr ;
+		private string AV8CodRetorno ;
+		private string Gx_msg ;
+		private DateTime AV14DatEmiss ;
+		private DateTime AV15DatVencimento ;
+		private string AV44IaeDscEndereco ;
+		private SdtIntegracaoFinanceiraWSService AV17IntegracaoFinanceiro ;
+		private GxLocation AV16Host ;
+	}
+
+}

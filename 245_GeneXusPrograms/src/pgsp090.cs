@@ -1,0 +1,183 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Checks both check digits of an 11-digit CPF number and answers "S" only when both match.
+   /// </summary>
+   public class pgsp090 : GXProcedure
+   {
+      public pgsp090( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("MultiAcervo");
+      }
+
+      public pgsp090( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( long aP0_NroCPF ,
+                           out string aP1_IndCpfCorreto )
+      {
+         this.AV8NroCPF = aP0_NroCPF;
+         this.AV9IndCpfCorreto = "" ;
+         initialize();
+         executePrivate();
+         aP1_IndCpfCorreto=this.AV9IndCpfCorreto;
+      }
+
+      /// <summary>
+      /// Returns the "S"/"N" result directly instead of through an out parameter.
+      /// </summary>
+      public string executeUdp( long aP0_NroCPF )
+      {
+         execute(aP0_NroCPF, out aP1_IndCpfCorreto);
+         return AV9IndCpfCorreto ;
+      }
+
+      public void executeSubmit( long aP0_NroCPF ,
+                                 out string aP1_IndCpfCorreto )
+      {
+         pgsp090 objpgsp090;
+         objpgsp090 = new pgsp090();
+         objpgsp090.AV8NroCPF = aP0_NroCPF;
+         objpgsp090.AV9IndCpfCorreto = "" ;
+         objpgsp090.context.SetSubmitInitialConfig(context);
+         objpgsp090.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objpgsp090);
+         aP1_IndCpfCorreto=this.AV9IndCpfCorreto;
+      }
+
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((pgsp090)(stateInfo)).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw e ;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // Left-pads to 13 digits and keeps positions 3 to 13, which are the last 11 digits, so
+         // shorter numbers gain leading zeros. For example, 12345678909 becomes "0012345678909",
+         // then "12345678909".
+         AV10TxtAux13 = StringUtil.PadL( StringUtil.Str( (decimal)(AV8NroCPF), 13, 0), 13, "0");
+         AV11NroCpfStr = StringUtil.Substring( AV10TxtAux13, 3, 11);
+         AV12DigCpf[0] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 1, 1), "."));
+         AV12DigCpf[1] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 2, 1), "."));
+         AV12DigCpf[2] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 3, 1), "."));
+         AV12DigCpf[3] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 4, 1), "."));
+         AV12DigCpf[4] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 5, 1), "."));
+         AV12DigCpf[5] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 6, 1), "."));
+         AV12DigCpf[6] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 7, 1), "."));
+         AV12DigCpf[7] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 8, 1), "."));
+         AV12DigCpf[8] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 9, 1), "."));
+         AV12DigCpf[9] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 10, 1), "."));
+         AV12DigCpf[10] = (short)(NumberUtil.Val( StringUtil.Substring( AV11NroCpfStr, 11, 1), "."));
+         // First check digit: weights 10 down to 2 apply to the first nine digits. For 12345678909
+         // the sum is 210 = 19*11 + 1, and 11 - 1 = 10, which maps to 0 and matches the tenth
+         // digit.
+         AV16TotDigito = (short)(AV12DigCpf[0]*10+AV12DigCpf[1]*9+AV12DigCpf[2]*8+AV12DigCpf[3]*7+AV12DigCpf[4]*6+AV12DigCpf[5]*5+AV12DigCpf[6]*4+AV12DigCpf[7]*3+AV12DigCpf[8]*2);
+         AV18ValQuoc = (short)(NumberUtil.Int( (long)(AV16TotDigito/ (decimal)(11))));
+         AV19ValRest = (short)(AV16TotDigito-(AV18ValQuoc*11));
+         AV13DigVerif = (short)(11-AV19ValRest);
+         // Remainders 0 and 1 give 11 and 10, and both count as 0.
+         if ( ( AV13DigVerif == 10 ) || ( AV13DigVerif == 11 ) )
+         {
+            AV13DigVerif = 0;
+         }
+         if ( AV13DigVerif == AV12DigCpf[9] )
+         {
+            AV14IndDig1 = "S";
+         }
+         else
+         {
+            AV14IndDig1 = "N";
+         }
+         // Weights 11 down to 2 apply to the first nine digits plus the computed first check
+         // digit, not the digit supplied. In the example the sum is 255 = 23*11 + 2, and 11 - 2 =
+         // 9 matches the eleventh digit. The largest possible sum, 585, fits in a short.
+         AV16TotDigito = (short)(AV12DigCpf[0]*11+AV12DigCpf[1]*10+AV12DigCpf[2]*9+AV12DigCpf[3]*8+AV12DigCpf[4]*7+AV12DigCpf[5]*6+AV12DigCpf[6]*5+AV12DigCpf[7]*4+AV12DigCpf[8]*3+AV13DigVerif*2);
+         AV18ValQuoc = (short)(NumberUtil.Int( (long)(AV16TotDigito/ (decimal)(11))));
+         AV19ValRest = (short)(AV16TotDigito-(AV18ValQuoc*11));
+         AV13DigVerif = (short)(11-AV19ValRest);
+         if ( ( AV13DigVerif == 10 ) || ( AV13DigVerif == 11 ) )
+         {
+            AV13DigVerif = 0;
+         }
+         if ( AV13DigVerif == AV12DigCpf[10] )
+         {
+            AV15IndDig2 = "S";
+         }
+         else
+         {
+            AV15IndDig2 = "N";
+         }
+         // Both digits must match, and one wrong digit is enough for "N".
+         if ( StringUtil.StrCmp(AV14IndDig1, "S") == 0 && StringUtil.StrCmp(AV15IndDig2, "S") == 0 )
+         {
+            AV9IndCpfCorreto = "S";
+         }
+         else
+         {
+            AV9IndCpfCorreto = "N";
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV10TxtAux13 = "";
+         AV11NroCpfStr = "";
+         AV12DigCpf = new short [11] ;
+         AV14IndDig1 = "";
+         AV15IndDig2 = "";
+         context.Gx_err = 0;
+      }
+
+      private short[] AV12DigCpf ;
+      private short AV16TotDigito ;
+      private short AV18ValQuoc ;
+      private short AV19ValRest ;
+      private short AV13DigVerif ;
+      private long AV8NroCPF ;
+      private string AV9IndCpfCorreto ;
+      private string AV10TxtAux13 ;
+      private string AV11NroCpfStr ;
+      private string AV14IndDig1 ;
+      private string AV15IndDig2 ;
+      private string aP1_IndCpfCorreto ;
+   }
+
+}

@@ -1,0 +1,107 @@
+namespace GeneXus.Programs {
+	using System;
+	using GeneXus.Application;
+	using GeneXus.Data;
+	using GeneXus.Data.NTier;
+	using GeneXus.Procedure;
+	using GeneXus.Utils;
+	public class pmip039 : GXProcedure
+	{
+		public pmip039( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true ;
+		}
+
+		public pmip039( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false ;
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( ref string aP0_UsbCod )
+		{
+			this.AV10UsbCod = aP0_UsbCod;
+			initialize();
+			executePrivate();
+			aP0_UsbCod=this.AV10UsbCod;
+		}
+
+		public void executeSubmit( ref string aP0_UsbCod )
+		{
+			pmip039 objpmip039;
+			objpmip039 = new pmip039();
+			objpmip039.AV10UsbCod = aP0_UsbCod;
+			objpmip039.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objpmip039.executePrivateCatch ));
+			aP0_UsbCod=this.AV10UsbCod;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("Multiacervo", e);
+				throw e;
+			}
+		}
+
+		void executePrivate( )
+		{
+			if ( StringUtil.Len( AV10UsbCod) < 10 )
+			{
+				AV26TamUsb = "0" + StringUtil.Trim( StringUtil.Str( (decimal)(StringUtil.Len( AV10UsbCod)), 2, 0)) ;
+			}
+			else
+			{
+				AV26TamUsb = StringUtil.Str( (decimal)(StringUtil.Len( AV10UsbCod)), 2, 0) ;
+			}
+			AV9TxtCook = AV26TamUsb+AV10UsbCod ;
+			AV24Ret = context.SetCookie( "multiacervoiduser", AV9TxtCook, "", DateTime.MinValue, "", 0) ;
+			if ( AV24Ret != 0 )
+			{
+				GX_msglist.addItem("Falha na gravação do registro da sua conexão. Seu micro pode estar com restrições a gravação de cookies.");
+			}
+			cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			AV10UsbCod = AV10UsbCod;
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV26TamUsb = "";
+			AV9TxtCook = "";
+			AV24Ret = 0;
+			context.Gx_err = 0;
+		}
+
+		private short AV24Ret ;
+		private string AV10UsbCod ;
+		private string AV26TamUsb ;
+		private string AV9TxtCook ;
+		private string aP0_UsbCod ;
+	}
+
+}

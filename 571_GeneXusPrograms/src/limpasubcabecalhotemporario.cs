@@ -1,0 +1,108 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Clears the operator's temporary subheader after it has been printed, and resets the session
+   /// flag so the clearing happens only once per print.
+   /// </summary>
+   public class limpasubcabecalhotemporario : GXProcedure
+   {
+      public limpasubcabecalhotemporario( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("MultiAcervo");
+      }
+
+      public limpasubcabecalhotemporario( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( string aP0_ParmCodOperador )
+      {
+         this.AV9ParmCodOperador = aP0_ParmCodOperador;
+         initialize();
+         executePrivate();
+      }
+
+      public void executeSubmit( string aP0_ParmCodOperador )
+      {
+         limpasubcabecalhotemporario objlimpasubcabecalhotemporario;
+         objlimpasubcabecalhotemporario = new limpasubcabecalhotemporario();
+         objlimpasubcabecalhotemporario.AV9ParmCodOperador = aP0_ParmCodOperador;
+         objlimpasubcabecalhotemporario.context.SetSubmitInitialConfig(context);
+         objlimpasubcabecalhotemporario.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objlimpasubcabecalhotemporario);
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((limpasubcabecalhotemporario)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw ;
+         }
+      }
+
+      void executePrivate( )
+      {
+         AV8IndImprimiuSubcabecalho = AV10Sessao.Get("MultiAcervo_Imprimiu");
+         // Work is done only when the session flag is "S"; if the flag is missing or holds any
+         // other value, nothing is written.
+         if ( StringUtil.StrCmp(AV8IndImprimiuSubcabecalho, "S") == 0 )
+         {
+            AV11DscSubcabecalhoTemporario = "";
+            // An empty text is written under type "2" for the operator, which clears the temporary
+            // subheader.
+            new gravacomplementoparaoperador(context ).execute(  AV9ParmCodOperador,  "2",  AV11DscSubcabecalhoTemporario) ;
+            // The flag is reset after the write, so if the write throws, the flag stays "S" and
+            // the next call tries again.
+            AV10Sessao.Set("MultiAcervo_Imprimiu", "N");
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV8IndImprimiuSubcabecalho = "";
+         AV10Sessao = context.GetSession();
+         AV11DscSubcabecalhoTemporario = "";
+         context.Gx_err = 0;
+      }
+
+      private string AV9ParmCodOperador ;
+      private string AV8IndImprimiuSubcabecalho ;
+      private string AV11DscSubcabecalhoTemporario ;
+      private IGxSession AV10Sessao ;
+   }
+
+}
