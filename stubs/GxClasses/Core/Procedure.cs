@@ -1,0 +1,80 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.Threading;
+using GeneXus.Application;
+
+namespace GeneXus.Procedure
+{
+    /// <summary>
+    /// Base of the generated procedures. The generated constructor sets context and IsMain; execute runs
+    /// initialize() and the body, whose cleanup() closes the connections when it is the main object.
+    /// </summary>
+    public partial class GXProcedure
+    {
+        public IGxContext context;
+        protected bool _isMain;
+        public bool IsMain { get { return _isMain; } set { _isMain = value; } }
+        public bool DisconnectAtCleanup { get; set; }
+        public msglist GX_msglist { get { return context.GX_msglist; } set { context.GX_msglist = value; } }
+
+        public virtual void initialize() { }
+        public virtual void cleanup() { }
+
+        /// <summary>A procedure run by itself ends here; called by another it just returns.</summary>
+        public virtual void exitApplication()
+        {
+            if (DisconnectAtCleanup && context != null) context.CloseConnections();
+        }
+        public void ExitApp() { exitApplication(); }
+
+        /// <summary>Wraps a thread-pool callback so it runs with this thread's culture.</summary>
+        public WaitCallback PropagateCulture(WaitCallback callback)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+            return state =>
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = uiCulture;
+                callback(state);
+            };
+        }
+
+        /// <summary>Runs executeMethod(state) on a pool thread with this thread's culture (executeSubmit).</summary>
+        protected void Submit(Action<object> executeMethod, object state)
+        {
+            ThreadPool.QueueUserWorkItem(PropagateCulture(s => executeMethod(s)), state);
+        }
+
+        public virtual int getOutputType() { return 0; }
+    }
+
+    /// <summary>A procedure that answers an HTTP request; the web part adds its request/response members.</summary>
+    public partial class GXWebProcedure : GXProcedure
+    {
+        public virtual void webExecute() { }
+    }
+}
+
+namespace GeneXus.Reorg
+{
+    /// <summary>Base of the database reorganization program: collects its messages in ReorgLog.</summary>
+    public class GXReorganization
+    {
+        public ArrayList ReorgLog { get; } = new ArrayList();
+        public bool Succeeded { get; private set; }
+        public virtual void ExecForm() { }
+        public void NotifyEnd() { Succeeded = true; AddMsg("Reorganization completed", null); }
+        public void NotifyError() { Succeeded = false; AddMsg("Reorganization failed", null); }
+        public void AddMsg(string message, object arg) { ReorgLog.Add(message); }
+    }
+}
+
+namespace GeneXus.Configuration
+{
+    public static class Config
+    {
+        public static string ConfigFileName { get; set; } = "";
+    }
+}

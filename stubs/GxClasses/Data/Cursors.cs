@@ -1,0 +1,383 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Data.ADO;
+using MySqlConnector;
+
+namespace GeneXus.Data.NTier.ADO
+{
+    /// <summary>A cursor's definition: name, SQL, error mask and parameter definitions.</summary>
+    public class CursorDef
+    {
+        public string Name;
+        public string Stmt;
+        public GxErrorMask ErrorMask;
+        public object[] Parms;
+        public bool ForUpdate;
+
+        public CursorDef(string name, string stmt, GxErrorMask mask, object[] parms = null)
+        {
+            Name = name; Stmt = stmt; ErrorMask = mask; Parms = parms ?? new object[0];
+        }
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            object[] parms, int blockSize = 1, int cacheFrequency = GxCacheFrequency.OFF, bool hasNested = false, bool isForFirst = false)
+            : this(name, stmt, mask, parms) { ForUpdate = current; }
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            int blockSize, int cacheFrequency, bool hasNested, bool isForFirst = false)
+            : this(name, stmt, mask, null) { ForUpdate = current; }
+    }
+
+    /// <summary>Base of the cursors: runs the definition's SQL with the parameters the helper sets.</summary>
+    public abstract class Cursor : ICursor
+    {
+        protected readonly CursorDef def;
+        public int Status;
+        protected Cursor(CursorDef def) { this.def = def; }
+        public string Name { get { return def.Name; } }
+        internal CursorDef Def { get { return def; } }
+
+        /// <summary>Status the generated code tests: 1 duplicate key, 103 locked, 500 foreign key.</summary>
+        public static int StatusOf(MySqlException e)
+        {
+            switch (e.Number)
+            {
+                case 1062: case 1586: return 1;
+                case 1205: case 1213: case 3572: return 103;
+                case 1451: case 1452: return 500;
+                default: return -1;
+            }
+        }
+
+        internal abstract void Execute(MySqlConnection conn, string sql, List<object> values);
+        internal virtual bool ReadNext(IDataStoreHelper helper, int n, object[] buf) { return false; }
+        internal virtual void Close() { }
+
+        internal void Fail(MySqlException e)
+        {
+            int st = StatusOf(e);
+            if (st < 0) throw e;
+            Status = st;
+        }
+    }
+
+    /// <summary>A SELECT: the rows are read at execute (so cursors can nest on one connection) and handed out one by one.</summary>
+    public class ForEachCursor : Cursor
+    {
+        List<object[]> rows = new List<object[]>();
+        int pos;
+        public ForEachCursor(CursorDef def) : base(def) { }
+
+        internal override void Execute(MySqlConnection conn, string sql, List<object> values)
+        {
+            rows = new List<object[]>();
+            pos = 0;
+            Status = 0;
+            try
+            {
+                using (var cmd = SqlText.Command(conn, sql, values))
+                using (var rd = cmd.ExecuteReader())
+                {
+                    while (rd.Read())
+                    {
+                        var r = new object[rd.FieldCount];
+                        for (int i = 0; i < r.Length; i++)
+                        {
+                            try { r[i] = rd.GetValue(i); }
+                            catch (MySqlConversionException) { r[i] = DateTime.MinValue; }
+                        }
+                        rows.Add(r);
+                    }
+                }
+            }
+            catch (MySqlException e) { rows.Clear(); Fail(e); }
+        }
+
+        internal override bool ReadNext(IDataStoreHelper helper, int n, object[] buf)
+        {
+            if (pos >= rows.Count) { Status = Status == 0 ? 101 : Status; return false; }
+            helper.getResults(n, new FieldGetter(rows[pos++]), buf);
+            Status = 0;
+            return true;
+        }
+
+        internal override void Close() { rows = new List<object[]>(); pos = 0; }
+    }
+
+    /// <summary>An INSERT/UPDATE/DELETE (or other statement without rows): 101 when it touched no row.</summary>
+    public class UpdateCursor : Cursor
+    {
+        public UpdateCursor(CursorDef def) : base(def) { }
+
+        internal override void Execute(MySqlConnection conn, string sql, List<object> values)
+        {
+            Status = 0;
+            try
+            {
+                using (var cmd = SqlText.Command(conn, sql, values))
+                {
+                    int n = cmd.ExecuteNonQuery();
+                    if (n == 0 && Regex.IsMatch(sql, @"^\s*(UPDATE|DELETE)\b", RegexOptions.IgnoreCase)) Status = 101;
+                }
+            }
+            catch (MySqlException e) { Fail(e); }
+        }
+    }
+
+    /// <summary>Reads the columns of one row, numbered from 1.</summary>
+    class FieldGetter : IFieldGetter
+    {
+        readonly object[] row;
+        int last;
+        public FieldGetter(object[] row) { this.row = row; }
+
+        object Get(int id) { last = id; return row[id - 1]; }
+        bool IsNull(object v) { return v == null || v is DBNull; }
+
+        public bool wasNull(int id) { return IsNull(row[id - 1]); }
+        public bool wasNull() { return IsNull(row[last - 1]); }
+
+        string Str(int id)
+        {
+            object v = Get(id);
+            if (IsNull(v)) return "";
+            if (v is byte[] b) return Encoding.UTF8.GetString(b);
+            if (v is DateTime d) return d.ToString("yyyy-MM-dd HH:mm:ss");
+            return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
+        }
+        /// <summary>CHAR semantics: the value blank-padded to the column's size.</summary>
+        public string getString(int id, int size)
+        {
+            string s = Str(id);
+            return s.Length < size ? s.PadRight(size) : s;
+        }
+        public string getVarchar(int id) { return Str(id); }
+        public string getLongVarchar(int id) { return Str(id); }
+
+        decimal Num(int id)
+        {
+            object v = Get(id);
+            if (IsNull(v)) return 0;
+            if (v is bool bo) return bo ? 1 : 0;
+            if (v is string s) { decimal.TryParse(s.Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal r); return r; }
+            return Convert.ToDecimal(v);
+        }
+        public short getShort(int id) { return (short)Num(id); }
+        public int getInt(int id) { return (int)Num(id); }
+        public long getLong(int id) { return (long)Num(id); }
+        public decimal getDecimal(int id) { return Num(id); }
+        public double getDouble(int id) { return (double)Num(id); }
+        public bool getBool(int id) { return Num(id) != 0; }
+
+        public DateTime getDateTime(int id)
+        {
+            object v = Get(id);
+            if (IsNull(v)) return DateTime.MinValue;
+            if (v is DateTime d) return d;
+            DateTime.TryParse(Convert.ToString(v), out DateTime r);
+            return r;
+        }
+        public DateTime getGXDate(int id) { return getDateTime(id).Date; }
+        public DateTime getGXDateTime(int id) { return getDateTime(id); }
+
+        /// <summary>Writes a BLOB column to a temporary file and returns its path ("" when null).</summary>
+        public string getBLOBFile(int id, string extension, string name)
+        {
+            object v = Get(id);
+            if (IsNull(v)) return "";
+            byte[] data = v as byte[] ?? Encoding.UTF8.GetBytes(Convert.ToString(v));
+            string ext = string.IsNullOrEmpty(extension) ? "tmp" : extension.Trim();
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
+            File.WriteAllBytes(path, data);
+            return path;
+        }
+    }
+
+    /// <summary>Collects the values the helper binds, by 1-based position.</summary>
+    class FieldSetter : IFieldSetter
+    {
+        public readonly Dictionary<int, object> Values = new Dictionary<int, object>();
+        public void SetParameter(int id, object value) { Values[id] = value; }
+        public void SetParameterChar(int id, string value) { Values[id] = value; }
+        public void SetParameterVChar(int id, string value) { Values[id] = value; }
+        public void SetParameterLVChar(int id, string value) { Values[id] = value; }
+        public void SetParameterDatetime(int id, DateTime value) { Values[id] = value; }
+        public void SetParameterBlob(int id, string fileName, bool isPath)
+        {
+            Values[id] = string.IsNullOrEmpty(fileName) || !File.Exists(fileName) ? (object)DBNull.Value : File.ReadAllBytes(fileName);
+        }
+        public void setNull(int id, object sqlType) { Values[id] = DBNull.Value; }
+        public void setNull(int id) { Values[id] = DBNull.Value; }
+    }
+
+    /// <summary>
+    /// Turns a cursor's SQL into what MariaDB runs: placeholders (:name, @name, ?) become positional '?',
+    /// bound as a driver would (by position when the counts match, else by the parameter definition's name).
+    /// SQL Server constructs (brackets, TOP n, WITH (NOLOCK/UPDLOCK), OPTION (...), NEWID()) are rewritten for
+    /// MariaDB, which stands in for that server; Oracle's FOR UPDATE OF cols drops the column list, which
+    /// MariaDB does not take.
+    /// </summary>
+    static class SqlText
+    {
+        public static MySqlCommand Command(MySqlConnection conn, string sql, List<object> values)
+        {
+            var cmd = conn.CreateCommand();
+            cmd.CommandText = sql;
+            foreach (object v in values) cmd.Parameters.Add(new MySqlParameter { Value = v ?? DBNull.Value });
+            return cmd;
+        }
+
+        /// <summary>Placeholders in order of appearance (names; "?" for positional), with the SQL rewritten.</summary>
+        public static string Rewrite(string sql, List<string> names)
+        {
+            bool sqlServer = Regex.IsMatch(sql, @"@[A-Za-z_]|\[[A-Za-z_]|\bTOP\s+\d|WITH\s*\((NOLOCK|UPDLOCK)", RegexOptions.IgnoreCase);
+            var sb = new StringBuilder();
+            int i = 0;
+            while (i < sql.Length)
+            {
+                char c = sql[i];
+                if (c == '\'')
+                {
+                    int j = i + 1;
+                    while (j < sql.Length) { if (sql[j] == '\'') { if (j + 1 < sql.Length && sql[j + 1] == '\'') j += 2; else break; } else j++; }
+                    sb.Append(sql, i, Math.Min(j + 1, sql.Length) - i);
+                    i = j + 1;
+                }
+                else if ((c == ':' || c == '@') && i + 1 < sql.Length && (char.IsLetter(sql[i + 1]) || sql[i + 1] == '_') && (c == ':' || sqlServer))
+                {
+                    int j = i + 1;
+                    while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_')) j++;
+                    names.Add(sql.Substring(i + 1, j - i - 1));
+                    sb.Append('?');
+                    i = j;
+                }
+                else if (c == '?') { names.Add("?"); sb.Append('?'); i++; }
+                else if (c == '[' && sqlServer)
+                {
+                    int j = sql.IndexOf(']', i);
+                    if (j < 0) { sb.Append(c); i++; }
+                    else { sb.Append(sql, i + 1, j - i - 1); i = j + 1; }
+                }
+                else { sb.Append(c); i++; }
+            }
+            string s = sb.ToString();
+            s = Regex.Replace(s, @"\bFOR\s+UPDATE\s+OF\s+[\w\s,.]+?(\s+NOWAIT)?\s*$", m => "FOR UPDATE" + m.Groups[1].Value, RegexOptions.IgnoreCase);
+            if (sqlServer)
+            {
+                bool updlock = Regex.IsMatch(s, @"WITH\s*\(\s*UPDLOCK", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)[^)]*\)", "", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\s*OPTION\s*\([^)]*\)\s*$", " ", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\bNEWID\(\)", "RAND()", RegexOptions.IgnoreCase);
+                Match top = Regex.Match(s, @"^(\s*SELECT\s+(DISTINCT\s+)?)TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
+                string limit = "";
+                if (top.Success) { s = top.Groups[1].Value + s.Substring(top.Length); limit = " LIMIT " + top.Groups[3].Value; }
+                s = s.TrimEnd() + limit + (updlock && Regex.IsMatch(s, @"^\s*SELECT", RegexOptions.IgnoreCase) ? " FOR UPDATE" : "");
+            }
+            return s;
+        }
+    }
+}
+
+namespace GeneXus.Data.NTier
+{
+    using GeneXus.Data.NTier.ADO;
+
+    public interface IDataStoreProvider
+    {
+        void execute(int cursor);
+        void execute(int cursor, object[] parms);
+        void readNext(int cursor);
+        int getStatus(int cursor);
+        void close(int cursor);
+        void dynParam(int cursor, object[] parms);
+    }
+
+    /// <summary>
+    /// Runs the cursors of a generated helper on the context's Default data store: execute binds the parameters
+    /// through the helper's setParameters and, for a SELECT, puts the first row into the caller's buffers through
+    /// getResults (status 0, or 101 when there is none); readNext moves to the next row.
+    /// </summary>
+    public class DataStoreProvider : IDataStoreProvider
+    {
+        readonly IGxContext context;
+        readonly IDataStoreHelper helper;
+        readonly object[][] buffers;
+        readonly ICursor[] cursors;
+        readonly Dictionary<int, object[]> dynConstraints = new Dictionary<int, object[]>();
+
+        public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[][] buffers)
+        {
+            this.context = context;
+            this.helper = helper;
+            this.buffers = buffers;
+            cursors = helper.getCursors();
+        }
+
+        Cursor Cur(int n) { return (Cursor)cursors[n]; }
+        object[] Buf(int n) { return buffers != null && n < buffers.Length && buffers[n] != null ? buffers[n] : new object[0]; }
+
+        public void dynParam(int cursor, object[] parms)
+        {
+            dynConstraints[cursor] = parms != null && parms.Length > 0 ? parms[0] as object[] : new object[0];
+        }
+
+        public void execute(int cursor) { execute(cursor, new object[0]); }
+
+        public void execute(int cursor, object[] parms)
+        {
+            Cursor c = Cur(cursor);
+            string sql = c.Def.Stmt;
+            var all = new List<object>();
+            bool dynamic = dynConstraints.TryGetValue(cursor, out object[] constraints) || sql == "scmdbuf";
+            if (dynamic)
+            {
+                object[] d = helper.getDynamicStatement(cursor, context, constraints ?? new object[0]);
+                if (d != null)
+                {
+                    sql = (string)d[0];
+                    for (int k = 1; k < d.Length; k++)
+                    {
+                        if (d[k] is Array a && !(d[k] is string)) foreach (object o in a) all.Add(o);
+                        else all.Add(d[k]);
+                    }
+                }
+            }
+            if (parms != null) all.AddRange(parms);
+            var setter = new FieldSetter();
+            helper.setParameters(cursor, setter, all.ToArray());
+
+            var names = new List<string>();
+            string text = SqlText.Rewrite(sql, names);
+            var values = new List<object>();
+            int bound = 0;
+            foreach (int k in setter.Values.Keys) bound = Math.Max(bound, k);
+            int pos = 0;
+            foreach (string name in names)
+            {
+                int idx;
+                if (name == "?" || names.Count == bound) idx = ++pos;
+                else idx = IndexOfName(c.Def.Parms, name, ++pos);
+                values.Add(setter.Values.TryGetValue(idx, out object v) ? v : DBNull.Value);
+            }
+            var store = (GxDataStore)context.GetDataStore("Default");
+            c.Execute(store.Open(), text, values);
+            if (c is ForEachCursor)
+                c.ReadNext(helper, cursor, Buf(cursor));
+        }
+
+        static int IndexOfName(object[] parDefs, string name, int fallback)
+        {
+            if (parDefs != null)
+                for (int i = 0; i < parDefs.Length; i++)
+                    if (string.Equals(ParDef.NameOf(parDefs[i]), name, StringComparison.OrdinalIgnoreCase)) return i + 1;
+            return fallback;
+        }
+
+        public void readNext(int cursor) { Cur(cursor).ReadNext(helper, cursor, Buf(cursor)); }
+        public int getStatus(int cursor) { return Cur(cursor).Status; }
+        public void close(int cursor) { Cur(cursor).Close(); }
+    }
+}
