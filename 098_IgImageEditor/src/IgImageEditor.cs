@@ -58,6 +58,7 @@ namespace IgImageEditor
         {
             if (_image != null)
                 _image.Dispose();
+            _image = null;
         }
 
 

@@ -142,9 +142,8 @@ namespace Sylara.WebServer
 
         public override void SendResponseFromFile(string filename, long offset, long length)
         {
-            // The offset and length are ignored and the whole file is written.
             var buffer = File.ReadAllBytes(filename);
-            context.Response.OutputStream.Write(buffer, 0, buffer.Length);
+            context.Response.OutputStream.Write(buffer, (int)offset, (int)length);
         }
 
         public override void CloseConnection()
@@ -225,7 +224,7 @@ namespace Sylara.WebServer
                 // this one.
                 i = queryPath.LastIndexOf('.', i);
                 int j = i > -1 ? queryPath.IndexOf('/', i) : 0;
-                if (i > -1 && j > -1 && j < i)
+                if (i > -1 && j > -1 && j > i)
                 {
                     string checkpath1 = queryPath.Substring(0, j);
                     if (File.Exists(GetFilePathTranslated(checkpath1)))
@@ -263,6 +262,12 @@ namespace Sylara.WebServer
             return Path.Combine(physicalDir, path);
         }
         
+        public override string MapPath(string virtualPath)
+        {
+            // The base class answers null, which the runtime's own MapPath cannot take.
+            return GetFilePathTranslated(virtualPath.Length < virtualDir.Length ? virtualDir : virtualPath);
+        }
+
         public override string GetPathInfo()
         {
             var queryPath = context.Request.Url.LocalPath;

@@ -150,17 +150,17 @@ namespace Sylara.WebServer
                 }
                 catch (HttpListenerException)
                 {
-                    host = null;
+                    DropHost();
                     Thread.Sleep(1000);
                 }
                 catch (AppDomainUnloadedException)
                 {
-                    host = null;
+                    DropHost();
                     Thread.Sleep(1000);
                 }
                 catch (Exception ex)
                 {
-                    host = null;
+                    DropHost();
                     ThrowError(ex);
                     Thread.Sleep(5000);
                 }
@@ -189,6 +189,21 @@ namespace Sylara.WebServer
             }
         }
 
+        /// <summary>
+        /// Shuts the failed host down before it is dropped, so that the next host can listen on the same port.
+        /// </summary>
+        private void DropHost()
+        {
+            try
+            {
+                if (host != null) host.Shutdown();
+            }
+            catch (Exception)
+            {
+            }
+            host = null;
+        }
+
         private void CreateWebServer()
         {
             // ApplicationHost loads the Host type from the application's bin folder, so this
@@ -198,11 +213,11 @@ namespace Sylara.WebServer
             {
                 Directory.CreateDirectory(binDirectory);
             }
-            string serverFile = Path.Combine(binDirectory, "Sylara.WebServer.dll");
+            string serverFile = Path.Combine(binDirectory, Path.GetFileName(typeof(Server).Assembly.Location));
 
             try
             {
-                File.Copy(Path.Combine(Environment.CurrentDirectory, "Sylara.WebServer.dll"), serverFile, true);
+                File.Copy(typeof(Server).Assembly.Location, serverFile, true);
             }
             catch (IOException)
             {
@@ -213,7 +228,7 @@ namespace Sylara.WebServer
         {
             try
             {
-                File.Delete(Path.Combine(physicalPath, @"bin\Sylara.WebServer.dll"));
+                File.Delete(Path.Combine(physicalPath, "bin", Path.GetFileName(typeof(Server).Assembly.Location)));
             }
             catch (IOException)
             {

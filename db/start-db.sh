@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Starts MariaDB if it is not running, creates the database 'catalog' and its user, and loads db/schema.sql.
+# Settings: GX_DB (database, default catalog), GX_DB_USER / GX_DB_PASSWORD (default catalog / catalog).
+set -e
+here=$(cd "$(dirname "$0")" && pwd)
+db=${GX_DB:-catalog}; user=${GX_DB_USER:-catalog}; password=${GX_DB_PASSWORD:-catalog}
+if ! mysqladmin ping --silent 2>/dev/null; then
+  mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld 2>/dev/null || true
+  (service mariadb start >/dev/null 2>&1) || (mysqld_safe --user=mysql >/dev/null 2>&1 &)
+  for i in $(seq 1 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+fi
+mysql -u root <<SQL
+CREATE DATABASE IF NOT EXISTS \`$db\` CHARACTER SET utf8mb4;
+CREATE USER IF NOT EXISTS '$user'@'localhost' IDENTIFIED BY '$password';
+CREATE USER IF NOT EXISTS '$user'@'127.0.0.1' IDENTIFIED BY '$password';
+GRANT ALL ON \`$db\`.* TO '$user'@'localhost';
+GRANT ALL ON \`$db\`.* TO '$user'@'127.0.0.1';
+SQL
+for f in "$here"/schema.sql; do mysql -u root "$db" < "$f"; done

@@ -1,0 +1,28 @@
+using System.IO;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>588's web server through the start.</summary>
+    public class WebServerTests
+    {
+        [Fact]
+        public void ServesAStaticFileAndSplitsPathInfo()
+        {
+            File.WriteAllText(Path.Combine(SiteServer.SiteDir, "static-test.html"), "<p>static page</p>");
+            string body;
+            Assert.Equal(200, SiteServer.Fetch("static-test.html", out body));
+            Assert.Contains("static page", body);
+            Assert.Equal(200, SiteServer.Fetch("static-test.html/more/info", out body));
+            Assert.Contains("static page", body);
+        }
+
+        [Fact]
+        public void MissingFileAndMissingPageAre404()
+        {
+            string body;
+            Assert.Equal(404, SiteServer.Fetch("no-such-file.html", out body));
+            Assert.Equal(404, SiteServer.Fetch("nosuchpage.aspx", out body));
+        }
+    }
+}
