@@ -52,7 +52,7 @@ namespace EldeRen.Builder
 			mainReferencesChecked = new Hashtable();
 			processedItems = new Hashtable();
 
-			monitor = new AssemblyBuilderMonitor(traceLevel);
+			monitor = new AssemblyBuilderMonitor(this.traceLevel);
 			stateCache = new Hashtable();
 
 			if (generatorNo == 15 || generatorNo == 18)
@@ -156,7 +156,7 @@ namespace EldeRen.Builder
 			if (isWinGenerator())
 				objectNames.loadAllGXPWin();
 		
-			objNames = objectNames.Names;
+			objNames = new ArrayList(objectNames.Names);
 
 			// Build all
 			foreach(String name in objNames)
@@ -326,7 +326,7 @@ namespace EldeRen.Builder
 			bool          allOk = true;
 
 			// If the source was already included... nothing to be done
-			if (sourcesToInclude.Contains(item.SourceName))
+			if (sourcesToInclude.Contains(item.Name))
 			{
 				monitor.Msg(3, "Reference " + item.Name + " already included", 0, 0);
 				return true;

@@ -29,6 +29,7 @@ namespace EldeRen.Builder
 	{
 		Prototype,          //Generate an autcontained gx program
 		Normal,             //OBtain the skeleton of a gx program, thsi object can be called and moficate once is generated
+		REMOTE,             //Called objects are built on demand by a remote build agent (RemotableBuilder)
 	}
 
 	/// <summary>

@@ -73,7 +73,7 @@ namespace EldeRen.Builder
 				// Si es reorganización siempre hay que generar toda la información
 				isReorg = true;
 		
-			AssemblyBuilder javaBuilder = new AssemblyBuilder(variables, generatorNo, consoleTrace, isReorg);
+			AssemblyBuilder javaBuilder = new AssemblyBuilder(variables, generatorNo, traceLevel, isReorg);
 			bool success = false;
 			try
 			{
