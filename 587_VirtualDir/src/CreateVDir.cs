@@ -36,8 +36,8 @@ namespace VirtualDir
 						catch
 						{
 							// An unparsable compiler path falls back to the running runtime's
-							// directory.
-							cscPath = RuntimeEnvironment.GetRuntimeDirectory() + '\\' + RuntimeEnvironment.GetSystemVersion() + '\\'; 
+							// directory, which already ends in the version folder.
+							cscPath = RuntimeEnvironment.GetRuntimeDirectory();
 						}
 					}
 				}
