@@ -92,6 +92,8 @@ class Build : DrasaLix {
             var driver = Run("mcs", "-r:\"" + builder + "\" build.cs");
             Assert.True(driver.code == 0, driver.output);
             File.Copy(builder, Path.Combine(dir, "EldeRen.exe"));
+            // Under MONO_IOMAP the output name bin\ahello.exe is a file in bin/.
+            Directory.CreateDirectory(Path.Combine(dir, "bin"));
             // The call factory references the builder library as DrasaLix.dll and uses the
             // runtime's namespaces, which rt.cs stands in for (listed in the exe options file).
             File.Copy(builder, Path.Combine(dir, "DrasaLix.dll"));
