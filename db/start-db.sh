@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Starts MariaDB if it is not running, creates the database 'catalog' and its user, and loads db/schema.sql.
+# Starts MariaDB if it is not running, creates the database 'catalog' and its user, and loads db/schema.sql
+# (then any other db/*.sql).
 # Settings: GX_DB (database, default catalog), GX_DB_USER / GX_DB_PASSWORD (default catalog / catalog).
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
@@ -16,4 +17,4 @@ CREATE USER IF NOT EXISTS '$user'@'127.0.0.1' IDENTIFIED BY '$password';
 GRANT ALL ON \`$db\`.* TO '$user'@'localhost';
 GRANT ALL ON \`$db\`.* TO '$user'@'127.0.0.1';
 SQL
-for f in "$here"/schema.sql; do mysql -u root "$db" < "$f"; done
+for f in "$here"/schema.sql $(ls "$here"/*.sql | grep -v /schema.sql); do mysql -u root "$db" < "$f"; done
