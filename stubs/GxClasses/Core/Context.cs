@@ -44,6 +44,8 @@ namespace GeneXus.Application
         string GetLanguage();
         int SetLanguage(string language);
         string GetPhysicalPath();
+        string GetCookie(string name);
+        short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
     }
 
     public partial class GxContext : IGxContext
@@ -132,6 +134,39 @@ namespace GeneXus.Application
         {
             var c = new GxContext { theme = theme, language = language, HttpContext = HttpContext };
             return c;
+        }
+
+        readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
+
+        /// <summary>The request's cookie (or one set earlier in this context); "" when absent.</summary>
+        public string GetCookie(string name)
+        {
+            if (cookies.TryGetValue(name, out string v)) return v;
+            try
+            {
+                var c = HttpContext?.Request.Cookies[name];
+                if (c != null) return System.Web.HttpUtility.UrlDecode(c.Value ?? "");
+            }
+            catch (System.Web.HttpException) { }
+            return "";
+        }
+
+        /// <summary>Sets a cookie on the response (expires MinValue: a session cookie); 0 when done.</summary>
+        public short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure)
+        {
+            cookies[name] = value ?? "";
+            try
+            {
+                if (HttpContext == null) return 0;
+                var c = new System.Web.HttpCookie(name, System.Web.HttpUtility.UrlEncode(value ?? ""));
+                if (!string.IsNullOrEmpty(path)) c.Path = path;
+                if (expires != DateTime.MinValue) c.Expires = expires;
+                if (!string.IsNullOrEmpty(domain)) c.Domain = domain;
+                c.Secure = secure != 0;
+                HttpContext.Response.Cookies.Set(c);
+            }
+            catch (System.Web.HttpException) { return 1; }
+            return 0;
         }
 
         public string GetLanguage() { return language; }
