@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
+using GeneXus.Configuration;
 
 namespace GeneXus.Printer
 {
@@ -51,6 +52,8 @@ namespace GeneXus.Printer
         double resX = 96, resY = 96, pageWidthPt = 595.3, pageHeightPt = 841.9;
         XFont font; XColor fore = XColors.Black, back = XColors.White; bool opaque;
 
+        static GxReportBuilderDll() { FontSetup.Install(); }
+
         public GxReportBuilderDll() : this("") { }
         public GxReportBuilderDll(string appPath) { this.appPath = appPath ?? ""; GxClearAttris(); }
 
@@ -79,7 +82,6 @@ namespace GeneXus.Printer
         /// </summary>
         public int GxOpenDoc(string fileName, Stream stream, int resolutionX, int resolutionY, int orientation, int pageLength, int pageWidth)
         {
-            FontSetup.Install();
             resX = resolutionX > 0 ? resolutionX : 96;
             resY = resolutionY > 0 ? resolutionY : 96;
             double h = pageLength > 0 ? pageLength / 20.0 : 841.9, w = pageWidth > 0 ? pageWidth / 20.0 : 595.3;
@@ -218,6 +220,63 @@ namespace GeneXus.Printer
         public static readonly string[] Names = { "PDF" };
     }
 
+    /// <summary>Gives PDFsharp the machine's TrueType fonts (DejaVu): sans, serif (Times...) and mono (Courier...).</summary>
+    class FontSetup : IFontResolver
+    {
+        static readonly object gate = new object();
+        static bool installed;
+        static readonly string[] folders = { "/usr/share/fonts/truetype/dejavu", "/usr/share/fonts/truetype", "/usr/share/fonts", "/Library/Fonts", "C:/Windows/Fonts" };
+
+        public static void Install()
+        {
+            lock (gate)
+            {
+                if (installed) return;
+                if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new FontSetup();
+                installed = true;
+            }
+        }
+
+        public FontResolverInfo ResolveTypeface(string familyName, bool isBold, bool isItalic)
+        {
+            string f = familyName.ToLowerInvariant();
+            string baseName = f.Contains("courier") || f.Contains("mono") || f.Contains("console") ? "DejaVuSansMono"
+                : f.Contains("times") || f.Contains("serif") && !f.Contains("sans") ? "DejaVuSerif" : "DejaVuSans";
+            string slant = baseName == "DejaVuSerif" ? "Italic" : "Oblique";
+            string face = baseName + (isBold || isItalic ? "-" : "") + (isBold ? "Bold" : "") + (isItalic ? slant : "");
+            if (Find(face) == null) face = baseName + (isBold ? "-Bold" : "");
+            if (Find(face) == null) face = baseName;
+            if (Find(face) == null) face = "DejaVuSans";
+            return new FontResolverInfo(face);
+        }
+
+        public byte[] GetFont(string faceName)
+        {
+            string path = Find(faceName);
+            if (path == null)
+                foreach (string dir in folders)
+                    if (path == null && Directory.Exists(dir))
+                        foreach (string ttf in Directory.GetFiles(dir, "*.ttf", SearchOption.AllDirectories)) { path = ttf; break; }
+            if (path == null) throw new FileNotFoundException("No TrueType font found for reports (install fonts-dejavu-core)");
+            return File.ReadAllBytes(path);
+        }
+
+        static string Find(string face)
+        {
+            foreach (string dir in folders)
+            {
+                string p = Path.Combine(dir, face + ".ttf");
+                if (File.Exists(p)) return p;
+            }
+            return null;
+        }
+    }
+}
+
+namespace GeneXus.Configuration
+{
+    using GeneXus.Printer;
+
     /// <summary>The settings of GXPRN.INI: sections of key=value lines.</summary>
     public class PrinterSettings
     {
@@ -290,58 +349,6 @@ namespace GeneXus.Printer
             foreach (var d in defaults)
                 if (string.IsNullOrEmpty(Get(Section, d[0]))) Set(Section, d[0], d[1]);
             if (Array.IndexOf(PrinterList.Names, Get(Section, "Printer")) < 0) Set(Section, "Printer", PrinterList.Names[0]);
-        }
-    }
-
-    /// <summary>Gives PDFsharp the machine's TrueType fonts (DejaVu): sans, serif (Times...) and mono (Courier...).</summary>
-    class FontSetup : IFontResolver
-    {
-        static readonly object gate = new object();
-        static bool installed;
-        static readonly string[] folders = { "/usr/share/fonts/truetype/dejavu", "/usr/share/fonts/truetype", "/usr/share/fonts", "/Library/Fonts", "C:/Windows/Fonts" };
-
-        public static void Install()
-        {
-            lock (gate)
-            {
-                if (installed) return;
-                if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new FontSetup();
-                installed = true;
-            }
-        }
-
-        public FontResolverInfo ResolveTypeface(string familyName, bool isBold, bool isItalic)
-        {
-            string f = familyName.ToLowerInvariant();
-            string baseName = f.Contains("courier") || f.Contains("mono") || f.Contains("console") ? "DejaVuSansMono"
-                : f.Contains("times") || f.Contains("serif") && !f.Contains("sans") ? "DejaVuSerif" : "DejaVuSans";
-            string slant = baseName == "DejaVuSerif" ? "Italic" : "Oblique";
-            string face = baseName + (isBold || isItalic ? "-" : "") + (isBold ? "Bold" : "") + (isItalic ? slant : "");
-            if (Find(face) == null) face = baseName + (isBold ? "-Bold" : "");
-            if (Find(face) == null) face = baseName;
-            if (Find(face) == null) face = "DejaVuSans";
-            return new FontResolverInfo(face);
-        }
-
-        public byte[] GetFont(string faceName)
-        {
-            string path = Find(faceName);
-            if (path == null)
-                foreach (string dir in folders)
-                    if (path == null && Directory.Exists(dir))
-                        foreach (string ttf in Directory.GetFiles(dir, "*.ttf", SearchOption.AllDirectories)) { path = ttf; break; }
-            if (path == null) throw new FileNotFoundException("No TrueType font found for reports (install fonts-dejavu-core)");
-            return File.ReadAllBytes(path);
-        }
-
-        static string Find(string face)
-        {
-            foreach (string dir in folders)
-            {
-                string p = Path.Combine(dir, face + ".ttf");
-                if (File.Exists(p)) return p;
-            }
-            return null;
         }
     }
 }
