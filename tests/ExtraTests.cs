@@ -20,9 +20,12 @@ namespace Tests
         {
             string dir = TempDir();
             File.WriteAllText(Path.Combine(dir, "GXPRN.INI"), "[Default]\r\nPrinter=Gone Printer\r\nOrientation=2\r\n\r\n[Label]\r\nCopies=3\r\n");
-            var psi = new ProcessStartInfo(Type.GetType("Mono.Runtime") != null ? "mono" : typeof(GxSetFrm).Assembly.Location)
+            // CodeBase: the built program beside its libraries, not the runner's shadow copy.
+            string exe = new Uri(typeof(GxSetFrm).Assembly.CodeBase).LocalPath;
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            var psi = new ProcessStartInfo(mono ? "mono" : exe)
             {
-                Arguments = Type.GetType("Mono.Runtime") != null ? "\"" + typeof(GxSetFrm).Assembly.Location + "\"" : "",
+                Arguments = mono ? "\"" + exe + "\"" : "",
                 WorkingDirectory = dir, UseShellExecute = false, RedirectStandardError = true,
             };
             using (var p = Process.Start(psi))
