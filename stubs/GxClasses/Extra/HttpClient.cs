@@ -11,8 +11,8 @@ namespace GeneXus.Http.Client
     /// HTTP client of the generated code: headers, form variables and a body are gathered, Execute sends
     /// METHOD to (Secure ? https : http)://Host:Port/BaseURL + url (or to url when it is absolute) and keeps
     /// the status, reason line and body. ErrCode is 0 on a reply (whatever its status), 1 when no reply came.
-    /// The setting HttpClientHost (environment variable or appSetting, "host" or "host:port") sends every
-    /// request to that host instead of the one the code names, so runs and tests stay on this machine.
+    /// The setting HttpClientHost (environment variable or appSetting: "host:port" or "http://host:port") sends
+    /// every request to that host instead of the one the code names, so runs and tests stay on this machine.
     /// </summary>
     public class GxHttpClient
     {
@@ -68,9 +68,9 @@ namespace GeneXus.Http.Client
             if (string.IsNullOrEmpty(over)) over = ConfigurationManager.AppSettings["HttpClientHost"];
             if (string.IsNullOrEmpty(over)) return uri;
             var b = new UriBuilder(uri);
-            string[] hp = over.Split(':');
-            b.Host = hp[0];
-            if (hp.Length > 1) b.Port = int.Parse(hp[1]);
+            if (!over.Contains("://")) over = uri.Scheme + "://" + over;
+            var to = new Uri(over);
+            b.Scheme = to.Scheme; b.Host = to.Host; b.Port = to.Port;
             return b.Uri;
         }
 
