@@ -45,6 +45,8 @@ namespace GeneXus.Application
         int SetLanguage(string language);
         string GetPhysicalPath();
         string GetCookie(string name);
+        void StatusMessage(string message);
+        GxDelimitedFile FileIOInstance { get; }
         short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
     }
 
@@ -135,6 +137,13 @@ namespace GeneXus.Application
             var c = new GxContext { theme = theme, language = language, HttpContext = HttpContext };
             return c;
         }
+
+        /// <summary>Progress text of a batch procedure: written to standard output.</summary>
+        public void StatusMessage(string message) { Console.WriteLine(message); }
+
+        GxDelimitedFile fileIO;
+        /// <summary>The delimited text file that dfropen/dfrnext/dfwopen... of this context work on.</summary>
+        public GxDelimitedFile FileIOInstance { get { return fileIO ?? (fileIO = new GxDelimitedFile()); } }
 
         readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
 

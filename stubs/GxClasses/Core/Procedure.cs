@@ -29,7 +29,7 @@ namespace GeneXus.Procedure
         public void ExitApp() { exitApplication(); }
 
         /// <summary>Wraps a thread-pool callback so it runs with this thread's culture.</summary>
-        public WaitCallback PropagateCulture(WaitCallback callback)
+        public static WaitCallback PropagateCulture(WaitCallback callback)
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
@@ -50,10 +50,35 @@ namespace GeneXus.Procedure
         public virtual int getOutputType() { return 0; }
     }
 
-    /// <summary>A procedure that answers an HTTP request; the web part adds its request/response members.</summary>
-    public partial class GXWebProcedure : GXProcedure
+    /// <summary>
+    /// A procedure that answers an HTTP request (NAME.aspx?p1,p2...): it runs webExecute with a context on the
+    /// request; GetNextPar hands out the comma-separated parameters of the query string in order. The web part
+    /// may add its request/response members in a partial of this class.
+    /// </summary>
+    public partial class GXWebProcedure : GXProcedure, System.Web.IHttpHandler
     {
+        string[] parms = new string[0];
+        int nextPar;
+
         public virtual void webExecute() { }
+        public virtual bool IsReusable { get { return false; } }
+
+        public virtual void ProcessRequest(System.Web.HttpContext httpContext)
+        {
+            context = new GxContext { HttpContext = httpContext };
+            string q = httpContext.Request.Url.Query;
+            q = q.StartsWith("?") ? q.Substring(1) : q;
+            parms = q.Length == 0 ? new string[0] : q.Split(',');
+            nextPar = 0;
+            IsMain = true;
+            webExecute();
+        }
+
+        /// <summary>The next parameter of the request, URL-decoded ("" past the last).</summary>
+        public string GetNextPar()
+        {
+            return nextPar < parms.Length ? System.Web.HttpUtility.UrlDecode(parms[nextPar++]) : "";
+        }
     }
 }
 
