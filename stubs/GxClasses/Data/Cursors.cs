@@ -271,6 +271,7 @@ namespace GeneXus.Data.NTier.ADO
                 s = Regex.Replace(s, @"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)[^)]*\)", "", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\s*OPTION\s*\([^)]*\)\s*$", " ", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bNEWID\(\)", "RAND()", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\bCONVERT\(\s*(?:int|smallint|bigint|tinyint)\s*,\s*([^()]+?)\)", "CAST($1 AS SIGNED)", RegexOptions.IgnoreCase);
                 Match top = Regex.Match(s, @"^(\s*SELECT\s+(DISTINCT\s+)?)TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
                 string limit = "";
                 if (top.Success) { s = top.Groups[1].Value + s.Substring(top.Length); limit = " LIMIT " + top.Groups[3].Value; }
