@@ -1,100 +1,71 @@
+using GeneXus;
 using System;
-
+using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Utils;
-using GeneXus.Data;
 using GeneXus.Application;
-
-namespace GeneXus.Programs
-{
+using GeneXus.Utils;
+namespace GeneXus.Programs {
    /// <summary>
-   /// Returns how many consultation rows exist for a document.
+   /// Returns in how many records (document, issue, article) a term of the word index occurs: the rows
+   /// of T0080 that point to the word of that type and number. The search starts from the term with
+   /// the fewest occurrences.
    /// </summary>
-   public class retornaquantidadeconsultasdodocumento : GXProcedure
+   public class retornaquantidadeocorrenciasdeumtermoroteador : GXProcedure
    {
-      public retornaquantidadeconsultasdodocumento( )
+      public retornaquantidadeocorrenciasdeumtermoroteador( )
       {
-         context = (IGxContext)( new GxContext( ) ) ;
+         context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
-         // The Default data store is required for the count cursor.
          dsDefault = context.GetDataStore( "Default");
-         IsMain = true ;
+         IsMain = true;
          context.SetDefaultTheme("MultiAcervo");
       }
 
-      public retornaquantidadeconsultasdodocumento( IGxContext context )
+      public retornaquantidadeocorrenciasdeumtermoroteador( IGxContext context )
       {
          this.context = context;
          IsMain = false;
          dsDefault = context.GetDataStore( "Default");
       }
 
-      public void release( )
+      public void execute( string aP0_PlrTip ,
+                           int aP1_PlrNro ,
+                           out int aP2_QtdOcorrencias )
       {
-      }
-
-      public void execute( int aP0_ParmNroDocumento ,
-                           out int aP1_ParmQtdConsultas )
-      {
-         this.AV8ParmNroDocumento = aP0_ParmNroDocumento;
-         this.AV9ParmQtdConsultas = 0 ;
+         this.AV8PlrTip = aP0_PlrTip;
+         this.AV9PlrNro = aP1_PlrNro;
+         this.AV10QtdOcorrencias = 0 ;
          initialize();
          executePrivate();
-         aP1_ParmQtdConsultas=this.AV9ParmQtdConsultas;
+         aP2_QtdOcorrencias=this.AV10QtdOcorrencias;
       }
 
-      public int executeUdp( int aP0_ParmNroDocumento )
+      public int executeUdp( string aP0_PlrTip ,
+                               int aP1_PlrNro )
       {
-         execute(aP0_ParmNroDocumento, out aP1_ParmQtdConsultas);
-         return AV9ParmQtdConsultas ;
-      }
-
-      public void executeSubmit( int aP0_ParmNroDocumento ,
-                                 out int aP1_ParmQtdConsultas )
-      {
-         retornaquantidadeconsultasdodocumento objretornaquantidadeconsultasdodocumento;
-         objretornaquantidadeconsultasdodocumento = new retornaquantidadeconsultasdodocumento();
-         objretornaquantidadeconsultasdodocumento.AV8ParmNroDocumento = aP0_ParmNroDocumento;
-         objretornaquantidadeconsultasdodocumento.AV9ParmQtdConsultas = 0 ;
-         objretornaquantidadeconsultasdodocumento.context.SetSubmitInitialConfig(context);
-         objretornaquantidadeconsultasdodocumento.initialize();
-         System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objretornaquantidadeconsultasdodocumento);
-         aP1_ParmQtdConsultas=this.AV9ParmQtdConsultas;
-      }
-
-      private void executePrivateCatch( object stateInfo )
-      {
-         try
-         {
-            ((retornaquantidadeconsultasdodocumento)stateInfo).executePrivate();
-         }
-         catch ( Exception e )
-         {
-            GXUtil.SaveToEventLog("Design", e);
-            throw e;
-         }
+         execute(aP0_PlrTip, aP1_PlrNro, out aP2_QtdOcorrencias);
+         return AV10QtdOcorrencias ;
       }
 
       void executePrivate( )
       {
-         // The count is reset before the query so a reused instance does not add to an old total.
-         AV9ParmQtdConsultas = 0 ;
-         /* Using cursor P01KA2 */
-         pr_default.execute(0, new Object[] {AV8ParmNroDocumento});
-         // COUNT(*) always yields one row, so reading index 0 is valid even when the document has
-         // no rows; the result is then 0.
-         cV9ParmQtdConsultas = P01KA2_AV9ParmQtdConsultas[0] ;
+         AV10QtdOcorrencias = 0;
+         /* Using cursor P02R12 */
+         pr_default.execute(0, new Object[] {AV8PlrTip, AV9PlrNro});
+         if ( (pr_default.getStatus(0) != 101) )
+         {
+            AV10QtdOcorrencias = P02R12_AQtdOcorrencias[0];
+         }
          pr_default.close(0);
-         // Adding to zero keeps the result equal to the cursor count.
-         AV9ParmQtdConsultas = (int)(AV9ParmQtdConsultas+cV9ParmQtdConsultas) ;
          cleanup();
       }
 
       public override void cleanup( )
       {
-         this.CloseOpenCursors();
+         CloseOpenCursors();
          if ( IsMain )
          {
             context.CloseConnections();
@@ -108,30 +79,27 @@ namespace GeneXus.Programs
 
       public override void initialize( )
       {
-         scmdbuf = "" ;
-         P01KA2_AV9ParmQtdConsultas = new int[1] ;
-         pr_default = new DataStoreProvider(context, new retornaquantidadeconsultasdodocumento__default(),
+         P02R12_AQtdOcorrencias = new int[1] ;
+         pr_default = new DataStoreProvider(context, new retornaquantidadeocorrenciasdeumtermoroteador__default(),
             new Object[][] {
-                new Object[] {
-               P01KA2_AV9ParmQtdConsultas
+               new Object[] {
+               P02R12_AQtdOcorrencias
                }
             }
          );
          context.Gx_err = 0;
       }
 
-      private int AV8ParmNroDocumento ;
-      private int AV9ParmQtdConsultas ;
-      private int cV9ParmQtdConsultas ;
-      private string scmdbuf ;
-      private IDataStoreProvider pr_default ;
-      private int[] P01KA2_AV9ParmQtdConsultas ;
-      private int aP1_ParmQtdConsultas ;
+      private int aP2_QtdOcorrencias ;
+      private int[] P02R12_AQtdOcorrencias ;
       private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
    }
 
-   public class retornaquantidadeconsultasdodocumento__default : DataStoreHelperBase, IDataStoreHelper
+   public class retornaquantidadeocorrenciasdeumtermoroteador__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def;
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
@@ -140,22 +108,18 @@ namespace GeneXus.Programs
          };
       }
 
-      private static CursorDef[] def;
       private void cursorDefinitions( )
       {
-         // Cursor definitions are static and built once per process on first use; they are shared
-         // by all instances.
          if ( def == null )
          {
-            Object[] prmP01KA2;
-             prmP01KA2 = new Object[] {
-             new ParDef("AV8ParmNroDocumento",GXType.Int32,6,0)
-             };
-             // One parameter binds the document number as a 6-digit Int32; the query returns a
-             // single integer column.
-             def = new CursorDef[] {
-                 new CursorDef("P01KA2", "SELECT COUNT(*) FROM T0065 WHERE EtcNroDocu = :AV8ParmNroDocumento ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01KA2,1, GxCacheFrequency.OFF ,true,false )
-             };
+            Object[] prmP02R12;
+            prmP02R12 = new Object[] {
+            new Object[] {"AV8PlrTip",GXType.Char,1,0},
+            new Object[] {"AV9PlrNro",GXType.Int32,7,0}
+            };
+            def = new CursorDef[] {
+                new CursorDef("P02R12", "SELECT COUNT(*) FROM T0080 WHERE PlrTip = :AV8PlrTip and PlrNro = :AV9PlrNro ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02R12,1, GxCacheFrequency.OFF,false,true )
+            };
          }
       }
 
@@ -166,10 +130,10 @@ namespace GeneXus.Programs
          switch ( cursor )
          {
                case 0 :
-                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
                   return;
+         }
       }
-   }
 
       public void setParameters( int cursor ,
                                  IFieldSetter stmt ,
@@ -178,10 +142,11 @@ namespace GeneXus.Programs
          switch ( cursor )
          {
                case 0 :
-                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameterChar(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
                   return;
+         }
       }
-   }
 
    }
 
