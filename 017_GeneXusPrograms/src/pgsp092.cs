@@ -91,6 +91,7 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private string AV8ParIndNume ;
       private string aP0_ParIndNume ;
       private short A559ParCod ;
       private string A585ParIndNume ;

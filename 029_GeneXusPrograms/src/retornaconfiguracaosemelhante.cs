@@ -79,6 +79,7 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private short AV9ParmPctMinimoSemelhanca ;
       private short aP0_ParmPctMinimoSemelhanca ;
       private string GXt_char1 ;
       private string AV8CfgValConteudo ;

@@ -90,6 +90,9 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private string AV8PlrTip ;
+      private int AV9PlrNro ;
+      private int AV10QtdOcorrencias ;
       private int aP2_QtdOcorrencias ;
       private int[] P02R12_AQtdOcorrencias ;
       private IGxDataStore dsDefault ;

@@ -89,6 +89,8 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private string AV8ParmExpressao ;
+      private int AV9ParmQtdTermos ;
       private int aP1_ParmQtdTermos ;
       private string AV10TextoAuxiliar ;
       private bool AV11IndDentroDeTermo ;

@@ -79,6 +79,7 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private string AV9ParmCodTabelaCaracteres ;
       private string aP0_ParmCodTabelaCaracteres ;
       private string GXt_char1 ;
       private string AV8CfgValConteudo ;

@@ -71,6 +71,7 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private string AV9CodSessao ;
       private string aP0_CodSessao ;
       private IGxSession AV8WebSession ;
       private IGxDataStore dsDefault ;

@@ -74,6 +74,7 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private string AV9ParmCodLinguagem ;
       private string aP0_ParmCodLinguagem ;
       private string GXt_char1 ;
       private string AV8CfgValConteudo ;

@@ -78,6 +78,7 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
+      private string AV9ParmTamanhoEtiqueta ;
       private string aP0_ParmTamanhoEtiqueta ;
       private string GXt_char1 ;
       private string AV8CfgValConteudo ;
