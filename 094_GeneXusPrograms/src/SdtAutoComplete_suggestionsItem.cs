@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System.Runtime.Serialization;
-using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	/// <summary>
