@@ -140,6 +140,7 @@ CREATE TABLE IF NOT EXISTS T0008 (
 );
 
 CREATE TABLE IF NOT EXISTS T0048 (
+  UndTipNome CHAR(1),
   UndCampo1L CHAR(100),
   UndCod SMALLINT,
   UndEndEmai VARCHAR(100),
@@ -398,4 +399,96 @@ CREATE TABLE IF NOT EXISTS Emt011 (
   UsbTurma CHAR(20),
   UsbValSenh CHAR(30),
   UsbVerCart SMALLINT
+);
+
+CREATE TABLE IF NOT EXISTS T0050 (
+  CaeCod SMALLINT,
+  DocNro INT,
+  DoeNroSequ SMALLINT,
+  DvoAnoEdic VARCHAR(100),
+  DvoAnoPubl VARCHAR(100),
+  DvoCampo1L VARCHAR(100),
+  DvoCodCate SMALLINT,
+  DvoCodUnid SMALLINT,
+  DvoDatCada DATETIME,
+  DvoDatEfet DATETIME,
+  DvoDatSitu DATE,
+  DvoDatbaix DATETIME,
+  DvoDesMoti CHAR(25),
+  DvoDesVolu TEXT,
+  DvoInd1 CHAR(1),
+  DvoInd2 CHAR(1),
+  DvoInd3 CHAR(1),
+  DvoInd4 CHAR(1),
+  DvoIndApre CHAR(1),
+  DvoIndDivu CHAR(1),
+  DvoIndFasc VARCHAR(1),
+  DvoIndRote VARCHAR(1),
+  DvoIndSitu SMALLINT,
+  DvoNroDocu INT,
+  DvoNroEdic INT,
+  DvoNroPatr CHAR(12),
+  DvoNroTomb INT,
+  DvoNroTomo SMALLINT,
+  DvoNroVolu INT,
+  DvoQtdAnos SMALLINT,
+  DvoQtdReno SMALLINT,
+  DvoTipFasc CHAR(1),
+  DvoTipSitu CHAR(1),
+  DvoValUnit VARCHAR(100),
+  LocCod SMALLINT,
+  SteNroSequ INT,
+  SupNroSequ SMALLINT,
+  TidCod CHAR(3),
+  UndCod SMALLINT
+);
+
+CREATE TABLE IF NOT EXISTS T0006 (
+  TpaCod CHAR(3),
+  TpaDes CHAR(10),
+  TpaDsc CHAR(25)
+);
+
+CREATE TABLE IF NOT EXISTS Abt022 (
+  ForCampo1L CHAR(20),
+  ForCod INT,
+  ForCodEMai CHAR(50),
+  ForCodUrl CHAR(50),
+  ForDesCida CHAR(25),
+  ForDesEnde CHAR(35),
+  ForDesEsta CHAR(2),
+  ForDesObse CHAR(50),
+  ForExpSenh VARCHAR(100),
+  ForInd1 CHAR(1),
+  ForInd2 CHAR(1),
+  ForInd3 CHAR(1),
+  ForIndEnvi CHAR(1),
+  ForNomAbre CHAR(15),
+  ForNomBair CHAR(20),
+  ForNomComp CHAR(60),
+  ForNomCont CHAR(30),
+  ForNomDepa CHAR(30),
+  ForNroCep CHAR(10),
+  ForNroCnpj DECIMAL(15,0),
+  ForNroFax CHAR(16),
+  ForNroFone CHAR(16),
+  ForTipEnti CHAR(15)
+);
+
+CREATE TABLE IF NOT EXISTS abt021 (
+  CaeCampo1L VARCHAR(20),
+  CaeCod SMALLINT,
+  CaeDatdevo DATETIME,
+  CaeDesText CHAR(10),
+  CaeIndAcum VARCHAR(1),
+  CaeIndDevo CHAR(1),
+  CaeIndVesp VARCHAR(1),
+  CaeNom VARCHAR(30),
+  CaeQtdReno SMALLINT,
+  CaeValFato DECIMAL(3,1)
+);
+
+CREATE TABLE IF NOT EXISTS Suporte (
+  SupNroSequ SMALLINT,
+  SupNom VARCHAR(60)
 );
