@@ -1,0 +1,112 @@
+using System;
+using System.Reflection;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Http
+{
+    /// <summary>
+    /// A page that a master page can frame: its parts (start, events, headers, form, content) are separate
+    /// steps. Pages run them from their own webExecute (or through their master page); the default runs
+    /// them in order.
+    /// </summary>
+    public class GXDataArea : GXHttpHandler
+    {
+        bool created;
+
+        public override void webExecute()
+        {
+            if (!created) { createObjects(); initialize(); created = true; }
+            initialize_properties();
+            ExecuteStartEvent();
+            if (!isAjaxCallMode())
+            {
+                if (context.GetRequestMethod() == "POST") DispatchEvents();
+                if (!GxWebStd.gx_redirect(context))
+                {
+                    RenderHtmlHeaders();
+                    RenderHtmlOpenForm();
+                    RenderHtmlContent();
+                    RenderHtmlCloseForm();
+                }
+            }
+            cleanup();
+        }
+
+        public virtual short ExecuteStartEvent() { return 0; }
+        public virtual void DispatchEvents() { }
+        public new virtual void RenderHtmlHeaders() { }
+        public new virtual void RenderHtmlOpenForm() { }
+        public virtual void RenderHtmlContent() { }
+        public virtual void RenderHtmlCloseForm() { }
+        public virtual bool HasEnterEvent() { return false; }
+        public virtual GXWebForm GetForm() { return null; }
+        public virtual string GetSelfLink() { return GetType().Name + ".aspx"; }
+        protected virtual void define_styles() { }
+        protected virtual void include_jscripts() { }
+        protected virtual void Process() { }
+        protected virtual void AfterTrn() { }
+    }
+
+    /// <summary>A part of a page with its own prefix for its control names, run by the page that holds it.</summary>
+    public class GXWebComponent : GXHttpHandler
+    {
+        bool justCreated = true;
+        protected string sPrefixBase = "";
+
+        public virtual void componentbind(Object[] obj) { }
+        public virtual void componentprepare(Object[] obj) { }
+        public virtual void componentprocess(string sPPrefix, string sPSFPrefix, string sCompEvt) { }
+        public virtual void componentstart() { }
+        public virtual void componentdraw() { }
+        public virtual void componentjscripts() { }
+        public virtual void componentthemes() { }
+        public virtual void componentrestorestate(string sPPrefix, string sPSFPrefix) { }
+        public virtual string getstring(string sGXControl) { return ""; }
+        public virtual void SetPrefix(string prefix) { sPrefixBase = prefix ?? ""; }
+
+        public bool GetJustCreated() { return justCreated; }
+        public void setjustcreated() { justCreated = true; }
+        public bool IsUrlCreated() { return false; }
+        /// <summary>A component's messages are kept apart from the page's.</summary>
+        public void SaveComponentMsgList(string prefix) { }
+        public void AddComponentObject(string prefix, string name) { AddComponentObject(prefix, name, false); }
+        public void AddComponentObject(string prefix, string name, bool justCreated)
+        {
+            GxWebStd.gx_hidden_field(context, prefix + "_CMPPGM", name);
+        }
+
+        /// <summary>Runs the component inside its page: prepare with the parameters, then start and draw.</summary>
+        public void ComponentInit(string prefix, object[] parms)
+        {
+            SetPrefix(prefix);
+            componentprepare(parms);
+            componentstart();
+            componentdraw();
+            justCreated = false;
+        }
+    }
+
+    /// <summary>The frame of the pages that name it: it renders around its data area (the page).</summary>
+    public class GXMasterPage : GXHttpHandler
+    {
+        GXDataArea dataArea;
+        bool showWhenPopUp;
+
+        public void setDataArea(GXDataArea area) { setDataArea(area, true); }
+        public void setDataArea(GXDataArea area, bool showInPopUp) { dataArea = area; showWhenPopUp = showInPopUp; }
+        public GXDataArea getDataAreaObject() { return dataArea; }
+        public bool ShowMPWhenPopUp() { return showWhenPopUp; }
+        public virtual void master_styles() { }
+    }
+
+    /// <summary>The place in a master page where the page's content goes.</summary>
+    public class GXDataAreaControl
+    {
+        GXDataArea dataArea;
+        public void setDataArea(GXDataArea area) { dataArea = area; }
+        public void Render(IGxContext context) { if (dataArea != null) dataArea.RenderHtmlContent(); }
+    }
+}

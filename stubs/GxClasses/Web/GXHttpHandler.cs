@@ -1,0 +1,315 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+    /// <summary>
+    /// A page as an ASP.NET handler. ProcessRequest joins the page's context to the request, runs the page
+    /// (webExecute: parameters, startup, posted values, events, rendering) and sends what it wrote: the HTML,
+    /// the JSON of an ajax call, or the redirect the page asked for through context.wjLoc.
+    /// </summary>
+    public class GXHttpHandler : IHttpHandler
+    {
+        public IGxContext context;
+        public bool IsMain;
+        public bool isStatic;
+        string[] parms;
+        int parmIndex;
+        readonly Dictionary<string, string> postOverrides = new Dictionary<string, string>(StringComparer.Ordinal);
+        bool ajaxCallMode, ajaxEventMode, ajaxCallDecrypted;
+        protected const string AjaxKeyName = "GX_AJAX_KEY";
+
+        public bool IsReusable { get { return false; } }
+
+        public virtual void ProcessRequest(HttpContext httpContext)
+        {
+            context.HttpContext = httpContext;
+            webExecute();
+            SendResponse(httpContext);
+        }
+
+        /// <summary>Sends the page: a 302 to the URL the page redirected to, else what it wrote.</summary>
+        protected void SendResponse(HttpContext httpContext)
+        {
+            GxContext ctx = context as GxContext;
+            if (ctx == null || httpContext == null) return;
+            HttpResponse rsp = httpContext.Response;
+            bool ajax = context.isAjaxRequest();
+            if (!ajax && ctx.PendingRedirect != null)
+            {
+                rsp.StatusCode = 302;
+                rsp.RedirectLocation = ctx.PendingRedirect;
+                return;
+            }
+            if (string.IsNullOrEmpty(rsp.ContentType) || rsp.ContentType == "text/html")
+                rsp.ContentType = ajax ? "application/json" : "text/html";
+            rsp.ContentEncoding = Encoding.UTF8;
+            rsp.Write(ctx.HtmlOutput);
+            ctx.ClearOutput();
+        }
+
+        public virtual void webExecute() { }
+        protected virtual void createObjects() { }
+        public virtual void initialize() { }
+        public virtual void initialize_properties() { }
+        public virtual void InitializeDynEvents() { }
+        public virtual void cleanup() { }
+        public virtual void setparameters(Object[] parms) { }
+        public virtual string getresponse(string sGXDynURL) { return ""; }
+        protected virtual bool IsSpaSupported() { return true; }
+        protected virtual void RenderHtmlHeaders() { }
+        protected virtual void RenderHtmlOpenForm() { }
+        public virtual string GetPgmname() { return GetType().Name; }
+        public virtual string GetPgmdesc() { return GetType().Name; }
+
+        public msglist GX_msglist { get { return context.GX_msglist; } }
+        /// <summary>The page's ajax answer (some pages reach it under this name).</summary>
+        public HttpAjaxContext httpContext { get { return context.httpAjaxContext; } }
+
+        HttpRequest Request { get { HttpContext c = context.HttpContext; return c == null ? null : c.Request; } }
+
+        /// <summary>
+        /// The next of the page's URL parameters. They come after '?', separated by commas, each URL-encoded
+        /// (page.aspx?a,b,c). After the last one, "".
+        /// </summary>
+        public string GetNextPar()
+        {
+            if (parms == null)
+            {
+                string q = Request == null ? "" : Request.Url.Query;
+                if (q.StartsWith("?")) q = q.Substring(1);
+                parms = q.Length == 0 ? new string[0] : q.Split(',');
+                for (int i = 0; i < parms.Length; i++) parms[i] = HttpUtility.UrlDecode(parms[i]);
+            }
+            return parmIndex < parms.Length ? parms[parmIndex++] : "";
+        }
+
+        /// <summary>A posted form value (or one the page changed since), else the query string's, else "".</summary>
+        public string cgiGet(string name)
+        {
+            string v;
+            if (name != null && postOverrides.TryGetValue(name, out v)) return v;
+            HttpRequest r = Request;
+            if (r == null || name == null) return "";
+            return r.Form[name] ?? r.QueryString[name] ?? "";
+        }
+        public void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
+        public void DeletePostValue(string name) { postOverrides[name] = ""; }
+
+        public object getParm(object[] parms, int index) { return parms != null && index < parms.Length ? parms[index] : null; }
+        public void initpars() { parms = null; parmIndex = 0; }
+
+        public void setAjaxCallMode() { ajaxCallMode = true; context.httpAjaxContext.AjaxMode = true; }
+        public void setAjaxEventMode() { ajaxEventMode = true; context.httpAjaxContext.AjaxMode = true; }
+        public bool isAjaxCallMode() { return ajaxCallMode; }
+        public bool isAjaxEventMode() { return ajaxEventMode; }
+        public bool isFullAjaxMode() { return false; }
+        public void enableOutput() { context.OutputEnabled = true; }
+        public void disableOutput() { context.OutputEnabled = false; }
+        public bool isOutputEnabled() { return context.OutputEnabled; }
+        public bool isJsOutputEnabled() { return context.OutputEnabled && !context.isAjaxRequest(); }
+
+        /// <summary>
+        /// The session's ajax key: 16 random bytes (hex), made on first use and kept in the session. The page
+        /// sends it to its script (SendAjaxEncryptionKey), which encrypts the ajax call markers with it.
+        /// </summary>
+        protected string AjaxKey()
+        {
+            IGxSession s = context.GetSession();
+            string k = s.Get(AjaxKeyName);
+            if (string.IsNullOrEmpty(k))
+            {
+                byte[] b = new byte[16];
+                using (RandomNumberGenerator rng = RandomNumberGenerator.Create()) rng.GetBytes(b);
+                k = ToHex(b);
+                s.Set(AjaxKeyName, k);
+            }
+            return k;
+        }
+
+        /// <summary>
+        /// The first parameter of an ajax call ("dyncall", "gxajaxEvt") comes encrypted with the session's ajax
+        /// key (AES, hex). A value that does not decrypt with it is returned as it came.
+        /// </summary>
+        public string DecryptAjaxCall(string encrypted) { return DecryptAjaxCall(encrypted, "Low"); }
+        public string DecryptAjaxCall(string encrypted, string level)
+        {
+            ajaxCallDecrypted = false;
+            if (string.IsNullOrEmpty(encrypted)) return encrypted ?? "";
+            string plain = AjaxCrypto.Decrypt(encrypted, AjaxKey());
+            if (plain == null) return encrypted;
+            ajaxCallDecrypted = true;
+            return plain;
+        }
+        /// <summary>
+        /// An ajax call is valid only when its marker decrypted with this session's key; a plain request is valid
+        /// always. An invalid call gets status 403.
+        /// </summary>
+        public bool IsValidAjaxCall(bool insideAjaxCall)
+        {
+            bool ok = !insideAjaxCall || ajaxCallDecrypted;
+            if (!ok && context.HttpContext != null) context.HttpContext.Response.StatusCode = 403;
+            return ok;
+        }
+
+        /// <summary>
+        /// An ajax call of one of the page's own methods: the method named by the parameter, with the URL's
+        /// remaining parameters as its arguments; the answer is the page's JSON response.
+        /// </summary>
+        protected void dyncall(string method)
+        {
+            MethodInfo m = GetType().GetMethod(method ?? "", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
+            if (m == null)
+            {
+                if (context.HttpContext != null) context.HttpContext.Response.StatusCode = 404;
+                return;
+            }
+            ParameterInfo[] ps = m.GetParameters();
+            object[] args = new object[ps.Length];
+            for (int i = 0; i < ps.Length; i++)
+            {
+                Type t = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;
+                args[i] = Convert.ChangeType(GetNextPar(), t, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            m.Invoke(this, args);
+            context.GX_webresponse.AddString(context.getJSONResponse());
+        }
+
+        public string formatLink(string url) { return url ?? ""; }
+        public string UrlEncode(string s) { return HttpUtility.UrlEncode(s ?? ""); }
+        public string convertURL(string url) { return context.convertURL(url); }
+        public void CallWebObject(string url) { context.wjLoc = url ?? ""; }
+
+        public void WriteHtmlText(string s) { context.WriteHtmlText(s); }
+        public void WriteHtmlTextNl(string s) { context.WriteHtmlTextNl(s); }
+        public void SendWebValue(string s) { context.SendWebValue(s); }
+        public void SendWebValueSpace(string s) { context.SendWebValueSpace(s); }
+        public void skipLines(long n) { context.skipLines(n); }
+        public void AddString(string s) { context.GX_webresponse.AddString(s); }
+        /// <summary>The output is kept until the request ends (a redirect may still replace it).</summary>
+        public void flushBuffer() { }
+
+        public void AssignAttri(string prefix, bool sendAjax, string name, string value)
+        {
+            context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
+        }
+        public void AssignProp(string prefix, bool sendAjax, string control, string property, string value, bool sendAlways)
+        {
+            context.httpAjaxContext.ajax_rsp_assign_prop(prefix, sendAjax, control, property, value);
+        }
+        /// <summary>The variables an event reads and writes, for the page script's ajax calls.</summary>
+        protected readonly Dictionary<string, string> EventMetadata = new Dictionary<string, string>();
+        public void setEventMetadata(string eventName, string metadata) { EventMetadata[eventName] = metadata; }
+
+        public void AddThemeStyleSheetFile(string prefix, string file, string query)
+        {
+            AddStyleSheetFile((prefix ?? "") + file, query ?? "");
+        }
+        public void AddStyleSheetFile(string file, string query) { AddStyleSheetFile(file, query, false); }
+        public void AddStyleSheetFile(string file, string query, bool isTheme)
+        {
+            context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(context.convertURL(file) + query) + "\"/>");
+        }
+
+        public void SendAjaxEncryptionKey()
+        {
+            GxWebStd.gx_hidden_field(context, AjaxKeyName, AjaxKey());
+        }
+        public void SendComponentObjects() { GxWebStd.gx_hidden_field(context, "GX_CMP_OBJS", "{}"); }
+        public void SendServerCommands() { }
+        /// <summary>The page's variables as it last set them (GXState), for its script.</summary>
+        public void SendState()
+        {
+            string json = context.httpAjaxContext.getJSONResponse();
+            GxWebStd.gx_hidden_field(context, "GXState", json);
+        }
+        public void SendSecurityToken(string prefix) { GxWebStd.gx_hidden_field(context, prefix + "AJAX_SECURITY_TOKEN", SecurityToken()); }
+        public void ValidateSpaRequest() { }
+        public void DrawControls() { }
+        public string GetCacheInvalidationToken() { return "1"; }
+
+        string SecurityToken()
+        {
+            return Hmac(context.GetSession().Id, AjaxKey());
+        }
+
+        /// <summary>A token that binds a value to this session: HMAC-SHA256 of the name and value under the session's key.</summary>
+        public string GetSecureSignedToken(string name, string value, IGxContext ctx)
+        {
+            return Hmac((name ?? "") + "|" + (value ?? ""), AjaxKey() + ctx.GetSession().Id);
+        }
+        public string GetSecureSignedToken(string name, bool value, IGxContext ctx) { return GetSecureSignedToken(name, value ? "true" : "false", ctx); }
+        public string GetSecureSignedToken(string name, DateTime value, IGxContext ctx) { return GetSecureSignedToken(name, value.ToString("yyyy-MM-ddTHH:mm:ss"), ctx); }
+        /// <summary>HMAC-SHA256 (hex) of the text under the key.</summary>
+        public string GetEncryptedHash(string text, string key) { return Hmac(text, key); }
+
+        static string Hmac(string text, string key)
+        {
+            using (HMACSHA256 h = new HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")))
+                return ToHex(h.ComputeHash(Encoding.UTF8.GetBytes(text ?? "")));
+        }
+        internal static string ToHex(byte[] b)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (byte x in b) sb.Append(x.ToString("x2"));
+            return sb.ToString();
+        }
+
+        /// <summary>Creates a web component by its type, for a page that embeds it.</summary>
+        public GXWebComponent getWebComponent(Type caller, string nameSpace, string name, object[] parms)
+        {
+            Type t = caller.Assembly.GetType(nameSpace + "." + name, false, true) ?? caller.Assembly.GetType(name, false, true);
+            if (t == null) return null;
+            GXWebComponent c = (GXWebComponent)Activator.CreateInstance(t, parms ?? new object[0]);
+            return c;
+        }
+    }
+
+    /// <summary>AES-128-CBC with the session's ajax key; the hex text is IV followed by the cipher text.</summary>
+    static class AjaxCrypto
+    {
+        static byte[] FromHex(string s)
+        {
+            if (s.Length % 2 != 0) return null;
+            byte[] b = new byte[s.Length / 2];
+            for (int i = 0; i < b.Length; i++)
+                if (!byte.TryParse(s.Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber, null, out b[i])) return null;
+            return b;
+        }
+        public static string Encrypt(string plain, string hexKey)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = FromHex(hexKey);
+                aes.GenerateIV();
+                byte[] p = Encoding.UTF8.GetBytes(plain);
+                byte[] c = aes.CreateEncryptor().TransformFinalBlock(p, 0, p.Length);
+                return GXHttpHandler.ToHex(aes.IV) + GXHttpHandler.ToHex(c);
+            }
+        }
+        public static string Decrypt(string hex, string hexKey)
+        {
+            byte[] all = FromHex(hex ?? "");
+            if (all == null || all.Length < 32 || all.Length % 16 != 0) return null;
+            try
+            {
+                using (Aes aes = Aes.Create())
+                {
+                    aes.Key = FromHex(hexKey);
+                    byte[] iv = new byte[16];
+                    Array.Copy(all, iv, 16);
+                    aes.IV = iv;
+                    byte[] p = aes.CreateDecryptor().TransformFinalBlock(all, 16, all.Length - 16);
+                    return Encoding.UTF8.GetString(p);
+                }
+            }
+            catch (CryptographicException) { return null; }
+        }
+    }
+}

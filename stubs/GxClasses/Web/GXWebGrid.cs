@@ -1,0 +1,172 @@
+using System;
+using GeneXus.Utils;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+
+namespace GeneXus.WebControls
+{
+    /// <summary>
+    /// A grid of a page. On a page request it is written as an HTML table as the page adds its rows (the page
+    /// writes the table, header and cell tags; the rows write their controls). On an ajax request it is
+    /// collected and sent as JSON (ToJavascriptSource).
+    /// </summary>
+    public class GXWebGrid
+    {
+        readonly IGxContext context;
+        readonly List<KeyValuePair<string, object>> properties = new List<KeyValuePair<string, object>>();
+        readonly List<GXWebColumn> columns = new List<GXWebColumn>();
+        readonly List<GXWebRow> rows = new List<GXWebRow>();
+        short wrapped;
+        public int PageSize { get; set; }
+        public bool IsFreestyle { get; private set; }
+
+        public GXWebGrid(IGxContext context) { this.context = context; }
+
+        public void AddObjectProperty(string name, object value)
+        {
+            properties.RemoveAll(p => p.Key == name);
+            properties.Add(new KeyValuePair<string, object>(name, value));
+        }
+        public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }
+        public void AddRow(GXWebRow row) { rows.Add(row); }
+        public void ClearRows() { rows.Clear(); }
+        public void Clear() { rows.Clear(); columns.Clear(); properties.Clear(); }
+        public void SetIsFreestyle(bool freestyle) { IsFreestyle = freestyle; }
+        public void SetWrapped(short w) { wrapped = w; }
+        /// <summary>1 when the grid is written as HTML: always on a page request (there is no client script to draw it).</summary>
+        public short GetWrapped() { return context != null && !context.isAjaxRequest() ? (short)1 : wrapped; }
+        /// <summary>Ends a table part the page opened: cell, row or table.</summary>
+        public void CloseTag(string tag)
+        {
+            if (GetWrapped() != 1) return;
+            context.WriteHtmlText(tag == "cell" ? "</td>" : tag == "row" ? "</tr>" : tag == "table" ? "</table>" : "</" + tag + ">");
+        }
+
+        public string ToJavascriptSource()
+        {
+            StringBuilder sb = new StringBuilder("{");
+            foreach (KeyValuePair<string, object> p in properties)
+                sb.Append(HttpAjaxContext.Quote(p.Key)).Append(':').Append(HttpAjaxContext.Quote(GXWebRow.Text(p.Value))).Append(',');
+            sb.Append("\"Columns\":[");
+            for (int i = 0; i < columns.Count; i++) sb.Append(i > 0 ? "," : "").Append(columns[i].ToJavascriptSource());
+            sb.Append("],\"Rows\":[");
+            for (int i = 0; i < rows.Count; i++) sb.Append(i > 0 ? "," : "").Append(rows[i].ToJavascriptSource());
+            return sb.Append("]}").ToString();
+        }
+        /// <summary>The values of the rows, as the posted grid sends them back.</summary>
+        public string GridValuesHidden()
+        {
+            StringBuilder sb = new StringBuilder("[");
+            for (int i = 0; i < rows.Count; i++) sb.Append(i > 0 ? "," : "").Append(rows[i].ValuesJson());
+            return sb.Append("]").ToString();
+        }
+    }
+
+    public class GXWebColumn
+    {
+        readonly List<KeyValuePair<string, object>> properties = new List<KeyValuePair<string, object>>();
+        public static GXWebColumn GetNew(bool isAjax) { return new GXWebColumn(); }
+        public void AddObjectProperty(string name, object value) { properties.Add(new KeyValuePair<string, object>(name, value)); }
+        public string ToJavascriptSource()
+        {
+            StringBuilder sb = new StringBuilder("{");
+            for (int i = 0; i < properties.Count; i++)
+                sb.Append(i > 0 ? "," : "").Append(HttpAjaxContext.Quote(properties[i].Key)).Append(':').Append(HttpAjaxContext.Quote(GXWebRow.Text(properties[i].Value)));
+            return sb.Append('}').ToString();
+        }
+    }
+
+    /// <summary>A row of a grid: its controls are written as they are added (page request) and kept for JSON.</summary>
+    public class GXWebRow
+    {
+        IGxContext context;
+        GXWebGrid grid;
+        readonly List<KeyValuePair<string, string>> values = new List<KeyValuePair<string, string>>();
+        readonly List<KeyValuePair<string, GXWebGrid>> grids = new List<KeyValuePair<string, GXWebGrid>>();
+
+        public static GXWebRow GetNew(IGxContext context) { return GetNew(context, null); }
+        public static GXWebRow GetNew(IGxContext context, GXWebGrid grid) { return new GXWebRow { context = context, grid = grid }; }
+        public void AddGrid(string name, GXWebGrid g) { grids.Add(new KeyValuePair<string, GXWebGrid>(name, g)); }
+
+        internal static string Text(object o)
+        {
+            return o == null ? "" : Convert.ToString(o, CultureInfo.InvariantCulture);
+        }
+        static string A(object o) { return HttpUtility.HtmlAttributeEncode(Text(o)); }
+        static object P(object[] p, int i) { return p != null && i < p.Length ? p[i] : null; }
+
+        public void AddColumnProperties(string type, int visibleOrKind, bool isAjax, object[] p)
+        {
+            string name = null, value = null;
+            switch (type)
+            {
+                case "edit": name = Text(P(p, 0)); value = Text(P(p, 2)).Length > 0 ? Text(P(p, 2)) : Text(P(p, 1)); break;
+                case "checkbox": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
+                case "radio": case "combobox": name = Text(P(p, 1)); value = Text(P(p, 2)); break;
+                case "bitmap": name = Text(P(p, 0)); value = Text(P(p, 1)).Length > 0 ? Text(P(p, 1)) : Text(P(p, 2)); break;
+            }
+            if (name != null) values.Add(new KeyValuePair<string, string>(name, value));
+            if (isAjax || context == null || context.isAjaxRequest()) return;
+            string html = "";
+            switch (type)
+            {
+                case "edit":
+                    string link = Text(P(p, 5));
+                    string span = "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
+                    html = link.Length > 0 ? "<a href=\"" + A(link) + "\">" + span + "</a>" : span;
+                    break;
+                case "checkbox":
+                    html = "<input type=\"checkbox\" name=\"" + A(name) + "\" value=\"" + A(P(p, 6)) + "\"" + (value.TrimEnd() == Text(P(p, 6)).TrimEnd() ? " checked=\"checked\"" : "") + "/>";
+                    break;
+                case "radio":
+                case "combobox":
+                    GXWebListControl list = P(p, 0) as GXWebListControl;
+                    StringBuilder sb = new StringBuilder(type == "radio" ? "<span id=\"" + A(name) + "\">" : "<select name=\"" + A(name) + "\" id=\"" + A(name) + "\">");
+                    int sel = list == null ? -1 : list.IndexOf(value);
+                    for (int i = 1; list != null && i <= list.ItemCount; i++)
+                    {
+                        if (type == "radio")
+                            sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " checked=\"checked\"" : "") + "/>" + GxWebStd.Html(list.getItemText(i)));
+                        else
+                            sb.Append("<option value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">" + GxWebStd.Html(list.getItemText(i)) + "</option>");
+                    }
+                    html = sb.Append(type == "radio" ? "</span>" : "</select>").ToString();
+                    break;
+                case "bitmap":
+                    html = value.Length > 0 ? "<img id=\"" + A(name) + "\" src=\"" + A(context.convertURL(value)) + "\"/>" : "";
+                    break;
+                case "label":
+                    html = "<span id=\"" + A(P(p, 0)) + "\">" + Text(P(p, 4)).Replace("<", "&lt;") + "</span>";
+                    break;
+                case "table":
+                    html = "<table id=\"" + A(P(p, 0)) + "\"" + (Text(P(p, 2)).Length > 0 ? " class=\"" + A(P(p, 2)) + "\"" : "") + ">";
+                    break;
+                case "row":
+                    html = "<tr" + (Text(P(p, 1)).Length > 0 ? " class=\"" + A(P(p, 1)) + "\"" : "") + ">";
+                    break;
+                case "cell":
+                    html = "<td>";
+                    break;
+            }
+            context.WriteHtmlText(html);
+        }
+
+        internal string ValuesJson()
+        {
+            StringBuilder sb = new StringBuilder("{");
+            for (int i = 0; i < values.Count; i++)
+                sb.Append(i > 0 ? "," : "").Append(HttpAjaxContext.Quote(values[i].Key)).Append(':').Append(HttpAjaxContext.Quote(values[i].Value));
+            return sb.Append('}').ToString();
+        }
+        internal string ToJavascriptSource()
+        {
+            StringBuilder sb = new StringBuilder("{\"Values\":").Append(ValuesJson());
+            foreach (KeyValuePair<string, GXWebGrid> g in grids) sb.Append(',').Append(HttpAjaxContext.Quote(g.Key)).Append(':').Append(g.Value.ToJavascriptSource());
+            return sb.Append('}').ToString();
+        }
+    }
+}

@@ -1,0 +1,246 @@
+using System;
+using GeneXus.Utils;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using System.Web;
+using GeneXus.Http;
+
+namespace GeneXus.Application
+{
+    /// <summary>The web members of the context: request, response, page output, redirects and ajax state.</summary>
+    public partial interface IGxContext
+    {
+        HttpContext HttpContext { get; set; }
+        HttpAjaxContext httpAjaxContext { get; }
+        GxWebResponse GX_webresponse { get; }
+        string wjLoc { get; set; }
+        int wjLocDisableFrm { get; set; }
+        int nUserReturn { get; set; }
+        int wbHandled { get; set; }
+        int wbGlbDoneStart { get; set; }
+        string sCallerURL { get; set; }
+        void WriteHtmlText(string s);
+        void WriteHtmlTextNl(string s);
+        void SendWebValue(string s);
+        void SendWebValueSpace(string s);
+        void skipLines(long n);
+        void AddJavascriptSource(string file, string query);
+        void AddJavascriptSource(string file, string query, bool a, bool b);
+        void CloseHtmlHeader();
+        string convertURL(string url);
+        string BuildHTMLColor(int color);
+        string GetRequestMethod();
+        bool isAjaxRequest();
+        bool isSmartDevice();
+        bool isSpaRequest();
+        bool isPopUpObject();
+        int GetBrowserType();
+        string GetBrowserVersion();
+        short GetButtonType();
+        string GetReferer();
+        string GetCookie(string name);
+        short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
+        short SetHeader(string name, string value);
+        short ResponseContentType(string type);
+        void Redirect(string url);
+        bool WillRedirect();
+        void DispatchAjaxCommands();
+        string getJSONResponse();
+        void SetWrapped(bool wrapped);
+        bool isWrapped();
+        void SetTheme(string theme);
+        string GetTheme();
+        string GetImagePath(string id, string name, string theme);
+        string GetImageSrcSet(string url);
+        string PathToRelativeUrl(string path);
+        void DoAjaxSetFocus(string control);
+        bool IsLocalStorageSupported();
+        void PushCurrentUrl();
+        IGxSession GetSession();
+        bool OutputEnabled { get; set; }
+    }
+
+    public partial class GxContext
+    {
+        HttpContext _httpContext;
+        HttpAjaxContext _ajax;
+        GxWebResponse _webResponse;
+        readonly StringBuilder _ownOutput = new StringBuilder();
+        readonly List<string> _ownScripts = new List<string>();
+        string _ownRedirect;
+        string _webTheme = "";
+        bool _wrapped;
+
+        public HttpContext HttpContext
+        {
+            get { return _httpContext ?? System.Web.HttpContext.Current; }
+            set { _httpContext = value; }
+        }
+        public HttpAjaxContext httpAjaxContext { get { return _ajax ?? (_ajax = new HttpAjaxContext(this)); } }
+        public GxWebResponse GX_webresponse { get { return _webResponse ?? (_webResponse = new GxWebResponse(this)); } }
+        public string wjLoc { get; set; } = "";
+        public int wjLocDisableFrm { get; set; }
+        public int nUserReturn { get; set; }
+        public int wbHandled { get; set; }
+        public int wbGlbDoneStart { get; set; }
+        public string sCallerURL { get; set; } = "";
+        /// <summary>False while a handler has disabled HTML output (ajax requests answer with JSON only).</summary>
+        public bool OutputEnabled { get; set; } = true;
+
+        /// <summary>
+        /// The request's output, shared by every context of the request (a page and its master page each have
+        /// one): kept in the request's items, or in this context outside a request.
+        /// </summary>
+        T Shared<T>(string key, T own) where T : class
+        {
+            HttpContext c = HttpContext;
+            if (c == null) return own;
+            T v = c.Items[key] as T;
+            if (v == null) c.Items[key] = v = own;
+            return v;
+        }
+        StringBuilder _output { get { return Shared("gx.output", _ownOutput); } }
+        List<string> _scriptsAdded { get { return Shared("gx.scripts", _ownScripts); } }
+        string _redirect
+        {
+            get { HttpContext c = HttpContext; return c == null ? _ownRedirect : c.Items["gx.redirect"] as string; }
+            set { HttpContext c = HttpContext; if (c == null) _ownRedirect = value; else c.Items["gx.redirect"] = value; }
+        }
+
+        /// <summary>The page text written so far (sent by GXHttpHandler at the end of the request).</summary>
+        public string HtmlOutput { get { return _output.ToString(); } }
+        public void ClearOutput() { _output.Length = 0; }
+        /// <summary>The URL a redirect was asked for in this request, or null.</summary>
+        public string PendingRedirect { get { return _redirect; } }
+
+        public void WriteHtmlText(string s) { if (OutputEnabled) _output.Append(s); }
+        public void WriteHtmlTextNl(string s) { if (OutputEnabled) _output.Append(s).Append('\n'); }
+        public void SendWebValue(string s) { WriteHtmlText(GxWebStd.Html(s ?? "")); }
+        public void SendWebValueSpace(string s) { WriteHtmlText(GxWebStd.Html(s ?? "").Replace(" ", "&nbsp;")); }
+        public void skipLines(long n) { for (long i = 0; i < n; i++) WriteHtmlText("\n"); }
+        public void AppendRaw(string s) { _output.Append(s); }
+
+        public void AddJavascriptSource(string file, string query) { AddJavascriptSource(file, query, false, true); }
+        public void AddJavascriptSource(string file, string query, bool a, bool b)
+        {
+            if (string.IsNullOrEmpty(file) || file.Trim().Length == 0 || _scriptsAdded.Contains(file)) return;
+            _scriptsAdded.Add(file);
+            WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(convertURL(file.Trim()) + (query ?? "")) + "\"></script>");
+        }
+        public void CloseHtmlHeader() { WriteHtmlTextNl("</head>"); }
+
+        /// <summary>Relative URLs stay as they are: the pages and the static files share the site's root.</summary>
+        public string convertURL(string url) { return url ?? ""; }
+        public string PathToRelativeUrl(string path) { return (path ?? "").Replace('\\', '/'); }
+        public string GetImageSrcSet(string url) { return ""; }
+
+        /// <summary>Colours are held as 0xRRGGBB integers; HTML wants #RRGGBB.</summary>
+        public string BuildHTMLColor(int color)
+        {
+            return "#" + (color & 0xFFFFFF).ToString("X6", CultureInfo.InvariantCulture);
+        }
+
+        HttpRequest Req { get { HttpContext c = HttpContext; return c == null ? null : c.Request; } }
+        HttpResponse Resp { get { HttpContext c = HttpContext; return c == null ? null : c.Response; } }
+
+        public string GetRequestMethod() { return Req == null ? "GET" : Req.HttpMethod; }
+        /// <summary>An ajax request is marked by the GxAjaxRequest header (or is a dyncall/event ajax call).</summary>
+        public bool isAjaxRequest()
+        {
+            if (httpAjaxContext.AjaxMode) return true;
+            return Req != null && !string.IsNullOrEmpty(Req.Headers["GxAjaxRequest"]);
+        }
+        public bool isSmartDevice()
+        {
+            string ua = Req == null ? null : Req.UserAgent;
+            return ua != null && (ua.Contains("iPhone") || ua.Contains("Android") || ua.Contains("Mobile"));
+        }
+        public bool isSpaRequest() { return Req != null && !string.IsNullOrEmpty(Req.Headers["X-SPA-REQUEST"]); }
+        public bool isPopUpObject() { return Req != null && Req.QueryString["gxPopupLevel"] != null; }
+
+        /// <summary>Browser families: 1 Internet Explorer, 2 Netscape/Mozilla, 5 Firefox, 7 Chrome, 8 Safari, 0 other.</summary>
+        public int GetBrowserType()
+        {
+            string ua = Req == null ? null : Req.UserAgent;
+            if (ua == null) return 0;
+            if (ua.Contains("MSIE") || ua.Contains("Trident")) return 1;
+            if (ua.Contains("Firefox")) return 5;
+            if (ua.Contains("Chrome")) return 7;
+            if (ua.Contains("Safari")) return 8;
+            if (ua.Contains("Mozilla")) return 2;
+            return 0;
+        }
+        public string GetBrowserVersion() { return Req == null || Req.Browser == null ? "" : Req.Browser.Version; }
+        /// <summary>1 renders buttons as input elements.</summary>
+        public short GetButtonType() { return 1; }
+        public string GetReferer() { return Req == null || Req.UrlReferrer == null ? "" : Req.UrlReferrer.ToString(); }
+
+        public string GetCookie(string name)
+        {
+            if (Req == null) return "";
+            HttpCookie c = Resp != null && Array.IndexOf(Resp.Cookies.AllKeys, name) >= 0 ? Resp.Cookies[name] : Req.Cookies[name];
+            return c == null ? "" : HttpUtility.UrlDecode(c.Value ?? "");
+        }
+        public short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure)
+        {
+            if (Resp == null) return 1;
+            HttpCookie c = new HttpCookie(name, HttpUtility.UrlEncode(value ?? ""));
+            if (!string.IsNullOrEmpty(path)) c.Path = path;
+            if (expires > new DateTime(1900, 1, 1)) c.Expires = expires;
+            if (!string.IsNullOrEmpty(domain)) c.Domain = domain;
+            c.Secure = secure != 0;
+            Resp.Cookies.Set(c);
+            return 0;
+        }
+        public short SetHeader(string name, string value)
+        {
+            if (Resp == null) return 1;
+            Resp.AppendHeader(name, value);
+            return 0;
+        }
+        public short ResponseContentType(string type)
+        {
+            if (Resp == null || string.IsNullOrEmpty(type)) return 1;
+            Resp.ContentType = type;
+            return 0;
+        }
+
+        /// <summary>Asks for a redirect: for a page, an HTTP 302 at the end of the request; for an ajax call, a
+        /// redirect command in the JSON answer.</summary>
+        public void Redirect(string url)
+        {
+            if (string.IsNullOrEmpty(url)) return;
+            _redirect = url;
+            if (isAjaxRequest()) httpAjaxContext.AddCommand("redirect", url);
+        }
+        public bool WillRedirect() { return !string.IsNullOrEmpty(_redirect) || !string.IsNullOrEmpty((wjLoc ?? "").Trim()); }
+        public void DispatchAjaxCommands()
+        {
+            if (_redirect != null) { GX_webresponse.AddString(httpAjaxContext.getJSONResponse()); _redirect = null; }
+        }
+        public string getJSONResponse() { return httpAjaxContext.getJSONResponse(); }
+
+        public void SetWrapped(bool wrapped) { _wrapped = wrapped; }
+        public bool isWrapped() { return _wrapped; }
+        public void SetTheme(string theme) { _webTheme = theme ?? ""; }
+        public string GetTheme() { return _webTheme; }
+
+        /// <summary>Images are named by the id the page gives them; the site keeps them under Resources/THEME/.</summary>
+        public string GetImagePath(string id, string name, string theme)
+        {
+            if (!string.IsNullOrEmpty(name)) return name;
+            return "Resources/" + (string.IsNullOrEmpty(theme) ? _webTheme : theme) + "/" + id + ".png";
+        }
+        public void DoAjaxSetFocus(string control) { httpAjaxContext.AddCommand("focus", control); }
+        public bool IsLocalStorageSupported() { return false; }
+        /// <summary>Keeps the URL of the current page in the session, so a later page can return to it.</summary>
+        public void PushCurrentUrl()
+        {
+            if (Req != null && !isAjaxRequest()) GetSession().Set("gxCurrentUrl", Req.RawUrl);
+        }
+
+        IGxSession _session;
+        public IGxSession GetSession() { return _session ?? (_session = new GxWebSession(this)); }
+    }
+}

@@ -1,0 +1,221 @@
+using System;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.WebControls;
+
+namespace GeneXus.Utils
+{
+    /// <summary>
+    /// The HTML of the page's controls. Each writes one element to the page output. Controls with an event
+    /// (bitmaps, buttons) post the form with the event's name in _EventName, which the page dispatches.
+    /// </summary>
+    public static class GxWebStd
+    {
+        static string A(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
+        /// <summary>Text as HTML: the markup characters escaped, every other character as it is.</summary>
+        public static string Html(string s)
+        {
+            return (s ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
+        }
+        /// <summary>Caption text: markup is escaped, character entities (&amp;nbsp;) are kept.</summary>
+        static string Caption(string s) { return (s ?? "").Replace("<", "&lt;").Replace(">", "&gt;"); }
+        static string Attr(string name, string value) { return string.IsNullOrEmpty(value) ? "" : " " + name + "=\"" + A(value) + "\""; }
+        static string Style(string style, int visible)
+        {
+            string s = style ?? "";
+            if (visible == 0) s = (s.Length > 0 && !s.TrimEnd().EndsWith(";") ? s + ";" : s) + "display:none";
+            return Attr("style", s);
+        }
+        static string Disabled(int enabled) { return enabled == 0 ? " disabled=\"disabled\"" : ""; }
+        /// <summary>The script that posts the page's form with an event name (as the page wrote it for a script string).</summary>
+        static string PostEvent(string evt)
+        {
+            if (string.IsNullOrEmpty(evt)) return "";
+            return " onclick=\"var f=document.forms['MAINFORM'];f._EventName.value='" + A(evt) + "';f.submit();return false;\"";
+        }
+
+        /// <summary>Opens the page: doctype, html, head and the form's meta tags; sets the cache headers.</summary>
+        public static void gx_html_headers(IGxContext context, int mode, string cacheability, string maxAge, GXWebListControl meta, GXWebListControl metaEquiv, string extra)
+        {
+            set_html_headers(context, mode, cacheability, maxAge);
+            context.WriteHtmlTextNl("<!DOCTYPE html>");
+            context.WriteHtmlTextNl("<html>");
+            context.WriteHtmlTextNl("<head>");
+            context.WriteHtmlTextNl("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"/>");
+            for (int i = 1; meta != null && i <= meta.ItemCount; i++)
+                context.WriteHtmlTextNl("<meta name=\"" + A(meta.getItemValue(i)) + "\" content=\"" + A(meta.getItemText(i)) + "\"/>");
+            for (int i = 1; metaEquiv != null && i <= metaEquiv.ItemCount; i++)
+                context.WriteHtmlTextNl("<meta http-equiv=\"" + A(metaEquiv.getItemValue(i)) + "\" content=\"" + A(metaEquiv.getItemText(i)) + "\"/>");
+            if (!string.IsNullOrEmpty(extra)) context.WriteHtmlTextNl(extra);
+        }
+        public static void gx_html_headers(IGxContext context, int mode, string cacheability, string maxAge, GXWebListControl meta, GXWebListControl metaEquiv, bool extra)
+        {
+            gx_html_headers(context, mode, cacheability, maxAge, meta, metaEquiv, "");
+        }
+
+        /// <summary>Cache-Control from the page's cacheability and max-age; no cacheability means no-cache.</summary>
+        public static void set_html_headers(IGxContext context, int mode, string cacheability, string maxAge)
+        {
+            if (string.IsNullOrEmpty(cacheability)) context.SetHeader("Cache-Control", "no-cache");
+            else context.SetHeader("Cache-Control", cacheability + (string.IsNullOrEmpty(maxAge) ? "" : ", " + maxAge));
+        }
+
+        public static void gx_hidden_field(IGxContext context, string name, string value)
+        {
+            context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\"/>");
+        }
+        public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)
+        {
+            gx_hidden_field(context, name, value ? "true" : "false");
+        }
+
+        /// <summary>True (and the redirect asked for) when the page set context.wjLoc.</summary>
+        public static bool gx_redirect(IGxContext context)
+        {
+            string loc = context.wjLoc;
+            if (string.IsNullOrEmpty(loc) || loc.Trim().Length == 0) return false;
+            context.Redirect(loc.Trim());
+            return true;
+        }
+
+        public static void gx_bitmap(IGxContext context, string name, string alt, string src, string theme, int visible, int enabled,
+            string altText, string tooltip, int border, int autoresize, int width, string widthUnit, int height, string heightUnit,
+            int vspace, int hspace, string link, string linkTarget, int jsEventType, string jsonclick, string eventName,
+            string style, string cssClass, string a25, string tags, string a27, string a28, string helpFile)
+        {
+            StringBuilder sb = new StringBuilder();
+            bool linked = !string.IsNullOrEmpty(link);
+            if (linked) sb.Append("<a href=\"" + A(link) + "\"" + Attr("target", linkTarget) + ">");
+            sb.Append("<img src=\"" + A(context.convertURL(src)) + "\" id=\"" + A(name) + "\"");
+            sb.Append(Attr("alt", string.IsNullOrEmpty(altText) ? tooltip : altText)).Append(Attr("title", tooltip));
+            if (width > 0) sb.Append(" width=\"" + width + "\"");
+            if (height > 0) sb.Append(" height=\"" + height + "\"");
+            sb.Append(" border=\"" + border + "\"").Append(Attr("class", cssClass)).Append(Style(style, visible));
+            if (enabled != 0 && !linked) sb.Append(PostEvent(eventName));
+            sb.Append(tags ?? "").Append("/>");
+            if (linked) sb.Append("</a>");
+            context.WriteHtmlText(sb.ToString());
+        }
+
+        public static void gx_label_ctrl(IGxContext context, string name, int visible, int enabled, int format, string caption,
+            string a6, string a7, string a8, int a9, string jsonclick, string eventName, string style, string cssClass, string helpFile)
+        {
+            context.WriteHtmlText("<span id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + PostEvent(eventName) + ">" + Caption(caption) + "</span>");
+        }
+
+        public static void gx_label_element(IGxContext context, string forControl, string caption, string cssClass, int visible, bool a5, string style)
+        {
+            context.WriteHtmlText("<label for=\"" + A(forControl) + "\"" + Attr("class", cssClass) + Style(style, visible) + ">" + Caption(caption) + "</label>");
+        }
+
+        /// <summary>The page's messages (context.GX_msglist): mode 2 one per line, otherwise a list; the list is then cleared.</summary>
+        public static void gx_msg_list(IGxContext context, string name, int displayMode, string style, string cssClass, string a5, string a6)
+        {
+            msglist msgs = context.GX_msglist;
+            StringBuilder sb = new StringBuilder("<span id=\"gxErrorViewer\"" + Attr("class", cssClass) + Attr("style", style) + ">");
+            if (msgs != null && msgs.ItemCount > 0)
+            {
+                if (displayMode != 2) sb.Append("<menu>");
+                for (int i = 1; i <= msgs.ItemCount; i++)
+                {
+                    string cls = msgs.getItemType(i) == 1 ? "ErrorMessages" : "WarningMessages";
+                    string text = "<span class=\"" + cls + "\">" + Html(msgs.getItemText(i)) + "</span>";
+                    sb.Append(displayMode == 2 ? text + "<br/>" : "<li>" + text + "</li>");
+                }
+                if (displayMode != 2) sb.Append("</menu>");
+                msgs.removeAllItems();
+            }
+            context.WriteHtmlText(sb.Append("</span>").ToString());
+        }
+
+        public static void gx_table_start(IGxContext context, string name, string internalName, string a3, string cssClass, int border,
+            string a6, string a7, int cellpadding, int cellspacing, string style, string a11, int visible)
+        {
+            gx_table_start(context, name, internalName, a3, cssClass, border, a6, a7, cellpadding, cellspacing, style, a11, "", visible);
+        }
+        public static void gx_table_start(IGxContext context, string name, string internalName, string a3, string cssClass, int border,
+            string a6, string a7, int cellpadding, int cellspacing, string style, string a11, string a12, int hidden)
+        {
+            context.WriteHtmlText("<table id=\"" + A(internalName) + "\"" + Attr("class", cssClass) + " border=\"" + border + "\" cellpadding=\"" + cellpadding +
+                "\" cellspacing=\"" + cellspacing + "\"" + Style(style, hidden != 0 ? 0 : 1) + ">");
+        }
+
+        public static void gx_div_start(IGxContext context, string name, int visible, int width, string widthUnit, int height,
+            string heightUnit, string cssClass, string align, string valign, string tags, string a11, string htmlTag)
+        {
+            string tag = string.IsNullOrEmpty(htmlTag) ? "div" : htmlTag;
+            context.WriteHtmlText("<" + tag + Attr("id", name) + Attr("class", cssClass) + Style("", visible) + (tags ?? "") + ">");
+        }
+        public static void gx_div_end(IGxContext context, string align, string valign, string htmlTag)
+        {
+            context.WriteHtmlText("</" + (string.IsNullOrEmpty(htmlTag) ? "div" : htmlTag) + ">");
+        }
+
+        public static void gx_radio_ctrl(IGxContext context, GXRadio radio, string name, string value, string a4, int visible, int enabled,
+            int a7, int a8, string style, string cssClass, int a11, string jsonclick, string a13, string tags, string helpFile)
+        {
+            StringBuilder sb = new StringBuilder("<span id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + ">");
+            int sel = radio.IndexOf(value);
+            for (int i = 1; i <= radio.ItemCount; i++)
+            {
+                string id = name + "_" + i;
+                sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" id=\"" + A(id) + "\" value=\"" + A(radio.getItemValue(i)) + "\"");
+                if (sel == i - 1) sb.Append(" checked=\"checked\"");
+                sb.Append(Disabled(enabled)).Append("/><label for=\"" + A(id) + "\">" + Html(radio.getItemText(i)) + "</label>");
+            }
+            context.WriteHtmlText(sb.Append("</span>").ToString());
+        }
+
+        public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string name, string value, string a4, string type,
+            int visible, int enabled, int a8, int a9, int a10, int length, string a12, int a13, string a14, string style, string cssClass,
+            string a17, int a18, string jsonclick, string a20, string tags, bool a22, string helpFile)
+        {
+            StringBuilder sb = new StringBuilder("<select name=\"" + A(name) + "\" id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + ">");
+            int sel = combo.IndexOf(value);
+            for (int i = 1; i <= combo.ItemCount; i++)
+            {
+                sb.Append("<option value=\"" + A(combo.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">");
+                sb.Append(Html(combo.getItemText(i))).Append("</option>");
+            }
+            context.WriteHtmlText(sb.Append("</select>").ToString());
+        }
+
+        public static void gx_single_line_edit(IGxContext context, string name, string value, string a3, int size, string type, int visible,
+            string a7, int maxLength, int a9, int enabled, int a11, int a12, int a13, string a14, string a15, string style, string cssClass,
+            string a18, string formatted, string tags, int a21, string jsonclick, string a23, int a24, int a25, int a26, bool a27,
+            string align, string helpFile)
+        {
+            context.WriteHtmlText("<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(string.IsNullOrEmpty(formatted) ? value : formatted) + "\"" +
+                " size=\"" + size + "\" maxlength=\"" + maxLength + "\"" + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + "/>");
+        }
+
+        public static void gx_checkbox_ctrl(IGxContext context, string name, string value, string caption, string checkedValue, int visible,
+            int enabled, string a7, string a8, string style, string cssClass, string tags)
+        {
+            context.WriteHtmlText("<input type=\"checkbox\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(checkedValue) + "\"" +
+                ((value ?? "").TrimEnd() == (checkedValue ?? "").TrimEnd() ? " checked=\"checked\"" : "") + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + "/>" +
+                (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + A(name) + "\">" + Caption(caption) + "</label>"));
+        }
+
+        public static void gx_button_ctrl(IGxContext context, int buttonType, string name, string caption, string tooltip, string accessKey,
+            string style, string cssClass, int visible, int enabled, string a10, int jsEventType, string jsonclick, string eventName,
+            string tags, string jsCode, string a16, string helpFile)
+        {
+            context.WriteHtmlText("<input type=\"button\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(caption) + "\"" + Attr("title", tooltip) +
+                Attr("accesskey", accessKey) + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + PostEvent(eventName) + (tags ?? "") + "/>");
+        }
+        /// <summary>The form whose event comes as the script arguments "'',false,'EVENT.'".</summary>
+        public static void gx_button_ctrl(IGxContext context, string name, string jsCode, string caption, string jsonclick, int jsEventType,
+            string tooltip, string a7, string style, string cssClass, int visible, int enabled, string a12, string eventSpec, string tags,
+            string a15, int buttonType, string helpFile)
+        {
+            string evt = "";
+            int q = (eventSpec ?? "").LastIndexOf(",'");
+            if (q >= 0 && eventSpec.EndsWith("'")) evt = eventSpec.Substring(q + 2, eventSpec.Length - q - 3);
+            gx_button_ctrl(context, buttonType, name, caption, tooltip, "", style, cssClass, visible, enabled, a12, jsEventType, jsonclick, evt, tags, jsCode, "", helpFile);
+        }
+
+        public static string ClassAttribute(IGxContext context, string cssClass) { return Attr("class", cssClass); }
+    }
+}
