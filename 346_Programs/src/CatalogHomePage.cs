@@ -921,9 +921,9 @@ public class CatalogHomePage : GXHttpHandler, IRequiresSessionState
 
 	protected void OnServices( )
 	{
-		// Only a login flag of "S" goes straight to services with the reader code. Otherwise the
+		// A reader signed in (OnStart read the reader code) goes straight to services with the code. Otherwise the
 		// login page gets "SERVICOS" as the return target and AV96DocNro, which OnStart sets to 0.
-		if ( StringUtil.StrCmp(AV93LoginOk, "S") == 0 )
+		if ( ! string.IsNullOrEmpty(StringUtil.RTrim( AV91UsbCod)) )
 		{
 			context.wjLoc = formatLink("quariren029.aspx") + "?" + UrlEncode(StringUtil.RTrim(AV91UsbCod));
 		}

@@ -1,0 +1,54 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Signs an operator in for this browser: the operator cookie "multiacervoidoperador" gets "1" and the
+	/// six-character operator code, the form pmip046 reads back.
+	/// </summary>
+	public class pmip045 : GXProcedure
+	{
+		public pmip045( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+		}
+
+		public pmip045( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( ref string aP0_UsuCod )
+		{
+			initialize();
+			AV8TxtCookie = "1" + StringUtil.PadR( aP0_UsuCod, 6, " ");
+			AV9Ret = context.SetCookie( "multiacervoidoperador", AV8TxtCookie, "", DateTime.MinValue, "", 0);
+			cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		public override void initialize( )
+		{
+			AV8TxtCookie = "";
+			context.Gx_err = 0;
+		}
+
+		private short AV9Ret ;
+		private string AV8TxtCookie ;
+	}
+}
