@@ -222,7 +222,23 @@ namespace GeneXus.Http
             GxWebStd.gx_hidden_field(context, AjaxKeyName, AjaxKey());
         }
         public void SendComponentObjects() { GxWebStd.gx_hidden_field(context, "GX_CMP_OBJS", "{}"); }
-        public void SendServerCommands() { }
+        /// <summary>The page's commands for its script (windows to open, values to return), as a hidden JSON field.</summary>
+        public void SendServerCommands()
+        {
+            List<KeyValuePair<string, string>> cmds = context.httpAjaxContext.Commands;
+            if (cmds.Count == 0) return;
+            StringBuilder sb = new StringBuilder("[");
+            for (int i = 0; i < cmds.Count; i++)
+                sb.Append(i > 0 ? "," : "").Append('{').Append(HttpAjaxContext.Quote(cmds[i].Key)).Append(':').Append(HttpAjaxContext.Quote(cmds[i].Value)).Append('}');
+            GxWebStd.gx_hidden_field(context, "GX_SRV_COMMANDS", sb.Append(']').ToString());
+        }
+        /// <summary>A structured value posted as JSON in a hidden field, read back into the page's SDT.</summary>
+        public void ajax_req_read_hidden_sdt(string json, object sdt)
+        {
+            if (sdt == null || string.IsNullOrEmpty(json)) return;
+            MethodInfo m = sdt.GetType().GetMethod("FromJSonString", new Type[] { typeof(string) });
+            if (m != null) m.Invoke(sdt, new object[] { json });
+        }
         /// <summary>The page's variables as it last set them (GXState), for its script.</summary>
         public void SendState()
         {

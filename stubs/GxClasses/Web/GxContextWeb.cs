@@ -11,12 +11,10 @@ namespace GeneXus.Application
     /// <summary>The web members of the context: request, response, page output, redirects and ajax state.</summary>
     public partial interface IGxContext
     {
-        HttpContext HttpContext { get; set; }
         HttpAjaxContext httpAjaxContext { get; }
         GxWebResponse GX_webresponse { get; }
         string wjLoc { get; set; }
         int wjLocDisableFrm { get; set; }
-        int nUserReturn { get; set; }
         int wbHandled { get; set; }
         int wbGlbDoneStart { get; set; }
         string sCallerURL { get; set; }
@@ -49,39 +47,38 @@ namespace GeneXus.Application
         string getJSONResponse();
         void SetWrapped(bool wrapped);
         bool isWrapped();
-        void SetTheme(string theme);
-        string GetTheme();
         string GetImagePath(string id, string name, string theme);
         string GetImageSrcSet(string url);
         string PathToRelativeUrl(string path);
         void DoAjaxSetFocus(string control);
         bool IsLocalStorageSupported();
         void PushCurrentUrl();
-        IGxSession GetSession();
         bool OutputEnabled { get; set; }
+        void PopUp(string url, object[] returnParms);
+        void setWebReturnParms(object[] parms);
+        void setWebReturnParmsMetadata(object[] parms);
+        string GetBuildNumber(int build);
+        string PathToUrl(string path);
+        string GetContextPath();
+        string GetStaticContentURL(string path);
+        string GetResourceRelative(string path);
+        void DoAjaxRefresh();
+        void AddUnicodeString(string s);
     }
 
     public partial class GxContext
     {
-        HttpContext _httpContext;
         HttpAjaxContext _ajax;
         GxWebResponse _webResponse;
         readonly StringBuilder _ownOutput = new StringBuilder();
         readonly List<string> _ownScripts = new List<string>();
         string _ownRedirect;
-        string _webTheme = "";
         bool _wrapped;
 
-        public HttpContext HttpContext
-        {
-            get { return _httpContext ?? System.Web.HttpContext.Current; }
-            set { _httpContext = value; }
-        }
         public HttpAjaxContext httpAjaxContext { get { return _ajax ?? (_ajax = new HttpAjaxContext(this)); } }
         public GxWebResponse GX_webresponse { get { return _webResponse ?? (_webResponse = new GxWebResponse(this)); } }
         public string wjLoc { get; set; } = "";
         public int wjLocDisableFrm { get; set; }
-        public int nUserReturn { get; set; }
         public int wbHandled { get; set; }
         public int wbGlbDoneStart { get; set; }
         public string sCallerURL { get; set; } = "";
@@ -223,14 +220,12 @@ namespace GeneXus.Application
 
         public void SetWrapped(bool wrapped) { _wrapped = wrapped; }
         public bool isWrapped() { return _wrapped; }
-        public void SetTheme(string theme) { _webTheme = theme ?? ""; }
-        public string GetTheme() { return _webTheme; }
 
         /// <summary>Images are named by the id the page gives them; the site keeps them under Resources/THEME/.</summary>
         public string GetImagePath(string id, string name, string theme)
         {
             if (!string.IsNullOrEmpty(name)) return name;
-            return "Resources/" + (string.IsNullOrEmpty(theme) ? _webTheme : theme) + "/" + id + ".png";
+            return "Resources/" + (string.IsNullOrEmpty(theme) ? GetTheme() : theme) + "/" + id + ".png";
         }
         public void DoAjaxSetFocus(string control) { httpAjaxContext.AddCommand("focus", control); }
         public bool IsLocalStorageSupported() { return false; }
@@ -240,7 +235,24 @@ namespace GeneXus.Application
             if (Req != null && !isAjaxRequest()) GetSession().Set("gxCurrentUrl", Req.RawUrl);
         }
 
-        IGxSession _session;
-        public IGxSession GetSession() { return _session ?? (_session = new GxWebSession(this)); }
+        /// <summary>Opens a page in a new window (the page's script does it; the URL goes in the page's commands).</summary>
+        public void PopUp(string url, object[] returnParms) { httpAjaxContext.AddCommand("popup", url); }
+        /// <summary>The values a page opened as a popup gives back to its caller.</summary>
+        public void setWebReturnParms(object[] parms) { httpAjaxContext.AddCommand("return", HttpAjaxContext.ToJsonArray(parms)); }
+        public void setWebReturnParmsMetadata(object[] parms) { httpAjaxContext.AddCommand("returnmeta", HttpAjaxContext.ToJsonArray(parms)); }
+        public string GetBuildNumber(int build) { return build.ToString(CultureInfo.InvariantCulture); }
+        /// <summary>A file under the site's folder as a URL relative to the site.</summary>
+        public string PathToUrl(string path)
+        {
+            string root = HttpContext == null ? "" : HttpRuntime.AppDomainAppPath ?? "";
+            string p = path ?? "";
+            if (root.Length > 0 && p.StartsWith(root, StringComparison.OrdinalIgnoreCase)) p = p.Substring(root.Length);
+            return p.Replace('\\', '/').TrimStart('/');
+        }
+        public string GetContextPath() { return Req == null ? "" : Req.ApplicationPath.TrimEnd('/'); }
+        public string GetStaticContentURL(string path) { return GetContextPath() + "/" + (path ?? "").TrimStart('/'); }
+        public string GetResourceRelative(string path) { return (path ?? "").TrimStart('/'); }
+        public void DoAjaxRefresh() { httpAjaxContext.AddCommand("refresh", ""); }
+        public void AddUnicodeString(string s) { GX_webresponse.AddString(s); }
     }
 }

@@ -82,6 +82,17 @@ namespace GeneXus.Http
             return Quote(o.ToString());
         }
 
+        public static string ToJsonArray(object[] values)
+        {
+            StringBuilder sb = new StringBuilder("[");
+            for (int i = 0; values != null && i < values.Length; i++)
+                sb.Append(i > 0 ? "," : "").Append(Quote(Convert.ToString(values[i], System.Globalization.CultureInfo.InvariantCulture)));
+            return sb.Append(']').ToString();
+        }
+
+        /// <summary>The commands of this request (redirect, focus, popup, return, refresh) in the order given.</summary>
+        internal List<KeyValuePair<string, string>> Commands { get { return commands; } }
+
         public static string Quote(string s)
         {
             StringBuilder sb = new StringBuilder("\"");
