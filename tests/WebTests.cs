@@ -61,7 +61,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("")));
-            Assert.Contains("<span class=\"ErrorMessages\">Informe a express\u00e3o de busca.</span>", html);
+            Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"[A-Za-z]+Messages\">Informe a express\u00e3o de busca.</span>", html);
         }
 
         [Fact]

@@ -130,9 +130,9 @@ namespace GeneXus.WebControls
                     for (int i = 1; list != null && i <= list.ItemCount; i++)
                     {
                         if (type == "radio")
-                            sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " checked=\"checked\"" : "") + "/>" + GxWebStd.Html(list.getItemText(i)));
+                            sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " checked=\"checked\"" : "") + "/>" + GxWebStd.Html(list.getItemText(i).TrimEnd()));
                         else
-                            sb.Append("<option value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">" + GxWebStd.Html(list.getItemText(i)) + "</option>");
+                            sb.Append("<option value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">" + GxWebStd.Html(list.getItemText(i).TrimEnd()) + "</option>");
                     }
                     html = sb.Append(type == "radio" ? "</span>" : "</select>").ToString();
                     break;

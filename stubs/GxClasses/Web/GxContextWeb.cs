@@ -37,8 +37,6 @@ namespace GeneXus.Application
         string GetBrowserVersion();
         short GetButtonType();
         string GetReferer();
-        string GetCookie(string name);
-        short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
         short SetHeader(string name, string value);
         short ResponseContentType(string type);
         void Redirect(string url);
@@ -173,23 +171,6 @@ namespace GeneXus.Application
         public short GetButtonType() { return 1; }
         public string GetReferer() { return Req == null || Req.UrlReferrer == null ? "" : Req.UrlReferrer.ToString(); }
 
-        public string GetCookie(string name)
-        {
-            if (Req == null) return "";
-            HttpCookie c = Resp != null && Array.IndexOf(Resp.Cookies.AllKeys, name) >= 0 ? Resp.Cookies[name] : Req.Cookies[name];
-            return c == null ? "" : HttpUtility.UrlDecode(c.Value ?? "");
-        }
-        public short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure)
-        {
-            if (Resp == null) return 1;
-            HttpCookie c = new HttpCookie(name, HttpUtility.UrlEncode(value ?? ""));
-            if (!string.IsNullOrEmpty(path)) c.Path = path;
-            if (expires > new DateTime(1900, 1, 1)) c.Expires = expires;
-            if (!string.IsNullOrEmpty(domain)) c.Domain = domain;
-            c.Secure = secure != 0;
-            Resp.Cookies.Set(c);
-            return 0;
-        }
         public short SetHeader(string name, string value)
         {
             if (Resp == null) return 1;

@@ -162,7 +162,7 @@ namespace GeneXus.Utils
                 string id = name + "_" + i;
                 sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" id=\"" + A(id) + "\" value=\"" + A(radio.getItemValue(i)) + "\"");
                 if (sel == i - 1) sb.Append(" checked=\"checked\"");
-                sb.Append(Disabled(enabled)).Append("/><label for=\"" + A(id) + "\">" + Html(radio.getItemText(i)) + "</label>");
+                sb.Append(Disabled(enabled)).Append("/><label for=\"" + A(id) + "\">" + Html(radio.getItemText(i).TrimEnd()) + "</label>");
             }
             context.WriteHtmlText(sb.Append("</span>").ToString());
         }
@@ -176,7 +176,7 @@ namespace GeneXus.Utils
             for (int i = 1; i <= combo.ItemCount; i++)
             {
                 sb.Append("<option value=\"" + A(combo.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">");
-                sb.Append(Html(combo.getItemText(i))).Append("</option>");
+                sb.Append(Html(combo.getItemText(i).TrimEnd())).Append("</option>");
             }
             context.WriteHtmlText(sb.Append("</select>").ToString());
         }
