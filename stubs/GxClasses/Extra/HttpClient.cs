@@ -23,7 +23,7 @@ namespace GeneXus.Http.Client
         string user, password;
 
         public GxHttpClient() { }
-        public GxHttpClient(object context) { }
+        public GxHttpClient(GeneXus.Application.IGxContext context) { }
 
         public string Host { get; set; } = "";
         public int Port { get; set; } = 80;

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Web;
+using GeneXus.Application;
 
 namespace GeneXus.Http.Server
 {
@@ -13,7 +14,7 @@ namespace GeneXus.Http.Server
 
         public GxHttpRequest(HttpRequest request) { this.request = request; }
         /// <summary>From the application's context: the request of the HTTP call being served, if any.</summary>
-        public GxHttpRequest(object context) { request = context as HttpRequest ?? HttpContext.Current?.Request; }
+        public GxHttpRequest(IGxContext context) { request = context?.HttpContext?.Request; }
 
         public string Method { get { return request?.HttpMethod ?? ""; } }
         public string QueryString { get { string q = request?.Url.Query ?? ""; return q.StartsWith("?") ? q.Substring(1) : q; } }
@@ -46,7 +47,7 @@ namespace GeneXus.Http.Server
         readonly HttpResponse response;
 
         public GxHttpResponse(HttpResponse response) { this.response = response; }
-        public GxHttpResponse(object context) { response = context as HttpResponse ?? HttpContext.Current?.Response; }
+        public GxHttpResponse(IGxContext context) { response = context?.HttpContext?.Response; }
 
         public void AppendHeader(string name, string value)
         {
