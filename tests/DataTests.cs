@@ -36,12 +36,12 @@ namespace Tests
         public void SecondLinkWithTheSameKeyTakesTheDuplicateBranch()
         {
             Db.Run("DELETE FROM T0062 WHERE DocNro = 99997001");
-            var first = new pgs160();
+            var first = new pgsp160();
             first.execute(99997001, 1, 2, new string('f', 200), "PD", "link", 7);
             Assert.Equal(0, first.context.Gx_err);
             // the file name is cut to its first 190 characters
             Assert.Equal(new string('f', 190), Db.Scalar("SELECT DviNomArqu FROM T0062 WHERE DocNro = 99997001 AND DviNroItem = 1 AND DviNroVinc = 2"));
-            var again = new pgs160();
+            var again = new pgsp160();
             again.execute(99997001, 1, 2, "other.pdf", "PD", "link", 7);
             Assert.Equal(1, again.context.Gx_err);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0062 WHERE DocNro = 99997001")));
