@@ -253,3 +253,166 @@ namespace Tests
         }
     }
 }
+
+namespace Tests
+{
+    using System.Net;
+    using System.Text;
+    using System.Threading;
+    using GeneXus.Application;
+    using GeneXus.Printer;
+    using GeneXus.Programs;
+    using MySqlConnector;
+
+    /// <summary>The report, mail, HTTP and REST jobs through the generated classes that do them.</summary>
+    public class ExtraJobTests
+    {
+        static void Sql(string sql, params object[] args)
+        {
+            using (var c = new MySqlConnection(GeneXus.Data.ADO.GxDataStore.ConnectionString))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    foreach (object a in args) cmd.Parameters.Add(new MySqlParameter { Value = a });
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>The card report (rabr085) draws the reader it finds on the report its caller opened; the PDF holds the stored row.</summary>
+        [Fact]
+        public void CardReportWritesTheStoredReaderToThePdf()
+        {
+            Sql("DELETE FROM EMT011 WHERE UsbCod IN ('TSTEXTRA01', 'TSTEXTRA02')");
+            Sql("INSERT INTO EMT011 (UsbCod, UsbNom, UsbDatCada, UsbTurma) VALUES ('TSTEXTRA01', 'MARIA EXTRA TESTE', '2024-03-05', 'TURMA X9')");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "card-" + Guid.NewGuid().ToString("N") + ".pdf");
+            var context = new GxContext();
+            var report = new GxReportBuilderDll("");
+            report.GxOpenDoc(file, null, 100, 100, 1, 16838, 11906);
+            report.setPageLines(1000); report.setLineHeight(15);
+            GxReportBuilderDll.SetForContext(context, report);
+            // As the calling report (lorlaria) does: page 1 is open and the card starts at its top.
+            report.GxStartPage();
+            string code = "TSTEXTRA01", showLibrary = "S", output = "FIL", missing = "TSTEXTRA02";
+            short skip = 0;
+            int line = 0, page = 1;
+            new rabr085(context).execute(ref code, ref showLibrary, ref skip, ref output, ref line, ref page);
+            Assert.Equal(1, page);
+            Assert.Equal(243, line);
+            new rabr085(context).execute(ref missing, ref showLibrary, ref skip, ref output, ref line, ref page);
+            Assert.Equal(243, line);
+            report.GxEndPage();
+            report.GxEndDocument();
+            string text = System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
+            Assert.Contains("(MARIA EXTRA TESTE) Tj", text);
+            Assert.Contains("(TURMA X9) Tj", text);
+            Assert.Contains("(05/03/2024) Tj", text);
+            Assert.Contains("/Count 1", text);
+            Sql("DELETE FROM EMT011 WHERE UsbCod = 'TSTEXTRA01'");
+        }
+
+        static string[] NoAttachments() { var a = new string[120]; for (int i = 0; i < a.Length; i++) a[i] = ""; return a; }
+
+        static short SendMail(int port, string to, out string error)
+        {
+            string name = "Leitor", cc = "", subject = "Aviso de atraso", text = "Devolva o livro.", host = "127.0.0.1",
+                auth = "S", user = "biblioteca", password = "segredo", senderName = "Biblioteca", sender = "biblioteca@localhost;outro@localhost",
+                debug = "N", protocol = "", format = "T";
+            string[] attach = NoAttachments();
+            short code = 0; error = "";
+            new pgsp039().execute(ref to, ref name, ref cc, ref subject, ref text, ref attach, ref host, ref port, ref auth, ref user,
+                ref password, ref senderName, ref sender, ref debug, ref protocol, ref code, ref error, ref format);
+            return code;
+        }
+
+        /// <summary>The mail procedure (pgsp039) splits the addresses and sends one message to the local SMTP server.</summary>
+        [Fact]
+        public void MailProcedureSendsToEachAddressThroughSmtp()
+        {
+            using (var server = new LocalSmtpServer())
+            {
+                string error;
+                Assert.Equal(0, SendMail(server.Port, "a@localhost; b@localhost", out error));
+                server.Wait();
+                Assert.Equal("", error);
+                Assert.Contains("MAIL FROM:<biblioteca@localhost>", server.Commands);
+                Assert.Contains("RCPT TO:<a@localhost>", server.Commands);
+                Assert.Contains("RCPT TO:<b@localhost>", server.Commands);
+                Assert.Contains("Subject: Aviso de atraso", server.Data);
+                Assert.Contains(Convert.ToBase64String(Encoding.UTF8.GetBytes("Devolva o livro.")), server.Data);
+            }
+        }
+
+        /// <summary>A refused recipient comes back as the Send step's code with the server's text on one line.</summary>
+        [Fact]
+        public void MailProcedureReturnsTheRefusalOfTheServer()
+        {
+            using (var server = new LocalSmtpServer(rejectRcpt: "x@localhost"))
+            {
+                string error;
+                Assert.Equal(2, SendMail(server.Port, "x@localhost", out error));
+                Assert.Equal("550 no such user", error);
+            }
+        }
+
+        /// <summary>The SMS procedure (enviasms) posts to its service; the host setting sends it to a local listener.</summary>
+        [Fact]
+        public void SmsProcedurePostsItsQueryToTheListener()
+        {
+            var listener = new HttpListener();
+            int port = new Random().Next(40001, 50000);
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            string seen = null;
+            var t = new Thread(() =>
+            {
+                var ctx = listener.GetContext();
+                seen = ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + ctx.Request.QueryString["number"] + " " + ctx.Request.QueryString["msg"];
+                byte[] b = Encoding.UTF8.GetBytes("{\"situacao\":\"OK\"}");
+                ctx.Response.OutputStream.Write(b, 0, b.Length);
+                ctx.Response.Close();
+            });
+            t.Start();
+            Environment.SetEnvironmentVariable("HttpClientHost", "http://127.0.0.1:" + port);
+            try
+            {
+                var context = new GxContext();
+                new enviasms(context).execute("chave", " 5511999 ", "Livro disponível");
+                t.Join(10000);
+                Assert.Equal("POST /v1/send 5511999 \"Livro disponível\"", seen);
+            }
+            finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
+        }
+
+        /// <summary>The search service answers through the start with the suggestions its data provider builds.</summary>
+        [Fact]
+        public void SearchServiceAnswersJsonThroughTheStart()
+        {
+            string body;
+            Assert.Equal(200, SiteServer.Fetch("dpsearch_services.aspx", out body));
+            Assert.Contains("\"query\":\"Unit\"", body);
+            Assert.Contains("SOLEI 206", body);
+        }
+
+        /// <summary>
+        /// The offline event replicator takes a posted JSON body through the start; without the synchronization
+        /// info its authentication step fails and the service answers its error as JSON with status 500.
+        /// </summary>
+        [Fact]
+        public void EventReplicatorAnswersAPostedRequestWithoutSyncInfoWithItsError()
+        {
+            var request = (HttpWebRequest)WebRequest.Create(SiteServer.Url + "offlineeventreplicator_services.aspx");
+            request.Method = "POST";
+            request.ContentType = "application/json";
+            byte[] json = Encoding.UTF8.GetBytes("{\"GxPendingEvents\":[{\"EventId\":\"e1\",\"EventBC\":\"Leitor\",\"EventAction\":1}]}");
+            using (var s = request.GetRequestStream()) s.Write(json, 0, json.Length);
+            var e = Assert.Throws<WebException>(() => request.GetResponse());
+            var response = (HttpWebResponse)e.Response;
+            Assert.Equal(500, (int)response.StatusCode);
+            using (var r = new System.IO.StreamReader(response.GetResponseStream()))
+                Assert.StartsWith("{\"error\":{\"code\":\"500\",\"message\":", r.ReadToEnd());
+        }
+    }
+}

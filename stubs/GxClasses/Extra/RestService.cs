@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -15,8 +18,8 @@ namespace GeneXus.Utils
     /// request for NAME.svc or NAME.aspx). The request runs the service's operation, the public method
     /// marked [WebInvoke] or [WebGet]: with the wrapped body style the JSON body is an object with one member
     /// per parameter, and the out parameters come back the same way; with the bare style the return value is
-    /// the JSON body. Parameters and results go through the JSON data-contract serializer, as the service
-    /// attributes ask. A failure answers 500 with {"error":{"code","message"}}.
+    /// the JSON body. Parameters and results are (de)serialized by their [DataMember] properties (Json below).
+    /// A failure answers 500 with {"error":{"code","message"}}.
     /// </summary>
     public class GxRestService : IHttpHandler, System.Web.SessionState.IRequiresSessionState
     {
@@ -48,7 +51,7 @@ namespace GeneXus.Utils
             if (http == null) return;
             http.Response.StatusCode = 500;
             http.Response.ContentType = "application/json; charset=utf-8";
-            http.Response.Write("{\"error\":{\"code\":\"500\",\"message\":" + JsonString(e.Message) + "}}");
+            http.Response.Write("{\"error\":{\"code\":\"500\",\"message\":" + Json.Quote(e.Message) + "}}");
             failed = true;
         }
         bool failed;
@@ -90,10 +93,10 @@ namespace GeneXus.Utils
                     else { var p0 = ps.First(p => !p.IsOut); args[p0.Position] = Read(body, p0.ParameterType, "root"); }
                 }
             }
-            catch (Exception e) when (e is System.Runtime.Serialization.SerializationException || e is XmlException)
+            catch (Exception e) when (e is XmlException || e is FormatException || e is InvalidCastException)
             {
                 httpContext.Response.StatusCode = 400;
-                httpContext.Response.Write("{\"error\":{\"code\":\"400\",\"message\":" + JsonString(e.Message) + "}}");
+                httpContext.Response.Write("{\"error\":{\"code\":\"400\",\"message\":" + Json.Quote(e.Message) + "}}");
                 return;
             }
             object result = op.Invoke(this, args);
@@ -103,9 +106,9 @@ namespace GeneXus.Utils
             {
                 var sb = new StringBuilder("{");
                 foreach (var p in ps.Where(p => p.IsOut || p.ParameterType.IsByRef))
-                    sb.Append(sb.Length > 1 ? "," : "").Append(JsonString(p.Name)).Append(':').Append(Write(args[p.Position]));
+                    sb.Append(sb.Length > 1 ? "," : "").Append(Json.Quote(p.Name)).Append(':').Append(Write(args[p.Position]));
                 if (op.ReturnType != typeof(void))
-                    sb.Append(sb.Length > 1 ? "," : "").Append(JsonString(op.Name + "Result")).Append(':').Append(Write(result));
+                    sb.Append(sb.Length > 1 ? "," : "").Append(Json.Quote(op.Name + "Result")).Append(':').Append(Write(result));
                 httpContext.Response.Write(sb.Append('}').ToString());
             }
             else if (op.ReturnType != typeof(void)) httpContext.Response.Write(Write(result));
@@ -119,39 +122,133 @@ namespace GeneXus.Utils
 
         static void ReadWrapped(string body, ParameterInfo[] ps, object[] args)
         {
-            if (body.Trim().Length == 0) return;
-            using (var reader = JsonReaderWriterFactory.CreateJsonReader(Encoding.UTF8.GetBytes(body), XmlDictionaryReaderQuotas.Max))
+            var members = Json.Parse(body) as Dictionary<string, object>;
+            if (members == null) return;
+            foreach (var p in ps.Where(x => !x.IsOut))
             {
-                reader.MoveToContent();
-                reader.ReadStartElement("root");
-                while (reader.MoveToContent() == XmlNodeType.Element)
-                {
-                    var p = ps.FirstOrDefault(x => !x.IsOut && x.Name == reader.LocalName);
-                    if (p == null) { reader.Skip(); continue; }
-                    Type t = p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
-                    args[p.Position] = new DataContractJsonSerializer(t, reader.LocalName).ReadObject(reader);
-                }
+                object v;
+                if (members.TryGetValue(p.Name, out v))
+                    args[p.Position] = Json.Bind(v, p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType);
             }
         }
 
         static object Read(string json, Type t, string root)
         {
-            if (json.Trim().Length == 0) return null;
-            return new DataContractJsonSerializer(t.IsByRef ? t.GetElementType() : t).ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json)));
+            return Json.Bind(Json.Parse(json), t.IsByRef ? t.GetElementType() : t);
         }
 
-        static string Write(object value)
+        static string Write(object value) { return Json.Write(value); }
+    }
+
+    /// <summary>
+    /// JSON of the REST interface types: an object is written and read through its properties marked
+    /// [DataMember] (their Name and Order), after its [OnDeserializing] methods when read; a collection (a
+    /// type with Add(T)) is an array; strings, numbers, booleans and dates (ISO 8601) as themselves.
+    /// </summary>
+    public static class Json
+    {
+        /// <summary>Parses JSON into dictionaries (objects), lists (arrays), strings, numbers as text, booleans and null.</summary>
+        public static object Parse(string json)
+        {
+            if (string.IsNullOrWhiteSpace(json)) return null;
+            using (var r = JsonReaderWriterFactory.CreateJsonReader(Encoding.UTF8.GetBytes(json), XmlDictionaryReaderQuotas.Max))
+            {
+                r.MoveToContent();
+                return Node(r);
+            }
+        }
+
+        static object Node(XmlReader r)
+        {
+            string type = r.GetAttribute("type") ?? "string";
+            if (type == "object" || type == "array")
+            {
+                IDictionary<string, object> obj = type == "object" ? new Dictionary<string, object>() : null;
+                var list = type == "array" ? new List<object>() : null;
+                if (r.IsEmptyElement) { r.Read(); return (object)obj ?? list; }
+                r.Read();
+                while (r.MoveToContent() == XmlNodeType.Element)
+                {
+                    string name = r.LocalName == "item" && r.GetAttribute("item") != null ? r.GetAttribute("item") : r.LocalName;
+                    object v = Node(r);
+                    if (obj != null) obj[name] = v; else list.Add(v);
+                }
+                r.ReadEndElement();
+                return (object)obj ?? list;
+            }
+            if (type == "null") { r.Skip(); return null; }
+            string text = r.ReadElementContentAsString();
+            return type == "boolean" ? (object)(text == "true") : text;
+        }
+
+        public static object Bind(object node, Type t)
+        {
+            if (node == null) return t.IsValueType ? Activator.CreateInstance(t) : null;
+            if (t == typeof(string)) return node.ToString();
+            if (t == typeof(bool)) return node is bool ? node : node.ToString() == "true";
+            if (t == typeof(DateTime)) return DateTime.Parse(node.ToString(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
+            if (t.IsPrimitive || t == typeof(decimal)) return Convert.ChangeType(node.ToString(), t, CultureInfo.InvariantCulture);
+            if (t == typeof(object)) return node;
+            object result = Activator.CreateInstance(t, true);
+            MethodInfo add = ItemAdder(t);
+            if (add != null)
+            {
+                Type itemType = add.GetParameters()[0].ParameterType;
+                foreach (object item in (node as List<object>) ?? new List<object>()) add.Invoke(result, new[] { Bind(item, itemType) });
+                return result;
+            }
+            foreach (var m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                if (m.GetCustomAttributesData().Any(a => a.AttributeType.Name == "OnDeserializingAttribute"))
+                    m.Invoke(result, new object[] { new System.Runtime.Serialization.StreamingContext() });
+            var members = node as Dictionary<string, object>;
+            if (members != null)
+                foreach (var p in Members(t))
+                {
+                    object v;
+                    if (p.Value.CanWrite && members.TryGetValue(p.Key, out v)) p.Value.SetValue(result, Bind(v, p.Value.PropertyType));
+                }
+            return result;
+        }
+
+        public static string Write(object value)
         {
             if (value == null) return "null";
-            var ms = new MemoryStream();
-            new DataContractJsonSerializer(value.GetType()).WriteObject(ms, value);
-            return Encoding.UTF8.GetString(ms.ToArray());
+            if (value is string || value is char) return Quote(value.ToString());
+            if (value is bool) return (bool)value ? "true" : "false";
+            if (value is DateTime) return Quote(((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture));
+            if (value is IFormattable && value.GetType().IsPrimitive || value is decimal) return ((IFormattable)value).ToString(null, CultureInfo.InvariantCulture);
+            if (value is IEnumerable && ItemAdder(value.GetType()) != null)
+                return "[" + string.Join(",", ((IEnumerable)value).Cast<object>().Select(Write)) + "]";
+            return "{" + string.Join(",", Members(value.GetType()).Select(p => Quote(p.Key) + ":" + Write(p.Value.GetValue(value)))) + "}";
         }
 
-        static string JsonString(string s)
+        static MethodInfo ItemAdder(Type t)
+        {
+            if (t == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(t)) return null;
+            return t.GetMethods().FirstOrDefault(m => m.Name == "Add" && m.GetParameters().Length == 1);
+        }
+
+        /// <summary>The [DataMember] properties by their JSON name, in their Order.</summary>
+        static List<KeyValuePair<string, PropertyInfo>> Members(Type t)
+        {
+            var list = new List<Tuple<int, string, PropertyInfo>>();
+            foreach (var p in t.GetProperties(BindingFlags.Instance | BindingFlags.Public))
+            {
+                var dm = p.GetCustomAttributesData().FirstOrDefault(a => a.AttributeType.Name == "DataMemberAttribute");
+                if (dm == null || p.GetIndexParameters().Length > 0) continue;
+                var name = dm.NamedArguments.FirstOrDefault(a => a.MemberName == "Name");
+                var order = dm.NamedArguments.FirstOrDefault(a => a.MemberName == "Order");
+                list.Add(Tuple.Create(order.MemberName == null ? int.MaxValue : (int)order.TypedValue.Value,
+                    name.MemberName == null ? p.Name : (string)name.TypedValue.Value, p));
+            }
+            return list.OrderBy(x => x.Item1).ThenBy(x => x.Item2, StringComparer.Ordinal)
+                .Select(x => new KeyValuePair<string, PropertyInfo>(x.Item2, x.Item3)).ToList();
+        }
+
+        public static string Quote(string s)
         {
             var sb = new StringBuilder("\"");
-            foreach (char c in s ?? "")
+            foreach (char c in s)
             {
                 if (c == '"' || c == '\\') sb.Append('\\').Append(c);
                 else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
