@@ -101,7 +101,7 @@ namespace GeneXus.Programs
 					// Only the first slot is filled, cut to 45 characters. The other eight slots
 					// stay empty from initialize.
 					AV59VetDes[0] = StringUtil.Substring( AV50MsgErr, 1, 45);
-					new pgsp054(context ).execute( ref  AV57HstTip, ref  AV54HstCod, ref  AV60UsuCod, ref  AV58HstTip, ref  AV55HstCod, ref  AV59VetDes) ;
+					GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV54HstCod), 10, 0)); GXt_char2 = AV59VetDes[0]; new pgsp054(context ).execute( ref  AV57HstTip, ref  GXt_char1, ref  AV60UsuCod, ref  AV58HstTip, ref  AV55HstCod, ref  GXt_char2) ;
 				}
 				AV70NovoEn = StringUtil.Trim( AV61PathDa) + "/processados/" + StringUtil.Trim( AV66NomArq);
 				// The file is copied before the delete, so the original is removed only after the
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 				AV79GXV2 = (int)(AV79GXV2+1);
 			}
 			AV59VetDes[0] = "Atualizou cadastro leitores. Qtd.arqs: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV69QtdArq), 5, 0));
-			new pgsp054(context ).execute( ref  AV57HstTip, ref  AV54HstCod, ref  AV60UsuCod, ref  AV58HstTip, ref  AV55HstCod, ref  AV59VetDes) ;
+			GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV54HstCod), 10, 0)); GXt_char2 = AV59VetDes[0]; new pgsp054(context ).execute( ref  AV57HstTip, ref  GXt_char1, ref  AV60UsuCod, ref  AV58HstTip, ref  AV55HstCod, ref  GXt_char2) ;
 			if ( StringUtil.StrCmp(StringUtil.RTrim( context.wjLoc), "") != 0 )
 			{
 				context.Redirect( context.wjLoc );
@@ -180,6 +180,8 @@ namespace GeneXus.Programs
 		private int GX_I ;
 		private string gxfirstwebparm ;
 		private string AV57HstTip ;
+		private string GXt_char1 ;
+		private string GXt_char2 ;
 		private string AV55HstCod ;
 		private string AV60UsuCod ;
 		private string AV58HstTip ;

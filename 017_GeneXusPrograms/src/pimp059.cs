@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
                      AV110ValLi = AV63ValLin;
                      // pimp060 splits the line and returns all reader fields. If it reports an
                      // error, the message it returns is logged as is.
-                     new pimp060(context ).execute(  AV110ValLi,  AV68Caract, out  AV49TemErr, out  AV50MsgErr, out  AV75TipFun, out  AV36UsbCod, out  AV10UsbNom, out  AV22UsbDat, out  AV16UsbInd, out  AV76UsbDat, out  AV11UsbDes, out  AV12UsbNom, out  AV13UsbNom, out  AV14UsbNro, out  AV77UsbDes, out  AV15UsbNro, out  AV25UsbDes, out  AV31UsbNro, out  AV78UsbNro, out  AV79UsbDat, out  AV80UsbDes, out  AV81TiuCod, out  AV82UsbVer, out  AV83UsbNro, out  AV84UsbTur, out  AV86UsbEnd, out  AV87UsbNom, out  AV88UsbNro, out  AV89UndCod, out  AV90UsbNro, out  AV91UsbDsc, out  AV92UsbNro, out  AV93UsbNro, out  AV94LtrNro, out  AV95SltNro) ;
+                     new pimp060(context ).execute(  AV110ValLi,  AV68Caract, out  AV49TemErr, out  AV50MsgErr, out  AV75TipFun, out  AV36UsbCod, out  AV10UsbNom, out  AV22UsbDat, out  AV16UsbInd, out  AV76UsbDat, out  AV11UsbDes, out  AV12UsbNom, out  AV13UsbNom, out  AV14UsbNro, out  AV77UsbDes, out  AV15UsbNro, out  AV25UsbDes, out  AV31UsbNro, out  AV78UsbNro, out  AV79UsbDat, out  AV80UsbDes, out  AV81TiuCod, out  AV82UsbVer, out  AV83UsbNro, out  AV84UsbTur, out  AV86UsbEnd, out  AV87UsbNom, out  AV88UsbNro, out  AV89UndCod, out  AV90UsbNro, out  AV91UsbDsc, out  AV92UsbNro, out  AV93UsbNro, out  AV94LtrNro, out  AV95SltNro, out _, out _, out _, out _, out _, out _, out _, out _, out _) ;
                      if ( StringUtil.RTrim( AV49TemErr) == "S" )
                      {
                         /* Execute user subroutine: 'ERRO PROCESSO PARAM' */
@@ -369,7 +369,7 @@ namespace GeneXus.Programs {
                               GXt_int1 = 35;
                               // garnorex016 derives a 35-character form of the name. The same
                               // derivation is stored in the record by S15231.
-                              new garnorex016(context ).execute( ref  AV10UsbNom, ref  GXt_int1, ref  GXt_char2) ;
+                              new garnorex016(context ).execute(  AV10UsbNom,  GXt_int1, out  GXt_char2) ;
                               AV44UsbNom = GXt_char2;
                               new garnorex368(context ).execute(  AV36UsbCod,  AV44UsbNom,  AV92UsbNro, out  AV45IndOk, out  AV50MsgErr) ;
                               if ( StringUtil.RTrim( AV45IndOk) == "S" )
@@ -747,7 +747,7 @@ namespace GeneXus.Programs {
             n147UsbNom = false;
             GXt_char2 = A148UsbNom;
             GXt_int1 = 35;
-            new garnorex016(context ).execute( ref  A147UsbNom, ref  GXt_int1, ref  GXt_char2) ;
+            new garnorex016(context ).execute(  A147UsbNom,  GXt_int1, out  GXt_char2) ;
             A148UsbNom = GXt_char2;
             n148UsbNom = false;
             A149UsbDat = AV22UsbDat;
