@@ -1,6 +1,7 @@
 // Stand-in for an LDAP directory client. An LDAP server (the institution's domain server) cannot be had on
 // this machine or in its tests, so this client talks to none: Connect never binds and returns 81 (LDAP's
-// "server down"), and GetAttribute finds nothing. The generated code takes its "not authenticated" branch.
+// "server down"), and GetAttribute finds nothing (an empty list). The generated code takes its "not
+// authenticated" branch.
 using System.Collections.Generic;
 
 namespace GeneXus.Utils
@@ -19,6 +20,9 @@ namespace GeneXus.Utils
         /// <summary>1 would mean bound; the stand-in has no server, so it is always ServerDown.</summary>
         public short Connect() { return ServerDown; }
         public void Disconnect() { }
+
+        /// <summary>The values of an attribute of the entries under the context that match the filter: none without a server.</summary>
+        public GxStringCollection GetAttribute(string name, string context, GXLDAPAttributes filter) { return new GxStringCollection(); }
     }
 
     public class GXLDAPAttributes
