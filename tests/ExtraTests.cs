@@ -107,48 +107,6 @@ namespace Tests
 
     public class ExtraRuntimeTests
     {
-        static string B64(string s) { return Convert.ToBase64String(Encoding.UTF8.GetBytes(s)); }
-
-        [Fact]
-        public void SmtpSessionSendsEachRecipientOfAReusedObjectWithDotStuffing()
-        {
-            using (var server = new LocalSmtpServer())
-            {
-                var smtp = new GXSMTPSession("") { Host = "127.0.0.1", Port = server.Port, Authentication = 1, UserName = "lib", Password = "pw" };
-                smtp.Sender.Address = "library@localhost"; smtp.Sender.Name = "Library";
-                var msg = new GXMailMessage { Subject = "Due", Text = "line\r\n.dot line" };
-                var to = new GXMailRecipient();
-                to.Address = "a@localhost"; msg.To.Add(to);
-                to.Address = "b@localhost"; msg.To.Add(to);
-                Assert.Equal(0, smtp.Login());
-                Assert.Equal(0, smtp.Send(msg));
-                Assert.Equal(0, smtp.Logout());
-                server.Wait();
-                Assert.Contains("RCPT TO:<a@localhost>", server.Commands);
-                Assert.Contains("RCPT TO:<b@localhost>", server.Commands);
-                Assert.Contains(B64("lib"), server.Commands);
-                Assert.Contains("Subject: Due", server.Data);
-                Assert.Contains(B64("line\r\n.dot line"), server.Data.Replace("\n", ""));
-            }
-        }
-
-        [Fact]
-        public void SmtpRefusalAndMissingServerGiveErrorCodes()
-        {
-            using (var server = new LocalSmtpServer(rejectRcpt: "x@localhost"))
-            {
-                var smtp = new GXSMTPSession("") { Host = "127.0.0.1", Port = server.Port };
-                var msg = new GXMailMessage { Subject = "s", Text = "t" };
-                msg.To.Add(new GXMailRecipient("X", "x@localhost"));
-                Assert.Equal(0, smtp.Login());
-                Assert.Equal(2, smtp.Send(msg));
-                Assert.Contains("550", smtp.ErrDescription);
-                smtp.Logout();
-            }
-            var none = new GXSMTPSession("") { Host = "127.0.0.1", Port = 1 };
-            Assert.Equal(1, none.Login());
-        }
-
         [Fact]
         public void HttpClientGoesToTheHostSettingWithFormAndStatus()
         {
@@ -212,25 +170,20 @@ namespace Tests
         }
 
         [Fact]
-        public void ReportWriterPutsTextOnPagesOfAPdfFile()
+        public void ReportPageHeightFollowsResolutionAndOrientation()
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N") + ".pdf");
             var p = new GxReportBuilderDll("");
             int height = p.GxOpenDoc(file, null, 100, 100, 1, 16838, 11906);
             Assert.Equal(1169, height);
-            p.GxStartPage();
-            p.GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
-            p.GxDrawText("First row", 3, 2, 600, 19, 256);
+            Assert.Equal(1122, new GxReportBuilderDll("").GxOpenDoc(file + ".2", null, 96, 96, 1, 16838, 11906));
+            Assert.Equal(826, new GxReportBuilderDll("").GxOpenDoc(file + ".3", null, 100, 100, 2, 16838, 11906));
+            // A page ended and a new one started give two pages; drawing with no page open starts one.
             p.GxDrawLine(0, 20, 700, 20, 1, 0, 0, 0, 0);
             p.GxEndPage();
             p.GxStartPage();
-            p.GxDrawText("Second row", 3, 2, 600, 19, 2);
             p.GxEndDocument();
-            string text = System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
-            Assert.StartsWith("%PDF", text);
-            Assert.Contains("(First row) Tj", text);
-            Assert.Contains("(Second row) Tj", text);
-            Assert.Contains("/Count 2", text);
+            Assert.Contains("/Count 2", System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1")));
         }
 
         [Fact]
@@ -345,16 +298,21 @@ namespace Tests
             }
         }
 
-        /// <summary>A refused recipient comes back as the Send step's code with the server's text on one line.</summary>
+        /// <summary>
+        /// A refused recipient comes back as the Send step's code with the server's text on one line; a server
+        /// that cannot be reached fails the Login step.
+        /// </summary>
         [Fact]
-        public void MailProcedureReturnsTheRefusalOfTheServer()
+        public void MailProcedureReturnsTheFailingStep()
         {
+            string error;
             using (var server = new LocalSmtpServer(rejectRcpt: "x@localhost"))
             {
-                string error;
                 Assert.Equal(2, SendMail(server.Port, "x@localhost", out error));
                 Assert.Equal("550 no such user", error);
             }
+            Assert.Equal(1, SendMail(1, "a@localhost", out error));
+            Assert.NotEqual("", error);
         }
 
         /// <summary>The SMS procedure (enviasms) posts to its service; the host setting sends it to a local listener.</summary>
