@@ -32,12 +32,13 @@ namespace Tests
             }
         }
 
-        /// <summary>The home page's data: parameters (login not required, no maintenance), one material type.</summary>
+        /// <summary>The home page's data: parameters (login not required, no maintenance), one material type, one reader.</summary>
         public static void Seed()
         {
             Sql("DELETE FROM CPT005; INSERT INTO CPT005 (ParCod, ParTipForm, ParDesEndE, ParIndLogi, ParInd3, ParCampo1L, ParQtdAces) " +
                 "VALUES (1, 'F', 'biblioteca@example.org', 'N', 'N', '245abS0100010001NN', 0);" +
-                "DELETE FROM T0001 WHERE TidCod = 'MPA'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('MPA', 'Mapas antigos 7431', 'S');");
+                "DELETE FROM T0001 WHERE TidCod = 'MPA'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('MPA', 'Mapas antigos 7431', 'S');" +
+                "DELETE FROM EMT011 WHERE UsbCod = 'LEIT1'; INSERT INTO EMT011 (UsbCod, UsbNom) VALUES ('LEIT1', 'Ana Reader');");
         }
 
         static string Form(string expression)
@@ -70,6 +71,28 @@ namespace Tests
             string html;
             Assert.Equal(302, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("darwin")));
             Assert.StartsWith("Location: zaldavan.aspx?000,0,0,0,9999,,G,darwin,,,F,,S,S,S", html);
+        }
+
+        [Fact]
+        public void ServicesGoesToTheReadersServicesWhenAReaderIsSignedIn()
+        {
+            string html;
+            var cookies = new System.Net.CookieContainer();
+            Assert.Equal(302, SiteServer.Fetch("CatalogHomePage.aspx", out html, "_EventName=" + Uri.EscapeDataString("E'SERVICOS'."), cookies));
+            Assert.StartsWith("Location: quariren005.aspx?USUARIO,SERVICOS,0", html);
+            cookies.Add(new Uri(SiteServer.Url), new System.Net.Cookie("multiacervoiduser", "05LEIT1"));
+            Assert.Equal(200, SiteServer.Fetch("", out html, null, cookies));
+            Assert.Contains("Bem vindo Ana Reader.", html);
+            Assert.Equal(302, SiteServer.Fetch("CatalogHomePage.aspx", out html, "_EventName=" + Uri.EscapeDataString("E'SERVICOS'."), cookies));
+            Assert.StartsWith("Location: quariren029.aspx?LEIT1", html);
+        }
+
+        [Fact]
+        public void AjaxCallNotEncryptedWithTheSessionKeyIsRefused()
+        {
+            string html;
+            Assert.Equal(403, SiteServer.Fetch("CatalogHomePage.aspx?dyncall,OnStart", out html));
+            Assert.DoesNotContain("<form", html);
         }
     }
 }
