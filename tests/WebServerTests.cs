@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -15,6 +16,17 @@ namespace Tests
             Assert.Contains("static page", body);
             Assert.Equal(200, SiteServer.Fetch("static-test.html/more/info", out body));
             Assert.Contains("static page", body);
+        }
+
+        [Fact]
+        public void DefaultDocumentIsTheHomePageAndItsFormPostsToAServedPage()
+        {
+            string body;
+            Assert.Equal(200, SiteServer.Fetch("", out body));
+            string action = Regex.Match(body, "<form [^>]*action=\"([^\"]+)\"").Groups[1].Value;
+            Assert.NotEqual("", action);
+            Assert.Equal(200, SiteServer.Fetch(action, out body));
+            Assert.Contains("MAINFORM", body);
         }
 
         [Fact]
