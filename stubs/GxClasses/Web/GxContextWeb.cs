@@ -46,6 +46,8 @@ namespace GeneXus.Application
         void SetWrapped(bool wrapped);
         bool isWrapped();
         string GetImagePath(string id, string name, string theme);
+        string GetImagePath(string id, string name, string file, string a4, string a5);
+        string GetCssProperty(string property, string value);
         string GetImageSrcSet(string url);
         string PathToRelativeUrl(string path);
         void DoAjaxSetFocus(string control);
@@ -208,6 +210,14 @@ namespace GeneXus.Application
             if (!string.IsNullOrEmpty(name)) return name;
             return "Resources/" + (string.IsNullOrEmpty(theme) ? GetTheme() : theme) + "/" + id + ".png";
         }
+        /// <summary>The form that names a file of its own (a script): that file.</summary>
+        public string GetImagePath(string id, string name, string file, string a4, string a5)
+        {
+            if (!string.IsNullOrEmpty(name)) return name;
+            return string.IsNullOrEmpty(file) ? GetImagePath(id, name, "") : file;
+        }
+        /// <summary>The CSS value of a layout property (Align: left, center, right) as written for the page.</summary>
+        public string GetCssProperty(string property, string value) { return value ?? ""; }
         public void DoAjaxSetFocus(string control) { httpAjaxContext.AddCommand("focus", control); }
         public bool IsLocalStorageSupported() { return false; }
         /// <summary>Keeps the URL of the current page in the session, so a later page can return to it.</summary>
