@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -87,11 +89,34 @@ namespace Tests
             Assert.StartsWith("Location: quariren029.aspx?LEIT1", html);
         }
 
+        /// <summary>The page script's part: the ajax marker encrypted with the session's key (AES-CBC, hex IV then cipher text).</summary>
+        static string EncryptMarker(string plain, string hexKey)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                byte[] key = new byte[hexKey.Length / 2];
+                for (int i = 0; i < key.Length; i++) key[i] = Convert.ToByte(hexKey.Substring(i * 2, 2), 16);
+                aes.Key = key;
+                aes.GenerateIV();
+                byte[] p = Encoding.UTF8.GetBytes(plain);
+                byte[] c = aes.CreateEncryptor().TransformFinalBlock(p, 0, p.Length);
+                return BitConverter.ToString(aes.IV).Replace("-", "") + BitConverter.ToString(c).Replace("-", "");
+            }
+        }
+
         [Fact]
-        public void AjaxCallNotEncryptedWithTheSessionKeyIsRefused()
+        public void AjaxEventsAreAnsweredAsJsonOnlyWhenEncryptedWithTheSessionKey()
         {
             string html;
             Assert.Equal(403, SiteServer.Fetch("CatalogHomePage.aspx?dyncall,OnStart", out html));
+            Assert.DoesNotContain("<form", html);
+
+            var cookies = new System.Net.CookieContainer();
+            Assert.Equal(200, SiteServer.Fetch("", out html, null, cookies));
+            string key = Regex.Match(html, "name=\"GX_AJAX_KEY\" id=\"GX_AJAX_KEY\" value=\"([0-9a-f]{32})\"").Groups[1].Value;
+            Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx?" + EncryptMarker("gxajaxEvt", key), out html, Form(""), cookies));
+            Assert.StartsWith("{\"gxValues\":", html);
+            Assert.Contains("\"gxMessages\":[\"Informe a express\u00e3o de busca.\"]", html);
             Assert.DoesNotContain("<form", html);
         }
     }

@@ -124,7 +124,8 @@ namespace GeneXus.Utils
                     sb.Append(displayMode == 2 ? text + "<br/>" : "<li>" + text + "</li>");
                 }
                 if (displayMode != 2) sb.Append("</menu>");
-                msgs.removeAllItems();
+                // Shown once: cleared when written; an ajax answer (output off) still carries them in its JSON.
+                if (context.OutputEnabled) msgs.removeAllItems();
             }
             context.WriteHtmlText(sb.Append("</span>").ToString());
         }

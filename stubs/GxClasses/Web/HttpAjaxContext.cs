@@ -70,6 +70,7 @@ namespace GeneXus.Http
 
         internal void AddCommand(string name, string value)
         {
+            if (name == "redirect" || name == "focus") commands.RemoveAll(c => c.Key == name);
             commands.Add(new KeyValuePair<string, string>(name, value ?? ""));
         }
 
