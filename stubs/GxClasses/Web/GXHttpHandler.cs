@@ -262,6 +262,9 @@ namespace GeneXus.Http
         }
         public string GetSecureSignedToken(string name, bool value, IGxContext ctx) { return GetSecureSignedToken(name, value ? "true" : "false", ctx); }
         public string GetSecureSignedToken(string name, DateTime value, IGxContext ctx) { return GetSecureSignedToken(name, value.ToString("yyyy-MM-ddTHH:mm:ss"), ctx); }
+        /// <summary>The page's key for its hidden-value hashes travels in the GX_SESSION_ID cookie, encrypted with the server key.</summary>
+        public string Encrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Encrypt64(value, key); }
+        public string Decrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Decrypt64(value, key); }
         /// <summary>HMAC-SHA256 (hex) of the text under the key.</summary>
         public string GetEncryptedHash(string text, string key) { return Hmac(text, key); }
 
