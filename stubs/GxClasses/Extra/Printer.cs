@@ -211,15 +211,6 @@ namespace GeneXus.Printer
         }
     }
 
-    /// <summary>
-    /// Printers are a device this machine does not have: this stand-in list holds the one "printer" reports
-    /// are written to here, a PDF file.
-    /// </summary>
-    public static class PrinterList
-    {
-        public static readonly string[] Names = { "PDF" };
-    }
-
     /// <summary>Gives PDFsharp the machine's TrueType fonts (DejaVu): sans, serif (Times...) and mono (Courier...).</summary>
     class FontSetup : IFontResolver
     {
