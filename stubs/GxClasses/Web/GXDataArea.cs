@@ -78,14 +78,15 @@ namespace GeneXus.Http
             GxWebStd.gx_hidden_field(context, prefix + "_CMPPGM", name);
         }
 
-        /// <summary>Runs the component inside its page: prepare with the parameters, then start and draw.</summary>
-        public void ComponentInit(string prefix, object[] parms)
+        /// <summary>The name its page knows it by (the variable that holds it).</summary>
+        public string Name { get; set; } = "";
+
+        /// <summary>Made ready in its page: its controls and variables are created (the page then prepares, starts and draws it).</summary>
+        public void ComponentInit()
         {
-            SetPrefix(prefix);
-            componentprepare(parms);
-            componentstart();
-            componentdraw();
-            justCreated = false;
+            createObjects();
+            initialize();
+            justCreated = true;
         }
     }
 

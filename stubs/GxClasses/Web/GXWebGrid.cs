@@ -107,6 +107,7 @@ namespace GeneXus.WebControls
                 case "edit": name = Text(P(p, 0)); value = Text(P(p, 2)).Length > 0 ? Text(P(p, 2)) : Text(P(p, 1)); break;
                 case "checkbox": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "radio": case "combobox": name = Text(P(p, 1)); value = Text(P(p, 2)); break;
+                case "blob": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "bitmap": name = Text(P(p, 0)); value = Text(P(p, 1)).Length > 0 ? Text(P(p, 1)) : Text(P(p, 2)); break;
             }
             if (name != null) values.Add(new KeyValuePair<string, string>(name, value));
@@ -138,6 +139,9 @@ namespace GeneXus.WebControls
                     break;
                 case "bitmap":
                     html = value.Length > 0 ? "<img id=\"" + A(name) + "\" src=\"" + A(context.convertURL(value)) + "\"/>" : "";
+                    break;
+                case "blob":
+                    html = Text(P(p, 2)).Length > 0 ? "<a id=\"" + A(name) + "\" href=\"" + A(P(p, 2)) + "\">" + GxWebStd.Html(value) + "</a>" : "";
                     break;
                 case "label":
                     html = "<span id=\"" + A(P(p, 0)) + "\">" + Text(P(p, 4)).Replace("<", "&lt;") + "</span>";

@@ -25,6 +25,11 @@ namespace GeneXus.Application
         void skipLines(long n);
         void AddJavascriptSource(string file, string query);
         void AddJavascriptSource(string file, string query, bool a, bool b);
+        void AddJavascriptSource(string file, string query, bool a);
+        void AddString(string s);
+        void SkipLines(int n);
+        string GetContentType(string fileOrType);
+        string GetLanguageProperty(string property);
         void CloseHtmlHeader();
         string convertURL(string url);
         string BuildHTMLColor(int color);
@@ -124,6 +129,26 @@ namespace GeneXus.Application
             if (string.IsNullOrEmpty(file) || file.Trim().Length == 0 || _scriptsAdded.Contains(file)) return;
             _scriptsAdded.Add(file);
             WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(convertURL(file.Trim()) + (query ?? "")) + "\"></script>");
+        }
+        public void AddJavascriptSource(string file, string query, bool a) { AddJavascriptSource(file, query, a, true); }
+        public void AddString(string s) { GX_webresponse.AddString(s); }
+        public void SkipLines(int n) { skipLines(n); }
+        /// <summary>The MIME type of a file (by its name or extension), as a download's content type.</summary>
+        public string GetContentType(string fileOrType)
+        {
+            string f = (fileOrType ?? "").Trim();
+            return MimeMapping.GetMimeMapping(f.Contains(".") ? f : "x." + f);
+        }
+        /// <summary>Properties of the current language: its name (caption) and ISO code.</summary>
+        public string GetLanguageProperty(string property)
+        {
+            string lang = GetLanguage();
+            switch ((property ?? "").ToLowerInvariant())
+            {
+                case "caption": return lang;
+                case "code": return lang.StartsWith("Portug") ? "pt" : lang.StartsWith("Span") ? "es" : "en";
+                default: return null;
+            }
         }
         public void CloseHtmlHeader() { WriteHtmlTextNl("</head>"); }
 

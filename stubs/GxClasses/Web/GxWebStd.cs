@@ -35,6 +35,13 @@ namespace GeneXus.Utils
             return " onclick=\"var f=document.forms['MAINFORM'];f._EventName.value='" + A(evt) + "';f.submit();return false;\"";
         }
 
+        /// <summary>The event name in the script arguments the newer forms pass: "'',false,'EVENT.'" gives EVENT.</summary>
+        static string EventOf(string spec)
+        {
+            int q = (spec ?? "").LastIndexOf(",'");
+            return q >= 0 && spec.EndsWith("'") ? spec.Substring(q + 2, spec.Length - q - 3) : "";
+        }
+
         /// <summary>Opens the page: doctype, html, head and the form's meta tags; sets the cache headers.</summary>
         public static void gx_html_headers(IGxContext context, int mode, string cacheability, string maxAge, GXWebListControl meta, GXWebListControl metaEquiv, string extra)
         {
@@ -98,10 +105,28 @@ namespace GeneXus.Utils
             context.WriteHtmlText(sb.ToString());
         }
 
+        /// <summary>The newer form: link and theme first, the event as script arguments, a srcset.</summary>
+        public static void gx_bitmap(IGxContext context, string name, string src, string link, string linkTarget, string a5, string theme,
+            int visible, int enabled, string altText, string tooltip, int border, int autoresize, int width, string widthUnit, int height,
+            string heightUnit, int vspace, int hspace, int jsEventType, string jsonclick, string eventSpec, string style, string cssClass,
+            string a25, string a26, string a27, string a28, string tags, string a30, string a31, int a32, bool a33, bool a34, string srcset,
+            string helpFile)
+        {
+            gx_bitmap(context, name, "", src, theme, visible, enabled, altText, tooltip, border, autoresize, width, widthUnit, height, heightUnit,
+                vspace, hspace, link, linkTarget, jsEventType, jsonclick, EventOf(eventSpec), style, cssClass, "", tags, "", "", helpFile);
+        }
+
         public static void gx_label_ctrl(IGxContext context, string name, int visible, int enabled, int format, string caption,
             string a6, string a7, string a8, int a9, string jsonclick, string eventName, string style, string cssClass, string helpFile)
         {
             context.WriteHtmlText("<span id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + PostEvent(eventName) + ">" + Caption(caption) + "</span>");
+        }
+
+        /// <summary>The newer form: caption second, the event as script arguments, visibility and format last.</summary>
+        public static void gx_label_ctrl(IGxContext context, string name, string caption, string a3, string a4, string jsonclick,
+            string eventSpec, string style, string cssClass, int a9, string a10, int visible, int enabled, int format, string helpFile)
+        {
+            gx_label_ctrl(context, name, visible, enabled, format, caption, "", "", "", 0, jsonclick, EventOf(eventSpec), style, cssClass, helpFile);
         }
 
         public static void gx_label_element(IGxContext context, string forControl, string caption, string cssClass, int visible, bool a5, string style)
@@ -182,6 +207,13 @@ namespace GeneXus.Utils
             context.WriteHtmlText(sb.Append("</select>").ToString());
         }
 
+        public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string name, string value, int a4, string jsonclick,
+            int a6, string eventSpec, string type, string a9, int visible, int enabled, int a12, int a13, int a14, string a15, int a16,
+            string a17, string style, string cssClass, string a20, string a21, string tags, string a23, bool a24, string helpFile)
+        {
+            gx_combobox_ctrl1(context, combo, name, value, "", type, visible, enabled, 0, 0, 0, 0, "", 0, "", style, cssClass, "", 0, jsonclick, "", tags, a24, helpFile);
+        }
+
         public static void gx_single_line_edit(IGxContext context, string name, string value, string a3, int size, string type, int visible,
             string a7, int maxLength, int a9, int enabled, int a11, int a12, int a13, string a14, string a15, string style, string cssClass,
             string a18, string formatted, string tags, int a21, string jsonclick, string a23, int a24, int a25, int a26, bool a27,
@@ -191,12 +223,38 @@ namespace GeneXus.Utils
                 " size=\"" + size + "\" maxlength=\"" + maxLength + "\"" + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + "/>");
         }
 
-        public static void gx_checkbox_ctrl(IGxContext context, string name, string value, string caption, string checkedValue, int visible,
-            int enabled, string a7, string a8, string style, string cssClass, string tags)
+        /// <summary>The newer form: value and formatted value first, then tags, class, visibility, sizes.</summary>
+        public static void gx_single_line_edit(IGxContext context, string name, string value, string formatted, string tags, string eventSpec,
+            string a6, string a7, string a8, string a9, string jsonclick, int a11, string cssClass, string style, string a14, string a15,
+            string a16, int visible, int enabled, int a19, string inputType, string a21, int size, string a23, int a24, string a25,
+            int maxLength, int a27, int a28, int a29, int a30, int a31, int a32, bool a33, string a34, string align, bool a36, string a37,
+            string helpFile)
+        {
+            gx_single_line_edit(context, name, value, "", size, a23, visible, a25, maxLength, 0, enabled, 0, 0, 0, "", "", style, cssClass, "",
+                formatted, tags, 0, jsonclick, "", 0, 0, 0, a33, align, helpFile);
+        }
+
+        public static void gx_html_textarea(IGxContext context, string name, string value, string a3, string tags, int a5, int visible,
+            int enabled, int a8, int cols, string a10, int rows, string a12, string style, string cssClass, string a15, string a16,
+            string maxLength, int a18, int a19, string a20, string a21, short a22, bool a23, string a24, string eventSpec, int a26,
+            string helpFile)
+        {
+            context.WriteHtmlText("<textarea name=\"" + A(name) + "\" id=\"" + A(name) + "\" cols=\"" + cols + "\" rows=\"" + rows + "\"" +
+                Attr("maxlength", maxLength) + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + ">" +
+                Html(value) + "</textarea>");
+        }
+
+        public static void gx_checkbox_ctrl(IGxContext context, string name, string value, string a3, string a4, int visible,
+            int enabled, string checkedValue, string caption, string style, string cssClass, string a11, string a12, string tags)
         {
             context.WriteHtmlText("<input type=\"checkbox\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(checkedValue) + "\"" +
                 ((value ?? "").TrimEnd() == (checkedValue ?? "").TrimEnd() ? " checked=\"checked\"" : "") + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + "/>" +
                 (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + A(name) + "\">" + Caption(caption) + "</label>"));
+        }
+        public static void gx_checkbox_ctrl(IGxContext context, string name, string value, string a3, int visible, int enabled,
+            string checkedValue, string caption, string style, string cssClass, string tags)
+        {
+            gx_checkbox_ctrl(context, name, value, a3, "", visible, enabled, checkedValue, caption, style, cssClass, "", "", tags);
         }
 
         public static void gx_button_ctrl(IGxContext context, int buttonType, string name, string caption, string tooltip, string accessKey,
@@ -211,10 +269,7 @@ namespace GeneXus.Utils
             string tooltip, string a7, string style, string cssClass, int visible, int enabled, string a12, string eventSpec, string tags,
             string a15, int buttonType, string helpFile)
         {
-            string evt = "";
-            int q = (eventSpec ?? "").LastIndexOf(",'");
-            if (q >= 0 && eventSpec.EndsWith("'")) evt = eventSpec.Substring(q + 2, eventSpec.Length - q - 3);
-            gx_button_ctrl(context, buttonType, name, caption, tooltip, "", style, cssClass, visible, enabled, a12, jsEventType, jsonclick, evt, tags, jsCode, "", helpFile);
+            gx_button_ctrl(context, buttonType, name, caption, tooltip, "", style, cssClass, visible, enabled, a12, jsEventType, jsonclick, EventOf(eventSpec), tags, jsCode, "", helpFile);
         }
 
         public static string ClassAttribute(IGxContext context, string cssClass) { return Attr("class", cssClass); }
