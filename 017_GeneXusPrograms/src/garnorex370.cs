@@ -53,10 +53,15 @@ namespace GeneXus.Programs {
          while ( (pr_default.getStatus(0) != 101) )
          {
             A52UsbCod = P03702_A52UsbCod[0];
-            // Longer codes first, then descending: the first row holds the highest number.
+            // Longer codes first, then descending: the first numeric one is the highest number; codes
+            // that are not numbers are passed over.
             AV9CodLeitor = (long)(NumberUtil.Val( StringUtil.Trim( A52UsbCod), "."));
-            /* Exit For each command. Update data (if necessary), close cursors & exit. */
-            if (true) break;
+            if ( AV9CodLeitor > 0 )
+            {
+               /* Exit For each command. Update data (if necessary), close cursors & exit. */
+               if (true) break;
+            }
+            pr_default.readNext(0);
          }
          pr_default.close(0);
          AV9CodLeitor = (long)(AV9CodLeitor+1);
@@ -122,7 +127,7 @@ namespace GeneXus.Programs {
 
             };
             def = new CursorDef[] {
-                new CursorDef("P03702", "SELECT UsbCod FROM Emt011 WHERE TRIM(UsbCod) <> '' ORDER BY LENGTH(TRIM(UsbCod)) DESC, UsbCod DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP03702,1, GxCacheFrequency.OFF,false,true )
+                new CursorDef("P03702", "SELECT UsbCod FROM Emt011 ORDER BY LENGTH(TRIM(UsbCod)) DESC, UsbCod DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP03702,100, GxCacheFrequency.OFF,false,true )
             };
          }
       }

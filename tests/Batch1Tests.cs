@@ -1,0 +1,228 @@
+using System;
+using System.Diagnostics;
+using GeneXus.Programs;
+using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Core.genexus.sd.synchronization;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The rules the screens of folders 001-170 rest on, through the classes written for them, with their rows in
+    /// MariaDB (keys from 97xxxx so they do not meet other tests' rows).
+    /// </summary>
+    public class Batch1Tests
+    {
+        static bool seeded;
+
+        public Batch1Tests()
+        {
+            if (!seeded) { Seed(); seeded = true; }
+        }
+
+        /// <summary>Runs SQL on the application's database with the mysql client.</summary>
+        static void Sql(string sql)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
+            };
+            using (Process p = Process.Start(psi))
+            {
+                p.StandardInput.Write(sql);
+                p.StandardInput.Close();
+                string err = p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                if (p.ExitCode != 0) throw new Exception(err);
+            }
+        }
+
+        static void Seed()
+        {
+            // Document 970001 heads a group: 970002 and 970003 point to it with an "AR" entity subfield; 970004 is alone.
+            Sql("DELETE FROM MAT012 WHERE DocNro BETWEEN 970001 AND 970009;" +
+                "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES " +
+                "(970002, 0, 0, 1, 1, 1, 1, 1, 'AR', '970001'), (970003, 0, 0, 1, 1, 1, 1, 1, 'AR', '970001');" +
+                // Operator 9701 is linked to location 71 only; unit 97 has locations 71 and 72.
+                "DELETE FROM T0067 WHERE UsuCod = '9701'; INSERT INTO T0067 (UsuCod, LocCod) VALUES ('9701', 71);" +
+                "DELETE FROM T0052 WHERE UndCod = 97; INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (97, 71, 'Sala 71'), (97, 72, 'Depósito 72');" +
+                // Accession 970101 is on loan, 970102 was returned.
+                "DELETE FROM Abt019 WHERE EpiNroTomb IN (970101, 970102);" +
+                "INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, UndCod, DocNro, EpiIndDevo) VALUES (9700001, 970101, 97, 970001, 'N'), (9700002, 970102, 97, 970001, 'S');" +
+                // Document 970001 has copies 1 and 3 in unit 97.
+                "DELETE FROM T0049 WHERE DocNro = 970001; INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (970001, 97, 1), (970001, 97, 3);" +
+                // Stop words of the search.
+                "DELETE FROM T0095 WHERE TmdTipApli = 'P' AND TmdDscTerm IN ('DE', 'DA');" +
+                "INSERT INTO T0095 (TmdTipApli, TmdDscTerm) VALUES ('P', 'DE'), ('P', 'DA');" +
+                // Readers: 97000009 named ANA PAULA, with workplace 9701.
+                "DELETE FROM Emt011 WHERE UsbCod LIKE '9700000%';" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbIndSexo, UsbDatNasc, UsbDesEnde, UsbNomBair, UsbNomCida, UsbNroCep, UsbDesUF, UsbNroFone, UsbDesLoca, UsbNroFonT, UsbNroRama, UsbDatVali, UsbDesObse, TiuCod, UsbTurma, UsbEndElet, UsbNomPais, UsbNroCelu, SetCod, UsbNroIden, UsbDscOrga, UsbNroCPF, UsbNroPIS, LtrNro, SltNro) VALUES " +
+                "('97000009', 'ANA PAULA', 'ANA PAULA', 'F', '1990-05-01', 'RUA A', 'CENTRO', 'RECIFE', '50000', 'PE', '', '', '', '', '2030-01-01', '', 'ALU', 'T1', 'ana@example.org', 'BRASIL', '', 97, '', '', 0, '', 9701, 1);" +
+                "DELETE FROM T0089 WHERE LtrNro = 9701; INSERT INTO T0089 (LtrNro, LtrNom) VALUES (9701, 'Biblioteca central');" +
+                // Configuration: similarity threshold out of range.
+                "DELETE FROM GST017 WHERE CfgCod = 'SEMELHANTE'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('SEMELHANTE', '120');");
+        }
+
+        [Fact]
+        public void DocumentGroupHoldsItsHeadAndTheDocumentsPointingToIt()
+        {
+            short qtd; int[] docs;
+            new pmap080().execute(970003, out qtd, out docs);
+            Assert.Equal(3, qtd);
+            Assert.Equal(new[] { 970001, 970002, 970003 }, new[] { docs[0], docs[1], docs[2] });
+            new pmap080().execute(970001, out qtd, out docs);
+            Assert.Equal(3, qtd);
+            // A document in no group is its own group.
+            new pmap080().execute(970004, out qtd, out docs);
+            Assert.Equal(1, qtd);
+            Assert.Equal(970004, docs[0]);
+        }
+
+        [Fact]
+        public void CopyAccessFollowsTheLocationsLinkedToTheOperator()
+        {
+            string ok, msg;
+            new checapermissaoacessoaoexemplar().execute("9701", 97, "S", 71, 0, out ok, out msg);
+            Assert.Equal("S", ok);
+            new checapermissaoacessoaoexemplar().execute("9701", 97, "S", 72, 0, out ok, out msg);
+            Assert.Equal("N", ok);
+            Assert.Contains("Depósito 72", msg);
+            // Moving a copy out of a location the operator has no link to is refused too.
+            new checapermissaoacessoaoexemplar().execute("9701", 97, "S", 71, 72, out ok, out msg);
+            Assert.Equal("N", ok);
+            // With the check off, or a copy kept in no location, any operator may.
+            new checapermissaoacessoaoexemplar().execute("9701", 97, "N", 72, 0, out ok, out msg);
+            Assert.Equal("S", ok);
+            new checapermissaoacessoaoexemplar().execute("9701", 97, "S", 0, 0, out ok, out msg);
+            Assert.Equal("S", ok);
+        }
+
+        [Fact]
+        public void AccessionIsOnLoanOnlyWhileTheLoanIsNotReturned()
+        {
+            int tombo = 970101; short und = 97; string ind = "";
+            new garnorex044().execute(ref tombo, ref und, ref ind);
+            Assert.Equal("S", ind);
+            tombo = 970102;
+            new garnorex044().execute(ref tombo, ref und, ref ind);
+            Assert.Equal("N", ind);
+        }
+
+        [Fact]
+        public void NextCopyNumberStartsFromTheHighestCopyOfTheUnit()
+        {
+            int doc = 970001; short und = 97; short ultimo = 0;
+            new pmip058().execute(ref doc, ref und, ref ultimo);
+            Assert.Equal(3, ultimo);
+            und = 96;
+            new pmip058().execute(ref doc, ref und, ref ultimo);
+            Assert.Equal(0, ultimo);
+        }
+
+        [Fact]
+        public void SearchExpressionLosesItsStopWordsUnlessAskedForExactly()
+        {
+            string[] termos = new string[150], exatos = new string[150];
+            for (int i = 0; i < 150; i++) { termos[i] = ""; exatos[i] = ""; }
+            termos[0] = "HISTORIA"; termos[1] = "DE"; termos[2] = "RECIFE"; termos[3] = "DA"; exatos[3] = "S";
+            short qtd = 4;
+            new eliminastopwords().execute(ref termos, ref exatos, ref qtd);
+            Assert.Equal(3, qtd);
+            Assert.Equal(new[] { "HISTORIA", "RECIFE", "DA", "" }, new[] { termos[0], termos[1], termos[2], termos[3] });
+            Assert.Equal("S", exatos[2]);
+        }
+
+        [Fact]
+        public void TextsSplitAndCountTheirTerms()
+        {
+            string[] partes; int qtd; string erro, msg;
+            new desfrangalhatextolongoretornavetortextoslongos().execute("verb=ListRecords&&resumptionToken=1200", "&", out partes, out qtd, out erro, out msg);
+            Assert.Equal(3, qtd);
+            Assert.Equal(new[] { "verb=ListRecords", "", "resumptionToken=1200" }, new[] { partes[0], partes[1], partes[2] });
+            Assert.Equal("N", erro);
+            // More than 250 parts is an error; the first 250 are kept.
+            new desfrangalhatextolongoretornavetortextoslongos().execute(new string(';', 300), ";", out partes, out qtd, out erro, out msg);
+            Assert.Equal("S", erro);
+            Assert.Equal(250, qtd);
+            int termos;
+            new retornaquantidadetermosdaexpressao().execute("  historia   do  recife ", out termos);
+            Assert.Equal(3, termos);
+        }
+
+        [Fact]
+        public void ImportedReaderIsWrittenOnlyWhenSomethingChanged()
+        {
+            string cod = "97000009", nom = "ANA PAULA", sexo = "F", ende = "RUA A", bai = "CENTRO", cid = "RECIFE", cep = "50000", uf = "PE",
+                fone = "", loca = "", fonT = "", rama = "", obs = "", tiu = "ALU", tur = "T1", mail = "ana@example.org", pais = "BRASIL",
+                celu = "", iden = "", orga = "", pis = "", mudou;
+            DateTime nasc = new DateTime(1990, 5, 1), vali = new DateTime(2030, 1, 1);
+            short und = 97, slt = 1; long cpf = 0; int ltr = 9701;
+            new pimp061().execute(ref cod, ref nom, ref nasc, ref sexo, ref ende, ref bai, ref cid, ref cep, ref uf, ref fone, ref loca, ref fonT, ref rama,
+                ref vali, ref obs, ref tiu, ref tur, ref mail, ref pais, ref celu, ref und, ref iden, ref orga, ref cpf, ref pis, ref ltr, ref slt, out mudou);
+            Assert.Equal("N", mudou);
+            cid = "OLINDA";
+            new pimp061().execute(ref cod, ref nom, ref nasc, ref sexo, ref ende, ref bai, ref cid, ref cep, ref uf, ref fone, ref loca, ref fonT, ref rama,
+                ref vali, ref obs, ref tiu, ref tur, ref mail, ref pais, ref celu, ref und, ref iden, ref orga, ref cpf, ref pis, ref ltr, ref slt, out mudou);
+            Assert.Equal("S", mudou);
+            cod = "97000008";
+            new pimp061().execute(ref cod, ref nom, ref nasc, ref sexo, ref ende, ref bai, ref cid, ref cep, ref uf, ref fone, ref loca, ref fonT, ref rama,
+                ref vali, ref obs, ref tiu, ref tur, ref mail, ref pais, ref celu, ref und, ref iden, ref orga, ref cpf, ref pis, ref ltr, ref slt, out mudou);
+            Assert.Equal("S", mudou);
+        }
+
+        [Fact]
+        public void ReaderImportChecksNamesAndWorkplaces()
+        {
+            // Another reader with the same name is a duplicate; the reader itself is not.
+            string outro = "97000001", nome = "ANA PAULA", ok = "";
+            new garnorex151().execute(ref outro, ref nome, ref ok);
+            Assert.Equal("N", ok);
+            string mesmo = "97000009";
+            new garnorex151().execute(ref mesmo, ref nome, ref ok);
+            Assert.Equal("S", ok);
+            string erro, msg = "", nomLtr;
+            new garnorex351().execute(9701, out erro, ref msg, out nomLtr);
+            Assert.Equal("N", erro);
+            Assert.Equal("Biblioteca central", nomLtr);
+            new garnorex351().execute(9709, out erro, ref msg, out nomLtr);
+            Assert.Equal("S", erro);
+            Assert.Contains("9709", msg);
+        }
+
+        [Fact]
+        public void SimilarityThresholdFallsBackToItsDefaultOutsideItsRange()
+        {
+            short pct;
+            new retornaconfiguracaosemelhante().execute(out pct);
+            Assert.Equal(93, pct);
+            Sql("UPDATE GST017 SET CfgValCont = '88' WHERE CfgCod = 'SEMELHANTE';");
+            new retornaconfiguracaosemelhante().execute(out pct);
+            Assert.Equal(88, pct);
+            Sql("UPDATE GST017 SET CfgValCont = '120' WHERE CfgCod = 'SEMELHANTE';");
+        }
+
+        [Fact]
+        public void OfflineEventsAreAnsweredOneByOne()
+        {
+            var ctx = new GxContext();
+            var eventos = new GXBaseCollection<SdtSynchronizationEventList_SynchronizationEventListItem>(ctx, "SynchronizationEventListItem", "GeneXus");
+            var e1 = new SdtSynchronizationEventList_SynchronizationEventListItem(ctx);
+            e1.gxTpr_Eventid = "a1"; e1.gxTpr_Eventbc = "Leitor"; e1.gxTpr_Eventaction = 2;
+            var e2 = new SdtSynchronizationEventList_SynchronizationEventListItem(ctx);
+            e2.gxTpr_Eventid = "a2"; e2.gxTpr_Eventbc = "Leitor"; e2.gxTpr_Eventaction = 9;
+            eventos.Add(e1, 0); eventos.Add(e2, 0);
+            var info = new SdtSynchronizationInfo(ctx);
+            info.gxTpr_Synchronizer = "LeitoresOffline";
+            GXBaseCollection<SdtSynchronizationEventResultList_SynchronizationEventResultListItem> res;
+            new offlineeventreplicator(ctx).execute(eventos, info, out res);
+            Assert.Equal(2, res.Count);
+            var r1 = (SdtSynchronizationEventResultList_SynchronizationEventResultListItem)res.Item(1);
+            var r2 = (SdtSynchronizationEventResultList_SynchronizationEventResultListItem)res.Item(2);
+            Assert.Equal("a1", r1.gxTpr_Eventid);
+            Assert.Equal(2, r1.gxTpr_Eventstatus);
+            Assert.Contains("LeitoresOffline", r1.gxTpr_Eventerrors);
+            Assert.Contains("9", r2.gxTpr_Eventerrors);
+        }
+    }
+}
