@@ -38,6 +38,21 @@ namespace Tests
             }
         }
 
+        /// <summary>First column of the first row of a query, as text.</summary>
+        static string Scalar(string sql)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("mysql", "-u root -N -B " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog") + " -e \"" + sql + "\"")
+            {
+                UseShellExecute = false, RedirectStandardOutput = true
+            };
+            using (Process p = Process.Start(psi))
+            {
+                string o = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return o.Trim();
+            }
+        }
+
         static void Seed()
         {
             // Document 970001 heads a group: 970002 and 970003 point to it with an "AR" entity subfield; 970004 is alone.
@@ -60,6 +75,10 @@ namespace Tests
                 "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbIndSexo, UsbDatNasc, UsbDesEnde, UsbNomBair, UsbNomCida, UsbNroCep, UsbDesUF, UsbNroFone, UsbDesLoca, UsbNroFonT, UsbNroRama, UsbDatVali, UsbDesObse, TiuCod, UsbTurma, UsbEndElet, UsbNomPais, UsbNroCelu, SetCod, UsbNroIden, UsbDscOrga, UsbNroCPF, UsbNroPIS, LtrNro, SltNro) VALUES " +
                 "('97000009', 'ANA PAULA', 'ANA PAULA', 'F', '1990-05-01', 'RUA A', 'CENTRO', 'RECIFE', '50000', 'PE', '', '', '', '', '2030-01-01', '', 'ALU', 'T1', 'ana@example.org', 'BRASIL', '', 97, '', '', 0, '', 9701, 1);" +
                 "DELETE FROM T0089 WHERE LtrNro = 9701; INSERT INTO T0089 (LtrNro, LtrNom) VALUES (9701, 'Biblioteca central');" +
+                // Unit 97 moves accessions from location 71 to 72 once their labels are printed; accession 970201 waits for labels.
+                "DELETE FROM T0048 WHERE UndCod = 97; INSERT INTO T0048 (UndCod, UndCampo1L) VALUES (97, '05071072N');" +
+                "DELETE FROM T0050 WHERE DvoNroTomb = 970201; INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, LocCod) VALUES (970001, 97, 1, 0, 0, 970201, 71);" +
+                "DELETE FROM Abt016 WHERE DocNro = 970001; INSERT INTO Abt016 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb) VALUES (970001, 97, 1, 0, 0, 970201);" +
                 // Configuration: similarity threshold out of range.
                 "DELETE FROM GST017 WHERE CfgCod = 'SEMELHANTE'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('SEMELHANTE', '120');");
         }
@@ -200,6 +219,20 @@ namespace Tests
             new retornaconfiguracaosemelhante().execute(out pct);
             Assert.Equal(88, pct);
             Sql("UPDATE GST017 SET CfgValCont = '120' WHERE CfgCod = 'SEMELHANTE';");
+        }
+
+        [Fact]
+        public void PrintedLabelsLeaveTheQueueAndMoveTheAccessionToItsShelf()
+        {
+            int doc = 970001, item = 0; short und = 97, exe = 1, tomo = 0;
+            new garnorex134().execute(ref doc, ref und, ref exe, ref item, ref tomo);
+            new trocalocalizacaodeexemplar().execute(970201);
+            Assert.Equal("0", Scalar("SELECT COUNT(*) FROM Abt016 WHERE DocNro = 970001"));
+            Assert.Equal("72", Scalar("SELECT LocCod FROM T0050 WHERE DvoNroTomb = 970201"));
+            // An accession already out of the "from" location stays where it is.
+            Sql("UPDATE T0050 SET LocCod = 73 WHERE DvoNroTomb = 970201;");
+            new trocalocalizacaodeexemplar().execute(970201);
+            Assert.Equal("73", Scalar("SELECT LocCod FROM T0050 WHERE DvoNroTomb = 970201"));
         }
 
         [Fact]
