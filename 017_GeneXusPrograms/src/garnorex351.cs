@@ -10,7 +10,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Checks that a workplace (lotação, T0089) exists: TemErro "N" and its name when it does; TemErro
-   /// "S" and the message when it does not. Its cursor is garnorex351__default (kept in folder 451).
+   /// "S" and the message when it does not.
    /// </summary>
    public class garnorex351 : GXProcedure
    {
@@ -50,12 +50,12 @@ namespace GeneXus.Programs {
       {
          AV90TemErro = "N";
          AV91IndEncontrou = false;
-         /* Using cursor P00Z22 */
+         /* Using cursor P03512 */
          pr_default.execute(0, new Object[] {AV8LtrNro});
          while ( (pr_default.getStatus(0) != 101) )
          {
             AV91IndEncontrou = true;
-            AV10LtrNom = StringUtil.Trim( P00Z22_A231LtrNom[0]);
+            AV10LtrNom = StringUtil.Trim( P03512_A231LtrNom[0]);
             /* Exit For each command. Update data (if necessary), close cursors & exit. */
             if (true) break;
          }
@@ -85,12 +85,12 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         P00Z22_A937LtrNro = new int[1] ;
-         P00Z22_A231LtrNom = new string[] {""} ;
+         P03512_A937LtrNro = new int[1] ;
+         P03512_A231LtrNom = new string[] {""} ;
          pr_default = new DataStoreProvider(context, new garnorex351__default(),
             new Object[][] {
                new Object[] {
-               P00Z22_A937LtrNro, P00Z22_A231LtrNom
+               P03512_A937LtrNro, P03512_A231LtrNom
                }
             }
          );
@@ -105,11 +105,63 @@ namespace GeneXus.Programs {
       private string aP2_MsgErro ;
       private string aP3_LtrNom ;
       private bool AV91IndEncontrou ;
-      private int[] P00Z22_A937LtrNro ;
-      private string[] P00Z22_A231LtrNom ;
+      private int[] P03512_A937LtrNro ;
+      private string[] P03512_A231LtrNom ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
    }
 
+   public class garnorex351__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      private static CursorDef[] def;
+
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         };
+      }
+
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP03512;
+            prmP03512 = new Object[] {
+            new Object[] {"AV8LtrNro",GXType.Int32,5,0}
+            };
+            def = new CursorDef[] {
+                new CursorDef("P03512", "SELECT LtrNro, LtrNom FROM T0089 WHERE LtrNro = :AV8LtrNro ORDER BY LtrNro ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP03512,1, GxCacheFrequency.OFF,false,true )
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  ((string[]) buf[1])[0] = rslt.getString(2, 50) ;
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+         }
+      }
+
+   }
 
 }
