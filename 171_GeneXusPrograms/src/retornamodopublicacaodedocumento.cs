@@ -75,6 +75,15 @@ namespace GeneXus.Programs
 		{
 		}
 
+		/// <summary>
+		/// The same, for callers that hold the number in a variable they pass by reference.
+		/// </summary>
+		public void execute( ref int aP0_ParmNroDocumento ,
+		                     out string aP1_TidIndModoPublicacao )
+		{
+			execute(aP0_ParmNroDocumento, out aP1_TidIndModoPublicacao);
+		}
+
 		public override void initialize( )
 		{
 			P00B52_A945TidIndModo = new string[] {""};
