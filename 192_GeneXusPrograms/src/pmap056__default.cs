@@ -1,0 +1,70 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// The cursors of pmap056, in the order its code opens them.
+   /// </summary>
+   public class pmap056__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+         new ForEachCursor(def[0])
+       };
+    }
+
+    private static CursorDef[] def;
+    private void cursorDefinitions( )
+    {
+       if ( def == null )
+       {
+          Object[] prmP00D22;
+          prmP00D22 = new Object[] {
+          new Object[] {"AV8AtdNro",GXType.Int32,8,0} ,
+          new Object[] {"AV9DicNroSequencia",GXType.Int16,4,0} ,
+          new Object[] {"AV10CatNroRepCampo",GXType.Int16,4,0} ,
+          new Object[] {"AV11DisNroSequencia",GXType.Int16,4,0} ,
+          new Object[] {"AV12SatNroRepSubcampo",GXType.Int16,4,0}
+          };
+          def= new CursorDef[] {
+              new CursorDef("P00D22", "SELECT SatValSubc FROM MAT015 WHERE AtdNro = :AV8AtdNro and CatNroSeqC = :AV9DicNroSequencia and CatNroRepC = :AV10CatNroRepCampo and SatNroSeqS = :AV11DisNroSequencia and SatNroRepS = :AV12SatNroRepSubcampo ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00D22,1, GxCacheFrequency.OFF ,false,true )
+          };
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((String[]) buf[0])[0] = rslt.getLongVarchar(1);
+                return;
+       }
+    }
+
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                stmt.SetParameter(1, (int)parms[0]);
+                stmt.SetParameter(2, (short)parms[1]);
+                stmt.SetParameter(3, (short)parms[2]);
+                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(5, (short)parms[4]);
+                return;
+       }
+    }
+
+ }
+
+}
