@@ -1,0 +1,73 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// The cursors of verificasedevegravacampo008emartigos, in the order its code opens them.
+   /// </summary>
+   public class verificasedevegravacampo008emartigos__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+         new ForEachCursor(def[0])
+         ,new UpdateCursor(def[1])
+       };
+    }
+
+    private static CursorDef[] def;
+    private void cursorDefinitions( )
+    {
+       if ( def == null )
+       {
+          Object[] prmP00E42;
+          prmP00E42 = new Object[] {
+          new Object[] {"AV8DocNro",GXType.Int32,6,0}
+          };
+          Object[] prmP00E43;
+          prmP00E43 = new Object[] {
+          new Object[] {"DocNro",GXType.Int32,6,0} ,
+          new Object[] {"CmdValComp",GXType.Char,150,0}
+          };
+          def= new CursorDef[] {
+              new CursorDef("P00E42", "SELECT DocNro FROM T0044 WHERE DocNro = :AV8DocNro and CmdCodSist = 'TAG008' ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00E42,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("P00E43", "INSERT INTO T0044(DocNro, CmdCodSist, CmdValComp) VALUES(:DocNro, 'TAG008', :CmdValComp)", GxErrorMask.GX_NOMASK,prmP00E43)
+          };
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((int[]) buf[0])[0] = rslt.getInt(1);
+                return;
+       }
+    }
+
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                stmt.SetParameter(1, (int)parms[0]);
+                return;
+             case 1 :
+                stmt.SetParameter(1, (int)parms[0]);
+                stmt.SetParameterChar(2, (String)parms[1]);
+                return;
+       }
+    }
+
+ }
+
+}
