@@ -90,13 +90,13 @@ namespace GeneXus.Programs
              case 1 :
                 ((String[]) buf[0])[0] = rslt.getString(1, 1);
                 ((String[]) buf[1])[0] = rslt.getString(2, 3);
-                ((String[]) buf[2])[0] = rslt.getString(3, 40);
+                ((String[]) buf[2])[0] = rslt.getString(3, 50);
                 return;
              case 2 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((String[]) buf[1])[0] = rslt.getString(2, 1);
                 ((String[]) buf[2])[0] = rslt.getString(3, 3);
-                ((String[]) buf[3])[0] = rslt.getString(4, 40);
+                ((String[]) buf[3])[0] = rslt.getString(4, 50);
                 ((String[]) buf[4])[0] = rslt.getString(5, 1);
                 ((bool[]) buf[5])[0] = rslt.wasNull(5);
                 ((String[]) buf[6])[0] = rslt.getString(6, 1);
@@ -105,39 +105,39 @@ namespace GeneXus.Programs
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((String[]) buf[1])[0] = rslt.getString(2, 1);
                 ((String[]) buf[2])[0] = rslt.getString(3, 3);
-                ((String[]) buf[3])[0] = rslt.getString(4, 40);
+                ((String[]) buf[3])[0] = rslt.getString(4, 50);
                 ((String[]) buf[4])[0] = rslt.getString(5, 1);
                 return;
              case 4 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((int[]) buf[1])[0] = rslt.getInt(2);
                 ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
-                ((String[]) buf[3])[0] = rslt.getString(4, 10);
-                ((String[]) buf[4])[0] = rslt.getString(5, 10);
-                ((String[]) buf[5])[0] = rslt.getString(6, 60);
-                ((String[]) buf[6])[0] = rslt.getString(7, 4);
-                ((String[]) buf[7])[0] = rslt.getString(8, 10);
+                ((String[]) buf[3])[0] = rslt.getString(4, 5);
+                ((String[]) buf[4])[0] = rslt.getString(5, 3);
+                ((String[]) buf[5])[0] = rslt.getString(6, 20);
+                ((String[]) buf[6])[0] = rslt.getString(7, 5);
+                ((String[]) buf[7])[0] = rslt.getString(8, 12);
                 return;
              case 5 :
-                ((String[]) buf[0])[0] = rslt.getString(1, 1);
+                ((String[]) buf[0])[0] = rslt.getString(1, 2);
                 ((int[]) buf[1])[0] = rslt.getInt(2);
                 ((int[]) buf[2])[0] = rslt.getInt(3);
-                ((String[]) buf[3])[0] = rslt.getString(4, 200);
-                ((String[]) buf[4])[0] = rslt.getString(5, 100);
+                ((String[]) buf[3])[0] = rslt.getString(4, 10);
+                ((String[]) buf[4])[0] = rslt.getString(5, 30);
                 ((short[]) buf[5])[0] = rslt.getShort(6);
                 return;
              case 6 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((String[]) buf[1])[0] = rslt.getString(2, 10);
                 ((String[]) buf[2])[0] = rslt.getString(3, 1);
-                ((String[]) buf[3])[0] = rslt.getString(4, 20);
+                ((String[]) buf[3])[0] = rslt.getString(4, 15);
                 ((String[]) buf[4])[0] = rslt.getString(5, 100);
                 ((String[]) buf[5])[0] = rslt.getBLOBFile(6, rslt.getString(2, 10), rslt.getString(5, 100));
                 return;
              case 7 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((String[]) buf[1])[0] = rslt.getString(2, 1);
-                ((String[]) buf[2])[0] = rslt.getString(3, 20);
+                ((String[]) buf[2])[0] = rslt.getString(3, 15);
                 ((String[]) buf[3])[0] = rslt.getString(4, 100);
                 ((String[]) buf[4])[0] = rslt.getString(5, 10);
                 ((String[]) buf[5])[0] = rslt.getBLOBFile(6, rslt.getString(5, 10), rslt.getString(4, 100));

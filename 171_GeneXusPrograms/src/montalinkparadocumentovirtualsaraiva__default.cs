@@ -41,7 +41,7 @@ namespace GeneXus.Programs
        {
              case 0 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
-                ((String[]) buf[1])[0] = rslt.getString(2, 250);
+                ((String[]) buf[1])[0] = rslt.getString(2, 100);
                 ((String[]) buf[2])[0] = rslt.getString(3, 100);
                 return;
        }

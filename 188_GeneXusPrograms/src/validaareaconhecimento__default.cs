@@ -40,7 +40,7 @@ namespace GeneXus.Programs
        switch ( cursor )
        {
              case 0 :
-                ((String[]) buf[0])[0] = rslt.getString(1, 60);
+                ((String[]) buf[0])[0] = rslt.getString(1, 50);
                 return;
        }
     }

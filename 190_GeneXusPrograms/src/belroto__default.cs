@@ -111,7 +111,7 @@ namespace GeneXus.Programs
                 ((String[]) buf[2])[0] = rslt.getString(3, 3);
                 ((String[]) buf[3])[0] = rslt.getString(4, 3);
                 ((String[]) buf[4])[0] = rslt.getString(5, 3);
-                ((String[]) buf[5])[0] = rslt.getString(6, 40);
+                ((String[]) buf[5])[0] = rslt.getString(6, 50);
                 ((String[]) buf[6])[0] = rslt.getString(7, 1);
                 return;
              case 1 :
@@ -154,7 +154,7 @@ namespace GeneXus.Programs
                 return;
              case 5 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
-                ((String[]) buf[1])[0] = rslt.getString(2, 3);
+                ((String[]) buf[1])[0] = rslt.getString(2, 40);
                 return;
              case 6 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
@@ -172,16 +172,16 @@ namespace GeneXus.Programs
                 ((short[]) buf[0])[0] = rslt.getShort(1);
                 ((String[]) buf[1])[0] = rslt.getString(2, 3);
                 ((String[]) buf[2])[0] = rslt.getString(3, 3);
-                ((String[]) buf[3])[0] = rslt.getString(4, 40);
-                ((String[]) buf[4])[0] = rslt.getString(5, 1);
+                ((String[]) buf[3])[0] = rslt.getString(4, 70);
+                ((String[]) buf[4])[0] = rslt.getString(5, 2);
                 return;
              case 9 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
                 ((short[]) buf[1])[0] = rslt.getShort(2);
                 ((String[]) buf[2])[0] = rslt.getString(3, 3);
                 ((String[]) buf[3])[0] = rslt.getString(4, 1);
-                ((String[]) buf[4])[0] = rslt.getString(5, 40);
-                ((String[]) buf[5])[0] = rslt.getString(6, 1);
+                ((String[]) buf[4])[0] = rslt.getString(5, 75);
+                ((String[]) buf[5])[0] = rslt.getString(6, 2);
                 ((String[]) buf[6])[0] = rslt.getString(7, 2);
                 ((String[]) buf[7])[0] = rslt.getVarchar(8);
                 ((short[]) buf[8])[0] = rslt.getShort(9);

@@ -41,7 +41,7 @@ namespace GeneXus.Programs
        {
              case 0 :
                 ((String[]) buf[0])[0] = rslt.getString(1, 3);
-                ((String[]) buf[1])[0] = rslt.getString(2, 40);
+                ((String[]) buf[1])[0] = rslt.getString(2, 50);
                 ((int[]) buf[2])[0] = rslt.getInt(3);
                 return;
        }

@@ -43,7 +43,7 @@ namespace GeneXus.Programs
        {
              case 0 :
                 ((String[]) buf[0])[0] = rslt.getString(1, 1);
-                ((String[]) buf[1])[0] = rslt.getString(2, 40);
+                ((String[]) buf[1])[0] = rslt.getString(2, 75);
                 return;
        }
     }

@@ -40,7 +40,7 @@ namespace GeneXus.Programs
        switch ( cursor )
        {
              case 0 :
-                ((String[]) buf[0])[0] = rslt.getString(1, 90);
+                ((String[]) buf[0])[0] = rslt.getString(1, 150);
                 ((String[]) buf[1])[0] = rslt.getString(2, 10);
                 return;
        }

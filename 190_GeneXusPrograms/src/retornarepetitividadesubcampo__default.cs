@@ -42,7 +42,7 @@ namespace GeneXus.Programs
        switch ( cursor )
        {
              case 0 :
-                ((String[]) buf[0])[0] = rslt.getString(1, 1);
+                ((String[]) buf[0])[0] = rslt.getString(1, 2);
                 ((short[]) buf[1])[0] = rslt.getShort(2);
                 return;
        }

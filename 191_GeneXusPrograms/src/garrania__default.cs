@@ -189,10 +189,10 @@ namespace GeneXus.Programs
                 ((String[]) buf[0])[0] = rslt.getString(1, 3);
                 ((bool[]) buf[1])[0] = rslt.wasNull(1);
                 ((String[]) buf[2])[0] = rslt.getString(2, 3);
-                ((String[]) buf[3])[0] = rslt.getString(3, 40);
+                ((String[]) buf[3])[0] = rslt.getString(3, 70);
                 ((bool[]) buf[4])[0] = rslt.wasNull(3);
                 ((short[]) buf[5])[0] = rslt.getShort(4);
-                ((String[]) buf[6])[0] = rslt.getString(5, 1);
+                ((String[]) buf[6])[0] = rslt.getString(5, 2);
                 ((bool[]) buf[7])[0] = rslt.wasNull(5);
                 return;
              case 10 :
@@ -200,10 +200,10 @@ namespace GeneXus.Programs
                 ((bool[]) buf[1])[0] = rslt.wasNull(1);
                 ((short[]) buf[2])[0] = rslt.getShort(2);
                 ((String[]) buf[3])[0] = rslt.getString(3, 3);
-                ((String[]) buf[4])[0] = rslt.getString(4, 40);
+                ((String[]) buf[4])[0] = rslt.getString(4, 75);
                 ((bool[]) buf[5])[0] = rslt.wasNull(4);
                 ((short[]) buf[6])[0] = rslt.getShort(5);
-                ((String[]) buf[7])[0] = rslt.getString(6, 1);
+                ((String[]) buf[7])[0] = rslt.getString(6, 2);
                 ((bool[]) buf[8])[0] = rslt.wasNull(6);
                 ((String[]) buf[9])[0] = rslt.getString(7, 1);
                 ((bool[]) buf[10])[0] = rslt.wasNull(7);

@@ -40,7 +40,7 @@ namespace GeneXus.Programs
        switch ( cursor )
        {
              case 0 :
-                ((String[]) buf[0])[0] = rslt.getString(1, 60);
+                ((String[]) buf[0])[0] = rslt.getString(1, 100);
                 ((int[]) buf[1])[0] = rslt.getInt(2);
                 return;
        }
