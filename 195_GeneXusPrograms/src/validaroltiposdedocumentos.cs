@@ -43,7 +43,7 @@ namespace GeneXus.Programs
 			this.AV9TemErro = "";
 			this.AV10Gx_msg = "";
 			this.AV11QtdOcorrencias = 0;
-			this.AV12RolCodigos = new GxSimpleCollection<string>(context);
+			this.AV12RolCodigos = new GxSimpleCollection<string>();
 			initialize();
 			executePrivate();
 			aP1_TemErro=this.AV9TemErro;
