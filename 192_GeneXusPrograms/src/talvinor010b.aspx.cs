@@ -18,6 +18,7 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class talvinor010b : GXHttpHandler
    {
