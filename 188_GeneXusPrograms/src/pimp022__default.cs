@@ -71,14 +71,14 @@ namespace GeneXus.Programs
              case 0 :
                 stmt.SetParameter(1, (int)parms[0]);
                 stmt.SetParameter(2, (short)parms[1]);
-                stmt.SetParameter(3, (short)parms[2]);
-                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(3, (short)parms[1]);
+                stmt.SetParameter(4, (short)parms[2]);
                 return;
              case 1 :
                 stmt.SetParameter(1, (int)parms[0]);
                 stmt.SetParameter(2, (short)parms[1]);
-                stmt.SetParameter(3, (short)parms[2]);
-                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(3, (short)parms[1]);
+                stmt.SetParameter(4, (short)parms[2]);
                 return;
        }
     }

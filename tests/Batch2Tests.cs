@@ -1,0 +1,264 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The procedures written for folders 171 to 195, called as the screens call them, on MariaDB ('catalog').
+    /// The set-up loads db/web.sql and db/batch2.sql (their tables) and stores the rows each test reads.
+    /// </summary>
+    public class Batch2Tests
+    {
+        static bool loaded;
+
+        public Batch2Tests()
+        {
+            if (loaded) return;
+            string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db"));
+            Sql(File.ReadAllText(Path.Combine(db, "web.sql")) + File.ReadAllText(Path.Combine(db, "batch2.sql")));
+            loaded = true;
+        }
+
+        static void Sql(string sql)
+        {
+            var psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
+            };
+            using (Process p = Process.Start(psi))
+            {
+                p.StandardInput.Write(sql);
+                p.StandardInput.Close();
+                string err = p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                if (p.ExitCode != 0) throw new Exception(err);
+            }
+        }
+
+        static string Query(string sql)
+        {
+            var psi = new ProcessStartInfo("mysql", "-u root -N -B -e \"" + sql + "\" " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            {
+                UseShellExecute = false, RedirectStandardOutput = true
+            };
+            using (Process p = Process.Start(psi))
+            {
+                string s = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return s.Trim();
+            }
+        }
+
+        [Fact]
+        public void TextRulesOfTheSearchAndCataloguingScreens()
+        {
+            string first, rest, expr, error, line;
+            new retornaprimeirapalavramaisrestodestring().execute("  Ana Maria  Souza ", out first, out rest);
+            Assert.Equal("Ana", first);
+            Assert.Equal("Maria  Souza", rest);
+            new retornaprimeirapalavramaisrestodestring().execute("Ana", out first, out rest);
+            Assert.Equal("", rest);
+
+            // Operators, quoted terms and terms already truncated keep their form.
+            new inserecaracternofinaldecadatermodaexpressao().execute("*", "casa E \"rio azul\" mar? sol", out expr);
+            Assert.Equal("casa* E \"rio azul\" mar? sol*", expr);
+
+            new validaconteudonumerico().execute(" 2024 ", out error);
+            Assert.Equal("N", error);
+            new validaconteudonumerico().execute("20a4", out error);
+            Assert.Equal("S", error);
+            new validaconteudonumerico().execute("   ", out error);
+            Assert.Equal("S", error);
+
+            new pgsp088().execute("um\r\ndois\ntres", 2, out line);
+            Assert.Equal("dois", line);
+            new pgsp088().execute("um", 3, out line);
+            Assert.Equal("", line);
+        }
+
+        [Fact]
+        public void VersionNumbersComeFromTheFirstTwoRunsOfDigits()
+        {
+            string version = "Versao 20.3 (build 7)";
+            short number = 0, implementation = 0;
+            new pgsp004().execute(ref version, ref number, ref implementation);
+            Assert.Equal(20, number);
+            Assert.Equal(3, implementation);
+            version = "sem numero";
+            new pgsp004().execute(ref version, ref number, ref implementation);
+            Assert.Equal(0, number);
+            Assert.Equal(0, implementation);
+        }
+
+        [Fact]
+        public void FrequencyCodesAndArticleLinkKeys()
+        {
+            string text, key;
+            new retornadescricaodeumaperiodicidade().execute("M", out text);
+            Assert.Equal("Mensal", text);
+            new retornadescricaodeumaperiodicidade().execute("|", out text);
+            Assert.Equal("", text);
+            new formaorigemvinculoartigos().execute(123, 7, 2, out key);
+            Assert.Equal("A0001230000070002", key);
+        }
+
+        [Fact]
+        public void DocumentNavigationStopsAtTheEnds()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro BETWEEN 917001 AND 917003;" +
+                "INSERT INTO T0008 (DocNro, TidCod) VALUES (917001, 'B2T'), (917002, 'B2T'), (917003, 'B2T');");
+            int doc = 917001;
+            string direction = "PROXIMO";
+            new garnorex250().execute(ref doc, ref direction);
+            Assert.Equal(917002, doc);
+            direction = "ANTERIOR";
+            new garnorex199().execute(ref doc, ref direction);
+            Assert.Equal(917001, doc);
+            direction = "ULTIMO";
+            new garnorex199().execute(ref doc, ref direction);
+            int last = doc;
+            direction = "PROXIMO";
+            new garnorex250().execute(ref doc, ref direction);
+            Assert.Equal(last, doc);
+        }
+
+        [Fact]
+        public void CopyNavigationGoesByUnitThenSequence()
+        {
+            Sql("DELETE FROM T0049 WHERE DocNro = 917010;" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (917010, 1, 2), (917010, 2, 1), (917010, 1, 1);");
+            int doc = 917010;
+            short unit = 0, seq = 0;
+            string direction = "PROXIMO";
+            new pimp022().execute(ref doc, ref unit, ref seq, ref direction);
+            Assert.Equal(new[] { 1, 1 }, new[] { (int)unit, (int)seq });
+            new pimp022().execute(ref doc, ref unit, ref seq, ref direction);
+            Assert.Equal(new[] { 1, 2 }, new[] { (int)unit, (int)seq });
+            new pimp022().execute(ref doc, ref unit, ref seq, ref direction);
+            new pimp022().execute(ref doc, ref unit, ref seq, ref direction);
+            Assert.Equal(new[] { 2, 1 }, new[] { (int)unit, (int)seq });
+            direction = "ANTERIOR";
+            new pimp022().execute(ref doc, ref unit, ref seq, ref direction);
+            Assert.Equal(new[] { 1, 2 }, new[] { (int)unit, (int)seq });
+        }
+
+        [Fact]
+        public void ChecksOfTheDocumentForm()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B2T'; INSERT INTO T0001 (TidCod, TidDes) VALUES ('B2T', 'Tipo de teste 917');" +
+                "DELETE FROM T0072 WHERE AcoNro = 917; INSERT INTO T0072 (AcoNro, SacNro, SacNom) VALUES (917, 3, 'Subarea 917');" +
+                "DELETE FROM T0006 WHERE TpaCod = 'B2Q'; INSERT INTO T0006 (TpaCod, TpaDsc) VALUES ('B2Q', 'Compra 917');");
+            string des, error, msg, exists, name;
+            new validatipodocumento().execute("", out des, out error, out msg);
+            Assert.Equal(new[] { "S", "Informe o tipo de documento" }, new[] { error, msg });
+            new validatipodocumento().execute("ZZ9", out des, out error, out msg);
+            Assert.Equal("S", error);
+            new validatipodocumento().execute("B2T", out des, out error, out msg);
+            Assert.Equal(new[] { "N", "Tipo de teste 917" }, new[] { error, des.Trim() });
+
+            new garnorex269().execute(917, 0, out exists, out msg, out name);
+            Assert.Equal("S", exists);
+            new garnorex269().execute(917, 4, out exists, out msg, out name);
+            Assert.Equal("N", exists);
+            new garnorex269().execute(917, 3, out exists, out msg, out name);
+            Assert.Equal(new[] { "S", "Subarea 917" }, new[] { exists, name.Trim() });
+
+            string code = " b2q ";
+            new validatipoaquisicao().execute(ref code, out des, out error, out msg);
+            Assert.Equal(new[] { "B2Q", "N", "Compra 917" }, new[] { code, error, des.Trim() });
+        }
+
+        [Fact]
+        public void SettingsAreWrittenOnceAndReadBack()
+        {
+            Sql("DELETE FROM GST017 WHERE CfgCod IN ('B2TESTE', 'ESTILO-EXE');");
+            string style;
+            new pgsp217().execute(out style);
+            Assert.Equal("NORMAL", style);
+            string cfg = "ESTILO-EXE", value = "moderno";
+            new pgsp027().execute(ref cfg, ref value);
+            new pgsp217().execute(out style);
+            Assert.Equal("MODERNO", style);
+            cfg = "B2TESTE"; value = "um";
+            new pgsp027().execute(ref cfg, ref value);
+            value = "dois";
+            new pgsp027().execute(ref cfg, ref value);
+            Assert.Equal("dois", Query("SELECT GROUP_CONCAT(CfgValCont) FROM GST017 WHERE CfgCod = 'B2TESTE'"));
+        }
+
+        [Fact]
+        public void UpgradeIsPendingWhileTheDatabaseIsOlderThanTheLastStep()
+        {
+            Sql("DELETE FROM T0027 WHERE StpCod = 1; INSERT INTO T0027 (StpCod, StpDatUltU) VALUES (1, '2020-01-01');");
+            string pending;
+            DateTime thisUpgrade, lastUpgrade;
+            new pgsp067().execute(out pending, out thisUpgrade, out lastUpgrade);
+            Assert.Equal("S", pending);
+            Assert.Equal(new DateTime(2020, 1, 1), lastUpgrade.Date);
+            Sql("UPDATE T0027 SET StpDatUltU = '2024-04-22' WHERE StpCod = 1;");
+            new pgsp067().execute(out pending, out thisUpgrade, out lastUpgrade);
+            Assert.Equal("N", pending);
+        }
+
+        [Fact]
+        public void DocumentIsSavedThenUpdatedAndItsReviewMarkToggles()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 917020;");
+            new incluiouatualizadocumento().execute(917020, "B2T", new DateTime(2026, 1, 2), "S", 5, 6, 0);
+            new incluiouatualizadocumento().execute(917020, "B2T", new DateTime(2026, 1, 2), "N", 5, 7, 0);
+            Assert.Equal("1\tN\t7", Query("SELECT COUNT(*), MAX(DocIndDivu), MAX(SacNro) FROM T0008 WHERE DocNro = 917020"));
+            int doc = 917020;
+            new alteraindicadorrevisaodocumento().execute(ref doc);
+            Assert.Equal("S", Query("SELECT DocIndRevi FROM T0008 WHERE DocNro = 917020"));
+            new alteraindicadorrevisaodocumento().execute(ref doc);
+            Assert.Equal("N", Query("SELECT DocIndRevi FROM T0008 WHERE DocNro = 917020"));
+        }
+
+        [Fact]
+        public void RepositoryDocumentCountIsStoredOnTheElement()
+        {
+            Sql("DELETE FROM T0127 WHERE RpiNroSequ = 917; INSERT INTO T0127 (RpiNroSequ, RpiTipElem, RpiQtdDocu) VALUES (917, 'COL', 0);" +
+                "DELETE FROM T0008 WHERE DocNro BETWEEN 917030 AND 917031;" +
+                "INSERT INTO T0008 (DocNro, TidCod, RpiNroSequ) VALUES (917030, 'B2T', 917), (917031, 'B2T', 917);");
+            int count;
+            new registraquantidadedocumentosdori().execute(917, out count);
+            Assert.Equal(2, count);
+            Assert.Equal("2", Query("SELECT RpiQtdDocu FROM T0127 WHERE RpiNroSequ = 917"));
+        }
+
+        [Fact]
+        public void AuthorityFieldsAndDeletion()
+        {
+            Sql("DELETE FROM MAT013 WHERE AtdNro = 917; DELETE FROM MAT014 WHERE AtdNro = 917; DELETE FROM MAT015 WHERE AtdNro = 917;" +
+                "DELETE FROM MAT012 WHERE DocNro = 917040;" +
+                "INSERT INTO MAT013 (AtdNro) VALUES (917);" +
+                "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS) VALUES (917, 4, 1, 1, 1), (917, 4, 1, 2, 1);" +
+                "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdTipEnti, ScdCodEnti) VALUES (917040, 0, 0, 9, 1, 1, 'AT', '917');");
+            string op = "INS", indicators = "1 ";
+            int atd = 917;
+            short seq = 4, rep = 1, subfields;
+            new pmap048().execute(ref op, ref atd, ref seq, ref rep, ref indicators);
+            new pmap048().execute(ref op, ref atd, ref seq, ref rep, ref indicators);
+            op = "UPD"; indicators = "02";
+            new pmap048().execute(ref op, ref atd, ref seq, ref rep, ref indicators);
+            Assert.Equal("1\t0\t2", Query("SELECT COUNT(*), MAX(CatVal1Ind), MAX(CatVal2Ind) FROM MAT014 WHERE AtdNro = 917"));
+            new retornaqtdsubcamposdeumcampoautoridade().execute(917, 4, 1, out subfields);
+            Assert.Equal(2, subfields);
+
+            // An authority a document still points to is not deleted.
+            string action = "VERIFICA", error = "", msg = "";
+            new garnorex379().execute(ref atd, ref action, ref error, ref msg);
+            Assert.Equal("S", error);
+            Assert.Contains("917040", msg);
+            Sql("DELETE FROM MAT012 WHERE DocNro = 917040;");
+            new garnorex379().execute(ref atd, ref action, ref error, ref msg);
+            Assert.Equal("N", error);
+            action = "ELIMINA#";
+            new garnorex379().execute(ref atd, ref action, ref error, ref msg);
+            Assert.Equal("0\t0\t0", Query("SELECT (SELECT COUNT(*) FROM MAT013 WHERE AtdNro = 917), (SELECT COUNT(*) FROM MAT014 WHERE AtdNro = 917), (SELECT COUNT(*) FROM MAT015 WHERE AtdNro = 917)"));
+        }
+    }
+}
