@@ -54,10 +54,10 @@ namespace GeneXus.Programs {
                AV9IndLeitorLiberado = "N";
                AV10Mensagem = "Leitor inativo.";
             }
-            else if ( ! (DateTime.MinValue==A996UsbDatVali) && ( DateTimeUtil.ResetTime( A996UsbDatVali) < DateTimeUtil.ResetTime( DateTimeUtil.ServerNow( context, pr_default)) ) )
+            else if ( ! (DateTime.MinValue==A996UsbDatVali) && ( DateTimeUtil.ResetTime( A996UsbDatVali) < DateTimeUtil.ResetTime( DateTimeUtil.Now( context)) ) )
             {
                AV9IndLeitorLiberado = "N";
-               AV10Mensagem = "Cadastro do leitor vencido em " + context.localUtil.DToC( A996UsbDatVali, 2, "/") + ".";
+               AV10Mensagem = "Cadastro do leitor vencido em " + DateTimeUtil.DToC( A996UsbDatVali, 2, "/") + ".";
             }
          }
          else

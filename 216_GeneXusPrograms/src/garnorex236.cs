@@ -64,10 +64,10 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(1) != 101) )
          {
             A994UsbDatSusp = P01XN3_A994UsbDatSusp[0];
-            if ( DateTimeUtil.ResetTime( A994UsbDatSusp) >= DateTimeUtil.ResetTime( DateTimeUtil.ServerNow( context, pr_default)) )
+            if ( DateTimeUtil.ResetTime( A994UsbDatSusp) >= DateTimeUtil.ResetTime( DateTimeUtil.Now( context)) )
             {
                AV10IndTemSuspensao = "S";
-               AV11MsgSuspensao = "Leitor suspenso até " + context.localUtil.DToC( A994UsbDatSusp, 2, "/") + ".";
+               AV11MsgSuspensao = "Leitor suspenso até " + DateTimeUtil.DToC( A994UsbDatSusp, 2, "/") + ".";
             }
          }
          pr_default.close(1);
