@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
 					// Cleared before garnorex190 so that no earlier value is passed in.
 					AV45AutNro = 0;
 					GXt_int2 = (short)(40);
-					new garnorex016(context ).execute( ref  AV12AutorL, ref  GXt_int2, ref  AV41AutNom) ;
+					new garnorex016(context ).execute(  AV12AutorL,  GXt_int2, out  AV41AutNom) ;
 					new garnorex190(context ).execute( ref  AV41AutNom, ref  AV12AutorL, ref  AV45AutNro, ref  AV44AutNro, ref  AV43IndAch) ;
 					// "N" from garnorex190 means no matching author. A new number comes from garnorex181,
 					// and the author row is inserted with type "P".
