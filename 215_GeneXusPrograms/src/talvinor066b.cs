@@ -546,7 +546,7 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(StringUtil.RTrim( AV22TipAca), StringUtil.RTrim( "RETIRADA")) == 0 )
             {
                AV36IndChe = "S";
-               new pmip049(context ).execute( ref  AV34UsbCod,  AV36IndChe, out  AV37IndPod, out  AV38UsbNom, out  AV39TiuCod, out  Gx_msg) ;
+               new pmip049(context ).execute( ref  AV34UsbCod, out  AV37IndPod, out  AV38UsbNom, out  AV39TiuCod, out  Gx_msg) ;
                if ( StringUtil.StrCmp(StringUtil.RTrim( AV37IndPod), StringUtil.RTrim( "N")) == 0 )
                {
                   AV25TemErr = "S";

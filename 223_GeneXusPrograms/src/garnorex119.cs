@@ -205,7 +205,9 @@ namespace GeneXus.Programs {
 			AV118HstCo = AV32TrnCod;
 			// The run itself is written to the history before any borrower is processed. Lines 2
 			// and 3 come from the caller's descriptions.
-			new pgsp054(context ).execute( ref  AV119HstTi, ref  AV117HstCo, ref  AV124UsuCo, ref  AV120HstTi, ref  AV118HstCo, ref  AV121Vt2Ds) ;
+			GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV117HstCo), 10, 0));
+			GXt_char2 = StringUtil.Trim( AV121Vt2Ds[0] + " " + AV121Vt2Ds[1] + " " + AV121Vt2Ds[2]);
+			new pgsp054(context ).execute( ref  AV119HstTi, ref  GXt_char1, ref  AV124UsuCo, ref  AV120HstTi, ref  AV118HstCo, ref  GXt_char2) ;
 			// AV44QtdMai counts mails sent. AV49QtdMai counts borrowers without an address plus
 			// failed sends.
 			AV44QtdMai = 0;
@@ -632,7 +634,7 @@ namespace GeneXus.Programs {
 			// address was already counted when the borrower was read.
 			if ( StringUtil.StrCmp(StringUtil.RTrim( ""), StringUtil.RTrim( AV43UsbEma)) != 0 )
 			{
-				new pgsp039(context ).execute( ref  AV43UsbEma, ref  AV67NomDes, ref  AV64EndCop, ref  AV62Assunt, ref  AV69Texto, ref  AV79Attach, ref  AV47NomSmt, ref  AV110NroPo, ref  AV76IndAut, ref  AV78UserNa, ref  AV77PassWo, ref  AV68NomEmi, ref  AV66EndEmi, ref  AV75IndDeb, ref  AV114TipPr, ref  AV63CodRet, ref  AV97DscErr) ;
+				new pgsp039(context ).executeUdp( ref  AV43UsbEma, ref  AV67NomDes, ref  AV64EndCop, ref  AV62Assunt, ref  AV69Texto, ref  AV79Attach, ref  AV47NomSmt, ref  AV110NroPo, ref  AV76IndAut, ref  AV78UserNa, ref  AV77PassWo, ref  AV68NomEmi, ref  AV66EndEmi, ref  AV75IndDeb, ref  AV114TipPr, ref  AV63CodRet, ref  AV97DscErr) ;
 				// Only a zero return code counts as sent. In that case, one log entry is written
 				// per listed item.
 				if ( 0 == AV63CodRet )

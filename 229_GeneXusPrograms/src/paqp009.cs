@@ -880,7 +880,8 @@ namespace GeneXus.Programs {
 					GXt_char3 = "UPD";
 					// AV74UsuCod, fetched from pgsp025 at the start, is the user recorded on each
 					// history entry.
-					new pgsp054(context ).execute( ref  AV72HstTip, ref  AV25DocNro, ref  AV74UsuCod, ref  GXt_char3, ref  AV71HstCod, ref  AV73VetDes) ;
+					GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV25DocNro), 6, 0));
+					new pgsp054(context ).execute( ref  AV72HstTip, ref  GXt_char1, ref  AV74UsuCod, ref  GXt_char3, ref  AV71HstCod, ref  AV73VetDes[0]) ;
 					pr_default.readNext(16);
 				}
 				pr_default.close(16);
