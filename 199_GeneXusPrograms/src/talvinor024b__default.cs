@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
          {
             Object[] prmH00122;
             prmH00122 = new Object[] {
-            new Object[] {"AV31TipEnt",GXType.Char,1,0} ,
+            new Object[] {"AV31TipEnt",GXType.Char,2,0} ,
             new Object[] {"AV30ScdCod",GXType.Char,20,0}
             };
             def= new CursorDef[] {
@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[7])[0] = rslt.wasNull(7);
                   ((string[]) buf[8])[0] = rslt.getString(8, 20);
                   ((bool[]) buf[9])[0] = rslt.wasNull(8);
-                  ((string[]) buf[10])[0] = rslt.getString(9, 1);
+                  ((string[]) buf[10])[0] = rslt.getString(9, 2);
                   ((bool[]) buf[11])[0] = rslt.wasNull(9);
                   ((int[]) buf[12])[0] = rslt.getInt(10);
                   ((string[]) buf[13])[0] = rslt.getVarchar(11);
