@@ -13,7 +13,6 @@ using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
-[GXProcedure]
 public class pimp024 : GXProcedure
 {
 	public pimp024( )

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Core;
 using GeneXus.Management;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System.Threading;
