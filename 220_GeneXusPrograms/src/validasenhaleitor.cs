@@ -7,8 +7,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks a patron's password: a typed password is first hashed as the patron record keeps it (unless the caller says it is
-   /// already hashed) and compared with the stored one. TemErro is "N" only on a match.
+   /// Checks a patron's password. When the patron has a password recorded (kept as an MD5 digest), the typed one is digested
+   /// the same way (unless the caller says it already is) and must match. A patron with no password yet signs in with the date
+   /// of birth, ddmmaaaa (slashes allowed). TemErro is "N" only on a match.
    /// </summary>
    public class validasenhaleitor : GXProcedure
    {
@@ -50,21 +51,17 @@ namespace GeneXus.Programs {
          AV11TemErro = "S";
          AV12Mensagem = "Senha incorreta.";
          AV13UsbCod = AV8UsbCod;
-         AV14SenhaCripto = AV9ValSenha;
-         AV15IndExisteSenha = "";
-         if ( StringUtil.StrCmp(AV10IndSenhaJaCriptografada, "S") != 0 )
+         AV14SenhaGravada = "";
+         AV15IndExisteSenha = "N";
+         new retornasenhausuariocripto(context ).execute( ref  AV13UsbCod, ref  AV14SenhaGravada, ref  AV15IndExisteSenha) ;
+         if ( StringUtil.StrCmp(AV15IndExisteSenha, "S") == 0 )
          {
-            new retornasenhausuariocripto(context ).execute( ref  AV13UsbCod, ref  AV14SenhaCripto, ref  AV15IndExisteSenha) ;
-         }
-         pr_default.execute(0, new Object[] {AV8UsbCod});
-         if ( (pr_default.getStatus(0) != 101) )
-         {
-            A1020UsbValSenh = P01XL2_A1020UsbValSenh[0];
-            if ( String.IsNullOrEmpty(StringUtil.RTrim( A1020UsbValSenh)) )
+            AV16SenhaInformada = AV9ValSenha;
+            if ( StringUtil.StrCmp(AV10IndSenhaJaCriptografada, "S") != 0 )
             {
-               AV12Mensagem = "Leitor sem senha cadastrada.";
+               new retornacriptografiamd5(context ).execute(  AV9ValSenha, out  AV16SenhaInformada) ;
             }
-            else if ( StringUtil.StrCmp(StringUtil.Trim( A1020UsbValSenh), StringUtil.Trim( AV14SenhaCripto)) == 0 )
+            if ( StringUtil.StrCmp(StringUtil.Trim( AV14SenhaGravada), StringUtil.Trim( AV16SenhaInformada)) == 0 )
             {
                AV11TemErro = "N";
                AV12Mensagem = "";
@@ -72,9 +69,27 @@ namespace GeneXus.Programs {
          }
          else
          {
-            AV12Mensagem = "Leitor não cadastrado.";
+            pr_default.execute(0, new Object[] {AV8UsbCod});
+            if ( (pr_default.getStatus(0) != 101) )
+            {
+               A992UsbDatNasc = P01XL2_A992UsbDatNasc[0];
+               AV17DataNascimento = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( A992UsbDatNasc)), 2, 0)), 2, "0") + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( A992UsbDatNasc)), 2, 0)), 2, "0") + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( A992UsbDatNasc)), 4, 0));
+               if ( ! (DateTime.MinValue==A992UsbDatNasc) && ( StringUtil.StrCmp(StringUtil.Trim( StringUtil.StringReplace( AV9ValSenha, "/", "")), AV17DataNascimento) == 0 ) )
+               {
+                  AV11TemErro = "N";
+                  AV12Mensagem = "";
+               }
+               else
+               {
+                  AV12Mensagem = "Senha incorreta. No primeiro acesso, a senha é a data de nascimento (ddmmaaaa).";
+               }
+            }
+            else
+            {
+               AV12Mensagem = "Leitor não cadastrado.";
+            }
+            pr_default.close(0);
          }
-         pr_default.close(0);
          cleanup();
       }
 
@@ -95,16 +110,18 @@ namespace GeneXus.Programs {
       public override void initialize( )
       {
          A52UsbCod = "";
-         A1020UsbValSenh = "";
+         A992UsbDatNasc = DateTime.MinValue;
          AV13UsbCod = "";
-         AV14SenhaCripto = "";
+         AV14SenhaGravada = "";
          AV15IndExisteSenha = "";
+         AV16SenhaInformada = "";
+         AV17DataNascimento = "";
          P01XL2_A52UsbCod = new string[] {""} ;
-         P01XL2_A1020UsbValSenh = new string[] {""} ;
+         P01XL2_A992UsbDatNasc = new DateTime[] {DateTime.MinValue} ;
          pr_default = new DataStoreProvider(context, new validasenhaleitor__default(),
             new Object[][] {
                 new Object[] {
-               P01XL2_A52UsbCod, P01XL2_A1020UsbValSenh
+               P01XL2_A52UsbCod, P01XL2_A992UsbDatNasc
                }
             }
          );
@@ -117,16 +134,18 @@ namespace GeneXus.Programs {
       private string AV11TemErro ;
       private string AV12Mensagem ;
       private string A52UsbCod ;
-      private string A1020UsbValSenh ;
+      private DateTime A992UsbDatNasc ;
       private string AV13UsbCod ;
-      private string AV14SenhaCripto ;
+      private string AV14SenhaGravada ;
       private string AV15IndExisteSenha ;
+      private string AV16SenhaInformada ;
+      private string AV17DataNascimento ;
       private string aP3_TemErro ;
       private string aP4_Mensagem ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private string[] P01XL2_A52UsbCod ;
-      private string[] P01XL2_A1020UsbValSenh ;
+      private DateTime[] P01XL2_A992UsbDatNasc ;
    }
 
    public class validasenhaleitor__default : DataStoreHelperBase, IDataStoreHelper
@@ -149,7 +168,7 @@ namespace GeneXus.Programs {
             new Object[] {"AV8UsbCod",GXType.NChar,14,0}
             };
             def= new CursorDef[] {
-             new CursorDef("P01XL2", "SELECT UsbCod, UsbValSenh FROM Emt011 WHERE UsbCod = :AV8UsbCod ORDER BY UsbCod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01XL2,1, GxCacheFrequency.OFF ,false,true )
+             new CursorDef("P01XL2", "SELECT UsbCod, UsbDatNasc FROM Emt011 WHERE UsbCod = :AV8UsbCod ORDER BY UsbCod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01XL2,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -162,7 +181,7 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 14);
-                  ((string[]) buf[1])[0] = rslt.getString(2, 30);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
                   return;
          }
       }

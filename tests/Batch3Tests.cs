@@ -1,0 +1,166 @@
+#if WITH_BATCH3
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using MySqlConnector;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Folders 196 to 245: a screen through the start, and the loan, return, penalty and purchase rules its
+    /// procedures carry, run on the 'catalog' database with rows keyed apart from the other areas' (B3...).
+    /// </summary>
+    [Collection("catalog")]
+    public class Batch3Tests
+    {
+        const string Connection = "Server=localhost;Port=3306;Database=catalog;User ID=catalog;Password=catalog;SslMode=None";
+
+        static void Sql(params string[] statements)
+        {
+            using (var c = new MySqlConnection(Connection))
+            {
+                c.Open();
+                foreach (string s in statements)
+                    using (var cmd = new MySqlCommand(s, c)) cmd.ExecuteNonQuery();
+            }
+        }
+
+        static IGxContext Context()
+        {
+            var ctx = new GxContext();
+            GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(ctx);
+            return ctx;
+        }
+
+        static Batch3Tests()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B3%'", "DELETE FROM Abt035 WHERE CrcNroSeq BETWEEN 93000 AND 93099",
+                "DELETE FROM Abt019 WHERE EptNroSequ BETWEEN 93000 AND 93099", "DELETE FROM T0050 WHERE DocNro = 93001",
+                "DELETE FROM T0008 WHERE DocNro = 93001", "DELETE FROM T0001 WHERE TidCod = 'B3L'",
+                "DELETE FROM Emt010 WHERE TiuCod IN ('B3A','B3P')", "DELETE FROM T0093 WHERE UndCod = 93",
+                "DELETE FROM Aqt004 WHERE SlcNro = 93001", "DELETE FROM aqt001 WHERE SlcNro = 93001",
+                "DELETE FROM T0030 WHERE PldNom = 'B3PALAVRA'");
+            Sql("INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, UsbDatSusp) VALUES " +
+                "('B3L1','Leitor Um','2099-01-01','S',DATE_ADD(CURDATE(), INTERVAL 1 DAY)), ('B3L2','Leitor Dois','2000-01-01','S',NULL), ('B3L3','Leitor Tres',NULL,'N',NULL)",
+                "INSERT INTO Abt035(CrcNroSeq, UsbCod, CrcValRece, CrcValBaix, CrcCodUnid) VALUES (93001,'B3L1',10.00,4.00,93),(93002,'B3L1',5.00,5.00,93)",
+                "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoQtdReno, CaeCod) VALUES (93001,93,1,1,0,930001,2,2)",
+                "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, EpiCodBibU, EpiIndDevo) VALUES (93001,930001,93001,93,'B3L1','N')",
+                "INSERT INTO T0008(DocNro, TidCod) VALUES (93001,'B3L')",
+                "INSERT INTO T0001(TidCod, TidValDiaA, TidValHora) VALUES ('B3L',2.50,0.50)",
+                "INSERT INTO Emt010(TiuCod, TiuTipCalc) VALUES ('B3A',1),('B3P',2)",
+                "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'B3A',2,2,7,'D',1),(93,'B3P',2,2,3,'H',0)",
+                "INSERT INTO aqt001(SlcNro) VALUES (93001)",
+                "INSERT INTO Aqt004(SlcNro, SctNro, SctIndSele, SctCodForn) VALUES (93001,1,'S',4),(93001,2,'N',5)",
+                "INSERT INTO T0030(PldNom, PldDesNota) VALUES ('B3PALAVRA','palavra ignorada na busca')");
+        }
+
+        [Fact]
+        public void StopWordsScreenListsTheStoredWords()
+        {
+            string body;
+            Assert.Equal(200, SiteServer.Fetch("talvinor027.aspx", out body));
+            Assert.Contains("B3PALAVRA", body);
+        }
+
+        [Fact]
+        public void PatronChecks()
+        {
+            var ctx = Context();
+            string liberado, msg;
+            new checavalidadeleitor(ctx).execute("B3L1", out liberado, out msg);
+            Assert.Equal("S", liberado);
+            new checavalidadeleitor(ctx).execute("B3L2", out liberado, out msg);
+            Assert.Equal("N", liberado);
+            Assert.Contains("vencido", msg);
+            new checavalidadeleitor(ctx).execute("B3L3", out liberado, out msg);
+            Assert.Equal("N", liberado);
+            decimal aberto; string suspenso;
+            new garnorex236(ctx).execute("B3L1", out aberto, out suspenso, out msg);
+            Assert.Equal(6.00m, aberto);
+            Assert.Equal("S", suspenso);
+            new garnorex236(ctx).execute("B3L2", out aberto, out suspenso, out msg);
+            Assert.Equal(0m, aberto);
+            Assert.Equal("N", suspenso);
+        }
+
+        [Fact]
+        public void LateReturnEarnsSuspensionAndFine()
+        {
+            var ctx = Context();
+            DateTime due = new DateTime(2026, 12, 10, 23, 59, 0), back = new DateTime(2026, 12, 13, 10, 0, 0);
+            int dias; string msg;
+            new calculasuspensaodoleitorporatraso(ctx).execute(93, "B3A", 2, back, due, out dias, out msg);
+            Assert.Equal(6, dias);
+            new calculasuspensaodoleitorporatraso(ctx).execute(93, "B3P", 2, back, due, out dias, out msg);
+            Assert.Equal(12, dias);
+            new calculasuspensaodoleitorporatraso(ctx).execute(93, "B3A", 2, due.AddDays(-1), due, out dias, out msg);
+            Assert.Equal(0, dias);
+            int doc = 93001, atraso; decimal fator = 1.5m, multa, diaria; string arred = "S", prazo = "D";
+            new garnorex055(ctx).execute(ref doc, 93, 0, ref fator, ref arred, ref due, ref back, ref prazo, out atraso, out multa, out diaria, out msg);
+            Assert.Equal(3, atraso);
+            Assert.Equal(3.75m, diaria);
+            Assert.Equal(11m, multa);
+            prazo = "H"; arred = "N"; fator = 0;
+            new garnorex055(ctx).execute(ref doc, 93, 0, ref fator, ref arred, ref due, ref back, ref prazo, out atraso, out multa, out diaria, out msg);
+            Assert.Equal(59, atraso);
+            Assert.Equal(29.50m, multa);
+        }
+
+        [Fact]
+        public void LoanCheckAndReturnOfACopy()
+        {
+            var ctx = Context();
+            int tombo = 930001, doc = 0, vol = 0; short und = 93, ex = 0, tomo = 0;
+            string proc = "LOCAL#", leitor = "B3L2", tipo = "B3A", vinc = "N", resp = "OPR", temp = "N", func = "RETIRAR#", prazo, erro = "N", msg = "";
+            DateTime ret = new DateTime(2026, 12, 11, 9, 0, 0), dev = DateTime.MinValue, verRes = DateTime.MinValue, especial = DateTime.MinValue;
+            new garnorex035(ctx).execute(ref tombo, ref und, ref proc, ref leitor, ref tipo, ref ret, ref dev, ref doc, ref ex, ref vol, ref tomo,
+                ref verRes, ref vinc, ref resp, ref temp, ref especial, ref func, out prazo, ref erro, ref msg);
+            Assert.Equal("S", erro);
+            Assert.Contains("emprestado", msg);
+            long seq = 93001; int t = 930001; DateTime quando = new DateTime(2026, 12, 12, 15, 0, 0); string op = "OPR", hora = "15:00", ja = "";
+            new garnorex027(ctx).execute(ref seq, ref t, ref quando, ref op, ref hora, ref ja);
+            Assert.Equal("N", ja);
+            new garnorex027(ctx).execute(ref seq, ref t, ref quando, ref op, ref hora, ref ja);
+            Assert.Equal("S", ja);
+            erro = "N"; func = "RENOVAR#"; tipo = "B3P";
+            new garnorex035(ctx).execute(ref tombo, ref und, ref proc, ref leitor, ref tipo, ref ret, ref dev, ref doc, ref ex, ref vol, ref tomo,
+                ref verRes, ref vinc, ref resp, ref temp, ref especial, ref func, out prazo, ref erro, ref msg);
+            Assert.Equal("N", erro);
+            Assert.Equal("H", prazo);
+            Assert.Equal(ret.AddHours(3), dev);
+            Assert.Equal(93001, doc);
+            short renov = 0; string zera = "SOMA";
+            new garnorex224(ctx).execute(ref t, ref und, ref zera, ref renov);
+            Assert.Equal((short)3, renov);
+            zera = "ZERA";
+            new garnorex224(ctx).execute(ref t, ref und, ref zera, ref renov);
+            Assert.Equal((short)0, renov);
+        }
+
+        [Fact]
+        public void ChosenQuotationGoesToTheRequest()
+        {
+            var ctx = Context();
+            int slc = 93001, forn = 5; short sct = 2; decimal preco = 99.90m;
+            new paqp015(ctx).execute(ref slc, ref sct, ref forn, ref preco);
+            using (var c = new MySqlConnection(Connection))
+            {
+                c.Open();
+                Assert.Equal("2", new MySqlCommand("SELECT GROUP_CONCAT(SctNro) FROM Aqt004 WHERE SlcNro = 93001 AND SctIndSele = 'S'", c).ExecuteScalar().ToString());
+                Assert.Equal("5 99.90", new MySqlCommand("SELECT CONCAT(ForCod, ' ', SlcValUnit) FROM aqt001 WHERE SlcNro = 93001", c).ExecuteScalar().ToString());
+            }
+            sct = 0;
+            new paqp015(ctx).execute(ref slc, ref sct, ref forn);
+            string tem;
+            new garnorex373(ctx).execute(93001, out tem);
+            Assert.Equal("S", tem);
+            using (var c = new MySqlConnection(Connection))
+            {
+                c.Open();
+                Assert.Equal(0L, Convert.ToInt64(new MySqlCommand("SELECT COUNT(*) FROM Aqt004 WHERE SlcNro = 93001 AND SctIndSele = 'S'", c).ExecuteScalar()));
+            }
+        }
+    }
+}
+#endif
