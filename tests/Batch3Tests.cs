@@ -1,4 +1,4 @@
-#if WITH_BATCH3
+
 using System;
 using GeneXus.Application;
 using GeneXus.Programs;
@@ -163,4 +163,4 @@ namespace Tests
         }
     }
 }
-#endif
+
