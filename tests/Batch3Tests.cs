@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Folders 196 to 245: a screen through the start, and the loan, return, penalty and purchase rules its
+    /// Folders 196 to 245: a handler through the start, and the loan, return, penalty and purchase rules its
     /// procedures carry, run on the 'catalog' database with rows keyed apart from the other areas' (B3...).
     /// </summary>
     [Collection("catalog")]
@@ -40,27 +40,29 @@ namespace Tests
                 "DELETE FROM T0008 WHERE DocNro = 93001", "DELETE FROM T0001 WHERE TidCod = 'B3L'",
                 "DELETE FROM Emt010 WHERE TiuCod IN ('B3A','B3P')", "DELETE FROM T0093 WHERE UndCod = 93",
                 "DELETE FROM Aqt004 WHERE SlcNro = 93001", "DELETE FROM aqt001 WHERE SlcNro = 93001",
-                "DELETE FROM T0030 WHERE PldNom = 'B3PALAVRA'");
+                "DELETE FROM MAT012 WHERE DocNro = 93001");
             Sql("INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, UsbDatSusp) VALUES " +
                 "('B3L1','Leitor Um','2099-01-01','S',DATE_ADD(CURDATE(), INTERVAL 1 DAY)), ('B3L2','Leitor Dois','2000-01-01','S',NULL), ('B3L3','Leitor Tres',NULL,'N',NULL)",
                 "INSERT INTO Abt035(CrcNroSeq, UsbCod, CrcValRece, CrcValBaix, CrcCodUnid) VALUES (93001,'B3L1',10.00,4.00,93),(93002,'B3L1',5.00,5.00,93)",
                 "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoQtdReno, CaeCod) VALUES (93001,93,1,1,0,930001,2,2)",
                 "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, EpiCodBibU, EpiIndDevo) VALUES (93001,930001,93001,93,'B3L1','N')",
-                "INSERT INTO T0008(DocNro, TidCod) VALUES (93001,'B3L')",
+                "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93001,'B3L','B3 TITULO DE TESTE')",
+                "INSERT INTO MAT012(DocNro, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (93001,1,1,1,1,'AU','93001')",
                 "INSERT INTO T0001(TidCod, TidValDiaA, TidValHora) VALUES ('B3L',2.50,0.50)",
                 "INSERT INTO Emt010(TiuCod, TiuTipCalc) VALUES ('B3A',1),('B3P',2)",
                 "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'B3A',2,2,7,'D',1),(93,'B3P',2,2,3,'H',0)",
                 "INSERT INTO aqt001(SlcNro) VALUES (93001)",
-                "INSERT INTO Aqt004(SlcNro, SctNro, SctIndSele, SctCodForn) VALUES (93001,1,'S',4),(93001,2,'N',5)",
-                "INSERT INTO T0030(PldNom, PldDesNota) VALUES ('B3PALAVRA','palavra ignorada na busca')");
+                "INSERT INTO Aqt004(SlcNro, SctNro, SctIndSele, SctCodForn) VALUES (93001,1,'S',4),(93001,2,'N',5)");
         }
 
         [Fact]
-        public void StopWordsScreenListsTheStoredWords()
+        public void EntityDocumentsHandlerListsTheDocumentsThatCiteTheEntity()
         {
             string body;
-            Assert.Equal(200, SiteServer.Fetch("talvinor027.aspx", out body));
-            Assert.Contains("B3PALAVRA", body);
+            Assert.Equal(200, SiteServer.Fetch("talvinor024b.aspx?AU,93001", out body));
+            Assert.Contains("B3 TITULO DE TESTE", body);
+            Assert.Equal(200, SiteServer.Fetch("talvinor024b.aspx?AU,93002", out body));
+            Assert.DoesNotContain("B3 TITULO DE TESTE", body);
         }
 
         [Fact]
