@@ -29,7 +29,7 @@ namespace GeneXus.Programs
           new Object[] {"AV29UsuCod",GXType.VarChar,100,0}
           } ;
           def= new CursorDef[] {
-              new CursorDef("H009Q2", "SELECT T1.UsuCod, T1.OpuIndMovi, T2.UndNomSigl, T1.UndCod FROM (T0088 T1 INNER JOIN T0048 T2 ON T2.UndCod = T1.UndCod) WHERE T1.UsuCod = :AV29UsuCod ORDER BY T1.UsuCod, T1.UndCod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009Q2,100, GxCacheFrequency.OFF ,false,false )
+              new CursorDef("H009Q2", "SELECT T1.UsuCod, T1.OpuIndMovi, T2.UndNomComp, T1.UndCod FROM (T0088 T1 INNER JOIN T0048 T2 ON T2.UndCod = T1.UndCod) WHERE T1.UsuCod = :AV29UsuCod ORDER BY T1.UsuCod, T1.UndCod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009Q2,100, GxCacheFrequency.OFF ,false,false )
           };
        }
     }
