@@ -32,11 +32,8 @@ namespace GeneXus.Programs {
 
       public override void webExecute( )
       {
-         if ( initialized == 0 )
-         {
-            createObjects();
-            initialize();
-         }
+         createObjects();
+         initialize();
          context.SetTheme("GeneXusX");
          if ( ! isAjaxCallMode( ) )
          {

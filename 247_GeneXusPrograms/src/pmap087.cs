@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

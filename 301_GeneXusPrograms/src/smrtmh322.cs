@@ -3,6 +3,7 @@ namespace GeneXus.Programs {
    using System.Data;
    using System.Threading;
    using GeneXus.Data.NTier;
+   using GeneXus.Data.NTier.ADO;
    using GeneXus.Reorg;
    using GeneXus.Web;
    using GeneXus.Web.Security;

@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
 	/// <summary>

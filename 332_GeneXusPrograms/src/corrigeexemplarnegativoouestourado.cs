@@ -13,6 +13,7 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 
 using GeneXus.Programs;
 

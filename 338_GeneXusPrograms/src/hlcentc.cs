@@ -6,6 +6,7 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs
 {
