@@ -817,7 +817,7 @@ namespace GeneXus.Programs {
          if ( AV44TipPes.TrimEnd(null) == "SIMPLES#" )
          {
             GXt_int9 = 30;
-            new GeneXus.Programs.garnorex016(context ).execute( ref  AV21DscExp, ref  GXt_int9, ref  AV29DscExp) ;
+            new GeneXus.Programs.garnorex016(context ).execute(  AV21DscExp,  GXt_int9, out  AV29DscExp) ;
             if ( AV21DscExp.TrimEnd(null) == "" )
             {
                AV30AtdVal = "";

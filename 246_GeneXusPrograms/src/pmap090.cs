@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
 								// Set again before every call, because it is passed by ref and the
 								// callee may change it.
 								GXt_int1 = 50 ;
-								new garnorex016(context ).execute( ref  AV19NomTer, ref  GXt_int1, ref  AV20AtdVal) ;
+								new garnorex016(context ).execute(  AV19NomTer,  GXt_int1, out  AV20AtdVal) ;
 								new pmap053(context ).execute( ref  AV20AtdVal, ref  AV19NomTer, ref  AV8AtdNro, ref  AV28AtdNro, ref  AV23IndAch) ;
 								// Incremented first, then used minus one: the first term goes to
 								// index 0 and the count ends equal to the number of filled slots.
