@@ -43,12 +43,12 @@ namespace GeneXus.Programs
          AV1WebSession.Remove("BI_Multiacervo");
          AV2SdtRol.Clear();
          AV7DthFinal = context.localUtil.YMDHMSToT( (short)(DateTimeUtil.Year( AVParmDatPeriodoFinal)), (short)(DateTimeUtil.Month( AVParmDatPeriodoFinal)), (short)(DateTimeUtil.Day( AVParmDatPeriodoFinal)), 23, 59, 59);
-         AV4i = 0;
-         while ( AV4i <= 23 )
+         AV12Hora = 0;
+         while ( AV12Hora <= 23 )
          {
-            AV8Dsc = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV4i), 4, 0)), 2, "0");
+            AV8Dsc = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV12Hora), 4, 0)), 2, "0");
             S1Acumula( "Geral", AV8Dsc + ":00:00", AV8Dsc + ":00:00 a " + AV8Dsc + ":59:59", AV8Dsc + ":59:59", 0, 0, 0);
-            AV4i = (int)(AV4i+1);
+            AV12Hora = (short)(AV12Hora+1);
          }
          /* Using cursor PCH01 */
          pr_default.execute(0, new Object[] {AVParmDatPeriodoInicial, AV7DthFinal});
@@ -155,6 +155,7 @@ namespace GeneXus.Programs
       private string AV9Dsc2 ;
       private string AV10Dsc3 ;
       private short AV11QtdPos ;
+      private short AV12Hora ;
       private IDataStoreProvider pr_default ;
       private string[] PCH01_HstHorOcor ;
       private long[] PCH01_HstNroSequ ;
