@@ -51,7 +51,18 @@ namespace Tests
                 "INSERT INTO GST019 (HstNroSequ, HstDatOcor, HstHorOcor, HstDscLog, HstCodUsua) VALUES " +
                 "(9940001, '2031-03-02', '09:15:00', 'Registrou consulta na mesa.', 'OP1'), (9940002, '2031-03-02', '09:50:10', 'Registrou consulta na mesa.', 'OP1')," +
                 "(9940003, '2031-03-03', '14:05:00', 'Registrou consulta na mesa.', 'OP2'), (9940004, '2031-03-03', '14:20:00', 'Alterou leitor', 'OP2')," +
-                "(9940005, '2031-04-01', '09:30:00', 'Registrou consulta na mesa.', 'OP1');");
+                "(9940005, '2031-04-01', '09:30:00', 'Registrou consulta na mesa.', 'OP1');" +
+                "DELETE FROM T0017 WHERE UsuCod = 'B4OP01'; INSERT INTO T0017 (UsuCod, UsuNom) VALUES ('B4OP01', 'Operadora Ilda B4');" +
+                "DELETE FROM T0048 WHERE UndCod IN (91, 92); INSERT INTO T0048 (UndCod, UndNomComp) VALUES (91, 'Biblioteca Norte B4'), (92, 'Biblioteca Sul B4');" +
+                "DELETE FROM T0088 WHERE UsuCod = 'B4OP01'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('B4OP01', 91, 'S'), ('B4OP01', 92, 'N');" +
+                "DELETE FROM Emt010 WHERE TiuCod = 'B4A'; INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('B4A', 'Aluno B4');" +
+                "DELETE FROM Emt011 WHERE UsbCod = 'B4L1'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbTurma, UsbDatNasc) VALUES ('B4L1', 'Leitor B4', 'B4A', 'T1', '2010-01-01');" +
+                "DELETE FROM abt021 WHERE CaeCod = 94; INSERT INTO abt021 (CaeCod, CaeNom) VALUES (94, 'Circulante B4');" +
+                "UPDATE T0050 SET CaeCod = 94 WHERE UndCod = 94;" +
+                "DELETE FROM Abt019 WHERE EptNroSequ BETWEEN 9940001 AND 9940009; DELETE FROM Emt012 WHERE EptNroSequ BETWEEN 9940001 AND 9940009;" +
+                "INSERT INTO Emt012 (EptNroSequ, UsbCod, EptDatReti) VALUES (9940001, 'B4L1', '2031-03-02 10:00:00'), (9940002, 'B4L1', '2031-03-20 11:00:00'), (9940003, 'B4L1', '2031-05-02 10:00:00');" +
+                "INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiTipEmpr, EpiIndDevo) VALUES " +
+                "(9940001, 7001, 994001, 94, 1, 1, 0, 'N', 'S'), (9940001, 7002, 994001, 94, 1, 2, 0, 'R', 'S'), (9940002, 7003, 994002, 94, 1, 1, 0, 'N', 'N'), (9940003, 7001, 994001, 94, 1, 1, 0, 'N', 'N');");
         }
 
         [Fact]
@@ -71,6 +82,63 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("hlcentc.aspx", out html));
             Assert.Contains("Centro Norte 8813", html);
             Assert.Contains("Centro Sul 8814", html);
+        }
+
+        static System.Net.CookieContainer Operator()
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B4OP01", "/", "localhost"));
+            return cookies;
+        }
+
+        [Fact(Skip = "talvinor151's master page zenretia001 is batch 1's to write")]
+        public void OperatorUnitsScreenListsTheOperatorsUnits()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor151.aspx", out html, null, Operator()));
+            Assert.Contains("Biblioteca Norte B4", html);
+            Assert.Contains("Biblioteca Sul B4", html);
+            Assert.Contains("Operadora Ilda B4", html);
+        }
+
+        /// <summary>Enter without a ticked unit keeps the page with the screen's message; with one ticked unit it
+        /// becomes the operator's working unit and the page goes on to talvinor066.</summary>
+        [Fact(Skip = "talvinor151's master page zenretia001 is batch 1's to write")]
+        public void OperatorUnitsScreenEnterSetsTheWorkingUnit()
+        {
+            string html;
+            string rows = "&nRC_Grid1=2&UNDCOD_0001=91&UNDCOD_0002=92";
+            Assert.Equal(200, SiteServer.Fetch("talvinor151.aspx", out html, "_EventName=EENTER." + rows, Operator()));
+            Assert.Contains("Selecione uma unidade deposit\u00e1ria", html);
+            int status = SiteServer.Fetch("talvinor151.aspx", out html, "_EventName=EENTER." + rows + "&_OP_0002=1", Operator());
+            Assert.True(status == 302 || html.Contains("talvinor066.aspx"), html);
+            short unit;
+            var context = new GxContext();
+            string op = "B4OP01";
+            new pmip063(context).execute(ref op, out unit);
+            Assert.Equal(92, unit);
+        }
+
+        /// <summary>The monthly loan statistics by loan type count the copies lent in the period and unit, by month
+        /// and kind of loan.</summary>
+        [Fact]
+        public void MonthlyLoansAreCountedByLoanType()
+        {
+            var context = new GxContext();
+            new gravasessaosdtacervogeralevolucaomensalemprestimos(context).execute(94, new DateTime(2031, 3, 1), new DateTime(2031, 4, 30), "MP");
+            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
+            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            int normal = 0, renewal = 0, other = 0;
+            foreach (SdtSdtAcervoTipoDocumento line in lines)
+            {
+                Assert.Equal("2031/03", line.gxTpr_Acodes.Trim());
+                if (line.gxTpr_Idides.Trim() == "Normal") normal += line.gxTpr_Qtditens;
+                else if (line.gxTpr_Idides.Trim() == "Renova\u00e7\u00e3o") renewal += line.gxTpr_Qtditens;
+                else other += line.gxTpr_Qtditens;
+            }
+            Assert.Equal(2, normal);
+            Assert.Equal(1, renewal);
+            Assert.Equal(0, other);
         }
 
         /// <summary>The date an item entered its situation is kept under the item's key and read back; a stored
