@@ -1,0 +1,73 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Returns setting TEXTOFOLKS, the text of the link that opens the folksonomy (reader tags) entry.
+   /// </summary>
+   public class pgsp198 : GXProcedure
+   {
+      public pgsp198( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("MultiAcervo");
+      }
+
+      public pgsp198( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( out string aP0_CfgValConteudo )
+      {
+         this.AV9CfgValConteudo = "";
+         initialize();
+         executePrivate();
+         aP0_CfgValConteudo=this.AV9CfgValConteudo;
+      }
+
+      void executePrivate( )
+      {
+         GXt_char1 = "TEXTOFOLKS";
+         new pgsp019(context ).execute( ref  GXt_char1, ref  AV9CfgValConteudo) ;
+         AV9CfgValConteudo = StringUtil.Trim( AV9CfgValConteudo) ;
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         GXt_char1 = "";
+         context.Gx_err = 0;
+      }
+
+      private string AV9CfgValConteudo ;
+      private string GXt_char1 ;
+   }
+
+
+}
