@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
             new ParDef("AV8UndInd1b",GXType.Char,1,0)
             };
             def = new CursorDef[] {
-                 new CursorDef("P09202", "SELECT COUNT(*) FROM T0048 WHERE (rtrim(:AV8UndInd1) IS NULL) or UndInd1 = :AV8UndInd1b ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP09202, 1, GxCacheFrequency.OFF ,false,true )
+                 new CursorDef("P09202", "SELECT COUNT(*) FROM T0048 WHERE COALESCE(TRIM(:AV8UndInd1), '') = '' or UndInd1 = :AV8UndInd1b ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP09202, 1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
