@@ -81,6 +81,7 @@ namespace GeneXus.Programs {
       private string AV8TipOrdenacao ;
       private short[] P01KC2_A3ParCod ;
       private string[] P01KC2_A735ParInd5 ;
+      private IDataStoreProvider pr_default ;
    }
 
 
