@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("H00468", "SELECT DicTipMate, DicNroSequ, DicNroEtiq FROM MAT001 WHERE DicTipMate = :A8TidCodDi and DicNroEtiq = '245' ORDER BY DicTipMate, DicNroSequ ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00468, 100, GxCacheFrequency.OFF ,false,false )
                 ,new CursorDef("H00469", "SELECT ScdNroSeqS, DocNro, CedNroRepC, ScdNroRepS, ScdNroAgru, CedNroSeqC, CedNroArti, CedNroItem, ScdCodEnti FROM MAT012 WHERE DocNro = :A68DocNro and CedNroSeqC = :A658DicNro ORDER BY DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00469, 100, GxCacheFrequency.OFF ,false,false )
                 ,new CursorDef("H004610", "SELECT CvdNro, CvdValCont FROM MAT005 WHERE CvdNro = :AV203CvdNr ORDER BY CvdNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004610, 1, GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("H004611", "SELECT T1.DocNro, T1.DocCodAuto, T1.DocCodAssu, T3.PerDesAbre, T2.TidDes, T1.PerNro, T2.TidIndModo, T1.TidCod FROM ((T0008 T1 LEFT JOIN T0001 T2 ON T2.TidCod = T1.TidCod) LEFT JOIN pet001 T3 ON T3.PerNro = T1.PerNro) WHERE T1.DocNro = :AV70DocNro ORDER BY T1.DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004611, 1, GxCacheFrequency.OFF ,false,true )
+                ,new CursorDef("H004611", "SELECT T1.TidCod, T1.DocNro, T1.DocCodAuto, T1.DocCodAssu, T3.PerDesAbre, T2.TidDes, T1.PerNro, T2.TidIndModo FROM ((T0008 T1 LEFT JOIN T0001 T2 ON T2.TidCod = T1.TidCod) LEFT JOIN pet001 T3 ON T3.PerNro = T1.PerNro) WHERE T1.DocNro = :AV70DocNro ORDER BY T1.DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004611, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H004612", "SELECT DvoNroVolu, DocNro, DitDatPubl, DitNroEdic, DitAnoEdic, DitValExte, DitNroTomo, DitNroVolu FROM T0060 WHERE DocNro = :AV70DocNro and DvoNroVolu = :AV169DvoNr ORDER BY DocNro, DvoNroVolu ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004612, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H004613", "SELECT CfgCod, CfgValCont FROM GST017 WHERE CfgCod = 'CORBACKWEB' ORDER BY CfgCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004613, 1, GxCacheFrequency.OFF ,false,true )
             };
@@ -206,20 +206,20 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[2])[0] = rslt.wasNull(2);
                   return;
                case 9 :
-                  ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((string[]) buf[1])[0] = rslt.getString(2, 20);
-                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((string[]) buf[0])[0] = rslt.getString(1, 3);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((int[]) buf[2])[0] = rslt.getInt(2);
                   ((string[]) buf[3])[0] = rslt.getString(3, 20);
                   ((bool[]) buf[4])[0] = rslt.wasNull(3);
                   ((string[]) buf[5])[0] = rslt.getString(4, 20);
                   ((bool[]) buf[6])[0] = rslt.wasNull(4);
-                  ((string[]) buf[7])[0] = rslt.getString(5, 30);
+                  ((string[]) buf[7])[0] = rslt.getString(5, 20);
                   ((bool[]) buf[8])[0] = rslt.wasNull(5);
-                  ((int[]) buf[9])[0] = rslt.getInt(6);
+                  ((string[]) buf[9])[0] = rslt.getString(6, 30);
                   ((bool[]) buf[10])[0] = rslt.wasNull(6);
-                  ((string[]) buf[11])[0] = rslt.getString(7, 1);
+                  ((int[]) buf[11])[0] = rslt.getInt(7);
                   ((bool[]) buf[12])[0] = rslt.wasNull(7);
-                  ((string[]) buf[13])[0] = rslt.getString(8, 3);
+                  ((string[]) buf[13])[0] = rslt.getString(8, 1);
                   ((bool[]) buf[14])[0] = rslt.wasNull(8);
                   return;
                case 10 :
