@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Reads the search flags kept in ParCampo1L of the parameters row (cpt005): position 6 tells whether search statistics are on, position 17 whether the search is under maintenance. Returns the statistics flag ("S"/"N") and whether the search is open: "N" while under maintenance, else "S".
+   /// Reads the search flags kept in ParCampo1L of the parameters row (CPT005): position 6 tells whether search statistics are on, position 17 whether the search is under maintenance. Returns the statistics flag ("S"/"N") and whether the search is open: "N" while under maintenance, else "S".
    /// </summary>
    public class pgsp045 : GXProcedure
    {
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
             prmP04502 = new Object[] {
             };
             def = new CursorDef[] {
-                 new CursorDef("P04502", "SELECT ParCod, ParCampo1L FROM cpt005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP04502, 1, GxCacheFrequency.OFF ,false,true )
+                 new CursorDef("P04502", "SELECT ParCod, ParCampo1L FROM CPT005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP04502, 1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }

@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
             prmH009T10 = new Object[] {
             };
             def = new CursorDef[] {
-                 new CursorDef("H009T2", "SELECT ParCod, ParTipForm, ParDesEndE, ParIndLogi FROM cpt005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009T2, 1, GxCacheFrequency.OFF ,false,true )
+                 new CursorDef("H009T2", "SELECT ParCod, ParTipForm, ParDesEndE, ParIndLogi FROM CPT005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009T2, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H009T3", "SELECT TidIndRecu, TidCod, TidDes FROM T0001 ORDER BY TidCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009T3, 100, GxCacheFrequency.OFF ,false,false )
                 ,new CursorDef("H009T4", "SELECT COUNT(*) FROM T0048 ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009T4, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H009T5", "SELECT UndNomComp, UndCod FROM T0048 ORDER BY UndCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009T5, 100, GxCacheFrequency.OFF ,false,false )

@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
                  new CursorDef("H00472", "SELECT T1.TidCod, T1.DocNro, T1.DocCodAuto, T2.TidIndModo, T2.TidDes, T1.DocCodAssu FROM (T0008 T1 LEFT JOIN T0001 T2 ON T2.TidCod = T1.TidCod) WHERE T1.DocNro = :AV12DocNro ORDER BY T1.DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00472, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H00473", "SELECT UndCod, UndNomComp FROM T0048 WHERE UndCod = :AV109UndCo ORDER BY UndCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00473, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H00474", "SELECT COUNT(*) FROM T0048 ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00474, 1, GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("H00475", "SELECT ParCod, ParDesEndE, ParNomRepo, ParNroCRB FROM cpt005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00475, 1, GxCacheFrequency.OFF ,false,true )
+                ,new CursorDef("H00475", "SELECT ParCod, ParDesEndE, ParNomRepo, ParNroCRB FROM CPT005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00475, 1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }

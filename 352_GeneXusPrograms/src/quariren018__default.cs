@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
             def = new CursorDef[] {
                  new CursorDef("H004I2", "SELECT UsbCod, UsbNomSemA, UsbDatVali, UsbNom FROM Emt011 WHERE UsbNomSemA like :lV110UsbNo ORDER BY UsbNomSemA ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004I2, 100, GxCacheFrequency.OFF ,false,false )
                 ,new CursorDef("H004I3", "SELECT CfgCod, CfgValCont FROM GST017 ORDER BY CfgCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004I3, 100, GxCacheFrequency.OFF ,false,false )
-                ,new CursorDef("H004I4", "SELECT ParCod, ParEmpFimP, ParEmpIniP FROM cpt005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004I4, 1, GxCacheFrequency.OFF ,false,true )
+                ,new CursorDef("H004I4", "SELECT ParCod, ParEmpFimP, ParEmpIniP FROM CPT005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004I4, 1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }

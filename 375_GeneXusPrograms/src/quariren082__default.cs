@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
             prmH009B3 = new Object[] {
             };
             def = new CursorDef[] {
-                 new CursorDef("H009B2", "SELECT ParCod, ParDesEndE, ParIndLogi FROM cpt005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009B2, 1, GxCacheFrequency.OFF ,false,true )
+                 new CursorDef("H009B2", "SELECT ParCod, ParDesEndE, ParIndLogi FROM CPT005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009B2, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H009B3", "SELECT CfgCod, CfgValCont FROM GST017 WHERE CfgCod = 'CORBACKWEB' ORDER BY CfgCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH009B3, 1, GxCacheFrequency.OFF ,false,true )
             };
          }

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The thumbnail height, width and address kind kept in the library parameters row (cpt005).
+   /// The thumbnail height, width and address kind kept in the library parameters row (CPT005).
    /// </summary>
    public class retornadimensoesproporcionaisminiatura__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
             prmP01W32 = new Object[] {
             };
             def = new CursorDef[] {
-                 new CursorDef("P01W32", "SELECT ParCod, ParValAltu, ParValLarg, ParInd9 FROM cpt005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01W32, 1, GxCacheFrequency.OFF ,false,true )
+                 new CursorDef("P01W32", "SELECT ParCod, ParValAltu, ParValLarg, ParInd9 FROM CPT005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01W32, 1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }

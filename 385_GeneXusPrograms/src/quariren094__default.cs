@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Reader login and password request: the CDUSBVISAO and ALINHAUSBD settings, the reader (Emt011) and its type (Emt010), the help message text (abt031) and the library parameters (cpt005).
+   /// Reader login and password request: the CDUSBVISAO and ALINHAUSBD settings, the reader (Emt011) and its type (Emt010), the help message text (abt031) and the library parameters (CPT005).
    /// </summary>
    public class quariren094__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("H00GG5", "SELECT CarValText, CarNro FROM abt031 WHERE CarNro = :AV10CarNro ORDER BY CarNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00GG5, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H00GG6", "SELECT T1.TiuCod, T1.UsbCod, T1.UsbNom, T2.TiuTipAute, T1.UsbEndElet FROM (Emt011 T1 INNER JOIN Emt010 T2 ON T2.TiuCod = T1.TiuCod) WHERE T1.UsbCod = :AV69UsbCod ORDER BY T1.UsbCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00GG6, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H00GG7", "SELECT UsbCod, UsbNom, SetCod, UsbEndElet FROM Emt011 WHERE UsbCod = :AV69UsbCod ORDER BY UsbCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00GG7, 1, GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("H00GG8", "SELECT ParCod, ParNomCida, ParNomRepo, ParNroCRB, ParDesEndE FROM cpt005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00GG8, 1, GxCacheFrequency.OFF ,false,true )
+                ,new CursorDef("H00GG8", "SELECT ParCod, ParNomCida, ParNomRepo, ParNroCRB, ParDesEndE FROM CPT005 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00GG8, 1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
