@@ -53,6 +53,7 @@ namespace GeneXus.Programs {
             pr_default.execute(1, new Object[] {AV8DocNro});
             pr_default.close(1);
          }
+         context.CommitDataStores("pgsp202",pr_default);
          cleanup();
       }
 

@@ -56,6 +56,7 @@ namespace GeneXus.Programs {
          /* Using cursor P02043 */
          pr_default.execute(1, new Object[] {AV8DocNro, AV11CmtNroSequ, AV12CmtDthRegi, AV9UsbCod, AV10DscComentario});
          pr_default.close(1);
+         context.CommitDataStores("pgsp204",pr_default);
          cleanup();
       }
 

@@ -45,6 +45,7 @@ namespace GeneXus.Programs {
          /* Using cursor P04702 */
          pr_default.execute(0, new Object[] {AV9NovaSenha, AV8UsuCod});
          pr_default.close(0);
+         context.CommitDataStores("pmip047",pr_default);
          cleanup();
       }
 

@@ -63,6 +63,7 @@ namespace GeneXus.Programs {
          /* Using cursor P05103 */
          pr_default.execute(1, new Object[] {AV8DocNro, AV9UndCod, AV10DoeNroSequ, AV11DvoNroItem, AV13EanNroSequ, AV12DscAnotacao});
          pr_default.close(1);
+         context.CommitDataStores("pmip051",pr_default);
          cleanup();
       }
 
