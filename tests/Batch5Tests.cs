@@ -1,0 +1,250 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Screens and rules of folders 340 to 386, with their data in MariaDB (tables of db/batch5.sql).</summary>
+    public class Batch5Tests
+    {
+        static bool seeded;
+
+        public Batch5Tests()
+        {
+            if (!seeded) { Seed(); seeded = true; }
+        }
+
+        static void Sql(string sql)
+        {
+            var psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
+            };
+            using (Process p = Process.Start(psi))
+            {
+                p.StandardInput.Write(sql);
+                p.StandardInput.Close();
+                string err = p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                if (p.ExitCode != 0) throw new Exception(err);
+            }
+        }
+
+        /// <summary>Loads db/batch5.sql (until the lead folds it into schema.sql) and the rows the tests read.</summary>
+        static void Seed()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "db", "batch5.sql"))) dir = Path.GetDirectoryName(dir);
+            Sql(File.ReadAllText(Path.Combine(dir, "db", "batch5.sql")));
+            Sql("DELETE FROM Grt003 WHERE TgeCodTabe = 'PROPRIETAR';" +
+                "INSERT INTO Grt003 (TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('PROPRIETAR', 'B51', 'Fundacao Ribeira Alta 5821');" +
+                "DELETE FROM Emt010 WHERE TiuCod IN ('B5A', 'B5B');" +
+                "INSERT INTO Emt010 (TiuCod, TiuIndPode, TiuTipPerm) VALUES ('B5A', 'S', 'T'), ('B5B', 'N', 'N');" +
+                "DELETE FROM Emt011 WHERE UsbCod LIKE 'B5%';" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbDatVali, TiuCod, UsbNroCPF, UsbEndElet, UsbTurma) VALUES " +
+                "('B5L1', 'Joana Quiterio', 'JOANA QUITERIO', '2030-01-31', 'B5A', 95000000001, 'Joana@Example.org', '3B')," +
+                "('B5L2', 'Jonas Quiterio', 'JONAS QUITERIO', '2030-01-31', 'B5B', 95000000002, 'jonas@example.org', '')," +
+                "('B5L3', 'Irene Duplo', 'IRENE DUPLO', '2030-01-31', 'B5A', 95000000002, '', '');");
+        }
+
+        // Screens through the start.
+
+        [Fact]
+        public void OwnerHelpListsTheOwnersOfTheGenericTable()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hlpropri.aspx", out html));
+            Assert.Contains("Fundacao Ribeira Alta 5821", html);
+        }
+
+        [Fact]
+        public void ReaderSearchListsReadersWhoseNameStartsWithTheText()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren018.aspx?JOANA%20QUI,,0", out html));
+            Assert.Contains("Joana Quiterio", html);
+            Assert.DoesNotContain("Jonas Quiterio", html);
+        }
+
+        // Votes and comments on a document.
+
+        [Fact]
+        public void VotesAddUpByKindAndAreDescribed()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 950001; INSERT INTO T0008 (DocNro, DocQtdPosi, DocQtdNega) VALUES (950001, 0, 0);");
+            int doc = 950001;
+            string text;
+            new pgsp201().execute(ref doc, out text);
+            Assert.Equal("Nenhuma avaliação", text);
+            new pgsp202().execute(ref doc, "POSITIVA");
+            new pgsp202().execute(ref doc, "POSITIVA");
+            new pgsp202().execute(ref doc, "NEGATIVA");
+            new pgsp202().execute(ref doc, "OUTRA");
+            new pgsp201().execute(ref doc, out text);
+            Assert.Equal("2 avaliações positivas e 1 negativa", text);
+        }
+
+        [Fact]
+        public void CommentsAreNumberedPerDocumentAndOnlyActiveOnesCountNewestFirst()
+        {
+            Sql("DELETE FROM T0094 WHERE DocNro IN (950002, 950003);" +
+                "INSERT INTO T0094 (DocNro, CmtNroSequ, CmtDthRegi, CmtCodLeit, CmtDscCome, CmtIndAtiv) VALUES (950003, 1, NOW(), 'B5L1', 'outro', 'S');");
+            for (int i = 0; i < 11; i++) new pgsp204().execute(950002, "B5L1", "comentario " + i);
+            Sql("UPDATE T0094 SET CmtIndAtiv = 'N' WHERE DocNro = 950002 AND CmtNroSequ = 11;");
+            int doc = 950002, total;
+            int[] seq;
+            short shown;
+            new pgsp203().execute(ref doc, out total, out seq, out shown);
+            Assert.Equal(10, total);
+            Assert.Equal(9, shown);
+            Assert.Equal(new[] { 10, 9, 8, 7, 6, 5, 4, 3, 2 }, seq);
+        }
+
+        // Readers.
+
+        [Fact]
+        public void ReaderByCpfNeedsExactlyOneReader()
+        {
+            string code, error, msg;
+            new retornaleitorviacpf().execute(95000000001L, out code, out error, out msg);
+            Assert.Equal(("B5L1", "N"), (code.Trim(), error));
+            new retornaleitorviacpf().execute(95000000002L, out code, out error, out msg);
+            Assert.Equal(("", "S"), (code, error));
+            Assert.Contains("mais de um leitor", msg);
+            new retornaleitorviacpf().execute(95000000009L, out code, out error, out msg);
+            Assert.Equal(("S", "CPF não cadastrado"), (error, msg));
+        }
+
+        [Fact]
+        public void LoginCredentialIsACodeACpfOrAnEmail()
+        {
+            string code, msg;
+            bool repeated;
+            new retornaleitorviacodigooucpfouemail().execute("B5L2", out code, out repeated, out msg);
+            Assert.Equal(("B5L2", false), (code.Trim(), repeated));
+            new retornaleitorviacodigooucpfouemail().execute("95000000001", out code, out repeated, out msg);
+            Assert.Equal("B5L1", code.Trim());
+            new retornaleitorviacodigooucpfouemail().execute("joana@example.ORG", out code, out repeated, out msg);
+            Assert.Equal("B5L1", code.Trim());
+            new retornaleitorviacodigooucpfouemail().execute("95000000002", out code, out repeated, out msg);
+            Assert.Equal(("", true), (code, repeated));
+        }
+
+        [Fact]
+        public void ReaderRulesFollowTheReaderAndItsType()
+        {
+            string ind, turma;
+            bool review;
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5L1", out ind);
+            Assert.Equal("S", ind);
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5L2", out ind);
+            Assert.Equal("N", ind);
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5XX", out ind);
+            Assert.Equal("N", ind);
+            new indicasedeverevisardadosessenciais().execute("B5L1", out review);
+            Assert.False(review);
+            new indicasedeverevisardadosessenciais().execute("B5L3", out review);
+            Assert.True(review);
+            new retornaturmadeleitor().execute("B5L1", out turma);
+            Assert.Equal("3B", turma);
+        }
+
+        // Collection and acquisitions.
+
+        [Fact]
+        public void PlaceOfPublicationMoveCountsDocumentsAndCanRemoveTheOldPlace()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro IN (950011, 950012, 950013); DELETE FROM T0046 WHERE LpuCod IN (95001, 95002);" +
+                "INSERT INTO T0046 (LpuCod, LpuNom) VALUES (95001, 'Velho'), (95002, 'Novo');" +
+                "INSERT INTO T0008 (DocNro, LpuCod) VALUES (950011, 95001), (950012, 95001), (950013, 95002);");
+            int from = 95001, to = 95002, count = 0;
+            string delete = "N";
+            new garnorex215().execute(ref from, ref to, ref delete, ref count);
+            Assert.Equal(2, count);
+            from = 95002; to = 95001; delete = "S";
+            new garnorex215().execute(ref from, ref to, ref delete, ref count);
+            Assert.Equal(3, count);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM T0046 WHERE LpuCod = 95002"));
+        }
+
+        [Fact]
+        public void CopiesBeingAcquiredCountOnlyOpenRequests()
+        {
+            Sql("DELETE FROM aqt001 WHERE SlcNroDocu = 950021;" +
+                "INSERT INTO aqt001 (SlcNro, SlcNroDocu, SlcIndSitu, SlcQuantid) VALUES " +
+                "(950021, 950021, 'A', 2), (950022, 950021, 'D', 3), (950023, 950021, 'C', 5), (950024, 950021, 'E', 7);");
+            int doc = 950021, qty = 0;
+            new paqp029().execute(ref doc, ref qty);
+            Assert.Equal(5, qty);
+        }
+
+        [Fact]
+        public void IssueReferenceLeavesOutEmptyParts()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 950031; DELETE FROM T0060 WHERE DocNro = 950031;" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (950031, 'Revista Vale');" +
+                "INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroTomo, DitNroEdic, DitValExte, DitAnoEdic) VALUES (950031, 4, '3', '', '12', 'jan./mar.', '2020');");
+            int doc = 950031, vol = 4;
+            short art = 0;
+            string text = "";
+            new rabr146().execute(ref doc, ref vol, ref art, ref text);
+            Assert.Equal("Revista Vale. v. 3, n. 12, jan./mar. 2020", text);
+            vol = 5;
+            new rabr146().execute(ref doc, ref vol, ref art, ref text);
+            Assert.Equal("", text);
+        }
+
+        [Fact]
+        public void InternalLinkNeedsAStoredFile()
+        {
+            Sql("DELETE FROM T0076 WHERE VncCodOrig IN ('D950041', 'D950042');" +
+                "INSERT INTO T0076 (VncNro, VncCodOrig, VncNomArqu) VALUES (950041, 'D950041', 'capa.jpg'), (950042, 'D950042', '');");
+            Assert.Equal("S", new verificaseexistevinculointerno().executeUdp("D950041"));
+            Assert.Equal("N", new verificaseexistevinculointerno().executeUdp("D950042"));
+        }
+
+        [Fact]
+        public void SearchFlagsComeFromTheParametersFreeField()
+        {
+            Sql("DELETE FROM CPT005; INSERT INTO CPT005 (ParCod, ParCampo1L) VALUES (1, '245abS0100010001NS');");
+            string stat = "", open = "";
+            new pgsp045().execute(ref stat, ref open);
+            Assert.Equal(("S", "N"), (stat, open));
+            Sql("UPDATE CPT005 SET ParCampo1L = '245ab';");
+            new pgsp045().execute(ref stat, ref open);
+            Assert.Equal(("N", "S"), (stat, open));
+        }
+
+        [Fact]
+        public void NumberListAndDateTimeTextKeepTheirLayouts()
+        {
+            string list = "12*5**7*";
+            int[] numbers = new int[2];
+            int count = 0;
+            new pgsp214().execute(ref list, ref numbers, ref count);
+            Assert.Equal(2, count);
+            Assert.Equal(new[] { 12, 5 }, numbers);
+            string text;
+            new pgsp170().execute(new DateTime(2024, 3, 15, 8, 5, 9), out text);
+            Assert.Equal("20240315080509", text);
+        }
+
+        static int Count(string sql)
+        {
+            var psi = new ProcessStartInfo("mysql", "-N -u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
+            };
+            using (Process p = Process.Start(psi))
+            {
+                p.StandardInput.Write(sql);
+                p.StandardInput.Close();
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return int.Parse(output.Trim());
+            }
+        }
+    }
+}
