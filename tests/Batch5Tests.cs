@@ -208,13 +208,22 @@ namespace Tests
         [Fact]
         public void SearchFlagsComeFromTheParametersFreeField()
         {
-            Sql("DELETE FROM CPT005; INSERT INTO CPT005 (ParCod, ParCampo1L) VALUES (1, '245abS0100010001NS');");
-            string stat = "", open = "";
-            new pgsp045().execute(ref stat, ref open);
-            Assert.Equal(("S", "N"), (stat, open));
-            Sql("UPDATE CPT005 SET ParCampo1L = '245ab';");
-            new pgsp045().execute(ref stat, ref open);
-            Assert.Equal(("N", "S"), (stat, open));
+            Sql("INSERT IGNORE INTO CPT005 (ParCod) VALUES (1);");
+            string saved = Scalar("SELECT COALESCE(ParCampo1L, '') FROM CPT005 WHERE ParCod = 1");
+            try
+            {
+                Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1;");
+                string stat = "", open = "";
+                new pgsp045().execute(ref stat, ref open);
+                Assert.Equal(("S", "N"), (stat, open));
+                Sql("UPDATE CPT005 SET ParCampo1L = '245ab' WHERE ParCod = 1;");
+                new pgsp045().execute(ref stat, ref open);
+                Assert.Equal(("N", "S"), (stat, open));
+            }
+            finally
+            {
+                Sql("UPDATE CPT005 SET ParCampo1L = '" + saved.Replace("'", "''") + "' WHERE ParCod = 1;");
+            }
         }
 
         [Fact]
@@ -233,6 +242,11 @@ namespace Tests
 
         static int Count(string sql)
         {
+            return int.Parse(Scalar(sql));
+        }
+
+        static string Scalar(string sql)
+        {
             var psi = new ProcessStartInfo("mysql", "-N -u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
             {
                 UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
@@ -243,7 +257,7 @@ namespace Tests
                 p.StandardInput.Close();
                 string output = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
-                return int.Parse(output.Trim());
+                return output.TrimEnd('\n');
             }
         }
     }
