@@ -36,6 +36,11 @@ namespace GeneXus.Programs {
 			aP1_TipEstiloResultadoConsulta=this.AV15TipEst;
 		}
 
+		public void execute( out string aP0_IndModeloApresentacao )
+		{
+			execute(out aP0_IndModeloApresentacao, out AV15TipEst);
+		}
+
 		public void executeSubmit( out string aP0_IndModeloApresentacao ,
 								  out string aP1_TipEstiloResultadoConsulta )
 		{
