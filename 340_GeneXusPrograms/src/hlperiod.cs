@@ -769,11 +769,11 @@ namespace GeneXus.Programs {
       {
          /* Gridload_Refresh Routine */
          GXt_int9 = 25 ;
-         new garnorex016(context ).execute( ref  AV14PerNom, ref  GXt_int9, ref  AV14PerNom) ;
+         new garnorex016(context ).execute(  AV14PerNom,  GXt_int9, out  AV14PerNom) ;
          AV16PerNom = StringUtil.StringReplace( AV5PerNomA, "*", "") ;
          GXt_char8 = AV16PerNom ;
          GXt_int9 = 20 ;
-         new garnorex016(context ).execute( ref  AV16PerNom, ref  GXt_int9, ref  GXt_char8) ;
+         new garnorex016(context ).execute(  AV16PerNom,  GXt_int9, out  GXt_char8) ;
          AV16PerNom = "%" + GXt_char8 ;
          if ( StringUtil.RTrim( AV14PerNom) == "" )
          {
@@ -851,11 +851,11 @@ namespace GeneXus.Programs {
             n342PrdCod = H003W2_n342PrdCod[0] ;
             GXt_char8 = AV17PerDes ;
             GXt_int9 = 20 ;
-            new garnorex016(context ).execute( ref  A353PerDes, ref  GXt_int9, ref  GXt_char8) ;
+            new garnorex016(context ).execute(  A353PerDes,  GXt_int9, out  GXt_char8) ;
             AV17PerDes = GXt_char8 ;
             GXt_char8 = AV18PerDes ;
             GXt_int9 = 50 ;
-            new garnorex016(context ).execute( ref  A105PerDes, ref  GXt_int9, ref  GXt_char8) ;
+            new garnorex016(context ).execute(  A105PerDes,  GXt_int9, out  GXt_char8) ;
             AV18PerDes = GXt_char8 ;
             if ( ( StringUtil.Like( AV17PerDes, StringUtil.PadR( AV16PerNom, 21, "%") ) ) || ( StringUtil.Like( AV18PerDes, StringUtil.PadR( AV16PerNom, 50, "%") ) ) )
             {
