@@ -11,43 +11,43 @@ CREATE TABLE IF NOT EXISTS EMT014 (
 CREATE TABLE IF NOT EXISTS Emt011 (
   SetCod INT,
   UsbCod VARCHAR(15) NOT NULL,
-  UsbNom CHAR(80),
-  UsbCampo1L CHAR(60),
-  UsbIndSexo CHAR(7),
+  UsbNom VARCHAR(100),
+  UsbCampo1L VARCHAR(100),
+  UsbIndAtiv VARCHAR(100),
+  UsbIndSexo VARCHAR(100),
+  UsbNomSemA VARCHAR(100),
+  UsbDatNasc CHAR(10),
   UsbDatCada DATETIME,
-  UsbIndAtiv VARCHAR(1),
-  UsbNomSemA VARCHAR(35),
-  UsbDatNasc DATETIME,
-  UsbDesEnde CHAR(45),
-  UsbNomBair CHAR(25),
-  UsbNomCida CHAR(25),
-  UsbNroCep CHAR(10),
-  UsbDesUF CHAR(2),
-  UsbNroFone CHAR(14),
-  UsbDesLoca CHAR(50),
-  UsbNroFonT CHAR(14),
-  UsbNroRama CHAR(45),
-  UsbDatVali DATETIME,
-  UsbDesObse CHAR(60),
-  TiuCod VARCHAR(15),
+  UsbDesEnde VARCHAR(100),
+  UsbNomBair VARCHAR(100),
+  UsbNomCida VARCHAR(100),
+  UsbNroCep VARCHAR(100),
+  UsbDesUF VARCHAR(100),
+  UsbNroFone VARCHAR(100),
+  UsbDesLoca VARCHAR(100),
+  UsbNroFonT VARCHAR(100),
+  UsbNroRama VARCHAR(100),
+  UsbDatVali CHAR(10),
+  UsbDesObse VARCHAR(100),
+  TiuCod VARCHAR(100),
   UsbVerCart INT,
   UsbNroDigV INT,
-  UsbTurma CHAR(20),
-  UsbDatUltI DATETIME,
-  UsbNomFoto CHAR(80),
-  UsbEndElet CHAR(100),
+  UsbTurma VARCHAR(100),
+  UsbDatUltI CHAR(10),
+  UsbNomFoto VARCHAR(100),
+  UsbEndElet VARCHAR(100),
   UsbDesSenh CHAR(6),
-  UsbDatSusp DATETIME,
-  UsbDatAtua DATETIME,
-  UsbDatReno DATETIME,
-  UsbNomPais CHAR(25),
-  UsbNroCelu CHAR(18),
+  UsbDatSusp CHAR(10),
+  UsbDatAtua CHAR(10),
+  UsbDatReno CHAR(10),
+  UsbNomPais VARCHAR(100),
+  UsbNroCelu VARCHAR(100),
   UsbPriorid INT,
   UsbQtdDias INT,
-  UsbNroIden CHAR(12),
-  UsbDscOrga CHAR(10),
+  UsbNroIden VARCHAR(100),
+  UsbDscOrga VARCHAR(100),
   UsbNroCPF BIGINT,
-  UsbNroPIS CHAR(17),
+  UsbNroPIS VARCHAR(100),
   UsbValSenh CHAR(30),
   LtrNro INT,
   SltNro INT,
@@ -94,14 +94,16 @@ CREATE TABLE IF NOT EXISTS T0026 (
 CREATE TABLE IF NOT EXISTS cpt005 (
   ParCod SMALLINT NOT NULL,
   ParInd3 CHAR(1),
+  ParIndNume CHAR(1),
   ParNroEtbS INT,
   ParCampo1L VARCHAR(100),
-  ParNomRepo CHAR(35),
+  ParNomRepo CHAR(50),
   ParTipVeri CHAR(1),
-  ParIndNume CHAR(1),
+  ParValAltu SMALLINT,
+  ParValLarg SMALLINT,
   ParQtdDocu INT,
   ParDatInic DATETIME,
-  ParTipForm CHAR(1),
+  ParTipForm VARCHAR(1),
   ParQtdLinA SMALLINT,
   ParIndLogi VARCHAR(1),
   ParQtdUsua BIGINT,
@@ -109,17 +111,20 @@ CREATE TABLE IF NOT EXISTS cpt005 (
   ParInd4 CHAR(1),
   ParInd5 CHAR(1),
   ParNroVinc INT,
+  ParDiaApoE SMALLINT,
   ParNroCRB CHAR(20),
-  ParDesEndE CHAR(70),
+  ParDesEndE CHAR(100),
+  ParIndSaba CHAR(1),
+  ParIndDomi CHAR(1),
+  ParNomCida CHAR(40),
   ParEmpFimP SMALLINT,
   ParEmpIniP SMALLINT,
   ParIndUsbC CHAR(1),
-  ParNomCida CHAR(35),
+  ParQtdAces INT,
   ParUltSoli INT,
   ParEtcNroU INT,
+  ParInd9 CHAR(1),
   ParQtdDiaR SMALLINT,
-  ParIndDomi CHAR(1),
-  ParIndSaba CHAR(1),
   ParIndFeri CHAR(1),
   EptTipEmpr VARCHAR(5),
   EptNroSequ BIGINT,
@@ -130,13 +135,13 @@ CREATE TABLE IF NOT EXISTS cpt005 (
 CREATE TABLE IF NOT EXISTS Abt035 (
   CrcNroSeq INT NOT NULL,
   CrcDatBaix DATETIME,
-  CrcDesHist VARCHAR(30),
+  CrcDesHist VARCHAR(100),
   CrcValBaix DECIMAL(10,2),
   CrcValRece DECIMAL(10,2),
   CrcIndInte VARCHAR(1),
   CrcCodUnid SMALLINT,
   CrcDatEmis DATETIME,
-  UsbCod VARCHAR(14),
+  UsbCod VARCHAR(100),
   CrcTipRece SMALLINT,
   CrcDthInte DATETIME,
   CrcNroTomb INT,
@@ -154,16 +159,17 @@ CREATE TABLE IF NOT EXISTS Abt035 (
 CREATE TABLE IF NOT EXISTS T0083 (
   CrbDscBaix LONGTEXT,
   CrcNroSeq INT NOT NULL,
-  CrbIndCanc CHAR(1),
+  CrbIndCanc VARCHAR(1),
   CrbNroSeq SMALLINT NOT NULL,
   CrbDatBaix DATETIME,
   CrbValBaix DECIMAL(11,2),
   CrbValDedu DECIMAL(11,2),
   CrbValAcre DECIMAL(11,2),
   MbaCod SMALLINT,
-  CrbCodUsua CHAR(6),
+  CrbCodUsua VARCHAR(6),
   CrbCodUnid SMALLINT,
   TiuCod CHAR(3),
+  UsbCod CHAR(14),
   PRIMARY KEY (CrbNroSeq, CrcNroSeq)
 );
 CREATE TABLE IF NOT EXISTS T0016 (
@@ -201,10 +207,10 @@ CREATE TABLE IF NOT EXISTS ManAuxiliaCirculacaoEntidad (
 CREATE TABLE IF NOT EXISTS GST019 (
   HstDscLog VARCHAR(4000),
   HstDatOcor DATETIME,
-  HstHorOcor CHAR(8),
+  HstHorOcor VARCHAR(8),
   HstNroSequ BIGINT NOT NULL,
   HstCodEsta CHAR(15),
-  HstCodUsua CHAR(6),
+  HstCodUsua VARCHAR(6),
   HstCodEnti INT,
   HstTipEnti CHAR(1),
   HstTipOcor CHAR(3),
@@ -217,39 +223,39 @@ CREATE TABLE IF NOT EXISTS ABT034 (
   InvValCamp CHAR(6)
 );
 CREATE TABLE IF NOT EXISTS T0008 (
-  DocDesL1Ti CHAR(250),
+  DocDesL1Ti VARCHAR(250),
   DocNro INT NOT NULL,
-  TidCod VARCHAR(10),
-  IdiCod VARCHAR(3),
+  TidCod VARCHAR(100),
+  IdiCod VARCHAR(100),
   DocNomAuto VARCHAR(100),
   PerNro INT,
   DocDatInse DATETIME,
-  DocIndRote VARCHAR(1),
+  DocIndRote VARCHAR(40),
   RpiNroSequ INT,
   SacNro INT,
   AcoNro INT,
   DocAnoEdic INT,
   DocIndDivu VARCHAR(1),
   DocCodAssu VARCHAR(25),
-  DocCodAuto CHAR(7),
-  DocNomL1Au CHAR(1),
+  DocCodAuto CHAR(20),
+  DocNomL1Au CHAR(80),
   DocNomCong CHAR(250),
-  DocDesEqui CHAR(1),
-  DocDesTitu CHAR(58),
-  DocDesEdic CHAR(30),
+  DocDesEqui CHAR(250),
+  DocDesTitu VARCHAR(250),
+  DocDesEdic CHAR(50),
   DocDesLoca CHAR(1),
   DocDesPagi CHAR(100),
-  DocNroVolu CHAR(10),
-  DocNroPubl CHAR(8),
+  DocNroVolu CHAR(20),
+  DocNroPubl CHAR(20),
   DocQtdVolu INT,
   DocDesISBN CHAR(1),
-  DocDesBibl CHAR(80),
+  DocDesBibl CHAR(250),
   DocNomApli CHAR(1),
-  DocDesPubl CHAR(15),
+  DocDesPubl CHAR(250),
   DocDesCole CHAR(150),
-  DocAnoPubl CHAR(1),
+  DocAnoPubl CHAR(30),
   DocNomSecA CHAR(1),
-  DocDesSecT CHAR(1),
+  DocDesSecT CHAR(250),
   DocDesNotG CHAR(250),
   DocTipClas CHAR(1),
   DocTipRegi CHAR(1),
@@ -257,32 +263,88 @@ CREATE TABLE IF NOT EXISTS T0008 (
   LpuCod INT,
   DocQtdPosi INT,
   DocQtdNega INT,
-  DocInd1 CHAR(1),
+  DocInd1 VARCHAR(1),
   DocInd2 CHAR(1),
   DocInd3 CHAR(1),
   DocCampo1L CHAR(20),
+  DocIndRevi CHAR(1),
   ArqRefDocNro VARCHAR(255),
   DoeNroSequ SMALLINT,
   UndCod SMALLINT,
   DoeDesMoed CHAR(100),
   PRIMARY KEY (DocNro)
 );
+CREATE TABLE IF NOT EXISTS T0054 (
+  GvlNro INT,
+  MgvIndDevo CHAR(1),
+  UsbCod CHAR(14) NOT NULL,
+  MgvDatReti DATE,
+  MgvNroSequ BIGINT,
+  EpiCodBibU CHAR(6),
+  EpiNroTomb INT,
+  EptNroSequ BIGINT,
+  PRIMARY KEY (UsbCod)
+);
+CREATE TABLE IF NOT EXISTS T0053 (
+  GvlTipPraz CHAR(1),
+  GvlQtdMini SMALLINT,
+  GvlNro VARCHAR(255)
+);
 CREATE TABLE IF NOT EXISTS T0048 (
-  UndCampo1L CHAR(100),
+  UndCampo1L VARCHAR(100),
   UndCod SMALLINT NOT NULL,
   DocCampo1L CHAR(10),
   DocNro INT,
-  UndNomSigl CHAR(20),
+  UndNomSigl VARCHAR(20),
+  UndNomComp VARCHAR(50),
+  UndTipNome VARCHAR(4000),
   UndIndRese VARCHAR(255),
-  UndIndPede VARCHAR(255),
+  UndIndPede CHAR(1),
   UndInd1 CHAR(1),
-  UndNomComp CHAR(40),
   UndNomResp CHAR(35),
   UndEndEmai CHAR(80),
   AssNro VARCHAR(255),
   AexIndVige VARCHAR(255),
   AexNroExer VARCHAR(255),
   PRIMARY KEY (UndCod)
+);
+CREATE TABLE IF NOT EXISTS T0089 (
+  LtrNro INT,
+  LtrNom CHAR(50),
+  LtrInd1 CHAR(1)
+);
+CREATE TABLE IF NOT EXISTS T0090 (
+  LtrNro INT,
+  SltNro SMALLINT,
+  SltNom CHAR(50)
+);
+CREATE TABLE IF NOT EXISTS Emt010 (
+  TiuCod VARCHAR(100) NOT NULL,
+  TiuDes VARCHAR(50),
+  TiuDesCamp CHAR(50),
+  TiuQtdMaxD INT,
+  TiuTipCalc SMALLINT,
+  TiuIndPaga CHAR(1),
+  TiuTipReti CHAR(1),
+  TiuInd1 CHAR(1),
+  TiuIndPode CHAR(1),
+  TiuTipAute CHAR(10),
+  TiuInd2 CHAR(1),
+  TiuTipPerm CHAR(1),
+  TiuValMult DECIMAL(13,2),
+  TiuQtdRese SMALLINT,
+  TiuQtdReno SMALLINT,
+  PRIMARY KEY (TiuCod)
+);
+CREATE TABLE IF NOT EXISTS GST018 (
+  G01TrnCod VARCHAR(100) NOT NULL,
+  G01CodChav VARCHAR(35) NOT NULL,
+  G01DesCont VARCHAR(250),
+  TrnCod VARCHAR(35),
+  CodChav VARCHAR(35),
+  CodUsu CHAR(1),
+  DesCont VARCHAR(50),
+  PRIMARY KEY (G01CodChav, G01TrnCod)
 );
 CREATE TABLE IF NOT EXISTS MAT015 (
   SatValRecu CHAR(40),
@@ -292,35 +354,36 @@ CREATE TABLE IF NOT EXISTS MAT015 (
   CatNroSeqC SMALLINT NOT NULL,
   AtdNro INT NOT NULL,
   DvoNroVolu INT,
-  SatCampo1L CHAR(10),
   SatValSubc LONGTEXT,
+  SatCampo1L CHAR(20),
   SatNroOrde SMALLINT,
   PRIMARY KEY (AtdNro, CatNroRepC, CatNroSeqC, SatNroRepS, SatNroSeqS)
 );
 CREATE TABLE IF NOT EXISTS MAT013 (
-  AtdNro INT,
+  AtdNro INT NOT NULL,
   AtdCampo1L CHAR(30),
-  AtdDesIden CHAR(200),
+  AtdDesIden VARCHAR(250),
   AtdCodCamp CHAR(3),
-  AutNro INT NOT NULL,
+  AutNro INT,
   AtdIndRote CHAR(1),
-  AtdValOrde CHAR(50),
+  AtdValOrde VARCHAR(100),
   AtdValCamp CHAR(40),
-  PRIMARY KEY (AutNro)
+  AtdIndRevi CHAR(1),
+  PRIMARY KEY (AtdNro)
 );
 CREATE TABLE IF NOT EXISTS MAT014 (
-  AtdNro INT NOT NULL,
-  CatNroRepC SMALLINT NOT NULL,
-  CatNroSeqC SMALLINT NOT NULL,
+  AtdNro INT,
+  CatNroRepC SMALLINT,
+  CatNroSeqC SMALLINT,
   CatVal1Ind CHAR(1),
   DauNroSequ INT,
   CatVal2Ind CHAR(1),
   AutVal2Ind VARCHAR(255),
   AutVal1Ind VARCHAR(255),
-  AutNro VARCHAR(255),
-  AutNroCam VARCHAR(255),
-  AutNroRepC VARCHAR(255),
-  PRIMARY KEY (AtdNro, CatNroRepC, CatNroSeqC)
+  AutNro VARCHAR(255) NOT NULL,
+  AutNroCam VARCHAR(255) NOT NULL,
+  AutNroRepC VARCHAR(255) NOT NULL,
+  PRIMARY KEY (AutNro, AutNroCam, AutNroRepC)
 );
 CREATE TABLE IF NOT EXISTS T0050 (
   DvoNroTomb INT,
@@ -338,7 +401,7 @@ CREATE TABLE IF NOT EXISTS T0050 (
   LocCod SMALLINT,
   DvoIndSitu SMALLINT,
   DvoDatCada DATETIME,
-  DvoNroPatr VARCHAR(15),
+  DvoNroPatr VARCHAR(20),
   DvoCodCate INT,
   DvoCodUnid INT,
   DvoTipSitu VARCHAR(1),
@@ -354,19 +417,20 @@ CREATE TABLE IF NOT EXISTS T0050 (
   SteNroSequ INT,
   DvoQtdAnos INT,
   DvoInd1 CHAR(1),
-  DvoValUnit INT,
-  DvoNroDocu CHAR(1),
+  DvoValUnit DECIMAL(18,4),
+  DvoNroDocu VARCHAR(1),
   DvoInd3 CHAR(1),
   DvoInd4 CHAR(1),
   DvoAnoPubl INT,
   DvoDatSitu DATE,
   SupNroSequ INT,
   TidCod CHAR(3),
+  A13DocCodAssu VARCHAR(100),
   PRIMARY KEY (DocNro, DoeNroSequ, DvoNroTomo, DvoNroVolu, UndCod)
 );
 CREATE TABLE IF NOT EXISTS T0049 (
   DocNro INT NOT NULL,
-  UndCod SMALLINT NOT NULL,
+  UndCod INT NOT NULL,
   DoeNroSequ SMALLINT NOT NULL,
   DoeDatAqui DATETIME,
   TpaCod VARCHAR(3),
@@ -394,22 +458,22 @@ CREATE TABLE IF NOT EXISTS T0049 (
   PRIMARY KEY (DocNro, DoeNroSequ, UndCod)
 );
 CREATE TABLE IF NOT EXISTS T0060 (
-  DvoNroVolu INT,
+  DvoNroVolu INT NOT NULL,
   DocNro INT NOT NULL,
   DitNroVolu VARCHAR(10),
   DitNroTomo VARCHAR(10),
-  DitValExte VARCHAR(20),
-  DitAnoEdic VARCHAR(5),
+  DitValExte VARCHAR(30),
+  DitAnoEdic VARCHAR(10),
   DitNroEdic VARCHAR(12),
   DitDatPubl DATETIME,
   DitTipFasc VARCHAR(1),
   DitCampo1L VARCHAR(200),
-  DexNroItem INT NOT NULL,
-  PRIMARY KEY (DexNroItem, DocNro)
+  DexNroItem INT,
+  PRIMARY KEY (DocNro, DvoNroVolu)
 );
 CREATE TABLE IF NOT EXISTS T0001 (
   TidDes VARCHAR(50),
-  TidCod VARCHAR(10) NOT NULL,
+  TidCod VARCHAR(100) NOT NULL,
   TidIndForm VARCHAR(3),
   TidIndNroT VARCHAR(1),
   TidValDiaA DECIMAL(12,2),
@@ -427,11 +491,11 @@ CREATE TABLE IF NOT EXISTS T0001 (
   TidInd1 VARCHAR(1),
   TidIndExig VARCHAR(1),
   TidTipExte CHAR(5),
-  TidTxtEtqL CHAR(5),
+  TidTxtEtqL VARCHAR(5),
   TidCampo2L CHAR(30),
   TidCodArti CHAR(3),
   TidValHora DECIMAL(11,2),
-  TidInd2 CHAR(1),
+  TidInd2 VARCHAR(1),
   TidInd3 CHAR(1),
   TidNroDocu INT,
   TidInd4 CHAR(1),
@@ -449,20 +513,20 @@ CREATE TABLE IF NOT EXISTS T0074 (
   DoeNroSequ SMALLINT NOT NULL,
   CurCod INT NOT NULL,
   DcpNro SMALLINT NOT NULL,
-  DceTipBibl CHAR(1),
+  DceTipBibl VARCHAR(1),
   DoeDesObse VARCHAR(255),
   DoeNroAssi VARCHAR(255),
   PRIMARY KEY (CurCod, DcpNro, DocNro, DoeNroSequ, UndCod)
 );
 CREATE TABLE IF NOT EXISTS T0071 (
   AcoNro SMALLINT,
-  AcoCod CHAR(10),
-  AcoDes CHAR(50),
+  AcoCod VARCHAR(10),
+  AcoDes VARCHAR(50),
   AcoCampo1L CHAR(40)
 );
 CREATE TABLE IF NOT EXISTS T0040 (
   FunCod INT,
-  FunDesAbre VARCHAR(12),
+  FunDesAbre VARCHAR(20),
   FunNom CHAR(30),
   FunTipRela CHAR(1),
   FueNro INT NOT NULL,
@@ -492,7 +556,7 @@ CREATE TABLE IF NOT EXISTS pet002 (
 CREATE TABLE IF NOT EXISTS T0002 (
   IdiCod VARCHAR(3) NOT NULL,
   IdiDes VARCHAR(30),
-  IdiCodMarc CHAR(3),
+  IdiCodMarc VARCHAR(100),
   IdiCampo1L CHAR(20),
   PRIMARY KEY (IdiCod)
 );
@@ -502,21 +566,21 @@ CREATE TABLE IF NOT EXISTS abt021 (
   CaeIndVesp VARCHAR(1),
   CaeCampo1L VARCHAR(200),
   CaeIndAcum VARCHAR(1),
-  CaeDesText CHAR(10),
+  CaeDesText VARCHAR(10),
   CaeIndDevo CHAR(1),
   CaeDatdevo DATETIME,
   CaeValFato DECIMAL(3,1),
   CaeQtdReno INT
 );
 CREATE TABLE IF NOT EXISTS T0006 (
-  TpaCod CHAR(3) NOT NULL,
+  TpaCod VARCHAR(100) NOT NULL,
   TpaDsc VARCHAR(25),
-  TpaDes CHAR(10),
+  TpaDes CHAR(30),
   PRIMARY KEY (TpaCod)
 );
 CREATE TABLE IF NOT EXISTS Abt022 (
   ForCod INT NOT NULL,
-  ForNomAbre VARCHAR(15),
+  ForNomAbre VARCHAR(20),
   ForNomComp VARCHAR(60),
   ForDesEnde CHAR(35),
   ForNomBair CHAR(20),
@@ -530,7 +594,7 @@ CREATE TABLE IF NOT EXISTS Abt022 (
   ForDesObse CHAR(50),
   ForCodUrl CHAR(50),
   ForIndEnvi CHAR(1),
-  ForNroCnpj BIGINT,
+  ForNroCnpj CHAR(20),
   ForNomDepa CHAR(30),
   ForExpSenh CHAR(1),
   ForInd1 CHAR(1),
@@ -600,7 +664,7 @@ CREATE TABLE IF NOT EXISTS CamposEtiquetasAutoridade (
   CatNroRepC VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS T0033 (
-  PlrDes VARCHAR(40),
+  PlrDes VARCHAR(250),
   PlrTip VARCHAR(1),
   PlrNro INT,
   PlrDesInve VARCHAR(40),
@@ -644,40 +708,37 @@ CREATE TABLE IF NOT EXISTS MAT012 (
   ScdNroSeqS SMALLINT NOT NULL,
   ScdNroAgru SMALLINT NOT NULL,
   CedNroRepC SMALLINT NOT NULL,
-  CedNroSeqC SMALLINT NOT NULL,
+  CedNroSeqC INT NOT NULL,
   ScdCampo1L VARCHAR(2048),
+  ScdValRecu VARCHAR(2048),
   DisNroSequ SMALLINT,
   DisNomSubc CHAR(80),
   DisIndRecu CHAR(1),
   DisTipEnti CHAR(2),
-  ScdValRecu VARCHAR(2048),
   PRIMARY KEY (CedNroArti, CedNroItem, CedNroRepC, CedNroSeqC, DocNro, ScdNroAgru, ScdNroRepS, ScdNroSeqS)
 );
 CREATE TABLE IF NOT EXISTS MAT001 (
   DicNroSequ SMALLINT NOT NULL,
-  DicTipMate CHAR(3) NOT NULL,
-  DicNroEtiq CHAR(3),
+  DicTipMate VARCHAR(100) NOT NULL,
+  DicNroEtiq VARCHAR(100),
   DicNroOrde SMALLINT,
-  DicIndCamp CHAR(2),
-  DicNomRotu CHAR(17),
-  DicIndAtiv CHAR(1),
+  DicIndCamp VARCHAR(2),
+  DicNomRotu VARCHAR(60),
+  DicIndAtiv VARCHAR(1),
   DicNomCamp CHAR(70),
-  DicValIndi CHAR(2),
+  DicValIndi VARCHAR(2),
   DicCampo1L CHAR(15),
   DicInd1 CHAR(1),
   PRIMARY KEY (DicNroSequ, DicTipMate)
 );
-CREATE TABLE IF NOT EXISTS T0065 (
-  EtcNroDocu INT,
-  EtcDatCons DATETIME,
-  EtcCampo1L CHAR(6),
-  EtcNroSequ INT,
-  EtcTipCons CHAR(1),
-  EtcHorCons CHAR(8),
-  EtcCodLoca SMALLINT,
-  EtcTipLeit CHAR(1),
-  VncFamNro VARCHAR(255) NOT NULL,
-  PRIMARY KEY (VncFamNro)
+CREATE TABLE IF NOT EXISTS T0080 (
+  PlrTip CHAR(1) NOT NULL,
+  PlrNro INT,
+  DocNro INT NOT NULL,
+  MtdNroArti SMALLINT,
+  MtdNroItem INT,
+  DexNroItem INT,
+  PRIMARY KEY (DocNro, PlrTip)
 );
 CREATE TABLE IF NOT EXISTS TIPODOCUMENTOACE (
   TidCod VARCHAR(255),
@@ -736,8 +797,23 @@ CREATE TABLE IF NOT EXISTS DicionarioSubcampo (
   PRIMARY KEY (DicNroSequ, DicTipMate, DisNroSequ)
 );
 CREATE TABLE IF NOT EXISTS T0106 (
-  SteDscSitu CHAR(25),
+  SteDscSitu VARCHAR(40),
   SteNroSequ VARCHAR(255)
+);
+CREATE TABLE IF NOT EXISTS T0067 (
+  UsuCod CHAR(10) NOT NULL,
+  LocCod SMALLINT NOT NULL,
+  PRIMARY KEY (LocCod, UsuCod)
+);
+CREATE TABLE IF NOT EXISTS T0052 (
+  UndCod SMALLINT,
+  LocCod INT,
+  LocNom VARCHAR(45),
+  LocCodEmai CHAR(50),
+  LocNroFone VARCHAR(15),
+  LocNomResp CHAR(40),
+  LocDesEnde CHAR(40),
+  LocCampo1L CHAR(50)
 );
 CREATE TABLE IF NOT EXISTS GST017 (
   CfgCod VARCHAR(11) NOT NULL,
@@ -804,9 +880,9 @@ CREATE TABLE IF NOT EXISTS Desdobramentos (
   DisNroSequ SMALLINT
 );
 CREATE TABLE IF NOT EXISTS T0044 (
-  CmdCodSist VARCHAR(6) NOT NULL,
+  CmdCodSist VARCHAR(100) NOT NULL,
   DocNro INT NOT NULL,
-  CmdValComp VARCHAR(150),
+  CmdValComp VARCHAR(250),
   LpuCod INT,
   DocSeqTip VARCHAR(255),
   DoeNroSequ SMALLINT,
@@ -839,11 +915,13 @@ CREATE TABLE IF NOT EXISTS T0045 (
   DauNroSequ VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS T0037 (
-  DauTipResp VARCHAR(255),
-  DauNroSequ VARCHAR(255),
+  DauTipResp CHAR(1),
+  DauNroSequ SMALLINT,
   CmdCodSist CHAR(3),
   DocNro INT,
-  CmdValComp CHAR(15)
+  CmdValComp CHAR(15),
+  AutNro INT,
+  FunCod SMALLINT
 );
 CREATE TABLE IF NOT EXISTS T0039 (
   DenCodEnti INT,
@@ -852,10 +930,10 @@ CREATE TABLE IF NOT EXISTS T0039 (
   DarNroSequ VARCHAR(255),
   DenNroSeqE VARCHAR(255),
   DenEntSeqE VARCHAR(255),
-  AutNro INT,
-  FunCod SMALLINT,
-  DauTipResp CHAR(1),
   DauNroSequ SMALLINT NOT NULL,
+  AutNro INT,
+  DauTipResp CHAR(1),
+  FunCod SMALLINT,
   PRIMARY KEY (DauNroSequ, DocNro)
 );
 CREATE TABLE IF NOT EXISTS T0036 (
@@ -869,17 +947,17 @@ CREATE TABLE IF NOT EXISTS T0036 (
 CREATE TABLE IF NOT EXISTS T0038 (
   AutNro INT NOT NULL,
   AutNom CHAR(250),
-  AutTipAuto VARCHAR(255),
-  AutDesTitu VARCHAR(255),
-  AutDesData VARCHAR(255),
-  AutNomLoca VARCHAR(255),
-  AutNomSemA VARCHAR(255),
+  AutTipAuto CHAR(1),
+  AutDesTitu CHAR(40),
+  AutDesData CHAR(20),
+  AutNomLoca CHAR(40),
+  AutNomSemA CHAR(40),
   PRIMARY KEY (AutNro)
 );
 CREATE TABLE IF NOT EXISTS T0029 (
   PchNro INT,
-  DpcNroSeq VARCHAR(255),
-  DocNro VARCHAR(255)
+  DpcNroSeq SMALLINT,
+  DocNro INT
 );
 CREATE TABLE IF NOT EXISTS T0027 (
   DpcNroSeq VARCHAR(255),
@@ -910,7 +988,7 @@ CREATE TABLE IF NOT EXISTS T0028 (
 );
 CREATE TABLE IF NOT EXISTS MAT017 (
   EdiNro INT,
-  DocNro VARCHAR(255),
+  DocNro INT,
   ESeNro VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS ETP002 (
@@ -956,7 +1034,7 @@ CREATE TABLE IF NOT EXISTS T0041 (
 CREATE TABLE IF NOT EXISTS T0032 (
   DenCodEnti INT NOT NULL,
   PchCodClas CHAR(25),
-  PchDes CHAR(60),
+  PchDes CHAR(250),
   PchNro INT,
   CatNroSeqC VARCHAR(255),
   AtdNro VARCHAR(255),
@@ -986,7 +1064,7 @@ CREATE TABLE IF NOT EXISTS Gst013 (
 CREATE TABLE IF NOT EXISTS T0108 (
   CpoValCont LONGTEXT,
   CpoTipComp CHAR(1) NOT NULL,
-  UsuCod CHAR(6) NOT NULL,
+  UsuCod VARCHAR(100) NOT NULL,
   CpoInd1 CHAR(1),
   CpoInd2 CHAR(1),
   PRIMARY KEY (CpoTipComp, UsuCod)
@@ -1043,16 +1121,6 @@ CREATE TABLE IF NOT EXISTS abt027 (
   T02QtdComp INT,
   PRIMARY KEY (T02DocUsbN, T02TipDoct, T02TrnCod)
 );
-CREATE TABLE IF NOT EXISTS GST018 (
-  G01TrnCod CHAR(16) NOT NULL,
-  G01DesCont CHAR(250),
-  G01CodChav CHAR(35) NOT NULL,
-  TrnCod VARCHAR(35),
-  CodChav VARCHAR(35),
-  CodUsu CHAR(1),
-  DesCont VARCHAR(50),
-  PRIMARY KEY (G01CodChav, G01TrnCod)
-);
 CREATE TABLE IF NOT EXISTS UND (
   UndCod SMALLINT,
   UndNomSigl VARCHAR(255)
@@ -1107,23 +1175,33 @@ CREATE TABLE IF NOT EXISTS Emt012 (
   EptDatReti DATETIME,
   PRIMARY KEY (EptNroSequ)
 );
-CREATE TABLE IF NOT EXISTS Emt010 (
-  TiuCod VARCHAR(10) NOT NULL,
-  TiuDes VARCHAR(50),
-  TiuDesCamp CHAR(50),
-  TiuQtdMaxD INT,
-  TiuTipReti CHAR(1),
-  TiuInd1 CHAR(1),
-  TiuIndPode CHAR(1),
-  TiuTipAute CHAR(10),
-  TiuInd2 CHAR(1),
-  TiuTipPerm CHAR(1),
-  TiuValMult DECIMAL(13,2),
-  TiuTipCalc SMALLINT,
-  TiuQtdRese SMALLINT,
-  TiuQtdReno SMALLINT,
-  TiuIndPaga CHAR(1),
-  PRIMARY KEY (TiuCod)
+CREATE TABLE IF NOT EXISTS Abt016 (
+  DocNro INT NOT NULL,
+  UndCod SMALLINT NOT NULL,
+  DoeNroSequ SMALLINT NOT NULL,
+  DvoNroVolu INT NOT NULL,
+  DvoNroTomo SMALLINT NOT NULL,
+  DvoNroTomb VARCHAR(255),
+  PRIMARY KEY (DocNro, DoeNroSequ, DvoNroTomo, DvoNroVolu, UndCod)
+);
+CREATE TABLE IF NOT EXISTS T0120 (
+  CpeTipEnti VARCHAR(2) NOT NULL,
+  CpeCodEnti VARCHAR(100) NOT NULL,
+  CpeNomCamp VARCHAR(20) NOT NULL,
+  CpeValCont VARCHAR(4000),
+  CpeValRecu CHAR(25),
+  CpeInd1 CHAR(1),
+  CpeTipCamp CHAR(1),
+  CpeDscAjud VARCHAR(4000),
+  CpeNumero1 INT,
+  CpeNumero2 INT,
+  CpeInd2 CHAR(1),
+  CpeCampoLi CHAR(20),
+  PRIMARY KEY (CpeCodEnti, CpeNomCamp, CpeTipEnti)
+);
+CREATE TABLE IF NOT EXISTS Suporte (
+  SupNom VARCHAR(4000),
+  SupNroSequ VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS AQW015 (
   LPUCOD VARCHAR(255),
@@ -1166,13 +1244,14 @@ CREATE TABLE IF NOT EXISTS AQW104 (
 );
 CREATE TABLE IF NOT EXISTS T0017 (
   UsuCodUsua CHAR(14),
-  UsuCod CHAR(6) NOT NULL,
+  UsuCod VARCHAR(100) NOT NULL,
   UsuIndGera CHAR(1),
   UsuTipAces CHAR(1),
-  UsuNom CHAR(50),
+  UsuNom VARCHAR(50),
   UsuCampo1L CHAR(30),
-  UsuDesSenh CHAR(10),
+  UsuDesSenh CHAR(30),
   UsuIndPriv CHAR(1),
+  UsuCodUnid INT,
   UsuInd2 CHAR(1),
   UsuIndSoli CHAR(1),
   UsuInd3 CHAR(1),
@@ -1182,7 +1261,6 @@ CREATE TABLE IF NOT EXISTS T0017 (
   UsuIndBase CHAR(1),
   UsuIndFunc CHAR(1),
   UsuInd4 CHAR(1),
-  UsuCodUnid INT,
   UsuIndIncl CHAR(1),
   UsuIndEdic CHAR(1),
   UsuIndElim CHAR(1),
@@ -1193,7 +1271,7 @@ CREATE TABLE IF NOT EXISTS T0017 (
   PRIMARY KEY (UsuCod)
 );
 CREATE TABLE IF NOT EXISTS Abt020 (
-  UsbCod CHAR(14),
+  UsbCod VARCHAR(100),
   ResIndCanc CHAR(1),
   ResDatVali DATETIME,
   ResNroSeq INT NOT NULL,
@@ -1332,12 +1410,12 @@ CREATE TABLE IF NOT EXISTS DocumentoLevel1 (
   DocNro VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS pet005 (
-  CctCod CHAR(8),
+  CctCod CHAR(8) NOT NULL,
   AssNro INT NOT NULL,
   AexNroExer CHAR(4) NOT NULL,
   AscPctADeb DECIMAL(5,1),
   AscCampo1L CHAR(30),
-  PRIMARY KEY (AexNroExer, AssNro)
+  PRIMARY KEY (AexNroExer, AssNro, CctCod)
 );
 CREATE TABLE IF NOT EXISTS pet0031 (
   AexIndVige CHAR(1),
@@ -1369,7 +1447,7 @@ CREATE TABLE IF NOT EXISTS aqt001 (
   SlcNro INT NOT NULL,
   SlcDatSoli DATE,
   SlcQuantid INT,
-  SlcValUnit DECIMAL(10,2),
+  SlcValUnit DECIMAL(12,2),
   SlcCodAuto CHAR(5),
   SlcCampo1L CHAR(20),
   AcoNro SMALLINT,
@@ -1379,8 +1457,8 @@ CREATE TABLE IF NOT EXISTS aqt001 (
   SlcDesLocP CHAR(30),
   SlcIndTemC CHAR(1),
   EdiNro INT,
-  SlcCodAssu CHAR(25),
   SlcQtdVolu SMALLINT,
+  SlcCodAssu CHAR(25),
   SlcDatRece DATE,
   SlcTipBibl CHAR(1),
   IdiCod CHAR(3),
@@ -1393,29 +1471,33 @@ CREATE TABLE IF NOT EXISTS aqt001 (
   PRIMARY KEY (SlcNro)
 );
 CREATE TABLE IF NOT EXISTS MAT002 (
-  DisCodSubc CHAR(1),
+  DisCodSubc VARCHAR(1),
   DicNroSequ SMALLINT NOT NULL,
-  DicTipMate CHAR(3) NOT NULL,
+  DicTipMate VARCHAR(3) NOT NULL,
   DisNroSequ SMALLINT NOT NULL,
-  DisTipEnti CHAR(2),
-  DisCampo1L CHAR(15),
-  DisIndObri CHAR(1),
   DisTipEntr CHAR(1),
   DisIndRest CHAR(1),
-  DisIndAtiv CHAR(1),
-  DisIndSubc CHAR(2),
+  DisTipEnti VARCHAR(2),
+  DisCampo1L CHAR(15),
+  DisIndObri CHAR(1),
   DisNomSubc CHAR(75),
+  DisIndSubc CHAR(2),
+  DisIndRecu CHAR(1),
+  DisIndAtiv CHAR(1),
+  DisDscAjud VARCHAR(4000),
+  DisNroOrde SMALLINT,
+  DisTipVali CHAR(1),
   PRIMARY KEY (DicNroSequ, DicTipMate, DisNroSequ)
 );
 CREATE TABLE IF NOT EXISTS T0076 (
-  VncCodOrig VARCHAR(15),
-  VncNomArqu VARCHAR(100),
+  VncCodOrig VARCHAR(20),
+  VncNomArqu VARCHAR(250),
   VncCodExte CHAR(10),
   VncNro INT NOT NULL,
   VncValCont LONGBLOB,
   VncIndRese CHAR(1),
   VncDatCada DATETIME,
-  VncNomVinc CHAR(30),
+  VncNomVinc CHAR(250),
   VncInd1 CHAR(1),
   VncInd2 CHAR(1),
   CmdCodSist CHAR(3),
@@ -1447,10 +1529,10 @@ CREATE TABLE IF NOT EXISTS T0020 (
   PRIMARY KEY (PrgCod)
 );
 CREATE TABLE IF NOT EXISTS pet001 (
-  PerDesLong CHAR(50),
+  PerDesLong VARCHAR(100),
   PerNro INT,
   PerDesAbre CHAR(20),
-  PerDesSemA CHAR(50),
+  PerDesSemA CHAR(100),
   PrdCod CHAR(3),
   PerQtdDias INT,
   PerNroCcn CHAR(1),
@@ -1483,26 +1565,6 @@ CREATE TABLE IF NOT EXISTS pet014 (
   AreDes CHAR(30),
   PRIMARY KEY (AreCod)
 );
-CREATE TABLE IF NOT EXISTS T0089 (
-  LtrNro INT,
-  LtrNom CHAR(40),
-  LtrInd1 CHAR(1)
-);
-CREATE TABLE IF NOT EXISTS T0090 (
-  SltNro SMALLINT,
-  LtrNro INT,
-  SltNom CHAR(40)
-);
-CREATE TABLE IF NOT EXISTS T0052 (
-  LocCodEmai CHAR(50),
-  LocNroFone CHAR(15),
-  LocNomResp CHAR(30),
-  LocNom CHAR(45),
-  LocCod INT,
-  UndCod SMALLINT,
-  LocDesEnde CHAR(40),
-  LocCampo1L CHAR(50)
-);
 CREATE TABLE IF NOT EXISTS T0079 (
   UndCod SMALLINT NOT NULL,
   DocNro INT NOT NULL,
@@ -1515,9 +1577,9 @@ CREATE TABLE IF NOT EXISTS T0079 (
 );
 CREATE TABLE IF NOT EXISTS Grt002 (
   CfcDesCont CHAR(100),
-  CfcNroSeq SMALLINT,
+  CfcNroSeq SMALLINT NOT NULL,
   CfgCod CHAR(10) NOT NULL,
-  PRIMARY KEY (CfgCod)
+  PRIMARY KEY (CfcNroSeq, CfgCod)
 );
 CREATE TABLE IF NOT EXISTS T0021 (
   RotDes CHAR(32),
@@ -1552,7 +1614,7 @@ CREATE TABLE IF NOT EXISTS MAT008 (
   FmgTipCont CHAR(1),
   FmgNroGrup SMALLINT NOT NULL,
   FmgTipMate CHAR(3) NOT NULL,
-  FmgValPont CHAR(3),
+  FmgValPont CHAR(40),
   FmgInd1 CHAR(1),
   DicNroSequ SMALLINT,
   DicTipMate CHAR(3),
@@ -1605,6 +1667,19 @@ CREATE TABLE IF NOT EXISTS HAATORIDADE (
   ATD_NRO INT,
   ATD_COD CHAR(30)
 );
+CREATE TABLE IF NOT EXISTS T0062 (
+  DviTipArqu CHAR(10),
+  DviNroItem INT NOT NULL,
+  DocNro INT NOT NULL,
+  DviNomArqu CHAR(250),
+  DviDesVinc CHAR(250),
+  DviNroVinc SMALLINT NOT NULL,
+  DviNroRepo INT,
+  DviCampo1L CHAR(20),
+  DviDscURL VARCHAR(1000),
+  DexNroItem INT,
+  PRIMARY KEY (DocNro, DviNroItem, DviNroVinc)
+);
 CREATE TABLE IF NOT EXISTS MetadadoRelatorioLocalizacao (
   MtdNroItem INT,
   MtdNroArti VARCHAR(255),
@@ -1640,24 +1715,46 @@ CREATE TABLE IF NOT EXISTS CrossReferenceEntity (
   ScdNroSeqS VARCHAR(255),
   ScdNroRepS VARCHAR(255)
 );
-CREATE TABLE IF NOT EXISTS T0080 (
-  DocNro INT NOT NULL,
-  PlrNro INT,
-  PlrTip CHAR(1),
-  MtdNroArti SMALLINT,
-  MtdNroItem INT,
-  DexNroItem INT NOT NULL,
-  PRIMARY KEY (DexNroItem, DocNro)
-);
 CREATE TABLE IF NOT EXISTS T0097 (
   IaeTipInte SMALLINT,
   IaeNomServ CHAR(90),
   IaeDscIden CHAR(100),
+  IaeValBase CHAR(100),
   IaeCodUsua CHAR(50),
   IaeValSenh CHAR(30),
-  IaeValBase CHAR(90),
   IaeNroPort INT,
   IaeIndProt CHAR(1)
+);
+CREATE TABLE IF NOT EXISTS MAT009 (
+  FmgTipMate CHAR(3) NOT NULL,
+  FmgNroGrup SMALLINT NOT NULL,
+  FmiCodSubC CHAR(40),
+  FmiNroEtiq CHAR(40),
+  FmiIndNegr CHAR(40),
+  FmiValSufi CHAR(40),
+  FmiValPref CHAR(40),
+  FmiValAnte CHAR(40),
+  FmiTipTrat CHAR(40),
+  FmiNroSequ SMALLINT NOT NULL,
+  FmiValPost CHAR(3),
+  FmiInd1 CHAR(1),
+  FmiInd2 CHAR(1),
+  FmiCampo1L CHAR(1),
+  TidCodDici VARCHAR(255),
+  TidCod VARCHAR(255),
+  PRIMARY KEY (FmgNroGrup, FmgTipMate, FmiNroSequ)
+);
+CREATE TABLE IF NOT EXISTS MAT011 (
+  CedVal1Ind VARCHAR(50),
+  CedVal2Ind VARCHAR(50),
+  DocNro INT NOT NULL,
+  CedNroItem INT NOT NULL,
+  CedNroArti SMALLINT NOT NULL,
+  CedNroSeqC SMALLINT NOT NULL,
+  CedNroRepC SMALLINT NOT NULL,
+  CedCampo1L VARCHAR(2048),
+  DexNroItem INT,
+  PRIMARY KEY (CedNroArti, CedNroItem, CedNroRepC, CedNroSeqC, DocNro)
 );
 CREATE TABLE IF NOT EXISTS T0105 (
   RddNroSequ INT,
@@ -1693,14 +1790,14 @@ CREATE TABLE IF NOT EXISTS T0056 (
 );
 CREATE TABLE IF NOT EXISTS Grt003 (
   TgeCodTabe CHAR(10) NOT NULL,
-  TgeCodChav VARCHAR(30) NOT NULL,
-  TgeValCont VARCHAR(200),
+  TgeCodChav VARCHAR(100) NOT NULL,
+  TgeValCont VARCHAR(250),
   PRIMARY KEY (TgeCodChav, TgeCodTabe)
 );
 CREATE TABLE IF NOT EXISTS T0072 (
   AcoNro SMALLINT,
   SacNro SMALLINT,
-  SacNom CHAR(50),
+  SacNom VARCHAR(50),
   SacCampo1L CHAR(30),
   UndCod VARCHAR(255),
   DocNro VARCHAR(255),
@@ -1716,7 +1813,7 @@ CREATE TABLE IF NOT EXISTS T0073 (
 );
 CREATE TABLE IF NOT EXISTS T0069 (
   CurCod INT,
-  CurNom CHAR(100),
+  CurNom VARCHAR(100),
   CurCampo1L CHAR(50)
 );
 CREATE TABLE IF NOT EXISTS T0070 (
@@ -1757,7 +1854,7 @@ CREATE TABLE IF NOT EXISTS T0092 (
 );
 CREATE TABLE IF NOT EXISTS T0093 (
   UndCod BIGINT NOT NULL,
-  TiuCod CHAR(10) NOT NULL,
+  TiuCod VARCHAR(100) NOT NULL,
   CaeCod BIGINT NOT NULL,
   CecQtdPraz SMALLINT,
   CecQtdMaxI SMALLINT,
@@ -1782,18 +1879,6 @@ CREATE TABLE IF NOT EXISTS AAT019 (
   DicNomCamp VARCHAR(255),
   DicNroSequ VARCHAR(255)
 );
-CREATE TABLE IF NOT EXISTS T0062 (
-  DviNroRepo INT,
-  DocNro INT NOT NULL,
-  DviNomArqu CHAR(190),
-  DviNroVinc SMALLINT NOT NULL,
-  DviCampo1L CHAR(20),
-  DviDesVinc CHAR(30),
-  DviTipArqu CHAR(2),
-  DviNroItem INT NOT NULL,
-  DexNroItem INT,
-  PRIMARY KEY (DocNro, DviNroItem, DviNroVinc)
-);
 CREATE TABLE IF NOT EXISTS GST002 (
   UspIndAces CHAR(1),
   UsuCod CHAR(6) NOT NULL,
@@ -1801,28 +1886,9 @@ CREATE TABLE IF NOT EXISTS GST002 (
   UspTipAces CHAR(1),
   PRIMARY KEY (DirCod, UsuCod)
 );
-CREATE TABLE IF NOT EXISTS MAT009 (
-  FmiTipTrat CHAR(1),
-  FmgTipMate CHAR(3) NOT NULL,
-  FmgNroGrup SMALLINT NOT NULL,
-  FmiNroSequ SMALLINT NOT NULL,
-  FmiNroEtiq CHAR(3),
-  FmiCodSubC CHAR(1),
-  FmiIndNegr CHAR(1),
-  FmiValAnte CHAR(3),
-  FmiValPref CHAR(3),
-  FmiValSufi CHAR(3),
-  FmiValPost CHAR(3),
-  FmiInd1 CHAR(1),
-  FmiInd2 CHAR(1),
-  FmiCampo1L CHAR(1),
-  TidCodDici VARCHAR(255),
-  TidCod VARCHAR(255),
-  PRIMARY KEY (FmgNroGrup, FmgTipMate, FmiNroSequ)
-);
 CREATE TABLE IF NOT EXISTS GST020 (
   HstNroSequ BIGINT,
-  HdeDesAtua CHAR(45),
+  HdeDesAtua CHAR(250),
   HdeNroLinh SMALLINT
 );
 CREATE TABLE IF NOT EXISTS T0061 (
@@ -1863,25 +1929,10 @@ CREATE TABLE IF NOT EXISTS T0025 (
   MroIndDisp CHAR(1),
   PRIMARY KEY (ModCod, MroNroSeqP, RotCod)
 );
-CREATE TABLE IF NOT EXISTS T0120 (
-  CpeCodEnti VARCHAR(15) NOT NULL,
-  CpeNomCamp VARCHAR(20) NOT NULL,
-  CpeTipEnti VARCHAR(2) NOT NULL,
-  CpeValCont VARCHAR(4000),
-  CpeValRecu CHAR(25),
-  CpeInd1 CHAR(1),
-  CpeTipCamp CHAR(1),
-  CpeDscAjud VARCHAR(4000),
-  CpeNumero1 INT,
-  CpeNumero2 INT,
-  CpeInd2 CHAR(1),
-  CpeCampoLi CHAR(20),
-  PRIMARY KEY (CpeCodEnti, CpeNomCamp, CpeTipEnti)
-);
 CREATE TABLE IF NOT EXISTS abt031 (
   CarTipApli VARCHAR(2),
   CarNro SMALLINT,
-  CarNom VARCHAR(30),
+  CarNom VARCHAR(40),
   CarUltSeq SMALLINT,
   CarValText LONGTEXT,
   CarInd1 VARCHAR(1),
@@ -1906,8 +1957,8 @@ CREATE TABLE IF NOT EXISTS T0022 (
   PRIMARY KEY (ModCod)
 );
 CREATE TABLE IF NOT EXISTS T0030 (
-  PldNom CHAR(15) NOT NULL,
-  PldDesNota CHAR(40),
+  PldNom CHAR(30) NOT NULL,
+  PldDesNota CHAR(250),
   PldCampo1L CHAR(20),
   PRIMARY KEY (PldNom)
 );
@@ -1935,20 +1986,21 @@ CREATE TABLE IF NOT EXISTS Pet022 (
   PRIMARY KEY (UsbCod)
 );
 CREATE TABLE IF NOT EXISTS T0088 (
-  OpuIndMovi CHAR(1),
+  OpuIndMovi VARCHAR(1),
   OpuInd2 CHAR(1),
   OpuInd1 CHAR(1),
   UndCod SMALLINT,
-  UsuCod CHAR(6)
+  UsuCod VARCHAR(100) NOT NULL,
+  PRIMARY KEY (UsuCod)
 );
 CREATE TABLE IF NOT EXISTS T0127 (
-  RpiNom CHAR(100),
+  RpiQtdDocu INT,
   RpiNroSequ INT NOT NULL,
+  RpiTipElem CHAR(3),
+  RpiNom CHAR(100),
   RpiInd1 CHAR(1),
   RpiNroElem INT,
   RpiDscGera VARCHAR(4000),
-  RpiQtdDocu INT,
-  RpiTipElem CHAR(3),
   PRIMARY KEY (RpiNroSequ)
 );
 CREATE TABLE IF NOT EXISTS MAT010 (
@@ -1958,18 +2010,6 @@ CREATE TABLE IF NOT EXISTS MAT010 (
   DisNroSequ VARCHAR(255),
   DicNroSequ VARCHAR(255),
   CatNroSeqC VARCHAR(255)
-);
-CREATE TABLE IF NOT EXISTS MAT011 (
-  CedNroRepC SMALLINT NOT NULL,
-  CedNroSeqC SMALLINT NOT NULL,
-  CedNroArti SMALLINT NOT NULL,
-  CedNroItem INT NOT NULL,
-  DocNro INT NOT NULL,
-  CedVal2Ind VARCHAR(50),
-  CedVal1Ind VARCHAR(50),
-  CedCampo1L VARCHAR(2048),
-  DexNroItem INT,
-  PRIMARY KEY (CedNroArti, CedNroItem, CedNroRepC, CedNroSeqC, DocNro)
 );
 CREATE TABLE IF NOT EXISTS TDOCDICIND (
   DoiVal VARCHAR(255),
@@ -1982,14 +2022,6 @@ CREATE TABLE IF NOT EXISTS TDOCDICIND (
 CREATE TABLE IF NOT EXISTS TDOCDIC (
   DicNro VARCHAR(255),
   TDocTip VARCHAR(255)
-);
-CREATE TABLE IF NOT EXISTS T0054 (
-  UsbCod CHAR(14) NOT NULL,
-  EpiCodBibU CHAR(6),
-  EpiNroTomb INT,
-  EptNroSequ BIGINT,
-  MgvNroSequ BIGINT,
-  PRIMARY KEY (UsbCod)
 );
 CREATE TABLE IF NOT EXISTS _CrcUsuEti (
   CrcNroSeq INT,
@@ -2067,6 +2099,11 @@ CREATE TABLE IF NOT EXISTS T0031 (
   DocNro VARCHAR(255) NOT NULL,
   PRIMARY KEY (DocNro)
 );
+CREATE TABLE IF NOT EXISTS Anticada (
+  CarNro SMALLINT,
+  CadDescric CHAR(80),
+  CadNro SMALLINT
+);
 CREATE TABLE IF NOT EXISTS TipDocumento (
   TidCod CHAR(1),
   TidDes VARCHAR(255),
@@ -2077,16 +2114,28 @@ CREATE TABLE IF NOT EXISTS TipoAquisicao (
   TpaCod VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS Aqt004 (
-  SlcNro INT,
-  SctCodForn INT,
   SctNro SMALLINT,
+  SlcNro INT NOT NULL,
+  SctIndSele CHAR(1),
+  SctCodForn INT,
   SctDatCota DATETIME,
   CdpCod SMALLINT,
   SctPreBrut DECIMAL(11,2),
   SctPctDesc DECIMAL(5,1),
   SctValDesc DECIMAL(10,2),
-  SctIndSele CHAR(1),
-  SctCampo1L CHAR(20)
+  SctCampo1L CHAR(20),
+  PRIMARY KEY (SlcNro)
+);
+CREATE TABLE IF NOT EXISTS Aqt005 (
+  SlcNro INT,
+  SlbNro SMALLINT,
+  SlbDat DATE,
+  SlbVal DECIMAL(18,4),
+  SlbQtd SMALLINT
+);
+CREATE TABLE IF NOT EXISTS Aqt003 (
+  CdpDes CHAR(40),
+  CdpCod SMALLINT
 );
 CREATE TABLE IF NOT EXISTS T0124 (
   UsuCod CHAR(6) NOT NULL,
@@ -2115,10 +2164,6 @@ CREATE TABLE IF NOT EXISTS MAT006 (
   PlrTip CHAR(1),
   PlrDes CHAR(40),
   PlrNro INT
-);
-CREATE TABLE IF NOT EXISTS Aqt003 (
-  CdpCod SMALLINT,
-  CdpDes CHAR(40)
 );
 CREATE TABLE IF NOT EXISTS aqt002 (
   PedNro INT NOT NULL,
@@ -2165,10 +2210,14 @@ CREATE TABLE IF NOT EXISTS T0015 (
   DoeNroSequ VARCHAR(255),
   DocNro INT NOT NULL,
   DocAnoEdic VARCHAR(255),
-  DocDesL1Ti VARCHAR(255),
+  DonDesLinh CHAR(250),
   DonNroSeq SMALLINT,
-  DonDesLinh CHAR(70),
+  DocDesL1Ti VARCHAR(255),
   PRIMARY KEY (DocNro)
+);
+CREATE TABLE IF NOT EXISTS TipoSuporte (
+  SupNom VARCHAR(4000),
+  SupNroSequ VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS T0100 (
   RdoNroSequ INT NOT NULL,
@@ -2193,6 +2242,12 @@ CREATE TABLE IF NOT EXISTS CONFIG (
   CfgCod CHAR(35),
   CfgValCont VARCHAR(4000)
 );
+CREATE TABLE IF NOT EXISTS DocumentosSessao (
+  DcsIdSessao VARCHAR(100) NOT NULL,
+  DocNro INT NOT NULL,
+  DcsDscComplemento VARCHAR(100),
+  PRIMARY KEY (DcsIdSessao, DocNro)
+);
 CREATE TABLE IF NOT EXISTS EXEMPLARTOMBO (
   EptNroSequ VARCHAR(255),
   UndCod SMALLINT,
@@ -2203,11 +2258,24 @@ CREATE TABLE IF NOT EXISTS EXEMPLARTOMBO (
   EpiDesDado VARCHAR(255),
   EpiNroTomb VARCHAR(255)
 );
+CREATE TABLE IF NOT EXISTS T0065 (
+  EtcDatCons DATETIME,
+  EtcNroDocu INT,
+  EtcCampo1L CHAR(6),
+  EtcNroSequ INT,
+  EtcTipCons CHAR(1),
+  EtcHorCons CHAR(8),
+  EtcCodLoca SMALLINT,
+  EtcTipLeit CHAR(1),
+  VncFamNro VARCHAR(255) NOT NULL,
+  PRIMARY KEY (VncFamNro)
+);
 CREATE TABLE IF NOT EXISTS T0042 (
   DocNro INT NOT NULL,
   UndCod VARCHAR(255),
-  DntNroSequ VARCHAR(255) NOT NULL,
-  DntDesTitu VARCHAR(255),
+  DntNroSequ SMALLINT NOT NULL,
+  DntDesFisi CHAR(250),
+  DntDesTitu CHAR(250),
   PRIMARY KEY (DntNroSequ, DocNro)
 );
 CREATE TABLE IF NOT EXISTS T0107 (
@@ -2216,8 +2284,8 @@ CREATE TABLE IF NOT EXISTS T0107 (
   MbiDthMovi DATETIME,
   MbiCodOrig SMALLINT,
   MbiCodDest SMALLINT,
-  MbiCodOper CHAR(6),
-  MbiTipMovi CHAR(1)
+  MbiCodOper VARCHAR(100),
+  MbiTipMovi VARCHAR(100)
 );
 CREATE TABLE IF NOT EXISTS Abt003 (
   ParCod VARCHAR(255),
@@ -2446,12 +2514,51 @@ CREATE TABLE IF NOT EXISTS MMI_ParametrosGeraisBiblioteca (
   ParNroCRB VARCHAR(255),
   ParDesEndE VARCHAR(255)
 );
+CREATE TABLE IF NOT EXISTS T0043 (
+  DtaNroSequ SMALLINT,
+  AutNro INT,
+  DocNro INT NOT NULL,
+  DntNroSequ SMALLINT NOT NULL,
+  DtaTipResp CHAR(1),
+  PRIMARY KEY (DntNroSequ, DocNro)
+);
+CREATE TABLE IF NOT EXISTS T0094 (
+  CmtNroSequ INT,
+  DocNro INT,
+  CmtDthRegi DATETIME,
+  CmtCodLeit CHAR(14),
+  CmtDscCome VARCHAR(2000),
+  CmtIndAtiv CHAR(1)
+);
+CREATE TABLE IF NOT EXISTS AtributoInformacaoAutoridade (
+  AutNro INT,
+  AtiDesTitu CHAR(250),
+  AtiNroSequ SMALLINT
+);
+CREATE TABLE IF NOT EXISTS Remissiva (
+  AutNro INT,
+  RmaNroSequ SMALLINT,
+  RmaNom CHAR(250),
+  RmsDes VARCHAR(255),
+  RmsNro VARCHAR(255)
+);
+CREATE TABLE IF NOT EXISTS PeriodicoRemissiva (
+  PchNro INT,
+  RmsNro INT,
+  RmsDes CHAR(250)
+);
+CREATE TABLE IF NOT EXISTS DocumentoArtigo (
+  DarTxtArti LONGTEXT,
+  DvoNroVolu INT,
+  DocNro INT,
+  DarNroSequ SMALLINT
+);
 CREATE TABLE IF NOT EXISTS T0068 (
   DenCodEnti INT,
-  DenTipEnti CHAR(2) NOT NULL,
   DvoNroVolu INT NOT NULL,
   DocNro INT NOT NULL,
   DarNroSequ SMALLINT NOT NULL,
+  DenTipEnti CHAR(2) NOT NULL,
   DenNroSeqE SMALLINT NOT NULL,
   DexNroItem INT,
   PRIMARY KEY (DarNroSequ, DenNroSeqE, DenTipEnti, DocNro, DvoNroVolu)
@@ -2465,6 +2572,14 @@ CREATE TABLE IF NOT EXISTS T0004 (
 CREATE TABLE IF NOT EXISTS LOCPUB (
   LpuCod VARCHAR(255),
   LpuNom VARCHAR(255)
+);
+CREATE TABLE IF NOT EXISTS ExemplarAnotacao (
+  DocNro INT,
+  UndCod SMALLINT,
+  DoeNroSequ SMALLINT,
+  DvoNroVolu INT,
+  EanNroSequ INT,
+  EanDscTexto VARCHAR(2000)
 );
 CREATE TABLE IF NOT EXISTS Periodicidade (
   PerDesLong VARCHAR(255),
@@ -2737,15 +2852,6 @@ CREATE TABLE IF NOT EXISTS T0098 (
   DinValCont VARCHAR(4000),
   PRIMARY KEY (DinCodTabe, DinNroDocu)
 );
-CREATE TABLE IF NOT EXISTS Abt016 (
-  DvoNroTomo SMALLINT NOT NULL,
-  DvoNroVolu INT NOT NULL,
-  DoeNroSequ SMALLINT NOT NULL,
-  UndCod SMALLINT NOT NULL,
-  DocNro INT NOT NULL,
-  DvoNroTomb VARCHAR(255),
-  PRIMARY KEY (DocNro, DoeNroSequ, DvoNroTomo, DvoNroVolu, UndCod)
-);
 CREATE TABLE IF NOT EXISTS T0057 (
   DocNro INT NOT NULL,
   UndCod SMALLINT NOT NULL,
@@ -2757,11 +2863,6 @@ CREATE TABLE IF NOT EXISTS T0063 (
   DocNro INT NOT NULL,
   DexNroItem INT NOT NULL,
   PRIMARY KEY (DexNroItem, DocNro)
-);
-CREATE TABLE IF NOT EXISTS T0043 (
-  DocNro VARCHAR(255) NOT NULL,
-  DntNroSequ VARCHAR(255) NOT NULL,
-  PRIMARY KEY (DntNroSequ, DocNro)
 );
 CREATE TABLE IF NOT EXISTS pet008 (
   AsfIndFasc CHAR(1),
@@ -2843,26 +2944,9 @@ CREATE TABLE IF NOT EXISTS Idioma (
   IdiCod CHAR(5),
   IdiDes VARCHAR(255)
 );
-CREATE TABLE IF NOT EXISTS Remissiva (
-  AutNro INT,
-  RmaNom VARCHAR(255),
-  RmaNroSequ VARCHAR(255),
-  RmsDes VARCHAR(255),
-  RmsNro VARCHAR(255)
-);
-CREATE TABLE IF NOT EXISTS AtributoInformacaoAutoridade (
-  AutNro INT,
-  AtiDesTitu VARCHAR(255),
-  AtiNroSequ VARCHAR(255)
-);
 CREATE TABLE IF NOT EXISTS Periodico (
   PchNro INT,
   PchDes VARCHAR(255)
-);
-CREATE TABLE IF NOT EXISTS PeriodicoRemissiva (
-  PchNro INT,
-  RmsDes VARCHAR(255),
-  RmsNro VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS PalavrasRegistro (
   PlrTip CHAR(1),
@@ -3116,11 +3200,6 @@ CREATE TABLE IF NOT EXISTS imt0011 (
   PexCod SMALLINT,
   UsbCod CHAR(14)
 );
-CREATE TABLE IF NOT EXISTS T0067 (
-  LocCod SMALLINT NOT NULL,
-  UsuCod CHAR(6) NOT NULL,
-  PRIMARY KEY (LocCod, UsuCod)
-);
 CREATE TABLE IF NOT EXISTS T0075 (
   TcaTipTabe CHAR(1) NOT NULL,
   TcaNomAbre CHAR(20) NOT NULL,
@@ -3133,10 +3212,6 @@ CREATE TABLE IF NOT EXISTS pet009 (
   AreCod CHAR(8),
   CctNomCent CHAR(35),
   PRIMARY KEY (CctCod)
-);
-CREATE TABLE IF NOT EXISTS Aqt005 (
-  SlcNro INT,
-  SlbNro SMALLINT
 );
 CREATE TABLE IF NOT EXISTS aqt0021 (
   PedNro INT,
@@ -3162,11 +3237,6 @@ CREATE TABLE IF NOT EXISTS T0077 (
   CgaDsc CHAR(100),
   CgaDscPubl CHAR(100),
   PRIMARY KEY (CgaCod)
-);
-CREATE TABLE IF NOT EXISTS Anticada (
-  CarNro VARCHAR(255),
-  CadNro VARCHAR(255),
-  CadDescric VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS TMotivoCancel (
   MtcCod VARCHAR(255) NOT NULL,
@@ -3305,30 +3375,6 @@ CREATE TABLE IF NOT EXISTS Palavra (
   PlrDes CHAR(80),
   PlrNro VARCHAR(255)
 );
-CREATE VIEW IF NOT EXISTS EMT011 AS SELECT * FROM Emt011;
-CREATE VIEW IF NOT EXISTS ABT019 AS SELECT * FROM Abt019;
-CREATE VIEW IF NOT EXISTS CPT005 AS SELECT * FROM cpt005;
-CREATE VIEW IF NOT EXISTS ABT035 AS SELECT * FROM Abt035;
-CREATE VIEW IF NOT EXISTS abt034 AS SELECT * FROM ABT034;
-CREATE VIEW IF NOT EXISTS PET002 AS SELECT * FROM pet002;
-CREATE VIEW IF NOT EXISTS ABT021 AS SELECT * FROM abt021;
-CREATE VIEW IF NOT EXISTS Abt021 AS SELECT * FROM abt021;
-CREATE VIEW IF NOT EXISTS DOCUMENTO AS SELECT * FROM Documento;
-CREATE VIEW IF NOT EXISTS CAMPODOCUMENTO AS SELECT * FROM CampoDocumento;
-CREATE VIEW IF NOT EXISTS DICIONARIOSUBCAMPO AS SELECT * FROM DicionarioSubcampo;
-CREATE VIEW IF NOT EXISTS SubCampoDocumento AS SELECT * FROM SubcampoDocumento;
-CREATE VIEW IF NOT EXISTS EMT012 AS SELECT * FROM Emt012;
-CREATE VIEW IF NOT EXISTS EMT010 AS SELECT * FROM Emt010;
-CREATE VIEW IF NOT EXISTS ABT020 AS SELECT * FROM Abt020;
-CREATE VIEW IF NOT EXISTS CATEGORIAEMPRESTIMO AS SELECT * FROM CategoriaEmprestimo;
-CREATE VIEW IF NOT EXISTS PET005 AS SELECT * FROM pet005;
-CREATE VIEW IF NOT EXISTS PET0031 AS SELECT * FROM pet0031;
-CREATE VIEW IF NOT EXISTS AQT001 AS SELECT * FROM aqt001;
-CREATE VIEW IF NOT EXISTS PET001 AS SELECT * FROM pet001;
-CREATE VIEW IF NOT EXISTS GRT003 AS SELECT * FROM Grt003;
-CREATE VIEW IF NOT EXISTS PET022 AS SELECT * FROM Pet022;
-CREATE VIEW IF NOT EXISTS UNIDADE AS SELECT * FROM Unidade;
-CREATE VIEW IF NOT EXISTS PET016 AS SELECT * FROM pet016;
 
 DELIMITER //
 CREATE FUNCTION IF NOT EXISTS TO_DATE(s VARCHAR(64), f VARCHAR(64)) RETURNS DATETIME DETERMINISTIC
