@@ -1,5 +1,5 @@
 -- Tables and columns the cursors of the built classes use (types from their parameter definitions and
--- result readers). Oracle-style helper functions that MariaDB lacks follow the tables.
+-- result readers; the data layer matches table names without case). Oracle-style functions MariaDB lacks follow.
 
 CREATE TABLE IF NOT EXISTS EMT014 (
   UsnDesAnot LONGTEXT,

@@ -53,11 +53,26 @@ namespace GeneXus.Data.NTier.ADO
         }
 
         internal abstract void Execute(MySqlConnection conn, string sql, List<object> values);
+
+        /// <summary>Runs the statement with the table names spelled as the database has them.</summary>
+        internal void Run(GxDataStore store, string sql, List<object> values)
+        {
+            MySqlConnection conn = store.Open();
+            Execute(conn, SqlText.FixTableNames(sql, store.TableNames()), values);
+            if (Status == -1146)
+            {
+                Status = 0;
+                Execute(conn, SqlText.FixTableNames(sql, store.TableNames(true)), values);
+                if (Status == -1146) throw missing;
+            }
+        }
+        MySqlException missing;
         internal virtual bool ReadNext(IDataStoreHelper helper, int n, object[] buf) { return false; }
         internal virtual void Close() { }
 
         internal void Fail(MySqlException e)
         {
+            if (e.Number == 1146) { missing = e; Status = -1146; return; }
             int st = StatusOf(e);
             if (st < 0) throw e;
             Status = st;
@@ -230,6 +245,34 @@ namespace GeneXus.Data.NTier.ADO
             return cmd;
         }
 
+        /// <summary>Identifiers outside quotes that name a table in another case take the database's spelling.</summary>
+        public static string FixTableNames(string sql, Dictionary<string, string> tables)
+        {
+            var sb = new StringBuilder(sql.Length);
+            int i = 0;
+            while (i < sql.Length)
+            {
+                char c = sql[i];
+                if (c == '\'')
+                {
+                    int j = i + 1;
+                    while (j < sql.Length) { if (sql[j] == '\'') { if (j + 1 < sql.Length && sql[j + 1] == '\'') j += 2; else break; } else j++; }
+                    sb.Append(sql, i, Math.Min(j + 1, sql.Length) - i);
+                    i = j + 1;
+                }
+                else if (char.IsLetter(c) || c == '_')
+                {
+                    int j = i;
+                    while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_')) j++;
+                    string word = sql.Substring(i, j - i);
+                    sb.Append(tables.TryGetValue(word, out string actual) && (i == 0 || sql[i - 1] != '.') ? actual : word);
+                    i = j;
+                }
+                else { sb.Append(c); i++; }
+            }
+            return sb.ToString();
+        }
+
         /// <summary>Placeholders in order of appearance (names; "?" for positional), with the SQL rewritten.</summary>
         public static string Rewrite(string sql, List<string> names)
         {
@@ -364,7 +407,7 @@ namespace GeneXus.Data.NTier
                 values.Add(setter.Values.TryGetValue(idx, out object v) ? v : DBNull.Value);
             }
             var store = (GxDataStore)context.GetDataStore("Default");
-            c.Execute(store.Open(), text, values);
+            c.Run(store, text, values);
             if (c is ForEachCursor)
                 c.ReadNext(helper, cursor, Buf(cursor));
         }

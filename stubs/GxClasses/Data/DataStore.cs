@@ -68,6 +68,34 @@ namespace GeneXus.Data.ADO
 
         public bool IsOpen { get { return conn != null && conn.State == ConnectionState.Open; } }
 
+        static readonly Dictionary<string, Dictionary<string, string>> tableNames = new Dictionary<string, Dictionary<string, string>>();
+
+        /// <summary>
+        /// The database's table names by their upper-case form: the cursors name one table in several spellings,
+        /// and the server may tell case apart in table names. Read once per database (again after refresh).
+        /// </summary>
+        public Dictionary<string, string> TableNames(bool refresh = false)
+        {
+            string key = conn.ConnectionString + "|" + conn.Database;
+            lock (tableNames)
+            {
+                if (!refresh && tableNames.TryGetValue(key, out var map)) return map;
+                map = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT table_name FROM information_schema.tables WHERE table_schema = DATABASE()";
+                    using (var rd = cmd.ExecuteReader())
+                        while (rd.Read())
+                        {
+                            string n = rd.GetString(0);
+                            if (!map.ContainsKey(n)) map[n] = n;
+                        }
+                }
+                tableNames[key] = map;
+                return map;
+            }
+        }
+
         void Run(string sql)
         {
             if (!IsOpen) return;
