@@ -10,7 +10,9 @@ if ! mysqladmin ping --silent 2>/dev/null; then
   (service mariadb start >/dev/null 2>&1) || (mysqld_safe --user=mysql >/dev/null 2>&1 &)
   for i in $(seq 1 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
 fi
+# Rows are written as the data layer writes them (not strict: a column left out takes its type's default).
 mysql -u root <<SQL
+SET GLOBAL sql_mode = 'NO_ENGINE_SUBSTITUTION';
 CREATE DATABASE IF NOT EXISTS \`$db\` CHARACTER SET utf8mb4;
 CREATE USER IF NOT EXISTS '$user'@'localhost' IDENTIFIED BY '$password';
 CREATE USER IF NOT EXISTS '$user'@'127.0.0.1' IDENTIFIED BY '$password';

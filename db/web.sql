@@ -3,7 +3,7 @@
 
 -- Library parameters (one row, ParCod = 1). ParCampo1L is a free field laid out by the parameters screen:
 -- position 6 statistics enabled, position 17 search under maintenance ("S").
-CREATE TABLE IF NOT EXISTS CPT005 (
+CREATE TABLE IF NOT EXISTS cpt005 (
   ParCod SMALLINT NOT NULL PRIMARY KEY,
   ParTipForm CHAR(1) NOT NULL DEFAULT '',
   ParDesEndE VARCHAR(60) NOT NULL DEFAULT '',
@@ -51,7 +51,7 @@ CREATE TABLE IF NOT EXISTS T0017 (
 );
 
 -- Readers.
-CREATE TABLE IF NOT EXISTS EMT011 (
+CREATE TABLE IF NOT EXISTS Emt011 (
   UsbCod CHAR(14) NOT NULL PRIMARY KEY,
   UsbNom VARCHAR(35) NOT NULL DEFAULT ''
 );
