@@ -150,7 +150,15 @@ namespace GeneXus.Application
                 default: return null;
             }
         }
-        public void CloseHtmlHeader() { WriteHtmlTextNl("</head>"); }
+        /// <summary>
+        /// Ends the head. Pages open their body transparent for their script to reveal once drawn; no such script is
+        /// served here, so the head shows the body itself.
+        /// </summary>
+        public void CloseHtmlHeader()
+        {
+            WriteHtmlTextNl("<style type=\"text/css\">body{opacity:1 !important;-moz-opacity:1 !important}</style>");
+            WriteHtmlTextNl("</head>");
+        }
 
         /// <summary>Relative URLs stay as they are: the pages and the static files share the site's root.</summary>
         public string convertURL(string url) { return url ?? ""; }
