@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -17,20 +16,14 @@ namespace Tests
             if (!seeded) { Seed(); seeded = true; }
         }
 
-        /// <summary>Runs SQL on the application's database with the mysql client.</summary>
+        /// <summary>Runs SQL on the application's database (the site's connection, or GX_CONNECTION where set).</summary>
         static void Sql(string sql)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            string cs = Environment.GetEnvironmentVariable("GX_CONNECTION") ?? "Server=localhost;Port=3306;Database=catalog;User ID=catalog;Password=catalog;SslMode=None";
+            using (var connection = new MySqlConnector.MySqlConnection(cs))
             {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
+                connection.Open();
+                using (var command = new MySqlConnector.MySqlCommand(sql, connection)) command.ExecuteNonQuery();
             }
         }
 
