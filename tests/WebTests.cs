@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -53,11 +52,22 @@ namespace Tests
         }
 
         [Fact]
-        public void QuickSearchWithoutExpressionShowsTheScreensMessage()
+        public void QuickSearchChecksTheExpressionAndTheMaintenanceFlag()
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("")));
             Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"[A-Za-z]+Messages\">Informe a express\u00e3o de busca.</span>", html);
+            // Position 17 of the parameters' free field is the "search under maintenance" flag.
+            Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1");
+            try
+            {
+                Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("darwin")));
+                Assert.Contains("CONSULTA EM MANUTEN\u00c7\u00c3O. AGUARDE ...", html);
+            }
+            finally
+            {
+                Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001NN' WHERE ParCod = 1");
+            }
         }
 
         [Fact]
