@@ -15,11 +15,10 @@ namespace Tests
             if (!seeded) { Seed(); seeded = true; }
         }
 
-        /// <summary>Runs SQL on the application's database (the site's connection, or GX_CONNECTION where set).</summary>
+        /// <summary>Runs SQL on the application's database (the program's connection).</summary>
         static void Sql(string sql)
         {
-            string cs = Environment.GetEnvironmentVariable("GX_CONNECTION") ?? "Server=localhost;Port=3306;Database=catalog;User ID=catalog;Password=catalog;SslMode=None";
-            using (var connection = new MySqlConnector.MySqlConnection(cs))
+            using (var connection = new MySqlConnector.MySqlConnection(GeneXus.Data.ADO.GxDataStore.ConnectionString))
             {
                 connection.Open();
                 using (var command = new MySqlConnector.MySqlCommand(sql, connection)) command.ExecuteNonQuery();
@@ -29,8 +28,9 @@ namespace Tests
         /// <summary>The home page's data: parameters (login not required, no maintenance), one material type, one reader.</summary>
         public static void Seed()
         {
-            Sql("DELETE FROM CPT005; INSERT INTO CPT005 (ParCod, ParTipForm, ParDesEndE, ParIndLogi, ParInd3, ParCampo1L, ParQtdAces) " +
-                "VALUES (1, 'F', 'biblioteca@example.org', 'N', 'N', '245abS0100010001NN', 0);" +
+            Sql("INSERT INTO CPT005 (ParCod, ParTipForm, ParDesEndE, ParIndLogi, ParInd3, ParCampo1L, ParQtdAces) " +
+                "VALUES (1, 'F', 'biblioteca@example.org', 'N', 'N', '245abS0100010001NN', 0) ON DUPLICATE KEY UPDATE ParTipForm = 'F', " +
+                "ParDesEndE = 'biblioteca@example.org', ParIndLogi = 'N', ParInd3 = 'N', ParCampo1L = '245abS0100010001NN';" +
                 "DELETE FROM T0001 WHERE TidCod = 'MPA'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('MPA', 'Mapas antigos 7431', 'S');" +
                 "DELETE FROM EMT011 WHERE UsbCod = 'LEIT1'; INSERT INTO EMT011 (UsbCod, UsbNom) VALUES ('LEIT1', 'Ana Reader');");
         }
