@@ -1,17 +1,32 @@
--- What the catalogue home page (CatalogHomePage) and the classes written for it need that schema.sql lacks.
--- Their other tables and columns (cpt005/CPT005, T0001, T0048, T0052, GST017, abt031, T0017, Emt011/EMT011,
--- T0026) are schema.sql's.
+-- The tables and columns the catalogue home page (CatalogHomePage) and the classes written for it read, each
+-- added only where the other db/*.sql files have not made it already.
 
--- pmip076 counts the catalogue's accesses in the library parameters.
+-- Library parameters (one row, ParCod = 1). ParCampo1L is a free field laid out by the parameters screen:
+-- position 6 statistics enabled, position 17 search under maintenance ("S"). pmip076 counts the accesses.
 CREATE TABLE IF NOT EXISTS cpt005 (ParCod SMALLINT NOT NULL PRIMARY KEY);
-ALTER TABLE cpt005 ADD COLUMN IF NOT EXISTS ParQtdAces INT NOT NULL DEFAULT 0;
+ALTER TABLE cpt005 ADD COLUMN IF NOT EXISTS ParTipForm CHAR(1), ADD COLUMN IF NOT EXISTS ParDesEndE VARCHAR(80),
+  ADD COLUMN IF NOT EXISTS ParIndLogi CHAR(1), ADD COLUMN IF NOT EXISTS ParInd3 CHAR(1),
+  ADD COLUMN IF NOT EXISTS ParCampo1L VARCHAR(100), ADD COLUMN IF NOT EXISTS ParQtdAces INT NOT NULL DEFAULT 0;
 
--- CPT005, the name the cursors use, is a view of cpt005: made again so that it shows the new column (where an
--- older load left CPT005 a table, the table gets the columns the page reads).
-SET @kind = (SELECT table_type FROM information_schema.tables WHERE table_schema = DATABASE() AND BINARY table_name = 'CPT005');
-SET @ddl = IF(@kind = 'BASE TABLE',
-  'ALTER TABLE CPT005 ADD COLUMN IF NOT EXISTS ParTipForm CHAR(1), ADD COLUMN IF NOT EXISTS ParDesEndE VARCHAR(80), ADD COLUMN IF NOT EXISTS ParIndLogi CHAR(1), ADD COLUMN IF NOT EXISTS ParInd3 CHAR(1), ADD COLUMN IF NOT EXISTS ParCampo1L VARCHAR(100), ADD COLUMN IF NOT EXISTS ParQtdAces INT NOT NULL DEFAULT 0',
-  'CREATE OR REPLACE VIEW CPT005 AS SELECT * FROM cpt005');
-PREPARE ddl FROM @ddl;
-EXECUTE ddl;
-DEALLOCATE PREPARE ddl;
+-- Material (document) types; holding units and their locations.
+CREATE TABLE IF NOT EXISTS T0001 (TidCod CHAR(3) NOT NULL PRIMARY KEY);
+ALTER TABLE T0001 ADD COLUMN IF NOT EXISTS TidDes VARCHAR(50), ADD COLUMN IF NOT EXISTS TidIndRecu CHAR(1);
+CREATE TABLE IF NOT EXISTS T0048 (UndCod SMALLINT NOT NULL PRIMARY KEY);
+ALTER TABLE T0048 ADD COLUMN IF NOT EXISTS UndNomComp VARCHAR(50);
+CREATE TABLE IF NOT EXISTS T0052 (UndCod SMALLINT NOT NULL, LocCod SMALLINT NOT NULL, PRIMARY KEY (UndCod, LocCod));
+ALTER TABLE T0052 ADD COLUMN IF NOT EXISTS LocNom VARCHAR(45);
+
+-- Settings (CORBACKWEB, ID-VERSAO, LOGOLEITOR, CRT-INFORM) and messages (the information page's CRT-INFORM).
+CREATE TABLE IF NOT EXISTS GST017 (CfgCod CHAR(10) NOT NULL PRIMARY KEY);
+ALTER TABLE GST017 ADD COLUMN IF NOT EXISTS CfgValCont VARCHAR(150);
+CREATE TABLE IF NOT EXISTS abt031 (CarNro SMALLINT NOT NULL PRIMARY KEY);
+ALTER TABLE abt031 ADD COLUMN IF NOT EXISTS CarNom VARCHAR(30);
+
+-- Operators (UsuCodUsua: the reader an operator is linked to), readers, workstation connections (pgsp083:
+-- TrnCampo1L holds the reader code at 1-14 and the date DDMMAA at 15-20).
+CREATE TABLE IF NOT EXISTS T0017 (UsuCod CHAR(6) NOT NULL PRIMARY KEY);
+ALTER TABLE T0017 ADD COLUMN IF NOT EXISTS UsuCodUsua CHAR(14);
+CREATE TABLE IF NOT EXISTS Emt011 (UsbCod VARCHAR(15) NOT NULL PRIMARY KEY);
+ALTER TABLE Emt011 ADD COLUMN IF NOT EXISTS UsbNom CHAR(80);
+CREATE TABLE IF NOT EXISTS T0026 (TrnCod CHAR(16) NOT NULL PRIMARY KEY);
+ALTER TABLE T0026 ADD COLUMN IF NOT EXISTS TrnCampo1L CHAR(20);
