@@ -128,7 +128,7 @@ namespace GeneXus.Programs
                // garnorex011 can set TemErr and Gx_msg through its ref parameters. If it does, both
                // later checks are skipped and its message is the one returned. The document and
                // return numbers it fills are not read again here.
-               new garnorex011(context ).execute( ref  AV16InvNro, ref  AV17UndCod, ref  AV19DocNro, ref  AV20DoeNro, ref  AV21DvoNro, ref  AV22DvoNro, ref  AV18TemErr, ref  Gx_msg) ;
+               new garnorex011(context ).execute(  AV16InvNro,  AV17UndCod, out  AV19DocNro, out  AV20DoeNro, out  AV21DvoNro, out  AV22DvoNro, out  AV18TemErr, out  Gx_msg) ;
             }
             // Duplicate check: a row in ABT034 for this date and item means the item was already
             // entered in this inventory.

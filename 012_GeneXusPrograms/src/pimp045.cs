@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
                   n147UsbNom = false;
                   GXt_char1 = A148UsbNom;
                   GXt_int2 = 35;
-                  new garnorex016(context ).execute( ref  A147UsbNom, ref  GXt_int2, ref  GXt_char1) ;
+                  new garnorex016(context ).execute(  A147UsbNom,  GXt_int2, out  GXt_char1) ;
                   A148UsbNom = GXt_char1;
                   n148UsbNom = false;
                   A149UsbDat = AV22Leitor;

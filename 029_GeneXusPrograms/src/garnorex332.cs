@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         new pmip050(context ).execute(  AV8EtbExpBuscaParm, out  AV9EtbExpBuscaAux) ;
+         new pmip050(context ).execute( ref  AV8EtbExpBuscaParm, ref  AV9EtbExpBuscaAux) ;
          // Uppercase, then pad with 80 spaces and cut to 80 characters, so the phrase always
          // compares as a fixed-width 80-character CHAR value; for example "livro" becomes "LIVRO"
          // followed by 75 spaces, and a 100-character phrase loses its last 20.

@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
                // Conversion upper-cases each phrase, passes it through pmip050, then cuts it to 90
                // characters.
                AV10ValChar = StringUtil.Upper( AV16VetDscComposicao[AV9i-1]);
-               new pmip050(context ).execute(  AV10ValChar, out  AV10ValChar) ;
+               new pmip050(context ).execute( ref  AV10ValChar, ref  AV10ValChar) ;
                AV16VetDscComposicao[AV9i-1] = StringUtil.Substring( AV10ValChar, 1, 90);
                AV9i = (int)(AV9i+1);
             }

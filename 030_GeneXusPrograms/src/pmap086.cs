@@ -18,6 +18,7 @@ using GeneXus.Mail;
 using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class pmap086 : GXProcedure
    {

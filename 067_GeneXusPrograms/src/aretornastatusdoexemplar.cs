@@ -8,6 +8,7 @@ using GeneXus.Data.NTier ;
 using GeneXus.Graphics ;
 using System.Threading;
 using System.Xml.Serialization;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class aretornastatusdoexemplar : GXProcedure
    {

@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Printer;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
 	public class rabr137 : GXProcedure

@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 				// blank description parameter, or 'N' for review-only disables its clause. Rows
 				// come back ordered by AtdValOrde.
 				def= new CursorDef[] {
-					new CursorDef("P014I2", "SELECT AtdIndRote, AtdDesIden, AtdValOrde, AtdCodCamp, AtdNro FROM MAT013 WHERE (AtdCodCamp = :AV8AtdCodCampo or (rtrim(:AV8AtdCodCampo) IS NULL)) AND (:AV21IndTodasAutoridades = 1 or ( AtdValOrde >= :AV19ParmValLetraInicial and AtdValOrde <= :AV22NomeFinal)) AND ((rtrim(:AV28ParmValDescricaoContendo) IS NULL) or AtdDesIden like :lV29ValStringComparacao) AND (( AtdIndRote = 'S' and :AV14IndSomenteParaRevisar = 'S') or :AV14IndSomenteParaRevisar = 'N') ORDER BY AtdValOrde ", false, GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP014I2, 100,GxCacheFrequency.OFF,true,false )
+					new CursorDef("P014I2", "SELECT AtdIndRote, AtdDesIden, AtdValOrde, AtdCodCamp, AtdNro FROM MAT013 WHERE (AtdCodCamp = :AV8AtdCodCampo or (rtrim(:AV8AtdCodCampo) IS NULL)) AND (:AV21IndTodasAutoridades = 1 or ( AtdValOrde >= :AV19ParmValLetraInicial and AtdValOrde <= :AV22NomeFinal)) AND ((rtrim(:AV28ParmValDescricaoContendo) IS NULL) or AtdDesIden like :lV29ValStringComparacao) AND (( AtdIndRote = 'S' and :AV14IndSomenteParaRevisar = 'S') or :AV14IndSomenteParaRevisar = 'N') ORDER BY AtdValOrde ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP014I2, 100,GxCacheFrequency.OFF,true,false )
 				};
 			}
 		}

@@ -1,6 +1,7 @@
 using System;
 using GeneXus;
 using GeneXus.Data;
+using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;

@@ -2,6 +2,7 @@ using System;
 using Oracle.DataAccess.Client;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Data;
 
 
 namespace GeneXus.Programs {

@@ -3,6 +3,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper for two cursors: one page of subfield rows (cursor 0) and a count of all

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using GeneXus.Data;
 
 namespace GeneXus.Programs {
 	/// <summary>
