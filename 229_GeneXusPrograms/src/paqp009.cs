@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
 					// Cleared before garnorex190 so that no earlier value is passed in.
 					AV45AutNro = 0;
 					GXt_int2 = (short)(40);
-					new garnorex016(context ).execute( ref  AV12AutorL, ref  GXt_int2, ref  AV41AutNom) ;
+					new garnorex016(context ).execute(  AV12AutorL,  GXt_int2, out  AV41AutNom) ;
 					new garnorex190(context ).execute( ref  AV41AutNom, ref  AV12AutorL, ref  AV45AutNro, ref  AV44AutNro, ref  AV43IndAch) ;
 					// "N" from garnorex190 means no matching author. A new number comes from garnorex181,
 					// and the author row is inserted with type "P".
@@ -880,7 +880,8 @@ namespace GeneXus.Programs {
 					GXt_char3 = "UPD";
 					// AV74UsuCod, fetched from pgsp025 at the start, is the user recorded on each
 					// history entry.
-					new pgsp054(context ).execute( ref  AV72HstTip, ref  AV25DocNro, ref  AV74UsuCod, ref  GXt_char3, ref  AV71HstCod, ref  AV73VetDes) ;
+					GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV25DocNro), 6, 0));
+					new pgsp054(context ).execute( ref  AV72HstTip, ref  GXt_char1, ref  AV74UsuCod, ref  GXt_char3, ref  AV71HstCod, ref  AV73VetDes[0]) ;
 					pr_default.readNext(16);
 				}
 				pr_default.close(16);

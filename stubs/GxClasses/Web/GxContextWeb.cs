@@ -25,6 +25,11 @@ namespace GeneXus.Application
         void skipLines(long n);
         void AddJavascriptSource(string file, string query);
         void AddJavascriptSource(string file, string query, bool a, bool b);
+        void AddJavascriptSource(string file, string query, bool a);
+        void AddString(string s);
+        void SkipLines(int n);
+        string GetContentType(string fileOrType);
+        string GetLanguageProperty(string property);
         void CloseHtmlHeader();
         string convertURL(string url);
         string BuildHTMLColor(int color);
@@ -46,6 +51,8 @@ namespace GeneXus.Application
         void SetWrapped(bool wrapped);
         bool isWrapped();
         string GetImagePath(string id, string name, string theme);
+        string GetImagePath(string id, string name, string file, string a4, string a5);
+        string GetCssProperty(string property, string value);
         string GetImageSrcSet(string url);
         string PathToRelativeUrl(string path);
         void DoAjaxSetFocus(string control);
@@ -122,6 +129,26 @@ namespace GeneXus.Application
             if (string.IsNullOrEmpty(file) || file.Trim().Length == 0 || _scriptsAdded.Contains(file)) return;
             _scriptsAdded.Add(file);
             WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(convertURL(file.Trim()) + (query ?? "")) + "\"></script>");
+        }
+        public void AddJavascriptSource(string file, string query, bool a) { AddJavascriptSource(file, query, a, true); }
+        public void AddString(string s) { GX_webresponse.AddString(s); }
+        public void SkipLines(int n) { skipLines(n); }
+        /// <summary>The MIME type of a file (by its name or extension), as a download's content type.</summary>
+        public string GetContentType(string fileOrType)
+        {
+            string f = (fileOrType ?? "").Trim();
+            return MimeMapping.GetMimeMapping(f.Contains(".") ? f : "x." + f);
+        }
+        /// <summary>Properties of the current language: its name (caption) and ISO code.</summary>
+        public string GetLanguageProperty(string property)
+        {
+            string lang = GetLanguage();
+            switch ((property ?? "").ToLowerInvariant())
+            {
+                case "caption": return lang;
+                case "code": return lang.StartsWith("Portug") ? "pt" : lang.StartsWith("Span") ? "es" : "en";
+                default: return null;
+            }
         }
         public void CloseHtmlHeader() { WriteHtmlTextNl("</head>"); }
 
@@ -208,6 +235,14 @@ namespace GeneXus.Application
             if (!string.IsNullOrEmpty(name)) return name;
             return "Resources/" + (string.IsNullOrEmpty(theme) ? GetTheme() : theme) + "/" + id + ".png";
         }
+        /// <summary>The form that names a file of its own (a script): that file.</summary>
+        public string GetImagePath(string id, string name, string file, string a4, string a5)
+        {
+            if (!string.IsNullOrEmpty(name)) return name;
+            return string.IsNullOrEmpty(file) ? GetImagePath(id, name, "") : file;
+        }
+        /// <summary>The CSS value of a layout property (Align: left, center, right) as written for the page.</summary>
+        public string GetCssProperty(string property, string value) { return value ?? ""; }
         public void DoAjaxSetFocus(string control) { httpAjaxContext.AddCommand("focus", control); }
         public bool IsLocalStorageSupported() { return false; }
         /// <summary>Keeps the URL of the current page in the session, so a later page can return to it.</summary>
