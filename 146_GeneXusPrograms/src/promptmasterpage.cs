@@ -58,16 +58,13 @@ namespace GeneXus.Programs {
 
       public override void webExecute( )
       {
-         if ( ( initialized == 0 ) )
-         {
-            createObjects();
-            initialize();
-         }
+         createObjects();
+         initialize();
          INITWEB( ) ;
          if ( ! isAjaxCallMode( ) )
          {
             PAPM2( ) ;
-            if ( (GxWebError == 0) && ! isAjaxCallMode( ) )
+            if ( ! isAjaxCallMode( ) )
             {
                context.Gx_err = 0 ;
                WSPM2( ) ;

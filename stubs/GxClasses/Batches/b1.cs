@@ -1,0 +1,69 @@
+namespace GeneXus.Application
+{
+    /// <summary>
+    /// Where the current request came in, for the service descriptions (WSDL) of folders 014 and 044 that
+    /// write their own address: scheme, host, port and the application's path.
+    /// </summary>
+    public partial interface IGxContext
+    {
+        int GetHttpSecure();
+        string GetServerName();
+        int GetServerPort();
+        string GetScriptPath();
+    }
+
+    public partial class GxContext
+    {
+        /// <summary>1 when the request came over https, else 0 (also without a request).</summary>
+        public int GetHttpSecure()
+        {
+            return HttpContext != null && HttpContext.Request.IsSecureConnection ? 1 : 0;
+        }
+
+        /// <summary>The host name the request was sent to; "localhost" without a request.</summary>
+        public string GetServerName()
+        {
+            return HttpContext != null ? HttpContext.Request.Url.Host : "localhost";
+        }
+
+        /// <summary>The port the request was sent to; 0 without a request.</summary>
+        public int GetServerPort()
+        {
+            return HttpContext != null ? HttpContext.Request.Url.Port : 0;
+        }
+
+        /// <summary>The application's virtual path ending in "/", e.g. "/" or "/catalogo/".</summary>
+        public string GetScriptPath()
+        {
+            string path = HttpContext != null ? HttpContext.Request.ApplicationPath : "/";
+            if (string.IsNullOrEmpty(path)) path = "/";
+            return path.EndsWith("/") ? path : path + "/";
+        }
+    }
+}
+
+namespace GeneXus.Procedure
+{
+    /// <summary>
+    /// Members the web procedures of folders 001-170 call that the web-object classes have: reading the
+    /// parameters again from the first, the session cookie's encryption, and moving to another page.
+    /// </summary>
+    public partial class GXWebProcedure
+    {
+        /// <summary>GetNextPar starts again from the first parameter of the request.</summary>
+        public void initpars() { nextPar = 0; }
+
+        public string Encrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Encrypt64(value, key); }
+
+        public string Decrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Decrypt64(value, key); }
+
+        /// <summary>A link to another object of the application, as written (pages are served by name).</summary>
+        public string formatLink(string url) { return url ?? ""; }
+    }
+
+    public partial class GXProcedure
+    {
+        /// <summary>Asks for the browser to go to the page: the location is sent when the request ends.</summary>
+        public void CallWebObject(string url) { context.wjLoc = url ?? ""; }
+    }
+}
