@@ -79,8 +79,30 @@ namespace Tests
                 "DELETE FROM T0048 WHERE UndCod = 97; INSERT INTO T0048 (UndCod, UndCampo1L) VALUES (97, '05071072N');" +
                 "DELETE FROM T0050 WHERE DvoNroTomb = 970201; INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, LocCod) VALUES (970001, 97, 1, 0, 0, 970201, 71);" +
                 "DELETE FROM Abt016 WHERE DocNro = 970001; INSERT INTO Abt016 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb) VALUES (970001, 97, 1, 0, 0, 970201);" +
+                // An authority the prompt of authorities (gx03r0) lists, among those to route (AtdIndRote "S").
+                "DELETE FROM MAT013 WHERE AutNro = 9731; INSERT INTO MAT013 (AutNro, AtdNro, AtdCampo1L, AtdDesIden, AtdCodCamp, AtdIndRote, AtdValOrde, AtdValCamp) " +
+                "VALUES (9731, 9731, '', 'Freyre, Gilberto 7319', '100', 'S', 'FREYRE GILBERTO 7319', '');" +
                 // Configuration: similarity threshold out of range.
                 "DELETE FROM GST017 WHERE CfgCod = 'SEMELHANTE'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('SEMELHANTE', '120');");
+        }
+
+        [Fact]
+        public void AuthorityPromptListsTheStoredAuthoritiesInItsFrame()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("gx03r0.aspx", out html));
+            Assert.Contains("<div class=\"PromptMasterPage\">", html);
+            Assert.Contains("FREYRE GILBERTO 7319", html);
+            Assert.Contains("gx.popup.gxReturn([&#39;9731&#39;])", html);
+        }
+
+        [Fact]
+        public void LoanPaymentServiceDescribesItselfAtTheAddressItWasAskedAt()
+        {
+            string xml;
+            Assert.Equal(200, SiteServer.Fetch("apbaca19.aspx?wsdl", out xml));
+            Assert.Contains("name=\"PBaca19\"", xml);
+            Assert.Contains(SiteServer.Url + "apbaca19.aspx", xml);
         }
 
         [Fact]

@@ -20,16 +20,25 @@ namespace GeneXus.Application
             return HttpContext != null && HttpContext.Request.IsSecureConnection ? 1 : 0;
         }
 
-        /// <summary>The host name the request was sent to; "localhost" without a request.</summary>
+        /// <summary>The host name the request was sent to (its Host header); "localhost" without a request.</summary>
         public string GetServerName()
         {
-            return HttpContext != null ? HttpContext.Request.Url.Host : "localhost";
+            if (HttpContext == null) return "localhost";
+            string host = HttpContext.Request.Headers["Host"];
+            if (string.IsNullOrEmpty(host)) return HttpContext.Request.Url.Host;
+            int colon = host.LastIndexOf(':');
+            return colon > 0 && host.IndexOf(']') < colon ? host.Substring(0, colon) : host;
         }
 
-        /// <summary>The port the request was sent to; 0 without a request.</summary>
+        /// <summary>The port the request was sent to (its Host header, else the connection's); 0 without a request.</summary>
         public int GetServerPort()
         {
-            return HttpContext != null ? HttpContext.Request.Url.Port : 0;
+            if (HttpContext == null) return 0;
+            string host = HttpContext.Request.Headers["Host"];
+            int colon = host == null ? -1 : host.LastIndexOf(':');
+            int port;
+            if (colon > 0 && host.IndexOf(']') < colon && int.TryParse(host.Substring(colon + 1), out port)) return port;
+            return HttpContext.Request.Url.Port;
         }
 
         /// <summary>The application's virtual path ending in "/", e.g. "/" or "/catalogo/".</summary>
