@@ -106,6 +106,18 @@ namespace Tests
         }
 
         [Fact]
+        public void BiometricsOfAReaderAreStoredAndAnEmptyOneIsRefused()
+        {
+            Sql("DELETE FROM EMT014 WHERE UsbCod = '97000009';");
+            string answer;
+            Assert.Equal(200, SiteServer.Fetch("apregistrabiometria.aspx", out answer, "id=97000009&biometria="));
+            Assert.StartsWith("ERRO: Biometria nao definida", answer);
+            Assert.Equal(200, SiteServer.Fetch("apregistrabiometria.aspx", out answer, "id=97000009&biometria=AB12CD"));
+            Assert.Equal("Biometria registrada com sucesso!", answer);
+            Assert.Equal("AB12CD", Scalar("SELECT UsnDesAnot FROM EMT014 WHERE UsbCod = '97000009' AND UsnNroSeq = 3"));
+        }
+
+        [Fact]
         public void DocumentGroupHoldsItsHeadAndTheDocumentsPointingToIt()
         {
             short qtd; int[] docs;

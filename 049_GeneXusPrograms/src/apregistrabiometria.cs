@@ -16,6 +16,7 @@ namespace GeneXus.Programs {
    using GeneXus.WebControls;
    using System.Web;
    using System.Web.UI;
+   using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    public class apregistrabiometria : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
