@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -17,20 +15,14 @@ namespace Tests
             if (!seeded) { Seed(); seeded = true; }
         }
 
-        /// <summary>Runs SQL on the application's database with the mysql client.</summary>
+        /// <summary>Runs SQL on the application's database (the site's connection, or GX_CONNECTION where set).</summary>
         static void Sql(string sql)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            string cs = Environment.GetEnvironmentVariable("GX_CONNECTION") ?? "Server=localhost;Port=3306;Database=catalog;User ID=catalog;Password=catalog;SslMode=None";
+            using (var connection = new MySqlConnector.MySqlConnection(cs))
             {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
+                connection.Open();
+                using (var command = new MySqlConnector.MySqlCommand(sql, connection)) command.ExecuteNonQuery();
             }
         }
 
@@ -60,11 +52,22 @@ namespace Tests
         }
 
         [Fact]
-        public void QuickSearchWithoutExpressionShowsTheScreensMessage()
+        public void QuickSearchChecksTheExpressionAndTheMaintenanceFlag()
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("")));
             Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"[A-Za-z]+Messages\">Informe a express\u00e3o de busca.</span>", html);
+            // Position 17 of the parameters' free field is the "search under maintenance" flag.
+            Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1");
+            try
+            {
+                Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("darwin")));
+                Assert.Contains("CONSULTA EM MANUTEN\u00c7\u00c3O. AGUARDE ...", html);
+            }
+            finally
+            {
+                Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001NN' WHERE ParCod = 1");
+            }
         }
 
         [Fact]
