@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Saves the general data of a document: type, date of entry, whether it is shown to readers,
+	/// Saves the general data of a document (through the cursors of incluiouatualizadocumento__default, folder 303): type, date of entry, whether it is shown to readers,
 	/// knowledge area and subarea and institutional repository. The document is added when its number
 	/// is new, else updated.
 	/// </summary>
@@ -33,7 +33,7 @@ namespace GeneXus.Programs
 		{
 		}
 
-		public void execute( int aP0_DocNro ,
+		public void execute( int aP0_ParmNroDocumento ,
 					  string aP1_TidCod ,
 					  DateTime aP2_DocDatInsercao ,
 					  string aP3_DocIndDivulgar ,
@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 					  short aP5_SacNro ,
 					  int aP6_RpiNroSequencia )
 		{
-			this.AV8DocNro = aP0_DocNro;
+			this.AV8ParmNroDocumento = aP0_ParmNroDocumento;
 			this.AV9TidCod = aP1_TidCod;
 			this.AV10DocDatInsercao = aP2_DocDatInsercao;
 			this.AV11DocIndDivulgar = aP3_DocIndDivulgar;
@@ -54,22 +54,25 @@ namespace GeneXus.Programs
 
 		void executePrivate( )
 		{
-			/* Using cursor P00CE2 */
-			pr_default.execute(0, new Object[] {AV8DocNro});
-			AV15Existe = (pr_default.getStatus(0) != 101);
-			pr_default.close(0);
-			if ( AV15Existe )
+			/* Using cursor P01P02 */
+			pr_default.execute(0, new Object[] {AV8ParmNroDocumento});
+			if ( (pr_default.getStatus(0) != 101) )
 			{
-				/* Using cursor P00CE3 */
-				pr_default.execute(1, new Object[] {AV9TidCod, AV10DocDatInsercao, AV11DocIndDivulgar, AV12AcoNro, AV13SacNro, AV14RpiNroSequencia, AV8DocNro});
+				// The author, congress and indicator columns keep what the document already holds.
+				A11DocNomAuto = P01P02_A11DocNomAuto[0];
+				A508DocNomCong = P01P02_A508DocNomCong[0];
+				A506DocInd1 = P01P02_A506DocInd1[0];
+				/* Using cursor P01P03 */
+				pr_default.execute(1, new Object[] {AV10DocDatInsercao, AV9TidCod, AV11DocIndDivulgar, (AV12AcoNro==0), AV12AcoNro, (AV13SacNro==0), AV13SacNro, A11DocNomAuto, A508DocNomCong, A506DocInd1, (AV14RpiNroSequencia==0), AV14RpiNroSequencia, AV8ParmNroDocumento});
 				pr_default.close(1);
 			}
 			else
 			{
-				/* Using cursor P00CE4 */
-				pr_default.execute(2, new Object[] {AV8DocNro, AV9TidCod, AV10DocDatInsercao, AV11DocIndDivulgar, AV12AcoNro, AV13SacNro, AV14RpiNroSequencia});
+				/* Using cursor P01P04 */
+				pr_default.execute(2, new Object[] {AV8ParmNroDocumento, AV9TidCod, "", true, 0, AV10DocDatInsercao, (AV12AcoNro==0), AV12AcoNro, (AV13SacNro==0), AV13SacNro, "N", " ", AV11DocIndDivulgar, (AV14RpiNroSequencia==0), AV14RpiNroSequencia});
 				pr_default.close(2);
 			}
+			pr_default.close(0);
 			dsDefault.SmartCacheProvider.SetUpdated("T0008") ;
 			context.CommitDataStores("incluiouatualizadocumento",pr_default);
 			cleanup();
@@ -91,31 +94,60 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			AV15Existe = false;
-			P00CE2_A5DocNro = new int[1];
+			A11DocNomAuto = "";
+			A508DocNomCong = "";
+			A506DocInd1 = "";
+			P01P02_A5DocNro = new int[1] ;
+			P01P02_A10DocDatInse = new DateTime[] {DateTime.MinValue} ;
+			P01P02_A1TidCod = new string[] {""} ;
+			P01P02_A1249DocIndDivu = new string[] {""} ;
+			P01P02_A24AcoNro = new short[1] ;
+			P01P02_n24AcoNro = new bool[] {false} ;
+			P01P02_A25SacNro = new short[1] ;
+			P01P02_n25SacNro = new bool[] {false} ;
+			P01P02_A11DocNomAuto = new string[] {""} ;
+			P01P02_A508DocNomCong = new string[] {""} ;
+			P01P02_A506DocInd1 = new string[] {""} ;
+			P01P02_A1261RpiNroSequ = new int[1] ;
+			P01P02_n1261RpiNroSequ = new bool[] {false} ;
 			pr_default = new DataStoreProvider(context, new GeneXus.Programs.incluiouatualizadocumento__default(),
 				new Object[][] {
 					new Object[] {
-					P00CE2_A5DocNro
-					},
-					new Object[] {
-					},
-					new Object[] {
+					P01P02_A5DocNro, P01P02_A10DocDatInse, P01P02_A1TidCod, P01P02_A1249DocIndDivu, P01P02_A24AcoNro, P01P02_n24AcoNro, P01P02_A25SacNro, P01P02_n25SacNro, P01P02_A11DocNomAuto, P01P02_A508DocNomCong,
+					P01P02_A506DocInd1, P01P02_A1261RpiNroSequ, P01P02_n1261RpiNroSequ
+					}
+					, new Object[] {
+					}
+					, new Object[] {
 					}
 				}
 			);
 			context.Gx_err = 0;
 		}
 
-		private int AV8DocNro ;
+		private int AV8ParmNroDocumento ;
 		private string AV9TidCod ;
 		private DateTime AV10DocDatInsercao ;
 		private string AV11DocIndDivulgar ;
 		private short AV12AcoNro ;
 		private short AV13SacNro ;
 		private int AV14RpiNroSequencia ;
-		private bool AV15Existe ;
-		private int[] P00CE2_A5DocNro ;
+		private string A11DocNomAuto ;
+		private string A508DocNomCong ;
+		private string A506DocInd1 ;
+		private int[] P01P02_A5DocNro ;
+		private DateTime[] P01P02_A10DocDatInse ;
+		private string[] P01P02_A1TidCod ;
+		private string[] P01P02_A1249DocIndDivu ;
+		private short[] P01P02_A24AcoNro ;
+		private bool[] P01P02_n24AcoNro ;
+		private short[] P01P02_A25SacNro ;
+		private bool[] P01P02_n25SacNro ;
+		private string[] P01P02_A11DocNomAuto ;
+		private string[] P01P02_A508DocNomCong ;
+		private string[] P01P02_A506DocInd1 ;
+		private int[] P01P02_A1261RpiNroSequ ;
+		private bool[] P01P02_n1261RpiNroSequ ;
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
 	}
