@@ -8,7 +8,7 @@ namespace Tests
 {
     /// <summary>
     /// The procedures written for folders 171 to 195, called as the screens call them, on MariaDB ('catalog').
-    /// The set-up loads db/web.sql and db/batch2.sql (their tables) and stores the rows each test reads.
+    /// The set-up loads db/batch2.sql (the columns these procedures add) over db/schema.sql, and each test stores the rows it reads.
     /// </summary>
     public class Batch2Tests
     {
@@ -18,7 +18,7 @@ namespace Tests
         {
             if (loaded) return;
             string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db"));
-            Sql(File.ReadAllText(Path.Combine(db, "web.sql")) + File.ReadAllText(Path.Combine(db, "batch2.sql")));
+            Sql(File.ReadAllText(Path.Combine(db, "batch2.sql")));
             loaded = true;
         }
 
@@ -253,11 +253,11 @@ namespace Tests
         [Fact]
         public void AuthorityFieldsAndDeletion()
         {
-            Sql("DELETE FROM MAT013 WHERE AtdNro = 917; DELETE FROM MAT014 WHERE AtdNro = 917; DELETE FROM MAT015 WHERE AtdNro = 917;" +
+            Sql("DELETE FROM MAT013 WHERE AtdNro = 917 OR AutNro = 917; DELETE FROM MAT014 WHERE AtdNro = 917; DELETE FROM MAT015 WHERE AtdNro = 917;" +
                 "DELETE FROM MAT012 WHERE DocNro = 917040;" +
-                "INSERT INTO MAT013 (AtdNro) VALUES (917);" +
+                "INSERT INTO MAT013 (AtdNro, AutNro) VALUES (917, 917);" +
                 "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS) VALUES (917, 4, 1, 1, 1), (917, 4, 1, 2, 1);" +
-                "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdTipEnti, ScdCodEnti) VALUES (917040, 0, 0, 9, 1, 1, 'AT', '917');");
+                "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (917040, 0, 0, 9, 1, 1, 1, 1, 'AT', '917');");
             string op = "INS", indicators = "1 ";
             int atd = 917;
             short seq = 4, rep = 1, subfields;

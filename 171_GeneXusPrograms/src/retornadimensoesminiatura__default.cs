@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 
           };
           def= new CursorDef[] {
-              new CursorDef("P00B42", "SELECT ParValAltu, ParValLarg, ParCod FROM CPT005 WHERE ParCod = 1 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B42,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("P00B42", "SELECT ParValAltu, ParValLarg, ParCod FROM cpt005 WHERE ParCod = 1 ORDER BY ParCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B42,1, GxCacheFrequency.OFF ,false,true )
           };
        }
     }

@@ -28,7 +28,7 @@ namespace GeneXus.Programs
           new Object[] {"AV1UsbCod",GXType.Char,14,0}
           };
           def= new CursorDef[] {
-              new CursorDef("P00B12", "SELECT UsbNom, UsbCod FROM EMT011 WHERE UsbCod = :AV1UsbCod ORDER BY UsbCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B12,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("P00B12", "SELECT UsbNom, UsbCod FROM Emt011 WHERE UsbCod = :AV1UsbCod ORDER BY UsbCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B12,1, GxCacheFrequency.OFF ,false,true )
           };
        }
     }

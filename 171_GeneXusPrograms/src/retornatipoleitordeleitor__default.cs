@@ -28,7 +28,7 @@ namespace GeneXus.Programs
           new Object[] {"AV8UsbCod",GXType.Char,14,0}
           };
           def= new CursorDef[] {
-              new CursorDef("P00B32", "SELECT TiuCod, UsbCod FROM EMT011 WHERE UsbCod = :AV8UsbCod ORDER BY UsbCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B32,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("P00B32", "SELECT TiuCod, UsbCod FROM Emt011 WHERE UsbCod = :AV8UsbCod ORDER BY UsbCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00B32,1, GxCacheFrequency.OFF ,false,true )
           };
        }
     }
