@@ -147,7 +147,7 @@ namespace GeneXus.Programs
          // The reader's name is fetched through the GXt_char1 temporary. It is then split into
          // AV14PrimeiroNome and AV20UltimoNome for FirstName and LastName.
          GXt_char1 = AV21UsbNom;
-         new garnorex054(context ).execute(  AV24ParmCodLeitor, out  GXt_char1) ;
+         new garnorex054(context ).execute( ref  AV24ParmCodLeitor, ref  GXt_char1) ;
          AV21UsbNom = GXt_char1;
          new retornaprimeirapalavramaisrestodestring(context ).execute(  AV21UsbNom, out  AV14PrimeiroNome, out  AV20UltimoNome) ;
          new retornaemailleitor(context ).execute(  AV24ParmCodLeitor, out  AV9Email) ;
