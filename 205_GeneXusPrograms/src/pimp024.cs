@@ -12,6 +12,7 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 public class pimp024 : GXProcedure
 {

@@ -11,6 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class talvinor067 : GXDataArea, IRequiresSessionState
    {

@@ -6,6 +6,7 @@ using GeneXus.Application;
 using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs

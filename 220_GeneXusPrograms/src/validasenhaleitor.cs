@@ -7,8 +7,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks a patron's password. When the patron has a password recorded (kept as an MD5 digest), the typed one is digested
-   /// the same way (unless the caller says it already is) and must match. A patron with no password yet signs in with the date
+   /// Checks a patron's password. When the patron has a password recorded (kept as an MD5 digest in hexadecimal, as the
+   /// project's MD5 library writes it), the typed one is digested the same way (unless the caller says it already is) and must
+   /// match, letter case aside. A patron with no password yet signs in with the date
    /// of birth, ddmmaaaa (slashes allowed). TemErro is "N" only on a match.
    /// </summary>
    public class validasenhaleitor : GXProcedure
@@ -59,9 +60,13 @@ namespace GeneXus.Programs {
             AV16SenhaInformada = AV9ValSenha;
             if ( StringUtil.StrCmp(AV10IndSenhaJaCriptografada, "S") != 0 )
             {
-               new retornacriptografiamd5(context ).execute(  AV9ValSenha, out  AV16SenhaInformada) ;
+               AV16SenhaInformada = "";
+               foreach ( byte b in System.Security.Cryptography.MD5.Create().ComputeHash( System.Text.Encoding.ASCII.GetBytes( StringUtil.Trim( AV9ValSenha))) )
+               {
+                  AV16SenhaInformada += b.ToString("X2");
+               }
             }
-            if ( StringUtil.StrCmp(StringUtil.Trim( AV14SenhaGravada), StringUtil.Trim( AV16SenhaInformada)) == 0 )
+            if ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( AV14SenhaGravada)), StringUtil.Upper( StringUtil.Trim( AV16SenhaInformada))) == 0 )
             {
                AV11TemErro = "N";
                AV12Mensagem = "";

@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using ADO = GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
