@@ -119,6 +119,23 @@ namespace Tests
             Assert.Equal(92, unit);
         }
 
+        /// <summary>The unit chosen on the operator units screen is the one read back as the operator's working unit,
+        /// and choosing another moves it.</summary>
+        [Fact]
+        public void ChosenUnitBecomesTheOperatorsWorkingUnit()
+        {
+            var context = new GxContext();
+            string op = "B4OP01";
+            short chosen = 92, unit;
+            new pgsp050(context).execute(ref op, ref chosen);
+            new pmip063(context).execute(ref op, out unit);
+            Assert.Equal(92, unit);
+            chosen = 91;
+            new pgsp050(context).execute(ref op, ref chosen);
+            new pmip063(context).execute(ref op, out unit);
+            Assert.Equal(91, unit);
+        }
+
         /// <summary>The monthly loan statistics by loan type count the copies lent in the period and unit, by month
         /// and kind of loan.</summary>
         [Fact]
