@@ -62,7 +62,16 @@ namespace Tests
                 "DELETE FROM Abt019 WHERE EptNroSequ BETWEEN 9940001 AND 9940009; DELETE FROM Emt012 WHERE EptNroSequ BETWEEN 9940001 AND 9940009;" +
                 "INSERT INTO Emt012 (EptNroSequ, UsbCod, EptDatReti) VALUES (9940001, 'B4L1', '2031-03-02 10:00:00'), (9940002, 'B4L1', '2031-03-20 11:00:00'), (9940003, 'B4L1', '2031-05-02 10:00:00');" +
                 "INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiTipEmpr, EpiIndDevo) VALUES " +
-                "(9940001, 7001, 994001, 94, 1, 1, 0, 'N', 'S'), (9940001, 7002, 994001, 94, 1, 2, 0, 'R', 'S'), (9940002, 7003, 994002, 94, 1, 1, 0, 'N', 'N'), (9940003, 7001, 994001, 94, 1, 1, 0, 'N', 'N');");
+                "(9940001, 7001, 994001, 94, 1, 1, 0, 'N', 'S'), (9940001, 7002, 994001, 94, 1, 2, 0, 'R', 'S'), (9940002, 7003, 994002, 94, 1, 1, 0, 'N', 'N'), (9940003, 7001, 994001, 94, 1, 1, 0, 'N', 'N');" +
+                "INSERT IGNORE INTO cpt005 (ParCod, ParInd3) VALUES (1, 'N');" +
+                "DELETE FROM MAT013 WHERE AtdNro IN (9401, 9402); INSERT INTO MAT013 (AutNro, AtdNro, AtdDesIden, AtdCodCamp, AtdValOrde) VALUES " +
+                "(9401, 9401, 'Biologia B4', '150', 'BIOLOGIA B4'), (9402, 9402, 'Zoologia B4', '150', 'ZOOLOGIA B4');" +
+                "DELETE FROM MAT015 WHERE AtdNro IN (9401, 9402); INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS, SatValSubc) VALUES (9401, 94, 1, 1, 1, '9402');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'AUT' AND DicNroSequ = 94; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisTipEnti) VALUES ('AUT', 94, 1, 'a', 'AT');" +
+                "DELETE FROM MAT011 WHERE DocNro = 994001; INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC) VALUES (994001, 1, 1, 245, 1), (994001, 1, 2, 245, 1);" +
+                "DELETE FROM MAT012 WHERE DocNro = 994001; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES " +
+                "(994001, 1, 1, 245, 1, 1, 1, 1, 'NU', '99400001'), (994001, 1, 2, 245, 1, 1, 1, 1, 'NU', '99400002');" +
+                "DELETE FROM MAT005 WHERE CvdNro IN (99400001, 99400002); INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES (99400001, 'Artigo sobre corais B4'), (99400002, 'Artigo sobre algas B4');");
         }
 
         [Fact]
@@ -82,6 +91,34 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("hlcentc.aspx", out html));
             Assert.Contains("Centro Norte 8813", html);
             Assert.Contains("Centro Sul 8814", html);
+        }
+
+        /// <summary>An authority's page, in the catalogue frame, shows the term and its broader term: the authority
+        /// whose subfield of entity type AT points to it.</summary>
+        [Fact]
+        public void AuthorityPageShowsTheTermAndItsBroaderTermInTheCatalogueFrame()
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoiduser", "04B4L1", "/", "localhost"));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("jalladex.aspx?9402", out html, null, cookies));
+            Assert.Contains("TABLE1_MPAGE", html);
+            Assert.Contains("Zoologia B4", html);
+            Assert.Contains("Biologia B4", html);
+            Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(html, "</body>").Count);
+        }
+
+        /// <summary>The articles of a document item are listed with their titles; deleting without naming an
+        /// article of the list keeps them and says so.</summary>
+        [Fact(Skip = "hlartigo's master page zenretia001 is batch 1's to write")]
+        public void ArticleListShowsTheTitlesOfTheItemsArticles()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hlartigo.aspx?994001,94,1,1", out html));
+            Assert.Contains("Artigo sobre corais B4", html);
+            Assert.Contains("Artigo sobre algas B4", html);
+            Assert.Equal(200, SiteServer.Fetch("hlartigo.aspx?994001,94,1,1", out html, "_EventName=" + Uri.EscapeDataString("E'APAGAR ARTIGO'.") + "&vNROARTIGOAPAGAR=7"));
+            Assert.Contains("Artigo n\u00e3o informado ou n\u00e3o existente na lista", html);
         }
 
         static System.Net.CookieContainer Operator()

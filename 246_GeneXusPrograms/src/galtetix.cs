@@ -88,9 +88,8 @@ namespace GeneXus.Programs {
             }
             if ( ! GxWebStd.gx_redirect( context) )
             {
+               /* The content pages close the form, the body and the page themselves. */
                getDataAreaObject().RenderHtmlCloseForm();
-               context.WriteHtmlTextNl( "</body>") ;
-               context.WriteHtmlTextNl( "</html>") ;
             }
          }
       }
