@@ -107,6 +107,7 @@ namespace GeneXus.WebControls
                 case "edit": name = Text(P(p, 0)); value = Text(P(p, 2)).Length > 0 ? Text(P(p, 2)) : Text(P(p, 1)); break;
                 case "checkbox": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "radio": case "combobox": name = Text(P(p, 1)); value = Text(P(p, 2)); break;
+                case "blob": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "bitmap": name = Text(P(p, 0)); value = Text(P(p, 1)).Length > 0 ? Text(P(p, 1)) : Text(P(p, 2)); break;
             }
             if (name != null) values.Add(new KeyValuePair<string, string>(name, value));
@@ -130,14 +131,17 @@ namespace GeneXus.WebControls
                     for (int i = 1; list != null && i <= list.ItemCount; i++)
                     {
                         if (type == "radio")
-                            sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " checked=\"checked\"" : "") + "/>" + GxWebStd.Html(list.getItemText(i)));
+                            sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " checked=\"checked\"" : "") + "/>" + GxWebStd.Html(list.getItemText(i).TrimEnd()));
                         else
-                            sb.Append("<option value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">" + GxWebStd.Html(list.getItemText(i)) + "</option>");
+                            sb.Append("<option value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">" + GxWebStd.Html(list.getItemText(i).TrimEnd()) + "</option>");
                     }
                     html = sb.Append(type == "radio" ? "</span>" : "</select>").ToString();
                     break;
                 case "bitmap":
                     html = value.Length > 0 ? "<img id=\"" + A(name) + "\" src=\"" + A(context.convertURL(value)) + "\"/>" : "";
+                    break;
+                case "blob":
+                    html = Text(P(p, 2)).Length > 0 ? "<a id=\"" + A(name) + "\" href=\"" + A(P(p, 2)) + "\">" + GxWebStd.Html(value) + "</a>" : "";
                     break;
                 case "label":
                     html = "<span id=\"" + A(P(p, 0)) + "\">" + Text(P(p, 4)).Replace("<", "&lt;") + "</span>";
