@@ -185,7 +185,7 @@ namespace Tests
         {
             Sql("DELETE FROM T0008 WHERE DocNro = 950031; DELETE FROM T0060 WHERE DocNro = 950031;" +
                 "INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (950031, 'Revista Vale');" +
-                "INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroTomo, DitNroEdic, DitValExte, DitAnoEdic) VALUES (950031, 4, '3', '', '12', 'jan./mar.', '2020');");
+                "INSERT INTO T0060 (DocNro, DexNroItem, DvoNroVolu, DitNroVolu, DitNroTomo, DitNroEdic, DitValExte, DitAnoEdic) VALUES (950031, 4, 4, '3', '', '12', 'jan./mar.', '2020');");
             int doc = 950031, vol = 4;
             short art = 0;
             string text = "";
