@@ -1243,9 +1243,9 @@ namespace GeneXus.Programs {
          AV38DescricaoParaFiltro = StringUtil.Concat( "%", AV38DescricaoParaFiltro, "");
          GXt_char13 = AV38DescricaoParaFiltro;
          GXt_int14 = 50;
-         // garnorex016 is called with by-ref arguments and a length of 50. The filter is taken back
+         // garnorex016 takes the text and a length of 50. The filter is taken back
          // from the third argument, as is done for each row below.
-         new garnorex016(context ).execute( ref  AV38DescricaoParaFiltro, ref  GXt_int14, ref  GXt_char13) ;
+         new garnorex016(context ).execute(  AV38DescricaoParaFiltro,  GXt_int14, out  GXt_char13) ;
          AV38DescricaoParaFiltro = GXt_char13;
          /* Using cursor H001F2 */
          pr_default.execute(0);
@@ -1300,14 +1300,14 @@ namespace GeneXus.Programs {
             // filter.
             GXt_char13 = AV35TidDes;
             GXt_int14 = 50;
-            new garnorex016(context ).execute( ref  A868TidDes, ref  GXt_int14, ref  GXt_char13) ;
+            new garnorex016(context ).execute(  A868TidDes,  GXt_int14, out  GXt_char13) ;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A868TidDes", A868TidDes);
             AV35TidDes = GXt_char13;
             // AV20TidCod is overwritten on every row read here, so after a load it holds the last
             // row's code and not the value passed in.
             GXt_char13 = AV20TidCod;
             GXt_int14 = 3;
-            new garnorex016(context ).execute( ref  A863TidCod, ref  GXt_int14, ref  GXt_char13) ;
+            new garnorex016(context ).execute(  A863TidCod,  GXt_int14, out  GXt_char13) ;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A863TidCod", A863TidCod);
             AV20TidCod = GXt_char13;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV20TidCod", AV20TidCod);

@@ -28,12 +28,12 @@ namespace GeneXus.Programs {
          GXt_int9 = 35;
          // AV5UsbNomI is passed with length 35, which matches the 35-character name field, and the
          // result lands in AV17UsbNom. The input field itself is left unchanged.
-         new garnorex016(context ).execute( ref  AV5UsbNomI, ref  GXt_int9, ref  AV17UsbNom) ;
+         new garnorex016(context ).execute(  AV5UsbNomI,  GXt_int9, out  AV17UsbNom) ;
          GXt_int10 = 30;
          // The contained-text filter goes through the same routine with length 30 and is written
          // back into itself. It must run before the "*" strip below, so that a lone "*" ends up as
          // empty.
-         new garnorex016(context ).execute( ref  AV10NomCon, ref  GXt_int10, ref  AV10NomCon) ;
+         new garnorex016(context ).execute(  AV10NomCon,  GXt_int10, out  AV10NomCon) ;
          // Any "*" is removed from the contained-text filter, so "*" alone means no contained-text
          // condition.
          AV10NomCon = StringUtil.StringReplace( AV10NomCon, "*", "");

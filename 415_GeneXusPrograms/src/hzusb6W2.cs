@@ -464,7 +464,7 @@ namespace GeneXus.Programs {
          gx_hidden_field( "GXH__NOMCONT", StringUtil.RTrim( AV10NomCon));
          // NToC with 13 digits and 0 decimals formats the tax number with no separators, and LTrim
          // drops the padding. For example, 12345678901 becomes "12345678901".
-         gx_hidden_field( "GXH__USBNROCPF", StringUtil.LTrim( StringUtil.NToC( AV27UsbNro, 13, 0, ",", "")));
+         gx_hidden_field( "GXH__USBNROCPF", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV27UsbNro), 13, 0, ",", "")));
          gx_hidden_field( "GXH__TIUCODSELE", StringUtil.RTrim( AV14TiuCod));
          gx_hidden_field( "GXH__INDATIVO", StringUtil.RTrim( AV20IndAti));
          // The unit code is a short widened to decimal and formatted to 3 digits.
