@@ -68,6 +68,9 @@ namespace GeneXus.Procedure
 
         /// <summary>A link to another object of the application, as written (pages are served by name).</summary>
         public string formatLink(string url) { return url ?? ""; }
+
+        /// <summary>A value put in a link's parameters, URL-encoded.</summary>
+        public string UrlEncode(string s) { return System.Web.HttpUtility.UrlEncode(s ?? ""); }
     }
 
     public partial class GXProcedure
