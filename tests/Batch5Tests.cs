@@ -208,21 +208,21 @@ namespace Tests
         [Fact]
         public void SearchFlagsComeFromTheParametersFreeField()
         {
-            Sql("INSERT IGNORE INTO CPT005 (ParCod) VALUES (1);");
-            string saved = Scalar("SELECT COALESCE(ParCampo1L, '') FROM CPT005 WHERE ParCod = 1");
+            Sql("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1);");
+            string saved = Scalar("SELECT COALESCE(ParCampo1L, '') FROM cpt005 WHERE ParCod = 1");
             try
             {
-                Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1;");
+                Sql("UPDATE cpt005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1;");
                 string stat = "", open = "";
                 new pgsp045().execute(ref stat, ref open);
                 Assert.Equal(("S", "N"), (stat, open));
-                Sql("UPDATE CPT005 SET ParCampo1L = '245ab' WHERE ParCod = 1;");
+                Sql("UPDATE cpt005 SET ParCampo1L = '245ab' WHERE ParCod = 1;");
                 new pgsp045().execute(ref stat, ref open);
                 Assert.Equal(("N", "S"), (stat, open));
             }
             finally
             {
-                Sql("UPDATE CPT005 SET ParCampo1L = '" + saved.Replace("'", "''") + "' WHERE ParCod = 1;");
+                Sql("UPDATE cpt005 SET ParCampo1L = '" + saved.Replace("'", "''") + "' WHERE ParCod = 1;");
             }
         }
 

@@ -238,8 +238,8 @@ namespace Tests
         [Fact]
         public void CardReportWritesTheStoredReaderToThePdf()
         {
-            Sql("DELETE FROM EMT011 WHERE UsbCod IN ('TSTEXTRA01', 'TSTEXTRA02')");
-            Sql("INSERT INTO EMT011 (UsbCod, UsbNom, UsbDatCada, UsbTurma) VALUES ('TSTEXTRA01', 'MARIA EXTRA TESTE', '2024-03-05', 'TURMA X9')");
+            Sql("DELETE FROM Emt011 WHERE UsbCod IN ('TSTEXTRA01', 'TSTEXTRA02')");
+            Sql("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDatCada, UsbTurma) VALUES ('TSTEXTRA01', 'MARIA EXTRA TESTE', '2024-03-05', 'TURMA X9')");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "card-" + Guid.NewGuid().ToString("N") + ".pdf");
             var context = new GxContext();
             var report = new GxReportBuilderDll("");
@@ -263,7 +263,7 @@ namespace Tests
             Assert.Contains("(TURMA X9) Tj", text);
             Assert.Contains("(05/03/2024) Tj", text);
             Assert.Contains("/Count 1", text);
-            Sql("DELETE FROM EMT011 WHERE UsbCod = 'TSTEXTRA01'");
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'TSTEXTRA01'");
         }
 
         static string[] NoAttachments() { var a = new string[120]; for (int i = 0; i < a.Length; i++) a[i] = ""; return a; }

@@ -28,11 +28,11 @@ namespace Tests
         /// <summary>The home page's data: parameters (login not required, no maintenance), one material type, one reader.</summary>
         public static void Seed()
         {
-            Sql("INSERT INTO CPT005 (ParCod, ParTipForm, ParDesEndE, ParIndLogi, ParInd3, ParCampo1L, ParQtdAces) " +
+            Sql("INSERT INTO cpt005 (ParCod, ParTipForm, ParDesEndE, ParIndLogi, ParInd3, ParCampo1L, ParQtdAces) " +
                 "VALUES (1, 'F', 'biblioteca@example.org', 'N', 'N', '245abS0100010001NN', 0) ON DUPLICATE KEY UPDATE ParTipForm = 'F', " +
                 "ParDesEndE = 'biblioteca@example.org', ParIndLogi = 'N', ParInd3 = 'N', ParCampo1L = '245abS0100010001NN';" +
                 "DELETE FROM T0001 WHERE TidCod = 'MPA'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('MPA', 'Mapas antigos 7431', 'S');" +
-                "DELETE FROM EMT011 WHERE UsbCod = 'LEIT1'; INSERT INTO EMT011 (UsbCod, UsbNom) VALUES ('LEIT1', 'Ana Reader');");
+                "DELETE FROM Emt011 WHERE UsbCod = 'LEIT1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('LEIT1', 'Ana Reader');");
         }
 
         static string Form(string expression)
@@ -58,7 +58,7 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("")));
             Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"[A-Za-z]+Messages\">Informe a express\u00e3o de busca.</span>", html);
             // Position 17 of the parameters' free field is the "search under maintenance" flag.
-            Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1");
+            Sql("UPDATE cpt005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1");
             try
             {
                 Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("darwin")));
@@ -66,7 +66,7 @@ namespace Tests
             }
             finally
             {
-                Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001NN' WHERE ParCod = 1");
+                Sql("UPDATE cpt005 SET ParCampo1L = '245abS0100010001NN' WHERE ParCod = 1");
             }
         }
 
