@@ -3,7 +3,7 @@
 
 CREATE TABLE IF NOT EXISTS EMT014 (
   UsnDesAnot LONGTEXT,
-  UsnNroSeq SMALLINT NOT NULL,
+  UsnNroSeq INT NOT NULL,
   UsbCod CHAR(16) NOT NULL,
   UsnValRecu CHAR(50),
   PRIMARY KEY (UsbCod, UsnNroSeq)
@@ -56,7 +56,15 @@ CREATE TABLE IF NOT EXISTS Emt011 (
   UsbNomMae CHAR(45),
   UsbNomConj CHAR(45),
   UsbNroUnid INT,
+  AV58LtrNroSele INT,
+  AV90SltNroSele INT,
+  AV8TiuCodSele CHAR(1),
+  AV16TipAbrangencia CHAR(5),
+  AV37UsbNroCPF INT,
+  AV30UndCodSele INT,
+  AV15IndAtivo CHAR(1),
   USBCODUNIDDEPTO VARCHAR(255),
+  AV112LtrNr INT,
   PRIMARY KEY (UsbCod)
 );
 CREATE TABLE IF NOT EXISTS Abt019 (
@@ -76,6 +84,7 @@ CREATE TABLE IF NOT EXISTS Abt019 (
   EpiTipPraz VARCHAR(1),
   EpiTipEmpr VARCHAR(1),
   EpiCodUnid INT,
+  AV18ParmCodUnidade INT,
   DvoNroTomb SMALLINT,
   TmbSitCod INT,
   TmbNumAVov1 INT,
@@ -92,7 +101,7 @@ CREATE TABLE IF NOT EXISTS T0026 (
   PRIMARY KEY (TrnCod)
 );
 CREATE TABLE IF NOT EXISTS cpt005 (
-  ParCod SMALLINT NOT NULL,
+  ParCod INT NOT NULL,
   ParInd3 CHAR(1),
   ParIndNume CHAR(1),
   ParNroEtbS INT,
@@ -139,11 +148,12 @@ CREATE TABLE IF NOT EXISTS Abt035 (
   CrcValBaix DECIMAL(10,2),
   CrcValRece DECIMAL(10,2),
   CrcIndInte VARCHAR(1),
-  CrcCodUnid SMALLINT,
+  CrcCodUnid INT,
   CrcDatEmis DATETIME,
   UsbCod VARCHAR(100),
   CrcTipRece SMALLINT,
   CrcDthInte DATETIME,
+  AV11IndicadorIncluirJaEnviadasSN CHAR(1),
   CrcNroTomb INT,
   CrcCampo1L VARCHAR(20),
   CrcCodLoca SMALLINT,
@@ -170,10 +180,11 @@ CREATE TABLE IF NOT EXISTS T0083 (
   CrbCodUnid SMALLINT,
   TiuCod CHAR(3),
   UsbCod CHAR(14),
+  AV22UndCodBaixa INT,
   PRIMARY KEY (CrbNroSeq, CrcNroSeq)
 );
 CREATE TABLE IF NOT EXISTS T0016 (
-  EmpCod SMALLINT,
+  EmpCod INT,
   EmpObs CHAR(55),
   EmpNomCid CHAR(25),
   EmpCodLogo CHAR(100),
@@ -267,11 +278,20 @@ CREATE TABLE IF NOT EXISTS T0008 (
   DocInd2 CHAR(1),
   DocInd3 CHAR(1),
   DocCampo1L CHAR(20),
+  AV79TodosTipos CHAR(1),
+  AV50IndTodosClassificacao CHAR(1),
   DocIndRevi CHAR(1),
+  AV29IndTodosClassificacao CHAR(1),
+  AV100IndTodosAreaConhecimento CHAR(1),
+  AV188IndTodosIdiomas CHAR(1),
+  AV101IndTodosSubAreaConhecimento CHAR(1),
+  AV33IndTodosTipoDoc CHAR(1),
+  AV23Tidcod CHAR(3),
   ArqRefDocNro VARCHAR(255),
   DoeNroSequ SMALLINT,
   UndCod SMALLINT,
   DoeDesMoed CHAR(100),
+  AV94IndTod CHAR(1),
   PRIMARY KEY (DocNro)
 );
 CREATE TABLE IF NOT EXISTS T0054 (
@@ -292,12 +312,13 @@ CREATE TABLE IF NOT EXISTS T0053 (
 );
 CREATE TABLE IF NOT EXISTS T0048 (
   UndCampo1L VARCHAR(100),
-  UndCod SMALLINT NOT NULL,
+  UndCod INT NOT NULL,
   DocCampo1L CHAR(10),
   DocNro INT,
   UndNomSigl VARCHAR(20),
   UndNomComp VARCHAR(50),
   UndTipNome VARCHAR(4000),
+  AV24UndCod INT,
   UndIndRese VARCHAR(255),
   UndIndPede CHAR(1),
   UndInd1 CHAR(1),
@@ -348,12 +369,13 @@ CREATE TABLE IF NOT EXISTS GST018 (
 );
 CREATE TABLE IF NOT EXISTS MAT015 (
   SatValRecu CHAR(40),
-  SatNroRepS SMALLINT NOT NULL,
+  SatNroRepS INT NOT NULL,
   SatNroSeqS SMALLINT NOT NULL,
-  CatNroRepC SMALLINT NOT NULL,
+  CatNroRepC INT NOT NULL,
   CatNroSeqC SMALLINT NOT NULL,
   AtdNro INT NOT NULL,
   DvoNroVolu INT,
+  DvoTipEnti CHAR(2),
   SatValSubc LONGTEXT,
   SatCampo1L CHAR(20),
   SatNroOrde SMALLINT,
@@ -365,8 +387,11 @@ CREATE TABLE IF NOT EXISTS MAT013 (
   AtdDesIden VARCHAR(250),
   AtdCodCamp CHAR(3),
   AutNro INT,
+  autTipEnti CHAR(2),
   AtdIndRote CHAR(1),
   AtdValOrde VARCHAR(100),
+  AV21IndTodasAutoridades INT,
+  AV14IndSomenteParaRevisar CHAR(1),
   AtdValCamp CHAR(40),
   AtdIndRevi CHAR(1),
   PRIMARY KEY (AtdNro)
@@ -377,6 +402,7 @@ CREATE TABLE IF NOT EXISTS MAT014 (
   CatNroSeqC SMALLINT,
   CatVal1Ind CHAR(1),
   DauNroSequ INT,
+  DauTipEnti CHAR(2),
   CatVal2Ind CHAR(1),
   AutVal2Ind VARCHAR(255),
   AutVal1Ind VARCHAR(255),
@@ -388,7 +414,7 @@ CREATE TABLE IF NOT EXISTS MAT014 (
 CREATE TABLE IF NOT EXISTS T0050 (
   DvoNroTomb INT,
   DocNro INT NOT NULL,
-  UndCod SMALLINT NOT NULL,
+  UndCod INT NOT NULL,
   DoeNroSequ SMALLINT NOT NULL,
   DvoNroVolu INT NOT NULL,
   DvoNroTomo INT NOT NULL,
@@ -399,7 +425,7 @@ CREATE TABLE IF NOT EXISTS T0050 (
   DvoDatEfet DATETIME,
   CaeCod SMALLINT,
   LocCod SMALLINT,
-  DvoIndSitu SMALLINT,
+  DvoIndSitu INT,
   DvoDatCada DATETIME,
   DvoNroPatr VARCHAR(20),
   DvoCodCate INT,
@@ -425,7 +451,23 @@ CREATE TABLE IF NOT EXISTS T0050 (
   DvoDatSitu DATE,
   SupNroSequ INT,
   TidCod CHAR(3),
+  AV79TodosTipos CHAR(1),
+  AV23TidIndModoPublicacao CHAR(1),
+  AV57LocCod INT,
+  AV29IndTodosClassificacao CHAR(1),
+  AV33IndTodosTipoDoc CHAR(1),
+  AV100IndTodosAreaConhecimento CHAR(1),
+  AV188IndTodosIdiomas CHAR(1),
+  AV101IndTodosSubAreaConhecimento CHAR(1),
+  AV32IndTodosTipoAquis CHAR(1),
+  AV144IndTodosFornecedor CHAR(1),
+  AV31IndTodosProprietario CHAR(1),
+  AV28IndTodosAquis CHAR(1),
+  AV34IndTodosUnidades CHAR(1),
+  AV30IndTodosLocalizacao CHAR(1),
+  AV172IndTodasCategorias CHAR(1),
   A13DocCodAssu VARCHAR(100),
+  AV32LocCod INT,
   PRIMARY KEY (DocNro, DoeNroSequ, DvoNroTomo, DvoNroVolu, UndCod)
 );
 CREATE TABLE IF NOT EXISTS T0049 (
@@ -452,7 +494,22 @@ CREATE TABLE IF NOT EXISTS T0049 (
   DoeInd1 CHAR(1),
   DoeInd2 CHAR(1),
   DoeInd3 CHAR(1),
+  AV81UndCodParm INT,
   LocCod SMALLINT,
+  AV102UndCodSele INT,
+  AV31DoeCodProp CHAR(1),
+  AV100TpaCod CHAR(1),
+  AV29IndTodosClassificacao CHAR(1),
+  AV33IndTodosTipoDoc CHAR(1),
+  AV100IndTodosAreaConhecimento CHAR(1),
+  AV188IndTodosIdiomas CHAR(1),
+  AV101IndTodosSubAreaConhecimento CHAR(1),
+  AV144IndTodosFornecedor CHAR(1),
+  AV31IndTodosProprietario CHAR(1),
+  AV34IndTodosUnidades CHAR(1),
+  AV32IndTodosTipoAquis CHAR(1),
+  AV31UndCodSele INT,
+  AV34TpaCod CHAR(3),
   DocSitua INT,
   DocNroSequ VARCHAR(255),
   PRIMARY KEY (DocNro, DoeNroSequ, UndCod)
@@ -468,6 +525,7 @@ CREATE TABLE IF NOT EXISTS T0060 (
   DitDatPubl DATETIME,
   DitTipFasc VARCHAR(1),
   DitCampo1L VARCHAR(200),
+  AV59ScrTipFuncao CHAR(7),
   DexNroItem INT,
   PRIMARY KEY (DocNro, DvoNroVolu)
 );
@@ -500,9 +558,10 @@ CREATE TABLE IF NOT EXISTS T0001 (
   TidNroDocu INT,
   TidInd4 CHAR(1),
   TidInd5 CHAR(1),
+  AV33IndTodosTipoDoc CHAR(1),
   DicNroEtiq VARCHAR(255),
-  TipMatCod VARCHAR(255),
-  DicIndAtiv VARCHAR(255),
+  TipMatCod CHAR(3),
+  DicIndAtiv CHAR(1),
   DicNroSequ VARCHAR(255),
   DicIndCamp VARCHAR(255),
   PRIMARY KEY (TidCod)
@@ -514,6 +573,16 @@ CREATE TABLE IF NOT EXISTS T0074 (
   CurCod INT NOT NULL,
   DcpNro SMALLINT NOT NULL,
   DceTipBibl VARCHAR(1),
+  AV29IndTodosClassificacao CHAR(1),
+  AV33IndTodosTipoDoc CHAR(1),
+  AV100IndTodosAreaConhecimento CHAR(1),
+  AV188IndTodosIdiomas CHAR(1),
+  AV101IndTodosSubAreaConhecimento CHAR(1),
+  AV32IndTodosTipoAquis CHAR(1),
+  AV144IndTodosFornecedor CHAR(1),
+  AV31IndTodosProprietario CHAR(1),
+  AV34IndTodosUnidades CHAR(1),
+  AV126IndTodosCurso CHAR(1),
   DoeDesObse VARCHAR(255),
   DoeNroAssi VARCHAR(255),
   PRIMARY KEY (CurCod, DcpNro, DocNro, DoeNroSequ, UndCod)
@@ -522,7 +591,8 @@ CREATE TABLE IF NOT EXISTS T0071 (
   AcoNro SMALLINT,
   AcoCod VARCHAR(10),
   AcoDes VARCHAR(50),
-  AcoCampo1L CHAR(40)
+  AcoCampo1L CHAR(40),
+  AV100IndTodosAreaConhecimento CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS T0040 (
   FunCod INT,
@@ -570,12 +640,14 @@ CREATE TABLE IF NOT EXISTS abt021 (
   CaeIndDevo CHAR(1),
   CaeDatdevo DATETIME,
   CaeValFato DECIMAL(3,1),
-  CaeQtdReno INT
+  CaeQtdReno INT,
+  AV172IndTodasCategorias CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS T0006 (
   TpaCod VARCHAR(100) NOT NULL,
   TpaDsc VARCHAR(25),
   TpaDes CHAR(30),
+  AV32IndTodosTipoAquis CHAR(1),
   PRIMARY KEY (TpaCod)
 );
 CREATE TABLE IF NOT EXISTS Abt022 (
@@ -595,6 +667,7 @@ CREATE TABLE IF NOT EXISTS Abt022 (
   ForCodUrl CHAR(50),
   ForIndEnvi CHAR(1),
   ForNroCnpj CHAR(20),
+  AV144IndTodosFornecedor CHAR(1),
   ForNomDepa CHAR(30),
   ForExpSenh CHAR(1),
   ForInd1 CHAR(1),
@@ -616,7 +689,7 @@ CREATE TABLE IF NOT EXISTS Documento (
   IdiCod CHAR(2),
   DocAnoEdic VARCHAR(255),
   AcoNro SMALLINT,
-  DocInd1 VARCHAR(255),
+  DocInd1 CHAR(1),
   LpuCod VARCHAR(255),
   DocDesL1Ti DECIMAL(38,0),
   PerNro VARCHAR(255),
@@ -629,7 +702,7 @@ CREATE TABLE IF NOT EXISTS Documento (
   DocDesBibl VARCHAR(255),
   DocDesTitu VARCHAR(255),
   DocCodAuto VARCHAR(255),
-  TidIndModo VARCHAR(255),
+  TidIndModo CHAR(1),
   TidCodDici VARCHAR(255),
   TidCodArti VARCHAR(255)
 );
@@ -699,17 +772,23 @@ CREATE TABLE IF NOT EXISTS T0085 (
   PRIMARY KEY (EbmAnoMesB, EtbNro)
 );
 CREATE TABLE IF NOT EXISTS MAT012 (
-  CedNroArti SMALLINT NOT NULL,
+  CedNroArti INT NOT NULL,
   CedNroItem INT NOT NULL,
   DocNro INT NOT NULL,
   ScdTipEnti VARCHAR(2),
   ScdCodEnti VARCHAR(380),
-  ScdNroRepS SMALLINT NOT NULL,
-  ScdNroSeqS SMALLINT NOT NULL,
-  ScdNroAgru SMALLINT NOT NULL,
-  CedNroRepC SMALLINT NOT NULL,
+  ScdNroRepS INT NOT NULL,
+  ScdNroSeqS INT NOT NULL,
+  ScdNroAgru INT NOT NULL,
+  CedNroRepC INT NOT NULL,
   CedNroSeqC INT NOT NULL,
   ScdCampo1L VARCHAR(2048),
+  AV26ParmNroRepCampo INT,
+  AV29IndTodosClassificacao CHAR(1),
+  AV33IndTodosTipoDoc CHAR(1),
+  AV100IndTodosAreaConhecimento CHAR(1),
+  AV188IndTodosIdiomas CHAR(1),
+  AV101IndTodosSubAreaConhecimento CHAR(1),
   ScdValRecu VARCHAR(2048),
   DisNroSequ SMALLINT,
   DisNomSubc CHAR(80),
@@ -735,7 +814,7 @@ CREATE TABLE IF NOT EXISTS T0080 (
   PlrTip CHAR(1) NOT NULL,
   PlrNro INT,
   DocNro INT NOT NULL,
-  MtdNroArti SMALLINT,
+  MtdNroArti INT,
   MtdNroItem INT,
   DexNroItem INT,
   PRIMARY KEY (DocNro, PlrTip)
@@ -750,13 +829,13 @@ CREATE TABLE IF NOT EXISTS TIPODOCUMENTOACE (
   TidDes VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS CampoDocumento (
-  DocNro VARCHAR(255),
+  DocNro INT,
   CedNroRepC VARCHAR(255),
   CedNroArti VARCHAR(255),
   CedNroItem VARCHAR(255),
   CedNroSeqC VARCHAR(255),
   CedVal1Ind VARCHAR(255),
-  CedVal2Ind VARCHAR(255),
+  CedVal2Ind CHAR(1),
   CedTipArea VARCHAR(255),
   CedTipCamp VARCHAR(255)
 );
@@ -806,7 +885,7 @@ CREATE TABLE IF NOT EXISTS T0067 (
   PRIMARY KEY (LocCod, UsuCod)
 );
 CREATE TABLE IF NOT EXISTS T0052 (
-  UndCod SMALLINT,
+  UndCod INT,
   LocCod INT,
   LocNom VARCHAR(45),
   LocCodEmai CHAR(50),
@@ -816,7 +895,7 @@ CREATE TABLE IF NOT EXISTS T0052 (
   LocCampo1L CHAR(50)
 );
 CREATE TABLE IF NOT EXISTS GST017 (
-  CfgCod VARCHAR(11) NOT NULL,
+  CfgCod VARCHAR(13) NOT NULL,
   CfgValCont VARCHAR(150),
   CfgDesSign CHAR(95),
   CfgTipCamp CHAR(1),
@@ -864,12 +943,12 @@ CREATE TABLE IF NOT EXISTS SubcampoDocumento (
   DocNro INT NOT NULL,
   CedNroItem INT NOT NULL,
   CedNroArti SMALLINT NOT NULL,
-  CedNroSeqC SMALLINT NOT NULL,
+  CedNroSeqC INT NOT NULL,
   CedNroRepC SMALLINT NOT NULL,
   ScdNroSeqS SMALLINT NOT NULL,
   ScdCodEnti VARCHAR(12),
   ScdTipEnti VARCHAR(2),
-  ScdNroAgru SMALLINT NOT NULL,
+  ScdNroAgru INT NOT NULL,
   ScdNroRepS SMALLINT NOT NULL,
   ScdNroArti VARCHAR(255),
   ScdNroRepC VARCHAR(255),
@@ -961,7 +1040,7 @@ CREATE TABLE IF NOT EXISTS T0029 (
 );
 CREATE TABLE IF NOT EXISTS T0027 (
   DpcNroSeq VARCHAR(255),
-  StpCod SMALLINT NOT NULL,
+  StpCod INT NOT NULL,
   StpCampo01 CHAR(50),
   StpCampo03 CHAR(19),
   StpCampo02 SMALLINT,
@@ -1014,6 +1093,7 @@ CREATE TABLE IF NOT EXISTS PTC011 (
 );
 CREATE TABLE IF NOT EXISTS MAT016 (
   DpcNroSeq INT NOT NULL,
+  DpcTipEnti CHAR(2),
   PlrNro INT,
   AtdNro INT,
   SatValSubc CHAR(250),
@@ -1029,10 +1109,12 @@ CREATE TABLE IF NOT EXISTS T0047 (
 );
 CREATE TABLE IF NOT EXISTS T0041 (
   DenCodEnti INT NOT NULL,
+  DenEntSeqE INT,
   PRIMARY KEY (DenCodEnti)
 );
 CREATE TABLE IF NOT EXISTS T0032 (
   DenCodEnti INT NOT NULL,
+  DenEntSeqE INT,
   PchCodClas CHAR(25),
   PchDes CHAR(250),
   PchNro INT,
@@ -1063,7 +1145,7 @@ CREATE TABLE IF NOT EXISTS Gst013 (
 );
 CREATE TABLE IF NOT EXISTS T0108 (
   CpoValCont LONGTEXT,
-  CpoTipComp CHAR(1) NOT NULL,
+  CpoTipComp CHAR(10) NOT NULL,
   UsuCod VARCHAR(100) NOT NULL,
   CpoInd1 CHAR(1),
   CpoInd2 CHAR(1),
@@ -1271,8 +1353,8 @@ CREATE TABLE IF NOT EXISTS T0017 (
   PRIMARY KEY (UsuCod)
 );
 CREATE TABLE IF NOT EXISTS Abt020 (
-  UsbCod VARCHAR(100),
   ResIndCanc CHAR(1),
+  UsbCod VARCHAR(100),
   ResDatVali DATETIME,
   ResNroSeq INT NOT NULL,
   DocNro INT NOT NULL,
@@ -1288,7 +1370,7 @@ CREATE TABLE IF NOT EXISTS Abt020 (
   PRIMARY KEY (DocNro, ResNroSeq)
 );
 CREATE TABLE IF NOT EXISTS gst007 (
-  PtpCod SMALLINT,
+  PtpCod INT,
   PtpCampo06 CHAR(7),
   PtpCampo01 CHAR(100),
   PtpCampo09 CHAR(100),
@@ -1315,7 +1397,7 @@ CREATE TABLE IF NOT EXISTS Abt060 (
 );
 CREATE TABLE IF NOT EXISTS RESERVAXUSRBIBLIO (
   USB_COD VARCHAR(255),
-  RES_IND_CANC VARCHAR(255),
+  RES_IND_CANC CHAR(1),
   DOC_NRO VARCHAR(255),
   RES_DATVALI VARCHAR(255),
   SET_COD VARCHAR(255),
@@ -1456,6 +1538,8 @@ CREATE TABLE IF NOT EXISTS aqt001 (
   DcpNro SMALLINT,
   SlcDesLocP CHAR(30),
   SlcIndTemC CHAR(1),
+  AV24ForCodSele INT,
+  AV23UndCodSele INT,
   EdiNro INT,
   SlcQtdVolu SMALLINT,
   SlcCodAssu CHAR(25),
@@ -1614,6 +1698,7 @@ CREATE TABLE IF NOT EXISTS MAT008 (
   FmgTipCont CHAR(1),
   FmgNroGrup SMALLINT NOT NULL,
   FmgTipMate CHAR(3) NOT NULL,
+  AV7cFmgNroGrupo INT,
   FmgValPont CHAR(40),
   FmgInd1 CHAR(1),
   DicNroSequ SMALLINT,
@@ -1656,7 +1741,8 @@ CREATE TABLE IF NOT EXISTS HADOCUMENTO (
   TIPDOC_COD CHAR(30),
   DOC_NRO INT,
   DOC_DESL LONGTEXT,
-  TIPDOC_INDM CHAR(2)
+  TIPDOC_INDM CHAR(2),
+  DOC_TIPND CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS HADOCUMENTO_DIRETIVA (
   DOC_NRO INT,
@@ -1716,7 +1802,7 @@ CREATE TABLE IF NOT EXISTS CrossReferenceEntity (
   ScdNroRepS VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS T0097 (
-  IaeTipInte SMALLINT,
+  IaeTipInte INT,
   IaeNomServ CHAR(90),
   IaeDscIden CHAR(100),
   IaeValBase CHAR(100),
@@ -1749,7 +1835,7 @@ CREATE TABLE IF NOT EXISTS MAT011 (
   CedVal2Ind VARCHAR(50),
   DocNro INT NOT NULL,
   CedNroItem INT NOT NULL,
-  CedNroArti SMALLINT NOT NULL,
+  CedNroArti INT NOT NULL,
   CedNroSeqC SMALLINT NOT NULL,
   CedNroRepC SMALLINT NOT NULL,
   CedCampo1L VARCHAR(2048),
@@ -1799,6 +1885,7 @@ CREATE TABLE IF NOT EXISTS T0072 (
   SacNro SMALLINT,
   SacNom VARCHAR(50),
   SacCampo1L CHAR(30),
+  AV101IndTodosSubAreaConhecimento CHAR(1),
   UndCod VARCHAR(255),
   DocNro VARCHAR(255),
   DvoNroSequ VARCHAR(255)
@@ -1822,6 +1909,15 @@ CREATE TABLE IF NOT EXISTS T0070 (
   DcpNom VARCHAR(80),
   DcpCodAbre CHAR(5),
   DcpCampo1L VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS pet016 (
+  PrdCod CHAR(6),
+  PrdDes CHAR(15),
+  PrdNroSequ SMALLINT,
+  PrdDes1Liv CHAR(10),
+  PrdDes2Liv CHAR(10),
+  PrdDes3Liv CHAR(1),
+  PrdDes4Liv CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS Abt017 (
   TreTipPraz CHAR(1),
@@ -1874,6 +1970,18 @@ CREATE TABLE IF NOT EXISTS T0093 (
 CREATE TABLE IF NOT EXISTS aqt006_i (
   cod_iso CHAR(22)
 );
+CREATE TABLE IF NOT EXISTS T0094 (
+  DgoCodInt INT,
+  CmtNroSequ INT,
+  DocNro INT,
+  CmtDthRegi DATETIME,
+  CmtCodLeit CHAR(14),
+  CmtDscCome VARCHAR(2000),
+  CmtIndAtiv CHAR(1)
+);
+CREATE TABLE IF NOT EXISTS Mgd019 (
+  Mgd019ObsCod INT
+);
 CREATE TABLE IF NOT EXISTS AAT019 (
   DicTipMate VARCHAR(255),
   DicNomCamp VARCHAR(255),
@@ -1889,7 +1997,8 @@ CREATE TABLE IF NOT EXISTS GST002 (
 CREATE TABLE IF NOT EXISTS GST020 (
   HstNroSequ BIGINT,
   HdeDesAtua CHAR(250),
-  HdeNroLinh SMALLINT
+  HdeNroLinh SMALLINT,
+  HstTipEnti CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS T0061 (
   DseCodAuto CHAR(8),
@@ -1905,7 +2014,8 @@ CREATE TABLE IF NOT EXISTS DocVinculo (
   DviDesVinc VARCHAR(255),
   DviNroVinc VARCHAR(255),
   DocNro VARCHAR(255),
-  DviDscURL VARCHAR(255)
+  DviDscURL VARCHAR(255),
+  DviTipVinc CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS DicionarioEstrutura (
   TidCodDici VARCHAR(255),
@@ -2001,15 +2111,16 @@ CREATE TABLE IF NOT EXISTS T0127 (
   RpiInd1 CHAR(1),
   RpiNroElem INT,
   RpiDscGera VARCHAR(4000),
+  AV11ParmTipFiltroColecoes CHAR(5),
   PRIMARY KEY (RpiNroSequ)
 );
 CREATE TABLE IF NOT EXISTS MAT010 (
   TidCod VARCHAR(255),
   DocNro VARCHAR(255),
   SatNroSeqS SMALLINT,
-  DisNroSequ VARCHAR(255),
+  CatNroSeqC VARCHAR(255),
   DicNroSequ VARCHAR(255),
-  CatNroSeqC VARCHAR(255)
+  DisNroSequ VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS TDOCDICIND (
   DoiVal VARCHAR(255),
@@ -2044,9 +2155,9 @@ CREATE TABLE IF NOT EXISTS AGSDEVEXEM (
   DevNroSeq VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS AGSRESERVA (
-  ResIndCanc VARCHAR(255),
+  ResIndCanc CHAR(1),
   ResNroVolu VARCHAR(255),
-  ResIndAvis VARCHAR(255),
+  ResIndAvis CHAR(1),
   UsbCod VARCHAR(255),
   ResNroSeq VARCHAR(255),
   DocNro VARCHAR(255)
@@ -2088,13 +2199,13 @@ CREATE TABLE IF NOT EXISTS PDLEMPREST (
   DoeNroSequ VARCHAR(255),
   DvoNroVolu VARCHAR(255),
   DvoNroTomo VARCHAR(255),
-  EpiIndDevo VARCHAR(255),
+  EpiIndDevo CHAR(1),
   EpiDatDevP VARCHAR(255),
   EptNroSequ VARCHAR(255),
   EpiNroTomb VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS T0031 (
-  PtpCod SMALLINT,
+  PtpCod INT,
   PtpCampo06 CHAR(10),
   DocNro VARCHAR(255) NOT NULL,
   PRIMARY KEY (DocNro)
@@ -2107,11 +2218,16 @@ CREATE TABLE IF NOT EXISTS Anticada (
 CREATE TABLE IF NOT EXISTS TipDocumento (
   TidCod CHAR(1),
   TidDes VARCHAR(255),
-  TidIndModo VARCHAR(255)
+  TidIndModo VARCHAR(255),
+  AV55IndTodosTiposDocumentos INT
 );
 CREATE TABLE IF NOT EXISTS TipoAquisicao (
   TpaDsc VARCHAR(255),
   TpaCod VARCHAR(255)
+);
+CREATE TABLE IF NOT EXISTS Doaexemp (
+  AV34ParmIndTratamentoBaixados CHAR(1),
+  AV33ParmCodLocalizacao INT
 );
 CREATE TABLE IF NOT EXISTS Aqt004 (
   SctNro SMALLINT,
@@ -2119,11 +2235,12 @@ CREATE TABLE IF NOT EXISTS Aqt004 (
   SctIndSele CHAR(1),
   SctCodForn INT,
   SctDatCota DATETIME,
-  CdpCod SMALLINT,
+  CdpCod INT,
   SctPreBrut DECIMAL(11,2),
   SctPctDesc DECIMAL(5,1),
   SctValDesc DECIMAL(10,2),
   SctCampo1L CHAR(20),
+  AV14CdpCodSele INT,
   PRIMARY KEY (SlcNro)
 );
 CREATE TABLE IF NOT EXISTS Aqt005 (
@@ -2197,7 +2314,7 @@ CREATE TABLE IF NOT EXISTS imt021 (
   ParIndDomi VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS imt015 (
-  CarValText VARCHAR(255),
+  CarValText CHAR(1),
   CarNro VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS imt009 (
@@ -2225,6 +2342,8 @@ CREATE TABLE IF NOT EXISTS T0100 (
   RdiNroTomb INT,
   RdiInd1 VARCHAR(1),
   RdiCampo1L VARCHAR(10),
+  AV8RdiNroSequencia INT,
+  AV9RdoNroSequencia INT,
   PRIMARY KEY (RdiNroSequ, RdoNroSequ)
 );
 CREATE TABLE IF NOT EXISTS T0101 (
@@ -2285,7 +2404,10 @@ CREATE TABLE IF NOT EXISTS T0107 (
   MbiCodOrig SMALLINT,
   MbiCodDest SMALLINT,
   MbiCodOper VARCHAR(100),
-  MbiTipMovi VARCHAR(100)
+  MbiTipMovi VARCHAR(100),
+  AV24ScrCodUnidadeDepositariaDe INT,
+  AV25ScrCodUnidadeDepositariaPara INT,
+  AV32ScrNroTombo INT
 );
 CREATE TABLE IF NOT EXISTS Abt003 (
   ParCod VARCHAR(255),
@@ -2365,7 +2487,8 @@ CREATE TABLE IF NOT EXISTS ATRIBUTOSCONFIGURACOESENTRECOMPONENTES (
   IaeInd3Liv VARCHAR(255),
   IaeInd4Liv VARCHAR(255),
   IaeDscEnde VARCHAR(255),
-  IaeTipInte SMALLINT
+  IaeTipInte SMALLINT,
+  IaeCod VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS MrtTbl_DicCampoMaterial (
   DicNroSequ VARCHAR(255),
@@ -2398,10 +2521,11 @@ CREATE TABLE IF NOT EXISTS Himltid (
 CREATE TABLE IF NOT EXISTS Himlced (
   DocNro INT,
   CedVal1Ind VARCHAR(255),
-  CedNroRepC VARCHAR(255),
-  CedNroSeqC VARCHAR(255),
+  CedNroRepC INT,
+  CedNroSeqC INT,
   CedNroArti INT,
-  CedNroItem VARCHAR(255)
+  CedNroItem VARCHAR(255),
+  AV29IndicadorTodos CHAR(15)
 );
 CREATE TABLE IF NOT EXISTS GXI024 (
   TidCod CHAR(4),
@@ -2417,7 +2541,7 @@ CREATE TABLE IF NOT EXISTS GRT019 (
   DocNro INT,
   ScdCodEnti CHAR(35),
   ScdTipEnti CHAR(30),
-  ScdNroAgru SMALLINT
+  ScdNroAgru INT
 );
 CREATE TABLE IF NOT EXISTS GXI020 (
   CedNroItem INT,
@@ -2467,7 +2591,7 @@ CREATE TABLE IF NOT EXISTS FormularioInterno (
 CREATE TABLE IF NOT EXISTS T0011 (
   DisCodSubc VARCHAR(255),
   DicNroSequ VARCHAR(255),
-  TipMatCod VARCHAR(255),
+  TipMatCod CHAR(3),
   DisNroSequ VARCHAR(255),
   DisTipEnti VARCHAR(255)
 );
@@ -2490,7 +2614,9 @@ CREATE TABLE IF NOT EXISTS T0035 (
 );
 CREATE TABLE IF NOT EXISTS MMI_Configuracoes (
   CfgCod VARCHAR(255),
-  CfgValCont VARCHAR(255)
+  CfgValCont VARCHAR(255),
+  CfgAno VARCHAR(255),
+  CfgMes VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS MMI_UsuarioBiblioteca (
   UsbCod CHAR(20),
@@ -2521,14 +2647,6 @@ CREATE TABLE IF NOT EXISTS T0043 (
   DntNroSequ SMALLINT NOT NULL,
   DtaTipResp CHAR(1),
   PRIMARY KEY (DntNroSequ, DocNro)
-);
-CREATE TABLE IF NOT EXISTS T0094 (
-  CmtNroSequ INT,
-  DocNro INT,
-  CmtDthRegi DATETIME,
-  CmtCodLeit CHAR(14),
-  CmtDscCome VARCHAR(2000),
-  CmtIndAtiv CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS AtributoInformacaoAutoridade (
   AutNro INT,
@@ -2629,7 +2747,7 @@ CREATE TABLE IF NOT EXISTS LocalExemplar (
   UndCod VARCHAR(255),
   DoeCodProp VARCHAR(255),
   TpaCod VARCHAR(255),
-  DoeDesObse VARCHAR(255)
+  DoeDesObse CHAR(8)
 );
 CREATE TABLE IF NOT EXISTS NumeroControle (
   DocNro VARCHAR(255),
@@ -2637,8 +2755,8 @@ CREATE TABLE IF NOT EXISTS NumeroControle (
   DoeNroSequ VARCHAR(255),
   NrcAtraso VARCHAR(255),
   NrcPrevisaoRetorno VARCHAR(255),
-  NrcSttCod VARCHAR(255),
-  NrcReservado VARCHAR(255)
+  NrcSttCod CHAR(1),
+  NrcReservado INT
 );
 CREATE TABLE IF NOT EXISTS TipDoc (
   TidCod VARCHAR(255),
@@ -2667,7 +2785,7 @@ CREATE TABLE IF NOT EXISTS retornodocumentoparahomologacao (
   RddDscCami VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS Parametros (
-  ParCod SMALLINT,
+  ParCod INT,
   ParQtdDiaR VARCHAR(255),
   ParIndDomi CHAR(1),
   ParIndSaba CHAR(1),
@@ -2675,7 +2793,7 @@ CREATE TABLE IF NOT EXISTS Parametros (
 );
 CREATE TABLE IF NOT EXISTS Reserva (
   SetCod VARCHAR(255),
-  ResIndCanc VARCHAR(255),
+  ResIndCanc CHAR(1),
   ResNroVolu VARCHAR(255),
   DocNro VARCHAR(255),
   ResDatVali VARCHAR(255),
@@ -2792,17 +2910,8 @@ CREATE TABLE IF NOT EXISTS T0141 (
   TgeValCont VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS Aqt006 (
-  MtcCod SMALLINT,
+  MtcCod INT,
   Mtcdes CHAR(50)
-);
-CREATE TABLE IF NOT EXISTS pet016 (
-  PrdCod CHAR(3),
-  PrdDes CHAR(15),
-  PrdNroSequ SMALLINT,
-  PrdDes1Liv CHAR(10),
-  PrdDes2Liv CHAR(10),
-  PrdDes3Liv CHAR(1),
-  PrdDes4Liv CHAR(1)
 );
 CREATE TABLE IF NOT EXISTS gxfunautoria (
   FunCod SMALLINT,
@@ -2874,7 +2983,7 @@ CREATE TABLE IF NOT EXISTS pet008 (
   PRIMARY KEY (AexNroExer, AsfNroSequ, AsfTipFasc, AssNro)
 );
 CREATE TABLE IF NOT EXISTS Localizacao (
-  LocCod SMALLINT,
+  LocCod INT,
   UndCod SMALLINT,
   LocNroFone LONGTEXT
 );
@@ -3089,6 +3198,7 @@ CREATE TABLE IF NOT EXISTS EmprestimoItem (
 );
 CREATE TABLE IF NOT EXISTS EmprestimoTombo (
   EptNro INT,
+  EptTip CHAR(1),
   UndCod VARCHAR(255),
   LocCod VARCHAR(255),
   CaeCod VARCHAR(255),
@@ -3099,7 +3209,6 @@ CREATE TABLE IF NOT EXISTS EmprestimoTombo (
   EpiCod VARCHAR(255),
   EpiInd VARCHAR(255),
   EptCod VARCHAR(255),
-  EptTip VARCHAR(255),
   DvoNro VARCHAR(255),
   EptHorApa VARCHAR(255)
 );
@@ -3118,7 +3227,7 @@ CREATE TABLE IF NOT EXISTS EXEMPLARTBL (
   TiuCod VARCHAR(255),
   EpiCod VARCHAR(255),
   EpiDat VARCHAR(255),
-  EpiInd VARCHAR(255),
+  EpiInd CHAR(10),
   EpiNro VARCHAR(255),
   DocNro VARCHAR(255),
   EptNro VARCHAR(255)
