@@ -144,8 +144,8 @@ namespace GeneXus.Data.ADO
                 {
                     store.ErrCode = e.Number;
                     int status = NTier.ADO.Cursor.StatusOf(e);
-                    bool masked = (status == 1 && (ErrorMask & GxErrorMask.GX_MASKDUPKEY) != 0)
-                        || (ErrorMask & GxErrorMask.GX_MASKOBJEXIST) != 0 && (e.Number == 1050 || e.Number == 1061 || e.Number == 1060);
+                    bool masked = (status == 1 && ErrorMask.Has(GxErrorMask.GX_MASKDUPKEY))
+                        || ErrorMask.Has(GxErrorMask.GX_MASKOBJEXIST) && (e.Number == 1050 || e.Number == 1061 || e.Number == 1060);
                     if (!masked) throw;
                 }
             }

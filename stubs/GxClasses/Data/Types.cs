@@ -11,22 +11,31 @@ namespace GeneXus.Data
         Text, Clob, NClob, Date, DateTime, DateTime2, DateAsChar, Boolean, Byte, Blob, Image, VarBinary, UniqueIdentifier
     }
 
-    /// <summary>Which error statuses a statement tolerates.</summary>
-    [Flags]
-    public enum GxErrorMask
+    /// <summary>Which error statuses a statement tolerates: flags that the generated code combines with | or +.</summary>
+    public struct GxErrorMask
     {
-        GX_NOMASK = 0,
-        GX_MASKNOTFOUND = 1,
-        GX_MASKDUPKEY = 2,
-        GX_MASKLOOPLOCK = 4,
-        GX_MASKFOREIGNKEY = 8,
-        GX_MASKOBJEXIST = 16,
-        GX_NOLOCK = 32,
-        GX_SQLNONE_IGNOREDUP = 64,
-        GX_NOMASKNOERR = 128,
-        GX_MASKSKIPLOCKERR = 256,
-        GX_MASKSUBFILELOOP = 512,
-        GX_MASKSTMTUPD = 1024
+        readonly int value;
+        GxErrorMask(int value) { this.value = value; }
+
+        public static readonly GxErrorMask GX_NOMASK = new GxErrorMask(0);
+        public static readonly GxErrorMask GX_MASKNOTFOUND = new GxErrorMask(1);
+        public static readonly GxErrorMask GX_MASKDUPKEY = new GxErrorMask(2);
+        public static readonly GxErrorMask GX_MASKLOOPLOCK = new GxErrorMask(4);
+        public static readonly GxErrorMask GX_MASKFOREIGNKEY = new GxErrorMask(8);
+        public static readonly GxErrorMask GX_MASKOBJEXIST = new GxErrorMask(16);
+        public static readonly GxErrorMask GX_NOLOCK = new GxErrorMask(32);
+        public static readonly GxErrorMask GX_SQLNONE_IGNOREDUP = new GxErrorMask(64);
+        public static readonly GxErrorMask GX_NOMASKNOERR = new GxErrorMask(128);
+        public static readonly GxErrorMask GX_MASKSKIPLOCKERR = new GxErrorMask(256);
+        public static readonly GxErrorMask GX_MASKSUBFILELOOP = new GxErrorMask(512);
+        public static readonly GxErrorMask GX_MASKSTMTUPD = new GxErrorMask(1024);
+
+        public static GxErrorMask operator |(GxErrorMask a, GxErrorMask b) { return new GxErrorMask(a.value | b.value); }
+        public static GxErrorMask operator +(GxErrorMask a, GxErrorMask b) { return new GxErrorMask(a.value | b.value); }
+        public static GxErrorMask operator &(GxErrorMask a, GxErrorMask b) { return new GxErrorMask(a.value & b.value); }
+        public static explicit operator GxErrorMask(int v) { return new GxErrorMask(v); }
+        public static implicit operator int(GxErrorMask m) { return m.value; }
+        public bool Has(GxErrorMask flag) { return (value & flag.value) != 0; }
     }
 
     /// <summary>Result caching of a cursor; no cache is kept, every cursor reads the database.</summary>
