@@ -51,15 +51,15 @@ namespace Tests
         [Fact]
         public void SqlServerDialectCursorReadsTheReaderType()
         {
-            // pgsp064's cursor is written for SQL Server ([names], WITH (NOLOCK), @parameters)
-            Db.Run("DELETE FROM EMT011 WHERE UsbCod = 'TSTCORE01'");
-            Db.Run("INSERT INTO EMT011 (UsbCod, UsbIndAtiv, TiuCod) VALUES ('TSTCORE01', 'S', 'ALU')");
+            // pgsp064's cursor is written for SQL Server ([names], WITH (NOLOCK), @parameters) and names the table EMT011
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'TSTCORE01'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbIndAtiv, TiuCod) VALUES ('TSTCORE01', 'S', 'ALU')");
             string type;
             new pgsp064().execute("TSTCORE01", out type);
             Assert.Equal("ALU", type.Trim());
             new pgsp064().execute("TSTCORE99", out type);
             Assert.Equal("", type);
-            Db.Run("DELETE FROM EMT011 WHERE UsbCod = 'TSTCORE01'");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'TSTCORE01'");
         }
     }
 }
