@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
             GXt_int1 = (short)(55);
             // The value 55 is passed by ref through a temporary, which is reused by the LP and AU
             // branches.
-            new garnorex016(context ).execute( ref  AV28EdiNom, ref  GXt_int1, ref  AV25EdiNom) ;
+            new garnorex016(context ).execute(  AV28EdiNom,  GXt_int1, out  AV25EdiNom) ;
             new pitp004(context ).execute( ref  AV25EdiNom, ref  AV26EdiNro, ref  AV27JaExis) ;
             // An entry is created only when the lookup reports "N". Otherwise the number returned
             // by pitp004 is used as it is.

@@ -263,7 +263,7 @@ public class pimp024__default : DataStoreHelperBase, IDataStoreHelper
 	}
 
 	public void getResults( int cursor ,
-				IFieldSetter rslt ,
+				IFieldGetter rslt ,
 				Object[] buf )
 	{
 		switch ( cursor )
