@@ -1862,6 +1862,7 @@ namespace GeneXus.Programs {
       /// </summary>
       private GXBaseCollection<SdtQueryViewerParameters_Parameter> AV14Parameters ;
       private GXWebForm Form ;
+      private GXMasterPage MasterPageObj ;
       private SdtQueryViewerAxes_Axis AV7Axis ;
       private SdtQueryViewerDragAndDropData AV8DragAndDropData ;
       private SdtQueryViewerFilterChangedData AV9FilterChangedData ;

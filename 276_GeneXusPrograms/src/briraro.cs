@@ -2394,6 +2394,7 @@ namespace GeneXus.Programs {
       private GXBaseCollection<SdtQueryViewerParameters_Parameter> AV18Parameters ;
       private GXBaseCollection<SdtSdtAcervoTipoDocumento> AV25SdtAcervoTipoDocumento ;
       private GXWebForm Form ;
+      private GXMasterPage MasterPageObj ;
       private SdtQueryViewerAxes_Axis AV7Axis ;
       private SdtQueryViewerDragAndDropData AV8DragAndDropData ;
       private SdtQueryViewerFilterChangedData AV13FilterChangedData ;

@@ -259,7 +259,7 @@ namespace GeneXus.Programs
             new ParDef("AV43DataNula",GXType.Date,8,0)
             };
             def= new CursorDef[] {
-                new CursorDef("P01KO2", "SELECT [EptNroSequ], [UndCod], [EpiCodBibU], [EpiDatReti], [EptCodUsua], [EpiDatDevE], [EpiDesDado], [EpiNroTomb] FROM [EXEMPLARTOMBO] WITH (NOLOCK) WHERE ([UndCod] = @AV18ParmCodUnidade) AND (([EpiDatReti] >= @AV39DthPeriodoInicial and [EpiDatReti] <= @AV37DthPeriodoFinal) OR ((not ([EpiDatDevE] = @AV43DataNula)) AND [EpiDatDevE] >= @AV39DthPeriodoInicial and [EpiDatDevE] <= @AV37DthPeriodoFinal)) ORDER BY [UndCod] DESC, [EpiNroTomb] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01KO2,0, false )
+                new CursorDef("P01KO2", "SELECT [EptNroSequ], [UndCod], [EpiCodBibU], [EpiDatReti], [EptCodUsua], [EpiDatDevE], [EpiDesDado], [EpiNroTomb] FROM [EXEMPLARTOMBO] WITH (NOLOCK) WHERE ([UndCod] = @AV18ParmCodUnidade) AND (([EpiDatReti] >= @AV39DthPeriodoInicial and [EpiDatReti] <= @AV37DthPeriodoFinal) OR ((not ([EpiDatDevE] = @AV43DataNula)) AND [EpiDatDevE] >= @AV39DthPeriodoInicial and [EpiDatDevE] <= @AV37DthPeriodoFinal)) ORDER BY [UndCod] DESC, [EpiNroTomb] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01KO2,0, GxCacheFrequency.OFF, false )
              };
          }
       }
