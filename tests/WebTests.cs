@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -17,28 +15,22 @@ namespace Tests
             if (!seeded) { Seed(); seeded = true; }
         }
 
-        /// <summary>Runs SQL on the application's database with the mysql client.</summary>
+        /// <summary>Runs SQL on the application's database (the program's connection).</summary>
         static void Sql(string sql)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            using (var connection = new MySqlConnector.MySqlConnection(GeneXus.Data.ADO.GxDataStore.ConnectionString))
             {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
+                connection.Open();
+                using (var command = new MySqlConnector.MySqlCommand(sql, connection)) command.ExecuteNonQuery();
             }
         }
 
         /// <summary>The home page's data: parameters (login not required, no maintenance), one material type, one reader.</summary>
         public static void Seed()
         {
-            Sql("DELETE FROM CPT005; INSERT INTO CPT005 (ParCod, ParTipForm, ParDesEndE, ParIndLogi, ParInd3, ParCampo1L, ParQtdAces) " +
-                "VALUES (1, 'F', 'biblioteca@example.org', 'N', 'N', '245abS0100010001NN', 0);" +
+            Sql("INSERT INTO CPT005 (ParCod, ParTipForm, ParDesEndE, ParIndLogi, ParInd3, ParCampo1L, ParQtdAces) " +
+                "VALUES (1, 'F', 'biblioteca@example.org', 'N', 'N', '245abS0100010001NN', 0) ON DUPLICATE KEY UPDATE ParTipForm = 'F', " +
+                "ParDesEndE = 'biblioteca@example.org', ParIndLogi = 'N', ParInd3 = 'N', ParCampo1L = '245abS0100010001NN';" +
                 "DELETE FROM T0001 WHERE TidCod = 'MPA'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('MPA', 'Mapas antigos 7431', 'S');" +
                 "DELETE FROM EMT011 WHERE UsbCod = 'LEIT1'; INSERT INTO EMT011 (UsbCod, UsbNom) VALUES ('LEIT1', 'Ana Reader');");
         }
@@ -60,11 +52,22 @@ namespace Tests
         }
 
         [Fact]
-        public void QuickSearchWithoutExpressionShowsTheScreensMessage()
+        public void QuickSearchChecksTheExpressionAndTheMaintenanceFlag()
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("")));
             Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"[A-Za-z]+Messages\">Informe a express\u00e3o de busca.</span>", html);
+            // Position 17 of the parameters' free field is the "search under maintenance" flag.
+            Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1");
+            try
+            {
+                Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("darwin")));
+                Assert.Contains("CONSULTA EM MANUTEN\u00c7\u00c3O. AGUARDE ...", html);
+            }
+            finally
+            {
+                Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001NN' WHERE ParCod = 1");
+            }
         }
 
         [Fact]
@@ -118,6 +121,25 @@ namespace Tests
             Assert.StartsWith("{\"gxValues\":", html);
             Assert.Contains("\"gxMessages\":[\"Informe a express\u00e3o de busca.\"]", html);
             Assert.DoesNotContain("<form", html);
+        }
+    
+        [Fact]
+        public void TransactionScreenInsertsThePostedRecord()
+        {
+            Sql("DELETE FROM abt027 WHERE T02TrnCod = 'WEBTEST'");
+            try
+            {
+                string html;
+                Assert.Equal(200, SiteServer.Fetch("tabt027.aspx", out html, "_EventName=EENTER.&T02TRNCOD=WEBTEST&T02TIPDOCT=A"));
+                Assert.Contains("Registro inclu\u00eddo com sucesso", html);
+                // The same key again is an existing record: the screen asks for it to be read before a change.
+                Assert.Equal(200, SiteServer.Fetch("tabt027.aspx", out html, "_EventName=EENTER.&T02TRNCOD=WEBTEST&T02TIPDOCT=A"));
+                Assert.Contains("<span class=\"ErrorMessages\">Consulte o registro antes de alter\u00e1-lo</span>", html);
+            }
+            finally
+            {
+                Sql("DELETE FROM abt027 WHERE T02TrnCod = 'WEBTEST'");
+            }
         }
     }
 }
