@@ -620,3 +620,14 @@ CREATE TABLE IF NOT EXISTS Suporte (
 );
 ALTER TABLE Suporte ADD COLUMN IF NOT EXISTS SupNom VARCHAR(30) NULL;
 ALTER TABLE Suporte ADD COLUMN IF NOT EXISTS SupNroSequ VARCHAR(20) NULL;
+-- priveliab counts its accesses through pmip076 (ParQtdAces); schema.sql's cpt005 lacks that column and CPT005 is a view over it.
+ALTER TABLE cpt005 ADD COLUMN IF NOT EXISTS ParQtdAces INT NOT NULL DEFAULT 0;
+-- The case variants schema.sql makes as views (SELECT *) keep the columns of their table at the time they were made;
+-- they are made again so that the columns added above show through them.
+CREATE OR REPLACE VIEW EMT011 AS SELECT * FROM Emt011;
+CREATE OR REPLACE VIEW ABT019 AS SELECT * FROM Abt019;
+CREATE OR REPLACE VIEW CPT005 AS SELECT * FROM cpt005;
+CREATE OR REPLACE VIEW EMT010 AS SELECT * FROM Emt010;
+CREATE OR REPLACE VIEW AQT001 AS SELECT * FROM aqt001;
+CREATE OR REPLACE VIEW PET001 AS SELECT * FROM pet001;
+CREATE OR REPLACE VIEW GRT003 AS SELECT * FROM Grt003;

@@ -38,7 +38,8 @@ namespace Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (dir != null && !File.Exists(Path.Combine(dir, "db", "batch5.sql"))) dir = Path.GetDirectoryName(dir);
             Sql(File.ReadAllText(Path.Combine(dir, "db", "batch5.sql")));
-            Sql("DELETE FROM Grt003 WHERE TgeCodTabe = 'PROPRIETAR';" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B5P'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('B5P', 'Partituras raras 5807', 'N');" +
+                "DELETE FROM Grt003 WHERE TgeCodTabe = 'PROPRIETAR';" +
                 "INSERT INTO Grt003 (TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('PROPRIETAR', 'B51', 'Fundacao Ribeira Alta 5821');" +
                 "DELETE FROM Emt010 WHERE TiuCod IN ('B5A', 'B5B');" +
                 "INSERT INTO Emt010 (TiuCod, TiuIndPode, TiuTipPerm) VALUES ('B5A', 'S', 'T'), ('B5B', 'N', 'N');" +
@@ -66,6 +67,24 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("quariren018.aspx?JOANA%20QUI,,0", out html));
             Assert.Contains("Joana Quiterio", html);
             Assert.DoesNotContain("Jonas Quiterio", html);
+        }
+
+        [Fact]
+        public void PeriodicalHelpWithoutFilterAsksForOne()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hlperiod.aspx", out html));
+            Assert.Contains("Informe algum filtro para a pesquisa", html);
+        }
+
+        [Fact]
+        public void CatalogueSearchPageOffersTheStoredMaterialTypes()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("priveliab.aspx", out html));
+            Assert.Contains("Partituras raras 5807", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren078b.aspx", out html));
+            Assert.Contains("Partituras raras 5807", html);
         }
 
         // Votes and comments on a document.
