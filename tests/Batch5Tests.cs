@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using GeneXus.Programs;
 using Xunit;
@@ -18,18 +17,7 @@ namespace Tests
 
         static void Sql(string sql)
         {
-            var psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
-            }
+            Db.Run(sql);
         }
 
         /// <summary>Loads db/batch5.sql (until the lead folds it into schema.sql) and the rows the tests read.</summary>
@@ -239,21 +227,21 @@ namespace Tests
         [Fact]
         public void SearchFlagsComeFromTheParametersFreeField()
         {
-            Sql("INSERT IGNORE INTO CPT005 (ParCod) VALUES (1);");
-            string saved = Scalar("SELECT COALESCE(ParCampo1L, '') FROM CPT005 WHERE ParCod = 1");
+            Sql("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1);");
+            string saved = Scalar("SELECT COALESCE(ParCampo1L, '') FROM cpt005 WHERE ParCod = 1");
             try
             {
-                Sql("UPDATE CPT005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1;");
+                Sql("UPDATE cpt005 SET ParCampo1L = '245abS0100010001SN' WHERE ParCod = 1;");
                 string stat = "", open = "";
                 new pgsp045().execute(ref stat, ref open);
                 Assert.Equal(("S", "N"), (stat, open));
-                Sql("UPDATE CPT005 SET ParCampo1L = '245ab' WHERE ParCod = 1;");
+                Sql("UPDATE cpt005 SET ParCampo1L = '245ab' WHERE ParCod = 1;");
                 new pgsp045().execute(ref stat, ref open);
                 Assert.Equal(("N", "S"), (stat, open));
             }
             finally
             {
-                Sql("UPDATE CPT005 SET ParCampo1L = '" + saved.Replace("'", "''") + "' WHERE ParCod = 1;");
+                Sql("UPDATE cpt005 SET ParCampo1L = '" + saved.Replace("'", "''") + "' WHERE ParCod = 1;");
             }
         }
 
@@ -273,23 +261,12 @@ namespace Tests
 
         static int Count(string sql)
         {
-            return int.Parse(Scalar(sql));
+            return Convert.ToInt32(Db.Scalar(sql));
         }
 
         static string Scalar(string sql)
         {
-            var psi = new ProcessStartInfo("mysql", "-N -u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return output.TrimEnd('\n');
-            }
+            return Convert.ToString(Db.Scalar(sql));
         }
     }
 }
