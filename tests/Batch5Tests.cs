@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using GeneXus.Programs;
 using Xunit;
@@ -18,18 +17,7 @@ namespace Tests
 
         static void Sql(string sql)
         {
-            var psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
-            }
+            Db.Run(sql);
         }
 
         /// <summary>Loads db/batch5.sql (until the lead folds it into schema.sql) and the rows the tests read.</summary>
@@ -38,7 +26,8 @@ namespace Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (dir != null && !File.Exists(Path.Combine(dir, "db", "batch5.sql"))) dir = Path.GetDirectoryName(dir);
             Sql(File.ReadAllText(Path.Combine(dir, "db", "batch5.sql")));
-            Sql("DELETE FROM Grt003 WHERE TgeCodTabe = 'PROPRIETAR';" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B5P'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('B5P', 'Partituras raras 5807', 'N');" +
+                "DELETE FROM Grt003 WHERE TgeCodTabe = 'PROPRIETAR';" +
                 "INSERT INTO Grt003 (TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('PROPRIETAR', 'B51', 'Fundacao Ribeira Alta 5821');" +
                 "DELETE FROM Emt010 WHERE TiuCod IN ('B5A', 'B5B');" +
                 "INSERT INTO Emt010 (TiuCod, TiuIndPode, TiuTipPerm) VALUES ('B5A', 'S', 'T'), ('B5B', 'N', 'N');" +
@@ -66,6 +55,36 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("quariren018.aspx?JOANA%20QUI,,0", out html));
             Assert.Contains("Joana Quiterio", html);
             Assert.DoesNotContain("Jonas Quiterio", html);
+        }
+
+        [Fact]
+        public void PeriodicalHelpAsksForAFilterAndListsTheMatchingTitles()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hlperiod.aspx", out html));
+            Assert.Contains("Informe algum filtro para a pesquisa", html);
+            Sql("DELETE FROM pet001 WHERE PerNro = 95071;" +
+                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod) VALUES (95071, 'Revista de Geologia Fluvial 6611', 'Rev. Geol. Fluv.', 'REVISTA DE GEOLOGIA FLUVIAL', 'B5');");
+            Assert.Equal(200, SiteServer.Fetch("hlperiod.aspx", out html, "_EventName=EREFRESH.&_PERNOMFILTRO=REVISTA%20DE%20GEO&_PERNOMABRE=&nRC_Subfile1=0"));
+            Assert.Contains("Revista de Geologia Fluvial 6611", html);
+        }
+
+        [Fact]
+        public void OperatorPasswordChangeSendsAnOperatorWithoutLoginAway()
+        {
+            string html;
+            Assert.Equal(302, SiteServer.Fetch("quariren050.aspx", out html));
+            Assert.StartsWith("Location: quariren049.aspx?", html);
+        }
+
+        [Fact]
+        public void CatalogueSearchPageOffersTheStoredMaterialTypes()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("priveliab.aspx", out html));
+            Assert.Contains("Partituras raras 5807", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren078b.aspx", out html));
+            Assert.Contains("Partituras raras 5807", html);
         }
 
         // Votes and comments on a document.
@@ -242,23 +261,12 @@ namespace Tests
 
         static int Count(string sql)
         {
-            return int.Parse(Scalar(sql));
+            return Convert.ToInt32(Db.Scalar(sql));
         }
 
         static string Scalar(string sql)
         {
-            var psi = new ProcessStartInfo("mysql", "-N -u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return output.TrimEnd('\n');
-            }
+            return Convert.ToString(Db.Scalar(sql));
         }
     }
 }
