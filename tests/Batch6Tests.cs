@@ -41,7 +41,12 @@ namespace Tests
             Sql("DELETE FROM T0001 WHERE TidCod LIKE 'B6%';" +
                 "INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidIndModo, TidIndForm, TidTipAcer, TidValDiaA, TidValHora, TidNroDocu) VALUES " +
                 "('B61', 'Livro de arte sacra 6307', 'LIV', 'M', 'LIV', 'B', 1.50, 0.25, NULL)," +
-                "('B62', 'Mapa antigo 6307', 'MAP', 'M', 'MAP', 'B', 0, 0, NULL);");
+                "('B62', 'Mapa antigo 6307', 'MAP', 'M', 'MAP', 'B', 0, 0, NULL);" +
+                "DELETE FROM T0075 WHERE TcaNomAbre LIKE 'Mach%' OR TcaNomAbre LIKE 'Alenc%';" +
+                "INSERT INTO T0075 (TcaTipTabe, TcaNomAbre, TcaCodAuto) VALUES ('A', 'Machado', 'M149'), ('A', 'Alencar', 'A368'), ('T', 'Machiavel', 'M151');" +
+                "DELETE FROM T0002 WHERE IdiCod = 'B6Z'; INSERT INTO T0002 (IdiCod, IdiDes, IdiCodMarc) VALUES ('B6Z', 'Zabolo', 'zzb');" +
+                "DELETE FROM T0044 WHERE DocNro IN (960001, 960002);" +
+                "INSERT INTO T0044 (CmdCodSist, DocNro, CmdValComp) VALUES ('TAG008', 960001, '" + "260101s2020".PadRight(35) + "zzb d'), ('TAG008', 960002, '" + "260101s2020".PadRight(35) + "qqq d');");
         }
 
         // Screens through the start.
@@ -64,6 +69,42 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("hrrar.aspx", out html, "_EventName=EENTER.&_SERVERNAME=localhost&_PORT=99999"));
             Assert.Contains("Número inválido", html);
             Assert.DoesNotContain("Conexao", html);
+        }
+
+        [Fact]
+        public void AuthorCodePromptListsTheAuthorsOfTheTypeFromTheTypedStart()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("galvanor.aspx", out html, "_TCATIPTABELA=a&_NOMAUTINFORMADO=mach"));
+            Assert.Contains("Machado", html);
+            Assert.Contains("GX_js_return('MM149')", html);
+            Assert.DoesNotContain("Alencar", html);
+            Assert.DoesNotContain("Machiavel", html);
+        }
+
+        // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
+
+        [Fact]
+        public void DocumentLanguageComesFromItsField008()
+        {
+            string code;
+            new retornaidiomadedocumento().execute(960001, out code);
+            Assert.Equal("B6Z", code);
+            new retornacodigointernodeidioma().execute("qqq", out code);
+            Assert.Equal("", code);
+        }
+
+        // Word similarity: a length difference costs half a point a letter; doubled letters do not count.
+
+        [Fact]
+        public void WordsDifferingOnlyInDoubledLettersKeepTheLengthDeduction()
+        {
+            decimal pct;
+            new retornapercentualsemelhancaentrepalavras().execute("CARRO", "CARO", out pct);
+            Assert.Equal(99.5m, pct);
+            string text;
+            new retiracaracteresduplosdestring().execute("AASSSA", out text);
+            Assert.Equal("ASA", text);
         }
     }
 }
