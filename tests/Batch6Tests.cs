@@ -44,6 +44,9 @@ namespace Tests
                 "('B62', 'Mapa antigo 6307', 'MAP', 'M', 'MAP', 'B', 0, 0, NULL);" +
                 "DELETE FROM T0075 WHERE TcaNomAbre LIKE 'Mach%' OR TcaNomAbre LIKE 'Alenc%';" +
                 "INSERT INTO T0075 (TcaTipTabe, TcaNomAbre, TcaCodAuto) VALUES ('A', 'Machado', 'M149'), ('A', 'Alencar', 'A368'), ('T', 'Machiavel', 'M151');" +
+                "DELETE FROM Emt011 WHERE UsbCod LIKE 'B6%';" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbIndAtiv, TiuCod, SetCod, UsbNroCPF, UsbNomCida) VALUES " +
+                "('B6L1', 'Zoé Quaresma', 'ZOE QUARESMA', 'S', 'B6A', 7, 96000000001, 'Lagoa'), ('B6L2', 'Zoraide Quaresma', 'ZORAIDE QUARESMA', 'N', 'B6A', 7, 96000000002, 'Lagoa');" +
                 "DELETE FROM T0002 WHERE IdiCod = 'B6Z'; INSERT INTO T0002 (IdiCod, IdiDes, IdiCodMarc) VALUES ('B6Z', 'Zabolo', 'zzb');" +
                 "DELETE FROM T0044 WHERE DocNro IN (960001, 960002);" +
                 "INSERT INTO T0044 (CmdCodSist, DocNro, CmdValComp) VALUES ('TAG008', 960001, '" + "260101s2020".PadRight(35) + "zzb d'), ('TAG008', 960002, '" + "260101s2020".PadRight(35) + "qqq d');");
@@ -58,6 +61,15 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("hztpdoc.aspx", out html, "_EventName=EENTER.&vNOMECONTENDO=arte%20sacra"));
             Assert.Contains("Livro de arte sacra 6307", html);
             Assert.DoesNotContain("Mapa antigo 6307", html);
+        }
+
+        [Fact(Skip = "hzusb's master page zenretia001 is batch 1's to write")]
+        public void ReaderListShowsTheActiveReadersFromTheStartName()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hzusb.aspx", out html, "_USBNOMINISCR=zo&_INDATIVO=S&_TIUCODSELE=b6a"));
+            Assert.Contains("Zoé Quaresma", html);
+            Assert.DoesNotContain("Zoraide Quaresma", html);
         }
 
         [Fact]
