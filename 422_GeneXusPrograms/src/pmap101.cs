@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					new garnorex085(context ).execute(  AV43DscTituloSubtitulo, out  AV19DocDesTituloSemAcento) ;
+					new garnorex085(context ).execute( ref  AV43DscTituloSubtitulo, ref  AV19DocDesTituloSemAcento) ;
 				}
 				new eliminacaracterespecialdastring(context ).execute( ref  AV19DocDesTituloSemAcento) ;
 				// The final cut to 58 characters must follow the special-character removal so the
