@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
       private int AV15GXV1 ;
       private string AV8IndDocAceito ;
       private string scmdbuf ;
-      private IGxDataStore dsDefault ;
+      private GeneXus.Data.IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private int[] P00B52_A5DocNro ;
       private int[] P00B52_A27DvoNroTomb ;
