@@ -2230,10 +2230,10 @@ CREATE TABLE IF NOT EXISTS Doaexemp (
   AV33ParmCodLocalizacao INT
 );
 CREATE TABLE IF NOT EXISTS Aqt004 (
-  SctNro SMALLINT,
+  SctNro SMALLINT NOT NULL,
   SlcNro INT NOT NULL,
   SctIndSele CHAR(1),
-  SctCodForn INT,
+  SctCodForn INT NOT NULL,
   SctDatCota DATETIME,
   CdpCod INT,
   SctPreBrut DECIMAL(11,2),
@@ -2241,7 +2241,7 @@ CREATE TABLE IF NOT EXISTS Aqt004 (
   SctValDesc DECIMAL(10,2),
   SctCampo1L CHAR(20),
   AV14CdpCodSele INT,
-  PRIMARY KEY (SlcNro)
+  PRIMARY KEY (SlcNro, SctNro, SctCodForn)
 );
 CREATE TABLE IF NOT EXISTS Aqt005 (
   SlcNro INT,
