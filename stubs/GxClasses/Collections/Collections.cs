@@ -221,10 +221,9 @@ namespace GeneXus.Utils
     public class GxGenericCollection<T> : List<T>
     {
         public GxGenericCollection() { }
-        public GxGenericCollection(IEnumerable source) { LoadCollection(source); }
-        public void LoadCollection(IEnumerable source)
+        /// <summary>Wraps each item of source (a T, or what a constructor of T takes, e.g. the wrapped Sdt).</summary>
+        public GxGenericCollection(IEnumerable source)
         {
-            Clear();
             if (source == null) return;
             foreach (object o in source)
             {
@@ -235,6 +234,13 @@ namespace GeneXus.Utils
                     if (c != null) Add((T)c.Invoke(new[] { o }));
                 }
             }
+        }
+        /// <summary>Replaces target's items with the Sdt each item of this collection wraps (the item itself when it wraps none).</summary>
+        public void LoadCollection(IGxCollection target)
+        {
+            target.Clear();
+            PropertyInfo sdt = typeof(T).GetProperty("Sdt");
+            foreach (T item in this) target.Add(sdt != null ? sdt.GetValue(item) : item, 0);
         }
     }
 

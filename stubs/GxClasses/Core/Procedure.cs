@@ -17,6 +17,8 @@ namespace GeneXus.Procedure
         public bool IsMain { get { return _isMain; } set { _isMain = value; } }
         public bool DisconnectAtCleanup { get; set; }
         public msglist GX_msglist { get { return context.GX_msglist; } set { context.GX_msglist = value; } }
+        /// <summary>The error status of the last data access, the context's.</summary>
+        protected int Gx_err { get { return context.Gx_err; } set { context.Gx_err = value; } }
 
         public virtual void initialize() { }
         public virtual void cleanup() { }

@@ -29,6 +29,16 @@ namespace GeneXus.Data.NTier.ADO
         public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
             int blockSize, int cacheFrequency, bool hasNested, bool isForFirst = false)
             : this(name, stmt, mask, null) { ForUpdate = current; }
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            int blockSize, bool hasNested)
+            : this(name, stmt, mask, null) { ForUpdate = current; }
+        public CursorDef(string name, string stmt, GxErrorMask mask, object[] parms, int blockSize, int cacheFrequency,
+            bool hasNested, bool isForFirst)
+            : this(name, stmt, mask, parms) { }
+        /// <summary>A SELECT whose rows the listed cursors update; each update runs through its own cursor, so only the SELECT is kept.</summary>
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            UpdateCursor[] updates, bool hasNested = false, bool isForFirst = false)
+            : this(name, stmt, mask, null) { ForUpdate = current; }
     }
 
     /// <summary>Base of the cursors: runs the definition's SQL with the parameters the helper sets.</summary>
@@ -126,6 +136,8 @@ namespace GeneXus.Data.NTier.ADO
     public class UpdateCursor : Cursor
     {
         public UpdateCursor(CursorDef def) : base(def) { }
+        /// <summary>An update cursor named in a SELECT's definition (its position, name and locking); it has no SQL of its own.</summary>
+        public UpdateCursor(int index, string name, string locking) : base(new CursorDef(name, "", GxErrorMask.GX_NOMASK)) { }
 
         internal override void Execute(MySqlConnection conn, string sql, List<object> values)
         {

@@ -74,6 +74,8 @@ namespace GeneXus.Data.NTier
         public int Size, Scale;
         public bool Nullable { get; set; }
         public bool Return { get; set; }
+        /// <summary>The parameter's direction; statements here bind every parameter as input.</summary>
+        public ParameterType Tipo { get; set; }
         public ParDef(string name, GXType type, int size, int scale) { Name = name; GxType = type; Size = size; Scale = scale; }
         public ParDef(string name, SqlDbType type, int size, int scale) { Name = name; GxType = GXType.Undefined; Size = size; Scale = scale; }
         public ParDef(string name, Oracle.DataAccess.Client.OracleDbType type, int size, int scale) { Name = name; GxType = GXType.Undefined; Size = size; Scale = scale; }

@@ -20,6 +20,12 @@ namespace GeneXus.Utils
             return decimal.TryParse(t, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal r) ? r : 0;
         }
         public static decimal Val(string s) { return Val(s, "."); }
+        /// <summary>With xmlForm, s is a number as XML writes it (invariant, exponent allowed, e.g. "1.5E3"); otherwise as Val(s).</summary>
+        public static decimal Val(string s, bool xmlForm)
+        {
+            if (xmlForm && decimal.TryParse((s ?? "").Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal r)) return r;
+            return Val(s, ".");
+        }
 
         /// <summary>A number typed with the given decimal point and thousands separator (0 when not a number).</summary>
         public static decimal CToN(string s, string decPoint, string thousandSep)
@@ -104,6 +110,13 @@ namespace GeneXus.Utils
         }
 
         public static short Sleep(int seconds) { System.Threading.Thread.Sleep(seconds * 1000); return 0; }
+    }
+
+    /// <summary>The same helpers under the other spelling some screens use.</summary>
+    public static class GXutil
+    {
+        public static string AccessKey(string caption) { return GXUtil.AccessKey(caption); }
+        public static string AccessKeyCaption(string caption) { return GXUtil.AccessKeyCaption(caption); }
     }
 
     /// <summary>JSON text helpers shared by the collections and SDTs.</summary>
