@@ -74,5 +74,26 @@ namespace Tests
             Assert.Equal("        42", Db.Scalar("SELECT HstCodEsta FROM GST019 WHERE HstNroSequ = 1"));
             Db.Run("DELETE FROM GST019 WHERE HstNroSequ = 1");
         }
+
+        [Fact]
+        public void RestSuggestionsLoadIntoTheWrappedAutoComplete()
+        {
+            var item = new SdtAutoComplete_suggestionsItem();
+            item.gxTpr_Value = "Dom Casmurro";
+            var rest = new SdtAutoComplete_RESTInterface(new SdtAutoComplete());
+            rest.sdt.gxTpr_Suggestions.Add(new SdtAutoComplete_suggestionsItem());
+            rest.gxTpr_Suggestions = new GxGenericCollection<SdtAutoComplete_suggestionsItem_RESTInterface> { new SdtAutoComplete_suggestionsItem_RESTInterface(item) };
+            Assert.Equal(1, rest.sdt.gxTpr_Suggestions.Count);
+            Assert.Same(item, rest.sdt.gxTpr_Suggestions.Item(1));
+            Assert.Equal("Dom Casmurro", Assert.Single(rest.gxTpr_Suggestions).gxTpr_Value);
+        }
+
+        [Fact]
+        public void SoapNumbersAreReadInTheirXmlForm()
+        {
+            Assert.Equal(1500m, NumberUtil.Val("1.5E3", true));
+            Assert.Equal(-2.25m, NumberUtil.Val(" -2.25 ", true));
+            Assert.Equal(12m, NumberUtil.Val("12abc", true));
+        }
     }
 }
