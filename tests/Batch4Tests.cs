@@ -45,7 +45,7 @@ namespace Tests
                 "DELETE FROM T0050 WHERE UndCod = 94; DELETE FROM T0060 WHERE DocNro BETWEEN 994001 AND 994009;" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, LocCod) VALUES " +
                 "(994001, 94, 1, 1, 0, 7001, 1, 1), (994001, 94, 1, 2, 0, 7002, 1, 1), (994002, 94, 1, 1, 0, 7003, 1, 1);" +
-                "INSERT INTO T0060 (DocNro, DexNroItem, DitNroVolu, DitNroTomo, DitValExte) VALUES (994001, 1, 'v.1', 't.1', '120 p.'), (994001, 2, 'v.2', 't.1', '98 p.');" +
+                "INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroTomo, DitValExte) VALUES (994001, 1, 'v.1', 't.1', '120 p.'), (994001, 2, 'v.2', 't.1', '98 p.');" +
                 "DELETE FROM Grt003 WHERE TgeCodTabe = 'DATSITUAEX' AND TgeCodChav LIKE '994%';" +
                 "DELETE FROM GST019 WHERE HstNroSequ BETWEEN 9940001 AND 9940009;" +
                 "INSERT INTO GST019 (HstNroSequ, HstDatOcor, HstHorOcor, HstDscLog, HstCodUsua) VALUES " +

@@ -153,7 +153,7 @@ namespace GeneXus.Programs
             new Object[] {"DocNro",GXType.Int32,8,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("POBI01", "SELECT DexNroItem, DitNroVolu, DitNroTomo, DitValExte FROM T0060 WHERE DocNro = :DocNro ORDER BY DocNro, DexNroItem ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmPOBI01,100, GxCacheFrequency.OFF ,false,false )
+                new CursorDef("POBI01", "SELECT DvoNroVolu, DitNroVolu, DitNroTomo, DitValExte FROM T0060 WHERE DocNro = :DocNro ORDER BY DocNro, DvoNroVolu ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmPOBI01,100, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("POBI02", "SELECT COALESCE(MAX(DvoNroVolu), 0) FROM T0050 WHERE DocNro = :DocNro ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmPOBI02,1, GxCacheFrequency.OFF ,false,true )
             };
          }
