@@ -21,3 +21,5 @@ CREATE TABLE IF NOT EXISTS TipoSuporte (
 );
 ALTER TABLE TipoSuporte
   ADD COLUMN IF NOT EXISTS SupNom VARCHAR(100);
+-- An operator works in several units (talvinor151 lists them, pgsp050 marks one): the key is operator and unit.
+ALTER TABLE T0088 MODIFY UndCod SMALLINT NOT NULL, DROP PRIMARY KEY, ADD PRIMARY KEY (UsuCod, UndCod);
