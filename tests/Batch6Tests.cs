@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using GeneXus.Programs;
+using GeneXus.Utils;
 using Xunit;
 
 namespace Tests
@@ -117,6 +118,37 @@ namespace Tests
             string text;
             new retiracaracteresduplosdestring().execute("AASSSA", out text);
             Assert.Equal("ASA", text);
+        }
+
+        // Places of the document view: setting EXP-VISAOL names units with one location or all of them,
+        // and a document is fit for the view when one of its copies stands at one of those places.
+
+        [Fact]
+        public void ViewPlacesComeFromTheSettingAndAcceptOnlyDocumentsStandingThere()
+        {
+            Sql("DELETE FROM Localizacao WHERE UndCod IN (861, 862, 863);" +
+                "INSERT INTO Localizacao (UndCod, LocCod) VALUES (861, 12), (861, 13), (862, 5), (862, 7), (863, 1);" +
+                "DELETE FROM T0050 WHERE DocNro IN (960010, 960011);" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, LocCod) VALUES (960010, 862, 1, 0, 0, 7), (960011, 861, 1, 0, 0, 13);" +
+                "CREATE TABLE b6_cfg AS SELECT * FROM GST017 WHERE CfgCod = 'EXP-VISAOL';" +
+                "DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('EXP-VISAOL', '861-12,862-Todas');");
+            try
+            {
+                GXBaseCollection<SdtSdtUnidadeDepositariaLocalizacao> places;
+                new montarollocalizacoesexp_visaol().execute(out places);
+                var pairs = new System.Collections.Generic.List<string>();
+                foreach (SdtSdtUnidadeDepositariaLocalizacao p in places) pairs.Add(p.gxTpr_Codunidadedepositaria + "-" + p.gxTpr_Codlocalizacao);
+                Assert.Equal(new[] { "861-12", "862-5", "862-7" }, pairs.ToArray());
+                string accepted;
+                new checaadequacaoparavisao().execute(960010, places, out accepted);
+                Assert.Equal("S", accepted);
+                new checaadequacaoparavisao().execute(960011, places, out accepted);
+                Assert.Equal("N", accepted);
+            }
+            finally
+            {
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 SELECT * FROM b6_cfg; DROP TABLE b6_cfg;");
+            }
         }
     }
 }
