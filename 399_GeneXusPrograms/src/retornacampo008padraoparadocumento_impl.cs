@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
             new Object[] {"AV8ParmNroDocumento",GXType.Int32,6,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P007A2", "SELECT T1.TidCod, T1.IdiCod, T1.DocNro, T1.DocDatInse, T2.TidIndModo, T3.IdiCodMarc, T2.TidCodMate FROM ((T0008 T1 INNER JOIN T0001 T2 ON T2.TidCod = T1.TidCod) LEFT JOIN T0002 T3 ON T3.IdiCod = T1.IdiCod) WHERE T1.DocNro = :AV8ParmNroDocumento ORDER BY T1.DocNro ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP007A2,1, GxCacheFrequency.OFF ,true,true )
+                new CursorDef("P007A2", "SELECT T1.TidCod, T1.IdiCod, T1.DocNro, T1.DocDatInse, T2.TidIndModo, T3.IdiCodMarc, T2.TidCodMate FROM ((T0008 T1 INNER JOIN T0001 T2 ON T2.TidCod = T1.TidCod) LEFT JOIN T0002 T3 ON T3.IdiCod = T1.IdiCod) WHERE T1.DocNro = :AV8ParmNroDocumento ORDER BY T1.DocNro ",false, GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP007A2,1, GxCacheFrequency.OFF ,true,true )
             };
          }
       }

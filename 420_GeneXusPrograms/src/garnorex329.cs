@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
             new Object[] {"AV8VncCodOrigem",GXType.NVarChar,15,0}
             } ;
           def =  new CursorDef[] {
-              new CursorDef("P006T2", "DELETE FROM T0076  WHERE VncCodOrig = :AV8VncCodOrigem", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP006T2)
+              new CursorDef("P006T2", "DELETE FROM T0076  WHERE VncCodOrig = :AV8VncCodOrigem", GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK,prmP006T2)
              };
          }
       }

@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
             new Object[] {"AV10IdiCod",GXType.NVarChar,3,0}
             } ;
           def =  new CursorDef[] {
-              new CursorDef("P00KR2", "SELECT IdiCod, IdiDes FROM T0002 WHERE IdiCod = :AV10IdiCod ORDER BY IdiCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00KR2,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("P00KR2", "SELECT IdiCod, IdiDes FROM T0002 WHERE IdiCod = :AV10IdiCod ORDER BY IdiCod ", false, GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00KR2,1, GxCacheFrequency.OFF ,false,true )
              };
          }
       }
