@@ -161,5 +161,30 @@ namespace Tests
                 Sql("DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 SELECT * FROM b6_cfg; DROP TABLE b6_cfg;");
             }
         }
+
+        // A document's publication indicator, as the access check reads it for a parent document.
+
+        [Fact]
+        public void PublicationIndicatorIsTheDocumentsOwnOrBlankWhenThereIsNoDocument()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro IN (960030, 960031); INSERT INTO T0008 (DocNro, DocIndDivu) VALUES (960030, 'S');");
+            string ind;
+            new retornaindicadordivulgardeumdocumento().execute(960030, out ind);
+            Assert.Equal("S", ind);
+            new retornaindicadordivulgardeumdocumento().execute(960031, out ind);
+            Assert.Equal("", ind);
+        }
+
+        // Date-times as text for ordering keys and file names: fixed width, so text order is time order.
+
+        [Fact]
+        public void DateTimeTextIsZeroPaddedAndSortsInTimeOrder()
+        {
+            string early, late;
+            new pgsp169().execute(new DateTime(2026, 1, 2, 3, 4, 5), out early);
+            new pgsp169().execute(new DateTime(2026, 10, 20, 13, 0, 0), out late);
+            Assert.Equal("20260102030405", early);
+            Assert.True(string.CompareOrdinal(early, late) < 0);
+        }
     }
 }
