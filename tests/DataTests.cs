@@ -51,7 +51,7 @@ namespace Tests
         [Fact]
         public void SqlServerDialectCursorReadsTheReaderType()
         {
-            // pgsp064's cursor is written for SQL Server ([names], WITH (NOLOCK), @parameters) and names the table EMT011
+            // pgsp064's cursor is written for SQL Server ([names], WITH (NOLOCK), @parameters) and names the table Emt011
             Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'TSTCORE01'");
             Db.Run("INSERT INTO Emt011 (UsbCod, UsbIndAtiv, TiuCod) VALUES ('TSTCORE01', 'S', 'ALU')");
             string type;
