@@ -92,8 +92,7 @@ namespace GeneXus.Programs
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV10IdiCod)) )
 			{
 				// Asks for field "041", subfield "a". Only the entity code output is used here.
-				string GXt_tag = "041", GXt_sub = "a";
-				new pmap023(context ).execute( ref  AV11ParmNroDocumento, ref  GXt_tag, ref  GXt_sub, out  AV12ValConteudo, out  AV9DisTipEntidade, out  AV8CodEntidade) ;
+				new pmap023(context ).execute(  AV11ParmNroDocumento,  "041",  "a", out  AV12ValConteudo, out  AV9DisTipEntidade, out  AV8CodEntidade) ;
 				// The entity code is trimmed before being cut to 3 characters, so leading spaces
 				// do not shift the code. If both sources are empty, the result is "".
 				AV10IdiCod = StringUtil.Substring( StringUtil.Trim( AV8CodEntidade), 1, 3);
