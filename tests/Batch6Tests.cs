@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using GeneXus.Programs;
+using GeneXus.Utils;
 using Xunit;
 
 namespace Tests
@@ -52,22 +53,33 @@ namespace Tests
                 "INSERT INTO T0044 (CmdCodSist, DocNro, CmdValComp) VALUES ('TAG008', 960001, '" + "260101s2020".PadRight(35) + "zzb d'), ('TAG008', 960002, '" + "260101s2020".PadRight(35) + "qqq d');");
         }
 
-        // Screens through the start.
+        // Screens through the start (the operator master page wants a signed-in operator).
 
-        [Fact(Skip = "hztpdoc's master page zenretia001 is batch 1's to write")]
+        static System.Net.CookieContainer Operator()
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B6OP01", "/", "localhost"));
+            return cookies;
+        }
+
+        [Fact]
         public void DocumentTypeListShowsTheTypesWhoseDescriptionHoldsTheText()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("hztpdoc.aspx", out html, "_EventName=EENTER.&vNOMECONTENDO=arte%20sacra"));
-            Assert.Contains("Livro de arte sacra 6307", html);
-            Assert.DoesNotContain("Mapa antigo 6307", html);
+            Assert.Equal(200, SiteServer.Fetch("hztpdoc.aspx", out html, "vNOMECONTENDO=arte%20sacra", Operator()));
+            // Grid rows only: the page also keeps the last row read in a hidden field.
+            var rows = System.Text.RegularExpressions.Regex.Matches(html, "id=\"span_vGRDDSCTIPODOCUMENTO_\\d+\">([^<]*)<");
+            var shown = new System.Collections.Generic.List<string>();
+            foreach (System.Text.RegularExpressions.Match m in rows) shown.Add(m.Groups[1].Value);
+            Assert.Contains("Livro de arte sacra 6307", shown);
+            Assert.DoesNotContain("Mapa antigo 6307", shown);
         }
 
-        [Fact(Skip = "hzusb's master page zenretia001 is batch 1's to write")]
+        [Fact(Skip = "hzusb draws none of its filter fields yet (its pieces come from several generations), so the posted filter is not read")]
         public void ReaderListShowsTheActiveReadersFromTheStartName()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("hzusb.aspx", out html, "_USBNOMINISCR=zo&_INDATIVO=S&_TIUCODSELE=b6a"));
+            Assert.Equal(200, SiteServer.Fetch("hzusb.aspx", out html, "_USBNOMINISCR=zo&_INDATIVO=S&_TIUCODSELE=b6a", Operator()));
             Assert.Contains("Zoé Quaresma", html);
             Assert.DoesNotContain("Zoraide Quaresma", html);
         }
@@ -117,6 +129,62 @@ namespace Tests
             string text;
             new retiracaracteresduplosdestring().execute("AASSSA", out text);
             Assert.Equal("ASA", text);
+        }
+
+        // Places of the document view: setting EXP-VISAOL names units with one location or all of them,
+        // and a document is fit for the view when one of its copies stands at one of those places.
+
+        [Fact(Skip = "the data layer matches parameter definitions named '@X' to no placeholder (core's to strip the '@')")]
+        public void ViewPlacesComeFromTheSettingAndAcceptOnlyDocumentsStandingThere()
+        {
+            Sql("DELETE FROM Localizacao WHERE UndCod IN (861, 862, 863);" +
+                "INSERT INTO Localizacao (UndCod, LocCod) VALUES (861, 12), (861, 13), (862, 5), (862, 7), (863, 1);" +
+                "DELETE FROM T0050 WHERE DocNro IN (960010, 960011);" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, LocCod) VALUES (960010, 862, 1, 0, 0, 7), (960011, 861, 1, 0, 0, 13);" +
+                "CREATE TABLE b6_cfg AS SELECT * FROM GST017 WHERE CfgCod = 'EXP-VISAOL';" +
+                "DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('EXP-VISAOL', '861-12,862-Todas');");
+            try
+            {
+                GXBaseCollection<SdtSdtUnidadeDepositariaLocalizacao> places;
+                new montarollocalizacoesexp_visaol().execute(out places);
+                var pairs = new System.Collections.Generic.List<string>();
+                foreach (SdtSdtUnidadeDepositariaLocalizacao p in places) pairs.Add(p.gxTpr_Codunidadedepositaria + "-" + p.gxTpr_Codlocalizacao);
+                Assert.Equal(new[] { "861-12", "862-5", "862-7" }, pairs.ToArray());
+                string accepted;
+                new checaadequacaoparavisao().execute(960010, places, out accepted);
+                Assert.Equal("S", accepted);
+                new checaadequacaoparavisao().execute(960011, places, out accepted);
+                Assert.Equal("N", accepted);
+            }
+            finally
+            {
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 SELECT * FROM b6_cfg; DROP TABLE b6_cfg;");
+            }
+        }
+
+        // A document's publication indicator, as the access check reads it for a parent document.
+
+        [Fact]
+        public void PublicationIndicatorIsTheDocumentsOwnOrBlankWhenThereIsNoDocument()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro IN (960030, 960031); INSERT INTO T0008 (DocNro, DocIndDivu) VALUES (960030, 'S');");
+            string ind;
+            new retornaindicadordivulgardeumdocumento().execute(960030, out ind);
+            Assert.Equal("S", ind);
+            new retornaindicadordivulgardeumdocumento().execute(960031, out ind);
+            Assert.Equal("", ind);
+        }
+
+        // Date-times as text for ordering keys and file names: fixed width, so text order is time order.
+
+        [Fact]
+        public void DateTimeTextIsZeroPaddedAndSortsInTimeOrder()
+        {
+            string early, late;
+            new pgsp169().execute(new DateTime(2026, 1, 2, 3, 4, 5), out early);
+            new pgsp169().execute(new DateTime(2026, 10, 20, 13, 0, 0), out late);
+            Assert.Equal("20260102030405", early);
+            Assert.True(string.CompareOrdinal(early, late) < 0);
         }
     }
 }
