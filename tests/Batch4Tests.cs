@@ -110,7 +110,7 @@ namespace Tests
 
         /// <summary>The articles of a document item are listed with their titles; deleting without naming an
         /// article of the list keeps them and says so.</summary>
-        [Fact(Skip = "hlartigo's master page zenretia001 is batch 1's to write")]
+        [Fact(Skip = "the operator master page zenretia001 sends a request without a signed-in operator to the login page; the test signs in no operator yet")]
         public void ArticleListShowsTheTitlesOfTheItemsArticles()
         {
             string html;
@@ -128,7 +128,7 @@ namespace Tests
             return cookies;
         }
 
-        [Fact(Skip = "talvinor151's master page zenretia001 is batch 1's to write")]
+        [Fact]
         public void OperatorUnitsScreenListsTheOperatorsUnits()
         {
             string html;
@@ -140,7 +140,7 @@ namespace Tests
 
         /// <summary>Enter without a ticked unit keeps the page with the screen's message; with one ticked unit it
         /// becomes the operator's working unit and the page goes on to talvinor066.</summary>
-        [Fact(Skip = "talvinor151's master page zenretia001 is batch 1's to write")]
+        [Fact(Skip = "the operator master page zenretia001 sends a request without a signed-in operator to the login page; the test signs in no operator yet")]
         public void OperatorUnitsScreenEnterSetsTheWorkingUnit()
         {
             string html;
