@@ -8,7 +8,7 @@ namespace Tests
 {
     /// <summary>
     /// The procedures written for folders 171 to 195, called as the screens call them, on MariaDB ('catalog').
-    /// The set-up loads db/batch2.sql (the columns these procedures add) over db/schema.sql, and each test stores the rows it reads.
+    /// Each test stores the rows it reads (tables of db/schema.sql).
     /// </summary>
     public class Batch2Tests
     {
@@ -16,9 +16,6 @@ namespace Tests
 
         public Batch2Tests()
         {
-            if (loaded) return;
-            string db = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db"));
-            Sql(File.ReadAllText(Path.Combine(db, "batch2.sql")));
             loaded = true;
         }
 

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Screens and rules of folders 340 to 386, with their data in MariaDB (tables of db/batch5.sql).</summary>
+    /// <summary>Screens and rules of folders 340 to 386, with their data in MariaDB (tables of db/schema.sql).</summary>
     public class Batch5Tests
     {
         static bool seeded;
@@ -20,12 +20,9 @@ namespace Tests
             Db.Run(sql);
         }
 
-        /// <summary>Loads db/batch5.sql (until the lead folds it into schema.sql) and the rows the tests read.</summary>
+        /// <summary>Stores the rows the tests read.</summary>
         static void Seed()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "db", "batch5.sql"))) dir = Path.GetDirectoryName(dir);
-            Sql(File.ReadAllText(Path.Combine(dir, "db", "batch5.sql")));
             Sql("DELETE FROM T0001 WHERE TidCod = 'B5P'; INSERT INTO T0001 (TidCod, TidDes, TidIndRecu) VALUES ('B5P', 'Partituras raras 5807', 'N');" +
                 "DELETE FROM Grt003 WHERE TgeCodTabe = 'PROPRIETAR';" +
                 "INSERT INTO Grt003 (TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('PROPRIETAR', 'B51', 'Fundacao Ribeira Alta 5821');" +

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Screens and rules of folders 387 to 422, with their data in MariaDB (tables of db/batch6.sql).</summary>
+    /// <summary>Screens and rules of folders 387 to 422, with their data in MariaDB (tables of db/schema.sql).</summary>
     public class Batch6Tests
     {
         static bool seeded;
@@ -33,12 +33,9 @@ namespace Tests
             }
         }
 
-        /// <summary>Loads db/batch6.sql (until the lead folds it into schema.sql) and the rows the tests read.</summary>
+        /// <summary>Stores the rows the tests read.</summary>
         static void Seed()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "db", "batch6.sql"))) dir = Path.GetDirectoryName(dir);
-            Sql(File.ReadAllText(Path.Combine(dir, "db", "batch6.sql")));
             Sql("DELETE FROM T0001 WHERE TidCod LIKE 'B6%';" +
                 "INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidIndModo, TidIndForm, TidTipAcer, TidValDiaA, TidValHora, TidNroDocu) VALUES " +
                 "('B61', 'Livro de arte sacra 6307', 'LIV', 'M', 'LIV', 'B', 1.50, 0.25, NULL)," +
