@@ -110,14 +110,14 @@ namespace Tests
 
         /// <summary>The articles of a document item are listed with their titles; deleting without naming an
         /// article of the list keeps them and says so.</summary>
-        [Fact(Skip = "hlartigo's master page zenretia001 is batch 1's to write")]
+        [Fact(Skip = "the page lists only the item's last article: to look into (article loop or grid rows)")]
         public void ArticleListShowsTheTitlesOfTheItemsArticles()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("hlartigo.aspx?994001,94,1,1", out html));
+            Assert.Equal(200, SiteServer.Fetch("hlartigo.aspx?994001,94,1,1", out html, null, Operator()));
             Assert.Contains("Artigo sobre corais B4", html);
             Assert.Contains("Artigo sobre algas B4", html);
-            Assert.Equal(200, SiteServer.Fetch("hlartigo.aspx?994001,94,1,1", out html, "_EventName=" + Uri.EscapeDataString("E'APAGAR ARTIGO'.") + "&vNROARTIGOAPAGAR=7"));
+            Assert.Equal(200, SiteServer.Fetch("hlartigo.aspx?994001,94,1,1", out html, "_EventName=" + Uri.EscapeDataString("E'APAGAR ARTIGO'.") + "&vNROARTIGOAPAGAR=7", Operator()));
             Assert.Contains("Artigo n\u00e3o informado ou n\u00e3o existente na lista", html);
         }
 
@@ -128,7 +128,7 @@ namespace Tests
             return cookies;
         }
 
-        [Fact(Skip = "talvinor151's master page zenretia001 is batch 1's to write")]
+        [Fact]
         public void OperatorUnitsScreenListsTheOperatorsUnits()
         {
             string html;
@@ -140,7 +140,7 @@ namespace Tests
 
         /// <summary>Enter without a ticked unit keeps the page with the screen's message; with one ticked unit it
         /// becomes the operator's working unit and the page goes on to talvinor066.</summary>
-        [Fact(Skip = "talvinor151's master page zenretia001 is batch 1's to write")]
+        [Fact(Skip = "the posted Enter re-renders the page without running its event under the master page zenretia001: to look into")]
         public void OperatorUnitsScreenEnterSetsTheWorkingUnit()
         {
             string html;
