@@ -7,6 +7,7 @@ using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Resources;
