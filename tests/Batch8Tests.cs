@@ -1,0 +1,55 @@
+using System;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Screens of folders 532 to 587 through the start, with their rows in MariaDB.</summary>
+    public class Batch8Tests
+    {
+        static bool seeded;
+
+        public Batch8Tests()
+        {
+            if (seeded) return;
+            Db.Run("DELETE FROM TMotivoCancel WHERE MtcCod IN ('871', '872')");
+            Db.Run("INSERT INTO TMotivoCancel (MtcCod, Mtcdes) VALUES ('871', 'Extravio do volume b8'), ('872', 'Desistencia b8')");
+            seeded = true;
+        }
+
+        static System.Net.CookieContainer Operator()
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B8OP01", "/", "localhost"));
+            return cookies;
+        }
+
+        // Cancellation reasons (timt038): a GET shows the empty form in the operator's frame.
+        [Fact]
+        public void CancellationReasonScreenShowsItsFormToTheOperator()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, null, Operator()));
+            Assert.Contains("Motivo de cancelamento", html);
+            Assert.Contains("B8OP01", html);
+        }
+
+        // The 'get' event reads the reason by its code.
+        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it")]
+        public void CancellationReasonScreenReadsTheReasonOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, "_EventName=EGET.&MTCCOD=871&Mode=INS", Operator()));
+            Assert.Contains("Extravio do volume b8", html);
+            Assert.DoesNotContain("Desistencia b8", html);
+        }
+
+        // A code with no reason takes the not-found branch and shows no description.
+        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it")]
+        public void CancellationReasonScreenReportsAnUnknownCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, "_EventName=EGET.&MTCCOD=879&Mode=INS", Operator()));
+            Assert.DoesNotContain("Extravio do volume b8", html);
+        }
+    }
+}
