@@ -13,6 +13,11 @@ namespace Tests
             if (seeded) return;
             Db.Run("DELETE FROM TMotivoCancel WHERE MtcCod IN ('871', '872')");
             Db.Run("INSERT INTO TMotivoCancel (MtcCod, Mtcdes) VALUES ('871', 'Extravio do volume b8'), ('872', 'Desistencia b8')");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8L1'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA) VALUES ('B8L1', 'Leitora Odete B8', 'LEITORA ODETE B8')");
+            Db.Run("DELETE FROM T0086 WHERE SgiNroSequ = -8201");
+            Db.Run("INSERT INTO T0086 (SgiNroSequ, SgiCodLeit, SgiDthInse, SgiNroDocu, SgiNroItem, SgiNroArti, SgiIndSitu, SgiCampoLi) " +
+                   "VALUES (-8201, 'B8L1', '2026-03-04 10:00:00', 4521, 3, 2, 'P', 'Assunto livre b8')");
             seeded = true;
         }
 
@@ -34,7 +39,7 @@ namespace Tests
         }
 
         // The 'get' event reads the reason by its code.
-        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it")]
+        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it; its cursors helper has no setParameters and the data layer binds none")]
         public void CancellationReasonScreenReadsTheReasonOfTheCode()
         {
             string html;
@@ -44,12 +49,23 @@ namespace Tests
         }
 
         // A code with no reason takes the not-found branch and shows no description.
-        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it")]
+        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it; its cursors helper has no setParameters and the data layer binds none")]
         public void CancellationReasonScreenReportsAnUnknownCode()
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, "_EventName=EGET.&MTCCOD=879&Mode=INS", Operator()));
             Assert.DoesNotContain("Extravio do volume b8", html);
+        }
+
+        // Readers' indexing suggestions (timt082): 'first' reads the lowest suggestion with its reader's name.
+        [Fact]
+        public void IndexingSuggestionScreenShowsTheFirstSuggestionWithItsReader()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt082.aspx", out html, "_EventName=EFIRST.", Operator()));
+            Assert.Contains("Leitora Odete B8", html);
+            Assert.Contains("Assunto livre b8", html);
+            Assert.Contains("4521", html);
         }
     }
 }
