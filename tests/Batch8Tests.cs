@@ -1,4 +1,6 @@
 using System;
+using GeneXus.Application;
+using GeneXus.Programs;
 using Xunit;
 
 namespace Tests
@@ -66,6 +68,32 @@ namespace Tests
             Assert.Contains("Leitora Odete B8", html);
             Assert.Contains("Assunto livre b8", html);
             Assert.Contains("4521", html);
+        }
+    
+        static void Setting(string code, string value)
+        {
+            Db.Run("DELETE FROM GST017 WHERE CfgCod = ?", code);
+            if (value != null) Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES (?, ?)", code, value);
+        }
+
+        // The readers' classification setting splits at its slash into the field and the subfield names;
+        // without a slash the subfield is empty, and without the setting both are empty.
+        [Fact]
+        public void ReaderClassificationSettingSplitsIntoFieldAndSubfield()
+        {
+            string campo, subcampo;
+            Setting("CLASLEITOR", "Cor / Etnia");
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("Cor", campo);
+            Assert.Equal("Etnia", subcampo);
+            Setting("CLASLEITOR", "Turma");
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("Turma", campo);
+            Assert.Equal("", subcampo);
+            Setting("CLASLEITOR", null);
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("", campo);
+            Assert.Equal("", subcampo);
         }
     }
 }
