@@ -95,5 +95,20 @@ namespace Tests
             Assert.Equal("", campo);
             Assert.Equal("", subcampo);
         }
+    
+        // The review flag reads back as the review toggle leaves it; a missing document has none.
+        [Fact]
+        public void DocumentReviewFlagReadsBackAsToggled()
+        {
+            string flag;
+            Db.Run("DELETE FROM T0008 WHERE DocNro IN (918201, 918202)");
+            Db.Run("INSERT INTO T0008 (DocNro, DocIndRevi) VALUES (918201, 'N')");
+            int doc = 918201;
+            new alteraindicadorrevisaodocumento().execute(ref doc);
+            new retornaindicadorrevisaodocumento(new GxContext()).execute(918201, out flag);
+            Assert.Equal("S", flag);
+            new retornaindicadorrevisaodocumento(new GxContext()).execute(918202, out flag);
+            Assert.Equal("", flag);
+        }
     }
 }
