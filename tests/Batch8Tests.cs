@@ -110,5 +110,20 @@ namespace Tests
             new retornaindicadorrevisaodocumento(new GxContext()).execute(918202, out flag);
             Assert.Equal("", flag);
         }
+    
+        // A reader's address comes back field by field; an unknown reader gives empty fields.
+        [Fact]
+        public void ReaderAddressComesFromTheReadersRecord()
+        {
+            string rua, bairro, compl, cidade, uf, pais;
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('B8L2', 'B8L9')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDesEnde, UsbNomBair, UsbDscComp, UsbNomCida, UsbDesUF, UsbNomPais) " +
+                   "VALUES ('B8L2', 'Leitor Aurelio B8', 'Rua das Amendoeiras 82', 'Vila Serena', 'Bloco C', 'Itaperuna', 'RJ', 'Brasil')");
+            new retornaenderecoleitor(new GxContext()).execute("B8L2", out rua, out bairro, out compl, out cidade, out uf, out pais);
+            Assert.Equal(new[] { "Rua das Amendoeiras 82", "Vila Serena", "Bloco C", "Itaperuna", "RJ", "Brasil" },
+                         new[] { rua, bairro, compl, cidade, uf, pais });
+            new retornaenderecoleitor(new GxContext()).execute("B8L9", out rua, out bairro, out compl, out cidade, out uf, out pais);
+            Assert.Equal("", rua + bairro + compl + cidade + uf + pais);
+        }
     }
 }
