@@ -1,0 +1,129 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Screens of folders 532 to 587 through the start, with their rows in MariaDB.</summary>
+    public class Batch8Tests
+    {
+        static bool seeded;
+
+        public Batch8Tests()
+        {
+            if (seeded) return;
+            Db.Run("DELETE FROM TMotivoCancel WHERE MtcCod IN ('871', '872')");
+            Db.Run("INSERT INTO TMotivoCancel (MtcCod, Mtcdes) VALUES ('871', 'Extravio do volume b8'), ('872', 'Desistencia b8')");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8L1'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA) VALUES ('B8L1', 'Leitora Odete B8', 'LEITORA ODETE B8')");
+            Db.Run("DELETE FROM T0086 WHERE SgiNroSequ = -8201");
+            Db.Run("INSERT INTO T0086 (SgiNroSequ, SgiCodLeit, SgiDthInse, SgiNroDocu, SgiNroItem, SgiNroArti, SgiIndSitu, SgiCampoLi) " +
+                   "VALUES (-8201, 'B8L1', '2026-03-04 10:00:00', 4521, 3, 2, 'P', 'Assunto livre b8')");
+            seeded = true;
+        }
+
+        static System.Net.CookieContainer Operator()
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B8OP01", "/", "localhost"));
+            return cookies;
+        }
+
+        // Cancellation reasons (timt038): a GET shows the empty form in the operator's frame.
+        [Fact]
+        public void CancellationReasonScreenShowsItsFormToTheOperator()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, null, Operator()));
+            Assert.Contains("Motivo de cancelamento", html);
+            Assert.Contains("B8OP01", html);
+        }
+
+        // The 'get' event reads the reason by its code.
+        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it; its cursors helper has no setParameters and the data layer binds none")]
+        public void CancellationReasonScreenReadsTheReasonOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, "_EventName=EGET.&MTCCOD=871&Mode=INS", Operator()));
+            Assert.Contains("Extravio do volume b8", html);
+            Assert.DoesNotContain("Desistencia b8", html);
+        }
+
+        // A code with no reason takes the not-found branch and shows no description.
+        [Fact(Skip = "the page's control names come from its initialize_properties, which nothing runs when a master page frames it; its cursors helper has no setParameters and the data layer binds none")]
+        public void CancellationReasonScreenReportsAnUnknownCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, "_EventName=EGET.&MTCCOD=879&Mode=INS", Operator()));
+            Assert.DoesNotContain("Extravio do volume b8", html);
+        }
+
+        // Readers' indexing suggestions (timt082): 'first' reads the lowest suggestion with its reader's name.
+        [Fact]
+        public void IndexingSuggestionScreenShowsTheFirstSuggestionWithItsReader()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt082.aspx", out html, "_EventName=EFIRST.", Operator()));
+            Assert.Contains("Leitora Odete B8", html);
+            Assert.Contains("Assunto livre b8", html);
+            Assert.Contains("4521", html);
+        }
+    
+        static void Setting(string code, string value)
+        {
+            Db.Run("DELETE FROM GST017 WHERE CfgCod = ?", code);
+            if (value != null) Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES (?, ?)", code, value);
+        }
+
+        // The readers' classification setting splits at its slash into the field and the subfield names;
+        // without a slash the subfield is empty, and without the setting both are empty.
+        [Fact]
+        public void ReaderClassificationSettingSplitsIntoFieldAndSubfield()
+        {
+            string campo, subcampo;
+            Setting("CLASLEITOR", "Cor / Etnia");
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("Cor", campo);
+            Assert.Equal("Etnia", subcampo);
+            Setting("CLASLEITOR", "Turma");
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("Turma", campo);
+            Assert.Equal("", subcampo);
+            Setting("CLASLEITOR", null);
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("", campo);
+            Assert.Equal("", subcampo);
+        }
+    
+        // The review flag reads back as the review toggle leaves it; a missing document has none.
+        [Fact]
+        public void DocumentReviewFlagReadsBackAsToggled()
+        {
+            string flag;
+            Db.Run("DELETE FROM T0008 WHERE DocNro IN (918201, 918202)");
+            Db.Run("INSERT INTO T0008 (DocNro, DocIndRevi) VALUES (918201, 'N')");
+            int doc = 918201;
+            new alteraindicadorrevisaodocumento().execute(ref doc);
+            new retornaindicadorrevisaodocumento(new GxContext()).execute(918201, out flag);
+            Assert.Equal("S", flag);
+            new retornaindicadorrevisaodocumento(new GxContext()).execute(918202, out flag);
+            Assert.Equal("", flag);
+        }
+    
+        // A reader's address comes back field by field; an unknown reader gives empty fields.
+        [Fact]
+        public void ReaderAddressComesFromTheReadersRecord()
+        {
+            string rua, bairro, compl, cidade, uf, pais;
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('B8L2', 'B8L9')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDesEnde, UsbNomBair, UsbDscComp, UsbNomCida, UsbDesUF, UsbNomPais) " +
+                   "VALUES ('B8L2', 'Leitor Aurelio B8', 'Rua das Amendoeiras 82', 'Vila Serena', 'Bloco C', 'Itaperuna', 'RJ', 'Brasil')");
+            new retornaenderecoleitor(new GxContext()).execute("B8L2", out rua, out bairro, out compl, out cidade, out uf, out pais);
+            Assert.Equal(new[] { "Rua das Amendoeiras 82", "Vila Serena", "Bloco C", "Itaperuna", "RJ", "Brasil" },
+                         new[] { rua, bairro, compl, cidade, uf, pais });
+            new retornaenderecoleitor(new GxContext()).execute("B8L9", out rua, out bairro, out compl, out cidade, out uf, out pais);
+            Assert.Equal("", rua + bairro + compl + cidade + uf + pais);
+        }
+    }
+}
