@@ -131,7 +131,7 @@ namespace Tests
         // Places of the document view: setting EXP-VISAOL names units with one location or all of them,
         // and a document is fit for the view when one of its copies stands at one of those places.
 
-        [Fact(Skip = "the data layer matches parameter definitions named '@X' to no placeholder (core's to strip the '@')")]
+        [Fact]
         public void ViewPlacesComeFromTheSettingAndAcceptOnlyDocumentsStandingThere()
         {
             Sql("DELETE FROM Localizacao WHERE UndCod IN (861, 862, 863);" +

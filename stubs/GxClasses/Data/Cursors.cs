@@ -404,6 +404,8 @@ namespace GeneXus.Data.NTier
             if (parms != null) all.AddRange(parms);
             var setter = new FieldSetter();
             helper.setParameters(cursor, setter, all.ToArray());
+            if (setter.Values.Count == 0 && all.Count > 0 && c.Def.Parms != null)
+                BindInOrder(c.Def.Parms, all, setter);
 
             var names = new List<string>();
             string text = SqlText.Rewrite(sql, names);
@@ -428,8 +430,25 @@ namespace GeneXus.Data.NTier
         {
             if (parDefs != null)
                 for (int i = 0; i < parDefs.Length; i++)
-                    if (string.Equals(ParDef.NameOf(parDefs[i]), name, StringComparison.OrdinalIgnoreCase)) return i + 1;
+                    if (string.Equals(ParDef.NameOf(parDefs[i])?.TrimStart('@', ':'), name, StringComparison.OrdinalIgnoreCase)) return i + 1;
             return fallback;
+        }
+
+        /// <summary>
+        /// A helper without setParameters has its values bound in the order of the cursor's parameter definitions;
+        /// a nullable one comes as its null flag, then its value (unless every definition has exactly one value).
+        /// </summary>
+        static void BindInOrder(object[] parDefs, List<object> values, FieldSetter setter)
+        {
+            bool flags = values.Count != parDefs.Length;
+            int k = 0;
+            for (int i = 0; i < parDefs.Length && k < values.Count; i++)
+            {
+                bool isNull = false;
+                if (flags && parDefs[i] is ParDef pd && pd.Nullable && values[k] is bool flag && k + 1 < values.Count) { isNull = flag; k++; }
+                object v = values[k++];
+                setter.Values[i + 1] = isNull || v == null ? DBNull.Value : v;
+            }
         }
 
         public void readNext(int cursor) { Cur(cursor).ReadNext(helper, cursor, Buf(cursor)); }
