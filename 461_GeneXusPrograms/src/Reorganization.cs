@@ -8,6 +8,7 @@ using GeneXus.Web;
 namespace GeneXus.Programs
 {
 	using GeneXus.Resources;
+	using Config = GeneXus.Configuration.Config;
 	using System.Web.Services;
 	using System.Collections;
 	public class reorganization : GXReorganization
