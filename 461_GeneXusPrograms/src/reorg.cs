@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// Brings the database to the structure the programs use: runs, one by one, the statements of the
    /// reorganization script (environment setting ReorgScript, else reorg.sql beside the program), each ended by
    /// ";" at the end of a line, or by the mark a "DELIMITER" line sets (as the mysql client reads it). The first statement that fails stops the run with its error, which
-   /// the reorganization program logs; statements before it stay applied.
+   /// the reorganization program logs.
    /// </summary>
    public class reorg : GXProcedure
    {

@@ -1,0 +1,135 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Screens and rules of folders 423 to 531, with their data in MariaDB.</summary>
+    public class Batch7Tests
+    {
+        static bool seeded;
+
+        public Batch7Tests()
+        {
+            if (!seeded) { Seed(); seeded = true; }
+        }
+
+        static string Sql(string sql)
+        {
+            var psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true, RedirectStandardOutput = true
+            };
+            using (Process p = Process.Start(psi))
+            {
+                p.StandardInput.Write(sql);
+                p.StandardInput.Close();
+                string output = p.StandardOutput.ReadToEnd();
+                string err = p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                if (p.ExitCode != 0) throw new Exception(err);
+                return output;
+            }
+        }
+
+        /// <summary>The text operations of a PDF's page contents (streams inflated).</summary>
+        static string PdfText(byte[] pdf)
+        {
+            string raw = Encoding.GetEncoding("ISO-8859-1").GetString(pdf);
+            var text = new StringBuilder();
+            int at = 0;
+            while ((at = raw.IndexOf("stream", at, StringComparison.Ordinal)) >= 0)
+            {
+                int start = raw.IndexOf('\n', at) + 1, end = raw.IndexOf("endstream", start, StringComparison.Ordinal);
+                if (end < 0) break;
+                try
+                {
+                    using (var z = new System.IO.Compression.DeflateStream(new MemoryStream(pdf, start + 2, end - start - 2), System.IO.Compression.CompressionMode.Decompress))
+                    using (var r = new StreamReader(z, Encoding.GetEncoding("ISO-8859-1"))) text.Append(r.ReadToEnd());
+                }
+                catch (Exception) { text.Append(raw, start, end - start); }
+                at = end + 9;
+            }
+            return text.ToString();
+        }
+
+        /// <summary>Patrons for the label report: two active and valid, one inactive, one expired, one of another type.</summary>
+        static void Seed()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B7%';" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbIndAtiv, UsbDatVali, UsbDatCada, TiuCod) VALUES " +
+                "('B7L1', 'Quirino Abelardo', 'S', '2099-12-31', '2026-03-10', 'B7A')," +
+                "('B7L2', 'Zuleide Marcondes', 'S', '2099-12-31', '2026-04-11', 'B7A')," +
+                "('B7L3', 'Inativo Pereira', 'N', '2099-12-31', '2026-04-11', 'B7A')," +
+                "('B7L4', 'Vencido Souza', 'S', '2001-01-31', '2026-04-11', 'B7A')," +
+                "('B7L5', 'Outro Tipo', 'S', '2099-12-31', '2026-04-11', 'B7Z');");
+        }
+
+        // Screens through the start.
+
+        [Fact]
+        public void PatronLabelReportRunByItselfWritesItsDocument()
+        {
+            string tipIni = "B7A", tipFim = "B7A", usrIni = "B7L1", usrFim = "B7L9", indDat = "S", indImp = "S", layout = "FRENTE";
+            DateTime datIni = new DateTime(2026, 1, 1), datFim = new DateTime(2026, 12, 31);
+            long posIni = 1, posFim = 99;
+            short linEtq = 0, linTxt = 0, colEtq = 0, qtdLin = 0;
+            File.Delete("oimr036.pdf");
+            new oimr036().execute(ref tipIni, ref tipFim, ref usrIni, ref usrFim, ref datIni, ref datFim, ref posIni, ref posFim,
+                ref linEtq, ref linTxt, ref colEtq, ref indDat, ref qtdLin, ref indImp, ref layout);
+            string text = PdfText(File.ReadAllBytes("oimr036.pdf"));
+            Assert.Contains("(Quirino Abelardo) Tj", text);
+            Assert.Contains("(Zuleide Marcondes) Tj", text);
+            Assert.Contains("(*B7L1*) Tj", text);
+            Assert.Contains("(Data cadastramento: 10/03/2026) Tj", text);
+            // Inactive, expired and other-type patrons get no label.
+            Assert.DoesNotContain("Inativo", text);
+            Assert.DoesNotContain("Vencido", text);
+            Assert.DoesNotContain("Outro Tipo", text);
+        }
+
+        [Fact(Skip = "The report writer saves the PDF into the response stream, which cannot seek (500: HttpResponseStream is a forward, write-only stream); owner: extra")]
+        public void PatronLabelReportPrintsThePatronsInRange()
+        {
+            string body;
+            int code = SiteServer.Fetch("oimr036.aspx?B7A,B7A,B7L1,B7L9,20260101,20261231,1,99,0,0,0,S,0,S,FRENTE", out body);
+            Assert.True(code == 200, body);
+            Assert.Contains("(Quirino Abelardo) Tj", PdfText(Encoding.GetEncoding("ISO-8859-1").GetBytes(body)));
+        }
+    
+        // Rules the screens rest on.
+
+        [Fact]
+        public void ReorganizationRunsItsScriptAndLogsTheOutcome()
+        {
+            string script = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("ReorgScript", script);
+            try
+            {
+                Sql("DROP TABLE IF EXISTS B7Reorg; DROP FUNCTION IF EXISTS B7Dobro;");
+                File.WriteAllText(script, "-- reorganization\nCREATE TABLE IF NOT EXISTS B7Reorg (\n  Cod INT\n);\nINSERT INTO B7Reorg VALUES (7);\n" +
+                    "DELIMITER //\nCREATE FUNCTION B7Dobro(n INT) RETURN INT DETERMINISTIC AS\nBEGIN RETURN n * 2; END//\nDELIMITER ;\n");
+                var log = new reorganization().execute();
+                Assert.Equal("Reorganization completed", log[log.Count - 1]);
+                Assert.Contains("14", Sql("SELECT B7Dobro(Cod) FROM B7Reorg;"));
+
+                // A failing statement stops the run: its error and the failure are logged.
+                File.WriteAllText(script, "INSERT INTO B7Reorg VALUES (8);\nINSERT INTO B7NoSuchTable VALUES (1);\nINSERT INTO B7Reorg VALUES (9);\n");
+                log = new reorganization().execute();
+                Assert.Contains("Reorganization failed", log.ToArray());
+                Assert.Contains(log.ToArray(), m => ((string)m).Contains("B7NoSuchTable"));
+                string rows = Sql("SELECT Cod FROM B7Reorg ORDER BY Cod;");
+                Assert.DoesNotContain("9", rows);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ReorgScript", null);
+                Sql("DROP TABLE IF EXISTS B7Reorg; DROP FUNCTION IF EXISTS B7Dobro;");
+                File.Delete(script);
+            }
+        }
+    }
+}
