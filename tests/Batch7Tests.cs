@@ -56,9 +56,12 @@ namespace Tests
             return text.ToString();
         }
 
-        /// <summary>Patrons for the label report: two active and valid, one inactive, one expired, one of another type.</summary>
+        /// <summary>Loads db/batch7.sql (until the lead folds it into schema.sql); patrons for the label report: two active and valid, one inactive, one expired, one of another type.</summary>
         static void Seed()
         {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "db", "batch7.sql"))) dir = Path.GetDirectoryName(dir);
+            Sql(File.ReadAllText(Path.Combine(dir, "db", "batch7.sql")));
             Sql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B7%';" +
                 "INSERT INTO Emt011 (UsbCod, UsbNom, UsbIndAtiv, UsbDatVali, UsbDatCada, TiuCod) VALUES " +
                 "('B7L1', 'Quirino Abelardo', 'S', '2099-12-31', '2026-03-10', 'B7A')," +
@@ -89,6 +92,7 @@ namespace Tests
             Assert.DoesNotContain("Inativo", text);
             Assert.DoesNotContain("Vencido", text);
             Assert.DoesNotContain("Outro Tipo", text);
+            File.Delete("oimr036.pdf");
         }
 
         [Fact(Skip = "The report writer saves the PDF into the response stream, which cannot seek (500: HttpResponseStream is a forward, write-only stream); owner: extra")]
@@ -101,6 +105,27 @@ namespace Tests
         }
     
         // Rules the screens rest on.
+
+        [Fact]
+        public void RepositoryIsEnabledOnlyByItsCodeInTheParameters()
+        {
+            Sql("INSERT INTO gst007 (PtpCod) SELECT 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM gst007 WHERE PtpCod = 1);" +
+                "CREATE TABLE IF NOT EXISTS B7Keep AS SELECT PtpCampo06 FROM gst007 WHERE PtpCod = 1;");
+            try
+            {
+                string setup;
+                Sql("UPDATE gst007 SET PtpCampo06 = 'LANTEVIA' WHERE PtpCod = 1;");
+                new retornaliberacaorepositorioinstitucional().execute(out setup);
+                Assert.Equal("S", setup);
+                Sql("UPDATE gst007 SET PtpCampo06 = 'OUTRO' WHERE PtpCod = 1;");
+                new retornaliberacaorepositorioinstitucional().execute(out setup);
+                Assert.Equal("N", setup);
+            }
+            finally
+            {
+                Sql("UPDATE gst007 SET PtpCampo06 = (SELECT PtpCampo06 FROM B7Keep) WHERE PtpCod = 1; DROP TABLE B7Keep;");
+            }
+        }
 
         [Fact]
         public void ReorganizationRunsItsScriptAndLogsTheOutcome()
