@@ -128,6 +128,23 @@ namespace Tests
         }
 
         [Fact]
+        public void VolumeCopyIsFoundOnlyByItsWholeKey()
+        {
+            Sql("DELETE FROM T0050 WHERE DocNro = 97001;" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb) VALUES (97001, 2, 1, 3, 1, 770015);");
+            int doc = 97001, volu = 3, tombo;
+            short und = 2, seq = 1, tomo = 1;
+            string existe;
+            new garnorex341().execute(ref doc, ref und, ref seq, ref volu, ref tomo, out existe, out tombo);
+            Assert.Equal("S", existe);
+            Assert.Equal(770015, tombo);
+            tomo = 2;
+            new garnorex341().execute(ref doc, ref und, ref seq, ref volu, ref tomo, out existe, out tombo);
+            Assert.Equal("N", existe);
+            Assert.Equal(0, tombo);
+        }
+
+        [Fact]
         public void ReorganizationRunsItsScriptAndLogsTheOutcome()
         {
             string script = Path.GetTempFileName();
