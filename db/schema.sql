@@ -1375,7 +1375,7 @@ CREATE TABLE IF NOT EXISTS Abt020 (
 );
 CREATE TABLE IF NOT EXISTS gst007 (
   PtpCod INT,
-  PtpCampo06 CHAR(7),
+  PtpCampo06 CHAR(10),
   PtpCampo01 CHAR(100),
   PtpCampo09 CHAR(100),
   PtpCampo02 INT,

@@ -56,12 +56,9 @@ namespace Tests
             return text.ToString();
         }
 
-        /// <summary>Loads db/batch7.sql (until the lead folds it into schema.sql); patrons for the label report: two active and valid, one inactive, one expired, one of another type.</summary>
+        /// <summary>Patrons for the label report: two active and valid, one inactive, one expired, one of another type.</summary>
         static void Seed()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "db", "batch7.sql"))) dir = Path.GetDirectoryName(dir);
-            Sql(File.ReadAllText(Path.Combine(dir, "db", "batch7.sql")));
             Sql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B7%';" +
                 "INSERT INTO Emt011 (UsbCod, UsbNom, UsbIndAtiv, UsbDatVali, UsbDatCada, TiuCod) VALUES " +
                 "('B7L1', 'Quirino Abelardo', 'S', '2099-12-31', '2026-03-10', 'B7A')," +
@@ -95,7 +92,7 @@ namespace Tests
             File.Delete("oimr036.pdf");
         }
 
-        [Fact(Skip = "The report writer saves the PDF into the response stream, which cannot seek (500: HttpResponseStream is a forward, write-only stream); owner: extra")]
+        [Fact]
         public void PatronLabelReportPrintsThePatronsInRange()
         {
             string body;

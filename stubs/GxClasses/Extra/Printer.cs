@@ -125,7 +125,10 @@ namespace GeneXus.Printer
             GxEndPage();
             if (doc == null) return;
             if (doc.PageCount == 0) doc.AddPage();
-            doc.Save(output, false);
+            // PDFsharp seeks in what it writes: a response stream can't, so the document goes through a buffer.
+            var buffer = new MemoryStream();
+            doc.Save(buffer, false);
+            buffer.WriteTo(output);
             output.Flush();
             if (ownsOutput) output.Dispose();
             doc = null; output = null;
