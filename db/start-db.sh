@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts MariaDB if it is not running, creates the database 'catalog' and its user, and loads db/schema.sql
 # (then any other db/*.sql).
-# Settings: GX_DB (database, default catalog), GX_DB_USER / GX_DB_PASSWORD (default catalog / catalog).
+# Settings: GX_DB (database, default catalog), GX_DB_USER / GX_DB_PASSWORD (default catalog / catalog);
+# GX_DB_FRESH=1 drops the database first.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 db=${GX_DB:-catalog}; user=${GX_DB_USER:-catalog}; password=${GX_DB_PASSWORD:-catalog}
@@ -13,6 +14,7 @@ fi
 # Rows are written as the data layer writes them (not strict: a column left out takes its type's default).
 mysql -u root <<SQL
 SET GLOBAL sql_mode = 'NO_ENGINE_SUBSTITUTION';
+$( [ "${GX_DB_FRESH:-}" = 1 ] && echo "DROP DATABASE IF EXISTS \`$db\`;" )
 CREATE DATABASE IF NOT EXISTS \`$db\` CHARACTER SET utf8mb4;
 CREATE USER IF NOT EXISTS '$user'@'localhost' IDENTIFIED BY '$password';
 CREATE USER IF NOT EXISTS '$user'@'127.0.0.1' IDENTIFIED BY '$password';

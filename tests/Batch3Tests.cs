@@ -14,7 +14,7 @@ namespace Tests
     [Collection("catalog")]
     public class Batch3Tests
     {
-        const string Connection = "Server=localhost;Port=3306;Database=catalog;User ID=catalog;Password=catalog;SslMode=None";
+        static readonly string Connection = GeneXus.Data.ADO.GxDataStore.ConnectionString;
 
         static void Sql(params string[] statements)
         {
