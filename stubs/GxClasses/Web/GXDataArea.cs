@@ -51,7 +51,7 @@ namespace GeneXus.Http
     }
 
     /// <summary>A part of a page with its own prefix for its control names, run by the page that holds it.</summary>
-    public class GXWebComponent : GXHttpHandler
+    public partial class GXWebComponent : GXHttpHandler
     {
         bool justCreated = true;
         protected string sPrefixBase = "";

@@ -14,7 +14,7 @@ namespace GeneXus.Http
     /// (webExecute: parameters, startup, posted values, events, rendering) and sends what it wrote: the HTML,
     /// the JSON of an ajax call, or the redirect the page asked for through context.wjLoc.
     /// </summary>
-    public class GXHttpHandler : IHttpHandler
+    public partial class GXHttpHandler : IHttpHandler
     {
         public IGxContext context;
         public bool IsMain;
@@ -268,7 +268,7 @@ namespace GeneXus.Http
         /// <summary>HMAC-SHA256 (hex) of the text under the key.</summary>
         public string GetEncryptedHash(string text, string key) { return Hmac(text, key); }
 
-        static string Hmac(string text, string key)
+        internal static string Hmac(string text, string key)
         {
             using (HMACSHA256 h = new HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")))
                 return ToHex(h.ComputeHash(Encoding.UTF8.GetBytes(text ?? "")));

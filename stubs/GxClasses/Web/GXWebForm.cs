@@ -20,12 +20,10 @@ namespace GeneXus.Http
         public string Class { get; set; } = "Form";
     }
 
-    /// <summary>A list of strings counted from 1.</summary>
-    public class GxStringList
+    /// <summary>A list of strings counted from 1 by Item (screens also cast it to StringCollection).</summary>
+    public class GxStringList : System.Collections.Specialized.StringCollection
     {
-        readonly List<string> items = new List<string>();
-        public void Add(string s) { items.Add(s ?? ""); }
-        public int Count { get { return items.Count; } }
-        public string Item(int i) { return items[i - 1]; }
+        public new void Add(string s) { base.Add(s ?? ""); }
+        public string Item(int i) { return this[i - 1]; }
     }
 }

@@ -12,7 +12,7 @@ namespace GeneXus.Utils
     /// </summary>
     public static class GxWebStd
     {
-        static string A(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
+        internal static string A(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
         /// <summary>Text as HTML: the markup characters escaped, every other character as it is.</summary>
         public static string Html(string s)
         {
@@ -20,14 +20,14 @@ namespace GeneXus.Utils
         }
         /// <summary>Caption text: markup is escaped, character entities (&amp;nbsp;) are kept.</summary>
         static string Caption(string s) { return (s ?? "").Replace("<", "&lt;").Replace(">", "&gt;"); }
-        static string Attr(string name, string value) { return string.IsNullOrEmpty(value) ? "" : " " + name + "=\"" + A(value) + "\""; }
-        static string Style(string style, int visible)
+        internal static string Attr(string name, string value) { return string.IsNullOrEmpty(value) ? "" : " " + name + "=\"" + A(value) + "\""; }
+        internal static string Style(string style, int visible)
         {
             string s = style ?? "";
             if (visible == 0) s = (s.Length > 0 && !s.TrimEnd().EndsWith(";") ? s + ";" : s) + "display:none";
             return Attr("style", s);
         }
-        static string Disabled(int enabled) { return enabled == 0 ? " disabled=\"disabled\"" : ""; }
+        internal static string Disabled(int enabled) { return enabled == 0 ? " disabled=\"disabled\"" : ""; }
         /// <summary>The script that posts the page's form with an event name (as the page wrote it for a script string).</summary>
         static string PostEvent(string evt)
         {
