@@ -5,6 +5,15 @@ namespace GeneXus.Http
     /// <summary>The control writers the older screens call on themselves (without passing the context).</summary>
     public partial class GXHttpHandler
     {
+        /// <summary>The page's ajax answer, as the screens name it.</summary>
+        protected HttpAjaxContext httpAjaxContext { get { return context.httpAjaxContext; } }
+
+        protected void gx_label_ctrl(string name, int visible, int enabled, int format, string caption, string a6, string a7, int a8,
+            string jsonclick, string eventName, string style, string cssClass, string helpFile)
+        {
+            GxWebStd.gx_label_ctrl(context, name, visible, enabled, format, caption, a6, a7, "", a8, jsonclick, eventName, style, cssClass, helpFile);
+        }
+
         protected void gx_hidden_field(string name, string value) { GxWebStd.gx_hidden_field(context, name, value); }
 
         protected void gx_msg_list2(string name, int displayMode, string style, string cssClass, bool useClasses)
