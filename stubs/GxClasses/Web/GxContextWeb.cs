@@ -60,6 +60,7 @@ namespace GeneXus.Application
         void PushCurrentUrl();
         bool OutputEnabled { get; set; }
         void PopUp(string url, object[] returnParms);
+        void NewWindow(GXWindow window);
         void setWebReturnParms(object[] parms);
         void setWebReturnParmsMetadata(object[] parms);
         string GetBuildNumber(int build);
@@ -261,6 +262,8 @@ namespace GeneXus.Application
 
         /// <summary>Opens a page in a new window (the page's script does it; the URL goes in the page's commands).</summary>
         public void PopUp(string url, object[] returnParms) { httpAjaxContext.AddCommand("popup", url); }
+        /// <summary>Opens the window's page as a popup (its size is left to the browser).</summary>
+        public void NewWindow(GXWindow window) { PopUp(window.Url, window.ReturnParms); }
         /// <summary>The values a page opened as a popup gives back to its caller.</summary>
         public void setWebReturnParms(object[] parms) { httpAjaxContext.AddCommand("return", HttpAjaxContext.ToJsonArray(parms)); }
         public void setWebReturnParmsMetadata(object[] parms) { httpAjaxContext.AddCommand("returnmeta", HttpAjaxContext.ToJsonArray(parms)); }
