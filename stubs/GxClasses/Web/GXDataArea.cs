@@ -97,7 +97,16 @@ namespace GeneXus.Http
         bool showWhenPopUp;
 
         public void setDataArea(GXDataArea area) { setDataArea(area, true); }
-        public void setDataArea(GXDataArea area, bool showInPopUp) { dataArea = area; showWhenPopUp = showInPopUp; }
+        /// <summary>
+        /// Takes the page to frame. The page has made its objects by now; its control names are set here
+        /// (initialize_properties), before the frame's cycle reads posted values, runs events and renders.
+        /// </summary>
+        public void setDataArea(GXDataArea area, bool showInPopUp)
+        {
+            dataArea = area;
+            showWhenPopUp = showInPopUp;
+            if (area != null) area.initialize_properties();
+        }
         public GXDataArea getDataAreaObject() { return dataArea; }
         public bool ShowMPWhenPopUp() { return showWhenPopUp; }
         public virtual void master_styles() { }
