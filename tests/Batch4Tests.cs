@@ -110,7 +110,7 @@ namespace Tests
 
         /// <summary>The articles of a document item are listed with their titles; deleting without naming an
         /// article of the list keeps them and says so.</summary>
-        [Fact(Skip = "the page lists only the item's last article: to look into (article loop or grid rows)")]
+        [Fact]
         public void ArticleListShowsTheTitlesOfTheItemsArticles()
         {
             string html;
@@ -140,11 +140,11 @@ namespace Tests
 
         /// <summary>Enter without a ticked unit keeps the page with the screen's message; with one ticked unit it
         /// becomes the operator's working unit and the page goes on to talvinor066.</summary>
-        [Fact(Skip = "the posted Enter re-renders the page without running its event under the master page zenretia001: to look into")]
+        [Fact]
         public void OperatorUnitsScreenEnterSetsTheWorkingUnit()
         {
             string html;
-            string rows = "&nRC_Grid1=2&UNDCOD_0001=91&UNDCOD_0002=92";
+            string rows = "&GXH__USUCOD=B4OP01&nRC_Grid1=2&UNDCOD_0001=91&UNDCOD_0002=92";
             Assert.Equal(200, SiteServer.Fetch("talvinor151.aspx", out html, "_EventName=EENTER." + rows, Operator()));
             Assert.Contains("Selecione uma unidade deposit\u00e1ria", html);
             int status = SiteServer.Fetch("talvinor151.aspx", out html, "_EventName=EENTER." + rows + "&_OP_0002=1", Operator());

@@ -102,9 +102,17 @@ namespace GeneXus.WebControls
         public void AddColumnProperties(string type, int visibleOrKind, bool isAjax, object[] p)
         {
             string name = null, value = null;
+            bool px = false;
             switch (type)
             {
-                case "edit": name = Text(P(p, 0)); value = Text(P(p, 2)).Length > 0 ? Text(P(p, 2)) : Text(P(p, 1)); break;
+                case "edit":
+                    // Two argument shapes: { name, value, formatted, ..., link at 5 } and, with sizes in "px",
+                    // { name, value, tooltip, 0, "px", ..., link at 13, ..., formatted at 18 }.
+                    px = Text(P(p, 4)) == "px";
+                    name = Text(P(p, 0));
+                    string formatted = Text(P(p, px ? 18 : 2));
+                    value = formatted.Length > 0 ? formatted : Text(P(p, 1));
+                    break;
                 case "checkbox": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "radio": case "combobox": name = Text(P(p, 1)); value = Text(P(p, 2)); break;
                 case "blob": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
@@ -116,7 +124,7 @@ namespace GeneXus.WebControls
             switch (type)
             {
                 case "edit":
-                    string link = Text(P(p, 5));
+                    string link = Text(P(p, px ? 13 : 5));
                     string span = "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
                     html = link.Length > 0 ? "<a href=\"" + A(link) + "\">" + span + "</a>" : span;
                     break;
