@@ -41,7 +41,7 @@ namespace Tests
         }
 
         // The 'get' event reads the reason by its code.
-        [Fact(Skip = "the key is bound wrong: its cursor parameters are defined in the { name, type, size, scale } array form, which carries no nullable mark, so the data layer binds the null flag (false) in place of the code; needs a fix in stubs/GxClasses/Data (Cursors BindInOrder)")]
+        [Fact]
         public void CancellationReasonScreenReadsTheReasonOfTheCode()
         {
             string html;
@@ -51,7 +51,7 @@ namespace Tests
         }
 
         // A code with no reason takes the not-found branch and shows no description.
-        [Fact(Skip = "the key is bound wrong: its cursor parameters are defined in the { name, type, size, scale } array form, which carries no nullable mark, so the data layer binds the null flag (false) in place of the code; needs a fix in stubs/GxClasses/Data (Cursors BindInOrder)")]
+        [Fact]
         public void CancellationReasonScreenReportsAnUnknownCode()
         {
             string html;

@@ -436,7 +436,8 @@ namespace GeneXus.Data.NTier
 
         /// <summary>
         /// A helper without setParameters has its values bound in the order of the cursor's parameter definitions;
-        /// a nullable one comes as its null flag, then its value (unless every definition has exactly one value).
+        /// a nullable one (or one in the array form, which says nothing of nulls) comes as its null flag, then its value
+        /// (unless every definition has exactly one value).
         /// </summary>
         static void BindInOrder(object[] parDefs, List<object> values, FieldSetter setter)
         {
@@ -445,7 +446,7 @@ namespace GeneXus.Data.NTier
             for (int i = 0; i < parDefs.Length && k < values.Count; i++)
             {
                 bool isNull = false;
-                if (flags && parDefs[i] is ParDef pd && pd.Nullable && values[k] is bool flag && k + 1 < values.Count) { isNull = flag; k++; }
+                if (flags && (parDefs[i] is ParDef pd ? pd.Nullable : parDefs[i] is object[]) && values[k] is bool flag && k + 1 < values.Count) { isNull = flag; k++; }
                 object v = values[k++];
                 setter.Values[i + 1] = isNull || v == null ? DBNull.Value : v;
             }
