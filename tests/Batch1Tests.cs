@@ -24,33 +24,13 @@ namespace Tests
         /// <summary>Runs SQL on the application's database with the mysql client.</summary>
         static void Sql(string sql)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
-            }
+            Db.Mysql(sql);
         }
 
         /// <summary>First column of the first row of a query, as text.</summary>
         static string Scalar(string sql)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("mysql", "-u root -N -B " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog") + " -e \"" + sql + "\"")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                string o = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return o.Trim();
-            }
+            return Db.Mysql(sql, true);
         }
 
         static void Seed()

@@ -21,32 +21,12 @@ namespace Tests
 
         static void Sql(string sql)
         {
-            var psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
-            }
+            Db.Mysql(sql);
         }
 
         static string Query(string sql)
         {
-            var psi = new ProcessStartInfo("mysql", "-u root -N -B -e \"" + sql + "\" " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardOutput = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                string s = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return s.Trim();
-            }
+            return Db.Mysql(sql, true);
         }
 
         [Fact]

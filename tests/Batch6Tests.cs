@@ -19,18 +19,7 @@ namespace Tests
 
         static void Sql(string sql)
         {
-            var psi = new ProcessStartInfo("mysql", "-u root " + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
-            {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
-                string err = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new Exception(err);
-            }
+            Db.Mysql(sql);
         }
 
         /// <summary>Stores the rows the tests read.</summary>
