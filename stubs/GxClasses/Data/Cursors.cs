@@ -257,6 +257,15 @@ namespace GeneXus.Data.NTier.ADO
             return cmd;
         }
 
+        /// <summary>Copies the quoted literal that starts at i (doubled quotes inside it); returns the index after it.</summary>
+        static int CopyQuoted(string sql, int i, StringBuilder sb)
+        {
+            int j = i + 1;
+            while (j < sql.Length) { if (sql[j] == '\'') { if (j + 1 < sql.Length && sql[j + 1] == '\'') j += 2; else break; } else j++; }
+            sb.Append(sql, i, Math.Min(j + 1, sql.Length) - i);
+            return j + 1;
+        }
+
         /// <summary>Identifiers outside quotes that name a table in another case take the database's spelling.</summary>
         public static string FixTableNames(string sql, Dictionary<string, string> tables)
         {
@@ -265,13 +274,7 @@ namespace GeneXus.Data.NTier.ADO
             while (i < sql.Length)
             {
                 char c = sql[i];
-                if (c == '\'')
-                {
-                    int j = i + 1;
-                    while (j < sql.Length) { if (sql[j] == '\'') { if (j + 1 < sql.Length && sql[j + 1] == '\'') j += 2; else break; } else j++; }
-                    sb.Append(sql, i, Math.Min(j + 1, sql.Length) - i);
-                    i = j + 1;
-                }
+                if (c == '\'') i = CopyQuoted(sql, i, sb);
                 else if (char.IsLetter(c) || c == '_')
                 {
                     int j = i;
@@ -294,13 +297,7 @@ namespace GeneXus.Data.NTier.ADO
             while (i < sql.Length)
             {
                 char c = sql[i];
-                if (c == '\'')
-                {
-                    int j = i + 1;
-                    while (j < sql.Length) { if (sql[j] == '\'') { if (j + 1 < sql.Length && sql[j + 1] == '\'') j += 2; else break; } else j++; }
-                    sb.Append(sql, i, Math.Min(j + 1, sql.Length) - i);
-                    i = j + 1;
-                }
+                if (c == '\'') i = CopyQuoted(sql, i, sb);
                 else if ((c == ':' || c == '@') && i + 1 < sql.Length && (char.IsLetter(sql[i + 1]) || sql[i + 1] == '_') && (c == ':' || sqlServer))
                 {
                     int j = i + 1;

@@ -122,7 +122,8 @@ namespace GeneXus.Utils
     /// <summary>JSON text helpers shared by the collections and SDTs.</summary>
     public static class GxJson
     {
-        public static string Quote(string s)
+        /// <summary>A JSON string literal; escapeTags also escapes '&lt;' and '&gt;', for JSON put inside a page.</summary>
+        public static string Quote(string s, bool escapeTags = false)
         {
             var sb = new StringBuilder("\"");
             foreach (char c in s ?? "")
@@ -135,7 +136,7 @@ namespace GeneXus.Utils
                     case '\r': sb.Append("\\r"); break;
                     case '\t': sb.Append("\\t"); break;
                     default:
-                        if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4")); else sb.Append(c);
+                        if (c < ' ' || escapeTags && (c == '<' || c == '>')) sb.Append("\\u").Append(((int)c).ToString("x4")); else sb.Append(c);
                         break;
                 }
             }

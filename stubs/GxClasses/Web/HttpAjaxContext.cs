@@ -96,23 +96,7 @@ namespace GeneXus.Http
 
         public static string Quote(string s)
         {
-            StringBuilder sb = new StringBuilder("\"");
-            foreach (char c in s ?? "")
-            {
-                switch (c)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\t': sb.Append("\\t"); break;
-                    default:
-                        if (c < ' ' || c == '<' || c == '>') sb.Append("\\u").Append(((int)c).ToString("x4"));
-                        else sb.Append(c);
-                        break;
-                }
-            }
-            return sb.Append('"').ToString();
+            return GeneXus.Utils.GxJson.Quote(s, true);
         }
 
         public string getJSONResponse()
