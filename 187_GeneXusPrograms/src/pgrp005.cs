@@ -7,6 +7,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Application;
    using GeneXus.Utils;
+   using GeneXus.Locations;
    using GeneXus.Web;
    using GeneXus.XML;
    using GeneXus.Procedure;

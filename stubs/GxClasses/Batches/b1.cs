@@ -10,10 +10,14 @@ namespace GeneXus.Application
         string GetServerName();
         int GetServerPort();
         string GetScriptPath();
+        string GetSoapErrMsg();
     }
 
     public partial class GxContext
     {
+        /// <summary>The message of the last web-service call's error (sSOAPErrMsg), empty when it went well.</summary>
+        public string GetSoapErrMsg() { return sSOAPErrMsg ?? ""; }
+
         /// <summary>1 when the request came over https, else 0 (also without a request).</summary>
         public int GetHttpSecure()
         {
