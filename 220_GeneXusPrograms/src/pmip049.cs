@@ -133,8 +133,8 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV39TemErro, "N") == 0 )
          {
             // Library settings are read here because the validity check below depends on the
-            // renewal setting.
-            new GeneXus.Programs.pgsp186(context ).execute( out  AV40TipMailBiblioteca, out  AV25IndPedeSenhaLeitor, out  AV29IndRenovacaoLiberada, out  AV19IndDsiLiberado, out  AV32IndVerConexao, out  AV27IndPodeMudarEmail, out  AV16IndBibliogLiberada, out  AV37QtdMesesAquisicoes, out  AV20IndFolksonomiaLiberada, out  AV23IndMostraLegislacao, out  AV24IndMostraThesaurus, out  AV22IndMostraAPP, out  AV46IndExibeCamposMarc, out  AV47IndExibeComentarios, out  AV48IndExibeRegistroContato, out  AV49IdiomaPadrao, out  AV50IndMostraConsultaCategoria, out  AV51IndExibeConsultaPorArquivo, out  AV53IndExibeCarteiraLeitor, out  AV55IndLoginLeitorLiberadoViaEmail) ;
+            // renewal setting (the built pgsp186 gives the eleven settings of its short form).
+            new GeneXus.Programs.pgsp186(context ).execute( out  AV40TipMailBiblioteca, out  AV25IndPedeSenhaLeitor, out  AV29IndRenovacaoLiberada, out  AV19IndDsiLiberado, out  AV22IndMostraAPP, out  AV32IndVerConexao, out  AV27IndPodeMudarEmail, out  AV23IndMostraLegislacao, out  AV16IndBibliogLiberada, out  AV37QtdMesesAquisicoes, out  AV20IndFolksonomiaLiberada) ;
             // The registration validity check runs only when the renewal setting equals "V". Any
             // other value skips it.
             if ( StringUtil.StrCmp(AV29IndRenovacaoLiberada, "V") == 0 )
