@@ -90,6 +90,19 @@ namespace Tests
         }
 
         [Fact]
+        public void NewItemsTakeTheUnitsNextControlNumber()
+        {
+            Sql("DELETE FROM T0120 WHERE (CpeTipEnti = 'UN' AND CpeCodEnti = '94') OR (CpeTipEnti = 'EX' AND CpeCodEnti LIKE 'B4EX%');" +
+                "INSERT INTO T0120 (CpeTipEnti, CpeCodEnti, CpeNomCamp, CpeValCont) VALUES ('UN', '94', 'NUMERO-CONTROLE', '41');");
+            var context = new GxContext();
+            new gravaproximonumerocontrolenoexemplar(context).execute(94, "B4EX1");
+            new gravaproximonumerocontrolenoexemplar(context).execute(94, "B4EX2");
+            Assert.Equal("42", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti = 'B4EX1' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
+            Assert.Equal("43", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti = 'B4EX2' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
+            Assert.Equal("43", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'UN' AND CpeCodEnti = '94' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
+        }
+
+        [Fact]
         public void DictionaryPromptListsTheFieldsOfTheMaterialType()
         {
             string html;

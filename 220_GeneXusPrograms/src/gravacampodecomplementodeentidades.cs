@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Web.Services.Protocols;
-using System.Web.Script.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System.Xml.Serialization;
