@@ -84,6 +84,19 @@ namespace Tests
             Assert.Contains("Partituras raras 5807", html);
         }
 
+        [Fact]
+        public void PlaceOfPublicationChangeRefusesAnUnknownPlaceAndTwoEqualPlaces()
+        {
+            Sql("DELETE FROM LOCPUB WHERE LpuCod IN ('95061', '95062'); INSERT INTO LOCPUB (LpuCod, LpuNom) VALUES ('95061', 'Lisboa'), ('95062', 'Porto');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren042.aspx", out html));
+            Assert.Contains("Substituição do local de publicação em todos os documentos", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren042.aspx", out html, "_EventName=EENTER.&_LPUCODDE=95069&_LPUCODPARA=95062&_INDDELLOCP=N"));
+            Assert.Contains("Local de publicação ( de ) sem cadastro", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren042.aspx", out html, "_EventName=EENTER.&_LPUCODDE=95061&_LPUCODPARA=95061&_INDDELLOCP=N"));
+            Assert.Contains("Os locais devem ser diferentes", html);
+        }
+
         // Votes and comments on a document.
 
         [Fact]

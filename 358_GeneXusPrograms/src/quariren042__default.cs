@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs
@@ -23,6 +24,22 @@ namespace GeneXus.Programs
 					new ParDef("AV16LpuCod",GXType.Int32,6,0) };
 			}
 			return new ParDef[] {} ;
+		}
+
+		public ICursor[] getCursors( )
+		{
+			CursorDef[] def = GetCursorDefinitions();
+			def[0].Parms = GetParameterDefinitions(0);
+			def[1].Parms = GetParameterDefinitions(1);
+			return new Cursor[] { new ForEachCursor(def[0]), new ForEachCursor(def[1]) };
+		}
+
+		// Both lookups read the code and the name (nullable) of one place of publication.
+		public void getResults( int cursor, IFieldGetter rslt, Object[] buf )
+		{
+			((int[]) buf[0])[0] = rslt.getInt(1);
+			((string[]) buf[1])[0] = rslt.getString(2, 30);
+			((bool[]) buf[2])[0] = rslt.wasNull(2);
 		}
 
 		public CursorDef[] GetCursorDefinitions()
