@@ -97,6 +97,33 @@ namespace Tests
             Assert.Contains("Os locais devem ser diferentes", html);
         }
 
+        [Fact]
+        public void AuthorChangeMovesTheResponsibilityAndRebuildsTheDocumentsAuthorNames()
+        {
+            Sql("DELETE FROM T0038 WHERE AutNro IN (95081, 95082); INSERT INTO T0038 (AutNro, AutNom) VALUES (95081, 'Quintela, Aurora'), (95082, 'Quintela, Aurora Maria');" +
+                "DELETE FROM T0039 WHERE DocNro = 950081; INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950081, 1, 95081, 1, 'P');" +
+                "DELETE FROM T0004 WHERE DocNro = 950081; INSERT INTO T0004 (DocNro) VALUES (950081);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("dorberia.aspx", out html, "_EventName=EENTER.&_AUTNRODE01=95089&_AUTNROPARA=95082&_INDDELAUTO=N"));
+            Assert.Contains("Autor ( de ) nr. 1 sem cadastro", html);
+            Assert.Equal(200, SiteServer.Fetch("dorberia.aspx", out html, "_EventName=EENTER.&_AUTNRODE01=95081&_AUTNROPARA=95082&_INDDELAUTO=N"));
+            Assert.Contains("Foram alteradas 1 responsabilidades nos documentos.", html);
+            Assert.Equal(95082, Count("SELECT AutNro FROM T0039 WHERE DocNro = 950081"));
+            Assert.Equal("QUINTELA, AURORA MARIA", Scalar("SELECT DocNomC FROM T0004 WHERE DocNro = 950081").Trim());
+        }
+
+        [Fact]
+        public void ItemNoteShowsTheTitleAndRefusesAnUnknownOperator()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 950091; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (950091, 'Cartas do Rio Verde 7731');" +
+                "DELETE FROM T0049 WHERE DocNro = 950091; INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, LocCod) VALUES (950091, 1, 2, 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren060.aspx?950091,1,2,0,X1", out html));
+            Assert.Contains("Cartas do Rio Verde 7731", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren060.aspx?950091,1,2,0,X1", out html, "_EventName=EENTER.&_USUCOD=B5NINGUEM&_SENHADIGITADA=x&_DVODESVOLUME=nota"));
+            Assert.Contains("Operador sem cadastro !", html);
+        }
+
         // Votes and comments on a document.
 
         [Fact]

@@ -793,7 +793,7 @@ public class garnorex185 : GXProcedure
 		// The stored value is always uppercase.
 		AV10NomAut = StringUtil.Upper( GXt_char1);
 		/* Using cursor P004B4 */
-		pr_default.execute(1, new Object[] {n77DocNomA, AV10NomAut, A68DocNro});
+		pr_default.execute(1, new Object[] {A77DocNomA, AV10NomAut, A68DocNro});
 		pr_default.close(1);
 		cleanup();
 	}
@@ -943,7 +943,7 @@ public class garnorex185__default : DataStoreHelperBase, IDataStoreHelper
 				return;
 				case 1 :
 				stmt.SetParameter(1, (String)parms[0]);
-				stmt.SetParameter(2, (int)parms[1]);
+				stmt.SetParameter(2, (String)parms[1]);
 				stmt.SetParameter(3, (int)parms[2]);
 				return;
 		}

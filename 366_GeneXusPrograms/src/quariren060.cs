@@ -10,6 +10,7 @@ using GeneXus.Data.ADO;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public class quariren060 : GXHttpHandler
    {
