@@ -124,6 +124,37 @@ namespace Tests
             Assert.Contains("Operador sem cadastro !", html);
         }
 
+        [Fact]
+        public void SocialNetworkPanelListsOnlyTheItemsFacebookLinks()
+        {
+            Sql("DELETE FROM T0062 WHERE DocNro = 950101; INSERT INTO T0062 (DocNro, DviNroItem, DviNroVinc, DviDesVinc, DviDscURL) VALUES " +
+                "(950101, 0, 1, 'Pagina do livro', 'https://www.facebook.com/livro9511'), (950101, 0, 2, 'Resenha', 'https://blog.example.org/r')," +
+                "(950101, 0, 3, '', 'https://facebook.com/grupo9512'), (950101, 1, 1, 'Outro volume', 'https://facebook.com/vol1');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren106.aspx?950101,0", out html));
+            Assert.Contains("<a href=\"https://www.facebook.com/livro9511\" target=\"_blank\">Pagina do livro</a>", html);
+            Assert.Contains(">https://facebook.com/grupo9512</a>", html);
+            Assert.DoesNotContain("Resenha", html);
+            Assert.DoesNotContain("Outro volume", html);
+        }
+
+        [Fact]
+        public void ReservationQueueShowsOpenReservationsAndNamesReadersOnlyToOperators()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'B5R1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B5R1', 'Rosa Teixeira 8812');" +
+                "DELETE FROM Abt020 WHERE DocNro = 950111; INSERT INTO Abt020 (DocNro, ResNroSeq, ResNroVolu, ResIndCanc, UsbCod, ResDatSoli, ResDatVali) VALUES " +
+                "(950111, 2, 0, 'A', 'B5R1', '2026-03-02', '2026-03-09'), (950111, 1, 0, 'C', 'B5L1', '2026-03-01', '2026-03-08'), (950111, 3, 1, 'A', 'B5L1', '2026-03-03', '2026-03-10');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren097.aspx?950111,0,N,O", out html));
+            Assert.Contains("<tr><td>1º</td><td>02/03/2026</td><td>09/03/2026</td><td>Rosa Teixeira 8812</td></tr>", html);
+            Assert.DoesNotContain("01/03/2026", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren097.aspx?950111,0,N,L", out html));
+            Assert.Contains("<td>02/03/2026</td>", html);
+            Assert.DoesNotContain("Rosa Teixeira", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren097.aspx?950112,0,N,L", out html));
+            Assert.Contains("Não há reservas para este documento.", html);
+        }
+
         // Votes and comments on a document.
 
         [Fact]
