@@ -84,6 +84,77 @@ namespace Tests
             Assert.Contains("Partituras raras 5807", html);
         }
 
+        [Fact]
+        public void PlaceOfPublicationChangeRefusesAnUnknownPlaceAndTwoEqualPlaces()
+        {
+            Sql("DELETE FROM LOCPUB WHERE LpuCod IN ('95061', '95062'); INSERT INTO LOCPUB (LpuCod, LpuNom) VALUES ('95061', 'Lisboa'), ('95062', 'Porto');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren042.aspx", out html));
+            Assert.Contains("Substituição do local de publicação em todos os documentos", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren042.aspx", out html, "_EventName=EENTER.&_LPUCODDE=95069&_LPUCODPARA=95062&_INDDELLOCP=N"));
+            Assert.Contains("Local de publicação ( de ) sem cadastro", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren042.aspx", out html, "_EventName=EENTER.&_LPUCODDE=95061&_LPUCODPARA=95061&_INDDELLOCP=N"));
+            Assert.Contains("Os locais devem ser diferentes", html);
+        }
+
+        [Fact]
+        public void AuthorChangeMovesTheResponsibilityAndRebuildsTheDocumentsAuthorNames()
+        {
+            Sql("DELETE FROM T0038 WHERE AutNro IN (95081, 95082); INSERT INTO T0038 (AutNro, AutNom) VALUES (95081, 'Quintela, Aurora'), (95082, 'Quintela, Aurora Maria');" +
+                "DELETE FROM T0039 WHERE DocNro = 950081; INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950081, 1, 95081, 1, 'P');" +
+                "DELETE FROM T0004 WHERE DocNro = 950081; INSERT INTO T0004 (DocNro) VALUES (950081);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("dorberia.aspx", out html, "_EventName=EENTER.&_AUTNRODE01=95089&_AUTNROPARA=95082&_INDDELAUTO=N"));
+            Assert.Contains("Autor ( de ) nr. 1 sem cadastro", html);
+            Assert.Equal(200, SiteServer.Fetch("dorberia.aspx", out html, "_EventName=EENTER.&_AUTNRODE01=95081&_AUTNROPARA=95082&_INDDELAUTO=N"));
+            Assert.Contains("Foram alteradas 1 responsabilidades nos documentos.", html);
+            Assert.Equal(95082, Count("SELECT AutNro FROM T0039 WHERE DocNro = 950081"));
+            Assert.Equal("QUINTELA, AURORA MARIA", Scalar("SELECT DocNomC FROM T0004 WHERE DocNro = 950081").Trim());
+        }
+
+        [Fact]
+        public void ItemNoteShowsTheTitleAndRefusesAnUnknownOperator()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 950091; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (950091, 'Cartas do Rio Verde 7731');" +
+                "DELETE FROM T0049 WHERE DocNro = 950091; INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, LocCod) VALUES (950091, 1, 2, 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren060.aspx?950091,1,2,0,X1", out html));
+            Assert.Contains("Cartas do Rio Verde 7731", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren060.aspx?950091,1,2,0,X1", out html, "_EventName=EENTER.&_USUCOD=B5NINGUEM&_SENHADIGITADA=x&_DVODESVOLUME=nota"));
+            Assert.Contains("Operador sem cadastro !", html);
+        }
+
+        [Fact]
+        public void SocialNetworkPanelListsOnlyTheItemsFacebookLinks()
+        {
+            Sql("DELETE FROM T0062 WHERE DocNro = 950101; INSERT INTO T0062 (DocNro, DviNroItem, DviNroVinc, DviDesVinc, DviDscURL) VALUES " +
+                "(950101, 0, 1, 'Pagina do livro', 'https://www.facebook.com/livro9511'), (950101, 0, 2, 'Resenha', 'https://blog.example.org/r')," +
+                "(950101, 0, 3, '', 'https://facebook.com/grupo9512'), (950101, 1, 1, 'Outro volume', 'https://facebook.com/vol1');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren106.aspx?950101,0", out html));
+            Assert.Contains("<a href=\"https://www.facebook.com/livro9511\" target=\"_blank\">Pagina do livro</a>", html);
+            Assert.Contains(">https://facebook.com/grupo9512</a>", html);
+            Assert.DoesNotContain("Resenha", html);
+            Assert.DoesNotContain("Outro volume", html);
+        }
+
+        [Fact]
+        public void ReservationQueueShowsOpenReservationsAndNamesReadersOnlyToOperators()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'B5R1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B5R1', 'Rosa Teixeira 8812');" +
+                "DELETE FROM Abt020 WHERE DocNro = 950111; INSERT INTO Abt020 (DocNro, ResNroSeq, ResNroVolu, ResIndCanc, UsbCod, ResDatSoli, ResDatVali) VALUES " +
+                "(950111, 2, 0, 'A', 'B5R1', '2026-03-02', '2026-03-09'), (950111, 1, 0, 'C', 'B5L1', '2026-03-01', '2026-03-08'), (950111, 3, 1, 'A', 'B5L1', '2026-03-03', '2026-03-10');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren097.aspx?950111,0,N,O", out html));
+            Assert.Contains("<tr><td>1º</td><td>02/03/2026</td><td>09/03/2026</td><td>Rosa Teixeira 8812</td></tr>", html);
+            Assert.DoesNotContain("01/03/2026", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren097.aspx?950111,0,N,L", out html));
+            Assert.Contains("<td>02/03/2026</td>", html);
+            Assert.DoesNotContain("Rosa Teixeira", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren097.aspx?950112,0,N,L", out html));
+            Assert.Contains("Não há reservas para este documento.", html);
+        }
+
         // Votes and comments on a document.
 
         [Fact]
