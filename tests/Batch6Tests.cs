@@ -92,6 +92,34 @@ namespace Tests
             Assert.DoesNotContain("Machiavel", html);
         }
 
+        [Fact]
+        public void WebTestPageShowsTheLastReaderAndHandsTheTypedOriginToItsComponent()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'ZZZZB6W1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('ZZZZB6W1', 'Wanda Teste Web');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("htweb1.aspx", out html, "_EventName=EENTER.&_ORIGEM=balcao"));
+            Assert.Contains("value=\"Wanda Teste Web", html);
+            Assert.Contains("Origem: balcao", html);
+            Assert.Contains("TECREI ENTER AS", html);
+        }
+
+        [Fact]
+        public void SubfieldListShowsTheFieldsSubfieldsAndItsFilterKeepsTheActiveOnes()
+        {
+            Sql("DELETE FROM MAT001 WHERE DicTipMate = 'B6M'; DELETE FROM MAT002 WHERE DicTipMate = 'B6M';" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp) VALUES (961, 'B6M', '245', 'Titulo principal B6');" +
+                "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv) VALUES " +
+                "('B6M', 961, 1, 'a', 'Titulo proprio B6', 'S'), ('B6M', 961, 2, 'b', 'Subtitulo B6', 'N');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?B6M,245", out html));
+            Assert.Contains("Titulo principal B6", html);
+            Assert.Contains("Titulo proprio B6", html);
+            Assert.Contains("Subtitulo B6", html);
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?B6M,245", out html, "_EventName=RFR&vINDVERINATIVOS=S"));
+            Assert.Contains("Titulo proprio B6", html);
+            Assert.DoesNotContain("Subtitulo B6", html);
+        }
+
         // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
 
         [Fact]

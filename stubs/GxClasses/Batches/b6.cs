@@ -5,3 +5,19 @@ public static class msglistB6
     // addItem(text, type) with a numeric message type (1 = error), as the screens call it.
     public static void addItem(this GeneXus.Application.msglist list, string text, int type) { list.addItem(text, type, ""); }
 }
+
+namespace GeneXus.Utils
+{
+    /// <summary>Files that a page shows (images of its theme, stored files).</summary>
+    public static partial class GXDbFile
+    {
+        /// <summary>A file path as the URL the page writes: relative to the site, with forward slashes.</summary>
+        public static string PathToUrl(string path)
+        {
+            string p = (path ?? "").Replace('\\', '/');
+            string root = (System.AppDomain.CurrentDomain.BaseDirectory ?? "").Replace('\\', '/');
+            if (root.Length > 0 && p.StartsWith(root, System.StringComparison.OrdinalIgnoreCase)) p = p.Substring(root.Length);
+            return p;
+        }
+    }
+}
