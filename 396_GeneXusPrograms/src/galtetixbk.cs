@@ -134,14 +134,13 @@ namespace GeneXus.Programs {
             disableOutput();
          }
          // wbLoad is false on the first pass, so headers and the form opening are written exactly
-         // once. When the master page is shown (not a pop-up, or pop-up display allowed), the
-         // content page is rendered here and the method returns without writing the master tables
-         // in this branch. Only the remaining pop-up case wraps the tables in a <p>.
+         // once. A pop-up content page (when the master page does not show itself in pop-ups) is
+         // rendered here alone and the method returns; otherwise the master tables wrap it in a <p>.
          if ( ! wbLoad )
          {
             RenderHtmlHeaders( ) ;
             RenderHtmlOpenForm( ) ;
-            if ( ShowMPWhenPopUp() || ! context.isPopUpObject( ) )
+            if ( ! ShowMPWhenPopUp() && context.isPopUpObject( ) )
             {
                getDataAreaObject().RenderHtmlContent();
                return  ;
@@ -661,10 +660,10 @@ namespace GeneXus.Programs {
          // value the browser sent.
          AV14DthDataHoraServidor = DateTimeUtil.Now( );
          context.httpAjaxContext.ajax_rsp_assign_attri("", true, "AV14DthDataHoraServidor", context.localUtil.TToC( AV14DthDataHoraServidor, 10, 5, 0, 3, "/", ":", " "));
-         // Of the library settings returned here, this page uses the mail type (for Fale Conosco)
-         // and the legislation, thesaurus and app display flags. Each display flag shows its
-         // button only when it equals "S" exactly.
-         new pgsp186(context ).execute( out  AV32TipMailBib, out  AV20IndPedeSenhaLeitor, out  AV22IndRenovacaoLiberada, out  AV17IndDsiLiberado, out  AV19IndMostraMovimentacao, out  AV24IndVerConexao, out  AV21IndPodeMudarEmail, out  AV23IndSolCompraLiberada, out  AV16IndBibliogLiberada, out  AV31QtdMesesAquisicoes, out  AV18IndFolksonomiaLiberada, out  AV41IndMostraLegislacao, out  AV42IndMostraThesaurus, out  AV43IndMostraAPP, out  AV44IndExibeCamposMarc, out  AV45IndExibeComentarios) ;
+         // Of the library settings returned here, this page uses the mail type (for Fale Conosco).
+         // The built pgsp186 gives no legislation, thesaurus or app display flag, so those stay
+         // blank and their buttons hidden (each shows only when its flag equals "S").
+         new pgsp186(context ).execute( out  AV32TipMailBib, out  AV20IndPedeSenhaLeitor, out  AV22IndRenovacaoLiberada, out  AV17IndDsiLiberado, out  AV19IndMostraMovimentacao, out  AV24IndVerConexao, out  AV21IndPodeMudarEmail, out  AV23IndSolCompraLiberada, out  AV16IndBibliogLiberada, out  AV31QtdMesesAquisicoes, out  AV18IndFolksonomiaLiberada) ;
          new retornaconfiguracaoctr_inform(context ).execute(  AV37CodIdiomaLeitor, out  AV38NroCartaInform) ;
          // Each of the info, digital-library and regulation buttons is shown only when the
          // configured number for the reader's language is above 0. A zero or negative number hides

@@ -21,3 +21,23 @@ namespace GeneXus.Utils
         }
     }
 }
+
+namespace GeneXus.Http
+{
+    public partial class GXMasterPage
+    {
+        /// <summary>A master page asked for by its own URL frames an empty page.</summary>
+        public override void ProcessRequest(System.Web.HttpContext httpContext)
+        {
+            if (getDataAreaObject() == null) setDataArea(new EmptyContentPage { context = context });
+            base.ProcessRequest(httpContext);
+        }
+    }
+
+    /// <summary>The page a master page frames when none asked for it: a form and no content.</summary>
+    class EmptyContentPage : GXDataArea
+    {
+        readonly GXWebForm form = new GXWebForm();
+        public override GXWebForm GetForm() { return form; }
+    }
+}

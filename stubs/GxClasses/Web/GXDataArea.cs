@@ -91,7 +91,7 @@ namespace GeneXus.Http
     }
 
     /// <summary>The frame of the pages that name it: it renders around its data area (the page).</summary>
-    public class GXMasterPage : GXHttpHandler
+    public partial class GXMasterPage : GXHttpHandler
     {
         GXDataArea dataArea;
         bool showWhenPopUp;
