@@ -92,6 +92,75 @@ namespace Tests
             Assert.DoesNotContain("Machiavel", html);
         }
 
+        [Fact]
+        public void WebTestPageShowsTheLastReaderAndHandsTheTypedOriginToItsComponent()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'ZZZZB6W1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('ZZZZB6W1', 'Wanda Teste Web');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("htweb1.aspx", out html, "_EventName=EENTER.&_ORIGEM=balcao"));
+            Assert.Contains("value=\"Wanda Teste Web", html);
+            Assert.Contains("Origem: balcao", html);
+            Assert.Contains("TECREI ENTER AS", html);
+        }
+
+        [Fact]
+        public void SubfieldListShowsTheFieldsSubfieldsAndItsFilterKeepsTheActiveOnes()
+        {
+            Sql("DELETE FROM MAT001 WHERE DicTipMate = 'B6M'; DELETE FROM MAT002 WHERE DicTipMate = 'B6M';" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp) VALUES (961, 'B6M', '245', 'Titulo principal B6');" +
+                "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv) VALUES " +
+                "('B6M', 961, 1, 'a', 'Titulo proprio B6', 'S'), ('B6M', 961, 2, 'b', 'Subtitulo B6', 'N');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?B6M,245", out html));
+            Assert.Contains("Titulo principal B6", html);
+            Assert.Contains("Titulo proprio B6", html);
+            Assert.Contains("Subtitulo B6", html);
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?B6M,245", out html, "_EventName=RFR&vINDVERINATIVOS=S"));
+            Assert.Contains("Titulo proprio B6", html);
+            Assert.DoesNotContain("Subtitulo B6", html);
+        }
+
+        [Fact]
+        public void ReaderFrameShowsItsButtonsInTheChosenLanguageWithTheHelpLetterOfThatLanguage()
+        {
+            Sql("DELETE FROM abt031 WHERE CarNro IN (961, 962); INSERT INTO abt031 (CarNro, CarNom) VALUES (961, 'Ajuda da biblioteca B6'), (962, 'Library help B6');" +
+                "CREATE TABLE b6_help AS SELECT * FROM GST017 WHERE CfgCod = 'CRTHELPWEB';" +
+                "DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('CRTHELPWEB', '961,962');");
+            try
+            {
+                var session = new System.Net.CookieContainer();
+                string html;
+                Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
+                Assert.Contains("title=\"Consulta geral\"", html);
+                Assert.Contains("title=\"Ajuda da biblioteca B6\"", html);
+                Assert.Equal(302, SiteServer.Fetch("galtetixbk.aspx", out html, "_EventName=EIDIOMA%20INGLES_MPAGE.", session));
+                Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
+                Assert.Contains("title=\"General search\"", html);
+                Assert.Contains("title=\"Library help B6\"", html);
+            }
+            finally
+            {
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 SELECT * FROM b6_help; DROP TABLE b6_help;");
+            }
+        }
+
+        [Fact(Skip = "alsano waits on garnorex209/garnorex210 of folder 347 (their 'using Multiacervo.Programs;' does not compile)")]
+        public void AuthorityLookupListsEveryAuthorityOfTheFieldForAStarWithItsTaggedSubfields()
+        {
+            Sql("DELETE FROM MAT013 WHERE AtdNro IN (960501, 960502);" +
+                "INSERT INTO MAT013 (AtdNro, AtdDesIden, AtdCodCamp, AtdValOrde) VALUES (960501, 'Autor B6 um', 'B6A', 'ASSIS B6'), (960502, 'Outro B6', 'B6B', 'OUTRO B6');" +
+                "DELETE FROM MAT015 WHERE AtdNro IN (960501, 960502);" +
+                "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS, SatValSubc) VALUES (960501, 961, 1, 1, 1, 'Assis, Machado B6'), (960501, 962, 1, 1, 1, 'nota B6');" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'AUT' AND DicNroSequ IN (961, 962); INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq) VALUES (961, 'AUT', '100'), (962, 'AUT', '670');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'AUT' AND DicNroSequ IN (961, 962);" +
+                "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisTipEnti) VALUES ('AUT', 961, 1, 'a', 'NU'), ('AUT', 962, 1, 'a', 'NU');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("alsano.aspx", out html, "_CODCAMPO=B6A&_EXPRESSAO=*&_EventName=EENTER."));
+            Assert.Contains("_ATDNRO_0001\" value=\"960501\"", html);
+            Assert.Contains("100 $a Assis, Machado B6", html);
+            Assert.DoesNotContain("960502", html);
+        }
+
         // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
 
         [Fact]
