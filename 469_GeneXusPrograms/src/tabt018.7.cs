@@ -1,4 +1,3 @@
-using com.genexus;
 using System;
 using System.Web;
 using System.Web.UI;
