@@ -12,7 +12,6 @@ using System.Xml.Serialization;
                 using System.Web.SessionState ;
                 using GeneXus.Procedure;
                 using GeneXus.Data;
-                using GxWebSecurityInfo;
                 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class tabt035 : GXHttpHandler, IRequiresSessionState
