@@ -7,6 +7,40 @@ namespace Tests
     /// <summary>ElementImageScreen, the timt screens of folders 423 to 531 and the rules they rest on.</summary>
     public class Batch7bTests
     {
+        static bool seeded;
+
+        public Batch7bTests()
+        {
+            if (seeded) return;
+            Db.Mysql(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db", "b7b.sql")));
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B7BOP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('B7BOP1', 'S');" +
+                "DELETE FROM Ancarta WHERE CarNro = 871; DELETE FROM Anticada WHERE CarNro = 871;" +
+                "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (871, 'Carta de cobranca b7b', 2);" +
+                "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (871, 1, 'Prezado leitor b7b'), (871, 2, 'Atenciosamente b7b');");
+            seeded = true;
+        }
+
+        /// <summary>A privileged operator (every function allowed).</summary>
+        static System.Net.CookieContainer Operator()
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B7BOP1", "/", "localhost"));
+            return cookies;
+        }
+
+        // Screens through the start.
+
+        // Letters and notices (timt028): 'get' reads the letter of the number with its lines in the grid.
+        [Fact]
+        public void LetterScreenReadsTheLetterWithItsLines()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt028.aspx", out html, "_EventName=EGET.&CARNRO=871", Operator()));
+            Assert.Contains("Carta de cobranca b7b", html);
+            Assert.Contains("Prezado leitor b7b", html);
+            Assert.Contains("Atenciosamente b7b", html);
+        }
+
         // Rules.
 
         [Fact]
