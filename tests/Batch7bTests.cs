@@ -16,7 +16,10 @@ namespace Tests
             Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B7BOP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('B7BOP1', 'S');" +
                 "DELETE FROM Ancarta WHERE CarNro = 871; DELETE FROM Anticada WHERE CarNro = 871;" +
                 "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (871, 'Carta de cobranca b7b', 2);" +
-                "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (871, 1, 'Prezado leitor b7b'), (871, 2, 'Atenciosamente b7b');");
+                "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (871, 1, 'Prezado leitor b7b'), (871, 2, 'Atenciosamente b7b');" +
+                "DELETE FROM Abt022 WHERE ForNomComp LIKE '%b7b';" +
+                "INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre, ForDesEnde, ForDesCida, ForDesEsta, ForNomBair, ForNroCnpj, ForIndEnvi) " +
+                "VALUES (8701, 'Livraria Quintal b7b', 'Quintal', 'Rua Aurora 12', 'Recife', 'PE', 'Boa Vista', '11222333000181', 'N');");
             seeded = true;
         }
 
@@ -28,7 +31,48 @@ namespace Tests
             return cookies;
         }
 
+        /// <summary>The value of a hidden field of a page.</summary>
+        static string Hidden(string html, string name)
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(html, "name=\"" + name + "\" id=\"" + name + "\" value=\"([^\"]*)\"");
+            return m.Success ? m.Groups[1].Value : "";
+        }
+
+        /// <summary>Posts an event to a screen the way its page does: the signed hidden hash of a first GET goes back with the session.</summary>
+        static string Post(string page, string fields)
+        {
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            SiteServer.Fetch(page, out html, fields + "&hsh=" + Uri.EscapeDataString(Hidden(html, "hsh")), cookies);
+            return html;
+        }
+
         // Screens through the start.
+
+        // Suppliers (timt004): the supplier of the code in the address, with its tax number formatted.
+        [Fact]
+        public void SupplierScreenShowsTheSupplierOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt004.aspx?X,8701", out html, null, Operator()));
+            Assert.Contains("Livraria Quintal b7b", html);
+            Assert.Contains("Rua Aurora 12", html);
+            Assert.Contains("11.222.333/0001-81", html);
+        }
+
+        // Enter: a name already registered is refused; an abbreviated name is required; a new one gets the next code.
+        [Fact]
+        public void SupplierScreenInsertsANewSupplierOnly()
+        {
+            string html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Livraria+Quintal+b7b&FORNOMABRE=Quintal&FORNROCNPJ=0");
+            Assert.Contains("Fornecedor já existe no cadastro", html);
+            html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+b7b&FORNROCNPJ=0");
+            Assert.Contains("Informe o nome abreviado", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Abt022 WHERE ForNomComp = 'Papelaria Nova b7b'")));
+            Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+b7b&FORNOMABRE=Nova&FORNROCNPJ=52998224725");
+            Assert.Equal("52998224725", Convert.ToString(Db.Scalar("SELECT ForNroCnpj FROM Abt022 WHERE ForNomComp = 'Papelaria Nova b7b' AND ForCod > 8701")));
+        }
 
         // Letters and notices (timt028): 'get' reads the letter of the number with its lines in the grid.
         [Fact]

@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Http;
 using GeneXus.Search;
-using Model;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
