@@ -125,5 +125,41 @@ namespace Tests
             new retornaenderecoleitor(new GxContext()).execute("B8L9", out rua, out bairro, out compl, out cidade, out uf, out pais);
             Assert.Equal("", rua + bairro + compl + cidade + uf + pais);
         }
+
+        static void OperatorRights(string indPriv)
+        {
+            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'B8OP01'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B8OP01'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('B8OP01', 'Operador B8', ?)", indPriv);
+        }
+
+        // Operators and their units (timt084): the operator passed on the URL comes with its name and a grid
+        // line per unit it may work in, with the unit's name.
+        [Fact]
+        public void OperatorUnitsScreenShowsTheOperatorWithItsUnits()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM T0088 WHERE UsuCod = 'B8OPX'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B8OPX'");
+            Db.Run("DELETE FROM T0048 WHERE UndCod = 8401");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom) VALUES ('B8OPX', 'Operadora Zelia B8')");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (8401, 'Biblioteca Setorial B8')");
+            Db.Run("INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi, OpuInd1, OpuInd2) VALUES ('B8OPX', 8401, 'N', 'S', 'S')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt084.aspx?B8OPX", out html, null, Operator()));
+            Assert.Contains("Operadora Zelia B8", html);
+            Assert.Contains("Biblioteca Setorial B8", html);
+        }
+
+        // An operator without the configuration right (DIR0001) is sent away with the reason.
+        [Fact]
+        public void OperatorUnitsScreenRefusesAnOperatorWithoutTheRight()
+        {
+            OperatorRights("N");
+            string html;
+            SiteServer.Fetch("timt084.aspx?B8OPX", out html, null, Operator());
+            Assert.Contains("quariren049.aspx?Operador+B8OP01+sem+direitos", html);
+            Assert.DoesNotContain("Biblioteca Setorial B8", html);
+        }
     }
 }

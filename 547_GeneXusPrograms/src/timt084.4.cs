@@ -509,6 +509,150 @@ namespace GeneXus.Programs
 			nIsMod_149 = (short)(NumberUtil.CToN( cgiGet( GXCCtl), "", ""));
 		}
 
+		public override void RenderHtmlHeaders( )
+		{
+			context.ResponseContentType( "text/html");
+			context.SetHeader( "pragma", "no-cache");
+			WriteHtmlTextNl( "<html>") ;
+			WriteHtmlTextNl( "<head>") ;
+			idxLst = 1;
+			while ( idxLst <= Form.Meta.ItemCount )
+			{
+				WriteHtmlText( "<meta name=\""+StringUtil.RTrim( Form.Meta.getItemValue(idxLst))+"\" content=\"") ;
+				context.SendWebValue( StringUtil.RTrim( Form.Meta.getItemText(idxLst))) ;
+				WriteHtmlTextNl( "\"/>") ;
+				idxLst = (int)(idxLst+1);
+			}
+			addContentType = true;
+			idxLst = 1;
+			while ( idxLst <= Form.Metaequiv.ItemCount )
+			{
+				if ( StringUtil.StrCmp(StringUtil.Lower( Form.Metaequiv.getItemValue(idxLst)), "content-type") == 0 )
+				{
+					addContentType = false;
+					context.ResponseContentType( Form.Metaequiv.getItemText(idxLst));
+				}
+				WriteHtmlText( "<meta http-equiv=\""+StringUtil.RTrim( Form.Metaequiv.getItemValue(idxLst))+"\" content=\"") ;
+				context.SendWebValue( StringUtil.RTrim( Form.Metaequiv.getItemText(idxLst))) ;
+				WriteHtmlTextNl( "\"/>") ;
+				idxLst = (int)(idxLst+1);
+			}
+			if ( addContentType )
+			{
+				WriteHtmlTextNl( "<meta http-equiv=\"Content-Type\" content=\"text/html; charset=UTF-8\"/>") ;
+			}
+		}
+
+		public override void RenderHtmlOpenForm( )
+		{
+			WriteHtmlText( "<title>") ;
+			WriteHtmlText( Form.Caption) ;
+			WriteHtmlTextNl( "</title>") ;
+			if ( StringUtil.Len( sDynURL) > 0 )
+			{
+				WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+			}
+			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\""+context.convertURL( "gxtypes.js")+"\"></script>") ;
+			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\""+context.convertURL( "gxfrmutl.js")+"\"></script>") ;
+			WriteHtmlTextNl( "<script language=\"JavaScript\" src=\""+context.convertURL( "setevent.js")+"\"></script>") ;
+			WriteHtmlText( Form.Headerrawhtml) ;
+			WriteHtmlTextNl( "</head>") ;
+			FormProcess = " onkeyup=\"form_onkeyup(event)\" onkeypress=\"form_onkeypress(event,true,false)\"";
+			WriteHtmlText( "<body bgcolor=\""+context.BuildHTMLColor( Form.Backcolor)+"\""+FormProcess+">") ;
+			WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"POST\" ACTION=\""+formatLink("timt084.aspx") + "\">") ;
+			gx_hidden_field( "_EventName", "");
+			gx_hidden_field( "_EventGridId", "");
+			gx_hidden_field( "_EventRowId", "");
+		}
+
+		/// <summary>The original header values, the grid's row count and the mode go back with the post.</summary>
+		public override void RenderHtmlCloseForm( )
+		{
+			gx_hidden_field( "Z21UsuCod", StringUtil.RTrim( Z21UsuCod));
+			gx_hidden_field( "Z546UsuNom", StringUtil.RTrim( Z546UsuNom));
+			gx_hidden_field( "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
+			gx_hidden_field( "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+			gx_hidden_field( "Mode", StringUtil.RTrim( Gx_mode));
+			gx_hidden_field( "_MODE", StringUtil.RTrim( Gx_mode));
+			gx_hidden_field( "sCallerURL", StringUtil.RTrim( context.sCallerURL));
+			gx_hidden_field( "nRC_Grid1", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_21_idx), 4, 0, ",", "")));
+			gx_hidden_field( "_GXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 1, 0, ",", "")));
+			gx_hidden_field( "OPUIND1", StringUtil.RTrim( A948OpuInd));
+			gx_hidden_field( "OPUIND2", StringUtil.RTrim( A949OpuInd));
+			WriteHtmlTextNl( "</form>") ;
+			WriteHtmlTextNl( "</body>") ;
+			WriteHtmlTextNl( "</html>") ;
+		}
+
+		public override short ExecuteStartEvent( )
+		{
+			standaloneStartupServer( ) ;
+			return gxajaxcallmode ;
+		}
+
+		public override void RenderHtmlContent( )
+		{
+			Draw();
+		}
+
+		public override void DispatchEvents( )
+		{
+			Process();
+		}
+
+		public override bool HasEnterEvent( )
+		{
+			return true ;
+		}
+
+		public override GXWebForm GetForm( )
+		{
+			return Form ;
+		}
+
+		public override string GetPgmname( )
+		{
+			return "TImt084" ;
+		}
+
+		public override string GetPgmdesc( )
+		{
+			return "Operadores X Unidades depositárias" ;
+		}
+
+		protected void InitializeNonKey5G82( )
+		{
+			A546UsuNom = "";
+			n546UsuNom = false;
+		}
+
+		protected void InitAll5G82( )
+		{
+			A21UsuCod = "";
+			n21UsuCod = false;
+			InitializeNonKey5G82( ) ;
+		}
+
+		protected void InitializeNonKey5G149( )
+		{
+			A296UndNom = "";
+			n296UndNom = false;
+			A950OpuInd = "";
+			n950OpuInd = false;
+			A948OpuInd = "";
+			n948OpuInd = false;
+			A949OpuInd = "";
+			n949OpuInd = false;
+		}
+
+		protected void InitAll5G149( )
+		{
+			A109UndCod = 0;
+			InitializeNonKey5G149( ) ;
+			A950OpuInd = i950OpuInd;
+			n950OpuInd = false;
+		}
+
 		protected void assign_properties_default( )
 		{
 			defedtUndCod_Enabled = edtUndCod_Enabled;

@@ -4,4 +4,37 @@ public static class msglistB8
 {
     // addItem(text, id, type): a message with its id and type (1 = error) and no attribute.
     public static void addItem(this GeneXus.Application.msglist list, string text, string id, int type) { list.addItem(text, id, type, ""); }
+    // The forms with a last flag (the transactions' standard messages): the message is added like the others.
+    public static void addItem(this GeneXus.Application.msglist list, string text, int type, string att, bool standard) { list.addItem(text, type, att); }
+    public static void addItem(this GeneXus.Application.msglist list, string text, string id, int type, string att, bool standard) { list.addItem(text, id, type, att); }
+}
+
+// Namespaces that screens of folders 532 to 587 import and that hold no type of this library: one marker each.
+namespace GeneXus.Data.GXCursor { public static class NsMarker_b8 { } }
+
+namespace GeneXus.Http
+{
+    public partial class GXHttpHandler
+    {
+        /// <summary>
+        /// Opens the anchor around a control's text when the control has a click script, a user script or a link:
+        /// the link (else "#"), its target, and the scripts (the user's first) as its onclick.
+        /// </summary>
+        protected void gx_start_js_anchor(string onClickEvent, string userOnClickCode, string linkURL, string linkTarget)
+        {
+            if (string.IsNullOrEmpty(onClickEvent) && string.IsNullOrEmpty(userOnClickCode) && string.IsNullOrEmpty(linkURL)) return;
+            string html = "<a href=\"" + (string.IsNullOrEmpty(linkURL) ? "#" : linkURL) + "\"";
+            if (!string.IsNullOrEmpty(linkTarget)) html += " target=\"" + linkTarget + "\"";
+            string script = (userOnClickCode ?? "") + (onClickEvent ?? "");
+            if (script.Length > 0) html += " onclick=\"" + script + "\"";
+            WriteHtmlText(html + ">");
+        }
+
+        /// <summary>Closes the anchor that gx_start_js_anchor opened for the same scripts and link.</summary>
+        protected void gx_end_js_anchor(string onClickEvent, string userOnClickCode, string linkURL)
+        {
+            if (string.IsNullOrEmpty(onClickEvent) && string.IsNullOrEmpty(userOnClickCode) && string.IsNullOrEmpty(linkURL)) return;
+            WriteHtmlText("</a>");
+        }
+    }
 }
