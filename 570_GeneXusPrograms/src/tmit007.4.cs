@@ -22,6 +22,7 @@ using System.Data.Common;
 using GeneXus.XML;
 using GeneXus.Programs;
 using log4net;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class tmit007 : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{

@@ -19,7 +19,6 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Mail;
 
-using GxClassUtil = GeneXus.Utils.GxClassUtil;
 namespace GeneXus.Programs {
 	public partial class tmit007 : GXDataArea, IRequiresSessionState
 	{

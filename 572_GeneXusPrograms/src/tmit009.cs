@@ -933,7 +933,7 @@ namespace GeneXus.Programs {
             AnyError = 1;
          }
          GXt_int4 = 60;
-         new garnorex016(context ).execute( ref  A132PchDes, ref  GXt_int4, ref  A133PchDes) ;
+         new garnorex016(context ).execute( A132PchDes, GXt_int4, out  A133PchDes) ;
          if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_mode), "INS") == 0 )
          {
             new garnorex006(context ).execute( ref  A133PchDes, ref  A130PchNro, ref  AV13IndPch) ;
@@ -2495,7 +2495,7 @@ namespace GeneXus.Programs {
                                String A133PchDes )
       {
          GXt_int4 = 60;
-         new garnorex016(context ).execute( ref  A132PchDes, ref  GXt_int4, ref  A133PchDes) ;
+         new garnorex016(context ).execute( A132PchDes, GXt_int4, out  A133PchDes) ;
          wbTemp = context.ResponseContentType( "text/html");
          wbTemp = context.SetHeader( "pragma", "no-cache");
          context.GX_webresponse.AppendHeader("Content-Type", "text/plain;charset=utf-8");

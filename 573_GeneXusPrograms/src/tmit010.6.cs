@@ -14,7 +14,6 @@ using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GxEncryptionCryptoUtils = GeneXus.Utils.GxEncryptionCryptoUtils;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
 

@@ -8,6 +8,7 @@ using GeneXus.XML;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using GeneXus.Http;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class tmit015 : GXDataArea, System.Web.SessionState.IRequiresSessionState

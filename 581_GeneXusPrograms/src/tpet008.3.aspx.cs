@@ -5,6 +5,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using GeneXus.Http;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 
