@@ -13,7 +13,20 @@ namespace Tests
             if (seeded) return;
             Db.Run("DELETE FROM T0032 WHERE PchDesSemA LIKE '% B8B'");
             Db.Run("INSERT INTO T0032 (PchNro, PchDes, PchDesSemA) VALUES (8801, 'AÇÃO B8B', 'ACAO B8B'), (8802, 'ÁRVORE B8B', 'ARVORE B8B')");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8BL1'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA) VALUES ('B8BL1', 'Leitor Bento B8B', 'LEITOR BENTO B8B')");
+            Db.Run("DELETE FROM aqt001 WHERE SlcNro BETWEEN 88101 AND 88299 OR SlcDesL1Ti LIKE '% b8b'");
+            Db.Run("INSERT INTO aqt001 (SlcNro, SlcNomSoli, SlcDesL1Ti, SlcNomL1Au, SlcIndSitu, SlcDesLocP, SlcDatSoli, SlcQuantid) " +
+                   "VALUES (88101, 'Leitor Bento B8B', 'Memorias do subsolo b8b', 'Dostoievski b8b', 'S', 'B8BL1', '2026-05-02', 2)");
+            Db.Run("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1)");
             seeded = true;
+        }
+
+        static System.Net.CookieContainer Reader()
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoiduser", "05B8BL1", "/", "localhost"));
+            return cookies;
         }
 
         static string Form(params string[] pairs)
@@ -48,6 +61,36 @@ namespace Tests
             Assert.Equal("CAMINHO B8B", Db.Scalar("SELECT PchDes FROM T0032 WHERE PchDesSemA = 'CAMINHO B8B'"));
             Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT MAX(PchNro) FROM T0032 WHERE PchNro <> (SELECT PchNro FROM T0032 WHERE PchDesSemA = 'CAMINHO B8B')")) + 1,
                          Convert.ToInt64(Db.Scalar("SELECT PchNro FROM T0032 WHERE PchDesSemA = 'CAMINHO B8B'")));
+        }
+    
+        // Readers' purchase suggestions (tmit001): the suggestion of the number in the link is shown to its reader.
+        [Fact]
+        public void SuggestionScreenShowsTheSuggestionToItsReader()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit001.aspx?88101,L", out html, null, Reader()));
+            Assert.Contains("Memorias do subsolo b8b", html);
+            Assert.Contains("Dostoievski b8b", html);
+            Assert.Contains("Leitor Bento B8B", html);
+        }
+
+        // Confirming a new suggestion without its author is refused; with title and author it is stored under the
+        // next request number of the counter, in the reader's name, and the reader is told the number.
+        [Fact]
+        public void SuggestionScreenRequiresTheAuthorAndNumbersANewSuggestion()
+        {
+            Db.Run("UPDATE cpt005 SET ParUltSoli = 88200 WHERE ParCod = 1");
+            string html;
+            string form = Form("_EventName", "EENTER.", "Mode", "INS", "IsConfirmed", "1", "SLCNRO", "0", "_USBCODSUGESTAO", "B8BL1",
+                               "SLCDESL1TI", "Noites brancas b8b", "SLCINDSITU", "S", "SLCQUANTID", "1", "SLCDATSOLI", "13/12/26");
+            SiteServer.Fetch("tmit001.aspx?0,L", out html, form + "&SLCNOML1AU=", Reader());
+            Assert.Contains("Os campos precedidos por * são obrigatórios</li>", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM aqt001 WHERE SlcDesL1Ti = 'Noites brancas b8b'")));
+
+            SiteServer.Fetch("tmit001.aspx?0,L", out html, form + "&SLCNOML1AU=Dostoievski%20b8b", Reader());
+            Assert.Contains("recebeu número 88201.", html);
+            Assert.Equal("Leitor Bento B8B", Db.Scalar("SELECT SlcNomSoli FROM aqt001 WHERE SlcNro = 88201 AND SlcDesL1Ti = 'Noites brancas b8b'"));
+            Assert.Equal(88201, Convert.ToInt32(Db.Scalar("SELECT ParUltSoli FROM cpt005 WHERE ParCod = 1")));
         }
     }
 }

@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 			A444SlcNom = GXt_char5;
 			n444SlcNom = false;
 			GXt_int6 = A445SlcCod;
-			new pmip059(context ).execute( ref  AV38UsbCod, ref  GXt_int6) ;
+			new pmip059(context ).execute( AV38UsbCod, out  GXt_int6) ;
 			A445SlcCod = GXt_int6;
 			n445SlcCod = false;
 			// Values that are only blanks count as missing, because they are right-trimmed before
