@@ -295,5 +295,14 @@ namespace Tests
             Assert.Equal("12.50", Scalar("SELECT CrbValBaix FROM T0083 WHERE CrcNroSeq = 970301"));
             Assert.Contains("<Codigoretorno>4</Codigoretorno>", Soap("aimp049.aspx", string.Format(call, "97000009")));
         }
+
+        [Fact]
+        public void ReaderCardReportDrawsTheReaderAskedFor()
+        {
+            string pdf;
+            Assert.Equal(200, SiteServer.Fetch("lorlaria.aspx?ALU,ALU,97000009,97000009,20000101,20301231,1,1,0,0,0,S,1,S,FRE-VE", out pdf));
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("(ANA PAULA) Tj", pdf);
+        }
     }
 }
