@@ -1,14 +1,5 @@
 // Batch 8: forms of runtime members that the generated files of folders 532 to 587 call
 // (no namespace, so that pieces with only some of the usual imports see them too).
-public static class msglistB8
-{
-    // addItem(text, id, type): a message with its id and type (1 = error) and no attribute.
-    public static void addItem(this GeneXus.Application.msglist list, string text, string id, int type) { list.addItem(text, id, type, ""); }
-    // The forms with a last flag (the transactions' standard messages): the message is added like the others.
-    public static void addItem(this GeneXus.Application.msglist list, string text, int type, string att, bool standard) { list.addItem(text, type, att); }
-    public static void addItem(this GeneXus.Application.msglist list, string text, string id, int type, string att, bool standard) { list.addItem(text, id, type, att); }
-}
-
 // Namespaces that screens of folders 532 to 587 import and that hold no type of this library: one marker each.
 namespace GeneXus.Data.GXCursor { public static class NsMarker_b8 { } }
 

@@ -199,6 +199,11 @@ namespace GeneXus.Application
         public void addItem(string text, int type, string att) { items.Add(new Item { Text = text, Type = type, Att = att, Id = "" }); }
         public void addItem(string text, string id, int type, string att) { items.Add(new Item { Text = text, Id = id, Type = type, Att = att }); }
         public void addItem(string text, bool isError) { addItem(text, isError ? 1 : 0, ""); }
+        public void addItem(string text, int type) { addItem(text, type, ""); }
+        public void addItem(string text, string id, int type) { addItem(text, id, type, ""); }
+        // The forms with a last flag (the transactions' confirm and success messages): the message is kept as without it.
+        public void addItem(string text, int type, string att, bool flag) { addItem(text, type, att); }
+        public void addItem(string text, string id, int type, string att, bool flag) { addItem(text, id, type, att); }
         public string getItemText(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Text : ""; }
         public int getItemType(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Type : 0; }
         public string getItemValue(int i) { return i >= 1 && i <= items.Count ? items[i - 1].Id : ""; }
