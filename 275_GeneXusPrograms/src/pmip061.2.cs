@@ -1682,7 +1682,7 @@ namespace GeneXus.Programs {
 																	GXt_char1 = AV170ValLinha;
 																	// Each line goes through pmip050 before it is
 																	// compared.
-																	new pmip050(context ).execute(  AV170ValLinha, out  GXt_char1) ;
+																	new pmip050(context ).execute( ref  AV170ValLinha, ref  GXt_char1) ;
 																	AV170ValLinha = GXt_char1;
 																	// Both sides are compared in upper case, so the
 																	// match does not depend on case. The pattern is
