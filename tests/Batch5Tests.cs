@@ -176,6 +176,33 @@ namespace Tests
             Assert.Contains("Registro MARC não disponível.", html);
         }
 
+        [Fact]
+        public void AuthorReplacementCanRemoveTheSourceAuthors()
+        {
+            Sql("DELETE FROM T0038 WHERE AutNro IN (95131, 95132, 95133); INSERT INTO T0038 (AutNro, AutNom) VALUES (95131, 'Souza, A.'), (95132, 'Souza, Ana'), (95133, 'Souza, Ana Maria');" +
+                "DELETE FROM T0039 WHERE DocNro IN (950131, 950132); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950131, 1, 95131, 1, 'P'), (950132, 1, 95132, 1, 'P'), (950132, 2, 95081, 1, 'S');" +
+                "DELETE FROM T0004 WHERE DocNro IN (950131, 950132); INSERT INTO T0004 (DocNro) VALUES (950131), (950132);");
+            int a1 = 95131, a2 = 95132, target = 95133, count = 0;
+            string delete = "S";
+            new garnorex187().execute(ref a1, ref a2, ref a2, ref a2, ref a2, ref a2, ref a2, ref a2, ref target, ref delete, ref count);
+            Assert.Equal(2, count);
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM T0039 WHERE DocNro IN (950131, 950132) AND AutNro = 95133"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM T0038 WHERE AutNro IN (95131, 95132)"));
+        }
+
+        [Fact]
+        public void NextAuthorSequenceFollowsTheHighestOfTheDocument()
+        {
+            Sql("DELETE FROM T0039 WHERE DocNro IN (950141, 950142); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro) VALUES (950141, 1, 95081), (950141, 4, 95082);");
+            int doc = 950141;
+            short seq = 0;
+            new garnorex182().execute(ref doc, ref seq);
+            Assert.Equal(5, seq);
+            doc = 950142;
+            new garnorex182().execute(ref doc, ref seq);
+            Assert.Equal(1, seq);
+        }
+
         // Votes and comments on a document.
 
         [Fact]
