@@ -16,7 +16,6 @@ using System.Web.SessionState;
 using System.Web;
 using System.Web.Security;
 using System.Xml.Serialization;
-using Newtonsoft.Json;
 namespace GeneXus.Programs
 {
 	public partial class quariren051 : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using System.Web;
-using System.Web.ClientServices;
-using System.Web.ClientServices.Providers;
 using System.Web.Security;
 using System.Web.SessionState;
 using System.Web.UI;
@@ -25,12 +23,8 @@ using GeneXus.Security;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
-using MultiAcervo;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GxClassR;
-using log4net;
-using Artech.Security;
 namespace GeneXus.Programs
 {
 	public partial class quariren051 : GXWebComponent, System.Web.SessionState.IRequiresSessionState

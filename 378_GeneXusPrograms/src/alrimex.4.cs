@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus;
-using Model;
 
 namespace GeneXus.Programs {
    public partial class alrimex : GXDataArea, IRequiresSessionState

@@ -19,8 +19,6 @@ using System.Data.SqlTypes;
 using GeneXus.XML;
 using GeneXus.Programs;
 using System.Xml.XPath;
-using Artech.DataAccess.Oracle;
-using Artech.DataAccess.Oracle.Util;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GxClasses.Web;

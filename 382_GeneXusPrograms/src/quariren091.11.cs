@@ -6,11 +6,13 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
+#if false // the same procedure is built from 391_GeneXusPrograms/src/retornacaminhofisicorepositoriodigital.cs
 	public class retornacaminhofisicorepositoriodigital : GXProcedure
 	{
 		public retornacaminhofisicorepositoriodigital( )
@@ -150,6 +152,7 @@ namespace GeneXus.Programs {
 		private bool[] P006E2_n1113RddDscCami ;
 		private string aP1_RddDscCaminhoFisico ;
 	}
+#endif
 
 	public class retornaurlimagemminiaturaapartirdaorigemdovinculo : GXProcedure
 	{
@@ -516,6 +519,7 @@ namespace GeneXus.Programs {
 
 }
 namespace GeneXus.Programs {
+#if false // the same procedure is built from 391_GeneXusPrograms/src/retornacaminhofisicorepositoriodigital.cs
 	public class retornacaminhofisicorepositoriodigital__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -558,6 +562,7 @@ namespace GeneXus.Programs {
 			return "quariren091";
 		}
 	}
+#endif
 
 	public class retornaquantidadetotalvinculos__default : DataStoreHelperBase, IDataStoreHelper
 	{

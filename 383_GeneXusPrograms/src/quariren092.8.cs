@@ -13,7 +13,6 @@ using GeneXus.Http.Client;
 using GeneXus.Search;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.XML.Xsd.Schema200712;
 using System.Web.SessionState;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -17,8 +17,6 @@ using GeneXus.Data;
 using GeneXus.Data.Types;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Microsoft.Ajax.Utilities ;
-using Base64 = GeneXus.Utils.Base64;
 namespace GeneXus.Programs {
    public partial class quariren093 : GXHttpHandler, IRequiresSessionState
    {
