@@ -161,6 +161,30 @@ namespace Tests
             Assert.DoesNotContain("960502", html);
         }
 
+        // Authority and document headings rebuilt from their catalogue fields.
+
+        [Fact]
+        public void AuthorityAndDocumentHeadingsComeFromTheirMainEntryFields()
+        {
+            Sql("DELETE FROM MAT013 WHERE AtdNro = 960601; INSERT INTO MAT013 (AtdNro, AtdDesIden) VALUES (960601, 'velho');" +
+                "DELETE FROM MAT015 WHERE AtdNro = 960601;" +
+                "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS, SatValSubc) VALUES (960601, 963, 1, 1, 1, 'Quaresma, Zoe'), (960601, 964, 1, 1, 1, 'nota');" +
+                "DELETE FROM MAT001 WHERE DicTipMate IN ('AUT', 'LIV') AND DicNroSequ IN (963, 964);" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq) VALUES (963, 'AUT', '100'), (964, 'AUT', '670'), (963, 'LIV', '100');" +
+                "DELETE FROM T0008 WHERE DocNro = 960602; INSERT INTO T0008 (DocNro, TidCod, DocNomAuto, DocCodAssu) VALUES (960602, 'B61', 'velho', '869');" +
+                "DELETE FROM MAT012 WHERE DocNro = 960602;" +
+                "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (960602, 0, 0, 963, 1, 1, 1, 1, 'AT', '960601');");
+            int atd = 960601;
+            new pmap051().execute(ref atd);
+            Assert.Equal("100", Db.Scalar("SELECT AtdCodCamp FROM MAT013 WHERE AtdNro = 960601"));
+            Assert.Equal("Quaresma, Zoe", Db.Scalar("SELECT AtdDesIden FROM MAT013 WHERE AtdNro = 960601"));
+            int doc = 960602;
+            string name = "", author = "S", classification = "N";
+            new pmap008().execute(ref doc, ref name, ref author, ref classification);
+            Assert.Equal("QUARESMA, ZOE", Db.Scalar("SELECT DocNomAuto FROM T0008 WHERE DocNro = 960602"));
+            Assert.Equal("869", Db.Scalar("SELECT DocCodAssu FROM T0008 WHERE DocNro = 960602"));
+        }
+
         // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using System.Xml.Serialization;
