@@ -23,7 +23,6 @@ using GeneXus.Storage;
 using System.Web.SessionState;
 using GeneXus.Secure;
 using GeneXus.Security;
-using GeneXus.Programs.search;
 namespace GeneXus.Programs
 {
    public partial class taqt001 : GXHttpHandler, IRequiresSessionState
