@@ -161,5 +161,68 @@ namespace Tests
             Assert.Contains("quariren049.aspx?Operador+B8OP01+sem+direitos", html);
             Assert.DoesNotContain("Biblioteca Setorial B8", html);
         }
+
+        static void PurchaseOrder(string situation)
+        {
+            Db.Run("DELETE FROM aqt0021 WHERE PedNro = 8361");
+            Db.Run("DELETE FROM aqt002 WHERE PedNro = 8361");
+            Db.Run("DELETE FROM aqt001 WHERE SlcNro = 8362");
+            Db.Run("DELETE FROM Abt022 WHERE ForCod = 8363");
+            Db.Run("DELETE FROM Aqt003 WHERE CdpCod = 836");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 918364");
+            Db.Run("INSERT INTO Abt022 (ForCod, ForNomAbre, ForNomComp) VALUES (8363, 'Livr Aurora', 'Livraria Aurora Boreal B8')");
+            Db.Run("INSERT INTO Aqt003 (CdpCod, CdpDes) VALUES (836, 'Trinta dias b8')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (918364, 'Manual de encadernacao b8')");
+            Db.Run("INSERT INTO aqt002 (PedNro, PedDat, PedCodForn, CdpCod, PedDesTran, PedIndCanc, PedIndImpr, PedValTota) " +
+                   "VALUES (8361, '2026-05-06', 8363, 836, 'Transportadora Vento Sul', 'N', 'N', 0)");
+            Db.Run("INSERT INTO aqt001 (SlcNro, SlcNroPedi, SlcNroDocu, SlcDesL1Ti, SlcQuantid, SlcValUnit, SlcIndSitu, ForCod, SlcDatSoli) " +
+                   "VALUES (8362, 8361, 918364, 'Manual de encadernacao b8', 2, 35.50, ?, 8363, '2026-04-01')", situation);
+            Db.Run("INSERT INTO aqt0021 (PedNro, SlcNro) VALUES (8361, 8362)");
+        }
+
+        // Purchase orders (timt036): 'get' reads the order with its supplier, payment condition and the
+        // purchase requests it takes in, each with its document's title.
+        [Fact]
+        public void PurchaseOrderScreenReadsTheOrderWithItsRequests()
+        {
+            OperatorRights("S");
+            PurchaseOrder("A");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt036.aspx", out html, "_EventName=EGET.&PEDNRO=8361&Mode=INS", Operator()));
+            Assert.Contains("value=\"Transportadora Vento Sul\"", html);
+            Assert.Contains("value=\"Livraria Aurora Boreal B8\"", html);
+            Assert.Contains("value=\"Trinta dias b8\"", html);
+            Assert.Contains(">Manual de encadernacao b8</span>", html);
+        }
+
+        // Cancelling an order marks it cancelled and opens its requests again; a second cancel is refused.
+        [Fact]
+        public void PurchaseOrderCancelReopensItsRequestsOnce()
+        {
+            OperatorRights("S");
+            PurchaseOrder("D");
+            string html;
+            SiteServer.Fetch("timt036.aspx", out html, "_EventName=E'CANCELAR'.&PEDNRO=8361&Mode=UPD", Operator());
+            Assert.Contains("Pedido cancelado com sucesso", html);
+            Assert.Equal("S", Db.Scalar("SELECT PedIndCanc FROM aqt002 WHERE PedNro = 8361"));
+            Assert.Equal("A", Db.Scalar("SELECT SlcIndSitu FROM aqt001 WHERE SlcNro = 8362"));
+            SiteServer.Fetch("timt036.aspx", out html, "_EventName=E'CANCELAR'.&PEDNRO=8361&Mode=UPD", Operator());
+            Assert.Contains("Pedido já está cancelado", html);
+        }
+
+        // A request's payment condition is its selected quotation's; with none selected it is 0.
+        [Fact]
+        public void RequestPaymentConditionComesFromItsSelectedQuotation()
+        {
+            Db.Run("DELETE FROM Aqt004 WHERE SlcNro = 8365");
+            Db.Run("INSERT INTO Aqt004 (SlcNro, SctNro, SctCodForn, SctIndSele, CdpCod) VALUES (8365, 1, 8363, 'N', 11), (8365, 2, 8364, 'S', 12)");
+            int slc = 8365;
+            short cdp = 99;
+            new paqp019(new GxContext()).execute(ref slc, ref cdp);
+            Assert.Equal(12, cdp);
+            Db.Run("UPDATE Aqt004 SET SctIndSele = 'N' WHERE SlcNro = 8365");
+            new paqp019(new GxContext()).execute(ref slc, ref cdp);
+            Assert.Equal(0, cdp);
+        }
     }
 }

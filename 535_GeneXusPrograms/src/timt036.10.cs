@@ -17,7 +17,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.Http.Filters;
-using GeneXus.Http.GxValueProviders;
 
 using GeneXus.Metadata;
 using GeneXus.Utils;

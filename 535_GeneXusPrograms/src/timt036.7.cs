@@ -17,9 +17,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Xml;
-using Newtonsoft.Json;
 using GeneXus.Programs;
-using GeneXus.Programs.mtms;
 namespace GeneXus.Programs {
 	public partial class timt036 : GXDataArea
    , System.Web.SessionState.IRequiresSessionState
@@ -195,6 +193,225 @@ namespace GeneXus.Programs {
          SendState();
          context.WriteHtmlTextNl( "</form>") ;
          include_jscripts( ) ;
+      }
+
+      private GXMasterPage MasterPageObj ;
+
+      /// <summary>
+      /// The form: the order's fields with their labels, the buttons of its events, and the grid of the
+      /// purchase requests the order takes in (its stored lines, or the posted ones after an error, then blank
+      /// lines for new requests).
+      /// </summary>
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
+         context.WriteHtmlText( "<div id=\""+divMaintable_Internalname+"\" class=\"Table\"><table class=\"Table\">") ;
+         DrawField( "Pedido", edtPedNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A150PedNro), 6, 0, ",", "")), 6, edtPedNro_Enabled);
+         DrawField( "Data", edtPedDat_Internalname, context.localUtil.Format(A151PedDat, "99/99/9999"), 10, edtPedDat_Enabled);
+         DrawCombo( "Impresso", cmbPedIndImpr, cmbPedIndImpr_Internalname, A778PedIndImpr);
+         DrawCombo( "Cancelado", cmbPedIndCanc, cmbPedIndCanc_Internalname, A777PedIndCanc);
+         DrawCombo( "Tipo", cmbPedCampo1L, cmbPedCampo1L_Internalname, A773PedCampo1L);
+         DrawField( "Unidade", edtPedCodUnid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A774PedCodUnid), 3, 0, ",", "")), 3, edtPedCodUnid_Enabled);
+         DrawField( "Fornecedor", edtPedCodForn_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A152PedCodForn), 6, 0, ",", "")), 6, edtPedCodForn_Enabled);
+         DrawField( "", edtPedNomForn_Internalname, StringUtil.RTrim( A779PedNomForn), 60, 0);
+         DrawField( "Condição de pagamento", edtCdpCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A149CdpCod), 3, 0, ",", "")), 3, edtCdpCod_Enabled);
+         DrawField( "", edtCdpDes_Internalname, StringUtil.RTrim( A406CdpDes), 40, 0);
+         DrawField( "Transportadora", edtPedDesTran_Internalname, StringUtil.RTrim( A776PedDesTran), 40, edtPedDesTran_Enabled);
+         DrawField( "Prazo de entrega", edtPedPraEntr_Internalname, StringUtil.RTrim( A780PedPraEntr), 25, edtPedPraEntr_Enabled);
+         DrawField( "Frete", edtPedValFret_Internalname, StringUtil.LTrim( StringUtil.NToC( A781PedValFret, 10, 2, ",", "")), 10, edtPedValFret_Enabled);
+         DrawField( "Outras despesas", edtPedValOutr_Internalname, StringUtil.LTrim( StringUtil.NToC( A782PedValOutr, 10, 2, ",", "")), 10, edtPedValOutr_Enabled);
+         DrawField( "Pagamento", edtPedDesPaga_Internalname, StringUtil.RTrim( A775PedDesPaga), 35, edtPedDesPaga_Enabled);
+         DrawField( "Total", "PEDVALTOTA_SHOW", StringUtil.LTrim( StringUtil.NToC( A783PedValTota, 10, 2, ",", "")), 10, 0);
+         context.WriteHtmlText( "</table>") ;
+         string[] events = new string[] {"FIRST", "PREVIOUS", "NEXT", "LAST", "GET", "ENTER", "'CANCELAR'"};
+         string[] captions = new string[] {"|<", "<", ">", ">|", "=>", "Confirmar", "Cancelar pedido"};
+         for ( int i = 0 ; i < events.Length ; i++ )
+         {
+            GxWebStd.gx_button_ctrl( context, 1, "BTN_"+StringUtil.Upper( events[i]).Replace( "'", ""), captions[i], "", "", "", "BtnEnter", 1, 1, "", 5, "", "E"+events[i]+".", "", "", "", "");
+         }
+         /* Grid1: the requests of the order */
+         context.WriteHtmlText( "<div id=\""+subGrid1_Internalname+"\" class=\"Grid\">") ;
+         nGXsfl_126_idx = 0;
+         if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) )
+         {
+            standaloneModal4070( ) ;
+            sMode70 = Gx_mode;
+            while ( nGXsfl_126_idx < nRC_GXsfl_126 )
+            {
+               ReadRow4070( ) ;
+               if ( ( nRcdExists_70 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+               {
+                  Gx_mode = "INS";
+                  standaloneModal4070( ) ;
+               }
+               SendRow4070( ) ;
+            }
+            Gx_mode = sMode70;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+         {
+            nRcdExists_70 = 1;
+            ScanStart4070( ) ;
+            while ( RcdFound70 != 0 )
+            {
+               init_level_properties70( ) ;
+               getByPrimaryKey4070( ) ;
+               standaloneNotModal4070( ) ;
+               standaloneModal4070( ) ;
+               AddRow4070( ) ;
+               ScanNext4070( ) ;
+            }
+            ScanEnd4070( ) ;
+         }
+         if ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 && StringUtil.StrCmp(Gx_mode, "DLT") != 0 )
+         {
+            sMode70 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll4070( ) ;
+            init_level_properties70( ) ;
+            standaloneNotModal4070( ) ;
+            standaloneModal4070( ) ;
+            nRcdExists_70 = 0;
+            nIsMod_70 = 0;
+            nBlankRcdCount70 = (short)(nBlankRcdUsr70+5);
+            while ( nBlankRcdCount70 > 0 )
+            {
+               AddRow4070( ) ;
+               nBlankRcdCount70 = (short)(nBlankRcdCount70-1);
+            }
+            Gx_mode = sMode70;
+         }
+         context.WriteHtmlText( "</div></div>") ;
+      }
+
+      void DrawField( string caption ,
+                      string name ,
+                      string value ,
+                      int size ,
+                      int enabled )
+      {
+         context.WriteHtmlText( "<tr><td>"+GxWebStd.Html( caption)+"</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, name, value, "", size, "text", 1, "", size, 0, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 0, 0, true, "left", "");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+
+      void DrawCombo( string caption ,
+                      GXCombobox combo ,
+                      string name ,
+                      string value )
+      {
+         context.WriteHtmlText( "<tr><td>"+GxWebStd.Html( caption)+"</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, combo, name, StringUtil.RTrim( value), "", "char", 1, combo.Enabled, 0, 0, 0, 0, "", 0, "", "", "Attribute", "", 0, "", "", "", true, "");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+
+      /// <summary>
+      /// Runs the Start event, then on a post reads back the saved originals, the hidden values and the
+      /// order's fields; a first GET starts in insert mode with the referer as the return target.
+      /// </summary>
+      protected void standaloneStartupServer( )
+      {
+         context.wbGlbDoneStart = 0;
+         E12402 ();
+         context.wbGlbDoneStart = 1;
+         assign_properties_default( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+            {
+               /* Read saved values. */
+               Z150PedNro = (int)(context.localUtil.CToN( cgiGet( "Z150PedNro"), ",", "."));
+               Z775PedDesPaga = cgiGet( "Z775PedDesPaga");
+               Z776PedDesTran = cgiGet( "Z776PedDesTran");
+               Z783PedValTota = context.localUtil.CToN( cgiGet( "Z783PedValTota"), ",", ".");
+               Z781PedValFret = context.localUtil.CToN( cgiGet( "Z781PedValFret"), ",", ".");
+               Z782PedValOutr = context.localUtil.CToN( cgiGet( "Z782PedValOutr"), ",", ".");
+               Z778PedIndImpr = cgiGet( "Z778PedIndImpr");
+               Z151PedDat = context.localUtil.CToD( cgiGet( "Z151PedDat"), 0);
+               Z780PedPraEntr = cgiGet( "Z780PedPraEntr");
+               Z777PedIndCanc = cgiGet( "Z777PedIndCanc");
+               Z152PedCodForn = (int)(context.localUtil.CToN( cgiGet( "Z152PedCodForn"), ",", "."));
+               Z773PedCampo1L = cgiGet( "Z773PedCampo1L");
+               Z774PedCodUnid = (short)(context.localUtil.CToN( cgiGet( "Z774PedCodUnid"), ",", "."));
+               Z149CdpCod = (short)(context.localUtil.CToN( cgiGet( "Z149CdpCod"), ",", "."));
+               IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+               IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+               Gx_mode = cgiGet( "Mode");
+               nRC_GXsfl_126 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_126"), ",", "."));
+               Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( "vGXBSCREEN"), ",", "."));
+               Gx_date = context.localUtil.CToD( cgiGet( "vTODAY"), 0);
+               A783PedValTota = context.localUtil.CToN( cgiGet( "PEDVALTOTA"), ",", ".");
+               A913SlcValTota = context.localUtil.CToN( cgiGet( "SLCVALTOTA"), ",", ".");
+               A910SlcNroPedi = (int)(context.localUtil.CToN( cgiGet( "SLCNROPEDI"), ",", "."));
+               A222SlcIndSitu = cgiGet( "SLCINDSITU");
+               A18ForCod = (int)(context.localUtil.CToN( cgiGet( "FORCOD"), ",", "."));
+               n18ForCod = false;
+               AV7CdpCodSele = (short)(context.localUtil.CToN( cgiGet( "vCDPCODSELE"), ",", "."));
+               A902SlcDesL1Ti = cgiGet( "SLCDESL1TI");
+               A908SlcNomL1Au = cgiGet( "SLCNOML1AU");
+               A901SlcDatRece = context.localUtil.CToD( cgiGet( "SLCDATRECE"), 0);
+               A645ForNomAbre = cgiGet( "FORNOMABRE");
+               /* Read variables values. */
+               if ( ( context.localUtil.CToN( cgiGet( edtPedNro_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPedNro_Internalname), ",", ".") > Convert.ToDecimal( 999999 )) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PEDNRO");
+                  AnyError = 1;
+                  GX_FocusControl = edtPedNro_Internalname;
+                  wbErr = true;
+                  A150PedNro = 0;
+               }
+               else
+               {
+                  A150PedNro = (int)(context.localUtil.CToN( cgiGet( edtPedNro_Internalname), ",", "."));
+               }
+               if ( context.localUtil.VCDate( cgiGet( edtPedDat_Internalname), 2) == 0 )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Data"}), 1, "PEDDAT");
+                  AnyError = 1;
+                  GX_FocusControl = edtPedDat_Internalname;
+                  wbErr = true;
+                  A151PedDat = DateTime.MinValue;
+               }
+               else
+               {
+                  A151PedDat = context.localUtil.CToD( cgiGet( edtPedDat_Internalname), 2);
+               }
+               cmbPedIndImpr.CurrentValue = cgiGet( cmbPedIndImpr_Internalname);
+               A778PedIndImpr = cgiGet( cmbPedIndImpr_Internalname);
+               cmbPedIndCanc.CurrentValue = cgiGet( cmbPedIndCanc_Internalname);
+               A777PedIndCanc = cgiGet( cmbPedIndCanc_Internalname);
+               cmbPedCampo1L.CurrentValue = cgiGet( cmbPedCampo1L_Internalname);
+               A773PedCampo1L = cgiGet( cmbPedCampo1L_Internalname);
+               A774PedCodUnid = (short)(context.localUtil.CToN( cgiGet( edtPedCodUnid_Internalname), ",", "."));
+               A152PedCodForn = (int)(context.localUtil.CToN( cgiGet( edtPedCodForn_Internalname), ",", "."));
+               A779PedNomForn = cgiGet( edtPedNomForn_Internalname);
+               n779PedNomForn = false;
+               A149CdpCod = (short)(context.localUtil.CToN( cgiGet( edtCdpCod_Internalname), ",", "."));
+               n149CdpCod = false;
+               A406CdpDes = cgiGet( edtCdpDes_Internalname);
+               A776PedDesTran = cgiGet( edtPedDesTran_Internalname);
+               A780PedPraEntr = cgiGet( edtPedPraEntr_Internalname);
+               A781PedValFret = context.localUtil.CToN( cgiGet( edtPedValFret_Internalname), ",", ".");
+               A782PedValOutr = context.localUtil.CToN( cgiGet( edtPedValOutr_Internalname), ",", ".");
+               A775PedDesPaga = cgiGet( edtPedDesPaga_Internalname);
+               standaloneNotModal( ) ;
+            }
+            else
+            {
+               standaloneNotModal( ) ;
+               context.sCallerURL = context.GetReferer( );
+               Gx_mode = "INS";
+               standaloneModal( ) ;
+            }
+         }
+      }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
       }
 
       public override short ExecuteStartEvent( )
