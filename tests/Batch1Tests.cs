@@ -304,5 +304,23 @@ namespace Tests
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains("(ANA PAULA) Tj", pdf);
         }
+
+        [Fact]
+        public void AuthorityWordsAreIndexedOnceForTheSearch()
+        {
+            // Authority 9741: one searchable subfield (dictionary 'AUT' 97/97) and one that is not (97/98).
+            Sql("DELETE FROM MAT015 WHERE AtdNro = 9741; DELETE FROM MAT036 WHERE AtdNro = 9741;" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'AUT' AND DicNroSequ = 97; DELETE FROM MAT002 WHERE DicTipMate = 'AUT' AND DicNroSequ = 97;" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq) VALUES (97, 'AUT', '100');" +
+                "INSERT INTO MAT002 (DicNroSequ, DicTipMate, DisNroSequ, DisCodSubc, DisIndRecu, DisTipEnti) VALUES (97, 'AUT', 97, 'a', 'S', 'NU'), (97, 'AUT', 98, 'd', 'N', 'NU');" +
+                "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS, SatValSubc) VALUES " +
+                "(9741, 97, 1, 97, 1, 'Quixadaense, Bartolomeu'), (9741, 97, 1, 98, 1, '1901-1987');");
+            int atd = 9741; string funcao = "MUDAR";
+            new pmap050().execute(ref atd, ref funcao);
+            new pmap050().execute(ref atd, ref funcao);
+            Assert.Equal("2", Scalar("SELECT COUNT(*) FROM MAT036 WHERE AtdNro = 9741"));
+            Assert.Equal("QUIXADAENSE", Scalar("SELECT MIN(PlrDes) FROM T0033 T JOIN MAT036 L ON L.PlrNro = T.PlrNro AND T.PlrTip = 'N' WHERE L.AtdNro = 9741 AND PlrDes LIKE 'QUIX%'"));
+            Assert.Equal("1", Scalar("SELECT COUNT(*) FROM T0033 WHERE PlrTip = 'N' AND PlrDes = 'BARTOLOMEU'"));
+        }
     }
 }

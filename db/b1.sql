@@ -1,0 +1,2 @@
+-- Batch 1 (folders 001-195): an authority is linked to many words of the search (pmap050), one row a word.
+ALTER TABLE MAT036 DROP PRIMARY KEY, ADD PRIMARY KEY (AtdNro, PlrNro);
