@@ -12,6 +12,7 @@ namespace GeneXus.Programs
 	using GeneXus.Http;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using GeneXus.Locations;
 	using GeneXus.Data.NTier;
 
 	/// <summary>

@@ -8,6 +8,7 @@ using System.Threading;
 using GeneXus.XML;
 using GeneXus.Reorg;
 using GeneXus.Search;
+using GeneXus.Locations;
 namespace GeneXus.Programs {
    public class pgrp009 : GXProcedure
    {
