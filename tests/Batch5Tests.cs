@@ -155,6 +155,54 @@ namespace Tests
             Assert.Contains("Não há reservas para este documento.", html);
         }
 
+        [Fact]
+        public void MarcPanelShowsTheRecordsFieldsInTagOrderWithIndicatorsAndSubfieldTexts()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B5M'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici) VALUES ('B5M', 'Livros 5M', 'B5D');" +
+                "DELETE FROM T0008 WHERE DocNro = 950121; INSERT INTO T0008 (DocNro, TidCod) VALUES (950121, 'B5M');" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'B5D'; INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES ('B5D', 1, '245'), ('B5D', 2, '100');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'B5D'; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES ('B5D', 1, 1, 'a'), ('B5D', 1, 2, 'b'), ('B5D', 2, 1, 'a');" +
+                "DELETE FROM MAT005 WHERE CvdNro IN (9501211, 9501212); INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES (9501211, 'Rios do sertao'), (9501212, 'ensaios');" +
+                "DELETE FROM T0038 WHERE AutNro = 95121; INSERT INTO T0038 (AutNro, AutNom) VALUES (95121, 'Lima, Ondina');" +
+                "DELETE FROM MAT011 WHERE DocNro = 950121; INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedVal2Ind) VALUES " +
+                "(950121, 0, 0, 1, 1, '1', '0'), (950121, 0, 0, 2, 1, '1', ''), (950121, 1, 0, 1, 1, '0', '0');" +
+                "DELETE FROM MAT012 WHERE DocNro = 950121; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdNroAgru, ScdTipEnti, ScdCodEnti) VALUES " +
+                "(950121, 0, 0, 1, 1, 1, 1, 0, 'NU', '9501211'), (950121, 0, 0, 1, 1, 2, 1, 0, 'NU', '9501212'), (950121, 0, 0, 2, 1, 1, 1, 0, 'AU', '95121');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren071.aspx?950121,N,1", out html));
+            Assert.Contains("<tr><td>100</td><td>1_</td><td>$a Lima, Ondina</td></tr>\n<tr><td>245</td><td>10</td><td>$a Rios do sertao $b ensaios</td></tr>", html);
+            Assert.DoesNotContain("<td>00</td>", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren071.aspx?950122,N,1", out html));
+            Assert.Contains("Registro MARC não disponível.", html);
+        }
+
+        [Fact]
+        public void AuthorReplacementCanRemoveTheSourceAuthors()
+        {
+            Sql("DELETE FROM T0038 WHERE AutNro IN (95131, 95132, 95133); INSERT INTO T0038 (AutNro, AutNom) VALUES (95131, 'Souza, A.'), (95132, 'Souza, Ana'), (95133, 'Souza, Ana Maria');" +
+                "DELETE FROM T0039 WHERE DocNro IN (950131, 950132); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950131, 1, 95131, 1, 'P'), (950132, 1, 95132, 1, 'P'), (950132, 2, 95081, 1, 'S');" +
+                "DELETE FROM T0004 WHERE DocNro IN (950131, 950132); INSERT INTO T0004 (DocNro) VALUES (950131), (950132);");
+            int a1 = 95131, a2 = 95132, target = 95133, count = 0;
+            string delete = "S";
+            new garnorex187().execute(ref a1, ref a2, ref a2, ref a2, ref a2, ref a2, ref a2, ref a2, ref target, ref delete, ref count);
+            Assert.Equal(2, count);
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM T0039 WHERE DocNro IN (950131, 950132) AND AutNro = 95133"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM T0038 WHERE AutNro IN (95131, 95132)"));
+        }
+
+        [Fact]
+        public void NextAuthorSequenceFollowsTheHighestOfTheDocument()
+        {
+            Sql("DELETE FROM T0039 WHERE DocNro IN (950141, 950142); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro) VALUES (950141, 1, 95081), (950141, 4, 95082);");
+            int doc = 950141;
+            short seq = 0;
+            new garnorex182().execute(ref doc, ref seq);
+            Assert.Equal(5, seq);
+            doc = 950142;
+            new garnorex182().execute(ref doc, ref seq);
+            Assert.Equal(1, seq);
+        }
+
         // Votes and comments on a document.
 
         [Fact]
