@@ -88,6 +88,96 @@ namespace Tests
             Assert.Contains("(Quirino Abelardo) Tj", PdfText(Encoding.GetEncoding("ISO-8859-1").GetBytes(body)));
         }
     
+        [Fact]
+        public void PatronScreenShowsTheStoredPatronAndChecksItsType()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'B7S1'; DELETE FROM Emt010 WHERE TiuCod = 'B7P';" +
+                "INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('B7P', 'Professor visitante');" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbIndAtiv, UsbIndSexo, TiuCod) VALUES ('B7S1', 'Lauro Teixeira', 'S', 'M', 'B7P');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt018.aspx?viewer,B7S1", out html));
+            Assert.Contains("value=\"Lauro Teixeira\"", html);
+            Assert.Contains("value=\"Professor visitante\"", html);
+            // A new patron of a type that does not exist is not stored.
+            Assert.Equal(200, SiteServer.Fetch("tabt018.aspx", out html, "_EventName=EENTER.&USBCOD=B7S2&USBNOM=Novo&TIUCOD=B7X&Mode=INS&vMODE=INS"));
+            Assert.Contains("o existe 'Tipo de leitor'.", html);
+            Assert.Equal("0", Db.Mysql("SELECT COUNT(*) FROM Emt011 WHERE UsbCod = 'B7S2';", true));
+        }
+
+        [Fact]
+        public void PenaltyScreenShowsAPenaltyAndStoresANewOneOfAKnownPatron()
+        {
+            Sql("DELETE FROM Abt035 WHERE CrcNroSeq IN (970351, 970352, 970353); DELETE FROM Emt011 WHERE UsbCod = 'B7M1';" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbIndAtiv, TiuCod) VALUES ('B7M1', 'Olinda Mattos', 'S', 'B7P');" +
+                "INSERT INTO Abt035 (CrcNroSeq, CrcDatEmis, UsbCod, CrcValRece, CrcValBaix, CrcDesHist, CrcTipRece) VALUES (970351, '2026-05-04', 'B7M1', 12.50, 2.50, 'Atraso na devolução', 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt035.aspx?viewer,970351", out html));
+            Assert.Contains("value=\"Olinda Mattos\"", html);
+            Assert.Contains("value=\"04/05/2026\"", html);
+            // The balance is what was charged less what was paid.
+            Assert.Contains("value=\"10,00\"", html);
+            // A penalty of an unknown patron is refused; one of a known patron is stored.
+            Assert.Equal(200, SiteServer.Fetch("tabt035.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&CRCNROSEQ=970352&CRCDATEMIS=01/06/2026&USBCOD=B7NINGUEM&CRCTIPRECE=1"));
+            Assert.Contains("o existe 'Leitores (Usu", html);
+            Assert.Equal(200, SiteServer.Fetch("tabt035.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&CRCNROSEQ=970353&CRCDATEMIS=01/06/2026&USBCOD=B7M1&CRCVALRECE=3%2C00&CRCTIPRECE=7"));
+            Assert.Contains("Registro inclu\u00eddo com sucesso", html);
+            Assert.Equal("0\t3.00\t7\tB7M1", Db.Mysql("SELECT COUNT(*) FROM Abt035 WHERE CrcNroSeq = 970352; SELECT CrcValRece, CrcTipRece, UsbCod FROM Abt035 WHERE CrcNroSeq = 970353;", true).Replace("\n", "\t"));
+        }
+
+        [Fact]
+        public void DocumentTypeScreenShowsATypeAndStoresANewOneOnce()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod IN ('B7D', 'B7E');" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo, TidCodMate, TidQtdDias) VALUES ('B7D', 'Partitura', 'N', 'MUS', 7);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt001.aspx?viewer,B7D", out html));
+            Assert.Contains("value=\"Partitura\"", html);
+            Assert.Contains("<option value=\"MUS\" selected=\"selected\">", html);
+            string post = "_EventName=EENTER.&Mode=INS&vMODE=INS&TIDCOD=b7e&TIDDES=Mapa+mural&TIDQTDDIAS=14&TIDINDMODO=N&TIDCODMATE=MAP";
+            Assert.Equal(200, SiteServer.Fetch("tabt001.aspx", out html, post));
+            Assert.Contains("Registro inclu\u00eddo com sucesso", html);
+            Assert.Equal("Mapa mural\t14\tMAP", Db.Mysql("SELECT TidDes, TidQtdDias, TidCodMate FROM T0001 WHERE TidCod = 'B7E';", true));
+            // The same code again is refused as a duplicate.
+            Assert.Equal(200, SiteServer.Fetch("tabt001.aspx", out html, post));
+            Assert.Contains("<span class=\"ErrorMessages\">Os dados n\u00e3o foram gravados</span>", html);
+            Assert.Equal("1", Db.Mysql("SELECT COUNT(*) FROM T0001 WHERE TidCod = 'B7E';", true));
+        }
+
+        [Fact]
+        public void ParametersScreenShowsARecordAndStoresANewOne()
+        {
+            Sql("DELETE FROM cpt005 WHERE ParCod IN (7, 8);" +
+                "INSERT INTO cpt005 (ParCod, ParNomCida, ParIndSaba, ParQtdDiaR, ParDatInic) VALUES (7, 'Itajubá', 'N', 3, '2026-02-01');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt004.aspx?viewer,7", out html));
+            Assert.Contains("value=\"Itajub\u00e1\"", html);
+            Assert.Contains("value=\"01/02/2026\"", html);
+            Assert.Contains("<option value=\"N\" selected=\"selected\">", html);
+            Assert.Equal(200, SiteServer.Fetch("tabt004.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&PARCOD=8&PARNOMCIDA=Lavras&PARQTDDIAR=5&PARINDSABA=S&PARDATINIC=15/03/2026"));
+            Assert.Contains("Registro inclu\u00eddo com sucesso", html);
+            Assert.Equal("Lavras\t5\tS\t2026-03-15 00:00:00", Db.Mysql("SELECT ParNomCida, ParQtdDiaR, ParIndSaba, ParDatInic FROM cpt005 WHERE ParCod = 8;", true));
+            Sql("DELETE FROM cpt005 WHERE ParCod IN (7, 8);");
+        }
+
+        [Fact]
+        public void AcquisitionRequestScreenShowsARequestAndChecksItsSupplier()
+        {
+            Sql("DELETE FROM aqt001 WHERE SlcNro IN (970011, 970012, 970013); DELETE FROM Abt022 WHERE ForCod = 97001;" +
+                "INSERT INTO Abt022 (ForCod, ForNomComp) VALUES (97001, 'Livraria Tupã');" +
+                "INSERT INTO aqt001 (SlcNro, SlcDesL1Ti, SlcIndSitu, SlcQuantid, SlcValUnit, ForCod, SlcDatSoli) VALUES (970011, 'Geografia do Vale', 'E', 2, 35.50, 97001, '2026-04-20');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("taqt001.aspx?viewer,970011", out html));
+            Assert.Contains("value=\"Geografia do Vale\"", html);
+            Assert.Contains("value=\"Livraria Tup\u00e3\"", html);
+            Assert.Contains("<option value=\"E\" selected=\"selected\">", html);
+            // A request naming a supplier that does not exist is refused; one without a supplier is stored with none.
+            Assert.Equal(200, SiteServer.Fetch("taqt001.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&SLCNRO=970012&SLCDESL1TI=Atlas&FORCOD=97999&SLCINDSITU=A"));
+            Assert.Contains("o existe 'Fornecedores'.", html);
+            Assert.Equal(200, SiteServer.Fetch("taqt001.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&SLCNRO=970013&SLCDESL1TI=Atlas&SLCQUANTID=3&SLCINDSITU=A"));
+            Assert.Contains("Registro inclu\u00eddo com sucesso", html);
+            Assert.Equal("0\tAtlas\t3\tNULL", Db.Mysql("SELECT COUNT(*) FROM aqt001 WHERE SlcNro = 970012; SELECT SlcDesL1Ti, SlcQuantid, IFNULL(ForCod, 'NULL') FROM aqt001 WHERE SlcNro = 970013;", true).Replace("\n", "\t"));
+        }
+
         // Rules the screens rest on.
 
         [Fact]
