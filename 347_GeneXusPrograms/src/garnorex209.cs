@@ -9,6 +9,7 @@ using GeneXus.Procedure;
  using GeneXus.Data.NTier.ADO;
 using System.Data;
 using System.Threading;
+using Multiacervo.Programs;
 namespace GeneXus.Programs {
    /// <summary>
    /// Returns up to 4000 keys of one term type whose description lies in an inclusive alphabetical

@@ -9,6 +9,7 @@ using GeneXus.Procedure;
  using GeneXus.Data.NTier.ADO;
 using System.Data;
 using System.Threading;
+using Multiacervo.Programs;
 namespace GeneXus.Programs {
    /// <summary>
    /// Looks up words by their ending. The word is passed to pgsp036 to get the reversed form, and
