@@ -185,6 +185,27 @@ namespace Tests
             Assert.Equal("869", Db.Scalar("SELECT DocCodAssu FROM T0008 WHERE DocNro = 960602"));
         }
 
+        // Deleting a document takes its catalogue fields, word index and complementary fields with it.
+
+        [Fact]
+        public void DeletedDocumentLeavesNoFieldsIndexOrComplementaryFields()
+        {
+            Sql("DELETE FROM T0080 WHERE DocNro IN (960700, 960701); INSERT INTO T0080 (DocNro, PlrTip, PlrNro, MtdNroItem, MtdNroArti) VALUES (960700, 'P', 1, 0, 0), (960701, 'P', 1, 0, 0);" +
+                "DELETE FROM T0015 WHERE DocNro IN (960700, 960701); INSERT INTO T0015 (DocNro, DocDesL1Ti) VALUES (960700, 'Some B6'), (960701, 'Fica B6');" +
+                "DELETE FROM MAT011 WHERE DocNro IN (960700, 960701); INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC) VALUES (960700, 0, 0, 1, 1), (960701, 0, 0, 1, 1);" +
+                "DELETE FROM MAT012 WHERE DocNro IN (960700, 960701); INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS) VALUES (960700, 0, 0, 1, 1, 1, 1, 1), (960701, 0, 0, 1, 1, 1, 1, 1);" +
+                "DELETE FROM T0120 WHERE CpeTipEnti = 'DC' AND CpeCodEnti IN ('960700', '960701');" +
+                "INSERT INTO T0120 (CpeTipEnti, CpeCodEnti, CpeNomCamp, CpeValCont) VALUES ('DC', '960700', 'ChaveExterna', 'x'), ('DC', '960701', 'ChaveExterna', 'y');");
+            int doc = 960700;
+            new garnorex111().execute(ref doc);
+            foreach (string table in new[] { "T0080", "T0015", "MAT011", "MAT012" })
+            {
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE DocNro = 960700")));
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE DocNro = 960701")));
+            }
+            Assert.Equal("y", Db.Scalar("SELECT GROUP_CONCAT(CpeValCont) FROM T0120 WHERE CpeTipEnti = 'DC' AND CpeCodEnti IN ('960700', '960701')"));
+        }
+
         // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
 
         [Fact]

@@ -7,6 +7,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	/// <summary>
@@ -363,6 +364,12 @@ namespace GeneXus.Programs {
 				,new CursorDef("P002O17", "SELECT [AsfNroDocu], [AsfIndFasc], [AssNro], [AexNroExer], [AsfNroSequ], [AsfTipFasc] FROM T0035 WHERE [AsfNroDocu] = @DocNro ORDER BY [AsfNroDocu], [AsfIndFasc] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,true,false )
 			 };
 			}
+		}
+
+		// The statements name no parameter list, so the values go to their placeholders in order.
+		public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
+		{
+			for ( int i = 0 ; i < parms.Length ; i++ ) stmt.SetParameter(i+1, parms[i]);
 		}
 
 		public void getResults( int cursor ,

@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
    /// Sets one issue copy of a subscription back to not received and clears its document number.

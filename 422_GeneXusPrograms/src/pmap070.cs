@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
@@ -1062,6 +1063,7 @@ public class pmap070__default : DataStoreHelperBase, IDataStoreHelper
    };
 }
 
+ private static CursorDef[] def;
  /// <summary>
  /// Cursor definitions are built only once per helper, while def is still null.
  /// </summary>

@@ -35,3 +35,14 @@ namespace GeneXus.Http
         public override GXWebForm GetForm() { return form; }
     }
 }
+
+namespace GeneXus.Data.NTier.ADO
+{
+    public partial class CursorDef
+    {
+        /// <summary>The form without a parameter list: the helper's setParameters binds the values in order.</summary>
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            bool hasNested, bool isForFirst)
+            : this(name, stmt, mask, null) { ForUpdate = current; }
+    }
+}

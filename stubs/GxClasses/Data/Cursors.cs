@@ -11,7 +11,7 @@ using MySqlConnector;
 namespace GeneXus.Data.NTier.ADO
 {
     /// <summary>A cursor's definition: name, SQL, error mask and parameter definitions.</summary>
-    public class CursorDef
+    public partial class CursorDef
     {
         public string Name;
         public string Stmt;
