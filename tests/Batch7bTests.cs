@@ -19,7 +19,10 @@ namespace Tests
                 "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (871, 1, 'Prezado leitor b7b'), (871, 2, 'Atenciosamente b7b');" +
                 "DELETE FROM Abt022 WHERE ForNomComp LIKE '%b7b';" +
                 "INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre, ForDesEnde, ForDesCida, ForDesEsta, ForNomBair, ForNroCnpj, ForIndEnvi) " +
-                "VALUES (8701, 'Livraria Quintal b7b', 'Quintal', 'Rua Aurora 12', 'Recife', 'PE', 'Boa Vista', '11222333000181', 'N');");
+                "VALUES (8701, 'Livraria Quintal b7b', 'Quintal', 'Rua Aurora 12', 'Recife', 'PE', 'Boa Vista', '11222333000181', 'N');" +
+                "DELETE FROM Emt010 WHERE TiuCod IN ('B7T', 'B7V', 'B7W'); DELETE FROM Emt011 WHERE UsbCod = 'B7BL1';" +
+                "INSERT INTO Emt010 (TiuCod, TiuDes, TiuQtdReno) VALUES ('B7T', 'Professor visitante b7b', 3), ('B7V', 'Tipo sem leitores b7b', 1);" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod) VALUES ('B7BL1', 'Leitor visitante b7b', 'B7T');");
             seeded = true;
         }
 
@@ -59,6 +62,28 @@ namespace Tests
             Assert.Contains("Livraria Quintal b7b", html);
             Assert.Contains("Rua Aurora 12", html);
             Assert.Contains("11.222.333/0001-81", html);
+        }
+
+        // Reader types (timt012): the type of the code in the address.
+        [Fact]
+        public void ReaderTypeScreenShowsTheTypeOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt012.aspx?B7T", out html, null, Operator()));
+            Assert.Contains("Professor visitante b7b", html);
+        }
+
+        // 'Eliminar' deletes a type no reader has; a type readers have stays, with the reason; Enter adds a new type.
+        [Fact]
+        public void ReaderTypeScreenDeletesOnlyATypeNoReaderHas()
+        {
+            string html = Post("timt012.aspx?B7T", "_EventName=E'ELIMINAR'.&TIUCOD=B7T");
+            Assert.Contains("possui leitores cadastrados", html);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'B7T'")));
+            Post("timt012.aspx?B7V", "_EventName=E'ELIMINAR'.&TIUCOD=B7V");
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'B7V'")));
+            Post("timt012.aspx", "_EventName=EENTER.&TIUCOD=B7W&TIUDES=Aluno+especial+b7b&TIUQTDRENO=2");
+            Assert.Equal("Aluno especial b7b", Convert.ToString(Db.Scalar("SELECT TiuDes FROM Emt010 WHERE TiuCod = 'B7W'")));
         }
 
         // Enter: a name already registered is refused; an abbreviated name is required; a new one gets the next code.

@@ -18,7 +18,7 @@ namespace GeneXus.Programs
 		{
 			// Inserts have no stored row to compare against, so the check only runs for update and
 			// delete.
-			if ( ( IsIns( ) == 0 ) )
+			if ( ! IsIns( ) )
 			{
 				/* Using cursor T002Z2 */
 				pr_default.execute(0, new Object[] {A51TiuCod});
@@ -423,7 +423,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void EndLevel2Z17( )
 		{
-			if ( ( IsIns( ) == 0 ) )
+			if ( ! IsIns( ) )
 			{
 				// Cursor 0 is only opened by the concurrency check outside insert mode, so it is
 				// only closed then.
