@@ -1,5 +1,3 @@
-// Batch 8: forms of runtime members that the generated files of folders 532 to 587 call
-// (no namespace, so that pieces with only some of the usual imports see them too).
 // Namespaces that screens of folders 532 to 587 import and that hold no type of this library: one marker each.
 namespace GeneXus.Data.GXCursor { public static class NsMarker_b8 { } }
 
@@ -27,5 +25,14 @@ namespace GeneXus.Http
             if (string.IsNullOrEmpty(onClickEvent) && string.IsNullOrEmpty(userOnClickCode) && string.IsNullOrEmpty(linkURL)) return;
             WriteHtmlText("</a>");
         }
+    }
+}
+
+namespace GeneXus.Utils
+{
+    public static partial class StringUtil
+    {
+        /// <summary>An integer literal or variable formatted like a decimal (lanrevex writes NToC( 1, 10, 0, ".", "")).</summary>
+        public static string NToC(long value, int len, int dec, string decPoint, string thousandSep) { return NToC((decimal)value, len, dec, decPoint, thousandSep); }
     }
 }
