@@ -19,6 +19,10 @@ namespace Tests
             Db.Run("INSERT INTO aqt001 (SlcNro, SlcNomSoli, SlcDesL1Ti, SlcNomL1Au, SlcIndSitu, SlcDesLocP, SlcDatSoli, SlcQuantid) " +
                    "VALUES (88101, 'Leitor Bento B8B', 'Memorias do subsolo b8b', 'Dostoievski b8b', 'S', 'B8BL1', '2026-05-02', 2)");
             Db.Run("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1)");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod IN ('B8BOP1', 'B8BOP2')");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('B8BOP1', 'S'), ('B8BOP2', 'N')");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8X'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('B8X', 'Folheto raro b8b', 'N', 'N', 'S')");
             seeded = true;
         }
 
@@ -26,6 +30,13 @@ namespace Tests
         {
             var cookies = new System.Net.CookieContainer();
             cookies.Add(new System.Net.Cookie("multiacervoiduser", "05B8BL1", "/", "localhost"));
+            return cookies;
+        }
+
+        static System.Net.CookieContainer Operator(string code)
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1" + code, "/", "localhost"));
             return cookies;
         }
 
@@ -91,6 +102,25 @@ namespace Tests
             Assert.Contains("recebeu número 88201.", html);
             Assert.Equal("Leitor Bento B8B", Db.Scalar("SELECT SlcNomSoli FROM aqt001 WHERE SlcNro = 88201 AND SlcDesL1Ti = 'Noites brancas b8b'"));
             Assert.Equal(88201, Convert.ToInt32(Db.Scalar("SELECT ParUltSoli FROM cpt005 WHERE ParCod = 1")));
+        }
+    
+        // Document types (tmit010): the type of the code in the link is shown to an operator with every right.
+        [Fact]
+        public void DocumentTypeScreenShowsTheTypeOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP1")));
+            Assert.Contains("Folheto raro b8b", html);
+        }
+
+        // An operator without the right DIR0003 is sent to the message page and is not shown the type.
+        [Fact]
+        public void DocumentTypeScreenTurnsAwayAnOperatorWithoutTheRight()
+        {
+            string html;
+            Assert.Equal(302, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP2")));
+            Assert.Contains("Location: quariren049.aspx?Acesso%20n%C3%A3o%20permitido.%20Direito%3A%20DIR0003", html);
+            Assert.DoesNotContain("Folheto raro b8b", html);
         }
     }
 }

@@ -272,6 +272,7 @@ namespace GeneXus.Programs
 
    }
 
+#if TMIT006_HELPER_IN_PIECE // this copy repeats the cursor helper that tmit006__default.cs builds
    /// <summary>
    /// This class holds the SQL and parameter definitions for the publisher table, TIT0020, and for
    /// the reference checks on TIT0073 and TIT0016.
@@ -509,4 +510,5 @@ namespace GeneXus.Programs
 
  }
 
+#endif
 }

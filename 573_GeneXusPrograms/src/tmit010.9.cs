@@ -260,6 +260,7 @@ namespace GeneXus.Programs
          return (StringUtil.StrCmp(Gx_mode, "DSP")==0 ? 1 : 0) != 0 ;
       }
 
+#if TMIT010_FIELDS_IN_PIECE // these fields repeat the declarations of tmit010.cs
       private short IsConfirmed ;
       private string AV20TidIndExibirUrl ;
       private string AV21TidTipColunaChamada ;
@@ -295,6 +296,7 @@ namespace GeneXus.Programs
       private GXCombobox cmbTidCodNive ;
       private GXCombobox cmbTidCodMate ;
       private GXCombobox cmbTidCampo1L ;
+#endif
    }
 
 }
