@@ -10,10 +10,3 @@ namespace Genexus.TagHandlers { public static class NsAnchor_b8b { } }
 namespace System.Web.Script.Serialization { public static class NsAnchor_b8b { } }
 namespace System.Web.UI.MobileControls { public static class NsAnchor_b8b { } }
 
-// Forms of msglist.addItem the tmit/tpet transactions call with a trailing flag (true: the message is also
-// meant for the client's message area; the page renders the whole list either way, so it adds the item).
-public static class msglistB8b
-{
-    public static void addItem(this GeneXus.Application.msglist list, string text, int type, string att, bool toClient) { list.addItem(text, type, att); }
-    public static void addItem(this GeneXus.Application.msglist list, string text, string id, int type, string att, bool toClient) { list.addItem(text, id, type, att); }
-}
