@@ -1,4 +1,6 @@
 using System;
+using GeneXus.Application;
+using GeneXus.Programs;
 using Xunit;
 
 namespace Tests
@@ -121,6 +123,62 @@ namespace Tests
             Assert.Equal(302, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP2")));
             Assert.Contains("Location: quariren049.aspx?Acesso%20n%C3%A3o%20permitido.%20Direito%3A%20DIR0003", html);
             Assert.DoesNotContain("Folheto raro b8b", html);
+        }
+    
+        // A new label-format group takes the number after its material type's highest group (1 for a type with
+        // none), and a new item the number after the highest item of that type and group.
+        [Fact]
+        public void LabelFormatGroupsAndItemsAreNumberedWithinTheirType()
+        {
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('B8A', 'B8C')");
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('B8A', 'B8C')");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup) VALUES ('B8A', 1), ('B8A', 4), ('B8C', 9)");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ) VALUES ('B8A', 4, 2), ('B8A', 4, 7), ('B8A', 1, 30)");
+            string tipo = "B8A", novo = "B8N";
+            short grupo = 0, item = 0;
+            new pmap010(new GxContext()).execute(ref tipo, ref grupo);
+            Assert.Equal(5, grupo);
+            grupo = 0;
+            new pmap010(new GxContext()).execute(ref novo, ref grupo);
+            Assert.Equal(1, grupo);
+            grupo = 4;
+            new pmap011(new GxContext()).execute(ref tipo, ref grupo, ref item);
+            Assert.Equal(8, item);
+            grupo = 5;
+            item = 0;
+            new pmap011(new GxContext()).execute(ref tipo, ref grupo, ref item);
+            Assert.Equal(1, item);
+        }
+
+        // A new reader's code is the highest code made only of digits plus one; codes with letters are left out.
+        [Fact]
+        public void NewReaderCodeFollowsTheHighestNumericCode()
+        {
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('99999999999990', 'Z9999999999999')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('99999999999990', 'Leitor numerado b8b'), ('Z9999999999999', 'Leitor com letra b8b')");
+            string codigo;
+            new retornaproximocodigoleitor(new GxContext()).execute(out codigo);
+            Assert.Equal("99999999999991", codigo);
+        }
+
+        // Reader navigation forward: the first reader is the lowest code, the next one the code just above;
+        // past the last reader the code stays.
+        [Fact]
+        public void ReaderNavigationGoesToTheFirstAndNextCodes()
+        {
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('B8BNAV1', 'B8BNAV2')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B8BNAV1', 'Primeiro b8b'), ('B8BNAV2', 'Segundo b8b')");
+            string codigo = "B8BNAV1", direcao = "PROXIMO";
+            new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
+            Assert.Equal("B8BNAV2", codigo.Trim());
+            direcao = "PRIMEIRO";
+            new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
+            Assert.Equal(((string)Db.Scalar("SELECT MIN(UsbCod) FROM Emt011")).Trim(), codigo.Trim());
+            string ultimo = ((string)Db.Scalar("SELECT MAX(UsbCod) FROM Emt011")).Trim();
+            codigo = ultimo;
+            direcao = "PROXIMO";
+            new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
+            Assert.Equal(ultimo, codigo.Trim());
         }
     }
 }
