@@ -9,3 +9,4 @@ namespace com.genexus.reports { public static class NsAnchor_b8b { } }
 namespace Genexus.TagHandlers { public static class NsAnchor_b8b { } }
 namespace System.Web.Script.Serialization { public static class NsAnchor_b8b { } }
 namespace System.Web.UI.MobileControls { public static class NsAnchor_b8b { } }
+
