@@ -103,6 +103,25 @@ namespace Tests
         }
 
         [Fact]
+        public void InventoryStatusIsKeptPerUnitAndDate()
+        {
+            Sql("DELETE FROM T0120 WHERE CpeTipEnti = 'UD' AND CpeCodEnti IN ('94', '95');");
+            var context = new GxContext();
+            DateTime day = new DateTime(2031, 5, 10), other = new DateTime(2031, 5, 11);
+            short status = 3;
+            new retornaousalvastatusdotratamentodoinventario(context).execute("SALVA", 94, day, ref status);
+            status = 0;
+            new retornaousalvastatusdotratamentodoinventario(context).execute("RETORNA", 94, day, ref status);
+            Assert.Equal((short)3, status);
+            status = 7;
+            new retornaousalvastatusdotratamentodoinventario(context).execute("RETORNA", 94, other, ref status);
+            Assert.Equal((short)0, status);
+            status = 7;
+            new retornaousalvastatusdotratamentodoinventario(context).execute("RETORNA", 95, day, ref status);
+            Assert.Equal((short)0, status);
+        }
+
+        [Fact]
         public void DictionaryPromptListsTheFieldsOfTheMaterialType()
         {
             string html;
