@@ -89,6 +89,35 @@ namespace Tests
         }
 
         [Fact]
+        public void LoanRefusalReasonsFollowTheFineLimitThenTheSuspension()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'B3L4'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv) VALUES ('B3L4','Leitor Quatro','2099-01-01','S')");
+            object saved = Db.Scalar("SELECT CfgValCont FROM GST017 WHERE CfgCod = 'LIMITMULTA'");
+            string code, pode, nome, tipo, msg;
+            try
+            {
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'LIMITMULTA'", "INSERT INTO GST017(CfgCod, CfgValCont) VALUES ('LIMITMULTA','6,00')");
+                code = "B3L1";
+                new pmip049(Context()).execute(ref code, out pode, out nome, out tipo, out msg);
+                Assert.Equal("N", pode);
+                Assert.DoesNotContain("multas", msg);
+                Assert.Equal("Leitor Um", nome.Trim());
+                Sql("UPDATE GST017 SET CfgValCont = '5,50' WHERE CfgCod = 'LIMITMULTA'");
+                new pmip049(Context()).execute(ref code, out pode, out nome, out tipo, out msg);
+                Assert.Equal("Leitor possui 6.00 em multas e o limite permitido \u00e9 5.50", msg);
+                code = "B3L4";
+                new pmip049(Context()).execute(ref code, out pode, out nome, out tipo, out msg);
+                Assert.Equal("S", pode);
+                Assert.Equal("", msg);
+            }
+            finally
+            {
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'LIMITMULTA'");
+                if (saved != null && saved != DBNull.Value) Db.Run("INSERT INTO GST017(CfgCod, CfgValCont) VALUES ('LIMITMULTA', ?)", saved);
+            }
+        }
+
+        [Fact]
         public void PatronChecks()
         {
             var ctx = Context();
