@@ -101,7 +101,7 @@ namespace Tests
         public void AuthorChangeMovesTheResponsibilityAndRebuildsTheDocumentsAuthorNames()
         {
             Sql("DELETE FROM T0038 WHERE AutNro IN (95081, 95082); INSERT INTO T0038 (AutNro, AutNom) VALUES (95081, 'Quintela, Aurora'), (95082, 'Quintela, Aurora Maria');" +
-                "DELETE FROM T0039 WHERE DocNro = 950081; INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950081, 1, 95081, 1, 'P');" +
+                "DELETE FROM T0039 WHERE DocNro = 950081 OR AutNro IN (95081, 95082); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950081, 1, 95081, 1, 'P');" +
                 "DELETE FROM T0004 WHERE DocNro = 950081; INSERT INTO T0004 (DocNro) VALUES (950081);");
             string html;
             Assert.Equal(200, SiteServer.Fetch("dorberia.aspx", out html, "_EventName=EENTER.&_AUTNRODE01=95089&_AUTNROPARA=95082&_INDDELAUTO=N"));
@@ -180,7 +180,7 @@ namespace Tests
         public void AuthorReplacementCanRemoveTheSourceAuthors()
         {
             Sql("DELETE FROM T0038 WHERE AutNro IN (95131, 95132, 95133); INSERT INTO T0038 (AutNro, AutNom) VALUES (95131, 'Souza, A.'), (95132, 'Souza, Ana'), (95133, 'Souza, Ana Maria');" +
-                "DELETE FROM T0039 WHERE DocNro IN (950131, 950132); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950131, 1, 95131, 1, 'P'), (950132, 1, 95132, 1, 'P'), (950132, 2, 95081, 1, 'S');" +
+                "DELETE FROM T0039 WHERE DocNro IN (950131, 950132); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950131, 1, 95131, 1, 'P'), (950132, 1, 95132, 1, 'P'), (950132, 2, 95134, 1, 'S');" +
                 "DELETE FROM T0004 WHERE DocNro IN (950131, 950132); INSERT INTO T0004 (DocNro) VALUES (950131), (950132);");
             int a1 = 95131, a2 = 95132, target = 95133, count = 0;
             string delete = "S";
@@ -193,7 +193,7 @@ namespace Tests
         [Fact]
         public void NextAuthorSequenceFollowsTheHighestOfTheDocument()
         {
-            Sql("DELETE FROM T0039 WHERE DocNro IN (950141, 950142); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro) VALUES (950141, 1, 95081), (950141, 4, 95082);");
+            Sql("DELETE FROM T0039 WHERE DocNro IN (950141, 950142); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro) VALUES (950141, 1, 95141), (950141, 4, 95142);");
             int doc = 950141;
             short seq = 0;
             new garnorex182().execute(ref doc, ref seq);
