@@ -1022,22 +1022,22 @@ namespace GeneXus.Programs {
                // each call's result in turn.
                GXt_char8 = "260";
                GXt_char7 = "a";
-               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, ref  AV170ValCo, ref  AV171DisTi, ref  AV172ScdCo) ;
+               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, out  AV170ValCo, out  AV171DisTi, out  AV172ScdCo) ;
                // The three parts are joined as "A: B, C". The punctuation is added even when a
                // part is blank: a blank B gives "A: , C".
                AV165ValLi = StringUtil.Trim( AV170ValCo)+":";
                GXt_char8 = "260";
                GXt_char7 = "b";
-               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, ref  AV170ValCo, ref  AV171DisTi, ref  AV172ScdCo) ;
+               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, out  AV170ValCo, out  AV171DisTi, out  AV172ScdCo) ;
                AV165ValLi = StringUtil.Trim( AV165ValLi)+" "+StringUtil.Trim( AV170ValCo)+",";
                GXt_char8 = "260";
                GXt_char7 = "c";
-               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, ref  AV170ValCo, ref  AV171DisTi, ref  AV172ScdCo) ;
+               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, out  AV170ValCo, out  AV171DisTi, out  AV172ScdCo) ;
                AV165ValLi = StringUtil.Trim( AV165ValLi)+" "+StringUtil.Trim( AV170ValCo);
                sendrow_362( ) ;
                GXt_char8 = "250";
                GXt_char7 = "a";
-               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, ref  AV170ValCo, ref  AV171DisTi, ref  AV172ScdCo) ;
+               new pmap023(context ).execute( ref  A442SlcNro, ref  GXt_char8, ref  GXt_char7, out  AV170ValCo, out  AV171DisTi, out  AV172ScdCo) ;
                // The edition row is written only for a non-blank value.
                if ( String.CompareOrdinal("".TrimEnd(' '), StringUtil.RTrim( AV170ValCo).TrimEnd(' ')) != 0 )
                {
