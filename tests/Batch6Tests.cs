@@ -206,6 +206,26 @@ namespace Tests
             Assert.Equal("y", Db.Scalar("SELECT GROUP_CONCAT(CpeValCont) FROM T0120 WHERE CpeTipEnti = 'DC' AND CpeCodEnti IN ('960700', '960701')"));
         }
 
+        // The institutional repository's tree: an element's ancestors, nearest first, and its community.
+
+        [Fact]
+        public void CollectionsCommunityIsItsNearestCommunityAncestor()
+        {
+            Sql("DELETE FROM T0127 WHERE RpiNroSequ BETWEEN 960801 AND 960805;" +
+                "INSERT INTO T0127 (RpiNroSequ, RpiNom, RpiTipElem, RpiNroElem) VALUES (960801, 'Repositorio B6', 'RPI', 0), (960802, 'Comunidade B6', 'COM', 960801)," +
+                " (960803, 'Sub B6', 'SUB', 960802), (960804, 'Colecao B6', 'COL', 960803), (960805, 'Solta B6', 'COL', 960801);");
+            var above = new GXBaseCollection<SdtSdtElementosRepositorioInstitucional>();
+            new retornaestruturasuperiordeelementodorepositorioinstitucional().execute(960804, ref above);
+            var chain = new System.Collections.Generic.List<string>();
+            foreach (SdtSdtElementosRepositorioInstitucional e in above) chain.Add(e.gxTpr_Numeronivel + ":" + e.gxTpr_Tipo + ":" + e.gxTpr_Numero);
+            Assert.Equal(new[] { "1:SUB:960803", "2:COM:960802", "3:RPI:960801" }, chain.ToArray());
+            int community;
+            new retornacomunidadedeelementodorepositorioinstitucional().execute(960804, out community);
+            Assert.Equal(960802, community);
+            new retornacomunidadedeelementodorepositorioinstitucional().execute(960805, out community);
+            Assert.Equal(0, community);
+        }
+
         // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
 
         [Fact]
