@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using GeneXus.Programs;
 using Xunit;
 
@@ -22,7 +23,11 @@ namespace Tests
                 "VALUES (8701, 'Livraria Quintal b7b', 'Quintal', 'Rua Aurora 12', 'Recife', 'PE', 'Boa Vista', '11222333000181', 'N');" +
                 "DELETE FROM Emt010 WHERE TiuCod IN ('B7T', 'B7V', 'B7W'); DELETE FROM Emt011 WHERE UsbCod = 'B7BL1';" +
                 "INSERT INTO Emt010 (TiuCod, TiuDes, TiuQtdReno) VALUES ('B7T', 'Professor visitante b7b', 3), ('B7V', 'Tipo sem leitores b7b', 1);" +
-                "INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod) VALUES ('B7BL1', 'Leitor visitante b7b', 'B7T');");
+                "INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod) VALUES ('B7BL1', 'Leitor visitante b7b', 'B7T');" +
+                "DELETE FROM abt021 WHERE CaeCod IN (871, 872) OR CaeNom = 'Mapas b7b';" +
+                "INSERT INTO abt021 (CaeCod, CaeNom, CaeCampo1L, CaeIndDevo) VALUES (871, 'Obras raras b7b', '', 'N'), (872, 'Periodicos b7b', '', 'N');" +
+                "DELETE FROM T0050 WHERE DocNro = 87101;" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod) VALUES (87101, 1, 1, 1, 1, 871);");
             seeded = true;
         }
 
@@ -51,7 +56,46 @@ namespace Tests
             return html;
         }
 
+        /// <summary>Posts an event the way a screen's page does after a GET: its hidden values (saved values, hash) go back with the given fields.</summary>
+        static string PostForm(string page, params string[] fields)
+        {
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            var form = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                if (m.Groups[1].Value != "GXState") form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            var body = new StringBuilder();
+            foreach (var kv in form) body.Append(body.Length > 0 ? "&" : "").Append(Uri.EscapeDataString(kv.Key)).Append('=').Append(Uri.EscapeDataString(kv.Value));
+            SiteServer.Fetch(page, out html, body.ToString(), cookies);
+            return html;
+        }
+
         // Screens through the start.
+
+        // Loan categories (timt009): the category of the code in the address.
+        [Fact]
+        public void LoanCategoryScreenShowsTheCategoryOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt009.aspx?871", out html, null, Operator()));
+            Assert.Contains("Obras raras b7b", html);
+        }
+
+        // Enter renames a category, and a new one (code 0) gets the next code; Delete keeps a category copies still have.
+        [Fact]
+        public void LoanCategoryScreenSavesAndKeepsAReferencedCategory()
+        {
+            PostForm("timt009.aspx?872", "_EventName", "EENTER.", "CAECOD", "872", "CAENOM", "Periodicos correntes b7b");
+            Assert.Equal("Periodicos correntes b7b", Convert.ToString(Db.Scalar("SELECT CaeNom FROM abt021 WHERE CaeCod = 872")));
+            PostForm("timt009.aspx?0", "_EventName", "EENTER.", "CAECOD", "0", "CAENOM", "Mapas b7b");
+            Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT MAX(CaeCod) FROM abt021 WHERE CaeNom <> 'Mapas b7b'")) + 1,
+                Convert.ToInt64(Db.Scalar("SELECT CaeCod FROM abt021 WHERE CaeNom = 'Mapas b7b'")));
+            string html = PostForm("timt009.aspx?871", "_EventName", "EDELETE.", "CAECOD", "871");
+            Assert.Contains("Eliminação não permitida", html);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM abt021 WHERE CaeCod = 871")));
+        }
 
         // Suppliers (timt004): the supplier of the code in the address, with its tax number formatted.
         [Fact]

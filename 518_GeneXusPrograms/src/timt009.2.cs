@@ -17,13 +17,6 @@ using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Resources;
 using GeneXus.WebControls;
-using GeneXus.Programs.exemplar;
-using GeneXus.Programs.equivalenciacentralizadora;
-using GeneXus.Programs.emprestimo;
-using GeneXus.Programs.reservaserial;
-using GeneXus.Programs.defaletra;
-using GeneXus.Programs.ocorrenciaexemplar;
-using GeneXus.Programs.precoemprestimo;
 namespace GeneXus.Programs
 {
    public partial class timt009 : GXDataArea, System.Web.SessionState.IRequiresSessionState
