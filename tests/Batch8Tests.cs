@@ -238,5 +238,56 @@ namespace Tests
             Assert.Contains("Ribeiro, Clarice b8 1901-1977", html);
             Assert.Contains("value=\"100\"", html);
         }
+
+        // Purchase requests (timt034): the request on the URL comes with its title, quantity and the copies
+        // received so far.
+        [Fact]
+        public void PurchaseRequestScreenShowsTheRequestOfTheUrl()
+        {
+            OperatorRights("S");
+            PurchaseOrder("D");
+            Db.Run("DELETE FROM Aqt005 WHERE SlcNro = 8362");
+            Db.Run("INSERT INTO Aqt005 (SlcNro, SlbNro, SlbDat, SlbQtd) VALUES (8362, 1, '2026-05-20', 1), (8362, 2, '2026-05-27', 1)");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt034.aspx?8362", out html, null, Operator()));
+            Assert.Contains("value=\"Manual de encadernacao b8\"", html);
+            Assert.Contains("Qtd. exemplares recebidos: 2", html);
+        }
+
+        /// <summary>
+        /// Posts an event the way the page's form does: every input and selected option of a first GET (the
+        /// signed hash among them) goes back with the same session.
+        /// </summary>
+        static string PostForm(string page, string eventName)
+        {
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            var form = new System.Text.StringBuilder("_EventName=" + Uri.EscapeDataString(eventName));
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html,
+                "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"|<select name=\"([^\"]*)\"[^>]*>(?:(?!</select>).)*?<option value=\"([^\"]*)\" selected"))
+            {
+                string name = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[3].Value;
+                string value = m.Groups[1].Success ? m.Groups[2].Value : m.Groups[4].Value;
+                if (name == "_EventName") continue;
+                form.Append("&" + Uri.EscapeDataString(name) + "=" + Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(value)));
+            }
+            SiteServer.Fetch(page, out html, form.ToString(), cookies);
+            return html;
+        }
+
+        // 'Replicar' copies the request under the next number, open again and with no order.
+        [Fact]
+        public void PurchaseRequestReplicaTakesTheNextNumberOpen()
+        {
+            OperatorRights("S");
+            PurchaseOrder("D");
+            int next = Convert.ToInt32(Db.Scalar("SELECT MAX(SlcNro) + 1 FROM aqt001"));
+            string html = PostForm("timt034.aspx?8362", "E'REPLICAR'.");
+            Assert.Equal("Manual de encadernacao b8", Db.Scalar("SELECT SlcDesL1Ti FROM aqt001 WHERE SlcNro = ?", next));
+            Assert.Equal("A", Db.Scalar("SELECT SlcIndSitu FROM aqt001 WHERE SlcNro = ?", next));
+            Assert.Equal("0", Convert.ToString(Db.Scalar("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = ?", next)));
+            Db.Run("DELETE FROM aqt001 WHERE SlcNro = ?", next);
+        }
     }
 }

@@ -55,6 +55,7 @@ namespace GeneXus.Programs
 
 		public override void cleanup( )
 		{
+			context.CommitDataStores("paqp027", pr_default);
 			CloseOpenCursors();
 			if ( IsMain )
 			{

@@ -100,6 +100,98 @@ namespace GeneXus.Programs
 			include_jscripts( ) ;
 		}
 
+		private GXMasterPage MasterPageObj ;
+
+		protected void standaloneStartup( )
+		{
+			standaloneStartupServer( ) ;
+			disable_std_buttons( ) ;
+			enableDisable( ) ;
+			Process( ) ;
+		}
+
+		protected void Draw( )
+		{
+			if ( context.isAjaxRequest( ) )
+			{
+				disableOutput();
+			}
+			if ( ! GxWebStd.gx_redirect( context) )
+			{
+				disable_std_buttons( ) ;
+				enableDisable( ) ;
+				set_caption( ) ;
+				DrawControls( ) ;
+			}
+		}
+
+		/// <summary>
+		/// The form: the purchase request's fields with their labels and the buttons of its events.
+		/// </summary>
+		protected void DrawControls( )
+		{
+			GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
+			context.WriteHtmlText( "<table class=\"Table\">") ;
+			DrawField( "Número", edtSlcNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A147SlcNro), 6, 0, ",", "")), 6, edtSlcNro_Enabled);
+			DrawField( "Data da solicitação", edtSlcDatSoli_Internalname, context.localUtil.Format(A220SlcDatSoli, "99/99/9999"), 10, edtSlcDatSoli_Enabled);
+			DrawField( "Previsão de recebimento", edtSlcDatPreR_Internalname, context.localUtil.Format(A900SlcDatPreR, "99/99/9999"), 10, edtSlcDatPreR_Enabled);
+			DrawField( "Data de recebimento", edtSlcDatRece_Internalname, context.localUtil.Format(A901SlcDatRece, "99/99/9999"), 10, edtSlcDatRece_Enabled);
+			DrawCombo( "Situação", cmbSlcIndSitu, cmbSlcIndSitu_Internalname, A222SlcIndSitu);
+			DrawField( "Título", edtSlcDesL1Ti_Internalname, StringUtil.RTrim( A902SlcDesL1Ti), 40, edtSlcDesL1Ti_Enabled);
+			DrawField( "Autor", edtSlcNomL1Au_Internalname, StringUtil.RTrim( A908SlcNomL1Au), 40, edtSlcNomL1Au_Enabled);
+			DrawField( "Assunto", edtSlcCodAssu_Internalname, StringUtil.RTrim( A897SlcCodAssu), 40, edtSlcCodAssu_Enabled);
+			DrawField( "Código do autor", edtSlcCodAuto_Internalname, StringUtil.RTrim( A898SlcCodAuto), 40, edtSlcCodAuto_Enabled);
+			DrawField( "Documento", edtSlcNroDocu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A221SlcNroDocu), 7, 0, ",", "")), 7, edtSlcNroDocu_Enabled);
+			DrawField( "", edtSlcDscTitu_Internalname, StringUtil.RTrim( A904SlcDscTitu), 40, edtSlcDscTitu_Enabled);
+			DrawField( "Volumes", edtSlcQtdVolu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A911SlcQtdVolu), 4, 0, ",", "")), 4, edtSlcQtdVolu_Enabled);
+			DrawField( "Quantidade", edtSlcQuantid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A912SlcQuantid), 6, 0, ",", "")), 6, edtSlcQuantid_Enabled);
+			DrawField( "Valor unitário", edtSlcValUnit_Internalname, StringUtil.LTrim( StringUtil.NToC( A914SlcValUnit, 12, 2, ",", "")), 12, edtSlcValUnit_Enabled);
+			DrawField( "Pedido", edtSlcNroPedi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A910SlcNroPedi), 6, 0, ",", "")), 6, edtSlcNroPedi_Enabled);
+			DrawField( "Solicitante", edtSlcNomSoli_Internalname, StringUtil.RTrim( A909SlcNomSoli), 40, edtSlcNomSoli_Enabled);
+			DrawField( "Unidade", edtSlcCodUnid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A899SlcCodUnid), 3, 0, ",", "")), 3, edtSlcCodUnid_Enabled);
+			DrawField( "Leitor", edtSlcCodLeit_Internalname, StringUtil.RTrim( A1045SlcCodLeit), 40, edtSlcCodLeit_Enabled);
+			DrawCombo( "Tem cópia", cmbSlcIndTemC, cmbSlcIndTemC_Internalname, A906SlcIndTemC);
+			DrawField( "Centro de custo", edtCctCod_Internalname, StringUtil.RTrim( A110CctCod), 40, edtCctCod_Enabled);
+			DrawField( "Área do conhecimento", edtAcoNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A7AcoNro), 3, 0, ",", "")), 3, edtAcoNro_Enabled);
+			DrawField( "", edtAcoDes_Internalname, StringUtil.RTrim( A192AcoDes), 40, edtAcoDes_Enabled);
+			DrawField( "Subárea", edtSacNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A8SacNro), 3, 0, ",", "")), 3, edtSacNro_Enabled);
+			DrawField( "", edtSacNom_Internalname, StringUtil.RTrim( A127SacNom), 40, edtSacNom_Enabled);
+			DrawField( "Curso", edtCurCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A108CurCod), 6, 0, ",", "")), 6, edtCurCod_Enabled);
+			DrawField( "", edtCurNom_Internalname, StringUtil.RTrim( A125CurNom), 40, edtCurNom_Enabled);
+			DrawField( "Disciplina", edtDcpNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A109DcpNro), 4, 0, ",", "")), 4, edtDcpNro_Enabled);
+			DrawField( "", edtDcpNom_Internalname, StringUtil.RTrim( A126DcpNom), 40, edtDcpNom_Enabled);
+			DrawField( "Editora", edtEdiNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A43EdiNro), 6, 0, ",", "")), 6, edtEdiNro_Enabled);
+			DrawField( "", edtEdiNomAbre_Internalname, StringUtil.RTrim( A558EdiNomAbre), 40, edtEdiNomAbre_Enabled);
+			context.WriteHtmlText( "</table>") ;
+			string[] events = new string[] {"GET", "ENTER", "'REPLICAR'", "'APROVAR'", "'REPROVAR'", "'MUDA PARA ENCOMENDADO'", "'RECEBIMENTO'", "'RETORNA A SUGESTAO'", "'CANCELAR'"};
+			string[] captions = new string[] {"=>", "Confirmar", "Replicar", "Aprovar", "Reprovar", "Muda para encomendado", "Recebimento", "Retorna à sugestão", "Cancelar"};
+			for ( int i = 0 ; i < events.Length ; i++ )
+			{
+				GxWebStd.gx_button_ctrl( context, 1, "BTN_"+StringUtil.StringReplace( StringUtil.StringReplace( events[i], "'", ""), " ", "_"), captions[i], "", "", "", "BtnEnter", 1, 1, "", 5, "", "E"+events[i]+".", "", "", "", "");
+			}
+		}
+
+		void DrawField( string caption ,
+		                string name ,
+		                string value ,
+		                int size ,
+		                int enabled )
+		{
+			context.WriteHtmlText( "<tr><td>"+GxWebStd.Html( caption)+"</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, name, value, "", size, "text", 1, "", size, 0, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 0, 0, true, "left", "");
+			context.WriteHtmlText( "</td></tr>") ;
+		}
+
+		void DrawCombo( string caption ,
+		                GeneXus.WebControls.GXCombobox combo ,
+		                string name ,
+		                string value )
+		{
+			context.WriteHtmlText( "<tr><td>"+GxWebStd.Html( caption)+"</td><td>") ;
+			GxWebStd.gx_combobox_ctrl1( context, combo, name, StringUtil.RTrim( value), "", "char", 1, combo.Enabled, 0, 0, 0, 0, "", 0, "", "", "Attribute", "", 0, "", "", "", true, "");
+			context.WriteHtmlText( "</td></tr>") ;
+		}
+
 		public override short ExecuteStartEvent( )
 		{
 			standaloneStartup( ) ;

@@ -37,6 +37,76 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
+      /// The first URL parameter is the request's number ("viewer" opens the next one read-only); the page
+      /// renders through the purchase screens' master page zenretia003, in a context that shares this one's
+      /// handle, data stores and HTTP context.
+      /// </summary>
+      protected void INITTRN( )
+      {
+         initialize_properties( ) ;
+         entryPointCalled = false;
+         gxfirstwebparm = GetNextPar( );
+         if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+         {
+            A147SlcNro = (int)(NumberUtil.Val( gxfirstwebparm, "."));
+         }
+         if ( StringUtil.StrCmp(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID")), "") == 0 )
+         {
+            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", DateTime.MinValue, "", 0);
+         }
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
+         init_web_controls( ) ;
+         Form.Meta.addItem("description", "Solicitações de compra", 0) ;
+         context.wjLoc = "";
+         context.nUserReturn = 0;
+         context.wbHandled = 0;
+         GX_FocusControl = edtSlcNro_Internalname ;
+         wbErr = false;
+         context.SetDefaultTheme("MultiAcervo");
+      }
+
+      public timt034( )
+      {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("MultiAcervo");
+      }
+
+      public timt034( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      protected override void createObjects( )
+      {
+         cmbSlcIndSitu = new GXCombobox();
+         cmbavSlcindtipobibliografia = new GXCombobox();
+         cmbSlcIndTemC = new GXCombobox();
+      }
+
+      public override void webExecute( )
+      {
+         if ( initialized == 0 )
+         {
+            createObjects();
+            initialize();
+         }
+         INITENV( ) ;
+         INITTRN( ) ;
+         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
+         {
+            MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("zenretia003", "GeneXus.Programs.zenretia003", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext )});
+            MasterPageObj.setDataArea(this,false);
+            MasterPageObj.webExecute();
+         }
+         cleanup();
+      }
+
+      /// <summary>
       /// Each Z-prefixed field repeats the A-prefixed attribute with the same number and the same
       /// type, such as Z911SlcQtdVolu beside A911SlcQtdVolu. Change the type of both together, or
       /// copying one into the other no longer compiles.

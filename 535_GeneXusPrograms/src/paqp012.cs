@@ -52,6 +52,7 @@ namespace GeneXus.Programs
 
 		public override void cleanup( )
 		{
+			context.CommitDataStores("paqp012", pr_default);
 			CloseOpenCursors();
 			if ( IsMain )
 			{
