@@ -180,5 +180,29 @@ namespace Tests
             new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
             Assert.Equal(ultimo, codigo.Trim());
         }
+    
+        // A reader's recorded password is the one the sign-in check accepts; another password is refused.
+        [Fact]
+        public void RecordedReaderPasswordIsTheOneTheSignInAccepts()
+        {
+            Db.Run("DELETE FROM EMT014 WHERE UsbCod = 'B8BSENHA'");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8BSENHA'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B8BSENHA', 'Leitora da senha b8b')");
+            new gravasenhaparaleitor(new GxContext()).execute("B8BSENHA", "Cravo42");
+            string erro, msg;
+            new validasenhaleitor(new GxContext()).execute("B8BSENHA", "Cravo42", "N", out erro, out msg);
+            Assert.Equal("N", erro);
+            new validasenhaleitor(new GxContext()).execute("B8BSENHA", "Rosa42", "N", out erro, out msg);
+            Assert.Equal("S", erro);
+        }
+
+        // A reader type is offered for self-registration unless the sixth position of its free field is "N".
+        [Fact]
+        public void ReaderTypeIsOfferedForSelfRegistrationUnlessMarkedN()
+        {
+            Assert.Equal("N", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp("012SSNA"));
+            Assert.Equal("S", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp("012SSSA"));
+            Assert.Equal("S", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp(""));
+        }
     }
 }
