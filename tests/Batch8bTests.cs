@@ -204,5 +204,20 @@ namespace Tests
             Assert.Equal("S", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp("012SSSA"));
             Assert.Equal("S", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp(""));
         }
+    
+        // The essential-data review date a reader records is the one read back; a reader with none reads no date.
+        [Fact]
+        public void ReaderEssentialDataReviewDateIsRecordedAndReadBack()
+        {
+            Db.Run("DELETE FROM EMT014 WHERE UsbCod IN ('B8BREV1', 'B8BREV2')");
+            DateTime data = new DateTime(2026, 3, 9);
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV1", "Grava", ref data);
+            DateTime lida = DateTime.MinValue;
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV1", "Retorna", ref lida);
+            Assert.Equal(new DateTime(2026, 3, 9), lida);
+            lida = new DateTime(2020, 1, 1);
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV2", "Retorna", ref lida);
+            Assert.Equal(DateTime.MinValue, lida);
+        }
     }
 }
