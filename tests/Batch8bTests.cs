@@ -23,6 +23,15 @@ namespace Tests
             Db.Run("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1)");
             Db.Run("DELETE FROM T0017 WHERE UsuCod IN ('B8BOP1', 'B8BOP2')");
             Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('B8BOP1', 'S'), ('B8BOP2', 'N')");
+            Db.Run("DELETE FROM pet001 WHERE PerNro = 88301");
+            Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre) VALUES (88301, 'Revista de Bibliotecas b8b', 'Rev.Bib.b8b')");
+            Db.Run("DELETE FROM pet003 WHERE AssNro IN (88301, 88309)");
+            Db.Run("INSERT INTO pet003 (AssNro, PerNro, AssDatInic, AssIndCanc) VALUES (88301, 88301, '2026-01-01', 'N')");
+            Db.Run("DELETE FROM pet0031 WHERE AssNro = 88301");
+            Db.Run("INSERT INTO pet0031 (AssNro, AexNroExer, AexDatInic, AexDatFimR, AexQtdParc, AexValTota, AexQtdMese) VALUES (88301, '2026', '2026-01-01', '2026-12-31', 12, 480.00, 12)");
+            Db.Run("DELETE FROM pet008 WHERE AssNro = 88301");
+            Db.Run("INSERT INTO pet008 (AssNro, AexNroExer, AsfNroSequ, AsfTipFasc, AsfDesPeri, AsfNroEdic, AsfDatPrev, AsfIndFasc, AsfIndAuse) " +
+                   "VALUES (88301, '2026', 3, 'N', 'Marco de 2026 b8b', 57, '2026-03-15', 'S', 'N')");
             Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8X'");
             Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('B8X', 'Folheto raro b8b', 'N', 'N', 'S')");
             seeded = true;
@@ -218,6 +227,26 @@ namespace Tests
             lida = new DateTime(2020, 1, 1);
             new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV2", "Retorna", ref lida);
             Assert.Equal(DateTime.MinValue, lida);
+        }
+    
+        // Issues received of a subscription (tpet019): the issue of the key in the link comes with its periodical.
+        [Fact]
+        public void IssueScreenShowsTheIssueWithItsPeriodical()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88301,2026,3,N", out html, null, Operator("B8BOP1")));
+            Assert.Contains("Marco de 2026 b8b", html);
+            Assert.Contains("Revista de Bibliotecas b8b", html);
+        }
+
+        // An issue of a subscription that does not exist reports the missing subscription.
+        [Fact]
+        public void IssueScreenReportsAMissingSubscription()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88309,2026,3,N", out html, null, Operator("B8BOP1")));
+            Assert.Contains("Não existe &#39;Assinatura&#39;.", html);
+            Assert.DoesNotContain("Marco de 2026 b8b", html);
         }
     }
 }

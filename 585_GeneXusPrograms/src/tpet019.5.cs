@@ -395,6 +395,7 @@ namespace GeneXus.Programs {
       /// Each A field has a Z field of the same name and type, and VALID_ASFTIPFASC returns both. A
       /// new record field therefore needs both copies, listed in that event's metadata.
       /// </summary>
+#if TPET019_FIELDS_IN_PIECE // these fields repeat the declarations of tpet019.cs
       private string wcpOA208AexNroExer ;
       private string wcpOA271AsfTipFasc ;
       private string Z208AexNroExer ;
@@ -608,6 +609,7 @@ namespace GeneXus.Programs {
       private decimal[] T005D18_A344AexValTota ;
       private short[] T005D18_A342AexQtdMese ;
       private GXWebForm Form ;
+#endif
    }
 
 }
