@@ -305,16 +305,43 @@ namespace Tests
             Assert.Contains("(ANA PAULA) Tj", pdf);
         }
 
-        [Fact]
-        public void AuthorityWordsAreIndexedOnceForTheSearch()
+        /// <summary>Authority 9741: one searchable subfield (dictionary 'AUT' 97/97) and one that is not (97/98); no words linked yet.</summary>
+        static void SeedAuthority()
         {
-            // Authority 9741: one searchable subfield (dictionary 'AUT' 97/97) and one that is not (97/98).
             Sql("DELETE FROM MAT015 WHERE AtdNro = 9741; DELETE FROM MAT036 WHERE AtdNro = 9741;" +
                 "DELETE FROM MAT001 WHERE DicTipMate = 'AUT' AND DicNroSequ = 97; DELETE FROM MAT002 WHERE DicTipMate = 'AUT' AND DicNroSequ = 97;" +
                 "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq) VALUES (97, 'AUT', '100');" +
                 "INSERT INTO MAT002 (DicNroSequ, DicTipMate, DisNroSequ, DisCodSubc, DisIndRecu, DisTipEnti) VALUES (97, 'AUT', 97, 'a', 'S', 'NU'), (97, 'AUT', 98, 'd', 'N', 'NU');" +
                 "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS, SatValSubc) VALUES " +
                 "(9741, 97, 1, 97, 1, 'Quixadaense, Bartolomeu'), (9741, 97, 1, 98, 1, '1901-1987');");
+        }
+
+        [Fact]
+        public void MetadataRebuildIsForOperatorsWithRightsAndIndexesTheAuthoritiesInRange()
+        {
+            SeedAuthority();
+            Sql("DELETE FROM T0017 WHERE UsuCod IN ('B1OP1','B1OP2'); INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv) VALUES ('B1OP1','Operador B1','S'),('B1OP2','Sem Direitos B1','N');" +
+                "DELETE FROM HAATORIDADE WHERE ATD_NRO = 9741; INSERT INTO HAATORIDADE (ATD_NRO, ATD_COD) VALUES (9741, '100');");
+            string body;
+            Assert.Equal(302, SiteServer.Fetch("habw088.aspx", out body, null, Operator("B1OP2")));
+            Assert.StartsWith("Location: quariren049.aspx?", body);
+            Assert.Equal(200, SiteServer.Fetch("habw088.aspx", out body,
+                "_EventName=EENTER.&_INDINTERVALODOC=0&_DOCNROINI=1&_DOCNROFIM=999999&_INDINTERVALOAUT=1&_ATDNROINI=9741&_ATDNROFIM=9741", Operator("B1OP1")));
+            Assert.Contains("Processamento executado com sucesso.", body);
+            Assert.Equal("2", Scalar("SELECT COUNT(*) FROM MAT036 WHERE AtdNro = 9741"));
+        }
+
+        static System.Net.CookieContainer Operator(string code)
+        {
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1" + code, "/", "localhost"));
+            return cookies;
+        }
+
+        [Fact]
+        public void AuthorityWordsAreIndexedOnceForTheSearch()
+        {
+            SeedAuthority();
             int atd = 9741; string funcao = "MUDAR";
             new pmap050().execute(ref atd, ref funcao);
             new pmap050().execute(ref atd, ref funcao);

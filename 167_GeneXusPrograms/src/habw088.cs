@@ -627,17 +627,15 @@ namespace GeneXus.Programs
 						n12TidIndM = H00032_n12TidIndM[0];
 						A12TidIndM = H00032_A12TidIndM[0];
 						n12TidIndM = H00032_n12TidIndM[0];
-						// These variables are passed by ref and pmap070 may change them, so they
-						// are reset for every document.
+						// These variables are reset for every document.
 						AV27MtdNro = 0;
 						AV39MtdNro = 0;
 						AV42DisTip = "";
 						AV43CodEnt = "";
 						AV44DicNro = "";
-						// The action string is also passed by ref, so it is set again before each
-						// call.
+						// The action string is set again before each call.
 						GXt_char8 = "ALTERAR";
-						new pmap070(context ).execute( ref  A68DocNro, ref  AV27MtdNro, ref  AV39MtdNro, ref  AV39MtdNro, ref  GXt_char8, ref  AV42DisTip, ref  AV43CodEnt, ref  AV44DicNro) ;
+						new pmap070(context ).execute( A68DocNro, AV27MtdNro, AV39MtdNro, AV39MtdNro, GXt_char8, AV42DisTip, AV43CodEnt, AV44DicNro) ;
 						// Only rows whose TIPDOC_INDM is "S" have their sub-items rebuilt.
 						if ( StringUtil.StrCmp(StringUtil.RTrim( A12TidIndM), "S") == 0 )
 						{
@@ -653,7 +651,7 @@ namespace GeneXus.Programs
 								n358DitTip = H00033_n358DitTip[0];
 								A111DvoNro = H00033_A111DvoNro[0];
 								GXt_char8 = "ALTERAR";
-								new pmap070(context ).execute( ref  A68DocNro, ref  A111DvoNro, ref  AV40MtdNro, ref  AV41MtdNro, ref  GXt_char8, ref  AV42DisTip, ref  AV43CodEnt, ref  AV44DicNro) ;
+								new pmap070(context ).execute( A68DocNro, A111DvoNro, AV40MtdNro, AV41MtdNro, GXt_char8, AV42DisTip, AV43CodEnt, AV44DicNro) ;
 								pr_default.readNext(1);
 							}
 							pr_default.close(1);
