@@ -321,6 +321,8 @@ namespace GeneXus.Programs {
 	}
 
 }
+// pcop024 is built from 069_GeneXusPrograms/src/pcop024.cs.
+#if false
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Encodes or decodes a 50-character company name by shifting each character through an
@@ -653,3 +655,4 @@ namespace GeneXus.Programs {
 	}
 
 }
+#endif
