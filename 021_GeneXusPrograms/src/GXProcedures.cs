@@ -257,6 +257,8 @@ namespace GeneXus.Programs {
 
 	}
 
+	// built from 541_GeneXusPrograms/src/garnorex013.cs
+#if false
 	public class garnorex013 : GXProcedure
 	{
 		public garnorex013( )
@@ -435,7 +437,10 @@ namespace GeneXus.Programs {
 		private int[] P001V2_A22DvoNroVolu ;
 		private short[] P001V2_A23DvoNroTomo ;
 	}
+#endif
 
+	// built from 541_GeneXusPrograms/src/garnorex013.cs
+#if false
 	public class garnorex013__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -494,7 +499,10 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
+	// built from 387_GeneXusPrograms/src/pgsp060.cs
+#if false
 	public class pgsp060 : GXProcedure
 	{
 		public pgsp060( )
@@ -707,5 +715,6 @@ namespace GeneXus.Programs {
 		private String aP4_TemErro ;
 		private String aP5_Gx_msg ;
 	}
+#endif
 
 }

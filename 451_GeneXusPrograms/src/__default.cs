@@ -11,6 +11,8 @@ using GeneXus.Utils;
 using Oracle.DataAccess.Client;
 
 namespace GeneXus.Programs {
+	// built from 017_GeneXusPrograms/src/garnorex351.cs
+#if false
 	/// <summary>
 	/// Cursor helper for a single lookup on T0089 by LtrNro. The definitions are built once and
 	/// held in a static array that all instances share.
@@ -69,6 +71,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 	/// <summary>
 	/// Splits a subject-code range of the form "start-end" into a start code and an end code of at
@@ -224,6 +227,8 @@ namespace GeneXus.Programs {
 		private string aP2_CodAssuntoFim ;
 	}
 
+	// built from 387_GeneXusPrograms/src/pgsp060.cs
+#if false
 	/// <summary>
 	/// Splits a text list on a one-character separator into a fixed array of 100 entries. It
 	/// returns the entry count, an error flag ("N" or "S") and a message.
@@ -437,7 +442,10 @@ namespace GeneXus.Programs {
 		private string aP4_TemErro ;
 		private string aP5_Gx_msg ;
 	}
+#endif
 
+	// built from 055_GeneXusPrograms/src/pmip091.cs
+#if false
 	/// <summary>
 	/// Resolves a list of depository unit codes. If the list yields no numbers, it takes every unit
 	/// in T0048 instead. Results go into a 999-slot short array.
@@ -610,7 +618,10 @@ namespace GeneXus.Programs {
 		private short[] P010G2_A109UndCod ;
 		private short[] aP1_VetUndCod ;
 	}
+#endif
 
+	// built from 055_GeneXusPrograms/src/pmip091.cs
+#if false
 	/// <summary>
 	/// Cursor helper that reads all of T0048: UndNomSigl as up to 3 characters with its null flag,
 	/// and UndCod. It takes no parameters, so setParameters has nothing to bind.
@@ -660,6 +671,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 	/// <summary>
 	/// Returns the date part of the input with the given hour and minute. The seconds are always
@@ -771,6 +783,8 @@ namespace GeneXus.Programs {
 		private DateTime aP3_DthRetorna ;
 	}
 
+	// built from 173_GeneXusPrograms/src/pgsp048.cs
+#if false
 	/// <summary>
 	/// Parses the digit runs of a text into up to 999 ints. Any non-digit character acts as a
 	/// separator.
@@ -923,5 +937,6 @@ namespace GeneXus.Programs {
 		private int[] aP1_VetNumero ;
 		private int aP2_QtdNumeros ;
 	}
+#endif
 
 }
