@@ -385,6 +385,36 @@ namespace Tests
             Assert.Equal("20240315080509", text);
         }
 
+        [Fact]
+        public void TitleListShowsOnlyTheDocumentsWithCopiesFromTheTypedTitleStart()
+        {
+            Sql("DELETE FROM TipDoc WHERE TidCod = 'B5T'; INSERT INTO TipDoc (TidCod, TidDes) VALUES ('B5T', 'Mapas raros 7781');" +
+                "DELETE FROM Documento WHERE DocNro IN (95781, 95782); INSERT INTO Documento (DocNro, TidCod, DocDesL1Ti, DocCodAssu, DocCodAuto, TidIndModo) VALUES " +
+                "(95781, 'B5T', 'GEOLOGIA FLUVIAL DO ALTO RIBEIRA', '551', 'R484', 'S'), (95782, 'B5T', 'GEOLOGIA FLUVIAL SEM EXEMPLAR', '', '', 'S');" +
+                "DELETE FROM T0049 WHERE DocNro IN (95781, 95782); INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (95781, 1, 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren078backup.aspx", out html, "_EventName=EREFRESH.&vTIDCOD=B5T&vUNDCOD=0&vDSCTITULOINICIAL=geologia%20fluv&nRC_Subfile1=0"));
+            Assert.Contains("<span id=\"span_vDOCDESTITULO_0001\">GEOLOGIA FLUVIAL DO ALTO RIBEIRA</span>", html);
+            Assert.Contains("551 R484", html);
+            Assert.DoesNotContain("span_vDOCDESTITULO_0002", html);
+        }
+
+        [Fact]
+        public void QuotationPageDescribesTheRequestToTheConnectedSupplierOnly()
+        {
+            Sql("DELETE FROM Abt022 WHERE ForCod = 95059; INSERT INTO Abt022 (ForCod, ForNomAbre, ForNomComp) VALUES (95059, 'Livraria Sul', 'Livraria Sul do Atlantico');" +
+                "DELETE FROM aqt001 WHERE SlcNro = 95059; INSERT INTO aqt001 (SlcNro, SlcNroDocu, SlcDesL1Ti, SlcQtdVolu, SlcQuantid, SlcDatSoli) VALUES (95059, 95780, 'Atlas das Dunas Costeiras 5959', 2, 3, '2026-01-10');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren059.aspx?95059", out html));
+            Assert.Contains("Falha na validação dos dados.", html);
+            Assert.DoesNotContain("Atlas das Dunas Costeiras 5959", html);
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new Uri(SiteServer.Url), new System.Net.Cookie("multiacervoidfornecedor", "1095059"));
+            Assert.Equal(200, SiteServer.Fetch("quariren059.aspx?95059", out html, null, cookies));
+            Assert.Contains("Atlas das Dunas Costeiras 5959", html);
+            Assert.Contains("3 (Cada exemplar possui 2 volumes)", html);
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));

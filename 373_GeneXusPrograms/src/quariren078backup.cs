@@ -1983,6 +1983,8 @@ namespace GeneXus.Programs
        };
     }
 
+    void IDataStoreHelper.getResults( int cursor , IFieldGetter rslt , Object[] buf ) { getResults(cursor, rslt, buf); }
+
     /// <summary>
     /// Copies the current cursor row into the buffers registered in initialize. Fixed-length reads
     /// use the column widths given here, such as 4 characters for a type code and 250 for a unit
