@@ -182,6 +182,34 @@ namespace Tests
             Assert.Equal("", edit);
         }
 
+        // Operators: a profile copied onto another operator replaces his rights; clearing a password; deleting an operator takes his rights.
+        [Fact]
+        public void OperatorProfileIsCopiedAndTheOperatorDeletedWithHisRights()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod IN ('B7BOP2', 'B7BOP3'); DELETE FROM GST002 WHERE UsuCod IN ('B7BOP2', 'B7BOP3');" +
+                "INSERT INTO T0017 (UsuCod, UsuNom, UsuDesSenh) VALUES ('B7BOP2', 'Modelo b7b', 'x'), ('B7BOP3', 'Novo b7b', 'segredo');" +
+                "INSERT INTO GST002 (UsuCod, DirCod, UspIndAces) VALUES ('B7BOP2', 'DIR0003', 'S'), ('B7BOP2', 'DIR0004', 'S'), ('B7BOP3', 'DIR0009', 'S');");
+            string de = "B7BOP2", para = "B7BOP3", senha = "";
+            new pgsp044().execute(ref de, ref para);
+            Assert.Equal("DIR0003,DIR0004", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DirCod ORDER BY DirCod) FROM GST002 WHERE UsuCod = 'B7BOP3'")));
+            new pgsp022().execute(ref para, ref senha);
+            Assert.Equal("", Convert.ToString(Db.Scalar("SELECT UsuDesSenh FROM T0017 WHERE UsuCod = 'B7BOP3'")));
+            new pgsp026().execute(ref para);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM GST002 WHERE UsuCod = 'B7BOP3'")) + Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0017 WHERE UsuCod = 'B7BOP3'")));
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM GST002 WHERE UsuCod = 'B7BOP2'")));
+        }
+
+        // The repository panel type setting: "2" to "4" as set, anything else (or no setting) "1".
+        [Fact]
+        public void RepositoryPanelTypeComesFromItsSetting()
+        {
+            Db.Run("DELETE FROM GST017 WHERE CfgCod = 'TPPAINELRI'");
+            Assert.Equal("1", new retornaconfiguracaotppainelri().executeUdp());
+            Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('TPPAINELRI', ' 3 ')");
+            Assert.Equal("3", new retornaconfiguracaotppainelri().executeUdp());
+            Db.Run("DELETE FROM GST017 WHERE CfgCod = 'TPPAINELRI'");
+        }
+
         [Fact]
         public void HistoryEntryOfANumberedEntityJoinsTextAndComplement()
         {
