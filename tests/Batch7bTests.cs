@@ -210,6 +210,29 @@ namespace Tests
             Db.Run("DELETE FROM GST017 WHERE CfgCod = 'TPPAINELRI'");
         }
 
+        // Reservations of a document: the next sequence, whether the item exists and its specification.
+        [Fact]
+        public void ReservationItemIsCheckedAndNumberedPerDocument()
+        {
+            Db.Mysql("DELETE FROM Abt020 WHERE DocNro = 87102; DELETE FROM T0050 WHERE DocNro = 87102;" +
+                "INSERT INTO Abt020 (DocNro, ResNroSeq) VALUES (87102, 1), (87102, 4);" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoDesVolu) VALUES (87102, 1, 1, 2, 1, 'v.2 n.3 2019');");
+            int doc = 87102, seq = 0, volu = 2, semItem = 3;
+            new garnorex178().execute(ref doc, ref seq);
+            Assert.Equal(5, seq);
+            int outro = 87109, seqOutro = 0;
+            new garnorex178().execute(ref outro, ref seqOutro);
+            Assert.Equal(1, seqOutro);
+            string existe = "";
+            new garnorex283().execute(ref doc, ref volu, ref existe);
+            Assert.Equal("S", existe);
+            new garnorex283().execute(ref doc, ref semItem, ref existe);
+            Assert.Equal("N", existe);
+            string espec;
+            new retornaespecificacaodoitem().execute(doc, volu, out espec);
+            Assert.Equal("v.2 n.3 2019", espec);
+        }
+
         [Fact]
         public void HistoryEntryOfANumberedEntityJoinsTextAndComplement()
         {
