@@ -182,6 +182,57 @@ namespace Tests
             Assert.Equal("", edit);
         }
 
+        // Operators: a profile copied onto another operator replaces his rights; clearing a password; deleting an operator takes his rights.
+        [Fact]
+        public void OperatorProfileIsCopiedAndTheOperatorDeletedWithHisRights()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod IN ('B7BOP2', 'B7BOP3'); DELETE FROM GST002 WHERE UsuCod IN ('B7BOP2', 'B7BOP3');" +
+                "INSERT INTO T0017 (UsuCod, UsuNom, UsuDesSenh) VALUES ('B7BOP2', 'Modelo b7b', 'x'), ('B7BOP3', 'Novo b7b', 'segredo');" +
+                "INSERT INTO GST002 (UsuCod, DirCod, UspIndAces) VALUES ('B7BOP2', 'DIR0003', 'S'), ('B7BOP2', 'DIR0004', 'S'), ('B7BOP3', 'DIR0009', 'S');");
+            string de = "B7BOP2", para = "B7BOP3", senha = "";
+            new pgsp044().execute(ref de, ref para);
+            Assert.Equal("DIR0003,DIR0004", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DirCod ORDER BY DirCod) FROM GST002 WHERE UsuCod = 'B7BOP3'")));
+            new pgsp022().execute(ref para, ref senha);
+            Assert.Equal("", Convert.ToString(Db.Scalar("SELECT UsuDesSenh FROM T0017 WHERE UsuCod = 'B7BOP3'")));
+            new pgsp026().execute(ref para);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM GST002 WHERE UsuCod = 'B7BOP3'")) + Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0017 WHERE UsuCod = 'B7BOP3'")));
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM GST002 WHERE UsuCod = 'B7BOP2'")));
+        }
+
+        // The repository panel type setting: "2" to "4" as set, anything else (or no setting) "1".
+        [Fact]
+        public void RepositoryPanelTypeComesFromItsSetting()
+        {
+            Db.Run("DELETE FROM GST017 WHERE CfgCod = 'TPPAINELRI'");
+            Assert.Equal("1", new retornaconfiguracaotppainelri().executeUdp());
+            Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('TPPAINELRI', ' 3 ')");
+            Assert.Equal("3", new retornaconfiguracaotppainelri().executeUdp());
+            Db.Run("DELETE FROM GST017 WHERE CfgCod = 'TPPAINELRI'");
+        }
+
+        // Reservations of a document: the next sequence, whether the item exists and its specification.
+        [Fact]
+        public void ReservationItemIsCheckedAndNumberedPerDocument()
+        {
+            Db.Mysql("DELETE FROM Abt020 WHERE DocNro = 87102; DELETE FROM T0050 WHERE DocNro = 87102;" +
+                "INSERT INTO Abt020 (DocNro, ResNroSeq) VALUES (87102, 1), (87102, 4);" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoDesVolu) VALUES (87102, 1, 1, 2, 1, 'v.2 n.3 2019');");
+            int doc = 87102, seq = 0, volu = 2, semItem = 3;
+            new garnorex178().execute(ref doc, ref seq);
+            Assert.Equal(5, seq);
+            int outro = 87109, seqOutro = 0;
+            new garnorex178().execute(ref outro, ref seqOutro);
+            Assert.Equal(1, seqOutro);
+            string existe = "";
+            new garnorex283().execute(ref doc, ref volu, ref existe);
+            Assert.Equal("S", existe);
+            new garnorex283().execute(ref doc, ref semItem, ref existe);
+            Assert.Equal("N", existe);
+            string espec;
+            new retornaespecificacaodoitem().execute(doc, volu, out espec);
+            Assert.Equal("v.2 n.3 2019", espec);
+        }
+
         [Fact]
         public void HistoryEntryOfANumberedEntityJoinsTextAndComplement()
         {
