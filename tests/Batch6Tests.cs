@@ -226,6 +226,20 @@ namespace Tests
             Assert.Equal(0, community);
         }
 
+        // Mobile numbers for the WhatsApp API: digits, no trunk zeros, country code 55 before a national number.
+
+        [Fact]
+        public void MobileNumbersGetTheCountryCodeOnlyWhenTheyAreNational()
+        {
+            string number;
+            new formatanumerocelularparaenviowhatsapp().execute("(011) 98765-4321", out number);
+            Assert.Equal("5511987654321", number);
+            new formatanumerocelularparaenviowhatsapp().execute("+55 11 98765-4321", out number);
+            Assert.Equal("5511987654321", number);
+            new formatanumerocelularparaenviowhatsapp().execute("", out number);
+            Assert.Equal("", number);
+        }
+
         // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
 
         [Fact]

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Services;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

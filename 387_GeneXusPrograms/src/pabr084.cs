@@ -4,6 +4,7 @@ using GeneXus.Data;
 using System;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// Notifies a patron that a reserved copy is available, by e-mail, WhatsApp or both, depending

@@ -46,3 +46,12 @@ namespace GeneXus.Data.NTier.ADO
             : this(name, stmt, mask, null) { ForUpdate = current; }
     }
 }
+
+namespace GeneXus.Utils
+{
+    public partial class GxUserType
+    {
+        /// <summary>The JSON text; every member is written, so the second flag changes nothing.</summary>
+        public string ToJSonString(bool includeState, bool includeNonInitialized) { return ToJSonString(); }
+    }
+}
