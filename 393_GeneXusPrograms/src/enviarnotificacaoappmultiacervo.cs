@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
+using GeneXus.Locations;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
