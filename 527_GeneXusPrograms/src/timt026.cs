@@ -3,6 +3,7 @@ using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.DataAccess;
+using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -17,7 +17,6 @@ using System.Data.SqlTypes;
 using String = System.String;
 using GeneXus.Data.ADO;
 using GeneXus.Search;
-using GeneXus.Programs.abp;
 namespace GeneXus.Programs {
    public partial class timt027 : GXDataArea, IRequiresSessionState
    {

@@ -37,7 +37,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using PConstants = System.Drawing.Printing.PaperKind;
-using PKs = GeneXus.Printer.GxPrintParametersNames;
 namespace GeneXus.Programs {
 public partial class timt030 : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
