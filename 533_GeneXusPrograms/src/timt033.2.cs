@@ -580,6 +580,393 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
+      /// On a post, reads back the saved originals, the hidden values and the reader type's fields; a first
+      /// GET starts in insert mode with the referer as the return target.
+      /// </summary>
+      protected void standaloneStartupServer( )
+      {
+         context.wbGlbDoneStart = 0;
+         context.wbGlbDoneStart = 1;
+         assign_properties_default( ) ;
+         if ( AnyError == 0 )
+         {
+            if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+            {
+               Z144TiuCod = GXUtil.ValueDecode( cgiGet( "Z144TiuCod"));
+               Z138TiuDes = GXUtil.ValueDecode( cgiGet( "Z138TiuDes"));
+               Z139TiuQtd = (int)(NumberUtil.CToN( cgiGet( "Z139TiuQtd"), "", ""));
+               IsConfirmed = (short)(NumberUtil.CToN( cgiGet( "IsConfirmed"), "", ""));
+               IsModified = (short)(NumberUtil.CToN( cgiGet( "IsModified"), "", ""));
+               Gx_mode = GXUtil.ValueDecode( cgiGet( "Mode"));
+               context.sCallerURL = GXUtil.ValueDecode( cgiGet( "sCallerURL"));
+               nRC_Grid1 = (short)(NumberUtil.CToN( cgiGet( "nRC_Grid1"), "", ""));
+               Gx_BScreen = (short)(NumberUtil.CToN( cgiGet( "_GXBSCREEN"), "", ""));
+               A142TreCam = GXUtil.ValueDecode( cgiGet( "TRECAMPO1L"));
+               n142TreCam = false;
+               Gx_mode = GXUtil.ValueDecode( cgiGet( "_MODE"));
+               A144TiuCod = StringUtil.Upper( cgiGet( edtTiuCod_Internalname));
+               n144TiuCod = false;
+               A138TiuDes = cgiGet( edtTiuDes_Internalname);
+               n138TiuDes = false;
+               if ( ( NumberUtil.CToN( cgiGet( edtTiuQtdMaxD_Internalname), "", "") < Convert.ToDecimal( 0 )) || ( NumberUtil.CToN( cgiGet( edtTiuQtdMaxD_Internalname), "", "") > Convert.ToDecimal( 99999 )) )
+               {
+                  GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("badnum"), 1);
+                  AnyError = 1;
+                  GX_FocusControl = edtTiuQtdMaxD_Internalname;
+                  wbErr = true;
+                  A139TiuQtd = 0;
+                  n139TiuQtd = false;
+               }
+               else
+               {
+                  A139TiuQtd = (int)(NumberUtil.CToN( cgiGet( edtTiuQtdMaxD_Internalname), "", ""));
+                  n139TiuQtd = false;
+               }
+               standaloneNotModal( ) ;
+            }
+            else
+            {
+               standaloneNotModal( ) ;
+               context.sCallerURL = context.GetReferer();
+               Gx_mode = "INS";
+               standaloneModal( ) ;
+            }
+         }
+      }
+
+      protected void disable_std_buttons( )
+      {
+      }
+
+      protected void set_caption( )
+      {
+         if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+            {
+               GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("confdelete"), 0);
+            }
+            else
+            {
+               GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("mustconfirm"), 0);
+            }
+         }
+      }
+
+      protected void ResetCaption3P0( )
+      {
+      }
+
+      /// <summary>
+      /// Keeps the originals of the reader type: codes 3 and 0 take them from the row read (from the current
+      /// values when inserting); code -3 copies the key too.
+      /// </summary>
+      protected void ZM3P11( int GX_JID )
+      {
+         if ( ( GX_JID == 3 ) || ( GX_JID == 0 ) )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+            {
+               Z138TiuDes = T003P6_A138TiuDes[0];
+               Z139TiuQtd = T003P6_A139TiuQtd[0];
+            }
+            else
+            {
+               Z138TiuDes = A138TiuDes;
+               Z139TiuQtd = A139TiuQtd;
+            }
+         }
+         if ( GX_JID == -3 )
+         {
+            Z144TiuCod = A144TiuCod;
+            Z138TiuDes = A138TiuDes;
+            Z139TiuQtd = A139TiuQtd;
+         }
+      }
+
+      protected void standaloneNotModal( )
+      {
+         Gx_BScreen = 0;
+      }
+
+      protected void standaloneModal( )
+      {
+      }
+
+      protected void Load3P11( )
+      {
+         /* Using cursor T003P7 */
+         pr_default.execute(5, new Object[] {n144TiuCod, A144TiuCod});
+         if ( (pr_default.getStatus(5) != 101) )
+         {
+            RcdFound11 = 1;
+            A138TiuDes = T003P7_A138TiuDes[0];
+            n138TiuDes = T003P7_n138TiuDes[0];
+            A139TiuQtd = T003P7_A139TiuQtd[0];
+            n139TiuQtd = T003P7_n139TiuQtd[0];
+            ZM3P11( -3) ;
+         }
+         pr_default.close(5);
+      }
+
+      protected void CheckExtendedTable3P11( )
+      {
+         Gx_BScreen = 1;
+         standaloneModal( ) ;
+         Gx_BScreen = 0;
+      }
+
+      protected void CloseExtendedTableCursors3P11( )
+      {
+      }
+
+      protected void enableDisable( )
+      {
+      }
+
+      protected void GetKey3P11( )
+      {
+         /* Using cursor T003P8 */
+         pr_default.execute(6, new Object[] {n144TiuCod, A144TiuCod});
+         RcdFound11 = (short)((pr_default.getStatus(6) != 101) ? 1 : 0);
+         pr_default.close(6);
+      }
+
+      protected void getByPrimaryKey( )
+      {
+         /* Using cursor T003P6 */
+         pr_default.execute(4, new Object[] {n144TiuCod, A144TiuCod});
+         if ( (pr_default.getStatus(4) != 101) && ( StringUtil.StrCmp(T003P6_A144TiuCod[0], A144TiuCod) == 0 ) )
+         {
+            ZM3P11( 3) ;
+            RcdFound11 = 1;
+            A138TiuDes = T003P6_A138TiuDes[0];
+            n138TiuDes = T003P6_n138TiuDes[0];
+            A139TiuQtd = T003P6_A139TiuQtd[0];
+            n139TiuQtd = T003P6_n139TiuQtd[0];
+            Z144TiuCod = A144TiuCod;
+            sMode11 = Gx_mode;
+            Gx_mode = "DSP";
+            standaloneModal( ) ;
+            Load3P11( ) ;
+            Gx_mode = sMode11;
+         }
+         else
+         {
+            RcdFound11 = 0;
+            InitializeNonKey3P11( ) ;
+            sMode11 = Gx_mode;
+            Gx_mode = "DSP";
+            standaloneModal( ) ;
+            Gx_mode = sMode11;
+         }
+         pr_default.close(4);
+      }
+
+      protected void getEqualNoModal( )
+      {
+         GetKey3P11( ) ;
+         Gx_mode = (RcdFound11 == 0) ? "INS" : "UPD";
+         getByPrimaryKey( ) ;
+      }
+
+      /// <summary>
+      /// The posted event: its first letter is its type ("E") and its name ends in a dot, as the page's buttons
+      /// send them ("EGET.", "EENTER."...).
+      /// </summary>
+      protected void Process( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            sEvt = cgiGet( "_EventName");
+            EvtGridId = cgiGet( "_EventGridId");
+            EvtRowId = cgiGet( "_EventRowId");
+            if ( StringUtil.Len( sEvt) > 0 )
+            {
+               sEvtType = StringUtil.Left( sEvt, 1);
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+               if ( ( StringUtil.StrCmp(sEvtType, "E") == 0 ) && ( StringUtil.StrCmp(StringUtil.Right( sEvt, 1), ".") == 0 ) )
+               {
+                  sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                  if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                  {
+                     btn_enter( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "GET") == 0 )
+                  {
+                     btn_get( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                  {
+                     btn_first( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                  {
+                     btn_previous( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                  {
+                     btn_next( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                  {
+                     btn_last( ) ;
+                  }
+                  else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+                  {
+                     btn_select( ) ;
+                  }
+               }
+               context.wbHandled = 1;
+            }
+         }
+      }
+
+      /// <summary>
+      /// Confirm: the type is inserted when its code is new, updated when it was read, deleted in delete mode;
+      /// a new code in insert mode that is already there is refused.
+      /// </summary>
+      protected void btn_enter( )
+      {
+         nKeyPressed = 1;
+         GetKey3P11( ) ;
+         if ( RcdFound11 == 1 )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+            {
+               GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("noupdate"), "DuplicatePrimaryKey", 1);
+               AnyError = 1;
+            }
+            else if ( StringUtil.StrCmp(A144TiuCod, Z144TiuCod) != 0 )
+            {
+               GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("getbeforeupd"), "CandidateKeyNotFound", 1);
+               AnyError = 1;
+            }
+            else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+            {
+               delete( ) ;
+            }
+            else
+            {
+               Gx_mode = "UPD";
+               Update3P11( ) ;
+            }
+         }
+         else if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A144TiuCod, Z144TiuCod) == 0 ) )
+         {
+            GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("recdeleted"), 1);
+            AnyError = 1;
+         }
+         else
+         {
+            Gx_mode = "INS";
+            Insert3P11( ) ;
+         }
+         AfterTrn( ) ;
+      }
+
+      protected void AfterTrn( )
+      {
+         if ( trnEnded == 1 )
+         {
+            trnEnded = 0;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+            {
+               InitAll3P11( ) ;
+               standaloneNotModal( ) ;
+               standaloneModal( ) ;
+            }
+         }
+      }
+
+      protected void btn_get( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         getEqualNoModal( ) ;
+         if ( RcdFound11 == 0 )
+         {
+            GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("keynfound"), "PrimaryKeyNotFound", 1);
+            AnyError = 1;
+         }
+         standaloneNotModal( ) ;
+         standaloneModal( ) ;
+      }
+
+      protected void btn_first( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         ScanStart3P11( ) ;
+         BrowseTo( RcdFound11) ;
+         ScanEnd3P11( ) ;
+      }
+
+      protected void btn_previous( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         move_previous( ) ;
+         BrowseTo( RcdFound11) ;
+      }
+
+      protected void btn_next( )
+      {
+         nKeyPressed = 2;
+         IsConfirmed = 0;
+         move_next( ) ;
+         BrowseTo( RcdFound11) ;
+      }
+
+      /// <summary>After a move: the type found is read for update; with none, the message says there is no other.</summary>
+      void BrowseTo( short found )
+      {
+         if ( found == 0 )
+         {
+            GX_msglist.addItem(GeneXus.Resources.GXResourceManager.GetMessage("norectobrow"), 0);
+         }
+         else
+         {
+            Gx_mode = "UPD";
+         }
+         getByPrimaryKey( ) ;
+         standaloneNotModal( ) ;
+         standaloneModal( ) ;
+      }
+
+      /// <summary>The reader type before the current code (cursor T003P10 reads the last code below it).</summary>
+      protected void move_previous( )
+      {
+         RcdFound11 = 0;
+         /* Using cursor T003P10 */
+         pr_default.execute(8, new Object[] {n144TiuCod, A144TiuCod});
+         if ( (pr_default.getStatus(8) != 101) )
+         {
+            A144TiuCod = T003P10_A144TiuCod[0];
+            n144TiuCod = T003P10_n144TiuCod[0];
+            RcdFound11 = 1;
+         }
+         pr_default.close(8);
+      }
+
+      /// <summary>The next reader type after the current code (cursor T003P9 reads the first code above it).</summary>
+      protected void move_next( )
+      {
+         RcdFound11 = 0;
+         /* Using cursor T003P9 */
+         pr_default.execute(7, new Object[] {n144TiuCod, A144TiuCod});
+         if ( (pr_default.getStatus(7) != 101) )
+         {
+            A144TiuCod = T003P9_A144TiuCod[0];
+            n144TiuCod = T003P9_n144TiuCod[0];
+            RcdFound11 = 1;
+         }
+         pr_default.close(7);
+      }
+
+      /// <summary>
       /// Order matters here: server startup runs first, then the standard buttons are disabled and
       /// the field enabling is set, all before Process handles the request and draws the form.
       /// </summary>
