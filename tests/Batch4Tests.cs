@@ -342,5 +342,39 @@ namespace Tests
             new pgsp061(ctx).execute(ref text, ref ini, ref fim);
             Assert.Equal(new string('9', 25), fim);
         }
+
+        [Fact]
+        public void RepeatedAccessionNumberGivesTheItemTheNextNumberTheSettingChooses()
+        {
+            object saved = Db.Scalar("SELECT CfgValCont FROM GST017 WHERE CfgCod = 'OPCCATALOG'");
+            Sql("DELETE FROM T0050 WHERE UndCod = 95; INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb) VALUES " +
+                "(995001, 95, 1, 1, 0, 8800001), (995002, 95, 1, 1, 0, 8800001);" +
+                "DELETE FROM GST017 WHERE CfgCod = 'OPCCATALOG'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('OPCCATALOG', 'NNNN');");
+            try
+            {
+                var ctx = new GxContext();
+                int max = Convert.ToInt32(Db.Scalar("SELECT MAX(DvoNroTomb) FROM T0050"));
+                int doc = 995002, tomb = 8800001; short und = 95, seq = 1, vol = 1, tomo = 0; string mudou = "", msg = "";
+                new garnorex073(ctx).execute(ref doc, ref und, ref seq, ref vol, ref tomo, ref tomb, ref mudou, ref msg);
+                Assert.Equal("S", mudou);
+                Assert.Equal(max + 1, tomb);
+                Assert.Equal(max + 1, Convert.ToInt32(Db.Scalar("SELECT DvoNroTomb FROM T0050 WHERE DocNro = 995002")));
+                doc = 995001; tomb = 8800001;
+                new garnorex073(ctx).execute(ref doc, ref und, ref seq, ref vol, ref tomo, ref tomb, ref mudou, ref msg);
+                Assert.Equal("N", mudou);
+                Assert.Equal(8800001, tomb);
+                // With the setting's fourth letter S the item takes the lowest number no item holds.
+                Sql("UPDATE GST017 SET CfgValCont = 'NNNS' WHERE CfgCod = 'OPCCATALOG'; UPDATE T0050 SET DvoNroTomb = 8800001 WHERE DocNro = 995002;");
+                doc = 995002;
+                new garnorex073(new GxContext()).execute(ref doc, ref und, ref seq, ref vol, ref tomo, ref tomb, ref mudou, ref msg);
+                Assert.Equal("S", mudou);
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0050 WHERE DocNro <> 995002 AND DvoNroTomb = " + tomb)));
+                Assert.Equal((long)(tomb - 1), Convert.ToInt64(Db.Scalar("SELECT COUNT(DISTINCT DvoNroTomb) FROM T0050 WHERE DvoNroTomb BETWEEN 1 AND " + (tomb - 1))));
+            }
+            finally
+            {
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'OPCCATALOG';" + (saved == null || saved is DBNull ? "" : "INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('OPCCATALOG', '" + saved + "');"));
+            }
+        }
     }
 }

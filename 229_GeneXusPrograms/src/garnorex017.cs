@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Returns the next free copy number (tombo): one more than the highest used; 999999999 tells the caller the numbering is exhausted.
+   /// Returns the last copy number (tombo) in use, the highest one (0 when there is none); 999999999 tells the caller the numbering is exhausted.
    /// </summary>
    public class garnorex017 : GXProcedure
    {
@@ -41,13 +41,13 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(0) != 101) )
          {
             A27DvoNroTomb = P01XP2_A27DvoNroTomb[0];
-            if ( A27DvoNroTomb >= 999999998 )
+            if ( A27DvoNroTomb >= 999999999 )
             {
                AV8NroTombo = 999999999;
             }
             else
             {
-               AV8NroTombo = (int)(A27DvoNroTomb+1);
+               AV8NroTombo = A27DvoNroTomb;
             }
          }
          pr_default.close(0);
