@@ -258,5 +258,44 @@ namespace Tests
             new garnorex379().execute(ref atd, ref action, ref error, ref msg);
             Assert.Equal("0\t0\t0", Query("SELECT (SELECT COUNT(*) FROM MAT013 WHERE AtdNro = 917), (SELECT COUNT(*) FROM MAT014 WHERE AtdNro = 917), (SELECT COUNT(*) FROM MAT015 WHERE AtdNro = 917)"));
         }
+
+        /// <summary>Authority 9741 with field 100 (dictionary 'AUT' 97) holding a searchable subfield, linked from document 970011; operator B2OP1 has every right.</summary>
+        static System.Net.CookieContainer AuthorityAndOperator()
+        {
+            Db.Mysql("DELETE FROM MAT015 WHERE AtdNro = 9741; DELETE FROM MAT014 WHERE AtdNro = 9741; DELETE FROM MAT013 WHERE AtdNro = 9741; DELETE FROM MAT036 WHERE AtdNro = 9741;" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'AUT' AND DicNroSequ = 97; DELETE FROM MAT002 WHERE DicTipMate = 'AUT' AND DicNroSequ = 97;" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp) VALUES (97, 'AUT', '100', 'Nome pessoal');" +
+                "INSERT INTO MAT002 (DicNroSequ, DicTipMate, DisNroSequ, DisCodSubc, DisNomSubc, DisIndRecu, DisTipEnti) VALUES (97, 'AUT', 97, 'a', 'Nome', 'S', 'NU');" +
+                "INSERT INTO MAT013 (AutNro, AtdNro, AtdCodCamp, AtdValOrde) VALUES (9741, 9741, '100', 'QUIXADAENSE BARTOLOMEU');" +
+                "INSERT INTO MAT014 (AtdNro, CatNroSeqC, CatNroRepC, CatVal1Ind, CatVal2Ind) VALUES (9741, 97, 1, '1', ' ');" +
+                "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS, SatValSubc) VALUES (9741, 97, 1, 97, 1, 'Quixadaense, Bartolomeu');" +
+                "DELETE FROM MAT012 WHERE DocNro = 970011; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (970011, 0, 0, 1, 1, 1, 1, 1, 'AT', '9741');" +
+                "DELETE FROM T0017 WHERE UsuCod = 'B2OP1'; INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv) VALUES ('B2OP1','Operador B2','S');");
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B2OP1", "/", "localhost"));
+            return cookies;
+        }
+
+        [Fact]
+        public void AuthorityPageShowsItsFieldsWithTheirSubfields()
+        {
+            var op = AuthorityAndOperator();
+            string body;
+            Assert.Equal(200, SiteServer.Fetch("garrania.aspx?9741", out body, null, op));
+            Assert.Contains("Quixadaense, Bartolomeu", body);
+        }
+
+        [Fact]
+        public void AuthoritySubfieldIsRequiredAndItsNewWordsAreIndexed()
+        {
+            var op = AuthorityAndOperator();
+            string page = "talvinor010b.aspx?9741,97,1,97,1,100,Nome%20pessoal,a,Nome,S,1%20,S", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&_VALCONTEUDO=&_VALINDICADOR=1%20", op));
+            Assert.Contains("Informe o conte\u00fado do subcampo", body);
+            Assert.Equal(302, SiteServer.Fetch(page, out body, "_EventName=EENTER.&_VALCONTEUDO=Quixadaense%2C%20Bartolomeu%20Filho&_VALINDICADOR=1%20", op));
+            Assert.StartsWith("Location: garrania.aspx?9741", body);
+            Assert.Equal("Quixadaense, Bartolomeu Filho", Db.Mysql("SELECT SatValSubc FROM MAT015 WHERE AtdNro = 9741 AND SatNroSeqS = 97", true));
+            Assert.Equal("3", Db.Mysql("SELECT COUNT(*) FROM MAT036 WHERE AtdNro = 9741", true));
+        }
     }
 }

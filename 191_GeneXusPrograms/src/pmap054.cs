@@ -118,10 +118,10 @@ namespace GeneXus.Programs {
 					AV18IndAtu = "S" ;
 					AV19IndAtu = "N" ;
 					AV20IndAtu = "N" ;
-					// The flags are passed as "S", "N", "N", and the documents are taken one at a
-					// time. Every linked document gets the same single-flag rebuild through
+					// The flags are passed as "S", "N" (the built pmap008 leaves the title alone), and
+					// the documents are taken one at a time. Every linked document gets the same single-flag rebuild through
 					// pmap008.
-					new pmap008(context ).execute( ref  A68DocNro, ref  AV16DocNom, ref  AV18IndAtu, ref  AV19IndAtu, ref  AV20IndAtu) ;
+					new pmap008(context ).execute( ref  A68DocNro, ref  AV16DocNom, ref  AV18IndAtu, ref  AV19IndAtu) ;
 					pr_default.readNext(1);
 				}
 				pr_default.close(1);

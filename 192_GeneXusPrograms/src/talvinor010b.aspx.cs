@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
             }
             AV40VetDes[1-1] = "Digitou "+AV20DicNro+StringUtil.Trim( AV22DisCod)+AV41DesIte+ LVCharUtil.GetLineWrap( AV19ValCon, 1, 4);
             GXt_char8 = "UPD";
-            new pgsp054(context ).execute( ref  AV43HstTip, ref  AV5AtdNro, ref  AV13UsuCod, ref  GXt_char8, ref  AV42HstCod, ref  AV40VetDes) ;
+            string GXt_cod = StringUtil.Trim( StringUtil.Str( (decimal)(AV5AtdNro), 6, 0)), GXt_dsc = AV40VetDes[0]; new pgsp054(context ).execute( ref  AV43HstTip, ref  GXt_cod, ref  AV13UsuCod, ref  GXt_char8, ref  AV42HstCod, ref  GXt_dsc) ;
             context.wjLoc = formatLink("garrania.aspx") + "?" + UrlEncode("" +AV5AtdNro);
          }
          else
