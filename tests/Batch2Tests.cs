@@ -297,5 +297,19 @@ namespace Tests
             Assert.Equal("Quixadaense, Bartolomeu Filho", Db.Mysql("SELECT SatValSubc FROM MAT015 WHERE AtdNro = 9741 AND SatNroSeqS = 97", true));
             Assert.Equal("3", Db.Mysql("SELECT COUNT(*) FROM MAT036 WHERE AtdNro = 9741", true));
         }
+
+        [Fact]
+        public void ChangedEntityRebuildsTheWordIndexOfTheDocumentsPointingToItOnly()
+        {
+            // Documents 970012 and 970013: the first points to publisher 9751, the second to publisher 9752; both have a stale index word.
+            Db.Mysql("DELETE FROM MAT012 WHERE DocNro IN (970012, 970013); DELETE FROM T0080 WHERE DocNro IN (970012, 970013);" +
+                "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES " +
+                "(970012, 0, 0, 1, 1, 1, 1, 1, 'ED', '9751'), (970013, 0, 0, 1, 1, 1, 1, 1, 'ED', '9752');" +
+                "INSERT INTO T0080 (DocNro, PlrTip, PlrNro, MtdNroItem, MtdNroArti) VALUES (970012, 'P', 97999, 0, 0), (970013, 'P', 97999, 0, 0);");
+            string tipo = "ED"; int nro = 9751;
+            new pmap009().execute(ref tipo, ref nro);
+            Assert.Equal("0", Db.Mysql("SELECT COUNT(*) FROM T0080 WHERE DocNro = 970012 AND PlrNro = 97999", true));
+            Assert.Equal("1", Db.Mysql("SELECT COUNT(*) FROM T0080 WHERE DocNro = 970013 AND PlrNro = 97999", true));
+        }
     }
 }
