@@ -240,6 +240,35 @@ namespace Tests
             Assert.Equal("", number);
         }
 
+        // Receiving a periodical issue: the copy's place must be one of the unit's locations, and an
+        // issue already recorded with the same year, volume, number and period is found again.
+
+        [Fact]
+        public void IssueReceiptChecksTheUnitsLocationsAndFindsAnIssueAlreadyRecorded()
+        {
+            Sql("DELETE FROM Localizacao WHERE UndCod = 864; INSERT INTO Localizacao (UndCod, LocCod) VALUES (864, 9), (864, 3);" +
+                "DELETE FROM T0060 WHERE DocNro = 960900; INSERT INTO T0060 (DocNro, DvoNroVolu, DitAnoEdic, DitNroVolu, DitNroEdic, DitValExte) VALUES (960900, 4, '2025', '12', '3', 'jan.');");
+            GXBaseCollection<SdtSdtUnidadeDepositariaLocalizacao> places;
+            new retornalocalizacoesdaunidadedepositaria().execute(864, out places);
+            var codes = new System.Collections.Generic.List<short>();
+            foreach (SdtSdtUnidadeDepositariaLocalizacao p in places) codes.Add(p.gxTpr_Codlocalizacao);
+            Assert.Equal(new short[] { 3, 9 }, codes.ToArray());
+            string error, message;
+            new garnorex385().execute(864, 9, out error, out message);
+            Assert.Equal("N", error);
+            new garnorex385().execute(864, 5, out error, out message);
+            Assert.Equal("S", error);
+            Assert.Contains("(5)", message);
+            int volume;
+            string exists;
+            new checafasciculoexistente().execute(960900, "2025", "12", "3", "jan.", out volume, out exists);
+            Assert.Equal("S", exists);
+            Assert.Equal(4, volume);
+            new checafasciculoexistente().execute(960900, "2025", "12", "4", "jan.", out volume, out exists);
+            Assert.Equal("N", exists);
+            Assert.Equal(0, volume);
+        }
+
         // Language of a document: positions 36 to 38 of its field 008, as the language table codes them.
 
         [Fact]
