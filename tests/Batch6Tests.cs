@@ -61,7 +61,7 @@ namespace Tests
             Assert.DoesNotContain("Mapa antigo 6307", shown);
         }
 
-        [Fact(Skip = "hzusb draws none of its filter fields yet (its pieces come from several generations), so the posted filter is not read")]
+        [Fact]
         public void ReaderListShowsTheActiveReadersFromTheStartName()
         {
             string html;
