@@ -369,7 +369,7 @@ namespace GeneXus.Programs {
          bttBtn_check_Enabled = IsDsp( ) ? 0 : 1;
       }
 
-      /// <summary>Reads the type (T00014) and keeps it as loaded.</summary>
+      /// <summary>Reads the type and keeps it as loaded.</summary>
       protected void Load011( )
       {
          /* Using cursor T00014 */

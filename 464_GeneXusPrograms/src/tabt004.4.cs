@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>Keeps the type as read (1 and 0: the stored row outside insert mode, else the input) or as loaded (-1).</summary>
+      /// <summary>Keeps the record as read (the stored row outside insert mode, else the input) or as loaded.</summary>
       protected void ZM033( short GX_JID )
       {
          if ( ( GX_JID == 1 ) || ( GX_JID == 0 ) )
@@ -569,7 +569,7 @@ namespace GeneXus.Programs {
          bttBtn_check_Enabled = IsDsp( ) ? 0 : 1;
       }
 
-      /// <summary>Reads the record  and keeps it as loaded.</summary>
+      /// <summary>Reads the record and keeps it as loaded.</summary>
       protected void Load033( )
       {
          pr_default.execute(2, new Object[] {A559ParCod});
@@ -636,7 +636,7 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>Sets RcdFound3 by whether the code is stored .</summary>
+      /// <summary>Sets RcdFound3 by whether the code is stored.</summary>
       protected void GetKey033( )
       {
          pr_default.execute(3, new Object[] {A559ParCod});
@@ -644,7 +644,7 @@ namespace GeneXus.Programs {
          pr_default.close(3);
       }
 
-      /// <summary>Reads the record by its code ; without one the fields are cleared.</summary>
+      /// <summary>Reads the record by its code; without one the fields are cleared.</summary>
       protected void getByPrimaryKey( )
       {
          pr_default.execute(1, new Object[] {A559ParCod});
@@ -715,7 +715,7 @@ namespace GeneXus.Programs {
          getByPrimaryKey( ) ;
       }
 
-      /// <summary>The code after the current one ; RcdFound3 tells whether there is one.</summary>
+      /// <summary>The key after the current one ; RcdFound3 tells whether there is one.</summary>
       protected void move_next( )
       {
          RcdFound3 = 0;
@@ -728,7 +728,7 @@ namespace GeneXus.Programs {
          pr_default.close(4);
       }
 
-      /// <summary>The code before the current one .</summary>
+      /// <summary>The key before the current one.</summary>
       protected void move_previous( )
       {
          RcdFound3 = 0;

@@ -915,8 +915,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// A post carries the fields and the values as loaded (Z*); a first request opens a type
-      /// read-only ("viewer", then its code) or an empty form in insert mode.
+      /// A post carries the fields and the values as loaded (Z*); a first request opens a record
+      /// read-only ("viewer", then its key) or an empty form in insert mode.
       /// </summary>
       protected void standaloneStartupServer( )
       {
@@ -1202,7 +1202,7 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>Sets RcdFound5 by whether the code is stored .</summary>
+      /// <summary>Sets RcdFound5 by whether the code is stored.</summary>
       protected void GetKey055( )
       {
          pr_default.execute(13, new Object[] {A5DocNro});
@@ -1210,7 +1210,7 @@ namespace GeneXus.Programs {
          pr_default.close(13);
       }
 
-      /// <summary>Reads the record by its code ; without one the fields are cleared.</summary>
+      /// <summary>Reads the record by its code; without one the fields are cleared.</summary>
       protected void getByPrimaryKey( )
       {
          pr_default.execute(1, new Object[] {A5DocNro});
@@ -1283,7 +1283,7 @@ namespace GeneXus.Programs {
          getByPrimaryKey( ) ;
       }
 
-      /// <summary>The code after the current one ; RcdFound5 tells whether there is one.</summary>
+      /// <summary>The key after the current one ; RcdFound5 tells whether there is one.</summary>
       protected void move_next( )
       {
          RcdFound5 = 0;
@@ -1296,7 +1296,7 @@ namespace GeneXus.Programs {
          pr_default.close(14);
       }
 
-      /// <summary>The code before the current one .</summary>
+      /// <summary>The key before the current one.</summary>
       protected void move_previous( )
       {
          RcdFound5 = 0;

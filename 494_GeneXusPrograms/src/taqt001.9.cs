@@ -520,7 +520,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>Keeps the type as read (1 and 0: the stored row outside insert mode, else the input) or as loaded (-1).</summary>
+      /// <summary>Keeps the record as read (the stored row outside insert mode, else the input) or as loaded.</summary>
       protected void ZM2372( short GX_JID )
       {
          if ( ( GX_JID == 1 ) || ( GX_JID == 0 ) )
@@ -651,7 +651,7 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>Sets RcdFound72 by whether the code is stored .</summary>
+      /// <summary>Sets RcdFound72 by whether the code is stored.</summary>
       protected void GetKey2372( )
       {
          pr_default.execute(25, new Object[] {A819SlcNro});
@@ -659,7 +659,7 @@ namespace GeneXus.Programs {
          pr_default.close(25);
       }
 
-      /// <summary>Reads the record by its code ; without one the fields are cleared.</summary>
+      /// <summary>Reads the record by its code; without one the fields are cleared.</summary>
       protected void getByPrimaryKey( )
       {
          pr_default.execute(1, new Object[] {A819SlcNro});
@@ -737,7 +737,7 @@ namespace GeneXus.Programs {
          getByPrimaryKey( ) ;
       }
 
-      /// <summary>The code after the current one ; RcdFound72 tells whether there is one.</summary>
+      /// <summary>The key after the current one ; RcdFound72 tells whether there is one.</summary>
       protected void move_next( )
       {
          RcdFound72 = 0;
@@ -750,7 +750,7 @@ namespace GeneXus.Programs {
          pr_default.close(26);
       }
 
-      /// <summary>The code before the current one .</summary>
+      /// <summary>The key before the current one.</summary>
       protected void move_previous( )
       {
          RcdFound72 = 0;

@@ -541,8 +541,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// A post carries the fields and the values as loaded (Z*); a first request opens a type
-      /// read-only ("viewer", then its code) or an empty form in insert mode.
+      /// A post carries the fields and the values as loaded (Z*); a first request opens a record
+      /// read-only ("viewer", then its key) or an empty form in insert mode.
       /// </summary>
       protected void standaloneStartupServer( )
       {
@@ -784,7 +784,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>Keeps the type as read (1 and 0: the stored row outside insert mode, else the input) or as loaded (-1).</summary>
+      /// <summary>Keeps the record as read (the stored row outside insert mode, else the input) or as loaded.</summary>
       protected void ZM2880( short GX_JID )
       {
          if ( ( GX_JID == 1 ) || ( GX_JID == 0 ) )
@@ -863,7 +863,7 @@ namespace GeneXus.Programs {
          bttBtn_check_Enabled = IsDsp( ) ? 0 : 1;
       }
 
-      /// <summary>Reads the record  and keeps it as loaded.</summary>
+      /// <summary>Reads the record and keeps it as loaded.</summary>
       protected void Load2880( )
       {
          pr_default.execute(2, new Object[] {A124UsuCod});
@@ -910,7 +910,7 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>Sets RcdFound80 by whether the code is stored .</summary>
+      /// <summary>Sets RcdFound80 by whether the code is stored.</summary>
       protected void GetKey2880( )
       {
          pr_default.execute(3, new Object[] {A124UsuCod});
@@ -918,7 +918,7 @@ namespace GeneXus.Programs {
          pr_default.close(3);
       }
 
-      /// <summary>Reads the record by its code ; without one the fields are cleared.</summary>
+      /// <summary>Reads the record by its code; without one the fields are cleared.</summary>
       protected void getByPrimaryKey( )
       {
          pr_default.execute(1, new Object[] {A124UsuCod});
@@ -969,7 +969,7 @@ namespace GeneXus.Programs {
          getByPrimaryKey( ) ;
       }
 
-      /// <summary>The code after the current one ; RcdFound80 tells whether there is one.</summary>
+      /// <summary>The key after the current one ; RcdFound80 tells whether there is one.</summary>
       protected void move_next( )
       {
          RcdFound80 = 0;
@@ -982,7 +982,7 @@ namespace GeneXus.Programs {
          pr_default.close(4);
       }
 
-      /// <summary>The code before the current one .</summary>
+      /// <summary>The key before the current one.</summary>
       protected void move_previous( )
       {
          RcdFound80 = 0;
