@@ -318,5 +318,17 @@ namespace Tests
             SiteServer.Fetch("timt033.aspx", out html, "_EventName=EENTER.&TIUCOD=B8U&TIUDES=Outro+b8&TIUQTDMAXD=5&Mode=INS&_MODE=INS&nRC_Grid1=0", Operator());
             Assert.Equal("Estagiario b8", Db.Scalar("SELECT TiuDes FROM Emt010 WHERE TiuCod = 'B8U'"));
         }
+
+        // A new survey takes the number above the highest one.
+        [Fact]
+        public void NextSurveyNumberIsAboveTheHighest()
+        {
+            Db.Run("DELETE FROM T0109 WHERE EqtNroSequ = 880001");
+            Db.Run("INSERT INTO T0109 (EqtNroSequ, UsuCod) VALUES (880001, 'B8OP01')");
+            int next;
+            new retornaproximonroenquete(new GxContext()).execute(out next);
+            Assert.Equal(880002, next);
+            Db.Run("DELETE FROM T0109 WHERE EqtNroSequ = 880001");
+        }
     }
 }
