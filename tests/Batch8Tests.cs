@@ -330,5 +330,26 @@ namespace Tests
             Assert.Equal(880002, next);
             Db.Run("DELETE FROM T0109 WHERE EqtNroSequ = 880001");
         }
+
+        // The parameters' packed text comes from the parameters record (ParCod 1).
+        [Fact]
+        public void ParametersPackedTextComesFromTheParametersRecord()
+        {
+            bool had = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM cpt005 WHERE ParCod = 1")) > 0;
+            object kept = had ? Db.Scalar("SELECT ParCampo1L FROM cpt005 WHERE ParCod = 1") : null;
+            try
+            {
+                if (!had) Db.Run("INSERT INTO cpt005 (ParCod) VALUES (1)");
+                Db.Run("UPDATE cpt005 SET ParCampo1L = 'AB12SN0120016002S' WHERE ParCod = 1");
+                string text = "anterior b8";
+                new pgsp074(new GxContext()).execute(ref text);
+                Assert.Equal("AB12SN0120016002S", text);
+            }
+            finally
+            {
+                if (had) Db.Run("UPDATE cpt005 SET ParCampo1L = ? WHERE ParCod = 1", kept == DBNull.Value ? null : kept);
+                else Db.Run("DELETE FROM cpt005 WHERE ParCod = 1");
+            }
+        }
     }
 }
