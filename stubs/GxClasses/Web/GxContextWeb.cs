@@ -85,7 +85,16 @@ namespace GeneXus.Application
         public GxWebResponse GX_webresponse { get { return _webResponse ?? (_webResponse = new GxWebResponse(this)); } }
         public string wjLoc { get; set; } = "";
         public int wjLocDisableFrm { get; set; }
-        public int wbHandled { get; set; }
+        /// <summary>
+        /// Whether the posted event has been run. A page and its master page (each with its own context) share it
+        /// in the request: the frame runs the page's events only when the page's start has not already run them.
+        /// </summary>
+        public int wbHandled
+        {
+            get { HttpContext c = HttpContext; return c == null ? _ownHandled : c.Items["gx.handled"] as int? ?? 0; }
+            set { HttpContext c = HttpContext; if (c == null) _ownHandled = value; else c.Items["gx.handled"] = value; }
+        }
+        int _ownHandled;
         public int wbGlbDoneStart { get; set; }
         public string sCallerURL { get; set; } = "";
         /// <summary>False while a handler has disabled HTML output (ajax requests answer with JSON only).</summary>
