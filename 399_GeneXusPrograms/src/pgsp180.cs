@@ -1,6 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Procedure;
+using GeneXus.Data.NTier;
 using GeneXus.Mail;
 using GeneXus.Mail.Model;
 using GeneXus.Resources;
