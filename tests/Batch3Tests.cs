@@ -215,6 +215,23 @@ namespace Tests
                 Assert.Equal(0L, Convert.ToInt64(new MySqlCommand("SELECT COUNT(*) FROM Aqt004 WHERE SlcNro = 93001 AND SctIndSele = 'S'", c).ExecuteScalar()));
             }
         }
+
+        [Fact]
+        public void LoanOfADocumentTypeWithARentalFeeChargesItToThePatron()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B3R'", "INSERT INTO T0001(TidCod, TidCampo2L) VALUES ('B3R','S        A0000012,50')",
+                "DELETE FROM T0008 WHERE DocNro IN (93011, 93012)", "INSERT INTO T0008(DocNro, TidCod) VALUES (93011,'B3R'),(93012,'B3L')",
+                "DELETE FROM Abt035 WHERE CrcNroTomb IN (931101, 931201)");
+            var day = new DateTime(2031, 5, 6);
+            new checargravartaxalocacao(Context()).execute(93011, 931101, 93, "B3L1", day, "B3OP1");
+            new checargravartaxalocacao(Context()).execute(93012, 931201, 93, "B3L1", day, "B3OP1");
+            using (var c = new MySqlConnection(Connection))
+            {
+                c.Open();
+                Assert.Equal("B3L1 7 12.50 Loca\u00e7\u00e3o do tombo 931101 93 B3OP1 N 2031-05-06", new MySqlCommand("SELECT CONCAT_WS(' ', UsbCod, CrcTipRece, CrcValRece, CrcDesHist, " +
+                    "CrcCodUnid, CrcCodOper, CrcIndInte, DATE_FORMAT(CrcDatEmis, '%Y-%m-%d')) FROM Abt035 WHERE CrcNroTomb = 931101", c).ExecuteScalar());
+                Assert.Equal(0L, Convert.ToInt64(new MySqlCommand("SELECT COUNT(*) FROM Abt035 WHERE CrcNroTomb = 931201", c).ExecuteScalar()));
+            }
+        }
     }
 }
-
