@@ -144,7 +144,7 @@ namespace Tests
             }
         }
 
-        [Fact(Skip = "alsano waits on garnorex209/garnorex210 of folder 347 (their 'using Multiacervo.Programs;' does not compile)")]
+        [Fact]
         public void AuthorityLookupListsEveryAuthorityOfTheFieldForAStarWithItsTaggedSubfields()
         {
             Sql("DELETE FROM MAT013 WHERE AtdNro IN (960501, 960502);" +
