@@ -13,6 +13,7 @@ using GeneXus.Search;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Reorg;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Searches the collection for one or two expressions joined by E, OU or NÃO. It returns

@@ -6,6 +6,8 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using System.Data.Common;
 using GeneXus.Data.ADO;
+using GeneXus.Data;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class pupg64 : GXProcedure
    {

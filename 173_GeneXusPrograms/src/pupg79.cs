@@ -7,6 +7,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	public class pupg79 : GXProcedure

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	/// <summary>

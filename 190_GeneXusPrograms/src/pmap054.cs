@@ -4,6 +4,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data;
 namespace GeneXus.Programs {
    /// <summary>
    /// Refreshes the author index of every catalogue document linked to authority AtdNro, and flags

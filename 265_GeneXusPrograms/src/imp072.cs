@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 /// <summary>
 /// Deletes one donation item, keyed by donation number and item number, together with its detail

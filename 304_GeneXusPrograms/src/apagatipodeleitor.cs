@@ -11,6 +11,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Encryption;
 	using GeneXus.Http;
 	using GeneXus.Http.Server;
+	using GeneXus.Data;
 	/// <summary>
 	/// Deletes every Emt010 row whose TiuCod equals the given code. If no row matches, nothing is
 	/// deleted and no error is raised.

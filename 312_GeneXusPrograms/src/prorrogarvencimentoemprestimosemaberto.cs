@@ -6,6 +6,7 @@ using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GeneXus.Data;
 namespace GeneXus.Programs {
    /// <summary>
    /// Passes a due-date extension request for open loans to a dynamically loaded routine and

@@ -16,6 +16,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 
 using GeneXus.Programs;
+using GeneXus.Procedure;
 
 namespace GeneXus.Programs {
    /// <summary>

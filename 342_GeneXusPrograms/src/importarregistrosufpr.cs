@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using System.Threading;
 using System.Web;
 using System.Web.UI;
+using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -11,6 +11,7 @@ using System.Drawing.Printing;
 using System.Threading;
 using System.Web.Services;
 using System.Xml.Serialization;
+using GeneXus.Data;
 namespace GeneXus.Programs
 {
 	public class consultabasicadocumentos : GXProcedure

@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Threading;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    public class importarcalreroprocedimentocorrigirleitornosemprestimos : GXProcedure

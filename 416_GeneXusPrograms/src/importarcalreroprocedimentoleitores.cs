@@ -9,6 +9,7 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
 	public class importarcalreroprocedimentoleitores : GXProcedure

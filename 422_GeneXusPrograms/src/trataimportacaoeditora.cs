@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 namespace GeneXus.Programs {
    /// <summary>
    /// During import, finds a publisher by its accent-free name or inserts a new one and returns its

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System;
 using System.Threading;
 using System.Web.UI;
+using GeneXus.Data.NTier.ADO;
 /*
                File: EliminaUnidadeDepositaria
         Description: Elimina dados de unidade depositária no Multiacervo.

@@ -5,6 +5,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
+	using GeneXus.Data.NTier.ADO;
 	public class eliminaelementodorepositorioinstitucional : GXProcedure {
 		/// <summary>
 		/// Standalone use builds its own context. IsMain makes cleanup close its connections.
