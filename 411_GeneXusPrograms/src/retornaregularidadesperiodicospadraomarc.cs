@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
    /// <summary>
