@@ -158,6 +158,7 @@ public class gravaindicadormodificacaoemdocumento__default : DataStoreHelperBase
 
 }
 
+#if false // built from 420_GeneXusPrograms/src/desfrangalhatextoentreaspasirregular.cs
 public class desfrangalhatextoentreaspasirregular : GXProcedure
 {
    public desfrangalhatextoentreaspasirregular( )
@@ -377,7 +378,9 @@ public class desfrangalhatextoentreaspasirregular : GXProcedure
    private string[] aP3_VetTextos ;
    private int aP4_QtdTextos ;
 }
+#endif
 
+#if false // built from 175_GeneXusPrograms/src/gravacomplementoparaoperador.cs
 public class gravacomplementoparaoperador : GXProcedure
 {
    public gravacomplementoparaoperador( )
@@ -676,7 +679,9 @@ public class gravacomplementoparaoperador__default : DataStoreHelperBase, IDataS
    }
 
 }
+#endif
 
+#if false // built from 242_GeneXusPrograms/src/pmip046.cs
 public class pmip046 : GXProcedure
 {
    public pmip046( )
@@ -776,5 +781,6 @@ public class pmip046 : GXProcedure
    private string AV10IndStatus ;
    private string aP0_UsuCod ;
 }
+#endif
 
 }
