@@ -223,14 +223,42 @@ namespace Tests
                 "DELETE FROM T0008 WHERE DocNro IN (93011, 93012)", "INSERT INTO T0008(DocNro, TidCod) VALUES (93011,'B3R'),(93012,'B3L')",
                 "DELETE FROM Abt035 WHERE CrcNroTomb IN (931101, 931201)");
             var day = new DateTime(2031, 5, 6);
-            new checargravartaxalocacao(Context()).execute(93011, 931101, 93, "B3L1", day, "B3OP1");
-            new checargravartaxalocacao(Context()).execute(93012, 931201, 93, "B3L1", day, "B3OP1");
+            new checargravartaxalocacao(Context()).execute(93011, 931101, 93, "B3L5", day, "B3OP1");
+            new checargravartaxalocacao(Context()).execute(93012, 931201, 93, "B3L5", day, "B3OP1");
             using (var c = new MySqlConnection(Connection))
             {
                 c.Open();
-                Assert.Equal("B3L1 7 12.50 Loca\u00e7\u00e3o do tombo 931101 93 B3OP1 N 2031-05-06", new MySqlCommand("SELECT CONCAT_WS(' ', UsbCod, CrcTipRece, CrcValRece, CrcDesHist, " +
+                Assert.Equal("B3L5 7 12.50 Loca\u00e7\u00e3o do tombo 931101 93 B3OP1 N 2031-05-06", new MySqlCommand("SELECT CONCAT_WS(' ', UsbCod, CrcTipRece, CrcValRece, CrcDesHist, " +
                     "CrcCodUnid, CrcCodOper, CrcIndInte, DATE_FORMAT(CrcDatEmis, '%Y-%m-%d')) FROM Abt035 WHERE CrcNroTomb = 931101", c).ExecuteScalar());
                 Assert.Equal(0L, Convert.ToInt64(new MySqlCommand("SELECT COUNT(*) FROM Abt035 WHERE CrcNroTomb = 931201", c).ExecuteScalar()));
+            }
+            Sql("DELETE FROM Abt035 WHERE CrcNroTomb = 931101");
+        }
+
+        [Fact]
+        public void FinanceServiceSettingsAreShownFromTheStoredDataAndSavedWithoutCommas()
+        {
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'B3OP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv) VALUES ('B3OP1','Operador B3','S')",
+                "DELETE FROM Grt003 WHERE TgeCodTabe = 'INTEGRAPLI'",
+                "INSERT INTO Grt003(TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('INTEGRAPLI','DADOS','MENTOR,financeiro.b3,8443,/ws/b3,S,S,usub3,senhab3')");
+            try
+            {
+                string body;
+                Assert.Equal(200, SiteServer.Fetch("talvinor129.aspx", out body, null, Operator("B3OP1")));
+                Assert.Contains("financeiro.b3", body);
+                Assert.Contains("8443", body);
+                Assert.Contains("usub3", body);
+                string form = "_EventName=EENTER.&_NOMAPLICATIVO=MENTOR&_NROPORTA=9090&_BASEURL=%2Fws%2Fb3&_INDPROTOCOLOSEGURO=N&_INDREQUERAUTENTICACAO=S" +
+                    "&_CODUSUARIOAUTENTICACAO=usub3&_VALSENHAAUTENTICACAO=senhab3&_NOMHOST=";
+                Assert.Equal(200, SiteServer.Fetch("talvinor129.aspx", out body, form + "novo%2Cb3", Operator("B3OP1")));
+                Assert.Contains("A v\u00edrgula (,) n\u00e3o pode ser usada em nenhum campo", body);
+                Assert.Equal(200, SiteServer.Fetch("talvinor129.aspx", out body, form + "novo.b3", Operator("B3OP1")));
+                Assert.Contains("Prefer\u00eancias gravadas com sucesso", body);
+                Assert.Equal("MENTOR,novo.b3,9090,/ws/b3,N,S,usub3,senhab3", Db.Scalar("SELECT TgeValCont FROM Grt003 WHERE TgeCodTabe = 'INTEGRAPLI' AND TgeCodChav = 'DADOS'"));
+            }
+            finally
+            {
+                Sql("DELETE FROM Grt003 WHERE TgeCodTabe = 'INTEGRAPLI'");
             }
         }
     }

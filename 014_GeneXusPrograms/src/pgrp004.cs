@@ -121,10 +121,10 @@ namespace GeneXus.Programs
          // variable and not given as a literal.
          GXt_char1 = "RECUPER";
          new GeneXus.Programs.pgrp001(context ).execute( ref  GXt_char1, ref  AV30TgeCod, ref  AV29TgeCod, ref  AV13TgeVal) ;
-         // pgrp003 splits the single stored value into the separate connection fields. If nothing
-         // is stored, an empty string is passed and the outputs take whatever pgrp003 gives for
+         // separadadosintegracaofinanceira splits the single stored value into the separate connection fields. If nothing
+         // is stored, an empty string is passed and the outputs take whatever separadadosintegracaofinanceira gives for
          // it.
-         new GeneXus.Programs.pgrp003(context ).execute(  AV13TgeVal, out  AV21NomApl, out  AV22NomHos, out  AV23NroPor, out  AV31BaseUR, out  AV32IndPro, out  AV20IndReq, out  AV19CodUsu, out  AV24ValSen) ;
+         new GeneXus.Programs.separadadosintegracaofinanceira(context ).execute(  AV13TgeVal, out  AV21NomApl, out  AV22NomHos, out  AV23NroPor, out  AV31BaseUR, out  AV32IndPro, out  AV20IndReq, out  AV19CodUsu, out  AV24ValSen) ;
          cleanup();
       }
 
