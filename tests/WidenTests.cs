@@ -53,5 +53,17 @@ namespace Tests
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'WDA'")));
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'WDB'")));
         }
+
+        [Fact]
+        public void CoursesAndCourseDisciplinePairsOfADocumentAreCountedOnce()
+        {
+            Db.Run("DELETE FROM T0074 WHERE DocNro = 907307");
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES " +
+                "(907307, 1, 1, 5, 1, 'B'), (907307, 1, 2, 5, 1, 'B'), (907307, 1, 1, 5, 2, 'B'), (907307, 1, 1, 7, 1, 'B'), (907307, 1, 1, 9, 1, 'C')");
+            short courses, pairs;
+            new retornaquantidadecursosedisciplinasdodocumento().execute(907307, "B", out courses, out pairs);
+            Assert.Equal(2, courses);
+            Assert.Equal(3, pairs);
+        }
     }
 }
