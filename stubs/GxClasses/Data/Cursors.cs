@@ -39,6 +39,25 @@ namespace GeneXus.Data.NTier.ADO
         public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
             UpdateCursor[] updates, bool hasNested = false, bool isForFirst = false)
             : this(name, stmt, mask, null) { ForUpdate = current; }
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, IDataStoreHelper parent, bool hold,
+            int cacheFrequency, bool hasNested, bool isForFirst)
+            : this(name, stmt, mask, null) { ForUpdate = current; }
+        public CursorDef(string name, string stmt, GxErrorMask mask, bool hold, IDataStoreHelper parent, object[] parms)
+            : this(name, stmt, mask, parms) { }
+    }
+
+    /// <summary>A SELECT's definition with the updates done on its rows (each runs through its own cursor).</summary>
+    public class ForEachCursorDef : CursorDef
+    {
+        public ForEachCursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            UpdateCursorDef[] updates)
+            : base(name, stmt, mask, null) { ForUpdate = current; }
+    }
+
+    /// <summary>The definition of an INSERT, UPDATE or DELETE.</summary>
+    public class UpdateCursorDef : CursorDef
+    {
+        public UpdateCursorDef(string name, string stmt, GxErrorMask mask) : base(name, stmt, mask, null) { }
     }
 
     /// <summary>Base of the cursors: runs the definition's SQL with the parameters the helper sets.</summary>
