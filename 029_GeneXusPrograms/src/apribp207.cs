@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
+#if false // built from 378_GeneXusPrograms/src/garnorex207.cs
 	public class garnorex207 : GXProcedure
 	{
       public garnorex207( )
@@ -275,6 +276,7 @@ namespace GeneXus.Programs
    }
 
    }
+#endif
 
 	/// <summary>
 	/// This class turns free text into upper-case, accent-free terms of at most 40 characters. Each
@@ -583,6 +585,7 @@ namespace GeneXus.Programs
    /// This class sets the output flag to "S" if the pair of application type and term exists in
    /// T0095, and to "N" if it does not.
    /// </summary>
+#if false // built from 171_GeneXusPrograms/src/verificasestopwordexiste.cs
    public class verificasestopwordexiste : GXProcedure
    {
       public verificasestopwordexiste( )
@@ -762,5 +765,6 @@ namespace GeneXus.Programs
    }
 
    }
+#endif
 
 }

@@ -1089,7 +1089,9 @@ namespace GeneXus.Programs
 			}
 			if ( StringUtil.StrCmp(AV46IndAchou, "N") == 0 )
 			{
-				new pmap023(context ).execute(  AV30DocNro,  "245",  "a", out  AV101TxtAux250, out  AV25DisTipEntidade, out  AV14CodEntidade) ;
+				GXt_char2 = "245";
+				GXt_char3 = "a";
+				new pmap023(context ).execute( ref  AV30DocNro, ref  GXt_char2, ref  GXt_char3, out  AV101TxtAux250, out  AV25DisTipEntidade, out  AV14CodEntidade) ;
 				AV42iCampos = (short)(AV42iCampos+1);
 				// The count is raised even when the table is full. The row itself is written only
 				// below slot 1000.
@@ -1175,7 +1177,9 @@ namespace GeneXus.Programs
 			}
 			if ( StringUtil.StrCmp(AV46IndAchou, "N") == 0 )
 			{
-				new pmap023(context ).execute(  AV30DocNro,  "260",  "a", out  AV101TxtAux250, out  AV25DisTipEntidade, out  AV14CodEntidade) ;
+				GXt_char2 = "260";
+				GXt_char3 = "a";
+				new pmap023(context ).execute( ref  AV30DocNro, ref  GXt_char2, ref  GXt_char3, out  AV101TxtAux250, out  AV25DisTipEntidade, out  AV14CodEntidade) ;
 				AV42iCampos = (short)(AV42iCampos+1);
 				if ( AV42iCampos < 1000 )
 				{
@@ -1797,6 +1801,8 @@ namespace GeneXus.Programs
 		private string A636FmiValSufi ;
 		private string A635FmiValPref ;
 		private string A633FmiValAnte ;
+		private string GXt_char2 ;
+		private string GXt_char3 ;
 		private string A632FmiTipTrat ;
 		private string AV16CodigoAux ;
 		private string AV18ConteudAux ;

@@ -99,7 +99,9 @@ namespace GeneXus.Programs
          new retornacodigodicionariomarcdotipodocumento(context ).execute(  AV82TidCod, out  AV84TidCodDicionarioMarc, out  AV83TidCodArtigosDicionarioMarc) ;
          // The trimmed 245$a is kept in AV31 because AV22 is reused as the content buffer for each
          // later read and write.
-         new pmap023(context ).execute(  AV8ParmNroDocumentoPai,  "245",  "a", out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
+         GXt_char2 = "245";
+         GXt_char3 = "a";
+         new pmap023(context ).execute( ref  AV8ParmNroDocumentoPai, ref  GXt_char2, ref  GXt_char3, out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
          AV31DscTituloDocumentoNoTodo = StringUtil.Trim( AV22CvdValConteudo);
          AV88UndCod = 0;
          AV51LocCod = 0;
@@ -144,7 +146,9 @@ namespace GeneXus.Programs
             GXt_char1 = "INS";
             new pmap001(context ).execute(  ref  GXt_char1,  ref  AV98ParmNroDocumentoFilho,  ref  AV16CedNroItem,  ref  AV15CedNroArtigo,  ref  AV24DicNroSequencia,  ref  AV17CedNroRepCampo,  ref  AV59ScdNroAgrupamento,  ref  AV25DisNroSequenciaSubcampo,  ref  AV60ScdNroRepSubcampo,  ref  AV22CvdValConteudo,  ref  AV58ScdCodEntidade,  ref  AV61ScdTipEntidade) ;
          }
-         new pmap023(context ).execute(  AV8ParmNroDocumentoPai,  "250",  "a", out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
+         GXt_char2 = "250";
+         GXt_char3 = "a";
+         new pmap023(context ).execute( ref  AV8ParmNroDocumentoPai, ref  GXt_char2, ref  GXt_char3, out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
          // Blank or empty edition skips subfield b. The value itself is written as returned,
          // without trimming.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV22CvdValConteudo)) )
@@ -199,7 +203,9 @@ namespace GeneXus.Programs
          AV61ScdTipEntidade = "NU";
          GXt_char1 = "INS";
          new pmap001(context ).execute(  ref  GXt_char1,  ref  AV98ParmNroDocumentoFilho,  ref  AV16CedNroItem,  ref  AV15CedNroArtigo,  ref  AV24DicNroSequencia,  ref  AV17CedNroRepCampo,  ref  AV59ScdNroAgrupamento,  ref  AV25DisNroSequenciaSubcampo,  ref  AV60ScdNroRepSubcampo,  ref  AV22CvdValConteudo,  ref  AV58ScdCodEntidade,  ref  AV61ScdTipEntidade) ;
-         new pmap023(context ).execute(  AV8ParmNroDocumentoPai,  "020",  "a", out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
+         GXt_char2 = "020";
+         GXt_char3 = "a";
+         new pmap023(context ).execute( ref  AV8ParmNroDocumentoPai, ref  GXt_char2, ref  GXt_char3, out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
          // Empty 020$a skips subfield z.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV22CvdValConteudo)) )
          {
@@ -217,7 +223,9 @@ namespace GeneXus.Programs
             GXt_char1 = "INS";
             new pmap001(context ).execute(  ref  GXt_char1,  ref  AV98ParmNroDocumentoFilho,  ref  AV16CedNroItem,  ref  AV15CedNroArtigo,  ref  AV24DicNroSequencia,  ref  AV17CedNroRepCampo,  ref  AV59ScdNroAgrupamento,  ref  AV25DisNroSequenciaSubcampo,  ref  AV60ScdNroRepSubcampo,  ref  AV22CvdValConteudo,  ref  AV58ScdCodEntidade,  ref  AV61ScdTipEntidade) ;
          }
-         new pmap023(context ).execute(  AV8ParmNroDocumentoPai,  "490",  "a", out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
+         GXt_char2 = "490";
+         GXt_char3 = "a";
+         new pmap023(context ).execute( ref  AV8ParmNroDocumentoPai, ref  GXt_char2, ref  GXt_char3, out  AV22CvdValConteudo, out  AV26DisTipEntidade, out  AV21CodEntidade) ;
          // Empty 490$a skips subfield k.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV22CvdValConteudo)) )
          {
@@ -384,6 +392,8 @@ namespace GeneXus.Programs
       private string AV30DscImprenta ;
       private string AV33DscTituloSubtituloOriginal ;
       private string GXt_char1 ;
+      private string GXt_char2 ;
+      private string GXt_char3 ;
       private string AV23DicNroEtiqueta ;
       private string AV22CvdValConteudo ;
    }
