@@ -311,5 +311,39 @@ namespace Tests
             Assert.Equal("0", Db.Mysql("SELECT COUNT(*) FROM T0080 WHERE DocNro = 970012 AND PlrNro = 97999", true));
             Assert.Equal("1", Db.Mysql("SELECT COUNT(*) FROM T0080 WHERE DocNro = 970013 AND PlrNro = 97999", true));
         }
+
+        [Fact]
+        public void ImprintJoinsPlacePublisherAndDateLeavingOutBlankParts()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B1I'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici) VALUES ('B1I', 'Livros 1I', 'B1J');" +
+                "DELETE FROM T0008 WHERE DocNro IN (970021, 970022, 970023); INSERT INTO T0008 (DocNro, TidCod) VALUES (970021, 'B1I'), (970022, 'B1I'), (970023, 'B1I');" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'B1J'; INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES ('B1J', 1, '260');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'B1J'; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES ('B1J', 1, 1, 'a'), ('B1J', 1, 2, 'b'), ('B1J', 1, 3, 'c');" +
+                "DELETE FROM MAT005 WHERE CvdNro IN (9700211, 9700212, 9700213); INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES (9700211, 'Recife '), (9700212, 'Massangana'), (9700213, '1999');" +
+                "DELETE FROM MAT012 WHERE DocNro IN (970021, 970022, 970023); INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdNroAgru, ScdTipEnti, ScdCodEnti) VALUES " +
+                "(970021, 0, 0, 1, 1, 1, 1, 1, 'NU', '9700211'), (970021, 0, 0, 1, 1, 2, 1, 1, 'NU', '9700212'), (970021, 0, 0, 1, 1, 3, 1, 1, 'NU', '9700213')," +
+                "(970022, 0, 0, 1, 1, 1, 1, 1, 'NU', '9700211'), (970022, 0, 0, 1, 1, 3, 1, 1, 'NU', '9700213'), (970022, 1, 0, 1, 1, 2, 1, 1, 'NU', '9700212');");
+            string imprint;
+            new retornaimprentadedocumento().execute(970021, 0, 0, out imprint);
+            Assert.Equal("Recife : Massangana, 1999.", imprint);
+            new retornaimprentadedocumento().execute(970022, 0, 0, out imprint);
+            Assert.Equal("Recife, 1999.", imprint);
+            new retornaimprentadedocumento().execute(970023, 0, 0, out imprint);
+            Assert.Equal("", imprint);
+        }
+
+        [Fact]
+        public void TitleIsFoundInsideTheLongerTextFromPositionOne()
+        {
+            string found; short pos;
+            new retornaposicaoinicialdetextodentrodetextomaior().execute("Obras", "Joaquim Nabuco. Obras completas", out found, out pos);
+            Assert.Equal("S", found);
+            Assert.Equal(17, pos);
+            new retornaposicaoinicialdetextodentrodetextomaior().execute("obras", "Joaquim Nabuco. Obras completas", out found, out pos);
+            Assert.Equal("N", found);
+            Assert.Equal(0, pos);
+            new retornaposicaoinicialdetextodentrodetextomaior().execute("", "Joaquim Nabuco", out found, out pos);
+            Assert.Equal("N", found);
+        }
     }
 }
