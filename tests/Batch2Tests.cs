@@ -345,5 +345,31 @@ namespace Tests
             new retornaposicaoinicialdetextodentrodetextomaior().execute("", "Joaquim Nabuco", out found, out pos);
             Assert.Equal("N", found);
         }
+
+        [Fact]
+        public void AnalyticsOfAMonographGetItsTitleEditionImprintIsbnAndSeriesIn773()
+        {
+            // Parent 970031 (dictionary B1J, analytics dictionary B1K); analytic 970032 points to it through an 'AR' subfield.
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B1L'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidCodArti) VALUES ('B1L', 'Livros 1L', 'B1J', 'B1K');" +
+                "DELETE FROM T0008 WHERE DocNro IN (970031, 970032); INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (970031, 'B1L', 'Obras completas'), (970032, 'B1L', 'Um capitulo');" +
+                "DELETE FROM MAT001 WHERE DicTipMate IN ('B1J', 'B1K'); INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES " +
+                "('B1J', 1, '245'), ('B1J', 2, '250'), ('B1J', 3, '260'), ('B1J', 4, '020'), ('B1J', 5, '490'), ('B1K', 7, '773');" +
+                "DELETE FROM MAT002 WHERE DicTipMate IN ('B1J', 'B1K'); INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES " +
+                "('B1J', 1, 1, 'a'), ('B1J', 2, 1, 'a'), ('B1J', 3, 1, 'a'), ('B1J', 3, 2, 'b'), ('B1J', 3, 3, 'c'), ('B1J', 4, 1, 'a'), ('B1J', 5, 1, 'a')," +
+                "('B1K', 7, 1, 'a'), ('B1K', 7, 2, 'b'), ('B1K', 7, 3, 'd'), ('B1K', 7, 4, 't'), ('B1K', 7, 5, 'z'), ('B1K', 7, 6, 'k');" +
+                "DELETE FROM MAT005 WHERE CvdNro BETWEEN 9700311 AND 9700317; INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES " +
+                "(9700311, 'Obras completas'), (9700312, '2. ed.'), (9700313, 'Recife'), (9700314, 'Massangana'), (9700315, '1999'), (9700316, '8512'), (9700317, 'Colecao Nordeste');" +
+                "DELETE FROM MAT011 WHERE DocNro IN (970031, 970032); DELETE FROM MAT012 WHERE DocNro IN (970031, 970032);" +
+                "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdNroAgru, ScdTipEnti, ScdCodEnti) VALUES " +
+                "(970031, 0, 0, 1, 1, 1, 1, 1, 'NU', '9700311'), (970031, 0, 0, 2, 1, 1, 1, 1, 'NU', '9700312'), (970031, 0, 0, 3, 1, 1, 1, 1, 'NU', '9700313')," +
+                "(970031, 0, 0, 3, 1, 2, 1, 1, 'NU', '9700314'), (970031, 0, 0, 3, 1, 3, 1, 1, 'NU', '9700315'), (970031, 0, 0, 4, 1, 1, 1, 1, 'NU', '9700316')," +
+                "(970031, 0, 0, 5, 1, 1, 1, 1, 'NU', '9700317'), (970032, 0, 0, 9, 1, 1, 1, 1, 'AR', '970031');");
+            new atualizaentradasanaliticasdeumamonografiapai().execute(970031);
+            Assert.Equal("b=2. ed.|d=Recife : Massangana, 1999|t=Obras completas|z=ISBN 8512|k=Colecao Nordeste", Query(
+                "SELECT GROUP_CONCAT(CONCAT(s.DisCodSubc, '=', TRIM(c.CvdValCont)) ORDER BY s.DisNroSequ SEPARATOR '|') FROM MAT012 m " +
+                "JOIN MAT002 s ON s.DicTipMate = 'B1K' AND s.DicNroSequ = m.CedNroSeqC AND s.DisNroSequ = m.ScdNroSeqS JOIN MAT005 c ON c.CvdNro = m.ScdCodEnti " +
+                "WHERE m.DocNro = 970032 AND m.CedNroSeqC = 7").Trim());
+            Assert.Equal("1", Query("SELECT COUNT(*) FROM MAT011 WHERE DocNro = 970032 AND CedNroSeqC = 7").Trim());
+        }
     }
 }
