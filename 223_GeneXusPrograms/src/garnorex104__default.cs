@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
             new Object[] {"AV9UsbCod",GXType.NChar,14,0} ,
             new Object[] {"AV21LocCod",GXType.Int16,3,0} ,
             new Object[] {"AV24DthEmi",GXType.DateTime,8,5} ,
-            new Object[] {"AV19IndTip",GXType.NChar,1,0} ,
+            new Object[] {"AV19IndTip",GXType.NChar,6,0} ,
             new Object[] {"AV25DthEmi",GXType.DateTime,8,5}
             };
             Object[] prmP00294;
@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
             };
             def= new CursorDef[] {
              new CursorDef("P00292", "SELECT UndCod, UndNomComp FROM T0048 WHERE UndCod = :AV20UndCod ORDER BY UndCod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00292,100, GxCacheFrequency.OFF ,false,false )
-            ,new CursorDef("P00293", "SELECT T1.DoeNroSequ, T1.DvoNroVolu, T1.DvoNroTomo, T2.CaeCod, T1.UndCod, T1.EptNroSequ, T1.EpiNroTomb, T1.EpiCodBibU, T1.EpiTipPraz, T1.DocNro, T2.LocCod, T1.EpiIndDevo, T1.EpiDatDevP, T3.CaeCampo1L FROM ((Abt019 T1 LEFT JOIN T0050 T2 ON T2.DocNro = T1.DocNro AND T2.UndCod = T1.UndCod AND T2.DoeNroSequ = T1.DoeNroSequ AND T2.DvoNroVolu = T1.DvoNroVolu AND T2.DvoNroTomo = T1.DvoNroTomo) LEFT JOIN abt021 T3 ON T3.CaeCod = T2.CaeCod) WHERE (T1.UndCod = :UndCod) AND (:AV9UsbCod IN ('', T1.EpiCodBibU)) AND (:AV21LocCod IN (0, T2.LocCod)) AND (T1.EpiIndDevo = 'N') AND (T1.EpiDatDevP <= :AV24DthEmi) AND (:AV19IndTip IN ('', T1.EpiTipPraz)) AND (T1.EpiDatDevP >= :AV25DthEmi) ORDER BY T1.EpiCodBibU, T1.EpiDatDevP",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00293,100, GxCacheFrequency.OFF ,false,false )
+            ,new CursorDef("P00293", "SELECT T1.DoeNroSequ, T1.DvoNroVolu, T1.DvoNroTomo, T2.CaeCod, T1.UndCod, T1.EptNroSequ, T1.EpiNroTomb, T1.EpiCodBibU, T1.EpiTipPraz, T1.DocNro, T2.LocCod, T1.EpiIndDevo, T1.EpiDatDevP, T3.CaeCampo1L FROM ((Abt019 T1 LEFT JOIN T0050 T2 ON T2.DocNro = T1.DocNro AND T2.UndCod = T1.UndCod AND T2.DoeNroSequ = T1.DoeNroSequ AND T2.DvoNroVolu = T1.DvoNroVolu AND T2.DvoNroTomo = T1.DvoNroTomo) LEFT JOIN abt021 T3 ON T3.CaeCod = T2.CaeCod) WHERE (T1.UndCod = :UndCod) AND (:AV9UsbCod IN ('', T1.EpiCodBibU)) AND (:AV21LocCod IN (0, T2.LocCod)) AND (T1.EpiIndDevo = 'N') AND (T1.EpiDatDevP <= :AV24DthEmi) AND (:AV19IndTip <> 'M-VENC' OR T1.EpiDatDevP >= :AV25DthEmi) ORDER BY T1.EpiCodBibU, T1.EpiDatDevP",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00293,100, GxCacheFrequency.OFF ,false,false )
             ,new CursorDef("P00294", "INSERT INTO GST018(G01TrnCod, G01CodChav, G01DesCont) VALUES(:G01TrnCod, :G01CodChav, :G01DesCont)", GxErrorMask.GX_NOMASK,prmP00294)
             };
          }
