@@ -629,7 +629,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          context.DoAjaxSetFocus(GX_FocusControl);
          new retornaconfiguracaocdusbvisao(context ).execute( out  AV57IndVisaoUs) ;
-         new pgsp186(context ).execute( out  AV89TipMailBiblioteca, out  AV48IndPedeSenhaLeitor, out  AV51IndRenovacaoLiberada, out  AV40IndDsiLiberado, out  AV55IndVerConexao, out  AV49IndPodeMudarEmail, out  AV37IndBibliogLiberada, out  AV74QtdMesesAquisicoes, out  AV43IndFolksonomiaLiberada, out  AV46IndMostraLegislacao, out  AV47IndMostraThesaurus, out  AV45IndMostraAPP, out  AV102IndExibeCamposMarc, out  AV103IndExibeComentarios, out  AV104IndExibeRegistroContato, out  AV105IdiomaPadrao, out  AV106IndMostraConsultaCategoria, out  AV107IndExibeConsultaPorArquivo, out  AV110IndExibeCarteiraLeitor, out  AV121IndLoginLeitorLiberadoViaEmail) ;
+         new pgsp186(context ).execute( out  AV89TipMailBiblioteca, out  AV48IndPedeSenhaLeitor, out  AV51IndRenovacaoLiberada, out  AV40IndDsiLiberado, out  AV121IndLoginLeitorLiberadoViaEmail, out  AV55IndVerConexao, out  AV49IndPodeMudarEmail, out  GXt_char1, out  AV37IndBibliogLiberada, out  AV74QtdMesesAquisicoes, out  AV43IndFolksonomiaLiberada) ;
          AssignAttri("", false, "AV48IndPedeSenhaLeitor", AV48IndPedeSenhaLeitor);
          AssignAttri("", false, "AV121IndLoginLeitorLiberadoViaEmail", AV121IndLoginLeitorLiberadoViaEmail);
          if ( StringUtil.StrCmp(AV121IndLoginLeitorLiberadoViaEmail, "S") == 0 )
@@ -1824,6 +1824,7 @@ namespace GeneXus.Programs {
       private string AV10CarValTexto ;
       private string AV93TxtEmail ;
       private GXWebForm Form ;
+      private GXMasterPage MasterPageObj ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private string[] H004R2_A158CfgCod ;

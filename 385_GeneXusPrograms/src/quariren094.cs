@@ -597,7 +597,7 @@ namespace GeneXus.Programs
             if (true) break;
          }
          pr_default.close(0);
-         new pgsp186(context ).execute( out  AV108TipMailBiblioteca, out  AV102IndPedeSenhaLeitor, out  AV104IndRenovacaoLiberada, out  AV97IndDsiLiberado, out  AV96IndCampoParaLogin, out  AV106IndVerConexao, out  AV103IndPodeMudarEmail, out  AV105IndSolCompraLiberada, out  AV95IndBibliogLiberada, out  AV107QtdMesesAquisicoes, out  AV98IndFolksonomiaLiberada, out  AV100IndMostraLegislacao, out  AV101IndMostraThesaurus, out  AV99IndMostraAPP, out  AV111IndExibeCamposMarc, out  AV112IndExibeComentarios) ;
+         new pgsp186(context ).execute( out  AV108TipMailBiblioteca, out  AV102IndPedeSenhaLeitor, out  AV104IndRenovacaoLiberada, out  AV97IndDsiLiberado, out  AV96IndCampoParaLogin, out  AV106IndVerConexao, out  AV103IndPodeMudarEmail, out  AV105IndSolCompraLiberada, out  AV95IndBibliogLiberada, out  AV107QtdMesesAquisicoes, out  AV98IndFolksonomiaLiberada) ;
          AV31IndEspacos = "N";
          /* Using cursor H00GG3 */
          pr_default.execute(1);
@@ -764,7 +764,7 @@ namespace GeneXus.Programs
          }
          if ( StringUtil.StrCmp(AV62TemErro, "N") == 0 )
          {
-            new gravaloginleitornasession(context ).execute( ref  AV69UsbCod) ;
+            new gravaloginleitornasession(context ).execute(  AV69UsbCod) ;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV69UsbCod", AV69UsbCod);
             if ( 0 != AV91ParmNroDocumento )
             {
