@@ -27,7 +27,12 @@ namespace Tests
                 "DELETE FROM abt021 WHERE CaeCod IN (871, 872) OR CaeNom = 'Mapas b7b';" +
                 "INSERT INTO abt021 (CaeCod, CaeNom, CaeCampo1L, CaeIndDevo) VALUES (871, 'Obras raras b7b', '', 'N'), (872, 'Periodicos b7b', '', 'N');" +
                 "DELETE FROM T0050 WHERE DocNro = 87101;" +
-                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod) VALUES (87101, 1, 1, 1, 1, 871);");
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod) VALUES (87101, 1, 1, 1, 1, 871);" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'B7B'; DELETE FROM MAT002 WHERE DicTipMate = 'B7B';" +
+                "INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq, DicNroOrde, DicIndCamp, DicNomRotu, DicIndAtiv, DicNomCamp, DicValIndi) " +
+                "VALUES ('B7B', 871, '245', 3, 'NR', 'Titulo principal b7b', 'S', 'Titulo b7b', '10');" +
+                "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv, DisIndRecu, DisIndRest, DisIndObri, DisIndSubc, DisTipEnti, DisTipEntr, DisNroOrde) " +
+                "VALUES ('B7B', 871, 1, 'a', 'Subtitulo b7b', 'S', 'N', 'N', 'N', 'NR', 'NU', 'M', 1);");
             seeded = true;
         }
 
@@ -65,6 +70,15 @@ namespace Tests
             var form = new System.Collections.Generic.Dictionary<string, string>();
             foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 if (m.Groups[1].Value != "GXState") form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            // The enabled fields go back as a browser sends them: a text box its value, a list its selected (else first) option.
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"text\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"[^>]*>"))
+                if (!m.Value.Contains(" disabled")) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", System.Text.RegularExpressions.RegexOptions.Singleline))
+            {
+                var o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+                if (!o.Success) o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+                if (o.Success && !m.Value.Substring(0, m.Value.IndexOf('>')).Contains(" disabled")) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(o.Groups[1].Value);
+            }
             for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
             var body = new StringBuilder();
             foreach (var kv in form) body.Append(body.Length > 0 ? "&" : "").Append(Uri.EscapeDataString(kv.Key)).Append('=').Append(Uri.EscapeDataString(kv.Value));
@@ -152,6 +166,25 @@ namespace Tests
             Assert.Contains("Carta de cobranca b7b", html);
             Assert.Contains("Prezado leitor b7b", html);
             Assert.Contains("Atenciosamente b7b", html);
+        }
+
+        // Marc field dictionary (timt018): the field of the key in the address with its subfields in the grid.
+        [Fact]
+        public void FieldDictionaryScreenShowsTheFieldWithItsSubfields()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt018.aspx?B7B,871", out html, null, Operator()));
+            Assert.Contains("Titulo principal b7b", html);
+            Assert.Contains("Subtitulo b7b", html);
+        }
+
+        // Enter on a field read from the address updates its label (the page's grid sends its stored subfield back).
+        [Fact]
+        public void FieldDictionaryScreenUpdatesTheLabel()
+        {
+            PostForm("timt018.aspx?B7B,871", "_EventName", "EENTER.", "DICTIPMATE", "B7B", "DICNROSEQU", "871", "DICNOMROTU", "Titulo uniforme b7b",
+                "DISNROSEQU_0001", "1", "DISCODSUBC_0001", "a", "DISNOMSUBC_0001", "Subtitulo b7b", "DISNROORDE_0001", "1");
+            Assert.Equal("Titulo uniforme b7b", Convert.ToString(Db.Scalar("SELECT DicNomRotu FROM MAT001 WHERE DicTipMate = 'B7B' AND DicNroSequ = 871")));
         }
 
         // Rules.
