@@ -371,5 +371,13 @@ namespace Tests
                 "WHERE m.DocNro = 970032 AND m.CedNroSeqC = 7").Trim());
             Assert.Equal("1", Query("SELECT COUNT(*) FROM MAT011 WHERE DocNro = 970032 AND CedNroSeqC = 7").Trim());
         }
+
+        [Fact]
+        public void ChangeMarkIsWrittenOnTheDocumentOnly()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro IN (970041, 970042); INSERT INTO T0008 (DocNro, DocInd1) VALUES (970041, 'N'), (970042, 'N');");
+            new gravaindicadormodificacaoemdocumento().execute(970041, "S");
+            Assert.Equal("S N", Query("SELECT GROUP_CONCAT(DocInd1 ORDER BY DocNro SEPARATOR ' ') FROM T0008 WHERE DocNro IN (970041, 970042)").Trim());
+        }
     }
 }
