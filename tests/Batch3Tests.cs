@@ -47,7 +47,7 @@ namespace Tests
                 "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoQtdReno, CaeCod) VALUES (93001,93,1,1,0,930001,2,2)",
                 "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, EpiCodBibU, EpiIndDevo) VALUES (93001,930001,93001,93,'B3L1','N')",
                 "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93001,'B3L','B3 TITULO DE TESTE')",
-                "INSERT INTO MAT012(DocNro, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (93001,1,1,1,1,'AU','93001')",
+                "INSERT INTO MAT012(DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (93001,1,1,1,1,1,1,1,'AU','93001')",
                 "INSERT INTO T0001(TidCod, TidValDiaA, TidValHora) VALUES ('B3L',2.50,0.50)",
                 "INSERT INTO Emt010(TiuCod, TiuTipCalc) VALUES ('B3A',1),('B3P',2)",
                 "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'B3A',2,2,7,'D',1),(93,'B3P',2,2,3,'H',0)",
