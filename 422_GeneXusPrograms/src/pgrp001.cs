@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
+#if false // apagadocumentodavisao__default is built from 421_GeneXusPrograms/src/pimp029.cs
 	/// <summary>
 	/// Holds the single delete that removes a document record from T0098 by table code and document
 	/// number.
@@ -54,6 +55,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 	public class eliminacodigoemprestimodoexemplar : GXProcedure
 	{
 		private String AV16ParmValIdentificacaoItem ;
@@ -212,6 +214,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#if false // pgrp001 and its helper are built from 438_GeneXusPrograms
 	 public  class pgrp001 : GXProcedure
 	{
 		private int GX_INS78 ;
@@ -591,5 +594,6 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }

@@ -445,5 +445,50 @@ namespace GeneXus.Programs {
 				fix_multi_value_controls( ) ;
 			}
 		}
+
+		/// <summary>
+		/// The form: the copy's key, dates, acquisition type, owner, supplier, subscription code and note, the
+		/// deletion's confirmation box and the buttons of its events.
+		/// </summary>
+		protected new void DrawControls( )
+		{
+			GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
+			context.WriteHtmlText( "<table class=\"Table\">") ;
+			DrawField( "Documento", edtDocNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A5DocNro), 6, 0, ",", "")), 6, edtDocNro_Enabled);
+			DrawField( "Unidade", edtUndCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A16UndCod), 3, 0, ",", "")), 3, edtUndCod_Enabled);
+			DrawField( "Sequência", edtDoeNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A17DoeNroSequ), 4, 0, ",", "")), 4, edtDoeNroSequ_Enabled);
+			DrawField( "Periodicidade", edtPrdDes_Internalname, StringUtil.RTrim( A826PrdDes), 15, edtPrdDes_Enabled);
+			DrawField( "Data de aquisição", edtDoeDatAqui_Internalname, context.localUtil.Format(A20DoeDatAqui, "99/99/9999"), 10, edtDoeDatAqui_Enabled);
+			DrawField( "Data de baixa", edtDoeDatBaix_Internalname, context.localUtil.Format(A523DoeDatBaix, "99/99/9999"), 10, edtDoeDatBaix_Enabled);
+			DrawField( "Motivo", edtDoeDesMoti_Internalname, StringUtil.RTrim( A528DoeDesMoti), 40, edtDoeDesMoti_Enabled);
+			DrawField( "Tipo de aquisição", edtTpaCod_Internalname, StringUtil.RTrim( A19TpaCod), 3, edtTpaCod_Enabled);
+			DrawField( "", edtTpaDsc_Internalname, StringUtil.RTrim( A1063TpaDsc), 25, edtTpaDsc_Enabled);
+			DrawField( "Proprietário", edtDoeCodProp_Internalname, StringUtil.RTrim( A522DoeCodProp), 10, edtDoeCodProp_Enabled);
+			DrawField( "Fornecedor", edtForCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A18ForCod), 6, 0, ",", "")), 6, edtForCod_Enabled);
+			DrawField( "", edtForNomComp_Internalname, StringUtil.RTrim( A68ForNomComp), 40, edtForNomComp_Enabled);
+			DrawField( "Código da assinatura", edtDoeCodAssi_Internalname, StringUtil.RTrim( A520DoeCodAssi), 15, edtDoeCodAssi_Enabled);
+			DrawField( "Observação", edtDoeDesObse_Internalname, StringUtil.RTrim( A529DoeDesObse), 40, edtDoeDesObse_Enabled);
+			DrawField( "Nº da assinatura", edtDoeNroAssi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A21DoeNroAssi), 8, 0, ",", "")), 8, edtDoeNroAssi_Enabled);
+			context.WriteHtmlText( "</table>") ;
+			GxWebStd.gx_checkbox_ctrl( context, chkavScrindconfirmaeliminacao_Internalname, StringUtil.BoolToStr( AV59ScrIndConfirmaEliminacao), "", 1, 1, "true", "Eliminar a assinatura e todos os seus fascículos", "", "Attribute", "");
+			GxWebStd.gx_button_ctrl( context, 1, bttApaga_Internalname, "Apagar", "", "", "", "BtnEnter", 1, 1, "", 5, bttApaga_Jsonclick, "E'APAGA'.", "", "", "", "");
+			string[] events = new string[] {"ENTER", "'PRIMEIRO'", "'PROXIMO'", "'ULTIMO'", "'FASCíCULOS'", "'EXERCíCIOS'", "'CRIAR CONTROLE ASSINATURA'", "'RENUMERAR CONTROLE ASSINATURA'", "'RELACIONAMENTO ACADêMICO'", "'LISTAVINCULOS'", "'EXPURGO'"};
+			string[] captions = new string[] {"Confirmar", "Primeiro", "Próximo", "Último", "Fascículos", "Exercícios", "Criar controle da assinatura", "Renumerar controle da assinatura", "Relacionamento acadêmico", "Vínculos", "Expurgo"};
+			for ( int i = 0 ; i < events.Length ; i++ )
+			{
+				GxWebStd.gx_button_ctrl( context, 1, "BTN_"+StringUtil.StringReplace( StringUtil.StringReplace( events[i], "'", ""), " ", "_"), captions[i], "", "", "", "BtnEnter", 1, 1, "", 5, "", "E"+events[i]+".", "", "", "", "");
+			}
+		}
+
+		void DrawField( string caption ,
+		                string name ,
+		                string value ,
+		                int size ,
+		                int enabled )
+		{
+			context.WriteHtmlText( "<tr><td>"+GxWebStd.Html( caption)+"</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, name, value, "", size, "text", 1, "", size, 0, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 0, 0, true, "left", "");
+			context.WriteHtmlText( "</td></tr>") ;
+		}
 	}
 }

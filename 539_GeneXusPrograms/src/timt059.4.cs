@@ -24,6 +24,7 @@ namespace GeneXus.Programs
 {
     public partial class timt059 : GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
+#if false // repeats timt059.cs
         private short Z16UndCod ;
       private short Z17DoeNroSequ ;
       private short A16UndCod ;
@@ -153,6 +154,7 @@ namespace GeneXus.Programs
       private short[] T004316_A17DoeNroSequ ;
       private int[] T004316_A5DocNro ;
       private short[] T004316_A16UndCod ;
+#endif
 
       /// <summary>
       /// Reads the entry together with the data it refers to (product, unit, document, type,

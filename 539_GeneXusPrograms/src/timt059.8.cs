@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using Artech.Security;
 namespace GeneXus.Programs {
    public partial class timt059 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -365,6 +365,7 @@ namespace GeneXus.Programs
 		private bool toggleJsOutput ;
 		private bool wbErr ;
 		private bool AV59ScrIndConfirmaEliminacao ;
+		private GXMasterPage MasterPageObj ;
 		private bool n9PerNro ;
 		private bool n266PrdCod ;
 		private bool n1063TpaDsc ;

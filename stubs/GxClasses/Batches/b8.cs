@@ -19,6 +19,12 @@ namespace GeneXus.Http
             WriteHtmlText(html + ">");
         }
 
+        /// <summary>A boolean variable sent to the page as its text form (timt059's AV59ScrIndConfirmaEliminacao).</summary>
+        public void AssignAttri(string prefix, bool sendAjax, string name, bool value)
+        {
+            AssignAttri(prefix, sendAjax, name, GeneXus.Utils.StringUtil.BoolToStr(value));
+        }
+
         /// <summary>Closes the anchor that gx_start_js_anchor opened for the same scripts and link.</summary>
         protected void gx_end_js_anchor(string onClickEvent, string userOnClickCode, string linkURL)
         {
