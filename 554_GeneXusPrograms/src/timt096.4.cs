@@ -590,6 +590,7 @@ namespace GeneXus.Programs {
       }
 
       private short wcpOAV7RdiNroSequ ;
+#if false // repeats timt096.cs
       private short Z296RdiNroSequ ;
       private short RcdFound160 ;
       private short A296RdiNroSequ ;
@@ -609,11 +610,13 @@ namespace GeneXus.Programs {
       private short AnyError ;
       private short GXt_int1 ;
       private short subGridtimt096_riccod_Backstyle ;
+#endif
       private short gxajaxcallmode ;
       private short subGridtimt096_riccod_Titlebackstyle ;
       private short subGridtimt096_riccod_Allowheadingdragdrop ;
       private short nGXWrapped ;
       private short subGridtimt096_riccod_Rows ;
+#if false // repeats timt096.cs
       /// <summary>
       /// The grid row index is 1-based and its four-digit text form below starts at "0001" to
       /// match.
@@ -657,9 +660,13 @@ namespace GeneXus.Programs {
       private int imgBtn_delete2_Enabled ;
       private int imgBtn_delete2_separator_Visible ;
       private int fRowAdded ;
+#endif
       private int subGridtimt096_riccod_Titlebackcolor ;
+#if false // repeats timt096.cs
       private int subGridtimt096_riccod_Allbackcolor ;
+#endif
       private int subGridtimt096_riccod_Linescolor ;
+#if false // repeats timt096.cs
       private int idxLst ;
       private int subGridtimt096_riccod_Backcolor ;
       private string Gx_mode ;
@@ -795,9 +802,11 @@ namespace GeneXus.Programs {
       private bool n1088RdiNroTomb ;
       private bool n1089RdiInd1 ;
       private bool n1090RdiCampo1L ;
+#endif
       private bool wbLoad ;
       private bool Rfr0gs ;
       private bool Gx_longc ;
+#if false // repeats timt096.cs
       private bool n1091RicValCont ;
       private bool n1092RicCampo1L ;
       private bool n1093RicInd1 ;
@@ -870,6 +879,7 @@ namespace GeneXus.Programs {
       private short[] T005M20_A296RdiNroSequ ;
       private string[] T005M20_A297RicCodCamp ;
       private int[] T005M21_A294RdoNroSequ ;
+#endif
    }
 
 }
