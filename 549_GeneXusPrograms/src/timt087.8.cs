@@ -28,14 +28,6 @@ using GeneXus.HttpHandlerFactory;
 using GeneXus.Programs;
 using GeneXus.Db;
 using GeneXus.Entities;
-using GAMSecurityLevel = GeneXus.Programs.genexussecurity.GAMSecurityLevel;
-using GAMRepositoryObjectSecurity = GeneXus.Programs.genexussecurity.GAMRepositoryObjectSecurity;
-using GAMRepositoryObject = GeneXus.Programs.genexussecurity.GAMRepositoryObject;
-using GAMPermission = GeneXus.Programs.genexussecurity.GAMPermission;
-using GAMPermissionAccess = GeneXus.Programs.genexussecurity.GAMPermissionAccess;
-using GAMPermissionAccessCollection = GeneXus.Programs.genexussecurity.GAMPermissionAccessCollection;
-using GAMApplicationServices = GeneXus.Programs.genexussecurity.GAMApplicationServices;
-using SdtGAMSession = GeneXus.Programs.genexussecurity.SdtGAMSession;
 namespace GeneXus.Programs {
    public partial class timt087 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
