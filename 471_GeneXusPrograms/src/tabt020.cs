@@ -275,9 +275,9 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void Draw( )
       {
-         // Output is turned off for full-page requests. The ajax path in webExecute turns it back
+         // Output is turned off for ajax requests. The ajax path in webExecute turns it back
          // on before writing JSON.
-         if ( ! context.isAjaxRequest( ) )
+         if ( context.isAjaxRequest( ) )
          {
             disableOutput();
          }
