@@ -29,7 +29,9 @@ namespace GeneXus.Programs
    {
       #region ModalPopups interface to be ignored
 
+#if false // repeats timt051.cs
       String GX_FocusControl ;
+#endif
 
       #endregion
 
