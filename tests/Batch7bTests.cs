@@ -32,7 +32,10 @@ namespace Tests
                 "INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq, DicNroOrde, DicIndCamp, DicNomRotu, DicIndAtiv, DicNomCamp, DicValIndi) " +
                 "VALUES ('B7B', 871, '245', 3, 'NR', 'Titulo principal b7b', 'S', 'Titulo b7b', '10');" +
                 "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv, DisIndRecu, DisIndRest, DisIndObri, DisIndSubc, DisTipEnti, DisTipEntr, DisNroOrde) " +
-                "VALUES ('B7B', 871, 1, 'a', 'Subtitulo b7b', 'S', 'N', 'N', 'N', 'NR', 'NU', 'M', 1);");
+                "VALUES ('B7B', 871, 1, 'a', 'Subtitulo b7b', 'S', 'N', 'N', 'N', 'NR', 'NU', 'M', 1);" +
+                "DELETE FROM Abt035 WHERE CrcNroSeq = 87101;" +
+                "INSERT INTO Abt035 (CrcNroSeq, CrcDatEmis, UsbCod, CrcValRece, CrcValBaix, CrcDesHist, CrcTipRece, CrcCodUnid, CrcIndInte, CrcCodOper) " +
+                "VALUES (87101, '2026-11-02', 'B7BL1', 10.00, 2.50, 'Multa de atraso b7b', 1, 1, 'N', 'B7BOP1');");
             seeded = true;
         }
 
@@ -185,6 +188,26 @@ namespace Tests
             PostForm("timt018.aspx?B7B,871", "_EventName", "EENTER.", "DICTIPMATE", "B7B", "DICNROSEQU", "871", "DICNOMROTU", "Titulo uniforme b7b",
                 "DISNROSEQU_0001", "1", "DISCODSUBC_0001", "a", "DISNOMSUBC_0001", "Subtitulo b7b", "DISNROORDE_0001", "1");
             Assert.Equal("Titulo uniforme b7b", Convert.ToString(Db.Scalar("SELECT DicNomRotu FROM MAT001 WHERE DicTipMate = 'B7B' AND DicNroSequ = 871")));
+        }
+
+        // Receipts of a reader (timt027): the receipt of the number in the address with its reader's name and balance.
+        [Fact]
+        public void ReceiptScreenShowsTheReceiptWithItsBalance()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt027.aspx?87101", out html, null, Operator()));
+            Assert.Contains("Multa de atraso b7b", html);
+            Assert.Contains("Leitor visitante b7b", html);
+            Assert.Contains("7,50", html);
+        }
+
+        // Enter on the receipt read from the address saves its new history.
+        [Fact]
+        public void ReceiptScreenUpdatesTheHistory()
+        {
+            PostForm("timt027.aspx?87101", "_EventName", "EENTER.", "CRCNROSEQ", "87101", "CRCCODOPER", "B7BOP1", "CRCVALBAIX", "2,50", "CRCINDINTE", "N",
+                "CRCDESHIST", "Multa revista b7b");
+            Assert.Equal("Multa revista b7b", Convert.ToString(Db.Scalar("SELECT CrcDesHist FROM Abt035 WHERE CrcNroSeq = 87101")));
         }
 
         // Rules.
