@@ -415,6 +415,20 @@ namespace Tests
             Assert.Contains("3 (Cada exemplar possui 2 volumes)", html);
         }
 
+        [Fact]
+        public void ClassWeekdayExceptionTakesTheFirstEntryOfTheReaderTypeNamingTheClass()
+        {
+            Sql("DELETE FROM T0141 WHERE TgeCodChav LIKE 'B5%';" +
+                "INSERT INTO T0141 (TgeCodChav, TgeCodTabe, TgeValCont) VALUES ('B5A0001', 'EMPRETURMA', 'N5N 2A')," +
+                "('B5A0002', 'EMPRETURMA', 'S3N 3b'), ('B5A0003', 'EMPRETURMA', 'S6N 3B'), ('B5B0001', 'EMPRETURMA', 'S4N 3B');");
+            var context = new GeneXus.Application.GxContext();
+            string flag, weekday;
+            new indicaexcecaodiadasemanadaturma(context).execute("B5L1", out flag, out weekday);
+            Assert.Equal(new[] { "S", "3" }, new[] { flag, weekday });
+            new indicaexcecaodiadasemanadaturma(context).execute("B5L2", out flag, out weekday);
+            Assert.Equal(new[] { "N", "9" }, new[] { flag, weekday });
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));
