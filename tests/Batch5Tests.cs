@@ -429,6 +429,16 @@ namespace Tests
             Assert.Equal(new[] { "N", "9" }, new[] { flag, weekday });
         }
 
+        [Fact]
+        public void ReaderSignInRefusesAnEmailWhileEmailLoginIsNotReleased()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren005.aspx?USUARIO,SERVICOS,0", out html, "_EventName=EENTER.&vSCRVALCREDENCIAL=" + Uri.EscapeDataString("Joana@Example.org") + "&vSENHADIGIT=x"));
+            Assert.Contains("Login via email não está liberado", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren005.aspx?USUARIO,SERVICOS,0", out html, "_EventName=EENTER.&vSCRVALCREDENCIAL=B5L1&vSENHADIGIT=x"));
+            Assert.DoesNotContain("Login via email não está liberado", html);
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));
