@@ -331,6 +331,18 @@ namespace Tests
             Assert.Equal("2", Scalar("SELECT COUNT(*) FROM MAT036 WHERE AtdNro = 9741"));
         }
 
+        [Fact]
+        public void CopyNavigationSendsASearchToTheSearchPageAndAnyOtherActionToTheEditor()
+        {
+            // In process: through the start the web procedure's redirect is not yet answered with a 302 (see report).
+            var ctx = new GxContext();
+            new anavegacaoexemplares(ctx).execute(970001, 97, 1, 0, "SER");
+            Assert.Equal("pelvavia.aspx", ctx.PendingRedirect);
+            ctx = new GxContext();
+            new anavegacaoexemplares(ctx).execute(970001, 97, 1, 0, "UPD");
+            Assert.Equal("talvinor178.aspx", ctx.PendingRedirect);
+        }
+
         static System.Net.CookieContainer Operator(string code)
         {
             var cookies = new System.Net.CookieContainer();
