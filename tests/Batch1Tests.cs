@@ -343,6 +343,23 @@ namespace Tests
             Assert.Equal("talvinor178.aspx", ctx.PendingRedirect);
         }
 
+        [Fact]
+        public void AcquisitionCopyCarriesItsLinksAndGivesTheCopiesTheirOwnAccession()
+        {
+            Sql("DELETE FROM T0049 WHERE DocNro = 970005; DELETE FROM T0079 WHERE DocNro = 970005; DELETE FROM T0074 WHERE DocNro = 970005; DELETE FROM T0050 WHERE DocNro = 970005;" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, TpaCod, DoeValor, DoeDatLimi) VALUES (970005, 97, 1, 'C', 12.5, '2026-01-31');" +
+                "INSERT INTO T0079 (UndCod, DocNro, DoeNroSequ, CctCod, CcePctADeb, CceCampo1L) VALUES (97, 970005, 1, 'CC97', 50, 'x');" +
+                "INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (970005, 97, 1, 9705, 1, 'B');" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoDesMoti, LocCod, DvoTipSitu) VALUES (970005, 97, 1, 0, 0, 970501, 'velho', 71, 'B');");
+            new garnorex124().execute(970005, 97, 1, 2, new DateTime(2026, 12, 1), "N", "9701");
+            // The limit date is not carried: the copy gets the empty date.
+            Assert.Equal("C|12.50|NULL|1", Scalar("SELECT CONCAT_WS('|', TpaCod, DoeValor, IFNULL(ForCod, 'NULL'), YEAR(DoeDatLimi)) FROM T0049 WHERE DocNro = 970005 AND DoeNroSequ = 2"));
+            Assert.Equal("50.0|", Scalar("SELECT CONCAT_WS('|', CcePctADeb, CceCampo1L) FROM T0079 WHERE DocNro = 970005 AND DoeNroSequ = 2"));
+            Assert.Equal("B", Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 970005 AND DoeNroSequ = 2"));
+            Assert.Equal("G|S||71|2026-12-01", Scalar("SELECT CONCAT_WS('|', DvoTipSitu, DvoIndFasc, DvoDesMoti, LocCod, DATE(DvoDatEfet)) FROM T0050 WHERE DocNro = 970005 AND DoeNroSequ = 2"));
+            Assert.Equal("0", Scalar("SELECT COUNT(*) FROM T0050 WHERE DocNro = 970005 AND DoeNroSequ = 2 AND DvoNroTomb = 970501"));
+        }
+
         static System.Net.CookieContainer Operator(string code)
         {
             var cookies = new System.Net.CookieContainer();
