@@ -334,13 +334,11 @@ namespace Tests
         [Fact]
         public void CopyNavigationSendsASearchToTheSearchPageAndAnyOtherActionToTheEditor()
         {
-            // In process: through the start the web procedure's redirect is not yet answered with a 302 (see report).
-            var ctx = new GxContext();
-            new anavegacaoexemplares(ctx).execute(970001, 97, 1, 0, "SER");
-            Assert.Equal("pelvavia.aspx", ctx.PendingRedirect);
-            ctx = new GxContext();
-            new anavegacaoexemplares(ctx).execute(970001, 97, 1, 0, "UPD");
-            Assert.Equal("talvinor178.aspx", ctx.PendingRedirect);
+            string body;
+            Assert.Equal(302, SiteServer.Fetch("anavegacaoexemplares.aspx?970001,97,1,0,SER", out body));
+            Assert.StartsWith("Location: pelvavia.aspx", body);
+            Assert.Equal(302, SiteServer.Fetch("anavegacaoexemplares.aspx?970001,97,1,0,UPD", out body));
+            Assert.StartsWith("Location: talvinor178.aspx", body);
         }
 
         [Fact]

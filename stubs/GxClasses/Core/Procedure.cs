@@ -74,6 +74,8 @@ namespace GeneXus.Procedure
             nextPar = 0;
             IsMain = true;
             webExecute();
+            GxContext ctx = context as GxContext;
+            if (ctx != null && ctx.PendingRedirect != null) { httpContext.Response.StatusCode = 302; httpContext.Response.RedirectLocation = ctx.PendingRedirect; }
         }
 
         /// <summary>The next parameter of the request, URL-decoded ("" past the last).</summary>
