@@ -33,6 +33,10 @@ namespace Tests
                 "VALUES ('B7B', 871, '245', 3, 'NR', 'Titulo principal b7b', 'S', 'Titulo b7b', '10');" +
                 "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv, DisIndRecu, DisIndRest, DisIndObri, DisIndSubc, DisTipEnti, DisTipEntr, DisNroOrde) " +
                 "VALUES ('B7B', 871, 1, 'a', 'Subtitulo b7b', 'S', 'N', 'N', 'N', 'NR', 'NU', 'M', 1);" +
+                "DELETE FROM T0008 WHERE DocNro = 87101; DELETE FROM Abt020 WHERE DocNro = 87101;" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (87101, 'Atlas antigo b7b', 'LIV');" +
+                "INSERT INTO Abt020 (DocNro, ResNroSeq, ResDatSoli, ResIndOrig, ResNroVolu, ResIndAvis, ResIndCanc, ResDatVali, ResNroTomo, UsbCod) " +
+                "VALUES (87101, 1, '2026-11-03', 'O', 1, 'N', 'A', '2026-11-10', 0, 'B7BL1');" +
                 "DELETE FROM Abt035 WHERE CrcNroSeq = 87101;" +
                 "INSERT INTO Abt035 (CrcNroSeq, CrcDatEmis, UsbCod, CrcValRece, CrcValBaix, CrcDesHist, CrcTipRece, CrcCodUnid, CrcIndInte, CrcCodOper) " +
                 "VALUES (87101, '2026-11-02', 'B7BL1', 10.00, 2.50, 'Multa de atraso b7b', 1, 1, 'N', 'B7BOP1');");
@@ -208,6 +212,17 @@ namespace Tests
             PostForm("timt027.aspx?87101", "_EventName", "EENTER.", "CRCNROSEQ", "87101", "CRCCODOPER", "B7BOP1", "CRCVALBAIX", "2,50", "CRCINDINTE", "N",
                 "CRCDESHIST", "Multa revista b7b");
             Assert.Equal("Multa revista b7b", Convert.ToString(Db.Scalar("SELECT CrcDesHist FROM Abt035 WHERE CrcNroSeq = 87101")));
+        }
+
+        // Reservations of a document (timt025): the document of the address with its reservations and their readers.
+        [Fact]
+        public void ReservationScreenShowsTheDocumentsReservations()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt025.aspx?viewer,87101", out html, null, Operator()));
+            Assert.Contains("Atlas antigo b7b", html);
+            Assert.Contains("Leitor visitante b7b", html);
+            Assert.Contains("10/11/2026", html);
         }
 
         // Rules.

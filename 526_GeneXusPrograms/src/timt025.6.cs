@@ -3,10 +3,30 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
+using GeneXus.Metadata;
 namespace GeneXus.Programs {
    /// <summary>The members of timt025 (reservations of a document) that its code calls and no file defines.</summary>
    public partial class timt025 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
+      /// <summary>The request: the screen's parameters, then the page inside the application's master page (as the other screens).</summary>
+      public override void webExecute( )
+      {
+         if ( initialized == 0 )
+         {
+            createObjects();
+            initialize();
+         }
+         INITENV();
+         INITTRN();
+         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
+         {
+            MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("zenretia003", "GeneXus.Programs.zenretia003", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
+            MasterPageObj.setDataArea(this,false);
+            MasterPageObj.webExecute();
+         }
+         cleanup();
+      }
+
       protected void standaloneNotModal( )
       {
          Gx_BScreen = 0;
