@@ -13,7 +13,6 @@ using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GxEncryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
@@ -23,8 +22,6 @@ using System.Web.UI;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using SpecialArray = GeneXus.Programs.tabt019__default.SpecialArray;
-using GxUpload = GeneXus.Http.GxUpload;
 namespace GeneXus.Programs {
    public partial class tabt019 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

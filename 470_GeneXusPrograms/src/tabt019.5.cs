@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
       {
          // The counter is advanced before any name is built, so it must start one below the first
          // row. With a start of 0, the first call reads the row suffixed "0001".
-         nGXsfl_70_idx = (int)(nGXsfl_70_idx+1);
+         nGXsfl_70_idx = (short)(nGXsfl_70_idx+1);
          // Builds the four-digit, zero-padded suffix that the page appends to every control in
          // this grid row. For example, index 7 gives "0007" and index 123 gives "0123". An index
          // above 9999 would not fit the four-digit width.
