@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
          // must match the names the row controls were posted under.
          while ( nGXsfl_70_idx < nRC_Grid1 )
          {
-            nGXsfl_70_idx = (int)(nGXsfl_70_idx+1);
+            nGXsfl_70_idx = (short)(nGXsfl_70_idx+1);
             sGXsfl_70_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_70_idx), 4, 0), 4, "0");
             edtavnRcdDeleted_15_Internalname = "vNRCDDELETED_15_"+sGXsfl_70_idx ;
             edtEpiNroTomb_Internalname = "EPINROTOMB_"+sGXsfl_70_idx ;
