@@ -13,7 +13,6 @@ using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GxEncryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
@@ -23,8 +22,6 @@ using System.Web.UI;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using SpecialArray = GeneXus.Programs.tabt019__default.SpecialArray;
-using GxUpload = GeneXus.Http.GxUpload;
 namespace GeneXus.Programs {
    public partial class tabt019 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
@@ -72,7 +69,7 @@ namespace GeneXus.Programs {
          // must match the names the row controls were posted under.
          while ( nGXsfl_70_idx < nRC_Grid1 )
          {
-            nGXsfl_70_idx = (int)(nGXsfl_70_idx+1);
+            nGXsfl_70_idx = (short)(nGXsfl_70_idx+1);
             sGXsfl_70_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_70_idx), 4, 0), 4, "0");
             edtavnRcdDeleted_15_Internalname = "vNRCDDELETED_15_"+sGXsfl_70_idx ;
             edtEpiNroTomb_Internalname = "EPINROTOMB_"+sGXsfl_70_idx ;
