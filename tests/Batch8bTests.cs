@@ -34,6 +34,10 @@ namespace Tests
                    "VALUES (88301, '2026', 3, 'N', 'Marco de 2026 b8b', 57, '2026-03-15', 'S', 'N')");
             Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8X'");
             Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('B8X', 'Folheto raro b8b', 'N', 'N', 'S')");
+            Db.Run("DELETE FROM Emt010 WHERE TiuCod = 'B8BTIPO'");
+            Db.Run("INSERT INTO Emt010 (TiuCod, TiuDes, TiuDesCamp) VALUES ('B8BTIPO', 'Aluno externo b8b', 'S')");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8BL2'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbEndElet, TiuCod) VALUES ('B8BL2', 'Leitora Clara B8B', 'LEITORA CLARA B8B', 'clara@b8b.example', 'B8BTIPO')");
             seeded = true;
         }
 
@@ -247,6 +251,16 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88309,2026,3,N", out html, null, Operator("B8BOP1")));
             Assert.Contains("Não existe &#39;Assinatura&#39;.", html);
             Assert.DoesNotContain("Marco de 2026 b8b", html);
+        }
+    
+        // Reader self-registration (tmit016): the viewer link shows the stored reader.
+        [Fact]
+        public void ReaderRegistrationShowsTheStoredReaderWithItsType()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit016.aspx?viewer,B8BL2", out html, null, null));
+            Assert.Contains("Leitora Clara B8B", html);
+            Assert.Contains("clara@b8b.example", html);
         }
     }
 }
