@@ -1,0 +1,180 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.WebControls;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// timt096's members its other files call but none defines: the field grid's row reading and sending, the
+   /// resets of an item and of a field, the hidden fields that close the form, and the old field values
+   /// carried over after a commit.
+   /// </summary>
+   public partial class timt096 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   {
+      /// <summary>Reads the next posted field row: its values, old values and state flags.</summary>
+      protected void ReadRow5M161( )
+      {
+         nGXsfl_71_idx = (short)(nGXsfl_71_idx+1);
+         sGXsfl_71_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_71_idx), 4, 0), 4, "0");
+         SubsflControlProps_71161( ) ;
+         A297RicCodCamp = cgiGet( edtRicCodCamp_Internalname);
+         A1091RicValCont = cgiGet( edtRicValCont_Internalname);
+         n1091RicValCont = String.IsNullOrEmpty(StringUtil.RTrim( A1091RicValCont));
+         A1092RicCampo1L = cgiGet( edtRicCampo1L_Internalname);
+         n1092RicCampo1L = String.IsNullOrEmpty(StringUtil.RTrim( A1092RicCampo1L));
+         A1093RicInd1 = cgiGet( edtRicInd1_Internalname);
+         n1093RicInd1 = String.IsNullOrEmpty(StringUtil.RTrim( A1093RicInd1));
+         Z297RicCodCamp = cgiGet( "Z297RicCodCamp_"+sGXsfl_71_idx);
+         Z1091RicValCont = cgiGet( "Z1091RicValCont_"+sGXsfl_71_idx);
+         Z1092RicCampo1L = cgiGet( "Z1092RicCampo1L_"+sGXsfl_71_idx);
+         Z1093RicInd1 = cgiGet( "Z1093RicInd1_"+sGXsfl_71_idx);
+         nRcdDeleted_161 = (short)(context.localUtil.CToN( cgiGet( "nRcdDeleted_161_"+sGXsfl_71_idx), ",", "."));
+         nRcdExists_161 = (short)(context.localUtil.CToN( cgiGet( "nRcdExists_161_"+sGXsfl_71_idx), ",", "."));
+         nIsMod_161 = (short)(context.localUtil.CToN( cgiGet( "nIsMod_161_"+sGXsfl_71_idx), ",", "."));
+         // A row left blank that was never stored counts as modified only when something was typed in it.
+         if ( nRcdExists_161 == 0 && nIsMod_161 == 0 && ! String.IsNullOrEmpty(StringUtil.RTrim( A297RicCodCamp)) )
+         {
+            nIsMod_161 = 1;
+         }
+      }
+
+      /// <summary>Writes the current field row: its cells, its old values and its state flags.</summary>
+      protected void SendRow5M161( )
+      {
+         Gridtimt096_riccodRow = GXWebRow.GetNew(context) ;
+         subGridtimt096_riccod_Linesclass = ( ( nGXsfl_71_idx % 2 ) == 0 ) ? "GridEven" : "GridOdd";
+         Gridtimt096_riccodRow.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {"", subGridtimt096_riccod_Linesclass, ""});
+         Cell161( edtRicCodCamp_Internalname, StringUtil.RTrim( A297RicCodCamp), 10, ( nRcdExists_161 == 0 ) ? edtRicCodCamp_Enabled : 0);
+         Cell161( edtRicValCont_Internalname, A1091RicValCont, 40, edtRicValCont_Enabled);
+         Cell161( edtRicCampo1L_Internalname, StringUtil.RTrim( A1092RicCampo1L), 10, edtRicCampo1L_Enabled);
+         Cell161( edtRicInd1_Internalname, StringUtil.RTrim( A1093RicInd1), 1, edtRicInd1_Enabled);
+         GxWebStd.gx_hidden_field( context, "Z297RicCodCamp_"+sGXsfl_71_idx, StringUtil.RTrim( Z297RicCodCamp));
+         GxWebStd.gx_hidden_field( context, "Z1091RicValCont_"+sGXsfl_71_idx, Z1091RicValCont);
+         GxWebStd.gx_hidden_field( context, "Z1092RicCampo1L_"+sGXsfl_71_idx, StringUtil.RTrim( Z1092RicCampo1L));
+         GxWebStd.gx_hidden_field( context, "Z1093RicInd1_"+sGXsfl_71_idx, StringUtil.RTrim( Z1093RicInd1));
+         GxWebStd.gx_hidden_field( context, "nRcdDeleted_161_"+sGXsfl_71_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_161), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "nRcdExists_161_"+sGXsfl_71_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_161), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "nIsMod_161_"+sGXsfl_71_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_161), 4, 0, ",", "")));
+         context.WriteHtmlText( "</tr>") ;
+         Gridtimt096_riccodContainer.AddRow(Gridtimt096_riccodRow);
+      }
+
+      /// <summary>A grid cell: an input where the row lets it be typed, else the value shown.</summary>
+      void Cell161( string ctrl, string value, int size, int enabled )
+      {
+         Gridtimt096_riccodRow.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {});
+         if ( enabled != 0 )
+         {
+            GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 1, -1, true, "left", "");
+         }
+         else
+         {
+            Gridtimt096_riccodRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+            GxWebStd.gx_hidden_field( context, ctrl, value);
+         }
+         context.WriteHtmlText( "</td>") ;
+      }
+
+      protected void InitializeNonKey5M160( )
+      {
+         A1088RdiNroTomb = 0;
+         n1088RdiNroTomb = true;
+         AssignAttri("", false, "A1088RdiNroTomb", StringUtil.LTrimStr( (decimal)(A1088RdiNroTomb), 9, 0));
+         A1089RdiInd1 = "";
+         n1089RdiInd1 = true;
+         AssignAttri("", false, "A1089RdiInd1", A1089RdiInd1);
+         A1090RdiCampo1L = "";
+         n1090RdiCampo1L = true;
+         AssignAttri("", false, "A1090RdiCampo1L", A1090RdiCampo1L);
+         A1266RdiQtdDoad = 0;
+         AssignAttri("", false, "A1266RdiQtdDoad", StringUtil.LTrimStr( (decimal)(A1266RdiQtdDoad), 4, 0));
+         Z1088RdiNroTomb = 0;
+         Z1089RdiInd1 = "";
+         Z1090RdiCampo1L = "";
+      }
+
+      protected void InitAll5M160( )
+      {
+         A294RdoNroSequ = 0;
+         AssignAttri("", false, "A294RdoNroSequ", StringUtil.LTrimStr( (decimal)(A294RdoNroSequ), 6, 0));
+         A296RdiNroSequ = 0;
+         AssignAttri("", false, "A296RdiNroSequ", StringUtil.LTrimStr( (decimal)(A296RdiNroSequ), 4, 0));
+         InitializeNonKey5M160( ) ;
+      }
+
+      protected void InitializeNonKey5M161( )
+      {
+         A1267RicQtdCont = 0;
+         A1091RicValCont = "";
+         n1091RicValCont = true;
+         A1092RicCampo1L = "";
+         n1092RicCampo1L = true;
+         A1093RicInd1 = "";
+         n1093RicInd1 = true;
+         Z1091RicValCont = "";
+         Z1092RicCampo1L = "";
+         Z1093RicInd1 = "";
+      }
+
+      protected void InitAll5M161( )
+      {
+         A297RicCodCamp = "";
+         InitializeNonKey5M161( ) ;
+      }
+
+      protected void assign_properties_default( )
+      {
+      }
+
+      /// <summary>After a commit each posted row's old field values become the ones just stored ("ZT_" copies).</summary>
+      protected void ConfirmValues5M0( )
+      {
+         nGXsfl_71_idx = 0;
+         while ( nGXsfl_71_idx < nRC_GXsfl_71 )
+         {
+            nGXsfl_71_idx = (short)(nGXsfl_71_idx+1);
+            sGXsfl_71_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_71_idx), 4, 0), 4, "0");
+            foreach ( string f in new string[] {"Z297RicCodCamp_", "Z1091RicValCont_", "Z1092RicCampo1L_", "Z1093RicInd1_"} )
+            {
+               ChangePostValue( f+sGXsfl_71_idx, cgiGet( "ZT_"+f+sGXsfl_71_idx));
+               DeletePostValue( "ZT_"+f+sGXsfl_71_idx);
+            }
+         }
+      }
+
+      /// <summary>The hidden fields a reply carries: the item's old values, the state and the grid's row count.</summary>
+      protected void SendCloseFormHiddens( )
+      {
+         GxWebStd.gx_hidden_field( context, "Z294RdoNroSequ", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z294RdoNroSequ), 6, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z296RdiNroSequ", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z296RdiNroSequ), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z1088RdiNroTomb", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z1088RdiNroTomb), 9, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z1089RdiInd1", StringUtil.RTrim( Z1089RdiInd1));
+         GxWebStd.gx_hidden_field( context, "Z1090RdiCampo1L", StringUtil.RTrim( Z1090RdiCampo1L));
+         GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_71", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_71_idx-1), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+      }
+
+      /// <summary>The screen signs none of its fields, so the footer carries no hashes.</summary>
+      protected void send_integrity_footer_hashes( )
+      {
+      }
+
+      protected void RenderHtmlCloseForm5M160( )
+      {
+         SendCloseFormHiddens( ) ;
+         SendAjaxEncryptionKey();
+         SendComponentObjects();
+         SendServerCommands();
+         SendState();
+         context.WriteHtmlTextNl( "</form>") ;
+         context.WriteHtmlTextNl( "</body>") ;
+         context.WriteHtmlTextNl( "</html>") ;
+      }
+   }
+}
