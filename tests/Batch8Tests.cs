@@ -394,5 +394,19 @@ namespace Tests
             Assert.Contains("Empréstimo em aberto do tombo 85911", html);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0049 WHERE DocNro = 8591")));
         }
+            // The items of a donation (timt096): an operator with the right gets the screen for the donation of
+        // the URL, ready to take a new item.
+        [Fact]
+        public void DonationItemScreenOpensOnTheDonationOfTheUrl()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'B8DOA'");
+            Db.Run("INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('B8DOA', 8961, 'Doacao b8')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt096.aspx?8961,1", out html, null, Operator()));
+            Assert.Contains("name=\"RDONROSEQU\"", html);
+            Assert.Contains("value=\"8961\"", html);
+            Assert.Contains("name=\"Mode\" id=\"Mode\" value=\"INS\"", html);
+        }
     }
 }

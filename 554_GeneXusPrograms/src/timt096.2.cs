@@ -507,9 +507,9 @@ namespace GeneXus.Programs {
          /* Start Routine */
          new validaacessoaodireito(context ).execute(  "DIR0007", out  AV8UsuCodCorr) ;
          AssignAttri("", false, "AV8UsuCodCorr", AV8UsuCodCorr);
-         if ( StringUtil.StrCmp(AV8UsuCodCorr, "OPERADOR") != 0 )
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV8UsuCodCorr)) )
          {
-            // Users whose returned code is not "OPERADOR" are sent to the notice page with two
+            // Users refused the right (no operator code returned) are sent to the notice page with two
             // URL-encoded parameters, "O" and the no-permission message, joined by a comma. Both
             // parts go through UrlEncode so the accented text survives the query string.
             CallWebObject(formatLink("quariren049.aspx") + "?" + UrlEncode(StringUtil.RTrim("O")) + "," + UrlEncode(StringUtil.RTrim("Sem permissão de acesso")));

@@ -176,5 +176,27 @@ namespace GeneXus.Programs
          context.WriteHtmlTextNl( "</body>") ;
          context.WriteHtmlTextNl( "</html>") ;
       }
+         /// <summary>The form: the donation and item keys, the item's tombo, mark, free field and donated quantity.</summary>
+      protected new void DrawControls( )
+      {
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\""+formatLink("timt096.aspx") +"\" class=\"Form\">") ;
+         GxWebStd.gx_hidden_field( context, "_EventName", "");
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
+         context.WriteHtmlText( "<table class=\"Table\">") ;
+         Field160( "Doação", edtRdoNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A294RdoNroSequ), 6, 0, ",", "")), 6, edtRdoNroSequ_Enabled);
+         Field160( "Item", edtRdiNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A296RdiNroSequ), 4, 0, ",", "")), 4, edtRdiNroSequ_Enabled);
+         Field160( "Tombo", edtRdiNroTomb_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1088RdiNroTomb), 9, 0, ",", "")), 9, edtRdiNroTomb_Enabled);
+         Field160( "Indicador", edtRdiInd1_Internalname, StringUtil.RTrim( A1089RdiInd1), 1, edtRdiInd1_Enabled);
+         Field160( "Quantidade doada", edtRdiQtdDoad_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1266RdiQtdDoad), 4, 0, ",", "")), 4, edtRdiQtdDoad_Enabled);
+         Field160( "Campo livre", edtRdiCampo1L_Internalname, StringUtil.RTrim( A1090RdiCampo1L), 10, edtRdiCampo1L_Enabled);
+         context.WriteHtmlText( "</table>") ;
+      }
+
+      void Field160( string caption, string name, string value, int size, int enabled )
+      {
+         context.WriteHtmlText( "<tr><td>"+GxWebStd.Html( caption)+"</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, name, value, "", size, "text", 1, "", size, 0, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 0, 0, true, "left", "");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
    }
 }
