@@ -269,6 +269,8 @@ namespace Tests
                 "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca B3')",
                 "DELETE FROM Abt019 WHERE EptNroSequ = 93050", "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiCodBibU, EpiIndDevo, EpiDatDevP) " +
                 "VALUES (93050, 930001, 93001, 93, 1, 1, 0, 'B3L1', 'N', DATE_SUB(CURDATE(), INTERVAL 5 DAY) + INTERVAL 18 HOUR)");
+            bool noParameters = Db.Scalar("SELECT COUNT(*) FROM cpt005").ToString() == "0";
+            if (noParameters) Sql("INSERT INTO cpt005 (ParCod) VALUES (1)");
             object sender = Db.Scalar("SELECT ParDesEndE FROM cpt005 ORDER BY ParCod LIMIT 1");
             Sql("UPDATE cpt005 SET ParDesEndE = 'biblioteca.b3' WHERE ParCod = (SELECT ParCod FROM (SELECT MIN(ParCod) AS ParCod FROM cpt005) m)");
             try
@@ -289,6 +291,7 @@ namespace Tests
             {
                 Sql("DELETE FROM Abt019 WHERE EptNroSequ = 93050", "DELETE FROM T0048 WHERE UndCod = 93", "UPDATE cpt005 SET ParDesEndE = " + (sender == null ? "NULL" : "'" + sender + "'") +
                     " WHERE ParCod = (SELECT ParCod FROM (SELECT MIN(ParCod) AS ParCod FROM cpt005) m)");
+                if (noParameters) Sql("DELETE FROM cpt005");
             }
         }
     }
