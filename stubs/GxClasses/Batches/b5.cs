@@ -13,14 +13,3 @@ namespace GeneXus.Data.NTier
         public UserDefCursor(CursorDef def) : base(def) { }
     }
 }
-
-namespace GeneXus.Data.NTier.ADO
-{
-    public partial class CursorDef
-    {
-        /// <summary>The form with the block size followed by an (empty) list of further definitions, which adds nothing to the cursor.</summary>
-        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
-            object[] parms, int blockSize, object[] more)
-            : this(name, stmt, mask, parms) { ForUpdate = current; }
-    }
-}

@@ -36,17 +36,6 @@ namespace GeneXus.Http
     }
 }
 
-namespace GeneXus.Data.NTier.ADO
-{
-    public partial class CursorDef
-    {
-        /// <summary>The form without a parameter list: the helper's setParameters binds the values in order.</summary>
-        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
-            bool hasNested, bool isForFirst)
-            : this(name, stmt, mask, null) { ForUpdate = current; }
-    }
-}
-
 namespace GeneXus.Utils
 {
     public partial class GxUserType

@@ -44,6 +44,14 @@ namespace GeneXus.Data.NTier.ADO
             : this(name, stmt, mask, null) { ForUpdate = current; }
         public CursorDef(string name, string stmt, GxErrorMask mask, bool hold, IDataStoreHelper parent, object[] parms)
             : this(name, stmt, mask, parms) { }
+        /// <summary>The form with the block size followed by an (empty) list of further definitions, which adds nothing to the cursor.</summary>
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            object[] parms, int blockSize, object[] more)
+            : this(name, stmt, mask, parms) { ForUpdate = current; }
+        /// <summary>The form without a parameter list: the helper's setParameters binds the values in order.</summary>
+        public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
+            bool hasNested, bool isForFirst)
+            : this(name, stmt, mask, null) { ForUpdate = current; }
     }
 
     /// <summary>A SELECT's definition with the updates done on its rows (each runs through its own cursor).</summary>
