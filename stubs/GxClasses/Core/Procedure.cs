@@ -75,7 +75,7 @@ namespace GeneXus.Procedure
             IsMain = true;
             webExecute();
             GxContext ctx = context as GxContext;
-            if (ctx != null && ctx.PendingRedirect != null) { httpContext.Response.StatusCode = 302; httpContext.Response.RedirectLocation = ctx.PendingRedirect; }
+            if (ctx != null) ctx.SendRedirect(httpContext.Response);
         }
 
         /// <summary>The next parameter of the request, URL-decoded ("" past the last).</summary>

@@ -41,12 +41,7 @@ namespace GeneXus.Http
             if (ctx == null || httpContext == null) return;
             HttpResponse rsp = httpContext.Response;
             bool ajax = context.isAjaxRequest();
-            if (!ajax && ctx.PendingRedirect != null)
-            {
-                rsp.StatusCode = 302;
-                rsp.RedirectLocation = ctx.PendingRedirect;
-                return;
-            }
+            if (!ajax && ctx.SendRedirect(rsp)) return;
             if (string.IsNullOrEmpty(rsp.ContentType) || rsp.ContentType == "text/html")
                 rsp.ContentType = ajax ? "application/json" : "text/html";
             rsp.ContentEncoding = Encoding.UTF8;

@@ -125,6 +125,14 @@ namespace GeneXus.Application
         public void ClearOutput() { _output.Length = 0; }
         /// <summary>The URL a redirect was asked for in this request, or null.</summary>
         public string PendingRedirect { get { return _redirect; } }
+        /// <summary>Answers the request with a 302 to the pending redirect, if there is one; says whether it did.</summary>
+        public bool SendRedirect(HttpResponse rsp)
+        {
+            if (_redirect == null) return false;
+            rsp.StatusCode = 302;
+            rsp.RedirectLocation = _redirect;
+            return true;
+        }
 
         public void WriteHtmlText(string s) { if (OutputEnabled) _output.Append(s); }
         public void WriteHtmlTextNl(string s) { if (OutputEnabled) _output.Append(s).Append('\n'); }
