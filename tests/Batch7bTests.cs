@@ -101,7 +101,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt009.aspx?871", out html, null, Operator()));
-            Assert.Contains("Obras raras b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"CAENOM\"[^>]*value=\"Obras raras b7b", html);
         }
 
         // Enter renames a category, and a new one (code 0) gets the next code; Delete keeps a category copies still have.

@@ -385,6 +385,68 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "CAEINDDEVO", StringUtil.RTrim( A393CaeIndDevo));
       }
 
+      /// <summary>
+      /// The form: the header buttons, the messages, one labelled control per attribute and variable that the
+      /// page reads back, and the buttons of its events (Confirmar, Eliminar, Limpar, Documentos).
+      /// </summary>
+      protected new void DrawControls( )
+      {
+         GxWebStd.gx_table_start( context, tblCabecalhoaplicacao_Internalname, tblCabecalhoaplicacao_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblCabecalhoaplicacao_textblock1_Internalname, 1, 1, 0, Form.Caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt009.htm");
+         DrawButton( bttCabecalhoaplicacao_refresh_Internalname, "Atualizar", "E'GET PENSA-B'.", bttCabecalhoaplicacao_refresh_Visible, bttCabecalhoaplicacao_refresh_Enabled);
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         GxWebStd.gx_table_start( context, divTable1_Internalname, divTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         DrawField( "Código", edtCaeCod_Internalname, StringUtil.LTrimStr( (decimal)(A24CaeCod), 4, 0), 4, 1, edtCaeCod_Enabled);
+         DrawField( "Nome", edtCaeNom_Internalname, StringUtil.RTrim( A190CaeNom), 40, 1, edtCaeNom_Enabled);
+         DrawCombo( "Acumula", cmbCaeIndAcum, cmbCaeIndAcum_Internalname, StringUtil.RTrim( A1066CaeIndAcum));
+         DrawField( "Texto", edtCaeDesText_Internalname, StringUtil.RTrim( A392CaeDesText), 40, 1, edtCaeDesText_Enabled);
+         DrawCombo( "Pede confirmação no empréstimo", cmbavCaeindpedeconfirmacaonoemprestimo, cmbavCaeindpedeconfirmacaonoemprestimo_Internalname, StringUtil.RTrim( AV8CaeIndPedeConfirmacaoNoEmprestimo));
+         DrawCombo( "Pode reservar", cmbavScrindpodereservar, cmbavScrindpodereservar_Internalname, StringUtil.RTrim( AV16ScrIndPodeReservar));
+         DrawCombo( "Dispensa autenticação", cmbavCaeinddispensaautenticacao, cmbavCaeinddispensaautenticacao_Internalname, StringUtil.RTrim( AV17CaeIndDispensaAutenticacao));
+         DrawField( "Renovações", edtCaeQtdReno_Internalname, StringUtil.LTrimStr( (decimal)(A1148CaeQtdReno), 4, 0), 4, 1, edtCaeQtdReno_Enabled);
+         DrawCombo( "Zera renovação", cmbavScrindzerarenovacao, cmbavScrindzerarenovacao_Internalname, StringUtil.RTrim( AV18ScrIndZeraRenovacao));
+         DrawCombo( "Quarentena", cmbavScrindquarentena, cmbavScrindquarentena_Internalname, StringUtil.RTrim( AV20ScrIndQuarentena));
+         DrawField( "Fator multiplicador", edtavValfatmult_Internalname, StringUtil.LTrim( StringUtil.NToC( AV14ValFatMult, 8, 2, ",", "")), 8, 1, edtavValfatmult_Enabled);
+         DrawCombo( "Arredonda", cmbavCaeindarredondar, cmbavCaeindarredondar_Internalname, StringUtil.RTrim( AV15CaeIndArredondar));
+         DrawCombo( "Véspera", cmbCaeIndVesp, cmbCaeIndVesp_Internalname, StringUtil.RTrim( A394CaeIndVesp));
+         DrawField( "Data de devolução", edtCaeDatdevo_Internalname, context.localUtil.Format( A391CaeDatdevo, "99/99/99"), 8, edtCaeDatdevo_Visible, edtCaeDatdevo_Enabled);
+         context.WriteHtmlText( "</tbody></table>") ;
+         DrawButton( bttButton9_Internalname, "Confirmar", "EENTER.", bttButton9_Visible, bttButton9_Enabled);
+         DrawButton( bttBotaoeliminar_Internalname, "Eliminar", "EDELETE.", bttBotaoeliminar_Visible, bttBotaoeliminar_Enabled);
+         DrawButton( bttButton8_Internalname, "Limpar", "E'LIMPAR'.", bttButton8_Visible, 1);
+         DrawButton( bttButton7_Internalname, "Documentos", "E'DOCUMENTOS'.", bttButton7_Visible, 1);
+      }
+
+      void DrawButton( string name, string caption, string evt, int visible, int enabled )
+      {
+         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_timt009.htm");
+      }
+
+      void DrawLabel( string caption, int visible )
+      {
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", visible, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt009.htm");
+         context.WriteHtmlText( "</td><td>") ;
+      }
+
+      void DrawField( string caption, string ctrl, string value, int size, int visible, int enabled )
+      {
+         DrawLabel( caption, visible) ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", visible, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_timt009.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+
+      void DrawCombo( string caption, GXCombobox combo, string ctrl, string value )
+      {
+         DrawLabel( caption, 1) ;
+         GxWebStd.gx_combobox_ctrl1( context, combo, ctrl, value, "", "char", 1, combo.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_timt009.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+
       public override void RenderHtmlHeaders( )
       {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);

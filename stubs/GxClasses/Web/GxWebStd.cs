@@ -28,6 +28,8 @@ namespace GeneXus.Utils
             return Attr("style", s);
         }
         internal static string Disabled(int enabled) { return enabled == 0 ? " disabled=\"disabled\"" : ""; }
+        /// <summary>A text field that is not enabled is shown read-only and still posted: the page reads it back.</summary>
+        static string ReadOnly(int enabled) { return enabled == 0 ? " readonly=\"readonly\"" : ""; }
         /// <summary>The script that posts the page's form with an event name (as the page wrote it for a script string).</summary>
         static string PostEvent(string evt)
         {
@@ -220,7 +222,7 @@ namespace GeneXus.Utils
             string align, string helpFile)
         {
             context.WriteHtmlText("<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(string.IsNullOrEmpty(formatted) ? value : formatted) + "\"" +
-                " size=\"" + size + "\" maxlength=\"" + maxLength + "\"" + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + "/>");
+                " size=\"" + size + "\" maxlength=\"" + maxLength + "\"" + Attr("class", cssClass) + Style(style, visible) + ReadOnly(enabled) + (tags ?? "") + "/>");
         }
 
         /// <summary>The newer form: value and formatted value first, then tags, class, visibility, sizes.</summary>
@@ -240,7 +242,7 @@ namespace GeneXus.Utils
             string helpFile)
         {
             context.WriteHtmlText("<textarea name=\"" + A(name) + "\" id=\"" + A(name) + "\" cols=\"" + cols + "\" rows=\"" + rows + "\"" +
-                Attr("maxlength", maxLength) + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + ">" +
+                Attr("maxlength", maxLength) + Attr("class", cssClass) + Style(style, visible) + ReadOnly(enabled) + (tags ?? "") + ">" +
                 Html(value) + "</textarea>");
         }
 
