@@ -135,7 +135,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt012.aspx?B7T", out html, null, Operator()));
-            Assert.Contains("Professor visitante b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Professor visitante b7b", html);
         }
 
         // 'Eliminar' deletes a type no reader has; a type readers have stays, with the reason; Enter adds a new type.

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The record moves of the reader type screen that its other pieces call: reading a type by its
@@ -205,6 +206,69 @@ namespace GeneXus.Programs {
          }
          standaloneNotModal( ) ;
          standaloneModal( ) ;
+      }
+
+      /// <summary>
+      /// The form: the header, the messages, one labelled control per attribute and variable that the page
+      /// reads back, and the buttons of its events (Confirmar, Eliminar).
+      /// </summary>
+      protected new void DrawControls( )
+      {
+         GxWebStd.gx_table_start( context, tblCabecalhoaplicacao_Internalname, tblCabecalhoaplicacao_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblCabecalhoaplicacao_textblock1_Internalname, 1, 1, 0, Form.Caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt012.htm");
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         GxWebStd.gx_table_start( context, divTable1_Internalname, divTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         DrawField( "Código", edtTiuCod_Internalname, StringUtil.RTrim( A51TiuCod), 3, edtTiuCod_Enabled);
+         DrawField( "Descrição", edtTiuDes_Internalname, StringUtil.RTrim( A956TiuDes), 40, edtTiuDes_Enabled);
+         DrawCombo( "Paga multa", cmbTiuIndPaga, cmbTiuIndPaga_Internalname, StringUtil.RTrim( A960TiuIndPaga));
+         DrawCombo( "Dispensa autenticação", cmbavScrinddispensaautenticacao, cmbavScrinddispensaautenticacao_Internalname, StringUtil.RTrim( AV9ScrIndDispensaAutenticacao));
+         DrawCombo( "Tipo de autenticação", cmbTiuTipAute, cmbTiuTipAute_Internalname, StringUtil.RTrim( A1064TiuTipAute));
+         DrawCombo( "Indicador 2", cmbTiuInd2, cmbTiuInd2_Internalname, StringUtil.RTrim( A959TiuInd2));
+         DrawCombo( "Opção de e-mail", cmbavScrindopcaoemail, cmbavScrindopcaoemail_Internalname, StringUtil.RTrim( AV33ScrIndOpcaoEmail));
+         DrawCombo( "Tipo de permissão", cmbTiuTipPerm, cmbTiuTipPerm_Internalname, StringUtil.RTrim( A965TiuTipPerm));
+         DrawCombo( "Pode atualizar via web service", cmbavScrindpodeatualizarviaws, cmbavScrindpodeatualizarviaws_Internalname, StringUtil.RTrim( AV28ScrIndPodeAtualizarViaWs));
+         DrawCombo( "Cálculo da multa", cmbTiuTipCalc, cmbTiuTipCalc_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A964TiuTipCalc), 1, 0)));
+         DrawField( "Renovações", edtTiuQtdReno_Internalname, StringUtil.LTrimStr( (decimal)(A962TiuQtdReno), 2, 0), 2, edtTiuQtdReno_Enabled);
+         DrawField( "Reservas", edtTiuQtdRese_Internalname, StringUtil.LTrimStr( (decimal)(A963TiuQtdRese), 3, 0), 3, edtTiuQtdRese_Enabled);
+         DrawField( "Categoria de leitor", edtavScrnrocategorialeitor_Internalname, StringUtil.LTrimStr( (decimal)(AV10ScrNroCategoriaLeitor), 4, 0), 4, edtavScrnrocategorialeitor_Enabled);
+         DrawCombo( "Indicador 1", cmbTiuInd1, cmbTiuInd1_Internalname, StringUtil.RTrim( A958TiuInd1));
+         DrawCombo( "Disponível para autocadastro", cmbavScrinddisponivelparaautocadastro, cmbavScrinddisponivelparaautocadastro_Internalname, StringUtil.RTrim( AV32ScrIndDisponivelParaAutocadastro));
+         DrawCombo( "Pode", cmbTiuIndPode, cmbTiuIndPode_Internalname, StringUtil.RTrim( A1248TiuIndPode));
+         DrawField( "Multiplicador", edtTiuValMult_Internalname, StringUtil.LTrim( StringUtil.NToC( A967TiuValMult, 4, 2, ",", "")), 4, edtTiuValMult_Enabled);
+         DrawCombo( "Tipo de retirada", cmbTiuTipReti, cmbTiuTipReti_Internalname, StringUtil.RTrim( A966TiuTipReti));
+         context.WriteHtmlText( "</tbody></table>") ;
+         DrawButton( bttButton13_Internalname, "Confirmar", "EENTER.", bttButton13_Visible, bttButton13_Enabled);
+         DrawButton( bttButton12_Internalname, "Eliminar", "E'ELIMINAR'.", bttButton12_Visible, 1);
+      }
+
+      void DrawButton( string name, string caption, string evt, int visible, int enabled )
+      {
+         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_timt012.htm");
+      }
+
+      void DrawLabel( string caption )
+      {
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt012.htm");
+         context.WriteHtmlText( "</td><td>") ;
+      }
+
+      void DrawField( string caption, string ctrl, string value, int size, int enabled )
+      {
+         DrawLabel( caption) ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_timt012.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+
+      void DrawCombo( string caption, GXCombobox combo, string ctrl, string value )
+      {
+         DrawLabel( caption) ;
+         GxWebStd.gx_combobox_ctrl1( context, combo, ctrl, value, "", "char", 1, combo.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_timt012.htm");
+         context.WriteHtmlText( "</td></tr>") ;
       }
 
       private GXMasterPage MasterPageObj ;
