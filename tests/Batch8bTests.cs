@@ -259,7 +259,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit016.aspx?viewer,B8BL2", out html, null, null));
-            Assert.Contains("Leitora Clara B8B", html);
+            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara B8B", html);
             Assert.Contains("clara@b8b.example", html);
         }
     }

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Resources;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of tmit016 (a reader's self-registration, Emt011) that its kept pieces call and none of them
@@ -219,6 +220,44 @@ namespace GeneXus.Programs {
          }
          GX_FocusControl = edtUsbNom_Internalname;
          AfterTrn( ) ;
+      }
+
+      /// <summary>
+      /// The form: the messages, one labelled control per attribute that the page reads back, and Confirmar.
+      /// </summary>
+      protected new void DrawControls( )
+      {
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         GxWebStd.gx_table_start( context, divFormcontainer_Internalname, divFormcontainer_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         DrawField( "Código", edtUsbCod_Internalname, StringUtil.RTrim( A52UsbCod), 20, edtUsbCod_Visible, edtUsbCod_Enabled);
+         DrawField( "Nome", edtUsbNom_Internalname, StringUtil.RTrim( A888UsbNom), 50, 1, edtUsbNom_Enabled);
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, "Sexo", "", "", "", 0, "", "", "", "TextBlock", "HLP_tmit016.htm");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbUsbIndSexo, cmbUsbIndSexo_Internalname, StringUtil.RTrim( A1005UsbIndSexo), "", "char", 1, cmbUsbIndSexo.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_tmit016.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+         DrawField( "E-mail", edtUsbEndElet_Internalname, StringUtil.RTrim( A1003UsbEndElet), 50, 1, edtUsbEndElet_Enabled);
+         DrawField( "Setor", edtSetCod_Internalname, StringUtil.LTrimStr( (decimal)(A53SetCod), 6, 0), 6, 1, edtSetCod_Enabled);
+         DrawField( "Tipo de leitor", edtTiuCod_Internalname, StringUtil.RTrim( A51TiuCod), 3, 1, edtTiuCod_Enabled);
+         DrawField( "Descrição do tipo", edtTiuDes_Internalname, StringUtil.RTrim( A956TiuDes), 40, 1, edtTiuDes_Enabled);
+         DrawField( "Data de nascimento", edtUsbDatNasc_Internalname, context.localUtil.Format( A992UsbDatNasc, "99/99/9999"), 10, 1, edtUsbDatNasc_Enabled);
+         DrawField( "CPF / CNPJ", edtUsbNroCPF_Internalname, StringUtil.LTrimStr( (decimal)(A58UsbNroCPF), 15, 0), 15, 1, edtUsbNroCPF_Enabled);
+         DrawField( "Celular", edtUsbNroCelu_Internalname, StringUtil.RTrim( A1010UsbNroCelu), 20, 1, edtUsbNroCelu_Enabled);
+         DrawField( "Telefone", edtUsbNroFone_Internalname, StringUtil.RTrim( A1013UsbNroFone), 20, 1, edtUsbNroFone_Enabled);
+         DrawField( "Telefone do trabalho", edtUsbNroFonT_Internalname, StringUtil.RTrim( A1014UsbNroFonT), 20, 1, edtUsbNroFonT_Enabled);
+         DrawField( "Ramal", edtUsbNroRama_Internalname, StringUtil.RTrim( A1017UsbNroRama), 10, 1, edtUsbNroRama_Enabled);
+         context.WriteHtmlText( "</tbody></table>") ;
+         GxWebStd.gx_button_ctrl( context, 1, bttBtn_enter_Internalname, "Confirmar", "Confirmar", "", "", "Button", bttBtn_enter_Visible, bttBtn_enter_Enabled, "", 5, "", "EENTER.", "", "", "", "HLP_tmit016.htm");
+      }
+
+      void DrawField( string caption, string ctrl, string value, int size, int visible, int enabled )
+      {
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", visible, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_tmit016.htm");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", visible, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_tmit016.htm");
+         context.WriteHtmlText( "</td></tr>") ;
       }
    }
 }
