@@ -125,7 +125,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Folheto raro b8b", html);
+            Assert.Matches("<input type=\"text\" name=\"TIDDES\"[^>]*value=\"Folheto raro b8b", html);
         }
 
         // An operator without the right DIR0003 is sent to the message page and is not shown the type.

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Resources;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of tmit010 (document types, T0001) that its kept pieces call and none of them holds: the
@@ -197,6 +198,81 @@ namespace GeneXus.Programs {
          GX_FocusControl = edtTidDes_Internalname;
          standaloneNotModal( ) ;
          standaloneModal( ) ;
+      }
+
+      /// <summary>
+      /// The form: the header, the messages, one labelled control per attribute and variable that the page
+      /// reads back, and the buttons of its events (Confirmar, Eliminar).
+      /// </summary>
+      protected new void DrawControls( )
+      {
+         GxWebStd.gx_table_start( context, tblCabecalhoaplicacao_Internalname, tblCabecalhoaplicacao_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblCabecalhoaplicacao_textblock1_Internalname, 1, 1, 0, Form.Caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_tmit010.htm");
+         DrawButton( bttCabecalhoaplicacao_refresh_Internalname, "Atualizar", "E'GET PENSA-B'.", bttCabecalhoaplicacao_refresh_Visible, bttCabecalhoaplicacao_refresh_Enabled);
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         GxWebStd.gx_table_start( context, divTable2_Internalname, divTable2_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         DrawField( "Código", edtTidCod_Internalname, StringUtil.RTrim( A1TidCod), 3, edtTidCod_Enabled);
+         DrawField( "Descrição", edtTidDes_Internalname, StringUtil.RTrim( A942TidDes), 50, edtTidDes_Enabled);
+         DrawField( "Valor da diária de atraso", edtTidValDiaA_Internalname, StringUtil.LTrimStr( A953TidValDiaA, 12, 2), 12, edtTidValDiaA_Enabled);
+         DrawField( "Valor por hora", edtTidValHora_Internalname, StringUtil.LTrimStr( A954TidValHora, 11, 2), 11, edtTidValHora_Enabled);
+         DrawField( "Valor de locação", edtavTidvallocacao_Internalname, StringUtil.LTrimStr( AV23TidValLocacao, 10, 2), 10, edtavTidvallocacao_Enabled);
+         DrawCombo( "Modo", cmbTidIndModo, cmbTidIndModo_Internalname, StringUtil.RTrim( A945TidIndModo));
+         DrawCombo( "Número do tombo", cmbTidIndNroT, cmbTidIndNroT_Internalname, StringUtil.RTrim( A946TidIndNroT));
+         DrawCombo( "Tipo de acerto", cmbTidTipAcer, cmbTidTipAcer_Internalname, StringUtil.RTrim( A1100TidTipAcer));
+         DrawCombo( "Indicador 2", cmbTidInd2, cmbTidInd2_Internalname, StringUtil.RTrim( A1102TidInd2));
+         DrawField( "Reservas", edtTidQtdRese_Internalname, StringUtil.LTrimStr( (decimal)(A949TidQtdRese), 3, 0), 3, edtTidQtdRese_Enabled);
+         DrawCombo( "Indicador 1", cmbTidInd1, cmbTidInd1_Internalname, StringUtil.RTrim( A1101TidInd1));
+         DrawCombo( "Tipo externo", cmbTidTipExte, cmbTidTipExte_Internalname, StringUtil.RTrim( A950TidTipExte));
+         DrawField( "Texto da etiqueta", edtTidTxtEtqL_Internalname, StringUtil.RTrim( A951TidTxtEtqL), 5, edtTidTxtEtqL_Enabled);
+         DrawCombo( "Anotações", cmbTidIndAnot, cmbTidIndAnot_Internalname, StringUtil.RTrim( A943TidIndAnot));
+         DrawField( "Documento", edtTidNroDocu_Internalname, StringUtil.LTrimStr( (decimal)(A1107TidNroDocu), 7, 0), 7, edtTidNroDocu_Enabled);
+         DrawCombo( "Recurso adicional", cmbTidIndRecu, cmbTidIndRecu_Internalname, StringUtil.RTrim( A947TidIndRecu));
+         DrawCombo( "Exibir URL", cmbavTidindexibirurl, cmbavTidindexibirurl_Internalname, StringUtil.RTrim( AV20TidIndExibirUrl));
+         DrawCombo( "Coluna da chamada", cmbavTidtipcolunachamada, cmbavTidtipcolunachamada_Internalname, StringUtil.RTrim( AV21TidTipColunaChamada));
+         DrawField( "Primeiro campo a exibir", edtavTidcod1campoaexibir_Internalname, StringUtil.RTrim( AV16TidCod1CampoAExibir), 10, edtavTidcod1campoaexibir_Enabled);
+         DrawField( "Segundo campo a exibir", edtavTidcod2campoaexibir_Internalname, StringUtil.RTrim( AV17TidCod2CampoAExibir), 10, edtavTidcod2campoaexibir_Enabled);
+         DrawCombo( "Exigências", cmbTidIndExig, cmbTidIndExig_Internalname, StringUtil.RTrim( A1196TidIndExig));
+         DrawField( "Formato", edtTidIndForm_Internalname, StringUtil.RTrim( A944TidIndForm), 3, edtTidIndForm_Enabled);
+         DrawField( "Dicionário", edtTidCodDici_Internalname, StringUtil.RTrim( A939TidCodDici), 3, edtTidCodDici_Enabled);
+         DrawField( "Descrição do dicionário", edtavDscdicionariotipo_Internalname, StringUtil.RTrim( AV9DscDicionarioTipo), 40, edtavDscdicionariotipo_Enabled);
+         DrawField( "Tipo de artigo", edtTidCodArti_Internalname, StringUtil.RTrim( A938TidCodArti), 3, edtTidCodArti_Enabled);
+         DrawField( "Descrição do dicionário de artigos", edtavDscdicionarioartigos_Internalname, StringUtil.RTrim( AV8DscDicionarioArtigos), 40, edtavDscdicionarioartigos_Enabled);
+         DrawCombo( "Nível bibliográfico", cmbTidCodNive, cmbTidCodNive_Internalname, StringUtil.RTrim( A941TidCodNive));
+         DrawCombo( "Tipo de material", cmbTidCodMate, cmbTidCodMate_Internalname, StringUtil.RTrim( A940TidCodMate));
+         DrawCombo( "Campo de classificação", cmbTidCampo1L, cmbTidCampo1L_Internalname, StringUtil.RTrim( A936TidCampo1L));
+         context.WriteHtmlText( "</tbody></table>") ;
+         DrawButton( bttButton15_Internalname, "Confirmar", "EENTER.", bttButton15_Visible, bttButton15_Enabled);
+         DrawButton( bttBotaodelete_Internalname, "Eliminar", "EDELETE.", bttBotaodelete_Visible, bttBotaodelete_Enabled);
+      }
+
+      void DrawButton( string name, string caption, string evt, int visible, int enabled )
+      {
+         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_tmit010.htm");
+      }
+
+      void DrawLabel( string caption )
+      {
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_tmit010.htm");
+         context.WriteHtmlText( "</td><td>") ;
+      }
+
+      void DrawField( string caption, string ctrl, string value, int size, int enabled )
+      {
+         DrawLabel( caption) ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_tmit010.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+
+      void DrawCombo( string caption, GXCombobox combo, string ctrl, string value )
+      {
+         DrawLabel( caption) ;
+         GxWebStd.gx_combobox_ctrl1( context, combo, ctrl, value, "", "char", 1, combo.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_tmit010.htm");
+         context.WriteHtmlText( "</td></tr>") ;
       }
    }
 }
