@@ -124,7 +124,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt004.aspx?X,8701", out html, null, Operator()));
-            Assert.Contains("Livraria Quintal b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Quintal b7b", html);
             Assert.Contains("Rua Aurora 12", html);
             Assert.Contains("11.222.333/0001-81", html);
         }

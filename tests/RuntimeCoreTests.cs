@@ -66,13 +66,15 @@ namespace Tests
         public void LogCounterIsKeptRightAlignedInTenCharacters()
         {
             // retornaproximoregistrolog reads the counter text, adds one and writes it back with Str(n, 10, 0)
+            // The counter other tests have moved is put back afterwards, so the numbers it gives later are not used twice.
+            object kept = Db.Scalar("SELECT HstCodEsta FROM GST019 WHERE HstNroSequ = 1");
             Db.Run("DELETE FROM GST019 WHERE HstNroSequ = 1");
             Db.Run("INSERT INTO GST019 (HstNroSequ, HstCodEsta) VALUES (1, '        41')");
             long next;
             new retornaproximoregistrolog().execute(out next);
             Assert.Equal(42L, next);
             Assert.Equal("        42", Db.Scalar("SELECT HstCodEsta FROM GST019 WHERE HstNroSequ = 1"));
-            Db.Run("DELETE FROM GST019 WHERE HstNroSequ = 1");
+            Db.Run(kept == null ? "DELETE FROM GST019 WHERE HstNroSequ = 1" : "UPDATE GST019 SET HstCodEsta = '" + kept + "' WHERE HstNroSequ = 1");
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The record moves of the supplier screen that its other pieces call: reading a supplier by
@@ -246,6 +247,66 @@ namespace GeneXus.Programs {
 
       private GXMasterPage MasterPageObj ;
       private String Gx_emsg ;
-   }
 
+      /// <summary>
+      /// The form: the header, the messages, one labelled control per attribute and variable that the page
+      /// reads back, and the buttons of its events (Confirmar, Eliminar, Voltar).
+      /// </summary>
+      protected new void DrawControls( )
+      {
+         GxWebStd.gx_table_start( context, tblCabecalhoaplicacao_Internalname, tblCabecalhoaplicacao_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, lblCabecalhoaplicacao_textblock1_Internalname, 1, 1, 0, Form.Caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt004.htm");
+         DrawButton( bttCabecalhoaplicacao_voltar_Internalname, "Voltar", "E'VOLTAR'.", bttCabecalhoaplicacao_voltar_Visible, 1);
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         GxWebStd.gx_table_start( context, divTable1_Internalname, divTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         DrawField( "Código", edtForCod_Internalname, StringUtil.LTrimStr( (decimal)(A18ForCod), 6, 0), 6, edtForCod_Enabled);
+         DrawField( "Nome abreviado", edtForNomAbre_Internalname, StringUtil.RTrim( A645ForNomAbre), 20, edtForNomAbre_Enabled);
+         DrawField( "Nome completo", edtForNomComp_Internalname, StringUtil.RTrim( A68ForNomComp), 50, edtForNomComp_Enabled);
+         DrawField( "Tipo de entidade", edtForTipEnti_Internalname, StringUtil.RTrim( A1247ForTipEnti), 2, edtForTipEnti_Enabled);
+         DrawField( "CNPJ / CPF", edtForNroCnpj_Internalname, StringUtil.LTrimStr( (decimal)(A1122ForNroCnpj), 15, 0), 15, edtForNroCnpj_Enabled);
+         DrawField( "CNPJ / CPF formatado", edtForNroEdit_Internalname, StringUtil.RTrim( A1123ForNroEdit), 20, edtForNroEdit_Enabled);
+         DrawField( "CEP", edtForNroCep_Internalname, StringUtil.RTrim( A649ForNroCep), 9, edtForNroCep_Enabled);
+         DrawField( "Endereço do CEP", edtavScrdesendereco_Internalname, StringUtil.RTrim( AV20ScrDesEndereco), 50, edtavScrdesendereco_Enabled);
+         DrawField( "Bairro do CEP", edtavScrnombairro_Internalname, StringUtil.RTrim( AV21ScrNomBairro), 30, edtavScrnombairro_Enabled);
+         DrawField( "Cidade do CEP", edtavScrnomcidade_Internalname, StringUtil.RTrim( AV22ScrNomCidade), 30, edtavScrnomcidade_Enabled);
+         DrawField( "UF do CEP", edtavScrdesuf_Internalname, StringUtil.RTrim( AV23ScrDesUF), 2, edtavScrdesuf_Enabled);
+         DrawField( "Telefone", edtForNroFone_Internalname, StringUtil.RTrim( A651ForNroFone), 20, edtForNroFone_Enabled);
+         DrawField( "Fax", edtForNroFax_Internalname, StringUtil.RTrim( A650ForNroFax), 20, edtForNroFax_Enabled);
+         DrawField( "Contato", edtForNomCont_Internalname, StringUtil.RTrim( A647ForNomCont), 30, edtForNomCont_Enabled);
+         DrawField( "E-mail", edtForCodEMai_Internalname, StringUtil.RTrim( A637ForCodEMai), 50, edtForCodEMai_Enabled);
+         DrawField( "Departamento", edtForNomDepa_Internalname, StringUtil.RTrim( A648ForNomDepa), 30, edtForNomDepa_Enabled);
+         DrawField( "URL", edtForCodUrl_Internalname, StringUtil.RTrim( A638ForCodUrl), 50, edtForCodUrl_Enabled);
+         DrawField( "Observações", edtForDesObse_Internalname, StringUtil.RTrim( A642ForDesObse), 50, edtForDesObse_Enabled);
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, "Envio", "", "", "", 0, "", "", "", "TextBlock", "HLP_timt004.htm");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_combobox_ctrl1( context, cmbForIndEnvi, cmbForIndEnvi_Internalname, StringUtil.RTrim( A644ForIndEnvi), "", "char", 1, cmbForIndEnvi.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_timt004.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+         DrawField( "Endereço", edtForDesEnde_Internalname, StringUtil.RTrim( A640ForDesEnde), 50, edtForDesEnde_Enabled);
+         DrawField( "Cidade", edtForDesCida_Internalname, StringUtil.RTrim( A639ForDesCida), 30, edtForDesCida_Enabled);
+         DrawField( "Bairro", edtForNomBair_Internalname, StringUtil.RTrim( A646ForNomBair), 30, edtForNomBair_Enabled);
+         DrawField( "Estado", edtForDesEsta_Internalname, StringUtil.RTrim( A641ForDesEsta), 2, edtForDesEsta_Enabled);
+         context.WriteHtmlText( "</tbody></table>") ;
+         DrawButton( bttButton7_Internalname, "Confirmar", "EENTER.", bttButton7_Visible, bttButton7_Enabled);
+         DrawButton( bttButton6_Internalname, "Eliminar", "EDELETE.", bttButton6_Visible, bttButton6_Enabled);
+      }
+
+      void DrawButton( string name, string caption, string evt, int visible, int enabled )
+      {
+         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_timt004.htm");
+      }
+
+      void DrawField( string caption, string ctrl, string value, int size, int enabled )
+      {
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt004.htm");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_timt004.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+   }
 }
