@@ -239,7 +239,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88301,2026,3,N", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Marco de 2026 b8b", html);
+            Assert.Matches("<input type=\"text\" name=\"ASFDESPERI\"[^>]*value=\"Marco de 2026 b8b", html);
             Assert.Contains("Revista de Bibliotecas b8b", html);
         }
 
@@ -249,7 +249,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88309,2026,3,N", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Não existe &#39;Assinatura&#39;.", html);
+            Assert.Contains("<span class=\"ErrorMessages\">Não existe 'Assinatura'.</span>", html);
             Assert.DoesNotContain("Marco de 2026 b8b", html);
         }
     

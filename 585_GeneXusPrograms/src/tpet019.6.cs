@@ -411,5 +411,72 @@ namespace GeneXus.Programs {
       {
          getEqualNoModal( ) ;
       }
+
+      /// <summary>
+      /// The form: the moves between issues, the messages, one labelled control per attribute that the page
+      /// reads back (the key first, with Get), and the buttons of its events.
+      /// </summary>
+      protected new void DrawControls( )
+      {
+         GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody><tr><td>") ;
+         DrawButton( bttBtn_first_Internalname, "|<", "EFIRST.", bttBtn_first_Visible, 1);
+         DrawButton( bttBtn_previous_Internalname, "<", "EPREVIOUS.", bttBtn_previous_Visible, 1);
+         DrawButton( bttBtn_next_Internalname, ">", "ENEXT.", bttBtn_next_Visible, 1);
+         DrawButton( bttBtn_last_Internalname, ">|", "ELAST.", bttBtn_last_Visible, 1);
+         DrawButton( bttBtn_select_Internalname, "Selecionar", "ESELECT.", bttBtn_select_Visible, 1);
+         context.WriteHtmlText( "</td></tr><tr><td>") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         context.WriteHtmlText( "</td></tr></tbody></table>") ;
+         GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         DrawField( "Assinatura", edtAssNro_Internalname, StringUtil.LTrimStr( (decimal)(A207AssNro), 5, 0), 5, edtAssNro_Enabled);
+         DrawField( "Exercício", edtAexNroExer_Internalname, StringUtil.RTrim( A208AexNroExer), 4, edtAexNroExer_Enabled);
+         DrawField( "Sequência", edtAsfNroSequ_Internalname, StringUtil.LTrimStr( (decimal)(A270AsfNroSequ), 3, 0), 3, edtAsfNroSequ_Enabled);
+         DrawField( "Tipo de fascículo", edtAsfTipFasc_Internalname, StringUtil.RTrim( A271AsfTipFasc), 1, edtAsfTipFasc_Enabled);
+         context.WriteHtmlText( "<tr><td></td><td>") ;
+         DrawButton( bttBtn_get_Internalname, "=>", "EGET.", bttBtn_get_Visible, bttBtn_get_Enabled);
+         context.WriteHtmlText( "</td></tr>") ;
+         DrawField( "Periódico", edtPerDesAbre_Internalname, StringUtil.RTrim( A794PerDesAbre), 30, edtPerDesAbre_Enabled);
+         DrawField( "Título", edtPerDesLong_Internalname, StringUtil.RTrim( A795PerDesLong), 50, edtPerDesLong_Enabled);
+         DrawField( "ISSN", edtPerNroIssn_Internalname, StringUtil.RTrim( A804PerNroIssn), 9, edtPerNroIssn_Enabled);
+         DrawField( "Início do exercício", edtAexDatInic_Internalname, context.localUtil.Format( A210AexDatInic, "99/99/9999"), 10, edtAexDatInic_Enabled);
+         DrawField( "Fim do exercício", edtAexDatFimR_Internalname, context.localUtil.Format( A209AexDatFimR, "99/99/9999"), 10, edtAexDatFimR_Enabled);
+         DrawField( "Início da assinatura", edtAssDatInic_Internalname, context.localUtil.Format( A373AssDatInic, "99/99/99"), 8, edtAssDatInic_Enabled);
+         DrawField( "Parcelas", edtAexQtdParc_Internalname, StringUtil.LTrimStr( (decimal)(A343AexQtdParc), 3, 0), 3, edtAexQtdParc_Enabled);
+         DrawField( "Valor total", edtAexValTota_Internalname, StringUtil.LTrimStr( A344AexValTota, 10, 2), 10, edtAexValTota_Enabled);
+         DrawField( "Cancelada", edtAssIndCanc_Internalname, StringUtil.RTrim( A375AssIndCanc), 1, edtAssIndCanc_Enabled);
+         DrawField( "Meses", edtAexQtdMese_Internalname, StringUtil.LTrimStr( (decimal)(A342AexQtdMese), 3, 0), 3, edtAexQtdMese_Enabled);
+         DrawField( "Data prevista", edtAsfDatPrev_Internalname, context.localUtil.Format( A272AsfDatPrev, "99/99/99"), 8, edtAsfDatPrev_Enabled);
+         DrawField( "Data efetiva", edtAsfDatEfet_Internalname, context.localUtil.Format( A273AsfDatEfet, "99/99/99"), 8, edtAsfDatEfet_Enabled);
+         DrawField( "Edição", edtAsfNroEdic_Internalname, StringUtil.LTrimStr( (decimal)(A356AsfNroEdic), 5, 0), 5, edtAsfNroEdic_Enabled);
+         DrawField( "Volume", edtAsfNroVolu_Internalname, StringUtil.RTrim( A358AsfNroVolu), 10, edtAsfNroVolu_Enabled);
+         DrawField( "Ano", edtAsfNroAno_Internalname, StringUtil.LTrimStr( (decimal)(A355AsfNroAno), 4, 0), 4, edtAsfNroAno_Enabled);
+         DrawField( "Período", edtAsfDesPeri_Internalname, StringUtil.RTrim( A352AsfDesPeri), 30, edtAsfDesPeri_Enabled);
+         DrawField( "Data de descarte", edtAsfDatDesc_Internalname, context.localUtil.Format( A351AsfDatDesc, "99/99/99"), 8, edtAsfDatDesc_Enabled);
+         DrawField( "Campo livre 1", edtAsfCampo1L_Internalname, StringUtil.RTrim( A349AsfCampo1L), 30, edtAsfCampo1L_Enabled);
+         DrawField( "Campo livre 2", edtAsfCampo2L_Internalname, StringUtil.RTrim( A350AsfCampo2L), 30, edtAsfCampo2L_Enabled);
+         DrawField( "Fascículo", edtAsfIndFasc_Internalname, StringUtil.RTrim( A354AsfIndFasc), 1, edtAsfIndFasc_Enabled);
+         DrawField( "Ausente", edtAsfIndAuse_Internalname, StringUtil.RTrim( A353AsfIndAuse), 1, edtAsfIndAuse_Enabled);
+         DrawField( "Documento", edtAsfNroDocu_Internalname, StringUtil.LTrimStr( (decimal)(A274AsfNroDocu), 6, 0), 6, edtAsfNroDocu_Enabled);
+         context.WriteHtmlText( "</tbody></table>") ;
+         DrawButton( bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, bttBtn_enter_Enabled);
+         DrawButton( bttBtn_check_Internalname, "Verificar", "ECHECK.", bttBtn_check_Visible, bttBtn_check_Enabled);
+         DrawButton( bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, bttBtn_delete_Enabled);
+      }
+
+      void DrawButton( string name, string caption, string evt, int visible, int enabled )
+      {
+         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_tpet019.htm");
+      }
+
+      void DrawField( string caption, string ctrl, string value, int size, int enabled )
+      {
+         context.WriteHtmlText( "<tr><td>") ;
+         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_tpet019.htm");
+         context.WriteHtmlText( "</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_tpet019.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
    }
 }
