@@ -276,6 +276,33 @@ namespace Tests
             return cookies;
         }
 
+        static System.Net.CookieContainer MarcDocumentAndOperator()
+        {
+            Db.Mysql("DELETE FROM T0001 WHERE TidCod = 'B2M'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidCodArti, TidIndModo) VALUES ('B2M', 'Livro B2M', 'B2M', 'B2M', 'N');" +
+                "DELETE FROM T0008 WHERE DocNro = 970021; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (970021, 'B2M', 'Memorias do subsolo B2');" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'B2M'; INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp, DicNomRotu, DicIndCamp, DicIndAtiv) VALUES (24, 'B2M', '245', 'Titulo', 'Titulo', 'NR', 'S');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'B2M'; INSERT INTO MAT002 (DicNroSequ, DicTipMate, DisNroSequ, DisCodSubc, DisNomSubc, DisIndSubc, DisTipEnti, DisTipEntr, DisIndAtiv) VALUES (24, 'B2M', 1, 'a', 'Titulo principal', 'NR', 'NU', 'M', 'S');" +
+                "DELETE FROM MAT011 WHERE DocNro = 970021; INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedVal2Ind) VALUES (970021, 0, 0, 24, 1, '1', '0');" +
+                "DELETE FROM MAT012 WHERE DocNro = 970021; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (970021, 0, 0, 24, 1, 1, 1, 1, 'NU', '970021');" +
+                "DELETE FROM MAT005 WHERE CvdNro = 970021; INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES (970021, 'Memorias do subsolo B2');" +
+                "DELETE FROM T0017 WHERE UsuCod = 'B2OP1'; INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv) VALUES ('B2OP1','Operador B2','S');");
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B2OP1", "/", "localhost"));
+            return cookies;
+        }
+
+        [Fact]
+        public void MarcEntryShowsTheStoredFieldsAndRefusesATagOutsideTheDictionary()
+        {
+            var op = MarcDocumentAndOperator();
+            string page = "melrilor.aspx?970021,0,0,0,0", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            Assert.Contains("Livro B2M", body);
+            Assert.Contains("$a Memorias do subsolo B2", body);
+            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&vDOCTIPMATERIAL=B2M&vDICNROETIQUETA=999&vDISCODSUBCAMPO=a&vCEDNROREPCAMPO=1&vSCDNROAGRUPAMENTO=1&vSCDNROREPSUBCAMPO=1", op));
+            Assert.Contains("Campo 999 n\u00e3o existe no dicion\u00e1rio B2M", body);
+        }
+
         [Fact]
         public void AuthorityPageShowsItsFieldsWithTheirSubfields()
         {

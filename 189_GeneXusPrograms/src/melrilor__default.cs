@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The cursors of melrilor (the MARC view of a document), in the order of its buffers. Cursors 5 to 8 (whole dictionary, fields and subfields) are defined for the buffers the page allocates; its code opens 0 to 4.
+   /// The cursors of melrilor (the MARC view of a document), in the order of its buffers. Cursors 5 to 8 are the checks of its field actions (melrilor.6.cs): the field of a tag, the subfield of a code under a field, a field occurrence and a subfield occurrence of the document.
    /// </summary>
    public class melrilor__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -64,19 +64,33 @@ namespace GeneXus.Programs
           };
           Object[] prmH00167;
           prmH00167 = new Object[] {
-
+          new Object[] {"AV27DocTipMaterial",GXType.Char,3,0} ,
+          new Object[] {"AV14DicNroEtiqueta",GXType.Char,3,0}
           };
           Object[] prmH00168;
           prmH00168 = new Object[] {
-
+          new Object[] {"AV27DocTipMaterial",GXType.Char,3,0} ,
+          new Object[] {"AV16DicNroSequencia",GXType.Int16,4,0} ,
+          new Object[] {"AV18DisCodSubcampo",GXType.Char,1,0}
           };
           Object[] prmH00169;
           prmH00169 = new Object[] {
-
+          new Object[] {"AV26DocNro",GXType.Int32,6,0} ,
+          new Object[] {"AV7CedNroItem",GXType.Int32,8,0} ,
+          new Object[] {"AV6CedNroArtigo",GXType.Int16,4,0} ,
+          new Object[] {"AV16DicNroSequencia",GXType.Int16,4,0} ,
+          new Object[] {"AV8CedNroRepCampo",GXType.Int16,3,0}
           };
           Object[] prmH001610;
           prmH001610 = new Object[] {
-
+          new Object[] {"AV26DocNro",GXType.Int32,6,0} ,
+          new Object[] {"AV7CedNroItem",GXType.Int32,8,0} ,
+          new Object[] {"AV6CedNroArtigo",GXType.Int16,4,0} ,
+          new Object[] {"AV16DicNroSequencia",GXType.Int16,4,0} ,
+          new Object[] {"AV8CedNroRepCampo",GXType.Int16,3,0} ,
+          new Object[] {"AV48ScdNroAgrupamento",GXType.Int16,2,0} ,
+          new Object[] {"AV22DisNroSequenciaSubcampo",GXType.Int16,3,0} ,
+          new Object[] {"AV49ScdNroRepSubcampo",GXType.Int16,4,0}
           };
           def= new CursorDef[] {
               new CursorDef("H00162", "SELECT T1.DocNro, T1.DocIndRote, T2.TidCodDici, T2.TidCodArti, T1.TidCod, T2.TidDes, T2.TidIndModo FROM (T0008 T1 INNER JOIN T0001 T2 ON T2.TidCod = T1.TidCod) WHERE T1.DocNro = :AV26DocNro ORDER BY T1.DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00162,1, GxCacheFrequency.OFF ,false,true )
@@ -84,10 +98,10 @@ namespace GeneXus.Programs
              ,new CursorDef("H00164", "SELECT DicNroSequ, DicTipMate, DicNroEtiq, DicNomRotu FROM MAT001 WHERE DicTipMate = :AV27DocTipMaterial and DicNroSequ = :CedNroSeqC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00164,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("H00165", "SELECT DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdTipEnti, ScdCodEnti, ScdNroRepS, ScdNroAgru FROM MAT012 WHERE DocNro = :DocNro and CedNroItem = :CedNroItem and CedNroArti = :CedNroArti and CedNroSeqC = :CedNroSeqC and CedNroRepC = :CedNroRepC ORDER BY ScdNroAgru, ScdNroSeqS, ScdNroRepS ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00165,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("H00166", "SELECT DicNroSequ, DisNroSequ, DicTipMate, DisCodSubc FROM MAT002 WHERE DicTipMate = :AV27DocTipMaterial and DicNroSequ = :CedNroSeqC and DisNroSequ = :ScdNroSeqS ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00166,1, GxCacheFrequency.OFF ,false,true )
-             ,new CursorDef("H00167", "SELECT DicNroEtiq, DicTipMate, DicNroSequ, DicNomCamp, DicIndCamp, DicValIndi, DicIndAtiv FROM MAT001 ORDER BY DicTipMate, DicNroEtiq ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00167,1, GxCacheFrequency.OFF ,false,true )
-             ,new CursorDef("H00168", "SELECT DisCodSubc, DicNroSequ, DicTipMate, DisNomSubc, DisNroSequ, DisTipEnti, DisIndSubc, DisIndRecu, DisTipEntr, DisIndAtiv FROM MAT002 ORDER BY DicTipMate, DicNroSequ, DisCodSubc ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00168,1, GxCacheFrequency.OFF ,false,true )
-             ,new CursorDef("H00169", "SELECT CedNroRepC, CedNroSeqC, CedNroArti, CedNroItem, DocNro, CedVal2Ind, CedVal1Ind FROM MAT011 ORDER BY DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00169,1, GxCacheFrequency.OFF ,false,true )
-             ,new CursorDef("H001610", "SELECT ScdNroRepS, ScdNroAgru, ScdNroSeqS, CedNroRepC, CedNroSeqC, CedNroArti, CedNroItem, DocNro, ScdCodEnti FROM MAT012 ORDER BY DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH001610,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("H00167", "SELECT DicNroEtiq, DicTipMate, DicNroSequ, DicNomCamp, DicIndCamp, DicValIndi, DicIndAtiv FROM MAT001 WHERE DicTipMate = :AV27DocTipMaterial and DicNroEtiq = :AV14DicNroEtiqueta ORDER BY DicTipMate, DicNroEtiq ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00167,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("H00168", "SELECT DisCodSubc, DicNroSequ, DicTipMate, DisNomSubc, DisNroSequ, DisTipEnti, DisIndSubc, DisIndRecu, DisTipEntr, DisIndAtiv FROM MAT002 WHERE DicTipMate = :AV27DocTipMaterial and DicNroSequ = :AV16DicNroSequencia and DisCodSubc = :AV18DisCodSubcampo ORDER BY DicTipMate, DicNroSequ, DisCodSubc ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00168,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("H00169", "SELECT CedNroRepC, CedNroSeqC, CedNroArti, CedNroItem, DocNro, CedVal2Ind, CedVal1Ind FROM MAT011 WHERE DocNro = :AV26DocNro and CedNroItem = :AV7CedNroItem and CedNroArti = :AV6CedNroArtigo and CedNroSeqC = :AV16DicNroSequencia and CedNroRepC = :AV8CedNroRepCampo ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00169,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("H001610", "SELECT ScdNroRepS, ScdNroAgru, ScdNroSeqS, CedNroRepC, CedNroSeqC, CedNroArti, CedNroItem, DocNro, ScdCodEnti FROM MAT012 WHERE DocNro = :AV26DocNro and CedNroItem = :AV7CedNroItem and CedNroArti = :AV6CedNroArtigo and CedNroSeqC = :AV16DicNroSequencia and CedNroRepC = :AV8CedNroRepCampo and ScdNroAgru = :AV48ScdNroAgrupamento and ScdNroSeqS = :AV22DisNroSequenciaSubcampo and ScdNroRepS = :AV49ScdNroRepSubcampo ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH001610,1, GxCacheFrequency.OFF ,false,true )
           };
        }
     }
@@ -217,6 +231,32 @@ namespace GeneXus.Programs
                 stmt.SetParameterChar(1, (String)parms[0]);
                 stmt.SetParameter(2, (short)parms[1]);
                 stmt.SetParameter(3, (short)parms[2]);
+                return;
+             case 5 :
+                stmt.SetParameterChar(1, (String)parms[0]);
+                stmt.SetParameterChar(2, (String)parms[1]);
+                return;
+             case 6 :
+                stmt.SetParameterChar(1, (String)parms[0]);
+                stmt.SetParameter(2, (short)parms[1]);
+                stmt.SetParameterChar(3, (String)parms[2]);
+                return;
+             case 7 :
+                stmt.SetParameter(1, (int)parms[0]);
+                stmt.SetParameter(2, (int)parms[1]);
+                stmt.SetParameter(3, (short)parms[2]);
+                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(5, (short)parms[4]);
+                return;
+             case 8 :
+                stmt.SetParameter(1, (int)parms[0]);
+                stmt.SetParameter(2, (int)parms[1]);
+                stmt.SetParameter(3, (short)parms[2]);
+                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(5, (short)parms[4]);
+                stmt.SetParameter(6, (short)parms[5]);
+                stmt.SetParameter(7, (short)parms[6]);
+                stmt.SetParameter(8, (short)parms[7]);
                 return;
        }
     }
