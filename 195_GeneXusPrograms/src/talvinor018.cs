@@ -31,9 +31,9 @@ namespace GeneXus.Programs {
          // wbGlbDoneStart is held at 0 while the Start event runs and set to 1 afterwards, which
          // marks that the start defaults were applied before the posted values are read.
          context.wbGlbDoneStart = 1;
-         // Fields are re-read from the request only when the method is not POST. On a POST the
-         // values set by E115E2 stay as they are and only dynload_actions runs.
-         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
+         // Fields are read from the request only on a POST. Any other request keeps the values
+         // set by E115E2 and only dynload_actions runs.
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             /* Read saved values. */
             AV50IndTodosAquis = cgiGet( radavIndtodosaquis_Internalname);
