@@ -376,5 +376,34 @@ namespace Tests
                 Sql("DELETE FROM GST017 WHERE CfgCod = 'OPCCATALOG';" + (saved == null || saved is DBNull ? "" : "INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('OPCCATALOG', '" + saved + "');"));
             }
         }
+
+        /// <summary>A privileged operator (every right), logged in by the cookie the screens read.</summary>
+        static System.Net.CookieContainer Cataloguer()
+        {
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'B4OP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('B4OP02', 'Operador B4', 'S');");
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B4OP02", "/", "localhost"));
+            return cookies;
+        }
+
+        [Fact]
+        public void Field008ScreenShowsTheStoredPositionsOfABook()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B4L'; INSERT INTO T0001 (TidCod, TidDes, TidCodMate) VALUES ('B4L', 'Livro B4', 'LIV');" +
+                "DELETE FROM T0008 WHERE DocNro = 994201; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (994201, 'B4L', 'Corais B4');" +
+                "DELETE FROM T0044 WHERE DocNro = 994201; INSERT INTO T0044 (DocNro, CmdCodSist, CmdValComp) VALUES (994201, 'TAG008', '250101s2024    bl abcd f      001 0por d');");
+            string html;
+            var cookies = Cataloguer();
+            Assert.Equal(200, SiteServer.Fetch("sysara.aspx?994201,popup", out html, null, cookies));
+            Assert.Contains("id=\"vSCRCODIDIOMA\" value=\"por\"", html);
+            Assert.Contains("id=\"vSCRINDILUSTRACOESLIVRO\" value=\"abcd\"", html);
+            Assert.Contains("id=\"vSCRDATA1\" value=\"2024\"", html);
+            // Confirming a language code no table holds is refused, and field 008 stays as stored.
+            var hsh = System.Text.RegularExpressions.Regex.Match(html, "name=\"hsh\" id=\"hsh\" value=\"(\\w+)\"").Groups[1].Value;
+            Assert.Equal(200, SiteServer.Fetch("sysara.aspx?994201,popup", out html, "_EventName=EENTER.&vSCRINDPRIMEIRAVEZ=N&vSCRDATENTRADA=250101" +
+                "&vSCRDATA1=2023&vSCRCODIDIOMA=xqz&hsh=" + hsh, cookies));
+            Assert.Contains("Código de idioma xqz não cadastrado", html);
+            Assert.EndsWith("0por d", Convert.ToString(Db.Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 994201")));
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
          // fills. The list must hold at least as many entries as the branch for the current
          // material code reads: 8 common entries, plus up to 19 for LIV and MAP and up to 21 for
          // PER.
-         new desfrangalhacampo008dedocumento(context).execute( AV18ParmNroDocumento, AV44ValCampo008, out AV67SdtRolEntradasCampo008);
+         EntradasCampo008( AV18ParmNroDocumento, AV44ValCampo008, out AV67SdtRolEntradasCampo008);
          // Each value is cut to its position's width with Substring(..., 1, n), which keeps the
          // first n characters of Chave. Here n is 6, so a key of "250101x" shows as "250101". The
          // same rule with widths 1, 4 and 3 applies to the common fields that follow.
