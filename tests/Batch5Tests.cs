@@ -439,6 +439,17 @@ namespace Tests
             Assert.DoesNotContain("Login via email não está liberado", html);
         }
 
+        [Fact]
+        public void DocumentRecordListsTheLinkedFilesAndSaysWhenNoDocumentIsFound()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 95354; DELETE FROM T0076 WHERE VncCodOrig = 'D95354';" +
+                "INSERT INTO T0076 (VncCodOrig, VncNro, VncNomArqu, VncCodExte, VncIndRese) VALUES ('D95354', 95354, 'partitura_rara_7731', 'pdf', 'N');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("elneriab.aspx?95354,M,,,0,M", out html));
+            Assert.Contains("partitura_rara_7731", html);
+            Assert.Contains("Sem recuperação de documento", html);
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));

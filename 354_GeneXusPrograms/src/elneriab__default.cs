@@ -169,7 +169,6 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[8])[0] = rslt.wasNull(5);
                   ((string[]) buf[9])[0] = rslt.getBLOBFile(6, rslt.getString(3, 10), rslt.getString(2, 250));
                   ((bool[]) buf[10])[0] = rslt.wasNull(6);
-                  ((bool[]) buf[11])[0] = rslt.wasNull(6);
                   return;
                case 1 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);

@@ -16,6 +16,8 @@ using GeneXus.XML;
 namespace GeneXus.Programs {
    public partial class elneriab : GeneXus.Http.GXDataArea
    {
+      /// <summary>The copies count rabr133 hands back besides the items (not shown on this page).</summary>
+      protected short AV151QtdEx ;
       /// <summary>
       /// Loads one catalogue record (AV12DocNro) into the 23 grid, one sendrow_233 call per line.
       /// Each row is taken from AV23Linha, AV264Rotul and the edtavLinha_* styles as they stand
@@ -372,7 +374,7 @@ namespace GeneXus.Programs {
                   // pmap012 fills parallel arrays (TabAg, TabCo, TabRe, TabTi, TabRo, TabMo and
                   // the others) with AV225iCamp entries. They are read with 1-based index AV229g,
                   // so each access is [AV229g-1].
-                  new pmap012(context ).execute( ref  A68DocNro, ref  AV208CedNr, ref  AV209CedNr, ref  AV190UndCo, ref  AV210LocCo, ref  AV211CodPr, ref  AV212TpaCo, ref  AV24TextoC, ref  AV213IndSa, ref  GXt_int9, ref  AV216Texto, ref  AV215IndIm, ref  AV207IndNe, ref  AV217TabAg, ref  AV219TabCo, ref  AV218TabCo, ref  AV224TabTi, ref  AV220TabCo, ref  AV221TabMo, ref  AV223TabRo, ref  AV222TabRe, ref  AV225iCamp, ref  AV226QtdAu) ;
+                  new pmap012(context ).execute(  A68DocNro,  AV208CedNr,  AV209CedNr,  AV190UndCo,  AV210LocCo,  AV211CodPr,  AV212TpaCo, out  AV24TextoC,  AV213IndSa,  GXt_int9, out  AV216Texto,  AV215IndIm,  AV207IndNe, out  AV217TabAg, out  AV219TabCo, out  AV218TabCo, out  AV224TabTi, out  AV220TabCo, out  AV221TabMo, out  AV223TabRo, out  AV222TabRe, out  AV225iCamp, ref  AV226QtdAu) ;
                   AV214Row = (short)(GXt_int9);
                   /* Execute user subroutine: S125 */
                   S125 ();
@@ -614,7 +616,7 @@ namespace GeneXus.Programs {
                            if (true) break;
                         }
                         pr_default.close(14);
-                        new pmap025(context ).execute( ref  A696ScdTip, ref  A697ScdCod, ref  AV269CvdVa) ;
+                        new pmap025(context ).execute(  A696ScdTip,  A697ScdCod, out  AV269CvdVa) ;
                         // The first subfield goes in on its own. Later subfields are joined with a
                         // space, and the code from pmap082 is put in between when it is not blank.
                         if ( StringUtil.StrCmp(StringUtil.RTrim( AV270Prime), "S") == 0 )
@@ -854,7 +856,7 @@ namespace GeneXus.Programs {
             AV284RolCa = "";
             // rabr133 returns AV166QtdIt copies in parallel arrays (unit, copy and item numbers,
             // id, status, location, note flag). They are read with 1-based index AV185iItem.
-            new rabr133(context ).execute(  A68DocNro,  A12TidIndM,  AV193UndCo,  AV197LocCo,  AV205RolPr,  AV206RolTi,  AV284RolCa,  AV283TipFi,  AV194DatAq,  AV195DatAq, out  AV166QtdIt, out  AV183VetUn, out  AV179VetNr, out  AV180VetNr, out  AV181VetNr, out  AV177VetId, out  AV176VetCa, out  AV178VetLo, out  AV182VetTe) ;
+            new rabr133(context ).execute(  A68DocNro,  A12TidIndM,  AV193UndCo,  AV197LocCo,  AV205RolPr,  AV206RolTi,  AV284RolCa,  AV283TipFi,  AV194DatAq,  AV195DatAq,  "N",  "",  "", out  AV166QtdIt, out  AV151QtdEx, out  AV183VetUn, out  AV179VetNr, out  AV180VetNr, out  AV181VetNr, out  AV177VetId, out  AV176VetCa, out  AV178VetLo, out  AV182VetTe,  "L") ;
             AV201UndCo = 0;
             AV185iItem = 1;
             while ( AV185iItem <= AV166QtdIt )
@@ -916,7 +918,7 @@ namespace GeneXus.Programs {
                   AV25Caract = "";
                   edtavLinha_Link = formatLink(AV25Caract) ;
                }
-               new garnorex011(context ).execute( ref  AV186NroTo, ref  AV190UndCo, ref  AV261DocNr, ref  AV188NroEx, ref  AV189NroIt, ref  AV187NroTo, ref  AV246TemEr, ref  Gx_msg) ;
+               new garnorex011(context ).execute(  AV186NroTo,  AV190UndCo, out  AV261DocNr, out  AV188NroEx, out  AV189NroIt, out  AV187NroTo, out  AV246TemEr, out  Gx_msg) ;
                AV109TemEm = "N";
                /* Using cursor H009W19 */
                pr_default.execute(17, new Object[] {n68DocNro, A68DocNro, AV190UndCo, AV188NroEx, AV189NroIt, AV187NroTo, AV186NroTo});
@@ -1080,7 +1082,7 @@ namespace GeneXus.Programs {
                AV173TipCo = "W";
                AV156UndCo = 0;
                AV174CodLo = 0;
-               new pgsp046(context ).execute( ref  AV173TipCo, ref  AV12DocNro, ref  AV156UndCo, ref  AV174CodLo) ;
+               new pgsp046(context ).execute(  AV173TipCo,  AV12DocNro,  AV156UndCo,  AV174CodLo,  DateTimeUtil.Now( context),  "") ;
             }
          }
       }

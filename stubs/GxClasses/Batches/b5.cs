@@ -13,3 +13,12 @@ namespace GeneXus.Data.NTier
         public UserDefCursor(CursorDef def) : base(def) { }
     }
 }
+
+namespace GeneXus.Data.NTier
+{
+    public partial class ParDef
+    {
+        /// <summary>A parameter definition that says whether the parameter takes nulls (its value then comes after its null flag).</summary>
+        public ParDef(string name, GXType type, int size, int scale, bool nullable) : this(name, type, size, scale) { Nullable = nullable; }
+    }
+}

@@ -76,7 +76,7 @@ namespace GeneXus.Data
 namespace GeneXus.Data.NTier
 {
     /// <summary>A parameter definition of a cursor: name, type, size, scale.</summary>
-    public class ParDef
+    public partial class ParDef
     {
         public string Name;
         public GXType GxType;
