@@ -743,7 +743,7 @@ namespace GeneXus.Programs {
 				if ( StringUtil.StrCmp(AV47ParTip, "M") == 0 )
 				{
 					AV81IndNeg = "S" ;
-					new pmap012(context ).execute( ref  AV12DocNro, ref  AV70CedNro, ref  AV71CedNro, ref  AV53UndCod, ref  AV58LocCod, ref  AV59DoeCod, ref  AV60TpaCod, ref  AV24TextoC, ref  AV61IndSai, ref  AV62row, ref  AV63TextoA, ref  AV64IndImp, ref  AV81IndNeg, ref  AV83TabAgr, ref  AV85TabCod, ref  AV84TabCod, ref  AV90TabTip, ref  AV86TabCon, ref  AV87TabMos, ref  AV89TabRot, ref  AV88TabRep, ref  AV82iCampo, ref  AV91QtdAut) ;
+					new pmap012(context ).execute(  AV12DocNro,  AV70CedNro,  AV71CedNro,  AV53UndCod,  AV58LocCod,  AV59DoeCod,  AV60TpaCod, out  AV24TextoC,  AV61IndSai,  AV62row, out  AV63TextoA,  AV64IndImp,  AV81IndNeg, out  AV83TabAgr, out  AV85TabCod, out  AV84TabCod, out  AV90TabTip, out  AV86TabCon, out  AV87TabMos, out  AV89TabRot, out  AV88TabRep, out  AV82iCampo, ref  AV91QtdAut) ;
 					S122 ();
 					if ( returnInSub )
 					{
@@ -833,7 +833,7 @@ namespace GeneXus.Programs {
 								AV125CvdNr = (int)(NumberUtil.Val( AV84TabCod[AV80g-1], ".")) ;
 								AV126ScdCo = AV84TabCod[AV80g-1] ;
 								GXt_char8 = "NU" ;
-								new pmap025(context ).execute( ref  GXt_char8, ref  AV126ScdCo, ref  AV129Texto) ;
+								new pmap025(context ).execute(  GXt_char8,  AV126ScdCo, out  AV129Texto) ;
 							}
 							else
 							{
@@ -872,7 +872,7 @@ namespace GeneXus.Programs {
 						AV93RolPro = "" ;
 						AV94RolTip = "" ;
 						AV131RolCa = "" ;
-						new rabr133(context ).execute(  AV12DocNro,  AV49TidInd,  AV53UndCod,  AV58LocCod,  AV93RolPro,  AV94RolTip,  AV131RolCa,  AV130TipFi,  AV96DatAqu,  AV95DatAqu, out  AV97QtdIte, out  AV107VetUn, out  AV101VetNr, out  AV102VetNr, out  AV103VetNr, out  AV99VetIdI, out  AV98VetCae, out  AV100VetLo, out  AV104VetTe) ;
+						new rabr133(context ).execute(  AV12DocNro,  AV49TidInd,  AV53UndCod,  AV58LocCod,  AV93RolPro,  AV94RolTip,  AV131RolCa,  AV130TipFi,  AV96DatAqu,  AV95DatAqu,  "N",  "",  "", out  AV97QtdIte, out  AV54QtdExe, out  AV107VetUn, out  AV101VetNr, out  AV102VetNr, out  AV103VetNr, out  AV99VetIdI, out  AV98VetCae, out  AV100VetLo, out  AV104VetTe,  "L") ;
 						AV105UndCo = 0 ;
 						AV106iItem = 1 ;
 						while ( AV106iItem <= AV97QtdIte )
@@ -1143,7 +1143,7 @@ namespace GeneXus.Programs {
 			}
 			AV141EndCo = "" ;
 			AV145IndDe = "N" ;
-			new pgsp039(context ).execute( ref  AV142EndDe, ref  AV147NomDe, ref  AV141EndCo, ref  AV137Assun, ref  AV156Texto, ref  AV138attac, ref  AV149NomSm, ref  AV150NroPo, ref  AV144IndAu, ref  AV155UserN, ref  AV153PassW, ref  AV148NomEm, ref  AV143EndEm, ref  AV145IndDe, ref  AV165TipPr, ref  AV139CodRe, ref  AV140DscEr) ;
+			new pgsp039(context ).execute( ref  AV142EndDe, ref  AV147NomDe, ref  AV141EndCo, ref  AV137Assun, ref  AV156Texto, ref  AV138attac, ref  AV149NomSm, ref  AV150NroPo, ref  AV144IndAu, ref  AV155UserN, ref  AV153PassW, ref  AV148NomEm, ref  AV143EndEm, ref  AV145IndDe, ref  AV165TipPr, ref  AV139CodRe, ref  AV140DscEr, ref  AV55IndFor) ;
 			if ( 0 == AV139CodRe )
 			{
 				GX_msglist.addItem("E-mail foi enviado com sucesso.");
@@ -1166,7 +1166,7 @@ namespace GeneXus.Programs {
 				AV159Vt1Nr[AV16i-1] = AV113VetNr[AV16i-1] ;
 				AV16i = (short)(AV16i+1) ;
 			}
-			new pmap086(context ).execute( ref  AV160Vt1Nr, ref  AV161Vt1Nr, ref  AV159Vt1Nr, ref  AV157NomAr) ;
+			new pmap086(context ).execute(  AV160Vt1Nr,  AV161Vt1Nr,  AV159Vt1Nr,  (short)(AV74QtdDoc), out  AV157NomAr, out  AV56SdtMar) ;
 			GX_msglist.addItem("Arquivo " + StringUtil.Trim( AV157NomAr) + " criado com sucesso ");
 			if ( StringUtil.StrCmp("", AV133EndMa) != 0 )
 			{
@@ -2838,6 +2838,10 @@ namespace GeneXus.Programs {
 		protected msglist LclMsgLst ;
 		protected GXRadio radRObjCtrl ;
 		private bool bCollectMailLines ;
+		/// <summary>Values the built procedures hand back or take besides those this screen uses: the copies count (rabr133), the text format of the mail ("T", plain lines) and the MARC records of the exported file (pmap086).</summary>
+		private short AV54QtdExe ;
+		private string AV55IndFor = "T" ;
+		private GXBaseCollection<SdtSdtSubCamposMarcDocumentos> AV56SdtMar ;
 	}
 
 }
