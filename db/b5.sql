@@ -3,3 +3,7 @@
 ALTER TABLE Documento MODIFY DocDesL1Ti VARCHAR(250);
 -- quariren005 orders the configuration rows by code, year, month and cfgTem.
 ALTER TABLE MMI_Configuracoes ADD COLUMN IF NOT EXISTS cfgTem VARCHAR(255);
+-- The word index with the document's type and the type's recovery flag, as garnorex325 (378) reads it.
+CREATE OR REPLACE VIEW MTDPLVXITEMXART1 AS
+  SELECT T3.TidIndRecu AS TIDINDRECU, T2.TidCod AS TIDCOD, T1.MTDNRO_ITEM, T1.PLRNRO, T1.PLRTIP, T1.MTDNRO_ARTI, T1.DOCNRO
+  FROM MTDPLVXITEMXART T1 INNER JOIN T0008 T2 ON T2.DocNro = T1.DOCNRO LEFT JOIN T0001 T3 ON T3.TidCod = T2.TidCod;

@@ -461,6 +461,18 @@ namespace Tests
             Assert.Contains("SONATAS esquecidas do litoral 4412.", html);
         }
 
+        [Fact]
+        public void SearchResultListsSayWhenNoIndexedWordMatchesTheExpression()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren086.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Não foram encontrados registros que satisfaçam esta expressão.", html);
+            Assert.Contains("Lista 0 a 0 de 0 recuperações.", html);
+            Assert.Equal(200, SiteServer.Fetch("zaldavan.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Documentos recuperados: ", html);
+            Assert.DoesNotContain("_DOCNRO_0001", html);
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));

@@ -94,9 +94,9 @@ namespace GeneXus.Programs
 
       private void executePrivate( )
       {
-         // The sort setting is read from configuration. AV12ParTip is only passed on to the title
-         // lookup.
-         new pgsp199(context ).execute( out  AV83ParTip) ;
+         // The sort setting is read from the parameters (retornaparametrotipoordenacao; pgsp199 is
+         // defined nowhere). AV12ParTip is only passed on to the title lookup.
+         new retornaparametrotipoordenacao(context ).execute( out  AV83ParTip) ;
          // The key array is shared across calls on the same instance, so every slot is reset to
          // empty before the keys are built.
          GX_I = 1;

@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
                // word kind S1191 derived for this entry. Any other entry cannot set a term flag.
                if ( ! ( ( String.CompareOrdinal(AV53TipCon.TrimEnd(' '), "G".TrimEnd(' ')) != 0 ) && ( String.CompareOrdinal(AV53TipCon.TrimEnd(' '), AV52PlrTip.TrimEnd(' ')) != 0 ) ) )
                {
-                  new pmap025(context ).execute( ref  A696ScdTip, ref  A697ScdCod, ref  AV36CvdVal) ;
+                  new pmap025(context ).execute(  A696ScdTip,  A697ScdCod, out  AV36CvdVal) ;
                   // The indexed text is wrapped into lines of 250 characters. Each line is
                   // normalised by pmip050 and upper-cased before matching, so the patterns are
                   // compared against upper-case text.

@@ -314,11 +314,11 @@ namespace GeneXus.Programs {
 							// to 40 characters.
 							GXt_char8 = "250";
 							GXt_char7 = "a";
-							new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+							new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
 							AV202NroEd = StringUtil.Substring( AV228CvdVa, 1, 40);
 							GXt_char8 = "260";
 							GXt_char7 = "c";
-							new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+							new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
 							AV226AnoPu = StringUtil.Substring( AV228CvdVa, 1, 40);
 							S123 ();
 							if ( returnInSub )
@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					new pimp031(context ).execute( ref  AV70DocNro, ref  AV169DvoNr, ref  AV234VncCo) ;
+					new pimp031(context ).execute(  AV70DocNro,  AV169DvoNr, out  AV234VncCo) ;
 					S113 ();
 					// No cursor is open at this point, so an early return here has nothing to
 					// close.
@@ -418,7 +418,7 @@ namespace GeneXus.Programs {
 						// AV211DoeNr is reset to 0 before each garnorex275 call because it is passed
 						// by ref.
 						AV211DoeNr = 0;
-						new garnorex275(context ).execute( ref  A111DvoNro, ref  AV211DoeNr, ref  A354DitNro, ref  A359DitNro, ref  A356DitVal, ref  A357DitAno, ref  A360DitNro, ref  AV170TidIn, ref  AV199IdIte, ref  AV198IndIm) ;
+						new garnorex275(context ).execute( ref  A111DvoNro, ref  AV211DoeNr, ref  A354DitNro, ref  A359DitNro, ref  A356DitVal, ref  A357DitAno, ref  A360DitNro, ref  AV170TidIn, ref  AV199IdIte, ref  AV198IndIm, ref  AV272IndIm) ;
 						AV227DscEd = AV199IdIte;
 						if (true) break;
 					}

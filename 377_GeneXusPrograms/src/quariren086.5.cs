@@ -217,19 +217,19 @@ namespace GeneXus.Programs
                      // call in case pmap023 changed them.
                      GXt_char8 = "245";
                      GXt_char7 = "b";
-                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
                      AV213DesSu = StringUtil.Substring( AV228CvdVa, 1, 100);
                      GXt_char8 = "250";
                      GXt_char7 = "a";
-                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
                      AV202NroEd = StringUtil.Substring( AV228CvdVa, 1, 40);
                      GXt_char8 = "260";
                      GXt_char7 = "b";
-                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
                      AV268NomEd = StringUtil.Substring( AV228CvdVa, 1, 40);
                      GXt_char8 = "260";
                      GXt_char7 = "c";
-                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+                     new pmap023(context ).execute( ref  A68DocNro, ref  GXt_char8, ref  GXt_char7, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
                      AV226AnoPu = StringUtil.Substring( AV228CvdVa, 1, 40);
                      /* Execute user subroutine: S143 */
                      S143 ();
@@ -250,11 +250,11 @@ namespace GeneXus.Programs
                   AV23Linha = StringUtil.Trim( AV23Linha) + " / " + StringUtil.Trim( AV25NomAut);
                   // pmip096 with "SEPARA" sets AV264TidIn, which later controls the attachment
                   // lookup, and up to two extra codes that are added to the line below.
-                  new pmip096(context ).execute(  A20TidCod,  "SEPARA", ref  AV264TidIn, ref  AV262TidCo, ref  AV263TidCo) ;
+                  new pmip096(context ).execute(  A20TidCod,  "SEPARA", ref  AV264TidIn, ref  AV262TidCo, ref  AV263TidCo, ref  AV270TidTi, ref  AV271TidVa) ;
                   if ( StringUtil.StrCmp("", StringUtil.RTrim( AV262TidCo)) != 0 )
                   {
                      new pmip097(context ).execute(  AV262TidCo, out  AV265CodCa, out  AV266CodSu) ;
-                     new pmap023(context ).execute( ref  A68DocNro, ref  AV265CodCa, ref  AV266CodSu, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+                     new pmap023(context ).execute( ref  A68DocNro, ref  AV265CodCa, ref  AV266CodSu, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
                      if ( StringUtil.StrCmp("", StringUtil.RTrim( AV228CvdVa)) != 0 )
                      {
                         // Each extra value goes on its own line, because the cell text is rendered
@@ -265,7 +265,7 @@ namespace GeneXus.Programs
                   if ( StringUtil.StrCmp("", StringUtil.RTrim( AV263TidCo)) != 0 )
                   {
                      new pmip097(context ).execute(  AV263TidCo, out  AV265CodCa, out  AV266CodSu) ;
-                     new pmap023(context ).execute( ref  A68DocNro, ref  AV265CodCa, ref  AV266CodSu, ref  AV228CvdVa, ref  AV229DisTi, ref  AV230ScdCo) ;
+                     new pmap023(context ).execute( ref  A68DocNro, ref  AV265CodCa, ref  AV266CodSu, out  AV228CvdVa, out  AV229DisTi, out  AV230ScdCo) ;
                      if ( StringUtil.StrCmp("", StringUtil.RTrim( AV228CvdVa)) != 0 )
                      {
                         AV23Linha = StringUtil.Trim( AV23Linha) + "<br/>" + StringUtil.Trim( AV228CvdVa);
@@ -281,7 +281,7 @@ namespace GeneXus.Programs
             {
                // Serial issue branch: pimp031 may change the document and issue numbers, so
                // AV70DocNro and AV169DvoNr are reused only after this call.
-               new pimp031(context ).execute( ref  AV70DocNro, ref  AV169DvoNr, ref  AV234VncCo) ;
+               new pimp031(context ).execute(  AV70DocNro,  AV169DvoNr, out  AV234VncCo) ;
                /* Execute user subroutine: S133 */
                S133 ();
                // No cursor is open yet in this branch, so returning does not need to close one.
@@ -324,7 +324,7 @@ namespace GeneXus.Programs
                   AV158TidDe = A2TidDes;
                   AV167PerNr = A81PerNro;
                   AV170TidIn = A12TidIndM;
-                  new pmip096(context ).execute(  A20TidCod,  "SEPARA", ref  AV264TidIn, ref  AV262TidCo, ref  AV263TidCo) ;
+                  new pmip096(context ).execute(  A20TidCod,  "SEPARA", ref  AV264TidIn, ref  AV262TidCo, ref  AV263TidCo, ref  AV270TidTi, ref  AV271TidVa) ;
                   /* Exit For each command. Update data (if necessary), close cursors & exit. */
                   if (true) break;
                   pr_default.readNext(2);
@@ -367,7 +367,7 @@ namespace GeneXus.Programs
                   // Reset before every call, because garnorex275 takes these by ref and can change
                   // them.
                   AV211DoeNr = 0;
-                  new garnorex275(context ).execute( ref  A111DvoNro, ref  AV211DoeNr, ref  A354DitNro, ref  A359DitNro, ref  A356DitVal, ref  A357DitAno, ref  A360DitNro, ref  AV170TidIn, ref  AV199IdIte, ref  AV198IndIm) ;
+                  new garnorex275(context ).execute( ref  A111DvoNro, ref  AV211DoeNr, ref  A354DitNro, ref  A359DitNro, ref  A356DitVal, ref  A357DitAno, ref  A360DitNro, ref  AV170TidIn, ref  AV199IdIte, ref  AV198IndIm, ref  AV272IndIm) ;
                   AV227DscEd = AV199IdIte;
                   /* Exit For each command. Update data (if necessary), close cursors & exit. */
                   if (true) break;
@@ -497,7 +497,7 @@ namespace GeneXus.Programs
          AV255QtdPa = 0;
          if ( AV249NroPa > 10 )
          {
-            AV249NroPa = (int)(AV249NroPa-10);
+            AV249NroPa = (short)(AV249NroPa-10);
          }
       }
 
@@ -582,7 +582,7 @@ namespace GeneXus.Programs
          AV255QtdPa = 0;
          if ( AV249NroPa < AV247QtdPa - 10 )
          {
-            AV249NroPa = (int)(AV249NroPa+10);
+            AV249NroPa = (short)(AV249NroPa+10);
          }
       }
 
@@ -593,6 +593,10 @@ namespace GeneXus.Programs
          if (returnInSub) return;
       }
 
+      /// <summary>What pmip096 hands back besides the fields shown (the call column and the rental value) and whether garnorex275 adds the period to an item's id.</summary>
+      private string AV270TidTi = "" ;
+      private decimal AV271TidVa ;
+      private string AV272IndIm = "S" ;
    }
 
 }

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
@@ -690,9 +691,23 @@ namespace GeneXus.Programs
         // P00DY2 lists the index rows of one word within the issue range and TidCod. P00DY3 tests
         // whether a given document, issue and article carries a given word, with no TidCod or
         // issue-range filter.
+        Object[] prmP00DY2 = new Object[] {
+        new ParDef("AV26PlrTip",GXType.Char,1,0) ,
+        new ParDef("AV29PlrNro",GXType.Int32,7,0) ,
+        new ParDef("AV63NroFascicIni",GXType.Int32,6,0) ,
+        new ParDef("AV64NroFascicFim",GXType.Int32,6,0) ,
+        new ParDef("AV49TidCod",GXType.Char,3,0)
+        };
+        Object[] prmP00DY3 = new Object[] {
+        new ParDef("AV25DocNro",GXType.Int32,6,0) ,
+        new ParDef("AV19DvoNroVolume",GXType.Int32,6,0) ,
+        new ParDef("AV80NroArtigo",GXType.Int16,4,0) ,
+        new ParDef("AV26PlrTip",GXType.Char,1,0) ,
+        new ParDef("AV29PlrNro",GXType.Int32,7,0)
+        };
         def= new CursorDef[] {
-        new CursorDef("P00DY2", @"SELECT TIDINDRECU, TIDCOD, MTDNRO_ITEM, PLRNRO, PLRTIP, MTDNRO_ARTI, DOCNRO FROM MTDPLVXITEMXART1 WHERE (PLRTIP = ( :AV26PlrTip)) AND (PLRNRO = :AV29PlrNro) AND ("+" ( MTDNRO_ITEM >= :AV63NroFascicIni) AND ( MTDNRO_ITEM <= :AV64NroFascicFim) AND ( TIDCOD = ( :AV49TidCod))) ORDER BY TIDCOD, MTDNRO_ITEM, DOCNRO, MTDNRO_ARTI ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,true,false )
-           ,new CursorDef("P00DY3", "SELECT PLRNRO, PLRTIP, MTDNRO_ARTI, MTDNRO_ITEM, DOCNRO FROM MTDPLVXITEMXART WHERE DOCNRO = :AV25DocNro and MTDNRO_ITEM = :AV19DvoNroVolume and MTDNRO_ARTI = :AV80NroArtigo and ( PLRTIP = ( :AV26PlrTip) and PLRNRO = :AV29PlrNro) ORDER BY DOCNRO, MTDNRO_ITEM, MTDNRO_ARTI, PLRTIP, PLRNRO ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,true,false )
+        new CursorDef("P00DY2", @"SELECT TIDINDRECU, TIDCOD, MTDNRO_ITEM, PLRNRO, PLRTIP, MTDNRO_ARTI, DOCNRO FROM MTDPLVXITEMXART1 WHERE (PLRTIP = ( :AV26PlrTip)) AND (PLRNRO = :AV29PlrNro) AND ("+" ( MTDNRO_ITEM >= :AV63NroFascicIni) AND ( MTDNRO_ITEM <= :AV64NroFascicFim) AND ( TIDCOD = ( :AV49TidCod))) ORDER BY TIDCOD, MTDNRO_ITEM, DOCNRO, MTDNRO_ARTI ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DY2,100, GxCacheFrequency.OFF ,true,false )
+           ,new CursorDef("P00DY3", "SELECT PLRNRO, PLRTIP, MTDNRO_ARTI, MTDNRO_ITEM, DOCNRO FROM MTDPLVXITEMXART WHERE DOCNRO = :AV25DocNro and MTDNRO_ITEM = :AV19DvoNroVolume and MTDNRO_ARTI = :AV80NroArtigo and ( PLRTIP = ( :AV26PlrTip) and PLRNRO = :AV29PlrNro) ORDER BY DOCNRO, MTDNRO_ITEM, MTDNRO_ARTI, PLRTIP, PLRNRO ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DY3,1, GxCacheFrequency.OFF ,true,true )
         };
      }
   }
