@@ -292,6 +292,23 @@ namespace Tests
             Assert.Equal("759\t1\t760\t2", Db.Mysql("SELECT UndCod, DoeNroSequ FROM T0049 WHERE DocNro = 97059 ORDER BY UndCod;", true).Replace("\n", "\t"));
         }
 
+        [Fact]
+        public void LoanScreenSendsAwayEveryOperatorButTheAllowedOne()
+        {
+            // The start routine lets in only the operator named in the screen; the operator code of the
+            // session cookie is six characters long, so the seven-letter name is never matched.
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1EXEMPLO", "/", "localhost"));
+            var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(SiteServer.Url + "tabt019.aspx?97019");
+            request.AllowAutoRedirect = false;
+            request.CookieContainer = cookies;
+            using (var response = (System.Net.HttpWebResponse)request.GetResponse())
+            {
+                Assert.Equal(302, (int)response.StatusCode);
+                Assert.Contains("quariren049.aspx?Sem", response.Headers["Location"]);
+            }
+        }
+
         // Rules the screens rest on.
 
         [Fact]
