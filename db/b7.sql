@@ -12,3 +12,33 @@ ALTER TABLE cpt005 ADD COLUMN IF NOT EXISTS ParQtdVias SMALLINT;
 ALTER TABLE cpt005 ADD COLUMN IF NOT EXISTS ParFotIniP SMALLINT;
 ALTER TABLE cpt005 ADD COLUMN IF NOT EXISTS ParFotFimP SMALLINT;
 ALTER TABLE cpt005 ADD COLUMN IF NOT EXISTS ParCodUnid SMALLINT;
+-- What refers to an issue (T0050) and keeps it from being deleted (tabt060): the issue links (Vínculos dos
+-- fascículos, screen tabt068), the issue keywords (Palavra Chave dos fascículos, screen tabt066) and the volume
+-- descriptions (Descrição dos volumes). No SQL names their tables; they are named after their screens.
+CREATE TABLE IF NOT EXISTS Abt068 (
+  DocNro INT NOT NULL,
+  UndCod SMALLINT NOT NULL,
+  DoeNroSequ SMALLINT NOT NULL,
+  DvoNroVolu INT NOT NULL,
+  DvoNroTomo SMALLINT NOT NULL,
+  FavNroSeq SMALLINT NOT NULL,
+  PRIMARY KEY (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, FavNroSeq)
+);
+CREATE TABLE IF NOT EXISTS Abt066 (
+  DocNro INT NOT NULL,
+  UndCod SMALLINT NOT NULL,
+  DoeNroSequ SMALLINT NOT NULL,
+  DvoNroVolu INT NOT NULL,
+  DvoNroTomo SMALLINT NOT NULL,
+  VpcNroSeq SMALLINT NOT NULL,
+  PRIMARY KEY (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, VpcNroSeq)
+);
+CREATE TABLE IF NOT EXISTS DescricaoVolume (
+  DocNro INT NOT NULL,
+  UndCod SMALLINT NOT NULL,
+  DoeNroSequ SMALLINT NOT NULL,
+  DvoNroVolu INT NOT NULL,
+  DvoNroTomo SMALLINT NOT NULL,
+  DcvNroLinh SMALLINT NOT NULL,
+  PRIMARY KEY (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DcvNroLinh)
+);

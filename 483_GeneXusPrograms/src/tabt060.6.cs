@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
 			// negative, the loop never runs and only the row-0 names above are set.
 			while ( nGXsfl_49_idx < nRC_Grid1 )
 			{
-				nGXsfl_49_idx = (int)(nGXsfl_49_idx+1);
+				nGXsfl_49_idx = (short)(nGXsfl_49_idx+1);
 				// The row index is zero-padded to four characters, so row 7 becomes "0007" and its
 				// volume control becomes "DVONROVOLU_0007". Every control name and posted key for
 				// that row shares this suffix.
