@@ -101,7 +101,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt009.aspx?871", out html, null, Operator()));
-            Assert.Contains("Obras raras b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"CAENOM\"[^>]*value=\"Obras raras b7b", html);
         }
 
         // Enter renames a category, and a new one (code 0) gets the next code; Delete keeps a category copies still have.
@@ -124,7 +124,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt004.aspx?X,8701", out html, null, Operator()));
-            Assert.Contains("Livraria Quintal b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Quintal b7b", html);
             Assert.Contains("Rua Aurora 12", html);
             Assert.Contains("11.222.333/0001-81", html);
         }
@@ -135,7 +135,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt012.aspx?B7T", out html, null, Operator()));
-            Assert.Contains("Professor visitante b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Professor visitante b7b", html);
         }
 
         // 'Eliminar' deletes a type no reader has; a type readers have stays, with the reason; Enter adds a new type.
