@@ -18,3 +18,5 @@ ALTER TABLE pet004 ADD COLUMN IF NOT EXISTS AspDatVenc DATE, ADD COLUMN IF NOT E
   ADD COLUMN IF NOT EXISTS AspValPago DECIMAL(10,2), ADD COLUMN IF NOT EXISTS AspValAcre DECIMAL(10,2),
   ADD COLUMN IF NOT EXISTS AspValDesc DECIMAL(10,2), ADD COLUMN IF NOT EXISTS AspDesNota CHAR(50),
   ADD COLUMN IF NOT EXISTS AspCampo1L CHAR(1), ADD COLUMN IF NOT EXISTS AspCampo2L CHAR(1);
+-- The operators table under the name the customer-service registration reads it by (RealizaCadastroOperador...).
+CREATE OR REPLACE VIEW USUARIO AS SELECT UsuCod, UsuNom, UsuEndEmai, UsuNroCelu, UsuNroFone FROM T0017;

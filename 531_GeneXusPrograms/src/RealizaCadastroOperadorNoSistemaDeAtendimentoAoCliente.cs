@@ -3,6 +3,8 @@ using System;
  using GeneXus.Application;
  using GeneXus.Data;
  using GeneXus.Data.NTier;
+ using GeneXus.Data.NTier.ADO;
+ using GeneXus.Locations;
  using GeneXus.Db;
  using GeneXus.Reorg;
  using GeneXus.Procedure;
@@ -342,7 +344,7 @@ public class realizacadastrooperadornosistemadeatendimentoaocliente__default : D
      // The code parameter is a fixed 20-character NChar, matching getString(1, 20) below. At most
      // the first row is read.
      def= new CursorDef[] {
-        new CursorDef("P01UK2", "SELECT `UsuCod`, `UsuNom`, `UsuEndEmai`, `UsuNroCelu`, `UsuNroFone` FROM `USUARIO` WHERE `UsuCod` = ? ORDER BY `UsuCod` ",true, GxErrorMask.GX_NOMASK, false, "", true, GxCacheFrequency.OFF ,true,false )
+        new CursorDef("P01UK2", "SELECT `UsuCod`, `UsuNom`, `UsuEndEmai`, `UsuNroCelu`, `UsuNroFone` FROM `USUARIO` WHERE `UsuCod` = ? ORDER BY `UsuCod` ",true, GxErrorMask.GX_NOMASK, false, this,prmP01UK2,1, GxCacheFrequency.OFF ,true,false )
      };
   }
 
