@@ -38,6 +38,12 @@ namespace Tests
             Db.Run("INSERT INTO Emt010 (TiuCod, TiuDes, TiuDesCamp) VALUES ('B8BTIPO', 'Aluno externo b8b', 'S')");
             Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8BL2'");
             Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbEndElet, TiuCod) VALUES ('B8BL2', 'Leitora Clara B8B', 'LEITORA CLARA B8B', 'clara@b8b.example', 'B8BTIPO')");
+            Db.Run("DELETE FROM pet016 WHERE PrdCod = 'B8M'");
+            Db.Run("INSERT INTO pet016 (PrdCod, PrdDes) VALUES ('B8M', 'Mensal b8b')");
+            Db.Run("DELETE FROM pet002 WHERE EdiNro = 88701");
+            Db.Run("INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp) VALUES (88701, 'Aurora b8b', 'Editora Aurora b8b')");
+            Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
+            Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
         }
 
@@ -261,6 +267,16 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tmit016.aspx?viewer,B8BL2", out html, null, null));
             Assert.Contains("Leitora Clara B8B", html);
             Assert.Contains("clara@b8b.example", html);
+        }
+
+        // Periodicals (tmit007): the viewer link shows the stored periodical with its publisher's names.
+        [Fact]
+        public void PeriodicalScreenShowsThePeriodicalWithItsPublisher()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit007.aspx?viewer,88701", out html, null, Operator("B8BOP1")));
+            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Contains("Editora Aurora b8b", html);
         }
     }
 }

@@ -10,3 +10,13 @@ namespace Genexus.TagHandlers { public static class NsAnchor_b8b { } }
 namespace System.Web.Script.Serialization { public static class NsAnchor_b8b { } }
 namespace System.Web.UI.MobileControls { public static class NsAnchor_b8b { } }
 
+namespace GeneXus.Programs.tmituattinst.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.tmituattinst.exportfile.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.tmituattinst.pdf.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.usercontrols.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.tmitpad.exportfile.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.pktsnc.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.bsfib.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.rtgvod.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.rtgbsp.general { public static class NsAnchor_b8b { } }
+namespace GeneXus.Programs.tmitpad.general { public static class NsAnchor_b8b { } }
