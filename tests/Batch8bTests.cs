@@ -40,8 +40,9 @@ namespace Tests
             Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbEndElet, TiuCod) VALUES ('B8BL2', 'Leitora Clara B8B', 'LEITORA CLARA B8B', 'clara@b8b.example', 'B8BTIPO')");
             Db.Run("DELETE FROM pet016 WHERE PrdCod = 'B8M'");
             Db.Run("INSERT INTO pet016 (PrdCod, PrdDes) VALUES ('B8M', 'Mensal b8b')");
-            Db.Run("DELETE FROM pet002 WHERE EdiNro = 88701");
+            Db.Run("DELETE FROM pet002 WHERE EdiNro IN (88701, 88702)");
             Db.Run("INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp) VALUES (88701, 'Aurora b8b', 'Editora Aurora b8b')");
+            Db.Run("INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp, EdiNomSemA, EdiNomCida) VALUES (88702, 'Boreal b8b', 'Edicoes Boreal b8b', 'EDICOES BOREAL B8B', 'Recife b8b')");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -277,6 +278,16 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tmit007.aspx?viewer,88701", out html, null, Operator("B8BOP1")));
             Assert.Contains("Gazeta das Letras b8b", html);
             Assert.Contains("Editora Aurora b8b", html);
+        }
+
+        // Publishers (tmit006): the viewer link shows the stored publisher.
+        [Fact]
+        public void PublisherScreenShowsThePublisher()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit006.aspx?viewer,88702", out html, null, Operator("B8BOP1")));
+            Assert.Contains("Edicoes Boreal b8b", html);
+            Assert.Contains("Recife b8b", html);
         }
     }
 }
