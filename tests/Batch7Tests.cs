@@ -272,7 +272,7 @@ namespace Tests
         public void CopiesScreenShowsADocumentsCopiesAndChecksTheUnitOfANewOne()
         {
             Sql("DELETE FROM T0049 WHERE DocNro = 97059; DELETE FROM T0008 WHERE DocNro = 97059; DELETE FROM T0001 WHERE TidCod = 'B7E';" +
-                "DELETE FROM T0048 WHERE UndCod IN (759, 760); DELETE FROM T0052 WHERE UndCod IN (759, 760); DELETE FROM T0006 WHERE TpaCod = 'B7C';" +
+                "DELETE FROM T0048 WHERE UndCod IN (759, 760, 761); DELETE FROM T0052 WHERE UndCod IN (759, 760, 761); DELETE FROM T0006 WHERE TpaCod = 'B7C';" +
                 "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('B7E', 'Livro raro', 'S');" +
                 "INSERT INTO T0008 (DocNro, DocCodAssu, DocQtdVolu, TidCod) VALUES (97059, 'Botanica', 1, 'B7E');" +
                 "INSERT INTO T0048 (UndCod, UndNomSigl, UndNomComp) VALUES (759, 'BCE', 'Biblioteca Central'), (760, 'BSE', 'Biblioteca Setorial');" +
