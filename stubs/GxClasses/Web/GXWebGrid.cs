@@ -127,6 +127,9 @@ namespace GeneXus.WebControls
                     string link = Text(P(p, px ? 13 : 5));
                     string span = "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
                     html = link.Length > 0 ? "<a href=\"" + A(link) + "\">" + span + "</a>" : span;
+                    // An enabled cell of a form's grid (enabled flag at 17 in the first shape) is a field the row posts back.
+                    if (!px && link.Length == 0 && P(p, 17) is int && (int)P(p, 17) != 0)
+                        html = "<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"/>";
                     break;
                 case "checkbox":
                     html = "<input type=\"checkbox\" name=\"" + A(name) + "\" value=\"" + A(P(p, 6)) + "\"" + (value.TrimEnd() == Text(P(p, 6)).TrimEnd() ? " checked=\"checked\"" : "") + "/>";
