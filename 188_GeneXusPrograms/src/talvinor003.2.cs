@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
          // A temporary is needed because pgsp029 takes the right code by ref, and a literal cannot
          // be passed by ref.
          GXt_char1 = "DIR0023";
-         new pgsp029(context ).execute( ref  AV19UsuCod, ref  GXt_char1, out  AV32IndPodeModificar) ;
+         new pgsp029(context ).execute( ref  AV19UsuCod, ref  GXt_char1, ref  AV32IndPodeModificar) ;
          AssignAttri("", false, "AV19UsuCod", AV19UsuCod);
          AssignAttri("", false, "AV32IndPodeModificar", AV32IndPodeModificar);
          // Item and article numbers always start at 0 when the page starts, whatever was posted
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          // Looks up the thumbnail URL and a has-links indicator from the link origin code. S122
          // runs first, so any value it gives that code is the one used here.
-         new retornaurlimagemminiaturaapartirdaorigemdovinculo(context ).execute( ref  AV93VncCodOrigem, out  AV111UrlArquivoMiniatura, out  AV112PossuiVinculos) ;
+         new retornaurlimagemminiaturaapartirdaorigemdovinculo(context ).execute(  AV93VncCodOrigem, out  AV111UrlArquivoMiniatura, out  AV112PossuiVinculos) ;
          AV108ScrImagemCapaLivro = AV111UrlArquivoMiniatura;
          // When the image variable is blank, Bitmap falls back to the _GXI URL. Otherwise the
          // stored path is turned into a relative URL.

@@ -133,11 +133,11 @@ namespace GeneXus.Programs
 				// time-only difference counts as no change.
 				if ( ( StringUtil.StrCmp(AV47ScrTipDocumentoAnterior, AV24ScrTipDocumento) != 0 ) || ( DateTimeUtil.ResetTime ( AV43ScrDatInsercaoAnterior ) != DateTimeUtil.ResetTime ( AV25ScrDatInsercao ) ) || ( StringUtil.StrCmp(AV44ScrIndDivulgarAnterior, AV26ScrIndDivulgar) != 0 ) || ( AV45ScrNroAreaConhecimentoAnterior != AV27ScrNroAreaConhecimento ) || ( AV46ScrNroSubareaConhecimentoAnterior != AV28ScrNroSubareaConhecimento ) || ( AV102ScrNroRepositorioInstitucional != AV103ScrNroRIAnterior ) )
 				{
-					// A new document has no number yet. It takes one from the insertion year
-					// before the write, so the write below and the log entries use that number.
+					// A new document has no number yet. It takes the next free one before the
+					// write, so the write below and the log entries use that number.
 					if ( AV40IndNovoDocumento )
 					{
-						new garnorex004(context ).execute(  DateTimeUtil.Year( AV25ScrDatInsercao), out  AV21ScrNroDocumento) ;
+						new garnorex004(context ).execute( ref  AV21ScrNroDocumento) ;
 						AssignAttri("", false, "AV21ScrNroDocumento", StringUtil.LTrimStr( (decimal)(AV21ScrNroDocumento), 6, 0));
 					}
 					new incluiouatualizadocumento(context ).execute(  AV21ScrNroDocumento,  AV24ScrTipDocumento,  AV25ScrDatInsercao,  AV26ScrIndDivulgar,  AV27ScrNroAreaConhecimento,  AV28ScrNroSubareaConhecimento,  AV102ScrNroRepositorioInstitucional) ;
@@ -327,7 +327,7 @@ namespace GeneXus.Programs
 					GXt_char1 = "PROXIMO";
 					// The zeros for unit and sequence are passed to pimp022 and then placed in the
 					// link, so the target page receives the values as they stand after the call.
-					new pimp022(context ).execute(  A5DocNro,  AV70UndCod,  AV69DoeNroSequencia,  GXt_char1) ;
+					new pimp022(context ).execute( ref  A5DocNro, ref  AV70UndCod, ref  AV69DoeNroSequencia, ref  GXt_char1) ;
 					CallWebObject(formatLink("timt063.aspx") + "?" + UrlEncode(StringUtil.LTrimStr((decimal)(A5DocNro),6,0)) + "," + UrlEncode(StringUtil.LTrimStr((decimal)(AV70UndCod),7,0)) + "," + UrlEncode(StringUtil.LTrimStr((decimal)(AV69DoeNroSequencia),3,0)));
 					context.wjLocDisableFrm = 1;
 				}

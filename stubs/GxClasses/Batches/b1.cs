@@ -83,3 +83,12 @@ namespace GeneXus.Procedure
         public void CallWebObject(string url) { context.wjLoc = url ?? ""; }
     }
 }
+
+namespace GeneXus.Http
+{
+    public partial class GXHttpHandler
+    {
+        /// <summary>The signed token of a page value, with the page's own context (the form without the context argument).</summary>
+        public string GetSecureSignedToken(string name, string value) { return GetSecureSignedToken(name, value, context); }
+    }
+}
