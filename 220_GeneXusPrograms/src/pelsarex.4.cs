@@ -718,17 +718,19 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "AV40DscDevolucaoPrevista", AV40DscDevolucaoPrevista);
 					new garnorex372(context ).execute(  AV47DvoNroTombo, out  AV133NroDocumentoTambemEmprestado, out  AV140NroUnidadeTambemEmprestada, out  AV134NroExemplarTambemEmprestado, out  AV141NroVolumeTambemEmprestado, out  AV139NroTomoTambemEmprestado, out  AV164TemErro, out  Gx_msg) ;
 					AssignAttri("", false, "Gx_msg", Gx_msg);
-					new pmap023(context ).execute(  AV133NroDocumentoTambemEmprestado, "245", "a", out  AV30CvdValConteudo, out  AV35DisTipEntidadeExterna, out  AV157ScdCodEntidade) ;
+					GXt_char4 = "245"; GXt_char6 = "a";
+					new pmap023(context ).execute( ref  AV133NroDocumentoTambemEmprestado, ref  GXt_char4, ref  GXt_char6, out  AV30CvdValConteudo, out  AV35DisTipEntidadeExterna, out  AV157ScdCodEntidade) ;
 					AV44DscTitulo = StringUtil.Trim( AV40DscDevolucaoPrevista) + ": " + StringUtil.Substring( AV30CvdValConteudo, 1, 120);
 					AssignAttri("", false, "AV44DscTitulo", AV44DscTitulo);
-					new pmap023(context ).execute(  AV133NroDocumentoTambemEmprestado, "245", "b", out  AV30CvdValConteudo, out  AV35DisTipEntidadeExterna, out  AV157ScdCodEntidade) ;
+					GXt_char4 = "245"; GXt_char6 = "b";
+					new pmap023(context ).execute( ref  AV133NroDocumentoTambemEmprestado, ref  GXt_char4, ref  GXt_char6, out  AV30CvdValConteudo, out  AV35DisTipEntidadeExterna, out  AV157ScdCodEntidade) ;
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV30CvdValConteudo)) )
 					{
 						AV44DscTitulo = StringUtil.Trim( AV44DscTitulo) + ": " + StringUtil.Trim( StringUtil.Substring( AV30CvdValConteudo, 1, 120));
 						AssignAttri("", false, "AV44DscTitulo", AV44DscTitulo);
 					}
 					GX_msglist.addItem(StringUtil.Trim( AV44DscTitulo));
-					AV218x = (int)(AV218x+1);
+					AV218x = (short)(AV218x+1);
 				}
 				new garnorex236(context ).execute(  AV53GrdCodUsuario, out  AV192ValAbertoMultas, out  AV116IndTemSuspensao, out  AV230MsgSuspensao) ;
 				AssignAttri("", false, "AV230MsgSuspensao", AV230MsgSuspensao);
