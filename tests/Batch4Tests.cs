@@ -405,5 +405,15 @@ namespace Tests
             Assert.Contains("Código de idioma xqz não cadastrado", html);
             Assert.EndsWith("0por d", Convert.ToString(Db.Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 994201")));
         }
+
+        /// <summary>The copies screen works on the session's current document; with none it sends the operator to the
+        /// document search.</summary>
+        [Fact]
+        public void CopiesScreenWithoutACurrentDocumentGoesToTheDocumentSearch()
+        {
+            string html;
+            Assert.Equal(302, SiteServer.Fetch("talvinor178.aspx", out html, null, Cataloguer()));
+            Assert.StartsWith("Location: quariren047.aspx", html);
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
          AV10CodLocalAnterior = (short)(AV64LocCod);
          AssignAttri("", false, "AV10CodLocalAnterior", StringUtil.LTrimStr( (decimal)(AV10CodLocalAnterior), 3, 0));
          GXt_char1 = AV8CfgValConteudo;
-         new pgsp019(context ).execute(  "VINCLOCUSU", out  GXt_char1) ;
+         string GXt_codcfg = "VINCLOCUSU"; new pgsp019(context ).execute( ref  GXt_codcfg, ref  GXt_char1) ;
          AV8CfgValConteudo = GXt_char1;
          AssignAttri("", false, "AV8CfgValConteudo", AV8CfgValConteudo);
          // Trimmed and upper-cased so the setting's stored spacing or case does not change how the
