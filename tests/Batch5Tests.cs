@@ -471,6 +471,9 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("zaldavan.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
             Assert.Contains("Documentos recuperados: ", html);
             Assert.DoesNotContain("_DOCNRO_0001", html);
+            Assert.Equal(200, SiteServer.Fetch("alrimex.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Não foram encontrados registros que satisfaçam esta expressão.", html);
+            Assert.Contains("Edição / Editora / Ano", html);
         }
 
         static int Count(string sql)

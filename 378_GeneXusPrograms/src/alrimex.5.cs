@@ -313,22 +313,22 @@ namespace GeneXus.Programs {
                      GXt_char2 = "b";
                      // A258DocNro is passed by reference, so the called procedure may change it.
                      // The current value is pushed to the client again after each call.
-                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, ref  AV28CvdValConteudo, ref  AV32DisTipEntidadeExterna, ref  AV172ScdCodEntidade) ;
+                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, out  AV28CvdValConteudo, out  AV32DisTipEntidadeExterna, out  AV172ScdCodEntidade) ;
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A258DocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A258DocNro), 6, 0)));
                      AV29DesSubTitulo = StringUtil.Substring( AV28CvdValConteudo, 1, 100);
                      GXt_char3 = "250";
                      GXt_char2 = "a";
-                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, ref  AV28CvdValConteudo, ref  AV32DisTipEntidadeExterna, ref  AV172ScdCodEntidade) ;
+                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, out  AV28CvdValConteudo, out  AV32DisTipEntidadeExterna, out  AV172ScdCodEntidade) ;
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A258DocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A258DocNro), 6, 0)));
                      AV110NroEdicao = StringUtil.Substring( AV28CvdValConteudo, 1, 40);
                      GXt_char3 = "260";
                      GXt_char2 = "b";
-                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, ref  AV28CvdValConteudo, ref  AV32DisTipEntidadeExterna, ref  AV172ScdCodEntidade) ;
+                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, out  AV28CvdValConteudo, out  AV32DisTipEntidadeExterna, out  AV172ScdCodEntidade) ;
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A258DocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A258DocNro), 6, 0)));
                      AV101NomEditora = StringUtil.Substring( AV28CvdValConteudo, 1, 40);
                      GXt_char3 = "260";
                      GXt_char2 = "c";
-                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, ref  AV28CvdValConteudo, ref  AV32DisTipEntidadeExterna, ref  AV172ScdCodEntidade) ;
+                     new pmap023(context ).execute( ref  A258DocNro, ref  GXt_char3, ref  GXt_char2, out  AV28CvdValConteudo, out  AV32DisTipEntidadeExterna, out  AV172ScdCodEntidade) ;
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A258DocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A258DocNro), 6, 0)));
                      AV11AnoPublicacao = StringUtil.Substring( AV28CvdValConteudo, 1, 40);
                      S153 ();
@@ -355,7 +355,7 @@ namespace GeneXus.Programs {
                      // Each configured field code is split into a field and a subfield before it
                      // is read. An empty result adds nothing.
                      new pmip097(context ).execute(  AV179TidCod1CampoAExibir, out  AV22CodCampo, out  AV23CodSubcampo) ;
-                     new pmap023(context ).execute( ref  A258DocNro, ref  AV22CodCampo, ref  AV23CodSubcampo, ref  AV28CvdValConteudo, ref  AV32DisTipEntidadeExterna, ref  AV172ScdCodEntidade) ;
+                     new pmap023(context ).execute( ref  A258DocNro, ref  AV22CodCampo, ref  AV23CodSubcampo, out  AV28CvdValConteudo, out  AV32DisTipEntidadeExterna, out  AV172ScdCodEntidade) ;
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A258DocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A258DocNro), 6, 0)));
                      if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV28CvdValConteudo)) )
                      {
@@ -368,7 +368,7 @@ namespace GeneXus.Programs {
                   if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180TidCod2CampoAExibir)) )
                   {
                      new pmip097(context ).execute(  AV180TidCod2CampoAExibir, out  AV22CodCampo, out  AV23CodSubcampo) ;
-                     new pmap023(context ).execute( ref  A258DocNro, ref  AV22CodCampo, ref  AV23CodSubcampo, ref  AV28CvdValConteudo, ref  AV32DisTipEntidadeExterna, ref  AV172ScdCodEntidade) ;
+                     new pmap023(context ).execute( ref  A258DocNro, ref  AV22CodCampo, ref  AV23CodSubcampo, out  AV28CvdValConteudo, out  AV32DisTipEntidadeExterna, out  AV172ScdCodEntidade) ;
                      context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A258DocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A258DocNro), 6, 0)));
                      if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV28CvdValConteudo)) )
                      {
@@ -385,7 +385,7 @@ namespace GeneXus.Programs {
             {
                // For articles, this procedure fills in the link-origin key from the document and
                // issue numbers before S143 runs.
-               new pimp031(context ).execute( ref  AV36DocNro, ref  AV50DvoNroVolume, ref  AV212VncCodOrigem) ;
+               new pimp031(context ).execute(  AV36DocNro,  AV50DvoNroVolume, out  AV212VncCodOrigem) ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV36DocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(AV36DocNro), 6, 0)));
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV50DvoNroVolume", StringUtil.LTrim( StringUtil.Str( (decimal)(AV50DvoNroVolume), 6, 0)));
                S143 ();

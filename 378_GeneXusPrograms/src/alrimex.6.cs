@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
       protected void S143( )
       {
          /* 'DEFINEIMAGEMVINCULOS' Routine */
-         new retornaquantidadevinculosliberados(context ).execute(  AV212VncCodOrigem, out  AV164QtdVinculos, out  AV47DscQtdVinculos, out  AV88IndTemVinculoParaResultadoConsulta) ;
+         new retornaquantidadevinculosliberados(context ).execute(  AV212VncCodOrigem,  "", out  AV164QtdVinculos, out  AV47DscQtdVinculos, out  AV88IndTemVinculoParaResultadoConsulta, out  AV230QtdLinksHttp) ;
          if ( AV164QtdVinculos > 0 )
          {
             if ( StringUtil.StrCmp(AV88IndTemVinculoParaResultadoConsulta, "S") == 0 )
