@@ -4,6 +4,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 
+// Another copy is built (354_GeneXusPrograms/src/rabr133__default.cs): this one holds the cursor of 348's rabr133,
+// whose parameters are not those the built rabr133 (084) passes.
+#if false
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper for one report cursor, R00S82, which reads the document volumes that match
@@ -185,3 +188,4 @@ namespace GeneXus.Programs {
 	}
 
 }
+#endif
