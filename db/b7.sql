@@ -22,6 +22,9 @@ CREATE TABLE IF NOT EXISTS Abt068 (
   DvoNroVolu INT NOT NULL,
   DvoNroTomo SMALLINT NOT NULL,
   FavNroSeq SMALLINT NOT NULL,
+  FavNomArqu VARCHAR(250),
+  FavTipArqu CHAR(2),
+  FavCampo1L VARCHAR(250),
   PRIMARY KEY (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, FavNroSeq)
 );
 CREATE TABLE IF NOT EXISTS Abt066 (
