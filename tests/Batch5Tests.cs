@@ -439,6 +439,40 @@ namespace Tests
             Assert.DoesNotContain("Login via email não está liberado", html);
         }
 
+        [Fact]
+        public void DocumentRecordListsTheLinkedFilesAndSaysWhenNoDocumentIsFound()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 95354; DELETE FROM T0076 WHERE VncCodOrig = 'D95354';" +
+                "INSERT INTO T0076 (VncCodOrig, VncNro, VncNomArqu, VncCodExte, VncIndRese) VALUES ('D95354', 95354, 'partitura_rara_7731', 'pdf', 'N');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("elneriab.aspx?95354,M,,,0,M", out html));
+            Assert.Contains("partitura_rara_7731", html);
+            Assert.Contains("Sem recuperação de documento", html);
+        }
+
+        [Fact]
+        public void ExportScreenShowsTheBibliographicReferenceOfEachListedDocument()
+        {
+            Sql("DELETE FROM Documento WHERE DocNro = 95003;" +
+                "INSERT INTO Documento (DocNro, TidCod, DocCodAssu, DocDesL1Ti) VALUES (95003, 'B5P', 'B5CLS', 'Sonatas esquecidas do litoral 4412');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren003.aspx?95003,N,F", out html));
+            Assert.Contains("Referência bibliográfica. ( 1-1)", html);
+            Assert.Contains("SONATAS esquecidas do litoral 4412.", html);
+        }
+
+        [Fact]
+        public void SearchResultListsSayWhenNoIndexedWordMatchesTheExpression()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren086.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Não foram encontrados registros que satisfaçam esta expressão.", html);
+            Assert.Contains("Lista 0 a 0 de 0 recuperações.", html);
+            Assert.Equal(200, SiteServer.Fetch("zaldavan.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Documentos recuperados: ", html);
+            Assert.DoesNotContain("_DOCNRO_0001", html);
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));
