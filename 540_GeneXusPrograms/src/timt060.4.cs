@@ -10,6 +10,7 @@ using GeneXus.Search;
 using GeneXus.Web.Security;
 using GeneXus.XtendedClasses;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class timt060 : GXDataArea {
 		protected void standaloneNotModal ()

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using System.Diagnostics;
@@ -26,7 +25,6 @@ using GeneXus.Printer;
 using GeneXus.WebControls;
 using GeneXus.WP;
 using GeneXus.MD;
-using GxEncryptionKey = GeneXus.Encryption.GxEncryption;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using System.Web;

@@ -11,6 +11,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.Http;
 using GeneXus.Web.Security;
 
 

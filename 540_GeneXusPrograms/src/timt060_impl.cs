@@ -7,7 +7,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System;
 using System.Data.SqlClient;
-[assembly:GxFolderAttribute("N   6 B102   nst/dghars/timt060/programs/timt060_impl.cs")]
 namespace GeneXus.Programs {
    public partial class timt060 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
