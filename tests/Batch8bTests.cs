@@ -43,6 +43,10 @@ namespace Tests
             Db.Run("DELETE FROM pet002 WHERE EdiNro IN (88701, 88702)");
             Db.Run("INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp) VALUES (88701, 'Aurora b8b', 'Editora Aurora b8b')");
             Db.Run("INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp, EdiNomSemA, EdiNomCida) VALUES (88702, 'Boreal b8b', 'Edicoes Boreal b8b', 'EDICOES BOREAL B8B', 'Recife b8b')");
+            Db.Run("DELETE FROM MAT002 WHERE DicTipMate = 'B8T'");
+            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'B8T'");
+            Db.Run("INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicIndAtiv, DicNomRotu, DicNomCamp, DicNroEtiq, DicIndCamp) VALUES ('B8T', 901, 'S', 'Titulo b8b', 'Campo do titulo b8b', '245', 'NR')");
+            Db.Run("INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisIndAtiv, DisNomSubc, DisCodSubc, DisIndRecu, DisIndRest) VALUES ('B8T', 901, 1, 'S', 'Subcampo do subtitulo b8b', 'b', 'S', 'N')");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -288,6 +292,29 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tmit006.aspx?viewer,88702", out html, null, Operator("B8BOP1")));
             Assert.Contains("Edicoes Boreal b8b", html);
             Assert.Contains("Recife b8b", html);
+        }
+
+        // Field dictionary (tmat001): Get shows the entry of the typed material type and sequence with its subfields.
+        [Fact]
+        public void FieldDictionaryScreenShowsTheEntryWithItsSubfields()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat001.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DICTIPMATE", "B8T", "DICNROSEQU", "901")));
+            Assert.Contains("Campo do titulo b8b", html);
+            Assert.Contains("Subcampo do subtitulo b8b", html);
+        }
+
+        // A new dictionary entry whose Active flag is not Yes, No or Obsolete is refused; a valid one is stored.
+        [Fact]
+        public void FieldDictionaryEntryNeedsAValidActiveFlag()
+        {
+            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'B8U'");
+            string html, form = Form("_EventName", "EENTER.", "Mode", "INS", "DICTIPMATE", "B8U", "DICNROSEQU", "5", "DICINDCAMP", "R", "DICNOMCAMP", "Novo b8b", "nRC_Grid1", "0");
+            SiteServer.Fetch("tmat001.aspx", out html, form + "&DICINDATIV=X");
+            Assert.Contains("Campo Ativo S/N/O fora da faixa", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM MAT001 WHERE DicTipMate = 'B8U'")));
+            SiteServer.Fetch("tmat001.aspx", out html, form + "&DICINDATIV=S");
+            Assert.Equal("Novo b8b", Db.Scalar("SELECT DicNomCamp FROM MAT001 WHERE DicTipMate = 'B8U' AND DicNroSequ = 5"));
         }
     }
 }
