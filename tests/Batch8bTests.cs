@@ -47,6 +47,10 @@ namespace Tests
             Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'B8T'");
             Db.Run("INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicIndAtiv, DicNomRotu, DicNomCamp, DicNroEtiq, DicIndCamp) VALUES ('B8T', 901, 'S', 'Titulo b8b', 'Campo do titulo b8b', '245', 'NR')");
             Db.Run("INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisIndAtiv, DisNomSubc, DisCodSubc, DisIndRecu, DisIndRest) VALUES ('B8T', 901, 1, 'S', 'Subcampo do subtitulo b8b', 'b', 'S', 'N')");
+            Db.Run("DELETE FROM Pet022 WHERE AssNro = 88401");
+            Db.Run("DELETE FROM pet003 WHERE AssNro = 88401");
+            Db.Run("INSERT INTO pet003 (AssNro, PerNro) VALUES (88401, 88701)");
+            Db.Run("INSERT INTO Pet022 (AssNro, RciCodLayo, RciNroSequ, RciQtdDias, RciCampo1L, UsbCod) VALUES (88401, 'A', 1, 7, '', 'B8BL2')");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -315,6 +319,30 @@ namespace Tests
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM MAT001 WHERE DicTipMate = 'B8U'")));
             SiteServer.Fetch("tmat001.aspx", out html, form + "&DICINDATIV=S");
             Assert.Equal("Novo b8b", Db.Scalar("SELECT DicNomCamp FROM MAT001 WHERE DicTipMate = 'B8U' AND DicNroSequ = 5"));
+        }
+
+        // Circulation route (tpet022): Get shows the subscription's periodical and the readers of its route.
+        [Fact]
+        public void RouteScreenShowsTheSubscriptionWithItsReaders()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet022.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
+            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Contains("Leitora Clara B8B", html);
+        }
+
+        // Enter on a subscription adds the new route rows; a row whose reader does not exist is refused.
+        [Fact]
+        public void RouteScreenAddsARowOnlyForAnExistingReader()
+        {
+            Db.Run("DELETE FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B'");
+            string html, form = Form("_EventName", "EENTER.", "Mode", "UPD", "Z57AssNro", "88401", "Z652PerNro", "88701", "ASSNRO", "88401", "PERNRO", "88701",
+                                     "nRC_Grid1", "1", "RCICODLAYO_0001", "B", "RCINROSEQU_0001", "1", "RCIQTDDIAS_0001", "5", "nIsMod_117_0001", "1");
+            SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=NOSUCH");
+            Assert.Contains("Não existe &#39;Usuário da Biblioteca&#39;.", html.Replace("'", "&#39;"));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B'")));
+            SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=B8BL1");
+            Assert.Equal("B8BL1", ((string)Db.Scalar("SELECT UsbCod FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B' AND RciNroSequ = 1")).Trim());
         }
     }
 }
