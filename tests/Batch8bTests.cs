@@ -140,7 +140,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Folheto raro b8b", html);
+            Assert.Matches("<input type=\"text\" name=\"TIDDES\"[^>]*value=\"Folheto raro b8b", html);
         }
 
         // An operator without the right DIR0003 is sent to the message page and is not shown the type.
@@ -254,7 +254,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88301,2026,3,N", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Marco de 2026 b8b", html);
+            Assert.Matches("<input type=\"text\" name=\"ASFDESPERI\"[^>]*value=\"Marco de 2026 b8b", html);
             Assert.Contains("Revista de Bibliotecas b8b", html);
         }
 
@@ -264,7 +264,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88309,2026,3,N", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Não existe &#39;Assinatura&#39;.", html);
+            Assert.Contains("<span class=\"ErrorMessages\">Não existe 'Assinatura'.</span>", html);
             Assert.DoesNotContain("Marco de 2026 b8b", html);
         }
     
@@ -274,7 +274,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit016.aspx?viewer,B8BL2", out html, null, null));
-            Assert.Contains("Leitora Clara B8B", html);
+            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara B8B", html);
             Assert.Contains("clara@b8b.example", html);
         }
 
