@@ -51,6 +51,14 @@ namespace Tests
             Db.Run("DELETE FROM pet003 WHERE AssNro = 88401");
             Db.Run("INSERT INTO pet003 (AssNro, PerNro) VALUES (88401, 88701)");
             Db.Run("INSERT INTO Pet022 (AssNro, RciCodLayo, RciNroSequ, RciQtdDias, RciCampo1L, UsbCod) VALUES (88401, 'A', 1, 7, '', 'B8BL2')");
+            Db.Run("DELETE FROM T0068 WHERE DocNro = 88501");
+            Db.Run("DELETE FROM DocumentoArtigo WHERE DocNro = 88501");
+            Db.Run("DELETE FROM T0060 WHERE DocNro = 88501");
+            Db.Run("DELETE FROM T0038 WHERE AutNro = 88501");
+            Db.Run("INSERT INTO T0060 (DvoNroVolu, DocNro) VALUES (1, 88501)");
+            Db.Run("INSERT INTO DocumentoArtigo (DocNro, DvoNroVolu, DarNroSequ, DarTxtArti) VALUES (88501, 1, 1, 'Artigo sobre catalogacao b8b')");
+            Db.Run("INSERT INTO T0038 (AutNro, AutNom) VALUES (88501, 'Autora Helena b8b')");
+            Db.Run("INSERT INTO T0068 (DocNro, DvoNroVolu, DarNroSequ, DenTipEnti, DenNroSeqE, DenCodEnti) VALUES (88501, 1, 1, 'AU', 1, 88501)");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -343,6 +351,16 @@ namespace Tests
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B'")));
             SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=B8BL1");
             Assert.Equal("B8BL1", ((string)Db.Scalar("SELECT UsbCod FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B' AND RciNroSequ = 1")).Trim());
+        }
+
+        // Articles of a volume (tnpt003): Get shows the article's text and the name of the author it names.
+        [Fact]
+        public void ArticleScreenShowsTheArticleWithItsAuthor()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tnpt003.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88501", "DVONROVOLU", "1", "DARNROSEQU", "1")));
+            Assert.Contains("Artigo sobre catalogacao b8b", html);
+            Assert.Contains("Autora Helena b8b", html);
         }
     }
 }
