@@ -43,6 +43,22 @@ namespace Tests
             Db.Run("DELETE FROM pet002 WHERE EdiNro IN (88701, 88702)");
             Db.Run("INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp) VALUES (88701, 'Aurora b8b', 'Editora Aurora b8b')");
             Db.Run("INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp, EdiNomSemA, EdiNomCida) VALUES (88702, 'Boreal b8b', 'Edicoes Boreal b8b', 'EDICOES BOREAL B8B', 'Recife b8b')");
+            Db.Run("DELETE FROM MAT002 WHERE DicTipMate = 'B8T'");
+            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'B8T'");
+            Db.Run("INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicIndAtiv, DicNomRotu, DicNomCamp, DicNroEtiq, DicIndCamp) VALUES ('B8T', 901, 'S', 'Titulo b8b', 'Campo do titulo b8b', '245', 'NR')");
+            Db.Run("INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisIndAtiv, DisNomSubc, DisCodSubc, DisIndRecu, DisIndRest) VALUES ('B8T', 901, 1, 'S', 'Subcampo do subtitulo b8b', 'b', 'S', 'N')");
+            Db.Run("DELETE FROM Pet022 WHERE AssNro = 88401");
+            Db.Run("DELETE FROM pet003 WHERE AssNro = 88401");
+            Db.Run("INSERT INTO pet003 (AssNro, PerNro) VALUES (88401, 88701)");
+            Db.Run("INSERT INTO Pet022 (AssNro, RciCodLayo, RciNroSequ, RciQtdDias, RciCampo1L, UsbCod) VALUES (88401, 'A', 1, 7, '', 'B8BL2')");
+            Db.Run("DELETE FROM T0068 WHERE DocNro = 88501");
+            Db.Run("DELETE FROM DocumentoArtigo WHERE DocNro = 88501");
+            Db.Run("DELETE FROM T0060 WHERE DocNro = 88501");
+            Db.Run("DELETE FROM T0038 WHERE AutNro = 88501");
+            Db.Run("INSERT INTO T0060 (DvoNroVolu, DocNro) VALUES (1, 88501)");
+            Db.Run("INSERT INTO DocumentoArtigo (DocNro, DvoNroVolu, DarNroSequ, DarTxtArti) VALUES (88501, 1, 1, 'Artigo sobre catalogacao b8b')");
+            Db.Run("INSERT INTO T0038 (AutNro, AutNom) VALUES (88501, 'Autora Helena b8b')");
+            Db.Run("INSERT INTO T0068 (DocNro, DvoNroVolu, DarNroSequ, DenTipEnti, DenNroSeqE, DenCodEnti) VALUES (88501, 1, 1, 'AU', 1, 88501)");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -288,6 +304,63 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tmit006.aspx?viewer,88702", out html, null, Operator("B8BOP1")));
             Assert.Contains("Edicoes Boreal b8b", html);
             Assert.Contains("Recife b8b", html);
+        }
+
+        // Field dictionary (tmat001): Get shows the entry of the typed material type and sequence with its subfields.
+        [Fact]
+        public void FieldDictionaryScreenShowsTheEntryWithItsSubfields()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat001.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DICTIPMATE", "B8T", "DICNROSEQU", "901")));
+            Assert.Contains("Campo do titulo b8b", html);
+            Assert.Contains("Subcampo do subtitulo b8b", html);
+        }
+
+        // A new dictionary entry whose Active flag is not Yes, No or Obsolete is refused; a valid one is stored.
+        [Fact]
+        public void FieldDictionaryEntryNeedsAValidActiveFlag()
+        {
+            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'B8U'");
+            string html, form = Form("_EventName", "EENTER.", "Mode", "INS", "DICTIPMATE", "B8U", "DICNROSEQU", "5", "DICINDCAMP", "R", "DICNOMCAMP", "Novo b8b", "nRC_Grid1", "0");
+            SiteServer.Fetch("tmat001.aspx", out html, form + "&DICINDATIV=X");
+            Assert.Contains("Campo Ativo S/N/O fora da faixa", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM MAT001 WHERE DicTipMate = 'B8U'")));
+            SiteServer.Fetch("tmat001.aspx", out html, form + "&DICINDATIV=S");
+            Assert.Equal("Novo b8b", Db.Scalar("SELECT DicNomCamp FROM MAT001 WHERE DicTipMate = 'B8U' AND DicNroSequ = 5"));
+        }
+
+        // Circulation route (tpet022): Get shows the subscription's periodical and the readers of its route.
+        [Fact]
+        public void RouteScreenShowsTheSubscriptionWithItsReaders()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet022.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
+            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Contains("Leitora Clara B8B", html);
+        }
+
+        // Enter on a subscription adds the new route rows; a row whose reader does not exist is refused.
+        [Fact]
+        public void RouteScreenAddsARowOnlyForAnExistingReader()
+        {
+            Db.Run("DELETE FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B'");
+            string html, form = Form("_EventName", "EENTER.", "Mode", "UPD", "Z57AssNro", "88401", "Z652PerNro", "88701", "ASSNRO", "88401", "PERNRO", "88701",
+                                     "nRC_Grid1", "1", "RCICODLAYO_0001", "B", "RCINROSEQU_0001", "1", "RCIQTDDIAS_0001", "5", "nIsMod_117_0001", "1");
+            SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=NOSUCH");
+            Assert.Contains("Não existe &#39;Usuário da Biblioteca&#39;.", html.Replace("'", "&#39;"));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B'")));
+            SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=B8BL1");
+            Assert.Equal("B8BL1", ((string)Db.Scalar("SELECT UsbCod FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B' AND RciNroSequ = 1")).Trim());
+        }
+
+        // Articles of a volume (tnpt003): Get shows the article's text and the name of the author it names.
+        [Fact]
+        public void ArticleScreenShowsTheArticleWithItsAuthor()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tnpt003.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88501", "DVONROVOLU", "1", "DARNROSEQU", "1")));
+            Assert.Contains("Artigo sobre catalogacao b8b", html);
+            Assert.Contains("Autora Helena b8b", html);
         }
     }
 }
