@@ -366,6 +366,16 @@ namespace Tests
         }
 
         [Fact]
+        public void CatalogueSearchServiceAnswersAQueryWithoutMatchesWithAnEmptyRecordList()
+        {
+            string body;
+            Assert.Equal(200, SiteServer.Fetch("aservidorz3950.aspx?query=zzqqxx&maximumRecords=5", out body));
+            Assert.Contains("searchRetrieveResponse", body);
+            Assert.Contains("<numberOfRecords>0</numberOfRecords>", body);
+            Assert.DoesNotContain("<zs:record>", body);
+        }
+
+        [Fact]
         public void AuthorityWordsAreIndexedOnceForTheSearch()
         {
             SeedAuthority();

@@ -117,7 +117,7 @@ namespace GeneXus.Programs
          AV50TidTipAcervo = "*";
          AV54TipoFiltroRI = "Ignora";
          AV53RolColecoes.Clear();
-         new garnorex325(context ).execute( AV42TidCod,  AV26IncluiPeriodico,  AV50TidTipAcervo,  AV27IndDeveTerExemplar,  AV43TipCons1,  AV22Expressao1,  AV44TiuCod,  AV45UndCod,  AV28LocCod,  AV51TipOrdenacao,  AV54TipoFiltroRI,  AV53RolColecoes, out  AV46VetDocNro, out  AV48VetNroFasciculo, out  AV47VetNroArtigo, out  AV36QtdDocRecu, ref  AV41TemErro, ref  Gx_msg,  "O") ;
+         new garnorex325(context ).execute( ref  AV42TidCod, ref  AV26IncluiPeriodico, ref  AV27IndDeveTerExemplar, ref  AV43TipCons1, ref  AV22Expressao1, ref  AV44TiuCod, ref  AV45UndCod, ref  AV28LocCod, ref  AV35ParTipForm, out  AV46VetDocNro, out  AV48VetNroFasciculo, out  AV47VetNroArtigo, out  AV36QtdDocRecu, ref  AV41TemErro, ref  Gx_msg) ;
          // The number asked for never exceeds the number of documents garnorex325 reports as found.
          if ( AV37QtdRegistros > AV36QtdDocRecu )
          {
@@ -175,7 +175,9 @@ namespace GeneXus.Programs
                A667IdiCodMarc = P01612_A667IdiCodMarc[0];
                A795PerDesLong = P01612_A795PerDesLong[0];
                // Publisher is read before the branch, so it is filled for both kinds of item.
-               new pmap023(context ).execute( AV13DocNro, "260", "b", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+               GXt_char1 = "260";
+               GXt_char2 = "b";
+               new pmap023(context ).execute( ref  AV13DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                AV30NomEditora = StringUtil.Substring( AV10CvdValConteudo, 1, 40);
                // A volume number of 0 takes title, author, date, notes, subject and identifier
                // from the document's tag/subfield values. Any other value takes title and author
@@ -183,7 +185,9 @@ namespace GeneXus.Programs
                if ( ((0==AV21DvoNroVolume)) )
                {
                   new garnorex308(context ).execute(  A5DocNro,  AV35ParTipForm, out  AV29NomAutor) ;
-                  new pmap023(context ).execute( A5DocNro, "245", "b", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+                  GXt_char1 = "245";
+                  GXt_char2 = "b";
+                  new pmap023(context ).execute( ref  A5DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                   // The subtitle is capped at 100 characters. The fields below are capped at 50,
                   // and publisher at 40.
                   AV11DesSubTitulo = StringUtil.Substring( AV10CvdValConteudo, 1, 100);
@@ -194,17 +198,29 @@ namespace GeneXus.Programs
                      // "romance" give "Dom Casmurro : romance".
                      AV20DscTitulo = StringUtil.Trim( AV20DscTitulo) + " : " + StringUtil.Trim( AV11DesSubTitulo);
                   }
-                  new pmap023(context ).execute( AV13DocNro, "260", "c", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+                  GXt_char1 = "260";
+                  GXt_char2 = "c";
+                  new pmap023(context ).execute( ref  AV13DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                   AV14DscAnoEdicao = StringUtil.Substring( AV10CvdValConteudo, 1, 50);
-                  new pmap023(context ).execute( AV13DocNro, "500", "a", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+                  GXt_char1 = "500";
+                  GXt_char2 = "a";
+                  new pmap023(context ).execute( ref  AV13DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                   AV17DscNotas500 = StringUtil.Substring( AV10CvdValConteudo, 1, 50);
-                  new pmap023(context ).execute( AV13DocNro, "505", "a", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+                  GXt_char1 = "505";
+                  GXt_char2 = "a";
+                  new pmap023(context ).execute( ref  AV13DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                   AV18DscNotas505 = StringUtil.Substring( AV10CvdValConteudo, 1, 50);
-                  new pmap023(context ).execute( AV13DocNro, "520", "a", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+                  GXt_char1 = "520";
+                  GXt_char2 = "a";
+                  new pmap023(context ).execute( ref  AV13DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                   AV19DscNotas520 = StringUtil.Substring( AV10CvdValConteudo, 1, 50);
-                  new pmap023(context ).execute( AV13DocNro, "650", "a", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+                  GXt_char1 = "650";
+                  GXt_char2 = "a";
+                  new pmap023(context ).execute( ref  AV13DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                   AV15DscAssunto = StringUtil.Substring( AV10CvdValConteudo, 1, 50);
-                  new pmap023(context ).execute( AV13DocNro, "020", "a", out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
+                  GXt_char1 = "020";
+                  GXt_char2 = "a";
+                  new pmap023(context ).execute( ref  AV13DocNro, ref  GXt_char1, ref  GXt_char2, out  AV10CvdValConteudo, out  AV12DisTipEntidadeExterna, out  AV40ScdCodEntidade) ;
                   AV16DscIdentificador = StringUtil.Substring( AV10CvdValConteudo, 1, 50);
                }
                else
@@ -412,6 +428,8 @@ namespace GeneXus.Programs
       private string AV12DisTipEntidadeExterna ;
       private string AV40ScdCodEntidade ;
       private string AV35ParTipForm ;
+      private string GXt_char1 ;
+      private string GXt_char2 ;
       private string AV29NomAutor ;
       private string AV11DesSubTitulo ;
       private bool entryPointCalled ;
