@@ -476,7 +476,7 @@ namespace Tests
                    "VALUES (8601, 86, 1, 3, 1, 86011, 'Fasciculo de marco b8', 1, 886, 2, 'G', 86)");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt060.aspx?8601,86,1,3,1", out html, null, Operator()));
-            Assert.Contains("Fasciculo de marco b8", html);
+            Assert.Matches("<input type=\"text\" name=\"DVODESVOLU\"[^>]*value=\"Fasciculo de marco b8", html);
             Assert.Contains("Estante de periodicos b8", html);
             Assert.Contains("Consulta local b8", html);
         }
