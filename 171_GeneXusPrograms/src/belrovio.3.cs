@@ -17,8 +17,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
 using System.Data.SqlClient;
-using GeneXus.Programs.marcmh;
-using GeneXus.Programs.marcmh013;
 
 namespace GeneXus.Programs {
    public partial class belrovio : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -91,16 +89,22 @@ namespace GeneXus.Programs {
             GxWebStd.gx_hidden_field( context, "gxhash_vCHAMADAOUTRASINDICACOES", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV20ChamadaOutrasIndicacoes, "")), context));
             // The title is taken from tag 245 subfield a and cut to its first 100 characters. When
             // that is blank, tag 591 subfield b is used instead.
-            new pmap023(context ).execute(  AV30DocNro,  "245",  "a", out  AV26CvdValConteudo, out  AV29DisTipEntidadeExterna, out  AV144ScdCodEntidade) ;
+            GXt_char1 = "245";
+            GXt_char2 = "a";
+            new pmap023(context ).execute( ref  AV30DocNro, ref  GXt_char1, ref  GXt_char2, out  AV26CvdValConteudo, out  AV29DisTipEntidadeExterna, out  AV144ScdCodEntidade) ;
             AV62DscTitulo = StringUtil.Trim( StringUtil.Substring( AV26CvdValConteudo, 1, 100));
             if ( StringUtil.StrCmp(StringUtil.RTrim( AV62DscTitulo), "") == 0 )
             {
-               new pmap023(context ).execute(  AV30DocNro,  "591",  "b", out  AV26CvdValConteudo, out  AV29DisTipEntidadeExterna, out  AV144ScdCodEntidade) ;
+               GXt_char1 = "591";
+               GXt_char2 = "b";
+               new pmap023(context ).execute( ref  AV30DocNro, ref  GXt_char1, ref  GXt_char2, out  AV26CvdValConteudo, out  AV29DisTipEntidadeExterna, out  AV144ScdCodEntidade) ;
                AV62DscTitulo = StringUtil.Trim( StringUtil.Substring( AV26CvdValConteudo, 1, 100));
             }
             // The subtitle from 245 b is cut to 100 characters but not trimmed here. The blank
             // test below applies RTrim, and the joined text is trimmed when it is built.
-            new pmap023(context ).execute(  AV30DocNro,  "245",  "b", out  AV26CvdValConteudo, out  AV29DisTipEntidadeExterna, out  AV144ScdCodEntidade) ;
+            GXt_char1 = "245";
+            GXt_char2 = "b";
+            new pmap023(context ).execute( ref  AV30DocNro, ref  GXt_char1, ref  GXt_char2, out  AV26CvdValConteudo, out  AV29DisTipEntidadeExterna, out  AV144ScdCodEntidade) ;
             AV27DesSubTitulo = StringUtil.Substring( AV26CvdValConteudo, 1, 100);
             // A zero volume means the row is a whole document, so one type-of-document lookup runs
             // and a copy summary or subscription status is built. Any other value means a

@@ -248,7 +248,7 @@ namespace GeneXus.Programs
             AV73i = (int)(AV73i+1);
             AV195VetDocNro[AV73i-1] = (int)(AV100LinhaRecuperada.gxTpr_Nrodocumento);
             AV197VetNroFasciculo[AV73i-1] = (int)(AV100LinhaRecuperada.gxTpr_Nroitem);
-            AV196VetNroArtigo[AV73i-1] = (int)(AV100LinhaRecuperada.gxTpr_Nroduplicata);
+            AV196VetNroArtigo[AV73i-1] = (short)(AV100LinhaRecuperada.gxTpr_Nroduplicata);
             AV225GXV1 = (int)(AV225GXV1+1);
          }
          AV135QtdDocRecu = (int)(AV73i);

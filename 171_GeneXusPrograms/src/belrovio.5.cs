@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxWebStd;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -806,7 +806,7 @@ namespace GeneXus.Programs
       private GXBaseCollection<SdtSdtItemDeDocumento> AV141RolLinhasPagina ;
       private GXBaseCollection<SdtSdtCamposMarc> AV148SdtRolCamposDocumento ;
       private GXBaseCollection<SdtSdtTrabalhoComEntidadesContendo3Chaves> AV150SdtRolQuadroExemplares ;
-      private global::GxFile AV69File ;
+      private GxFile AV69File ;
       private GXWebForm Form ;
       private GXWindow AV203Window ;
       private SdtIgImageEditor AV64EditorImagens ;

@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 			// The search expression is passed through pmip050, and the result is cut to its first
 			// 80 characters.
 			AV184TxtAux250a = AV65Expressao1;
-			new pmip050(context ).execute(  AV184TxtAux250a, out  AV185TxtAux250b) ;
+			new pmip050(context ).execute( ref  AV184TxtAux250a, ref  AV185TxtAux250b) ;
 			AV65Expressao1 = StringUtil.Substring( AV185TxtAux250b, 1, 80);
 			AssignAttri("", false, "AV65Expressao1", AV65Expressao1);
 			// The filter list is rebuilt on each start, beginning with the "all materials" entry
@@ -139,11 +139,12 @@ namespace GeneXus.Programs {
 					// The simple search is called with the "Ignora" filter type and an emptied
 					// collection list, so no collections from an earlier run carry over.
 					AV213TipoFiltroRI = "Ignora";
-					((System.Collections.Generic.List<int>)AV212RolColecoes).Clear();
+					AV212RolColecoes.Clear();
 					// The called procedure fills the document, issue and article number arrays,
 					// together with the count AV135QtdDocRecu that drives the page count and the
 					// summary below.
-					new garnorex325(context ).execute(  AV166TidCod,  AV81IncluiPeriodico,  AV175TipAcervo,  AV85IndDeveTerExemplar,  AV176TipCons1,  AV65Expressao1,  AV181TiuCod,  AV188UndCodFiltro,  AV103LocCodFiltro,  AV123ParmTipOrdenacao,  AV213TipoFiltroRI,  AV212RolColecoes, out  AV195VetDocNro, out  AV197VetNroFasciculo, out  AV196VetNroArtigo, out  AV135QtdDocRecu, ref  AV161TemErro, ref  Gx_msg,  "L") ;
+					GXt_char1 = "";
+					new garnorex325(context ).execute( ref  AV166TidCod, ref  AV81IncluiPeriodico, ref  AV85IndDeveTerExemplar, ref  AV176TipCons1, ref  AV65Expressao1, ref  AV181TiuCod, ref  AV188UndCodFiltro, ref  AV103LocCodFiltro, ref  GXt_char1, out  AV195VetDocNro, out  AV197VetNroFasciculo, out  AV196VetNroArtigo, out  AV135QtdDocRecu, ref  AV161TemErro, ref  Gx_msg) ;
 					AssignAttri("", false, "AV135QtdDocRecu", StringUtil.LTrimStr( (decimal)(AV135QtdDocRecu), 5, 0));
 					GxWebStd.gx_hidden_field( context, "gxhash_vQTDDOCRECU", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV135QtdDocRecu), "ZZZZ9"), context));
 					AssignAttri("", false, "AV161TemErro", AV161TemErro);
@@ -155,7 +156,8 @@ namespace GeneXus.Programs {
 				{
 					// Every argument is passed by ref, so the procedure may change the search
 					// criteria. Each one is sent back to the page afterwards.
-					new garnorex261(context ).execute( ref  AV166TidCod, ref  AV81IncluiPeriodico, ref  AV175TipAcervo, ref  AV85IndDeveTerExemplar, ref  AV75IdiCod, ref  AV7AnoEdicIni, ref  AV6AnoEdicFim, ref  AV176TipCons1, ref  AV65Expressao1, ref  AV177TipCons2, ref  AV66Expressao2, ref  AV9booleana, ref  AV181TiuCod, ref  AV188UndCodFiltro, ref  AV103LocCodFiltro, ref  AV123ParmTipOrdenacao, ref  AV195VetDocNro, ref  AV197VetNroFasciculo, ref  AV196VetNroArtigo, ref  AV135QtdDocRecu, ref  AV161TemErro, ref  Gx_msg, ref  AV86IndDeveTerVinculo) ;
+					GXt_char1 = "";
+					new garnorex261(context ).execute( ref  AV166TidCod, ref  AV81IncluiPeriodico, ref  AV85IndDeveTerExemplar, ref  AV75IdiCod, ref  AV7AnoEdicIni, ref  AV6AnoEdicFim, ref  AV176TipCons1, ref  AV65Expressao1, ref  AV177TipCons2, ref  AV66Expressao2, ref  AV9booleana, ref  AV181TiuCod, ref  GXt_char1, ref  AV195VetDocNro, ref  AV197VetNroFasciculo, ref  AV196VetNroArtigo, ref  AV135QtdDocRecu, ref  AV161TemErro, ref  Gx_msg) ;
 					AssignAttri("", false, "AV166TidCod", AV166TidCod);
 					AssignAttri("", false, "AV81IncluiPeriodico", AV81IncluiPeriodico);
 					AssignAttri("", false, "AV175TipAcervo", AV175TipAcervo);

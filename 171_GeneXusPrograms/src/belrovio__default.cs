@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The cursors of belrovio (the search results page), in the order of its buffers. Links of type file (T0076) hold their content as a file the result rows open.
+   /// The cursors of belrovio (the search results page), in the order of its buffers; cursor 0 lists the titles that begin with the typed text (the search box suggestions). Links of type file (T0076) hold their content as a file the result rows open.
    /// </summary>
    public class belrovio__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -32,7 +32,7 @@ namespace GeneXus.Programs
        {
           Object[] prmH00P82;
           prmH00P82 = new Object[] {
-
+          new Object[] {"lA500DocDesL1Ti",GXType.VarChar,250,0}
           };
           Object[] prmH00P83;
           prmH00P83 = new Object[] {
@@ -66,7 +66,7 @@ namespace GeneXus.Programs
           new Object[] {"AV199VncCodOrigem",GXType.Char,20,0}
           };
           def= new CursorDef[] {
-              new CursorDef("H00P82", "SELECT DocDesL1Ti FROM T0008 ORDER BY DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00P82,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("H00P82", "SELECT DocDesL1Ti FROM T0008 WHERE DocDesL1Ti LIKE :lA500DocDesL1Ti ORDER BY DocDesL1Ti ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00P82,10, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("H00P83", "SELECT TidIndRecu, TidCod, TidDes FROM T0001 WHERE TidIndRecu <> 'N' ORDER BY TidDes ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00P83,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("H00P84", "SELECT T1.DocNro, T1.DocInd1, T1.TidCod, T2.TidDes, T2.TidTipAcer, T2.TidIndModo FROM (T0008 T1 INNER JOIN T0001 T2 ON T2.TidCod = T1.TidCod) WHERE T1.DocNro = :AV30DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00P84,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("H00P85", "SELECT T1.DocNro, T1.DocIndRote, T1.TidCod, T2.TidDes, T2.TidIndModo FROM (T0008 T1 INNER JOIN T0001 T2 ON T2.TidCod = T1.TidCod) WHERE T1.DocNro = :AV30DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00P85,1, GxCacheFrequency.OFF ,false,true )
@@ -151,6 +151,9 @@ namespace GeneXus.Programs
     {
        switch ( cursor )
        {
+             case 0 :
+                stmt.SetParameter(1, (String)parms[0]);
+                return;
              case 2 :
                 stmt.SetParameter(1, (int)parms[0]);
                 return;

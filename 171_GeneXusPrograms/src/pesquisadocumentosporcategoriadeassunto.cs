@@ -219,7 +219,7 @@ namespace GeneXus.Programs {
 								// Each resolved word carries the sequence number of its term and
 								// an id whose first character is the word type and next seven
 								// characters its number.
-								new garnorex364(context ).execute( ref  AV25QtdTermos, AV26TabPalavras, AV27TabTermoExato, AV28TipConsulta, out  AV13TemErro, out  Gx_msg, out  AV30QtdPalavrasRot, out  AV32VetNroSeqPalavraRot, out  AV31VetIdPalavraRot, out  AV43NroTermoMenosUsado) ;
+								new garnorex364(context ).execute(  AV25QtdTermos, AV26TabPalavras, AV27TabTermoExato, AV28TipConsulta, out  AV13TemErro, out  Gx_msg, out  AV30QtdPalavrasRot, out  AV32VetNroSeqPalavraRot, out  AV31VetIdPalavraRot) ;
 								AV34NroFascicIni = 0;
 								AV33NroFascicFim = 0;
 								AV35iTermo = 1;

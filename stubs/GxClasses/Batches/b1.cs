@@ -86,9 +86,15 @@ namespace GeneXus.Procedure
 
 namespace GeneXus.Http
 {
+    using GeneXus.Application;
     public partial class GXHttpHandler
     {
         /// <summary>The signed token of a page value, with the page's own context (the form without the context argument).</summary>
         public string GetSecureSignedToken(string name, string value) { return GetSecureSignedToken(name, value, context); }
+        /// <summary>The signed token of a list the page keeps (its JSON, as the page sends it back).</summary>
+        public string GetSecureSignedToken<T>(string name, GeneXus.Utils.GXBaseCollection<T> value, IGxContext ctx)
+        {
+            return GetSecureSignedToken(name, value == null ? "" : value.ToJSonString(), ctx);
+        }
     }
 }
