@@ -292,7 +292,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit007.aspx?viewer,88701", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Matches("<input type=\"text\" name=\"PERDESLONG\"[^>]*value=\"Gazeta das Letras b8b", html);
             Assert.Contains("Editora Aurora b8b", html);
         }
 
@@ -302,7 +302,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit006.aspx?viewer,88702", out html, null, Operator("B8BOP1")));
-            Assert.Contains("Edicoes Boreal b8b", html);
+            Assert.Matches("<input type=\"text\" name=\"EDINOMCOMP\"[^>]*value=\"Edicoes Boreal b8b", html);
             Assert.Contains("Recife b8b", html);
         }
 
@@ -335,7 +335,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet022.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
-            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Matches("<input type=\"text\" name=\"PERDESLONG\"[^>]*value=\"Gazeta das Letras b8b", html);
             Assert.Contains("Leitora Clara B8B", html);
         }
 
