@@ -323,6 +323,10 @@ namespace GeneXus.Programs {
             new pmip056(context ).execute( ref  AV46DocNro) ;
             GX_msglist.addItem("Documento gerado com sucesso");
          }
+         else
+         {
+            GX_msglist.addItem(Gx_msg);
+         }
       }
 
       /// <summary>
