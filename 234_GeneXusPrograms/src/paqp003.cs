@@ -1,5 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using System;
 using System.Web;
 using System.Web.UI;
@@ -20,8 +21,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GxEncryptionKey = GeneXus.Programs.GxEncryptionKey;
-using GxSilentTrnSdt = GeneXus.Programs.GxSilentTrnSdt;
 
 namespace GeneXus.Programs {
 	public class paqp003 : GXProcedure
