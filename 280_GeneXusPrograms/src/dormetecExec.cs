@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
                      AV33VetDesAtualizacao[0] = "Alterou categ.empréstimo tombo " + StringUtil.Trim( StringUtil.Str( (decimal)(AV25SdtItemTombos.gxTpr_Nrotombo), 9, 0));
                      // One history entry is written for each updated item, right after its update,
                      // so the history follows the same order as the updates.
-                     new GeneXus.Programs.pgsp054(context ).execute( ref  AV29HstTipEntidade, ref  AV27HstCodEntidade, ref  AV14UsuCod, ref  AV30HstTipOcorrencia, ref  AV28HstCodEstacao, ref  AV33VetDesAtualizacao) ;
+                     GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV27HstCodEntidade), 10, 0)); new GeneXus.Programs.pgsp054(context ).execute( ref  AV29HstTipEntidade, ref  GXt_char1, ref  AV14UsuCod, ref  AV30HstTipOcorrencia, ref  AV28HstCodEstacao, ref  AV33VetDesAtualizacao[0]) ;
                      // The counter is a short, and the summary formats it with 4 digits.
                      AV20QtdExemplares = (short)(AV20QtdExemplares+1);
                      AV43GXV1 = (int)(AV43GXV1+1);
@@ -376,7 +376,7 @@ namespace GeneXus.Programs {
             AV27HstCodEntidade = 0;
             // The summary entry is written once per run after all rows are done, even when nothing
             // was updated.
-            new GeneXus.Programs.pgsp054(context ).execute( ref  AV29HstTipEntidade, ref  AV27HstCodEntidade, ref  AV14UsuCod, ref  AV30HstTipOcorrencia, ref  AV28HstCodEstacao, ref  AV33VetDesAtualizacao) ;
+            GXt_char1 = "0"; GXt_char2 = AV33VetDesAtualizacao[0]+" "+AV33VetDesAtualizacao[1]+" "+AV33VetDesAtualizacao[2]; new GeneXus.Programs.pgsp054(context ).execute( ref  AV29HstTipEntidade, ref  GXt_char1, ref  AV14UsuCod, ref  AV30HstTipOcorrencia, ref  AV28HstCodEstacao, ref  GXt_char2) ;
          }
          else
          {

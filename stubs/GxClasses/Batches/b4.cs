@@ -1,0 +1,20 @@
+namespace GeneXus.Application
+{
+    /// <summary>The raw answers of the older screens' ajax grid calls (folder 280's dormetec).</summary>
+    public partial interface IGxContext
+    {
+        void PreparePrimitiveContent();
+    }
+
+    public partial class GxContext
+    {
+        /// <summary>
+        /// Readies the response for a raw answer (the grid's JSON) written next: what the response holds so far
+        /// is dropped, so only that answer goes out.
+        /// </summary>
+        public void PreparePrimitiveContent()
+        {
+            if (HttpContext != null) HttpContext.Response.ClearContent();
+        }
+    }
+}
