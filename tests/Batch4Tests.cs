@@ -434,5 +434,15 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("dormetec.aspx?9402,3", out html, "_EventName=" + Uri.EscapeDataString("E'APAGAR'.") + rows + "&vSCRINDCONFIRMAR=S", cookies));
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE CurCod = 9402")));
         }
+
+        /// <summary>The donations management screen is switched off: its start sends the operator to the notice page
+        /// saying so.</summary>
+        [Fact]
+        public void DonationsManagementScreenSaysItIsSwitchedOff()
+        {
+            string html;
+            Assert.Equal(302, SiteServer.Fetch("talvinor183.aspx", out html, null, Cataloguer()));
+            Assert.StartsWith("Location: quariren049.aspx?FUNCAO+DESATIVADA", html);
+        }
     }
 }
