@@ -444,5 +444,18 @@ namespace Tests
             Assert.Equal(302, SiteServer.Fetch("talvinor183.aspx", out html, null, Cataloguer()));
             Assert.StartsWith("Location: quariren049.aspx?FUNCAO+DESATIVADA", html);
         }
+
+        /// <summary>The readers list searched by reader type shows the readers of that type.</summary>
+        [Fact]
+        public void ReadersListShowsTheReadersOfTheTypeSearched()
+        {
+            Sql("DELETE FROM Emt010 WHERE TiuCod = 'B4R'; INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('B4R', 'Visitante B4');" +
+                "DELETE FROM Emt011 WHERE UsbCod IN ('B4L9', 'B4L8'); INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, TiuCod, UsbIndAtiv, UsbNomCida) VALUES " +
+                "('B4L9', 'Iracema Tavares B4', 'IRACEMA TAVARES B4', 'B4R', 'S', 'Natal'), ('B4L8', 'Otacilio Bento B4', 'OTACILIO BENTO B4', 'B4A', 'S', 'Natal');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor198.aspx", out html, "_EventName=EREFRESH.&vTIUCODSELE=B4R&vINDATIVO=A", Cataloguer()));
+            Assert.Contains("Iracema Tavares B4", html);
+            Assert.DoesNotContain("Otacilio Bento B4", html);
+        }
     }
 }
