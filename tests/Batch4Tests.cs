@@ -415,5 +415,47 @@ namespace Tests
             Assert.Equal(302, SiteServer.Fetch("talvinor178.aspx", out html, null, Cataloguer()));
             Assert.StartsWith("Location: quariren047.aspx", html);
         }
+
+        /// <summary>The collection of a course's discipline lists the linked copies with their titles; removing the marked
+        /// links is refused until the operator confirms, and then removes them.</summary>
+        [Fact]
+        public void CourseCollectionScreenListsTheLinkedCopiesAndRemovesTheMarkedOnesOnlyWhenConfirmed()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 994202; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (994202, 'Manguezais B4');" +
+                "DELETE FROM T0074 WHERE CurCod = 9402; INSERT INTO T0074 (CurCod, DcpNro, DocNro, UndCod, DoeNroSequ, DceTipBibl) VALUES (9402, 3, 994202, 94, 1, 'B');");
+            string html;
+            var cookies = Cataloguer();
+            Assert.Equal(200, SiteServer.Fetch("dormetec.aspx?9402,3", out html, null, cookies));
+            Assert.Contains("Manguezais B4", html);
+            string rows = "&vPARMNROCURSO=9402&vPARMNRODISCIPLINA=3&nRC_Grid1=1&vGRDINDDELETAR_0001=S&vGRDNRODOC_0001=994202&vGRDNROUNIDADE_0001=94&vGRDNROEXEMPLAR_0001=1";
+            Assert.Equal(200, SiteServer.Fetch("dormetec.aspx?9402,3", out html, "_EventName=" + Uri.EscapeDataString("E'APAGAR'.") + rows, cookies));
+            Assert.Contains("Clique na caixinha para confirmar a opera\u00e7\u00e3o.", html);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE CurCod = 9402")));
+            Assert.Equal(200, SiteServer.Fetch("dormetec.aspx?9402,3", out html, "_EventName=" + Uri.EscapeDataString("E'APAGAR'.") + rows + "&vSCRINDCONFIRMAR=S", cookies));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE CurCod = 9402")));
+        }
+
+        /// <summary>The donations management screen is switched off: its start sends the operator to the notice page
+        /// saying so.</summary>
+        [Fact]
+        public void DonationsManagementScreenSaysItIsSwitchedOff()
+        {
+            string html;
+            Assert.Equal(302, SiteServer.Fetch("talvinor183.aspx", out html, null, Cataloguer()));
+            Assert.StartsWith("Location: quariren049.aspx?FUNCAO+DESATIVADA", html);
+        }
+
+        /// <summary>The readers list searched by reader type shows the readers of that type.</summary>
+        [Fact]
+        public void ReadersListShowsTheReadersOfTheTypeSearched()
+        {
+            Sql("DELETE FROM Emt010 WHERE TiuCod = 'B4R'; INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('B4R', 'Visitante B4');" +
+                "DELETE FROM Emt011 WHERE UsbCod IN ('B4L9', 'B4L8'); INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, TiuCod, UsbIndAtiv, UsbNomCida) VALUES " +
+                "('B4L9', 'Iracema Tavares B4', 'IRACEMA TAVARES B4', 'B4R', 'S', 'Natal'), ('B4L8', 'Otacilio Bento B4', 'OTACILIO BENTO B4', 'B4A', 'S', 'Natal');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor198.aspx", out html, "_EventName=EREFRESH.&vTIUCODSELE=B4R&vINDATIVO=A", Cataloguer()));
+            Assert.Contains("Iracema Tavares B4", html);
+            Assert.DoesNotContain("Otacilio Bento B4", html);
+        }
     }
 }
