@@ -58,9 +58,9 @@ namespace GeneXus.Programs {
          gxdyncontrolsrefreshing = true;
          fix_multi_value_controls( ) ;
          gxdyncontrolsrefreshing = false;
-         // The load event and the end of the grid run here only when the response will redirect or
-         // the user return flag is 1; otherwise this method renders no rows.
-         if ( ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) )
+         // The load event and the end of the grid run here unless the response will redirect or the
+         // user return flag is 1.
+         if ( ! ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) )
          {
             SubsflControlProps_222( ) ;
             E176L2 ();
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
          gxdyncontrolsrefreshing = true;
          fix_multi_value_controls( ) ;
          gxdyncontrolsrefreshing = false;
-         if ( ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) )
+         if ( ! ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) )
          {
             SubsflControlProps_268( ) ;
             E206L8 ();
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
          gxdyncontrolsrefreshing = true;
          fix_multi_value_controls( ) ;
          gxdyncontrolsrefreshing = false;
-         if ( ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) )
+         if ( ! ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) )
          {
             SubsflControlProps_3410( ) ;
             E196L10 ();
@@ -397,7 +397,9 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.retornaquantidadeautoriaprincipal(context ).execute( out  AV153QtdAutPerm) ;
          AssignAttri(sPrefix, false, "AV153QtdAutPerm", StringUtil.LTrimStr( (decimal)(AV153QtdAutPerm), 3, 0));
          GxWebStd.gx_hidden_field( context, sPrefix+"gxhash_vQTDAUTPERM", GetSecureSignedToken( sPrefix, context.localUtil.Format( (decimal)(AV153QtdAutPerm), "ZZ9"), context));
-         new GeneXus.Programs.pgsp186(context ).execute( out  AV201TipMailBiblioteca, out  AV93IndPedeSenhaLeitor, out  AV95IndRenovacaoLiberada, out  AV75IndDsiLiberado, out  AV99IndVerConexao, out  AV94IndPodeMudarEmail, out  AV72IndBibliogLiberada, out  AV159QtdMesesAquisicoes, out  AV78IndFolksonomiaLiberada, out  AV85IndMostraLegislacao, out  AV86IndMostraThesaurus, out  AV84IndMostraAPP, out  AV234IndExibeCamposMarc, out  AV235IndExibeComentarios, out  AV238IndExibeRegistroContato, out  AV239IdiomaPadrao, out  AV244IndMostraConsultaCategoria, out  AV245IndExibeConsultaPorArquivo, out  AV247IndExibeCarteiraLeitor, out  AV257IndLoginLeitorLiberadoViaEmail) ;
+         // The built pgsp186 hands back eleven settings (its fifth and eighth are the APP and legislation flags); the
+         // settings it does not have (comments, MARC fields, ...) keep their empty start values, so nothing is hidden by them.
+         new GeneXus.Programs.pgsp186(context ).execute( out  AV201TipMailBiblioteca, out  AV93IndPedeSenhaLeitor, out  AV95IndRenovacaoLiberada, out  AV75IndDsiLiberado, out  AV84IndMostraAPP, out  AV99IndVerConexao, out  AV94IndPodeMudarEmail, out  AV85IndMostraLegislacao, out  AV72IndBibliogLiberada, out  AV159QtdMesesAquisicoes, out  AV78IndFolksonomiaLiberada) ;
          AssignAttri(sPrefix, false, "AV78IndFolksonomiaLiberada", AV78IndFolksonomiaLiberada);
          GxWebStd.gx_hidden_field( context, sPrefix+"gxhash_vINDFOLKSONOMIALIBERADA", GetSecureSignedToken( sPrefix, StringUtil.RTrim( context.localUtil.Format( AV78IndFolksonomiaLiberada, "")), context));
          AssignAttri(sPrefix, false, "AV235IndExibeComentarios", AV235IndExibeComentarios);

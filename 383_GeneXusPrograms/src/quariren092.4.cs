@@ -294,7 +294,7 @@ namespace GeneXus.Programs {
                A429CmtDscCome = H006L10_A429CmtDscCome[0];
                AV19CmtDthRegistro = A235CmtDthRegi;
                GXt_char1 = AV20CmtNomLeitor;
-               new garnorex054(context ).execute(  A428CmtCodLeit, out  GXt_char1) ;
+               new garnorex054(context ).execute( ref  A428CmtCodLeit, ref  GXt_char1) ;
                AV20CmtNomLeitor = GXt_char1;
                // A colon is added after the reader's name so the name and the comment text read as
                // one line in the grid.

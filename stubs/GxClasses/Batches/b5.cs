@@ -22,3 +22,12 @@ namespace GeneXus.Data.NTier
         public ParDef(string name, GXType type, int size, int scale, bool nullable) : this(name, type, size, scale) { Nullable = nullable; }
     }
 }
+
+namespace GeneXus.Utils
+{
+    public static partial class GXutil
+    {
+        /// <summary>The colour of the given red, green and blue parts, as GXUtil.RGB gives it.</summary>
+        public static int RGB(int r, int g, int b) { return GXUtil.RGB(r, g, b); }
+    }
+}

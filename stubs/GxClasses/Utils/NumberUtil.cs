@@ -113,7 +113,7 @@ namespace GeneXus.Utils
     }
 
     /// <summary>The same helpers under the other spelling some screens use.</summary>
-    public static class GXutil
+    public static partial class GXutil
     {
         public static string AccessKey(string caption) { return GXUtil.AccessKey(caption); }
         public static string AccessKeyCaption(string caption) { return GXUtil.AccessKeyCaption(caption); }
