@@ -263,7 +263,7 @@ namespace GeneXus.Programs
 							if ( (StringUtil.StrCmp(AV64ParmTipOperador, "O")==0) || ( StringUtil.StrCmp(AV99UsuCodAssociado, AV100UsuCodCorrente) == 0 ) && ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV99UsuCodAssociado)) ) )
 							{
 								GXt_char1 = AV29GrdNomLeitor;
-								new garnorex054(context ).execute(  AV22EpiCodBibUsuario, out  GXt_char1) ;
+								new garnorex054(context ).execute( ref  AV22EpiCodBibUsuario, ref  GXt_char1) ;
 								AV29GrdNomLeitor = GXt_char1;
 								GXt_char1 = AV97UsbTurma;
 								new retornaturmadeleitor(context ).execute(  AV22EpiCodBibUsuario, out  GXt_char1) ;
@@ -356,7 +356,7 @@ namespace GeneXus.Programs
 						sendsecurityrow_285( ) ;
 					}
 				}
-				AV38iExemp = (int)(AV38iExemp+1);
+				AV38iExemp = (short)(AV38iExemp+1);
 			}
 		}
 
