@@ -45,3 +45,8 @@ CREATE TABLE IF NOT EXISTS DescricaoVolume (
   DcvNroLinh SMALLINT NOT NULL,
   PRIMARY KEY (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DcvNroLinh)
 );
+-- The document screen (tabt009) reads and writes these columns of the document and of its authors.
+ALTER TABLE T0008 ADD COLUMN IF NOT EXISTS DocNomEnti VARCHAR(250);
+ALTER TABLE T0008 ADD COLUMN IF NOT EXISTS DocDesResu LONGTEXT;
+ALTER TABLE T0045 ADD COLUMN IF NOT EXISTS DauTipResp CHAR(1);
+ALTER TABLE T0045 ADD COLUMN IF NOT EXISTS FunCod SMALLINT;
