@@ -8,3 +8,22 @@ ALTER TABLE pet008 ADD COLUMN IF NOT EXISTS AsfDatPrev DATE, ADD COLUMN IF NOT E
   ADD COLUMN IF NOT EXISTS AsfDatDesc DATE, ADD COLUMN IF NOT EXISTS AsfCampo1L CHAR(20), ADD COLUMN IF NOT EXISTS AsfCampo2L CHAR(20),
   ADD COLUMN IF NOT EXISTS AsfIndAuse CHAR(1);
 ALTER TABLE pet003 ADD COLUMN IF NOT EXISTS PerNro INT, ADD COLUMN IF NOT EXISTS AssDatInic DATE, ADD COLUMN IF NOT EXISTS AssIndCanc CHAR(1);
+-- Periodicals (tmit007): pet001's codes and texts take their full widths; the publication levels it names.
+ALTER TABLE pet001 MODIFY PerNroCcn VARCHAR(20), MODIFY PerCodClas VARCHAR(20), MODIFY PerNroIssn VARCHAR(20),
+  MODIFY PerDes1Men VARCHAR(250), MODIFY PerDesObse VARCHAR(250), MODIFY PerDes1Cam VARCHAR(100), MODIFY PerDes2Cam VARCHAR(100),
+  MODIFY TipCod VARCHAR(10), MODIFY PerCodIdio VARCHAR(3), MODIFY PerCodTipo VARCHAR(10), MODIFY PerCodArea VARCHAR(20),
+  MODIFY PerCodPais VARCHAR(10), MODIFY NpuCod VARCHAR(10), MODIFY PerDesSubT VARCHAR(100), MODIFY PerNomLoca VARCHAR(100),
+  MODIFY PerDesRedu VARCHAR(100), MODIFY PerCodIndi VARCHAR(20), MODIFY PrdCod CHAR(6);
+CREATE TABLE IF NOT EXISTS NivelPublicacao (
+  NpuCod VARCHAR(10) NOT NULL,
+  NpuDesNive VARCHAR(60),
+  PRIMARY KEY (NpuCod)
+);
+-- Circulation route of a subscription (tpet022): Pet022 is keyed by subscription, layout code and sequence; the
+-- lines of a subscription that forbid deleting it (no file names their tables).
+ALTER TABLE Pet022 DROP PRIMARY KEY, MODIFY AssNro INT NOT NULL, MODIFY RciCodLayo CHAR(1) NOT NULL, MODIFY RciNroSequ SMALLINT NOT NULL,
+  ADD PRIMARY KEY (AssNro, RciCodLayo, RciNroSequ);
+CREATE TABLE IF NOT EXISTS AssinaturaColecao (AssNro INT NOT NULL, ColNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, ColNroLinh));
+CREATE TABLE IF NOT EXISTS AssinaturaIndice (AssNro INT NOT NULL, IndNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, IndNroLinh));
+CREATE TABLE IF NOT EXISTS AssinaturaFalta (AssNro INT NOT NULL, FalNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, FalNroLinh));
+CREATE TABLE IF NOT EXISTS AssinaturaLeitor (AssNro INT NOT NULL, LeiCod SMALLINT NOT NULL, PRIMARY KEY (AssNro, LeiCod));

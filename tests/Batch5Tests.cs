@@ -439,6 +439,64 @@ namespace Tests
             Assert.DoesNotContain("Login via email não está liberado", html);
         }
 
+        [Fact]
+        public void DocumentRecordListsTheLinkedFilesAndSaysWhenNoDocumentIsFound()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 95354; DELETE FROM T0076 WHERE VncCodOrig = 'D95354';" +
+                "INSERT INTO T0076 (VncCodOrig, VncNro, VncNomArqu, VncCodExte, VncIndRese) VALUES ('D95354', 95354, 'partitura_rara_7731', 'pdf', 'N');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("elneriab.aspx?95354,M,,,0,M", out html));
+            Assert.Contains("partitura_rara_7731", html);
+            Assert.Contains("Sem recuperação de documento", html);
+        }
+
+        [Fact]
+        public void DocumentRecordShowsTheHeadingAndEachItemWithItsCategoryAndLocation()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 95355; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95355, 'B5P', 'B5CLS', 'Y77');" +
+                "DELETE FROM abt021 WHERE CaeCod = 95; INSERT INTO abt021 (CaeCod, CaeNom) VALUES (95, 'Circulante B5 8841');" +
+                "DELETE FROM T0048 WHERE UndCod = 95; INSERT INTO T0048 (UndCod, UndNomComp) VALUES (95, 'Biblioteca Ribeira');" +
+                "DELETE FROM T0052 WHERE UndCod = 95; INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (95, 1, 'Estante norte');" +
+                "DELETE FROM T0049 WHERE DocNro = 95355; INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, TpaCod, DoeCodProp) VALUES (95355, 95, 1, 'C', 'B51');" +
+                "DELETE FROM T0060 WHERE DocNro = 95355; INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu) VALUES (95355, 1, '');" +
+                "DELETE FROM T0050 WHERE DocNro = 95355; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod, DvoIndSitu, DvoDatEfet) " +
+                "VALUES (95356, 95355, 95, 1, 1, 0, 95, 1, 1, '2020-01-01');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("elneriab.aspx?95355,M,,,0,M", out html));
+            Assert.Contains("B5CLS Y77 Partituras raras 5807", html);
+            Assert.Contains("tombo 95356.  [Circulante B5 8841] Estante norte", html);
+            // A written-off item is left out of the list.
+            Sql("UPDATE T0050 SET DvoDatbaix = '2024-05-01' WHERE DvoNroTomb = 95356;");
+            Assert.Equal(200, SiteServer.Fetch("elneriab.aspx?95355,M,,,0,M", out html));
+            Assert.DoesNotContain("tombo 95356", html);
+        }
+
+        [Fact]
+        public void ExportScreenShowsTheBibliographicReferenceOfEachListedDocument()
+        {
+            Sql("DELETE FROM Documento WHERE DocNro = 95003;" +
+                "INSERT INTO Documento (DocNro, TidCod, DocCodAssu, DocDesL1Ti) VALUES (95003, 'B5P', 'B5CLS', 'Sonatas esquecidas do litoral 4412');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren003.aspx?95003,N,F", out html));
+            Assert.Contains("Referência bibliográfica. ( 1-1)", html);
+            Assert.Contains("SONATAS esquecidas do litoral 4412.", html);
+        }
+
+        [Fact]
+        public void SearchResultListsSayWhenNoIndexedWordMatchesTheExpression()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren086.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Não foram encontrados registros que satisfaçam esta expressão.", html);
+            Assert.Contains("Lista 0 a 0 de 0 recuperações.", html);
+            Assert.Equal(200, SiteServer.Fetch("zaldavan.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Documentos recuperados: ", html);
+            Assert.DoesNotContain("_DOCNRO_0001", html);
+            Assert.Equal(200, SiteServer.Fetch("alrimex.aspx?B5P,0,0,0,9999,,P,zzqqxx,,,F,E,S,N,N", out html));
+            Assert.Contains("Não foram encontrados registros que satisfaçam esta expressão.", html);
+            Assert.Contains("Edição / Editora / Ano", html);
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));

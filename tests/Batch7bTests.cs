@@ -313,5 +313,60 @@ namespace Tests
             new pgsp057().execute(ref tip, ref doc, ref usu, ref oco, ref est, ref dsc, ref comp);
             Assert.Equal("Incluiu reserva para B7BL1", Db.Scalar("SELECT HstDscLog FROM GST019 WHERE HstCodUsua = 'B7BUSR' AND HstCodEnti = 4711 AND HstTipOcor = 'INS'"));
         }
+        // Operators (timt030): the operator of the address with the reader linked to it; Enter stores a change.
+        [Fact]
+        public void OperatorScreenShowsTheOperatorWithItsReader()
+        {
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B7BOP2'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces, UsuCodUsua, UsuCodUnid) VALUES ('B7BOP2', 'Operadora Clara b7b', 'N', 'T', 'B7BL1', 1)");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt030.aspx?B7BOP2", out html, null, Operator()));
+            Assert.Contains("Operadora Clara b7b", html);
+            Assert.Contains("Leitor visitante b7b", html);
+        }
+
+        [Fact]
+        public void OperatorScreenRefusesAnUnknownReaderAndStoresAKnownOne()
+        {
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B7BOP3'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces, UsuInd2, UsuInd3, UsuInd4, UsuCodUnid) VALUES ('B7BOP3', 'Operador Bento b7b', 'N', 'T', 'N', 'N', 'N', 1)");
+            string html = PostForm("timt030.aspx?B7BOP3", "_EventName", "EENTER.", "USUNOM", "Operador Bento b7b", "USUCODUSUA", "B7BNAOHA");
+            Assert.Contains("Não existe 'Leitores", html);
+            Assert.Equal("", Convert.ToString(Db.Scalar("SELECT COALESCE(UsuCodUsua, '') FROM T0017 WHERE UsuCod = 'B7BOP3'")).Trim());
+            PostForm("timt030.aspx?B7BOP3", "_EventName", "EENTER.", "USUNOM", "Operador Bento Reis b7b", "USUCODUSUA", "B7BL1");
+            Assert.Equal("Operador Bento Reis b7b", Convert.ToString(Db.Scalar("SELECT UsuNom FROM T0017 WHERE UsuCod = 'B7BOP3'")));
+            Assert.Equal("B7BL1", Convert.ToString(Db.Scalar("SELECT UsuCodUsua FROM T0017 WHERE UsuCod = 'B7BOP3'")).Trim());
+            Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT UsuInd2 FROM T0017 WHERE UsuCod = 'B7BOP3'")));
+        }
+        // Circulation route of a subscription (timt026): the readers of the route with their names; a row added in a blank line is stored.
+        [Fact]
+        public void RouteScreenShowsTheReadersOfTheSubscription()
+        {
+            Db.Mysql("DELETE FROM pet003 WHERE AssNro = 8711; DELETE FROM Pet022 WHERE AssNro = 8711;" +
+                "INSERT INTO pet003 (AssNro) VALUES (8711);" +
+                "INSERT INTO Pet022 (AssNro, RciCodLayo, RciNroSequ, UsbCod, RciQtdDias, RciCampo1L) VALUES (8711, 'A', 1, 'B7BL1', 7, '');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt026.aspx?8711", out html, null, Operator()));
+            Assert.Contains("Leitor visitante b7b", html);
+            html = PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "B7BL1",
+                "RCIQTDDIAS_0002", "3", "nIsMod_113_0002", "1");
+            Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT RciQtdDias FROM Pet022 WHERE AssNro = 8711 AND RciCodLayo = 'A' AND RciNroSequ = 2")));
+        }
+        // Installments of a subscription's exercise (timt024): the exercise with its installments; a changed installment is stored.
+        [Fact]
+        public void InstallmentScreenShowsAndUpdatesTheInstallments()
+        {
+            Db.Mysql("DELETE FROM pet004 WHERE AssNro = 8712; DELETE FROM pet0031 WHERE AssNro = 8712;" +
+                "INSERT INTO pet0031 (AssNro, AexNroExer, AexDatInic, AexDatFimR, AexDatAssi, AexQtdParc, AexValTota) VALUES (8712, '2026', '2026-01-01', '2026-12-31', '2025-12-10', 2, 240.00);" +
+                "INSERT INTO pet004 (AssNro, AexNroExer, AspNroParc, AspDatVenc, AspNroDocu, AspValAPag, AspValPago, AspValAcre, AspValDesc, AspDesNota, AspCampo1L, AspCampo2L) " +
+                "VALUES (8712, '2026', 1, '2026-02-10', 'BOL-1', 120.00, 0, 0, 0, 'Primeira parcela b7b', '', '');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt024.aspx?8712,2026", out html, null, Operator()));
+            Assert.Contains("Primeira parcela b7b", html);
+            Assert.Contains("240,00", html);
+            html = PostForm("timt024.aspx?8712,2026", "_EventName", "EENTER.", "ASPDESNOTA_0001", "Parcela paga b7b", "ASPVALPAGO_0001", "120,00", "nIsMod_112_0001", "1");
+            Assert.Equal("Parcela paga b7b", Convert.ToString(Db.Scalar("SELECT AspDesNota FROM pet004 WHERE AssNro = 8712 AND AspNroParc = 1")));
+            Assert.Equal(120m, Convert.ToDecimal(Db.Scalar("SELECT AspValPago FROM pet004 WHERE AssNro = 8712 AND AspNroParc = 1")));
+        }
     }
 }

@@ -256,7 +256,7 @@ namespace Tests
 
         /// <summary>
         /// Posts an event the way the page's form does: every input and selected option of a first GET (the
-        /// signed hash among them) goes back with the same session.
+        /// signed hash among them) goes back with the same session; a field given in extra replaces its form value.
         /// </summary>
         static string PostForm(string page, string eventName, string extra = "")
         {
@@ -269,7 +269,7 @@ namespace Tests
             {
                 string name = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[3].Value;
                 string value = m.Groups[1].Success ? m.Groups[2].Value : m.Groups[4].Value;
-                if (name == "_EventName") continue;
+                if (name == "_EventName" || extra.Contains("&" + name + "=")) continue;
                 form.Append("&" + Uri.EscapeDataString(name) + "=" + Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(value)));
             }
             SiteServer.Fetch(page, out html, form.ToString() + extra, cookies);
@@ -407,6 +407,119 @@ namespace Tests
             Assert.Contains("name=\"RDONROSEQU\"", html);
             Assert.Contains("value=\"8961\"", html);
             Assert.Contains("name=\"Mode\" id=\"Mode\" value=\"INS\"", html);
+        }
+
+        static void UnitLoanSettings()
+        {
+            OperatorRights("S");
+            Db.Run("UPDATE T0017 SET UsuTipAces = 'T' WHERE UsuCod = 'B8OP01'");
+            Db.Run("DELETE FROM T0093 WHERE UndCod = 871");
+            Db.Run("DELETE FROM T0092 WHERE UndCod = 871");
+            Db.Run("DELETE FROM T0048 WHERE UndCod = 871");
+            Db.Run("DELETE FROM Emt010 WHERE TiuCod = 'B8E'");
+            Db.Run("DELETE FROM abt021 WHERE CaeCod = 887");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (871, 'Biblioteca Central B8')");
+            Db.Run("INSERT INTO Emt010 (TiuCod, TiuDes, TiuQtdMaxD) VALUES ('B8E', 'Egresso b8', 3)");
+            Db.Run("INSERT INTO abt021 (CaeCod, CaeNom, CaeIndVesp, CaeIndAcum) VALUES (887, 'Obras raras b8', 'N', 'S')");
+            Db.Run("INSERT INTO T0092 (UndCod, TiuCod, CeuQtdMaxI, CeuCampo1L) VALUES (871, 'B8E', 6, '')");
+            Db.Run("INSERT INTO T0093 (UndCod, TiuCod, CaeCod, CecQtdPraz, CecQtdMaxI, CecQtdSusp, CecTipPraz, CecMinSema, CecHorSema, CecMinSaba, CecHorSaba, CecCampo1L, CecNroDiaS) " +
+                   "VALUES (871, 'B8E', 887, 7, 4, 2, 'C', 0, 22, 0, 12, '', 9)");
+        }
+
+        // Loan settings of a unit per reader type (timt087): the unit and type of the URL come with their
+        // overall item limit and a grid line per loan category, the category named.
+        [Fact]
+        public void UnitLoanSettingsScreenShowsTheLimitAndItsCategories()
+        {
+            UnitLoanSettings();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt087.aspx?871,B8E", out html, null, Operator()));
+            Assert.Contains("name=\"CEUQTDMAXI\" id=\"CEUQTDMAXI\" value=\"6\"", html);
+            Assert.Contains(">Obras raras b8</span>", html);
+        }
+
+        // Lowering the overall limit below a category's limit is refused with the category named; down to it
+        // is allowed.
+        [Fact]
+        public void UnitLoanLimitMayNotGoBelowACategoryLimit()
+        {
+            UnitLoanSettings();
+            string html = PostForm("timt087.aspx?871,B8E", "EENTER.", "&CEUQTDMAXI=3&CAECOD_0001=887");
+            Assert.Contains("A categoria 887 permite 4 itens", html);
+            Assert.Equal("6", Convert.ToString(Db.Scalar("SELECT CeuQtdMaxI FROM T0092 WHERE UndCod = 871")));
+            PostForm("timt087.aspx?871,B8E", "EENTER.", "&CEUQTDMAXI=4&CAECOD_0001=887");
+            Assert.Equal("4", Convert.ToString(Db.Scalar("SELECT CeuQtdMaxI FROM T0092 WHERE UndCod = 871")));
+        }
+
+        // Volumes of a periodical's copy (timt060): the volume of the URL's keys comes with its description,
+        // its location and its loan category, named.
+        [Fact]
+        public void PeriodicalVolumeScreenShowsTheVolumeOfTheUrl()
+        {
+            OperatorRights("S");
+            Db.Run("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1)");
+            Db.Run("UPDATE cpt005 SET ParTipForm = 'M' WHERE ParCod = 1");
+            Db.Run("DELETE FROM T0050 WHERE DocNro = 8601");
+            Db.Run("DELETE FROM T0060 WHERE DocNro = 8601");
+            Db.Run("DELETE FROM T0049 WHERE DocNro = 8601");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 8601");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8P'");
+            Db.Run("DELETE FROM T0052 WHERE UndCod = 86");
+            Db.Run("DELETE FROM abt021 WHERE CaeCod = 886");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndNroT, TidIndModo) VALUES ('B8P', 'Periodico b8', 'S', 'P')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (8601, 'Revista de bibliotecas b8', 'B8P')");
+            Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeNroAssi, DoeQtdReno) VALUES (8601, 86, 1, 0, 0)");
+            Db.Run("INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroEdic, DitTipFasc) VALUES (8601, 3, '12', '4', 'N')");
+            Db.Run("INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (86, 1, 'Estante de periodicos b8')");
+            Db.Run("INSERT INTO abt021 (CaeCod, CaeNom) VALUES (886, 'Consulta local b8')");
+            Db.Run("INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoDesVolu, LocCod, CaeCod, DvoIndSitu, DvoTipSitu, DvoCodUnid) " +
+                   "VALUES (8601, 86, 1, 3, 1, 86011, 'Fasciculo de marco b8', 1, 886, 2, 'G', 86)");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt060.aspx?8601,86,1,3,1", out html, null, Operator()));
+            Assert.Contains("Fasciculo de marco b8", html);
+            Assert.Contains("Estante de periodicos b8", html);
+            Assert.Contains("Consulta local b8", html);
+        }
+
+        static void CopyCourses()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM T0074 WHERE DocNro = 8801");
+            Db.Run("DELETE FROM T0049 WHERE DocNro = 8801");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 8801");
+            Db.Run("DELETE FROM T0048 WHERE UndCod = 88");
+            Db.Run("DELETE FROM T0069 WHERE CurCod = 8802");
+            Db.Run("DELETE FROM T0070 WHERE CurCod = 8802");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (88, 'Biblioteca de Engenharia B8')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (8801, 'Calculo vetorial b8')");
+            Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (8801, 88, 1), (8801, 88, 2), (8801, 88, 3)");
+            Db.Run("INSERT INTO T0069 (CurCod, CurNom) VALUES (8802, 'Engenharia Civil b8')");
+            Db.Run("INSERT INTO T0070 (CurCod, DcpNro, DcpNom, DcpCodAbre) VALUES (8802, 1, 'Calculo II b8', 'CAL2'), (8802, 2, 'Geometria b8', 'GEO')");
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (8801, 88, 1, 8802, 1, 'B'), (8801, 88, 3, 8802, 1, 'C')");
+        }
+
+        // Courses and disciplines of a copy (timt080): the copy of the URL comes with a grid line per link, the
+        // course and the discipline named.
+        [Fact]
+        public void CopyCoursesScreenShowsTheLinksOfTheCopy()
+        {
+            CopyCourses();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt080.aspx?8801,88,1", out html, null, Operator()));
+            Assert.Contains(">Engenharia Civil b8</span>", html);
+            Assert.Contains(">Calculo II b8</span>", html);
+        }
+
+        // 'Replicar' gives the next copies of the unit the copy's links, keeping a link one already has.
+        [Fact]
+        public void CopyCoursesReplicaReachesTheNextCopies()
+        {
+            CopyCourses();
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (8801, 88, 1, 8802, 2, 'C')");
+            string html = PostForm("timt080.aspx?8801,88,1", "E'REPLICAR'.");
+            Assert.Contains("Relacionamento replicado para 2 exemplar(es)", html);
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 2")));
+            Assert.Equal("C", Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 3 AND DcpNro = 1"));
         }
     }
 }
