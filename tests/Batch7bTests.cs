@@ -338,9 +338,9 @@ namespace Tests
             Assert.Equal("B7BL1", Convert.ToString(Db.Scalar("SELECT UsuCodUsua FROM T0017 WHERE UsuCod = 'B7BOP3'")).Trim());
             Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT UsuInd2 FROM T0017 WHERE UsuCod = 'B7BOP3'")));
         }
-        // Circulation route of a subscription (timt026): the readers of the route with their names; a row added in a blank line is stored.
+        // Circulation route of a subscription (timt026): the readers of the route with their names; a row added in a blank line is stored when its reader exists.
         [Fact]
-        public void RouteScreenShowsTheReadersOfTheSubscription()
+        public void RouteScreenShowsItsReadersAndStoresARowOnlyWithAKnownReader()
         {
             Db.Mysql("DELETE FROM pet003 WHERE AssNro = 8711; DELETE FROM Pet022 WHERE AssNro = 8711;" +
                 "INSERT INTO pet003 (AssNro) VALUES (8711);" +
@@ -348,13 +348,17 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt026.aspx?8711", out html, null, Operator()));
             Assert.Contains("Leitor visitante b7b", html);
-            html = PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "B7BL1",
+            html = PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "B7BNAOHA",
+                "RCIQTDDIAS_0002", "3", "nIsMod_113_0002", "1");
+            Assert.Contains("Não existe 'Usuário da Biblioteca'", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Pet022 WHERE AssNro = 8711 AND RciNroSequ = 2")));
+            PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "B7BL1",
                 "RCIQTDDIAS_0002", "3", "nIsMod_113_0002", "1");
             Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT RciQtdDias FROM Pet022 WHERE AssNro = 8711 AND RciCodLayo = 'A' AND RciNroSequ = 2")));
         }
-        // Installments of a subscription's exercise (timt024): the exercise with its installments; a changed installment is stored.
+        // Installments of a subscription's exercise (timt024): the exercise with its installments; a changed installment is stored, one marked is deleted.
         [Fact]
-        public void InstallmentScreenShowsAndUpdatesTheInstallments()
+        public void InstallmentScreenShowsUpdatesAndDeletesTheInstallments()
         {
             Db.Mysql("DELETE FROM pet004 WHERE AssNro = 8712; DELETE FROM pet0031 WHERE AssNro = 8712;" +
                 "INSERT INTO pet0031 (AssNro, AexNroExer, AexDatInic, AexDatFimR, AexDatAssi, AexQtdParc, AexValTota) VALUES (8712, '2026', '2026-01-01', '2026-12-31', '2025-12-10', 2, 240.00);" +
@@ -367,6 +371,8 @@ namespace Tests
             html = PostForm("timt024.aspx?8712,2026", "_EventName", "EENTER.", "ASPDESNOTA_0001", "Parcela paga b7b", "ASPVALPAGO_0001", "120,00", "nIsMod_112_0001", "1");
             Assert.Equal("Parcela paga b7b", Convert.ToString(Db.Scalar("SELECT AspDesNota FROM pet004 WHERE AssNro = 8712 AND AspNroParc = 1")));
             Assert.Equal(120m, Convert.ToDecimal(Db.Scalar("SELECT AspValPago FROM pet004 WHERE AssNro = 8712 AND AspNroParc = 1")));
+            PostForm("timt024.aspx?8712,2026", "_EventName", "EENTER.", "vNRCDDELETED_112_0001", "1");
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM pet004 WHERE AssNro = 8712")));
         }
     }
 }
