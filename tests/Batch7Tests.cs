@@ -272,7 +272,7 @@ namespace Tests
         public void CopiesScreenShowsADocumentsCopiesAndChecksTheUnitOfANewOne()
         {
             Sql("DELETE FROM T0049 WHERE DocNro = 97059; DELETE FROM T0008 WHERE DocNro = 97059; DELETE FROM T0001 WHERE TidCod = 'B7E';" +
-                "DELETE FROM T0048 WHERE UndCod IN (759, 760); DELETE FROM T0052 WHERE UndCod IN (759, 760); DELETE FROM T0006 WHERE TpaCod = 'B7C';" +
+                "DELETE FROM T0048 WHERE UndCod IN (759, 760, 761); DELETE FROM T0052 WHERE UndCod IN (759, 760, 761); DELETE FROM T0006 WHERE TpaCod = 'B7C';" +
                 "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('B7E', 'Livro raro', 'S');" +
                 "INSERT INTO T0008 (DocNro, DocCodAssu, DocQtdVolu, TidCod) VALUES (97059, 'Botanica', 1, 'B7E');" +
                 "INSERT INTO T0048 (UndCod, UndNomSigl, UndNomComp) VALUES (759, 'BCE', 'Biblioteca Central'), (760, 'BSE', 'Biblioteca Setorial');" +
@@ -335,6 +335,25 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tabt060.aspx", out html, post + "97060"));
             Assert.Contains("Numero de Inverno", html);
             Assert.Equal("97060\t3,4", Db.Mysql("SELECT ForCod, GROUP_CONCAT(DvoNroVolu ORDER BY DvoNroVolu) FROM T0050 JOIN T0049 USING (DocNro, UndCod, DoeNroSequ) WHERE DocNro = 97060 GROUP BY ForCod;", true).Trim());
+        }
+
+        [Fact]
+        public void IssueLinksScreenShowsAnIssuesLinksAndNumbersANewOne()
+        {
+            Sql("DELETE FROM Abt068 WHERE DocNro = 97068; DELETE FROM T0050 WHERE DocNro = 97068;" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo) VALUES (97068, 761, 1, 3, 0);" +
+                "INSERT INTO Abt068 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, FavNroSeq, FavNomArqu, FavTipArqu) VALUES (97068, 761, 1, 3, 0, 1, 'capa-primavera.jpg', '01');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt068.aspx?97068,761,1,3,0", out html));
+            Assert.Contains("capa-primavera.jpg", html);
+            // A new link needs the file's name; with one it is stored under the next number.
+            string post = "_EventName=EENTER.&Mode=UPD&DOCNRO=97068&UNDCOD=761&DOENROSEQU=1&DVONROVOLU=3&DVONROTOMO=0&nRC_Grid1=1" +
+                "&nIsMod_50_0001=1&FAVNROSEQ_0001=0&FAVTIPARQU_0001=09&FAVNOMARQU_0001=";
+            Assert.Equal(200, SiteServer.Fetch("tabt068.aspx", out html, post));
+            Assert.Contains("Informe o nome do arquivo", html);
+            Assert.Equal(200, SiteServer.Fetch("tabt068.aspx", out html, post + "sumario.html"));
+            Assert.Contains("sumario.html", html);
+            Assert.Equal("1\tcapa-primavera.jpg\t2\tsumario.html", Db.Mysql("SELECT FavNroSeq, FavNomArqu FROM Abt068 WHERE DocNro = 97068 ORDER BY FavNroSeq;", true).Replace("\n", "\t"));
         }
 
         // Rules the screens rest on.
