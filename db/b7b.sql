@@ -20,12 +20,3 @@ ALTER TABLE pet004 ADD COLUMN IF NOT EXISTS AspDatVenc DATE, ADD COLUMN IF NOT E
   ADD COLUMN IF NOT EXISTS AspCampo1L CHAR(1), ADD COLUMN IF NOT EXISTS AspCampo2L CHAR(1);
 -- The operators table under the name the customer-service registration reads it by (RealizaCadastroOperador...).
 CREATE OR REPLACE VIEW USUARIO AS SELECT UsuCod, UsuNom, UsuEndEmai, UsuNroCelu, UsuNroFone FROM T0017;
--- The circulation route of a subscription (timt026): one row per layout and sequence number of the subscription.
-ALTER TABLE Pet022 MODIFY AssNro INT NOT NULL DEFAULT 0, MODIFY RciCodLayo CHAR(1) NOT NULL DEFAULT '', MODIFY RciNroSequ SMALLINT NOT NULL DEFAULT 0;
-ALTER TABLE Pet022 DROP PRIMARY KEY, ADD PRIMARY KEY (AssNro, RciCodLayo, RciNroSequ);
--- The lines of a subscription that keep it from being deleted (timt026): its collection, index and missing-issue
--- lines and its readers. No file names their tables; they are named after the subscription table and the line.
-CREATE TABLE IF NOT EXISTS Pet003Col (AssNro INT NOT NULL, ColNroLinh INT NOT NULL, PRIMARY KEY (AssNro, ColNroLinh));
-CREATE TABLE IF NOT EXISTS Pet003Ind (AssNro INT NOT NULL, IndNroLinh INT NOT NULL, PRIMARY KEY (AssNro, IndNroLinh));
-CREATE TABLE IF NOT EXISTS Pet003Fal (AssNro INT NOT NULL, FalNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, FalNroLinh));
-CREATE TABLE IF NOT EXISTS Pet003Lei (AssNro INT NOT NULL, LeiCod SMALLINT NOT NULL, PRIMARY KEY (AssNro, LeiCod));
