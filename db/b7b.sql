@@ -20,3 +20,25 @@ ALTER TABLE pet004 ADD COLUMN IF NOT EXISTS AspDatVenc DATE, ADD COLUMN IF NOT E
   ADD COLUMN IF NOT EXISTS AspCampo1L CHAR(1), ADD COLUMN IF NOT EXISTS AspCampo2L CHAR(1);
 -- The operators table under the name the customer-service registration reads it by (RealizaCadastroOperador...).
 CREATE OR REPLACE VIEW USUARIO AS SELECT UsuCod, UsuNom, UsuEndEmai, UsuNroCelu, UsuNroFone FROM T0017;
+-- The export parameters (timt001): one row per code, with the readers they list (imt0011) and each reader's card data.
+CREATE TABLE IF NOT EXISTS imt001 (
+  PexCod SMALLINT NOT NULL,
+  PexCodIni CHAR(14),
+  PexCodFim CHAR(14),
+  PexDatIniC DATE,
+  PexDatFimC DATE,
+  PexDatIniN DATE,
+  PexDatFimN DATE,
+  PexNroRegI BIGINT,
+  PexNroRegF BIGINT,
+  PexDirSaid CHAR(50),
+  PexNomArqS CHAR(12),
+  PexCampo1 DATE,
+  PexCampo2 DATE,
+  PexCampo3 CHAR(20),
+  PexCampo4 BIGINT,
+  PexCampo5 BIGINT,
+  PRIMARY KEY (PexCod)
+);
+ALTER TABLE imt0011 ADD COLUMN IF NOT EXISTS PeuNom CHAR(80), ADD COLUMN IF NOT EXISTS PeuVerCart SMALLINT,
+  ADD COLUMN IF NOT EXISTS PeuNroDigi SMALLINT, ADD COLUMN IF NOT EXISTS PeuNomFoto CHAR(80);
