@@ -22,3 +22,12 @@ namespace GeneXus.Http
         }
     }
 }
+
+namespace GeneXus.Utils
+{
+    public partial class GXBaseCollection<T>
+    {
+        /// <summary>The item a page's grid loop is on (hteste3 sets it row by row while it reads or writes a grid bound to the collection).</summary>
+        public T CurrentItem { get; set; }
+    }
+}

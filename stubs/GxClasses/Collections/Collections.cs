@@ -161,7 +161,7 @@ namespace GeneXus.Utils
 
     /// <summary>Collection of SDT items (or of any type).</summary>
     [Serializable]
-    public class GXBaseCollection<T> : GxCollectionBase<T>
+    public partial class GXBaseCollection<T> : GxCollectionBase<T>
     {
         public GXBaseCollection() { }
         public GXBaseCollection(IGxContext context, string type, string ns) { this.context = context; ItemName = type; Namespace = ns; }
