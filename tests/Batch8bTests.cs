@@ -362,5 +362,22 @@ namespace Tests
             Assert.Contains("Artigo sobre catalogacao b8b", html);
             Assert.Contains("Autora Helena b8b", html);
         }
+
+        // A new article of a volume that is not one of the document's items is refused; with a volume that is,
+        // the article and the keyword row it names are stored.
+        [Fact]
+        public void ArticleScreenStoresAnArticleOnlyForAVolumeOfTheDocument()
+        {
+            Db.Run("DELETE FROM T0068 WHERE DocNro = 88501 AND DarNroSequ = 2");
+            Db.Run("DELETE FROM DocumentoArtigo WHERE DocNro = 88501 AND DarNroSequ = 2");
+            string html, form = Form("_EventName", "EENTER.", "Mode", "INS", "DOCNRO", "88501", "DARNROSEQU", "2", "DARTXTARTI", "Segundo artigo b8b",
+                                     "nRC_Grid1", "1", "DENTIPENTI_0001", "PC", "DENNROSEQE_0001", "1", "DENCODENTI_0001", "8801", "nIsMod_142_0001", "1");
+            SiteServer.Fetch("tnpt003.aspx", out html, form + "&DVONROVOLU=9");
+            Assert.Contains("Itens do documento", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DocumentoArtigo WHERE DocNro = 88501 AND DarNroSequ = 2")));
+            SiteServer.Fetch("tnpt003.aspx", out html, form + "&DVONROVOLU=1");
+            Assert.Equal("Segundo artigo b8b", Db.Scalar("SELECT DarTxtArti FROM DocumentoArtigo WHERE DocNro = 88501 AND DarNroSequ = 2"));
+            Assert.Equal(8801, Convert.ToInt32(Db.Scalar("SELECT DenCodEnti FROM T0068 WHERE DocNro = 88501 AND DarNroSequ = 2 AND DenTipEnti = 'PC'")));
+        }
     }
 }
