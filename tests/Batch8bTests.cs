@@ -59,6 +59,13 @@ namespace Tests
             Db.Run("INSERT INTO DocumentoArtigo (DocNro, DvoNroVolu, DarNroSequ, DarTxtArti) VALUES (88501, 1, 1, 'Artigo sobre catalogacao b8b')");
             Db.Run("INSERT INTO T0038 (AutNro, AutNom) VALUES (88501, 'Autora Helena b8b')");
             Db.Run("INSERT INTO T0068 (DocNro, DvoNroVolu, DarNroSequ, DenTipEnti, DenNroSeqE, DenCodEnti) VALUES (88501, 1, 1, 'AU', 1, 88501)");
+            Db.Run("DELETE FROM MAT012 WHERE DocNro = 88601");
+            Db.Run("DELETE FROM MAT011 WHERE DocNro = 88601");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 88601");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88601, 'Documento de campos b8b')");
+            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88601, 1, 245, 1, 1, '1', 'Conteudo do campo b8b')");
+            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
+                   "VALUES (88601, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Dom Casmurro b8b', 'a')");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -378,6 +385,17 @@ namespace Tests
             SiteServer.Fetch("tnpt003.aspx", out html, form + "&DVONROVOLU=1");
             Assert.Equal("Segundo artigo b8b", Db.Scalar("SELECT DarTxtArti FROM DocumentoArtigo WHERE DocNro = 88501 AND DarNroSequ = 2"));
             Assert.Equal(8801, Convert.ToInt32(Db.Scalar("SELECT DenCodEnti FROM T0068 WHERE DocNro = 88501 AND DarNroSequ = 2 AND DenTipEnti = 'PC'")));
+        }
+
+        // Field content (tmat002): Get shows a document's field with the subfields stored for it.
+        [Fact]
+        public void FieldContentScreenShowsTheFieldWithItsSubfields()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88601", "CEDNROITEM", "1",
+                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            Assert.Contains("Conteudo do campo b8b", html);
+            Assert.Contains("Dom Casmurro b8b", html);
         }
     }
 }
