@@ -19,10 +19,8 @@ CREATE TABLE IF NOT EXISTS NivelPublicacao (
   NpuDesNive VARCHAR(60),
   PRIMARY KEY (NpuCod)
 );
--- Circulation route of a subscription (tpet022): Pet022 is keyed by subscription, layout code and sequence; the
--- lines of a subscription that forbid deleting it (no file names their tables).
-ALTER TABLE Pet022 DROP PRIMARY KEY, MODIFY AssNro INT NOT NULL, MODIFY RciCodLayo CHAR(1) NOT NULL, MODIFY RciNroSequ SMALLINT NOT NULL,
-  ADD PRIMARY KEY (AssNro, RciCodLayo, RciNroSequ);
+-- Circulation route of a subscription (tpet022): the lines of a subscription that forbid deleting it (no file
+-- names their tables).
 CREATE TABLE IF NOT EXISTS AssinaturaColecao (AssNro INT NOT NULL, ColNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, ColNroLinh));
 CREATE TABLE IF NOT EXISTS AssinaturaIndice (AssNro INT NOT NULL, IndNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, IndNroLinh));
 CREATE TABLE IF NOT EXISTS AssinaturaFalta (AssNro INT NOT NULL, FalNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, FalNroLinh));

@@ -66,6 +66,8 @@ namespace Tests
             Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88601, 1, 245, 1, 1, '1', 'Conteudo do campo b8b')");
             Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
                    "VALUES (88601, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Dom Casmurro b8b', 'a')");
+            Db.Run("DELETE FROM pet004 WHERE AssNro = 88301");
+            Db.Run("INSERT INTO pet004 (AssNro, AexNroExer, AspNroParc, AspDatVenc, AspNroDocu, AspValAPag) VALUES (88301, '2026', 1, '2026-02-10', 'NF-B8B', 40.00)");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -396,6 +398,16 @@ namespace Tests
                                                                               "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
             Assert.Contains("Conteudo do campo b8b", html);
             Assert.Contains("Dom Casmurro b8b", html);
+        }
+
+        // Subscription payments (tpet004): Get shows an exercise of a subscription with its installments.
+        [Fact]
+        public void PaymentScreenShowsTheExerciseWithItsInstallments()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet004.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("NF-B8B", html);
+            Assert.Contains("40,00", html);
         }
     }
 }
