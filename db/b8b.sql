@@ -25,3 +25,5 @@ CREATE TABLE IF NOT EXISTS AssinaturaColecao (AssNro INT NOT NULL, ColNroLinh SM
 CREATE TABLE IF NOT EXISTS AssinaturaIndice (AssNro INT NOT NULL, IndNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, IndNroLinh));
 CREATE TABLE IF NOT EXISTS AssinaturaFalta (AssNro INT NOT NULL, FalNroLinh SMALLINT NOT NULL, PRIMARY KEY (AssNro, FalNroLinh));
 CREATE TABLE IF NOT EXISTS AssinaturaLeitor (AssNro INT NOT NULL, LeiCod SMALLINT NOT NULL, PRIMARY KEY (AssNro, LeiCod));
+-- Exercises of a subscription (tpet017): the subscription's current exercise.
+ALTER TABLE pet003 ADD COLUMN IF NOT EXISTS AssNroExer CHAR(4);

@@ -409,5 +409,15 @@ namespace Tests
             Assert.Contains("NF-B8B", html);
             Assert.Contains("40,00", html);
         }
+
+        // Exercises of a subscription (tpet017): Get shows an exercise with its subscription's periodical.
+        [Fact]
+        public void ExerciseScreenShowsTheExerciseWithItsPeriodical()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet017.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("Rev.Bib.b8b", html);
+            Assert.Contains("480,00", html);
+        }
     }
 }
