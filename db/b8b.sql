@@ -27,3 +27,7 @@ CREATE TABLE IF NOT EXISTS AssinaturaFalta (AssNro INT NOT NULL, FalNroLinh SMAL
 CREATE TABLE IF NOT EXISTS AssinaturaLeitor (AssNro INT NOT NULL, LeiCod SMALLINT NOT NULL, PRIMARY KEY (AssNro, LeiCod));
 -- Exercises of a subscription (tpet017): the subscription's current exercise.
 ALTER TABLE pet003 ADD COLUMN IF NOT EXISTS AssNroExer CHAR(4);
+-- Circulation route by reader (tpet011): the readers a subscription goes to, with their sequence and days, and
+-- the circulation readers (no file names their table).
+ALTER TABLE AssinaturaLeitor ADD COLUMN IF NOT EXISTS LrcNroSeq SMALLINT, ADD COLUMN IF NOT EXISTS LrcQtdDias SMALLINT;
+CREATE TABLE IF NOT EXISTS LeitorCirculacao (LeiCod SMALLINT NOT NULL, LeiNomLeit VARCHAR(60), LeiDesSeto VARCHAR(40), LeiNroRama VARCHAR(10), PRIMARY KEY (LeiCod));

@@ -68,6 +68,10 @@ namespace Tests
                    "VALUES (88601, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Dom Casmurro b8b', 'a')");
             Db.Run("DELETE FROM pet004 WHERE AssNro = 88301");
             Db.Run("INSERT INTO pet004 (AssNro, AexNroExer, AspNroParc, AspDatVenc, AspNroDocu, AspValAPag) VALUES (88301, '2026', 1, '2026-02-10', 'NF-B8B', 40.00)");
+            Db.Run("DELETE FROM AssinaturaLeitor WHERE AssNro = 88401");
+            Db.Run("DELETE FROM LeitorCirculacao WHERE LeiCod = 8801");
+            Db.Run("INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (8801, 'Leitor Circulante b8b', 'Setor b8b')");
+            Db.Run("INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (88401, 8801, 1, 3)");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -418,6 +422,16 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tpet017.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
             Assert.Contains("Rev.Bib.b8b", html);
             Assert.Contains("480,00", html);
+        }
+
+        // Circulation route by reader (tpet011): Get shows the subscription's periodical and the readers it goes to.
+        [Fact]
+        public void ReaderRouteScreenShowsTheSubscriptionWithItsReaders()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
+            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Contains("Leitor Circulante b8b", html);
         }
     }
 }

@@ -1,0 +1,162 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Cursors of tpet011, the periodical circulation route of a subscription (pet003, keyed by AssNro) by reader
+   /// (AssinaturaLeitor, keyed by subscription and reader), in the order its pr_default.execute numbers them: 0 a
+   /// reader row locked and 1 by key, 2, 26 and 31 the reader (LeitorCirculacao), 3 and 13 the subscription
+   /// locked (the screen allocates buffers for 13 only), 4 by key, 5, 8 and 17 its periodical (pet001), 6, 9 and
+   /// 18 the periodicity (pet016), 7 the subscription with those, 10 key check, 11 next and 12 previous
+   /// subscription, 14 to 16 its insert, update and delete, 19 to 23 the collection, index and missing-issue lines,
+   /// the route rows by user (Pet022) and the exercises (pet0031) that forbid a delete, 24 every subscription, 25 a
+   /// reader row with its reader, 27 its key check, 28 to 30 its insert, update and delete, 32 the readers of a
+   /// subscription. No file names the table of the circulation readers: LeitorCirculacao holds them (db/b8b.sql).
+   /// </summary>
+   public class tpet011__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public override ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+          ,new ForEachCursor(def[1])
+          ,new ForEachCursor(def[2])
+          ,new ForEachCursor(def[3])
+          ,new ForEachCursor(def[4])
+          ,new ForEachCursor(def[5])
+          ,new ForEachCursor(def[6])
+          ,new ForEachCursor(def[7])
+          ,new ForEachCursor(def[8])
+          ,new ForEachCursor(def[9])
+          ,new ForEachCursor(def[10])
+          ,new ForEachCursor(def[11])
+          ,new ForEachCursor(def[12])
+          ,new ForEachCursor(def[13])
+          ,new UpdateCursor(def[14])
+          ,new UpdateCursor(def[15])
+          ,new UpdateCursor(def[16])
+          ,new ForEachCursor(def[17])
+          ,new ForEachCursor(def[18])
+          ,new ForEachCursor(def[19])
+          ,new ForEachCursor(def[20])
+          ,new ForEachCursor(def[21])
+          ,new ForEachCursor(def[22])
+          ,new ForEachCursor(def[23])
+          ,new ForEachCursor(def[24])
+          ,new ForEachCursor(def[25])
+          ,new ForEachCursor(def[26])
+          ,new ForEachCursor(def[27])
+          ,new UpdateCursor(def[28])
+          ,new UpdateCursor(def[29])
+          ,new UpdateCursor(def[30])
+          ,new ForEachCursor(def[31])
+          ,new ForEachCursor(def[32])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] none = new Object[] {};
+            def = new CursorDef[] {
+                new CursorDef("T005B2", "SELECT AssNro, LrcNroSeq, LrcQtdDias, LeiCod FROM AssinaturaLeitor WHERE AssNro = :AssNro AND LeiCod = :LeiCod FOR UPDATE", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B3", "SELECT AssNro, LrcNroSeq, LrcQtdDias, LeiCod FROM AssinaturaLeitor WHERE AssNro = :AssNro AND LeiCod = :LeiCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B4", "SELECT LeiDesSeto, LeiNomLeit, LeiNroRama FROM LeitorCirculacao WHERE LeiCod = :LeiCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B5", "SELECT AssNro, PerNro FROM pet003 WHERE AssNro = :AssNro FOR UPDATE", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B6", "SELECT AssNro, PerNro FROM pet003 WHERE AssNro = :AssNro", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B7", "SELECT PerDesAbre, PerDesLong, PerNroIssn, PerQtdDias, PrdCod FROM pet001 WHERE PerNro = :PerNro", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B8", "SELECT PrdDes FROM pet016 WHERE PrdCod = :PrdCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B9", "SELECT TM1.AssNro, T3.PrdDes, T2.PerDesAbre, T2.PerDesLong, T2.PerNroIssn, T2.PerQtdDias, TM1.PerNro, T2.PrdCod FROM (pet003 TM1 LEFT JOIN pet001 T2 ON T2.PerNro = TM1.PerNro) LEFT JOIN pet016 T3 ON T3.PrdCod = T2.PrdCod WHERE TM1.AssNro = :AssNro", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B10", "SELECT PerDesAbre, PerDesLong, PerNroIssn, PerQtdDias, PrdCod FROM pet001 WHERE PerNro = :PerNro", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B11", "SELECT PrdDes FROM pet016 WHERE PrdCod = :PrdCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B12", "SELECT AssNro FROM pet003 WHERE AssNro = :AssNro", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B13", "SELECT AssNro FROM pet003 WHERE AssNro > :AssNro ORDER BY AssNro LIMIT 1", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B14", "SELECT AssNro FROM pet003 WHERE AssNro < :AssNro ORDER BY AssNro DESC LIMIT 1", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B15", "SELECT AssNro, PerNro FROM pet003 WHERE AssNro = :AssNro FOR UPDATE", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B16", "INSERT INTO pet003(AssNro, PerNro) VALUES(:AssNro, :PerNro)", GxErrorMask.GX_NOMASK, none)
+               ,new CursorDef("T005B17", "UPDATE pet003 SET PerNro=:PerNro WHERE AssNro = :AssNro", GxErrorMask.GX_NOMASK, none)
+               ,new CursorDef("T005B18", "DELETE FROM pet003 WHERE AssNro = :AssNro", GxErrorMask.GX_NOMASK, none)
+               ,new CursorDef("T005B19", "SELECT PerDesAbre, PerDesLong, PerNroIssn, PerQtdDias, PrdCod FROM pet001 WHERE PerNro = :PerNro", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B20", "SELECT PrdDes FROM pet016 WHERE PrdCod = :PrdCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B21", "SELECT AssNro, ColNroLinh FROM AssinaturaColecao WHERE AssNro = :AssNro LIMIT 1", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B22", "SELECT AssNro, IndNroLinh FROM AssinaturaIndice WHERE AssNro = :AssNro LIMIT 1", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B23", "SELECT AssNro, FalNroLinh FROM AssinaturaFalta WHERE AssNro = :AssNro LIMIT 1", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B24", "SELECT AssNro, RciCodLayo, RciNroSequ FROM Pet022 WHERE AssNro = :AssNro LIMIT 1", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B25", "SELECT AssNro, AexNroExer FROM pet0031 WHERE AssNro = :AssNro LIMIT 1", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B26", "SELECT AssNro FROM pet003 ORDER BY AssNro", true, GxErrorMask.GX_NOMASK, false, this, none, 100, GxCacheFrequency.OFF, true, false)
+               ,new CursorDef("T005B27", "SELECT T1.AssNro, T2.LeiDesSeto, T2.LeiNomLeit, T2.LeiNroRama, T1.LrcNroSeq, T1.LrcQtdDias, T1.LeiCod FROM AssinaturaLeitor T1 LEFT JOIN LeitorCirculacao T2 ON T2.LeiCod = T1.LeiCod WHERE T1.AssNro = :AssNro AND T1.LeiCod = :LeiCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B28", "SELECT LeiDesSeto, LeiNomLeit, LeiNroRama FROM LeitorCirculacao WHERE LeiCod = :LeiCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B29", "SELECT AssNro, LeiCod FROM AssinaturaLeitor WHERE AssNro = :AssNro AND LeiCod = :LeiCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B30", "INSERT INTO AssinaturaLeitor(AssNro, LrcNroSeq, LrcQtdDias, LeiCod) VALUES(:AssNro, :LrcNroSeq, :LrcQtdDias, :LeiCod)", GxErrorMask.GX_NOMASK, none)
+               ,new CursorDef("T005B31", "UPDATE AssinaturaLeitor SET LrcNroSeq=:LrcNroSeq, LrcQtdDias=:LrcQtdDias WHERE AssNro = :AssNro AND LeiCod = :LeiCod", GxErrorMask.GX_NOMASK, none)
+               ,new CursorDef("T005B32", "DELETE FROM AssinaturaLeitor WHERE AssNro = :AssNro AND LeiCod = :LeiCod", GxErrorMask.GX_NOMASK, none)
+               ,new CursorDef("T005B33", "SELECT LeiDesSeto, LeiNomLeit, LeiNroRama FROM LeitorCirculacao WHERE LeiCod = :LeiCod", true, GxErrorMask.GX_NOMASK, false, this, none, 1, GxCacheFrequency.OFF, true, true)
+               ,new CursorDef("T005B34", "SELECT AssNro, LeiCod FROM AssinaturaLeitor WHERE AssNro = :AssNro ORDER BY LeiCod", true, GxErrorMask.GX_NOMASK, false, this, none, 100, GxCacheFrequency.OFF, true, false)
+            };
+         }
+      }
+
+      /// <summary>Each buffer takes the next column by its type; a null flag (bool) tells whether the column before it was null.</summary>
+      public override void getResults( int cursor ,
+                                       IFieldGetter rslt ,
+                                       Object[] buf )
+      {
+         int col = 0;
+         foreach ( Object b in buf )
+         {
+            if ( b is bool[] )
+            {
+               ((bool[]) b)[0] = rslt.wasNull(col);
+               continue;
+            }
+            col++;
+            if ( b is string[] )
+            {
+               ((string[]) b)[0] = rslt.getVarchar(col);
+            }
+            else if ( b is short[] )
+            {
+               ((short[]) b)[0] = rslt.getShort(col);
+            }
+            else if ( b is int[] )
+            {
+               ((int[]) b)[0] = rslt.getInt(col);
+            }
+         }
+      }
+
+      /// <summary>The values in the order the SQL names them; a null flag comes before its value and sends NULL when set.</summary>
+      public override void setParameters( int cursor ,
+                                          IFieldSetter stmt ,
+                                          Object[] parms )
+      {
+         int id = 1;
+         for ( int i = 0 ; i < parms.Length ; i++ )
+         {
+            if ( parms[i] is bool && i + 1 < parms.Length )
+            {
+               if ( (bool)parms[i] )
+               {
+                  stmt.setNull( id );
+               }
+               else
+               {
+                  stmt.SetParameter(id, parms[i+1]);
+               }
+               i++;
+            }
+            else
+            {
+               stmt.SetParameter(id, parms[i]);
+            }
+            id++;
+         }
+      }
+   }
+}
