@@ -304,6 +304,21 @@ namespace Tests
         }
 
         [Fact]
+        public void MarcEntryRefusesARepeatOfAFieldNotRepeatableAnUnknownSubfieldAndTheDeletionOfAFieldsLastSubfield()
+        {
+            var op = MarcDocumentAndOperator();
+            string page = "melrilor.aspx?970021,0,0,0,0", body;
+            string form = "vDOCNRO=970021&vCEDNROITEM=0&vCEDNROARTIGO=0&vDOCTIPMATERIAL=B2M&vDICNROETIQUETA=245&vSCDNROAGRUPAMENTO=1&vSCDNROREPSUBCAMPO=1";
+            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&vDISCODSUBCAMPO=a&vCEDNROREPCAMPO=2&" + form, op));
+            Assert.Contains("Campo 245 n\u00e3o \u00e9 repetitivo", body);
+            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&vDISCODSUBCAMPO=z&vCEDNROREPCAMPO=1&" + form, op));
+            Assert.Contains("Subcampo z n\u00e3o existe no campo 245", body);
+            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=E%27APAGA%20SUBCAMPO%27.&vDISCODSUBCAMPO=a&vCEDNROREPCAMPO=1&" + form, op));
+            Assert.Contains("Apague o campo como um todo", body);
+            Assert.Equal("1", Query("SELECT COUNT(*) FROM MAT012 WHERE DocNro = 970021"));
+        }
+
+        [Fact]
         public void CollectionListingRefusesAnUnknownDocumentTypeAndSendsAKnownOneToTheListing()
         {
             var op = MarcDocumentAndOperator();
