@@ -2095,10 +2095,10 @@ CREATE TABLE IF NOT EXISTS Pet022 (
   RciCampo1L CHAR(30),
   RciQtdDias SMALLINT,
   UsbCod CHAR(14) NOT NULL,
-  RciNroSequ SMALLINT,
-  RciCodLayo CHAR(1),
-  AssNro INT,
-  PRIMARY KEY (UsbCod)
+  RciNroSequ SMALLINT NOT NULL,
+  RciCodLayo CHAR(1) NOT NULL,
+  AssNro INT NOT NULL,
+  PRIMARY KEY (AssNro, RciCodLayo, RciNroSequ)
 );
 CREATE TABLE IF NOT EXISTS T0088 (
   OpuIndMovi VARCHAR(1),
