@@ -451,7 +451,7 @@ namespace GeneXus.Programs
 						AV8GrdAnoEdicao = A493DocAnoEdic;
 						// The edition text is taken from content code 250, subfield a, of the
 						// document.
-						new pmap023(context ).execute(  A5DocNro, "250", "a", out  AV5CvdValConteudo, out  AV6DisTipEntidadeExterna, out  AV22ScdCodEntidade) ;
+						string GXt_etiq = "250", GXt_subc = "a"; new pmap023(context ).execute( ref  A5DocNro, ref  GXt_etiq, ref  GXt_subc, out  AV5CvdValConteudo, out  AV6DisTipEntidadeExterna, out  AV22ScdCodEntidade) ;
 						AV18GrdNroEdicao = AV5CvdValConteudo;
 						AV17GrdNroDocumento = A5DocNro;
 						AV10GrdCodUnidade = A16UndCod;

@@ -142,7 +142,7 @@ namespace GeneXus.Programs
                 }
                 return;
              case 2 :
-                stmt.SetParameter(1, (int)parms[0]);
+                stmt.SetParameter(1, Convert.ToInt32(parms[0]));
                 return;
              case 3 :
                 if ( (bool)parms[0] )

@@ -18,3 +18,16 @@ namespace GeneXus.Application
         }
     }
 }
+
+namespace GeneXus.Utils
+{
+    /// <summary>The form with a second argument that folder 286's valsarix73 passes (null there).</summary>
+    public static partial class GXDbFile
+    {
+        /// <summary>A file path as the URL the page writes, as the one-argument form gives it.</summary>
+        public static string PathToUrl(string path, object unused)
+        {
+            return PathToUrl(path);
+        }
+    }
+}
