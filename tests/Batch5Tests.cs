@@ -527,6 +527,17 @@ namespace Tests
             Assert.Contains(">95096<", html);
         }
 
+        [Fact]
+        public void DocumentDetailsShowTheRecordAndTheReservationsQueueInTheirTabs()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 95093; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95093, 'B5P', 'B5CLS', 'V93');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren093.aspx?95093,N,0,M,0,0,L", out html));
+            Assert.Contains("Detalhes e serviços", html);
+            Assert.Contains(">95093<", html);
+            Assert.Contains("Não há reservas para este documento.", html);
+        }
+
         static int Count(string sql)
         {
             return Convert.ToInt32(Db.Scalar(sql));

@@ -31,9 +31,8 @@ namespace GeneXus.Programs
 			// retornaleitorcorrente leaves in them. They are pushed to the client straight away,
 			// and the user code is used again at the end for the statistic.
 			new retornaleitorcorrente(context ).execute( ref  AV20UsbCod, ref  AV21UsbNom) ;
-			// The user code is sent to the client as a left-trimmed number, 6 digits with no
-			// decimals. For example, 42 is sent as "42", not "    42".
-			AssignAttri("", false, "AV20UsbCod", StringUtil.LTrimStr( (decimal)(AV20UsbCod), 6, 0));
+			// The user code is sent to the client as it is (a reader code, not a number).
+			AssignAttri("", false, "AV20UsbCod", AV20UsbCod);
 			AssignAttri("", false, "AV21UsbNom", AV21UsbNom);
 			// StrCmp is an exact comparison, so a lowercase "eng" still gets the Portuguese tabs.
 			if ( StringUtil.StrCmp(AV26CodIdiomaLeitor, "ENG") != 0 )
@@ -232,9 +231,9 @@ namespace GeneXus.Programs
 				}
 				if ( StringUtil.Len( WebComp_Wclogin_Component) != 0 )
 				{
-					// The login component always receives the fixed mode "res" and two zeros. It
-					// does not depend on the document.
-					WebComp_Wclogin.componentprepare(new Object[] {"W0062",(String)"",(String)"res",(short)0,(short)0});
+					// The login component (the built quariren094) takes the document to reserve, its item
+					// and the unit.
+					WebComp_Wclogin.componentprepare(new Object[] {"W0062",(String)"",(int)AV6DocNro,(int)AV11NroVolume,(short)AV19UndCodSele});
 					WebComp_Wclogin.componentbind(new Object[] {(String)"",(String)"",(String)""});
 				}
 				// The social-links tab is shown only when the indicator for this document and
@@ -437,7 +436,7 @@ namespace GeneXus.Programs
 				if ( StringUtil.Len( WebComp_Wcloginingles_Component) != 0 )
 				{
 					// The same fixed login parameters as the Portuguese login slot.
-					WebComp_Wcloginingles.componentprepare(new Object[] {"W0126",(String)"",(String)"res",(short)0,(short)0});
+					WebComp_Wcloginingles.componentprepare(new Object[] {"W0126",(String)"",(int)AV6DocNro,(int)AV11NroVolume,(short)AV19UndCodSele});
 					WebComp_Wcloginingles.componentbind(new Object[] {(String)"",(String)"",(String)""});
 				}
 				// The social-links indicator is evaluated again here with the possibly updated

@@ -31,3 +31,15 @@ namespace GeneXus.Utils
         public static int RGB(int r, int g, int b) { return GXUtil.RGB(r, g, b); }
     }
 }
+
+namespace GeneXus.Http
+{
+    /// <summary>
+    /// The component an empty slot of a page holds until the page loads one there: it has no controls and draws
+    /// nothing, so the page can call it like any component.
+    /// </summary>
+    public class GXNullWebComponent : GXWebComponent
+    {
+        public override void webExecute() { }
+    }
+}
