@@ -62,7 +62,7 @@ namespace GeneXus.Programs {
             // Advances to the next row index, but if this is the last page and the index has
             // passed the page's record count, it wraps to 1. Example: with 10 records per page on
             // the last page, index 10 becomes 1 instead of 11.
-            nGXsfl_172_idx = ((subGrid2_Islastpage==1)&&(nGXsfl_172_idx+1>subGrid2_fnc_Recordsperpage( )) ? 1 : nGXsfl_172_idx+1) ;
+            nGXsfl_172_idx = (short)((subGrid2_Islastpage==1)&&(nGXsfl_172_idx+1>subGrid2_fnc_Recordsperpage( )) ? 1 : nGXsfl_172_idx+1) ;
             // Builds the row suffix as the index zero-padded to four digits, followed by the outer
             // grid's suffix. Example: index 7 with outer suffix "0003" gives "00070003". Control
             // names are unique only through this suffix.

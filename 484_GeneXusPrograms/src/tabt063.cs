@@ -20,6 +20,9 @@ namespace GeneXus.Programs {
       /// </summary>
       public tabt063( )
       {
+         context = new GxContext();
+         DataStoreUtil.LoadDataStores(context);
+         IsMain = true;
       }
 
       /// <summary>
