@@ -59,6 +59,19 @@ namespace Tests
             Db.Run("INSERT INTO DocumentoArtigo (DocNro, DvoNroVolu, DarNroSequ, DarTxtArti) VALUES (88501, 1, 1, 'Artigo sobre catalogacao b8b')");
             Db.Run("INSERT INTO T0038 (AutNro, AutNom) VALUES (88501, 'Autora Helena b8b')");
             Db.Run("INSERT INTO T0068 (DocNro, DvoNroVolu, DarNroSequ, DenTipEnti, DenNroSeqE, DenCodEnti) VALUES (88501, 1, 1, 'AU', 1, 88501)");
+            Db.Run("DELETE FROM MAT012 WHERE DocNro = 88601");
+            Db.Run("DELETE FROM MAT011 WHERE DocNro = 88601");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 88601");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88601, 'Documento de campos b8b')");
+            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88601, 1, 245, 1, 1, '1', 'Conteudo do campo b8b')");
+            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
+                   "VALUES (88601, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Dom Casmurro b8b', 'a')");
+            Db.Run("DELETE FROM pet004 WHERE AssNro = 88301");
+            Db.Run("INSERT INTO pet004 (AssNro, AexNroExer, AspNroParc, AspDatVenc, AspNroDocu, AspValAPag) VALUES (88301, '2026', 1, '2026-02-10', 'NF-B8B', 40.00)");
+            Db.Run("DELETE FROM AssinaturaLeitor WHERE AssNro = 88401");
+            Db.Run("DELETE FROM LeitorCirculacao WHERE LeiCod = 8801");
+            Db.Run("INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (8801, 'Leitor Circulante b8b', 'Setor b8b')");
+            Db.Run("INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (88401, 8801, 1, 3)");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -361,6 +374,64 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tnpt003.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88501", "DVONROVOLU", "1", "DARNROSEQU", "1")));
             Assert.Contains("Artigo sobre catalogacao b8b", html);
             Assert.Contains("Autora Helena b8b", html);
+        }
+
+        // A new article of a volume that is not one of the document's items is refused; with a volume that is,
+        // the article and the keyword row it names are stored.
+        [Fact]
+        public void ArticleScreenStoresAnArticleOnlyForAVolumeOfTheDocument()
+        {
+            Db.Run("DELETE FROM T0068 WHERE DocNro = 88501 AND DarNroSequ = 2");
+            Db.Run("DELETE FROM DocumentoArtigo WHERE DocNro = 88501 AND DarNroSequ = 2");
+            string html, form = Form("_EventName", "EENTER.", "Mode", "INS", "DOCNRO", "88501", "DARNROSEQU", "2", "DARTXTARTI", "Segundo artigo b8b",
+                                     "nRC_Grid1", "1", "DENTIPENTI_0001", "PC", "DENNROSEQE_0001", "1", "DENCODENTI_0001", "8801", "nIsMod_142_0001", "1");
+            SiteServer.Fetch("tnpt003.aspx", out html, form + "&DVONROVOLU=9");
+            Assert.Contains("Itens do documento", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DocumentoArtigo WHERE DocNro = 88501 AND DarNroSequ = 2")));
+            SiteServer.Fetch("tnpt003.aspx", out html, form + "&DVONROVOLU=1");
+            Assert.Equal("Segundo artigo b8b", Db.Scalar("SELECT DarTxtArti FROM DocumentoArtigo WHERE DocNro = 88501 AND DarNroSequ = 2"));
+            Assert.Equal(8801, Convert.ToInt32(Db.Scalar("SELECT DenCodEnti FROM T0068 WHERE DocNro = 88501 AND DarNroSequ = 2 AND DenTipEnti = 'PC'")));
+        }
+
+        // Field content (tmat002): Get shows a document's field with the subfields stored for it.
+        [Fact]
+        public void FieldContentScreenShowsTheFieldWithItsSubfields()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88601", "CEDNROITEM", "1",
+                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            Assert.Contains("Conteudo do campo b8b", html);
+            Assert.Contains("Dom Casmurro b8b", html);
+        }
+
+        // Subscription payments (tpet004): Get shows an exercise of a subscription with its installments.
+        [Fact]
+        public void PaymentScreenShowsTheExerciseWithItsInstallments()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet004.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("NF-B8B", html);
+            Assert.Contains("40,00", html);
+        }
+
+        // Exercises of a subscription (tpet017): Get shows an exercise with its subscription's periodical.
+        [Fact]
+        public void ExerciseScreenShowsTheExerciseWithItsPeriodical()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet017.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("Rev.Bib.b8b", html);
+            Assert.Contains("480,00", html);
+        }
+
+        // Circulation route by reader (tpet011): Get shows the subscription's periodical and the readers it goes to.
+        [Fact]
+        public void ReaderRouteScreenShowsTheSubscriptionWithItsReaders()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
+            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Contains("Leitor Circulante b8b", html);
         }
     }
 }
