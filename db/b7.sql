@@ -22,9 +22,6 @@ CREATE TABLE IF NOT EXISTS Abt068 (
   DvoNroVolu INT NOT NULL,
   DvoNroTomo SMALLINT NOT NULL,
   FavNroSeq SMALLINT NOT NULL,
-  FavNomArqu VARCHAR(250),
-  FavTipArqu CHAR(2),
-  FavCampo1L VARCHAR(250),
   PRIMARY KEY (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, FavNroSeq)
 );
 CREATE TABLE IF NOT EXISTS Abt066 (
@@ -45,6 +42,10 @@ CREATE TABLE IF NOT EXISTS DescricaoVolume (
   DcvNroLinh SMALLINT NOT NULL,
   PRIMARY KEY (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DcvNroLinh)
 );
+-- A link's file (tabt068): its name, its kind and a free field.
+ALTER TABLE Abt068 ADD COLUMN IF NOT EXISTS FavNomArqu VARCHAR(250);
+ALTER TABLE Abt068 ADD COLUMN IF NOT EXISTS FavTipArqu CHAR(2);
+ALTER TABLE Abt068 ADD COLUMN IF NOT EXISTS FavCampo1L VARCHAR(250);
 -- The document screen (tabt009) reads and writes these columns of the document and of its authors.
 ALTER TABLE T0008 ADD COLUMN IF NOT EXISTS DocNomEnti VARCHAR(250);
 ALTER TABLE T0008 ADD COLUMN IF NOT EXISTS DocDesResu LONGTEXT;

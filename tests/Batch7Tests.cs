@@ -46,7 +46,7 @@ namespace Tests
         /// <summary>Patrons for the label report: two active and valid, one inactive, one expired, one of another type.</summary>
         static void Seed()
         {
-            Sql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B7%';" +
+            Sql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B7L%';" +
                 "INSERT INTO Emt011 (UsbCod, UsbNom, UsbIndAtiv, UsbDatVali, UsbDatCada, TiuCod) VALUES " +
                 "('B7L1', 'Quirino Abelardo', 'S', '2099-12-31', '2026-03-10', 'B7A')," +
                 "('B7L2', 'Zuleide Marcondes', 'S', '2099-12-31', '2026-04-11', 'B7A')," +
