@@ -72,6 +72,10 @@ namespace Tests
             Db.Run("DELETE FROM LeitorCirculacao WHERE LeiCod = 8801");
             Db.Run("INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (8801, 'Leitor Circulante b8b', 'Setor b8b')");
             Db.Run("INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (88401, 8801, 1, 3)");
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('B8F', 'B8G')");
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('B8F', 'B8G')");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup, FmgTipCont, FmgValCons) VALUES ('B8F', 2, '2', 'Constante b8b')");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiIndNegr, FmiTipTrat, FmiValPref) VALUES ('B8F', 2, 1, '245', 'a', 'N', '1', 'Prefixo b8b')");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -432,6 +436,27 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
             Assert.Contains("Gazeta das Letras b8b", html);
             Assert.Contains("Leitor Circulante b8b", html);
+        }
+
+        // Presentation format (tmat006): Get shows a group of a material type with its items.
+        [Fact]
+        public void FormatScreenShowsTheGroupWithItsItems()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "FMGTIPMATE", "B8F", "FMGNROGRUP", "2")));
+            Assert.Contains("Constante b8b", html);
+            Assert.Contains("Prefixo b8b", html);
+        }
+
+        // A new group entered without a number takes the next group number of its material type (pmap010).
+        [Fact]
+        public void FormatScreenNumbersANewGroupWithinItsType()
+        {
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate = 'B8G'");
+            string html;
+            SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "FMGTIPMATE", "B8G", "FMGNROGRUP", "0", "FMGTIPCONT", "2",
+                                                             "FMGVALCONS", "Grupo novo b8b", "nRC_Grid1", "0"));
+            Assert.Equal("Grupo novo b8b", Db.Scalar("SELECT FmgValCons FROM MAT008 WHERE FmgTipMate = 'B8G' AND FmgNroGrup = 1"));
         }
     }
 }
