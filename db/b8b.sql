@@ -31,3 +31,5 @@ ALTER TABLE pet003 ADD COLUMN IF NOT EXISTS AssNroExer CHAR(4);
 -- the circulation readers (no file names their table).
 ALTER TABLE AssinaturaLeitor ADD COLUMN IF NOT EXISTS LrcNroSeq SMALLINT, ADD COLUMN IF NOT EXISTS LrcQtdDias SMALLINT;
 CREATE TABLE IF NOT EXISTS LeitorCirculacao (LeiCod SMALLINT NOT NULL, LeiNomLeit VARCHAR(60), LeiDesSeto VARCHAR(40), LeiNroRama VARCHAR(10), PRIMARY KEY (LeiCod));
+-- Issues of an exercise (tpet008): the last issue number of a fascicle.
+ALTER TABLE pet008 ADD COLUMN IF NOT EXISTS AsfNroUltD SMALLINT;

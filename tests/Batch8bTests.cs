@@ -458,5 +458,15 @@ namespace Tests
                                                              "FMGVALCONS", "Grupo novo b8b", "nRC_Grid1", "0"));
             Assert.Equal("Grupo novo b8b", Db.Scalar("SELECT FmgValCons FROM MAT008 WHERE FmgTipMate = 'B8G' AND FmgNroGrup = 1"));
         }
+
+        // Issues of an exercise (tpet008): Get shows an exercise with its periodical and its issues.
+        [Fact]
+        public void ExerciseIssuesScreenShowsTheExerciseWithItsIssues()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet008.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("Revista de Bibliotecas b8b", html);
+            Assert.Contains("Marco de 2026 b8b", html);
+        }
     }
 }
