@@ -33,3 +33,5 @@ ALTER TABLE AssinaturaLeitor ADD COLUMN IF NOT EXISTS LrcNroSeq SMALLINT, ADD CO
 CREATE TABLE IF NOT EXISTS LeitorCirculacao (LeiCod SMALLINT NOT NULL, LeiNomLeit VARCHAR(60), LeiDesSeto VARCHAR(40), LeiNroRama VARCHAR(10), PRIMARY KEY (LeiCod));
 -- Issues of an exercise (tpet008): the last issue number of a fascicle.
 ALTER TABLE pet008 ADD COLUMN IF NOT EXISTS AsfNroUltD SMALLINT;
+-- Periodicals (tpet001): the periodical types (no file names their table).
+CREATE TABLE IF NOT EXISTS TipoPeriodico (TipCod VARCHAR(10) NOT NULL, TipDes VARCHAR(60), PRIMARY KEY (TipCod));

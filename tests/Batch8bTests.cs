@@ -468,5 +468,16 @@ namespace Tests
             Assert.Contains("Revista de Bibliotecas b8b", html);
             Assert.Contains("Marco de 2026 b8b", html);
         }
+
+        // Periodicals in the older form (tpet001): Get shows the periodical with its periodicity and publisher.
+        [Fact]
+        public void OlderPeriodicalScreenShowsThePeriodicalWithItsPublisher()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet001.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "PERNRO", "88701")));
+            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Contains("Mensal b8b", html);
+            Assert.Contains("Editora Aurora b8b", html);
+        }
     }
 }
