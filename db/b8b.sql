@@ -35,3 +35,6 @@ CREATE TABLE IF NOT EXISTS LeitorCirculacao (LeiCod SMALLINT NOT NULL, LeiNomLei
 ALTER TABLE pet008 ADD COLUMN IF NOT EXISTS AsfNroUltD SMALLINT;
 -- Periodicals (tpet001): the periodical types (no file names their table).
 CREATE TABLE IF NOT EXISTS TipoPeriodico (TipCod VARCHAR(10) NOT NULL, TipDes VARCHAR(60), PRIMARY KEY (TipCod));
+-- Readers (tmit015): the links of the collection under their long name (the count of a reader's links reads
+-- AcervoVinculo with the long column names); the parameters' log indicator its start event reads (pgsp079).
+CREATE OR REPLACE VIEW AcervoVinculo AS SELECT VncNro, VncCodOrig AS VncCodOrigem, VncDatCada AS VncDatCadastramento FROM T0076;

@@ -1,4 +1,5 @@
 using GeneXus.Http;
+using GeneXus.Utils;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {
