@@ -386,7 +386,7 @@ namespace GeneXus.Programs {
          new retornaleitorcorrente(context ).execute( ref  AV206UsbCod, ref  AV207UsbNom) ;
          AssignAttri("", false, "AV206UsbCod", AV206UsbCod);
          AssignAttri("", false, "AV207UsbNom", AV207UsbNom);
-         new pgsp186(context ).execute( out  AV196TipMailBiblioteca, out  AV89IndPedeSenhaLeitor, out  AV91IndRenovacaoLiberada, out  AV73IndDsiLiberado, out  AV95IndVerConexao, out  AV90IndPodeMudarEmail, out  AV70IndBibliogLiberada, out  AV154QtdMesesAquisicoes, out  AV75IndFolksonomiaLiberada, out  AV81IndMostraLegislacao, out  AV82IndMostraThesaurus, out  AV80IndMostraAPP, out  AV229IndExibeCamposMarc, out  AV230IndExibeComentarios, out  AV231IndExibeRegistroContato, out  AV232IdiomaPadrao, out  AV233IndMostraConsultaCategoria, out  AV234IndExibeConsultaPorArquivo, out  AV236IndExibeCarteiraLeitor, out  AV240IndLoginLeitorLiberadoViaEmail) ;
+         new pgsp186(context ).execute( out  AV196TipMailBiblioteca, out  AV89IndPedeSenhaLeitor, out  AV91IndRenovacaoLiberada, out  AV73IndDsiLiberado, out  GXt_char1, out  AV95IndVerConexao, out  AV90IndPodeMudarEmail, out  GXt_char1, out  AV70IndBibliogLiberada, out  AV154QtdMesesAquisicoes, out  AV75IndFolksonomiaLiberada) ;
          // The tag link is offered only when this feature is enabled. A signed-out reader sees the
          // text with a login notice but gets no link.
          if ( StringUtil.StrCmp(AV75IndFolksonomiaLiberada, "S") == 0 )

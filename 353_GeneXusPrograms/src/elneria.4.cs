@@ -533,7 +533,7 @@ namespace GeneXus.Programs {
 										AV124NomPrograma = "quariren091";
 									}
 									AV199TxtAux250a = LVCharUtil.GetLineWrap(AV187TextoLongoAux,1,(short)250);
-									new pmip050(context ).execute(  AV199TxtAux250a, out  AV200TxtAux250b) ;
+									new pmip050(context ).execute( ref  AV199TxtAux250a, ref  AV200TxtAux250b) ;
 									AV200TxtAux250b = StringUtil.StringReplace( AV200TxtAux250b, ",", " ");
 									AV53DscParametros = "?000, 0 ,0 ,0,0,,P,"+StringUtil.Trim( AV200TxtAux250b)+",,,M,,S,S,S";
 									AV187TextoLongoAux = StringUtil.Trim( AV187TextoLongoAux);

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Document record: the linked files (T0076), the parameters row, the document with type and language, its title entries and their authors (T0042, T0043), subjects (T0029, T0032), notes (T0015), controlled values (MAT005), catalogue fields and labels (MAT011, MAT001), item files (T0062), unit names, the open loan of a copy (Abt019) and the comments (T0094).
+   /// Document record: the linked files (T0076), the parameters row, the document with type and language, its title entries and their authors (T0042, T0043), subjects (T0029, T0032), notes (T0015), controlled values (MAT005), catalogue fields and labels (MAT011, MAT001), item files (T0062), unit names, the open loan of a copy (Abt019) and one comment of the document by its sequence (T0094).
    /// </summary>
    public class elneria__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -98,7 +98,8 @@ namespace GeneXus.Programs {
             };
             Object[] prmH008G17;
             prmH008G17 = new Object[] {
-            new ParDef("A5DocNro",GXType.Int32,6,0)
+            new ParDef("AV44DocNro",GXType.Int32,6,0),
+            new ParDef("AV21CmtNroSequencia",GXType.Int32,6,0)
             };
             def = new CursorDef[] {
                  new CursorDef("H008G2", "SELECT VncIndRese, VncNomArqu, VncCodExte, VncNro, VncCodOrig, VncValCont FROM T0076 WHERE VncCodOrig = :AV223VncCodOrigem ORDER BY VncCodOrig, VncNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008G2, 100, GxCacheFrequency.OFF ,false,false )
@@ -114,7 +115,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("H008G14", "SELECT DviNroVinc, DocNro, DviNroItem, DviTipArqu, DviNomArqu, DviDesVinc, DviDscURL FROM T0062 WHERE DocNro = :A5DocNro ORDER BY DocNro, DviNroItem, DviNroVinc ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008G14, 100, GxCacheFrequency.OFF ,false,false )
                 ,new CursorDef("H008G15", "SELECT UndCod, UndNomComp FROM T0048 WHERE UndCod = :AV204UndCodAux ORDER BY UndCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008G15, 1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("H008G16", "SELECT T1.EptNroSequ, T1.DocNro, T1.EpiNroTomb, T1.EpiIndDevo, T1.DvoNroTomo, T1.DvoNroVolu, T1.DoeNroSequ, T1.UndCod, T1.EpiCodBibU, COALESCE(T2.UsbNom, ''), T1.EpiDatDevP FROM (Abt019 T1 LEFT JOIN Emt011 T2 ON T2.UsbCod = T1.EpiCodBibU) WHERE T1.DocNro = :A5DocNro and T1.UndCod = :AV204UndCodAux and T1.DoeNroSequ = :AV128NroExemplarAux and T1.DvoNroVolu = :AV130NroItemAux and T1.DvoNroTomo = :AV134NroTomoAux and T1.EpiNroTomb = :AV131NroTomboAux and T1.EpiIndDevo = 'N' ORDER BY T1.EptNroSequ, T1.EpiNroTomb ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008G16, 1, GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("H008G17", "SELECT CmtNroSequ, DocNro, CmtDthRegi, CmtCodLeit, CmtDscCome FROM T0094 WHERE DocNro = :A5DocNro ORDER BY DocNro, CmtNroSequ DESC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008G17, 100, GxCacheFrequency.OFF ,false,false )
+                ,new CursorDef("H008G17", "SELECT CmtNroSequ, DocNro, CmtDthRegi, CmtCodLeit, CmtDscCome FROM T0094 WHERE DocNro = :AV44DocNro and CmtNroSequ = :AV21CmtNroSequencia ORDER BY DocNro, CmtNroSequ ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008G17, 1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -287,6 +288,7 @@ namespace GeneXus.Programs {
                   return;
                case 13 :
                   stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
                   return;
          }
       }
