@@ -551,7 +551,7 @@ namespace Tests
             Assert.Contains(">Joana Quiterio:<", html);
             Assert.Contains(">Edicao muito cuidada 6611<", html);
             Assert.DoesNotContain("Comentario retirado 6612", html);
-            Assert.Matches("<input type=\"text\" name=\"vDSCQTDCOMENTARIOS\"[^>]*value=\"Ver 1 comentários\"", html);
+            Assert.Matches("<a id=\"vDSCQTDCOMENTARIOS\" href=\"[^\"]+\"[^>]*>Ver 1 comentários</a>", html);
             Assert.Equal(200, SiteServer.Fetch("elneria.aspx?95097,M,N,N,0,M", out html, "_EventName=E'NOVO%20COMENTARIO'.&vDOCNRO=95097&vPARTIPFORM=M&vDSCNOVOCOMENTARIO=%20"));
             Assert.Contains("Digite seu comentário", html);
             Assert.Equal(2, Count("SELECT COUNT(*) FROM T0094 WHERE DocNro = 95097"));

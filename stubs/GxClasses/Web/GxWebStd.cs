@@ -232,6 +232,13 @@ namespace GeneXus.Utils
             int maxLength, int a27, int a28, int a29, int a30, int a31, int a32, bool a33, string a34, string align, bool a36, string a37,
             string helpFile)
         {
+            // A read-only field with a link (a6, its target a7) is shown as that link.
+            if (enabled == 0 && !string.IsNullOrEmpty(a6))
+            {
+                context.WriteHtmlText("<a id=\"" + A(name) + "\" href=\"" + A(a6) + "\"" + Attr("target", a7) + Attr("class", cssClass) + Style(style, visible) + ">" +
+                    Html(string.IsNullOrEmpty(formatted) ? value : formatted) + "</a>");
+                return;
+            }
             gx_single_line_edit(context, name, value, "", size, a23, visible, a25, maxLength, 0, enabled, 0, 0, 0, "", "", style, cssClass, "",
                 formatted, tags, 0, jsonclick, "", 0, 0, 0, a33, align, helpFile);
         }
