@@ -155,7 +155,8 @@ namespace GeneXus.WebControls
                     html = Text(P(p, 2)).Length > 0 ? "<a id=\"" + A(name) + "\" href=\"" + A(P(p, 2)) + "\">" + GxWebStd.Html(value) + "</a>" : "";
                     break;
                 case "label":
-                    html = "<span id=\"" + A(P(p, 0)) + "\">" + Text(P(p, 4)).Replace("<", "&lt;") + "</span>";
+                    // { name, visible, enabled, format, caption, ... } or the newer { name, caption, "", "", jsonclick, event, ... }.
+                    html = "<span id=\"" + A(P(p, 0)) + "\">" + Text(P(p, P(p, 1) is string ? 1 : 4)).Replace("<", "&lt;") + "</span>";
                     break;
                 case "table":
                     html = "<table id=\"" + A(P(p, 0)) + "\"" + (Text(P(p, 2)).Length > 0 ? " class=\"" + A(P(p, 2)) + "\"" : "") + ">";
