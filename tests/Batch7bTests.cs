@@ -102,6 +102,8 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt009.aspx?871", out html, null, Operator()));
             Assert.Matches("<input type=\"text\" name=\"CAENOM\"[^>]*value=\"Obras raras b7b", html);
+            // The code is not enabled: it is shown read-only and still posted with the form.
+            Assert.Matches("<input type=\"text\" name=\"CAECOD\"[^>]*readonly=\"readonly\"", html);
         }
 
         // Enter renames a category, and a new one (code 0) gets the next code; Delete keeps a category copies still have.
