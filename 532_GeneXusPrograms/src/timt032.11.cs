@@ -21,7 +21,7 @@ namespace GeneXus.Programs
 		{
 			// Logs the ParInd10 change before reloading dynamic fields, recording the value from
 			// O1298ParInd10 and the value from A1298ParInd10, with entity, user and "UPD".
-			new gravalog(this.context).execute(AV26HstTipEntidade, AV29HstCodEntidade, (long)(0), AV8UsuCodCorr, "UPD", "Alterou pesquisa abrangente: " + O1298ParInd10 + " para " + A1298ParInd10);
+			new gravalog(this.context).execute(AV26HstTipEntidade, AV29HstCodEntidade, 0, AV8UsuCodCorr, "UPD", "Alterou pesquisa abrangente: " + O1298ParInd10 + " para " + A1298ParInd10);
 			dynload_actions();
 		}
 
