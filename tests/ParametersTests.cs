@@ -15,8 +15,10 @@ namespace Tests
             Db.Mysql(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db", "t32.sql")));
             Db.Run("DELETE FROM T0017 WHERE UsuCod = 'T32OP1'");
             Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('T32OP1', 'S')");
-            Db.Run("INSERT INTO cpt005 (ParCod, ParNomRepo, ParNomCida, ParIndSaba, ParIndDomi, ParIndFeri) VALUES (1, 'Biblioteca Central t32', 'Olinda', 'S', 'N', 'N') " +
-                   "ON DUPLICATE KEY UPDATE ParNomRepo = 'Biblioteca Central t32', ParNomCida = 'Olinda', ParIndSaba = 'S', ParIndDomi = 'N', ParIndFeri = 'N'");
+            // A record the screen's confirm rules accept: reader code positions 1 to 10, photo positions 1 to 8, failed accesses 3.
+            Db.Run("INSERT INTO cpt005 (ParCod, ParNomRepo, ParNomCida, ParIndSaba, ParIndDomi, ParIndFeri, ParEmpIniP, ParEmpFimP, ParFotIniP, ParFotFimP, ParInd2, ParIndUsbC) " +
+                   "VALUES (1, 'Biblioteca Central t32', 'Olinda', 'S', 'N', 'N', 1, 10, 1, 8, '3', 'N') ON DUPLICATE KEY UPDATE ParNomRepo = 'Biblioteca Central t32', " +
+                   "ParNomCida = 'Olinda', ParIndSaba = 'S', ParIndDomi = 'N', ParIndFeri = 'N', ParEmpIniP = 1, ParEmpFimP = 10, ParFotIniP = 1, ParFotFimP = 8, ParInd2 = '3', ParIndUsbC = 'N'");
             seeded = true;
         }
 
@@ -59,9 +61,24 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("timt032.aspx", out html, null, Operator()));
             Assert.Matches("<input type=\"text\" name=\"PARNOMREPO\"[^>]*value=\"Biblioteca Central t32", html);
             Assert.Matches("<input type=\"checkbox\" name=\"PARINDSABA\"[^>]*checked", html);
-            PostEnter("PARNOMREPO", "Biblioteca Setorial t32");
-            Assert.Equal("Biblioteca Setorial t32", Convert.ToString(Db.Scalar("SELECT ParNomRepo FROM cpt005 WHERE ParCod = 1")).TrimEnd());
+            Assert.Contains("Registro alterado com sucesso", PostEnter("PARNOMREPO", "Biblioteca Setorial t32"));
+            Assert.Equal("Biblioteca Setorial t32", Name());
             Db.Run("UPDATE cpt005 SET ParNomRepo = 'Biblioteca Central t32' WHERE ParCod = 1");
+        }
+
+        // The reader code's start position is required (not zero): Enter is refused and the record keeps its values.
+        [Fact]
+        public void ParametersScreenRefusesAZeroReaderCodeStart()
+        {
+            string html = PostEnter("PARNOMREPO", "Biblioteca recusada t32", "PAREMPINIP", "0");
+            Assert.Contains("Posição inicial (usuário) deve ser diferente de zero", html);
+            Assert.Equal("Biblioteca Central t32", Name());
+            Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT ParEmpIniP FROM cpt005 WHERE ParCod = 1")));
+        }
+
+        static string Name()
+        {
+            return Convert.ToString(Db.Scalar("SELECT ParNomRepo FROM cpt005 WHERE ParCod = 1")).TrimEnd();
         }
     }
 }
