@@ -31,3 +31,10 @@ ALTER TABLE pet003 ADD COLUMN IF NOT EXISTS AssNroExer CHAR(4);
 -- the circulation readers (no file names their table).
 ALTER TABLE AssinaturaLeitor ADD COLUMN IF NOT EXISTS LrcNroSeq SMALLINT, ADD COLUMN IF NOT EXISTS LrcQtdDias SMALLINT;
 CREATE TABLE IF NOT EXISTS LeitorCirculacao (LeiCod SMALLINT NOT NULL, LeiNomLeit VARCHAR(60), LeiDesSeto VARCHAR(40), LeiNroRama VARCHAR(10), PRIMARY KEY (LeiCod));
+-- Issues of an exercise (tpet008): the last issue number of a fascicle.
+ALTER TABLE pet008 ADD COLUMN IF NOT EXISTS AsfNroUltD SMALLINT;
+-- Periodicals (tpet001): the periodical types (no file names their table).
+CREATE TABLE IF NOT EXISTS TipoPeriodico (TipCod VARCHAR(10) NOT NULL, TipDes VARCHAR(60), PRIMARY KEY (TipCod));
+-- Readers (tmit015): the links of the collection under their long name (the count of a reader's links reads
+-- AcervoVinculo with the long column names); the parameters' log indicator its start event reads (pgsp079).
+CREATE OR REPLACE VIEW AcervoVinculo AS SELECT VncNro, VncCodOrig AS VncCodOrigem, VncDatCada AS VncDatCadastramento FROM T0076;

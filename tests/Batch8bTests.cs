@@ -72,6 +72,10 @@ namespace Tests
             Db.Run("DELETE FROM LeitorCirculacao WHERE LeiCod = 8801");
             Db.Run("INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (8801, 'Leitor Circulante b8b', 'Setor b8b')");
             Db.Run("INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (88401, 8801, 1, 3)");
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('B8F', 'B8G')");
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('B8F', 'B8G')");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup, FmgTipCont, FmgValCons) VALUES ('B8F', 2, '2', 'Constante b8b')");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiIndNegr, FmiTipTrat, FmiValPref) VALUES ('B8F', 2, 1, '245', 'a', 'N', '1', 'Prefixo b8b')");
             Db.Run("DELETE FROM pet001 WHERE PerNro = 88701");
             Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) VALUES (88701, 'Gazeta das Letras b8b', 'Gaz.Let.b8b', 'GAZETA DAS LETRAS B8B', 'B8M', 88701, 30)");
             seeded = true;
@@ -89,6 +93,22 @@ namespace Tests
             var cookies = new System.Net.CookieContainer();
             cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1" + code, "/", "localhost"));
             return cookies;
+        }
+
+        /// <summary>Posts an event the way a screen's page does after a GET: its hidden values and text fields go back (the
+        /// signed hash with the session cookie), with the given fields changed.</summary>
+        static string PostBack(string page, System.Net.CookieContainer cookies, params string[] fields)
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            var form = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                if (m.Groups[1].Value != "GXState") form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            var body = new System.Collections.Generic.List<string>();
+            foreach (var kv in form) body.Add(Uri.EscapeDataString(kv.Key) + "=" + Uri.EscapeDataString(kv.Value));
+            SiteServer.Fetch(page, out html, string.Join("&", body), cookies);
+            return html;
         }
 
         static string Form(params string[] pairs)
@@ -432,6 +452,62 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
             Assert.Contains("Gazeta das Letras b8b", html);
             Assert.Contains("Leitor Circulante b8b", html);
+        }
+
+        // Presentation format (tmat006): Get shows a group of a material type with its items.
+        [Fact]
+        public void FormatScreenShowsTheGroupWithItsItems()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "FMGTIPMATE", "B8F", "FMGNROGRUP", "2")));
+            Assert.Contains("Constante b8b", html);
+            Assert.Contains("Prefixo b8b", html);
+        }
+
+        // A new group entered without a number takes the next group number of its material type (pmap010).
+        [Fact]
+        public void FormatScreenNumbersANewGroupWithinItsType()
+        {
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate = 'B8G'");
+            string html;
+            SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "FMGTIPMATE", "B8G", "FMGNROGRUP", "0", "FMGTIPCONT", "2",
+                                                             "FMGVALCONS", "Grupo novo b8b", "nRC_Grid1", "0"));
+            Assert.Equal("Grupo novo b8b", Db.Scalar("SELECT FmgValCons FROM MAT008 WHERE FmgTipMate = 'B8G' AND FmgNroGrup = 1"));
+        }
+
+        // Issues of an exercise (tpet008): Get shows an exercise with its periodical and its issues.
+        [Fact]
+        public void ExerciseIssuesScreenShowsTheExerciseWithItsIssues()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet008.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("Revista de Bibliotecas b8b", html);
+            Assert.Contains("Marco de 2026 b8b", html);
+        }
+
+        // Periodicals in the older form (tpet001): Get shows the periodical with its periodicity and publisher.
+        [Fact]
+        public void OlderPeriodicalScreenShowsThePeriodicalWithItsPublisher()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet001.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "PERNRO", "88701")));
+            Assert.Contains("Gazeta das Letras b8b", html);
+            Assert.Contains("Mensal b8b", html);
+            Assert.Contains("Editora Aurora b8b", html);
+        }
+
+        // Readers (tmit015): the reader of the code in the link is shown with its type; a reader type that does
+        // not exist is refused on Enter.
+        [Fact]
+        public void ReaderScreenShowsTheReaderAndRefusesAnUnknownReaderType()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit015.aspx?B8BL2", out html, null, Operator("B8BOP1")));
+            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara B8B\"", html);
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Aluno externo b8b\"", html);
+            html = PostBack("tmit015.aspx?B8BL2", Operator("B8BOP1"), "_EventName", "EENTER.", "TIUCOD", "B8BNADA");
+            Assert.Contains("Não existe 'Tipo de leitor'.", html);
+            Assert.Equal("B8BTIPO", Db.Scalar("SELECT TiuCod FROM Emt011 WHERE UsbCod = 'B8BL2'"));
         }
     }
 }
