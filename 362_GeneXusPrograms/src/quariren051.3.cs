@@ -373,6 +373,7 @@ namespace GeneXus.Programs
 				AssignAttri(sPrefix, false, "AV75PerDesLong", AV75PerDesLong);
 				AV59DscPeriodicidade = cgiGet( edtavDscperiodicidade_Internalname);
 				AssignAttri(sPrefix, false, "AV59DscPeriodicidade", AV59DscPeriodicidade);
+				ajax_req_read_hidden_sdt(cgiGet( sPrefix+"vSDTROWDADOSCOLECAO"), AV80SdtRowDadosColecao);
 				GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( )) ;
 			}
 			else

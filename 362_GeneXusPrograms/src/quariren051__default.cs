@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
             };
             def = new CursorDef[] {
                  new CursorDef("H006P2", "SELECT T1.TidCod, T1.DocNro, T1.DocIndRote, T2.TidIndModo, T1.DocDesL1Ti FROM (T0008 T1 INNER JOIN T0001 T2 ON T2.TidCod = T1.TidCod) WHERE T1.DocNro = :AV56DocNro ORDER BY T1.DocNro ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH006P2, 1, GxCacheFrequency.OFF ,false,true )
-                ,new CursorDef("H006P3", "SELECT T1.DitDatPubl, T2.DoeNroSequ, T2.UndCod, T1.DocNro, T1.DitTipFasc, T1.DvoNroVolu, T1.DitNroVolu, T1.DitNroTomo, T1.DitValExte, T1.DitAnoEdic, T1.DitNroEdic FROM (T0060 T1 INNER JOIN T0050 T2 ON T2.DocNro = T1.DocNro AND T2.DvoNroVolu = T1.DvoNroVolu) WHERE T2.UndCod = :AV88UndCod and T2.DoeNroSequ = :AV57DoeNroSequencia and T1.DocNro = :AV56DocNro and T2.DvoDatbaix = :AV15DataNula ORDER BY T1.DitDatPubl ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH006P3, 100, GxCacheFrequency.OFF ,false,false )
+                ,new CursorDef("H006P3", "SELECT T1.DitDatPubl, T2.DoeNroSequ, T2.UndCod, T1.DocNro, T1.DitTipFasc, T1.DvoNroVolu, T1.DitNroVolu, T1.DitNroTomo, T1.DitValExte, T1.DitAnoEdic, T1.DitNroEdic FROM (T0060 T1 INNER JOIN T0050 T2 ON T2.DocNro = T1.DocNro AND T2.DvoNroVolu = T1.DvoNroVolu) WHERE T2.UndCod = :AV88UndCod and T2.DoeNroSequ = :AV57DoeNroSequencia and T1.DocNro = :AV56DocNro and (T2.DvoDatbaix IS NULL or T2.DvoDatbaix = :AV15DataNula) ORDER BY T1.DitDatPubl ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH006P3, 100, GxCacheFrequency.OFF ,false,false )
             };
          }
       }
