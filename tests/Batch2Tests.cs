@@ -336,6 +336,18 @@ namespace Tests
         }
 
         [Fact]
+        public void MarcRecordEntryShowsAStoredSubfieldAndRefusesAFieldOutsideTheDictionary()
+        {
+            var op = MarcDocumentAndOperator();
+            string page = "belroto.aspx?970021,0,0,0,0,DOC", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            Assert.Matches("<input type=\"text\" name=\"vGR2VALENTRADA_00010001\"[^>]*value=\"Memorias do subsolo B2\"", body);
+            Assert.Contains("Titulo principal", body);
+            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=E%27NOVO%20CAMPO%27.&vSCRINDPRIMEIRAVEZ=N&vPARMTIPCAMPO=DOC&vSCRNROCAMPO=999&vSCRCODSUBCAMPO=a", op));
+            Assert.Contains("Campo n\u00e3o encontrado no dicion\u00e1rio", body);
+        }
+
+        [Fact]
         public void DocumentHeaderShowsTheStoredDocumentAndRequiresItsType()
         {
             var op = MarcDocumentAndOperator();

@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
 using System.Web.UI;

@@ -23,6 +23,7 @@ namespace GeneXus.Programs
 {
    public partial class belroto : GXDataArea, IRequiresSessionState
    {
+#if false // these fields repeat belroto.cs's declarations
 		private short subGridcampos_Backcolorstyle ;
 
 		private short subGridcampos_Borderwidth ;
@@ -69,12 +70,15 @@ namespace GeneXus.Programs
       private GXWebGrid GridsubcamposContainer ;
       private GXWebColumn GridcamposColumn ;
       private GXWebForm Form ;
+#endif
       /// <summary>
       /// The row index is 1-based, so a value of 1 means no row has been written yet.
       /// </summary>
       private int nGXsfl_90_idx=1 ;
+#if false
 		private short wbEnd ;
 		private short wbStart ;
+#endif
 		/// <summary>
 		/// Ends the layout block that wraps the Gridcampos grid (grid 90). When wbgen is true it
 		/// closes the two divs left open by the preceding table, opens the row and full-width

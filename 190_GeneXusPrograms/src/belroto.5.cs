@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http;
-using WebGlobal=GeneXus.Http.WebContext;
 using Path=System.IO.Path;
 using G = GeneXus.Programs;
 namespace GeneXus.Programs

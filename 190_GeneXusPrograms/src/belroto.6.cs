@@ -916,8 +916,8 @@ namespace GeneXus.Programs
                }
                else
                {
-                  new pmap054(context ).execute(  AV89ParmNroDocumento) ;
-                  new pmap050(context ).execute(  AV89ParmNroDocumento,  "MUDAR") ;
+                  new pmap054(context ).execute( ref  AV89ParmNroDocumento) ;
+                  GXt_char1 = "MUDAR"; new pmap050(context ).execute( ref  AV89ParmNroDocumento, ref  GXt_char1) ;
                }
             }
             // Item number 0 changes to a document also refresh the analytic entries of the parent

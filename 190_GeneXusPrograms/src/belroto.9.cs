@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 				 }
 				 else
 				 {
-					 new pmap058(context ).execute( ref  AV80NroDocumentoNavegar, "ANTERIOR") ;
+					 GXt_char4 = "ANTERIOR"; new pmap058(context ).execute( ref  AV80NroDocumentoNavegar, ref  GXt_char4) ;
 				 }
 				 CallWebObject(formatLink("belroto.aspx") + "?" + UrlEncode("" +AV80NroDocumentoNavegar) + "," + UrlEncode("" +AV91ParmNroUnidadeDepositariaFasciculo) + "," + UrlEncode("" +AV88ParmNroAssinatura) + "," + UrlEncode("" +AV90ParmNroItem) + "," + UrlEncode("" +AV87ParmNroArtigo) + "," + UrlEncode(StringUtil.RTrim(AV92ParmTipCampo)));
 				 context.wjLocDisableFrm = 1;
@@ -198,7 +198,7 @@ namespace GeneXus.Programs {
 		 /// </summary>
 		 protected void E281E2( )
 		 {
-			 new pmap058(context ).execute( ref  AV119UltimoNroAutoridade, "ULTIMO") ;
+			 GXt_char4 = "ULTIMO"; new pmap058(context ).execute( ref  AV119UltimoNroAutoridade, ref  GXt_char4) ;
 			 AssignAttri("", false, "AV119UltimoNroAutoridade", StringUtil.LTrimStr( (decimal)(AV119UltimoNroAutoridade), 6, 0));
 			 AV119UltimoNroAutoridade = (int)(AV119UltimoNroAutoridade+1);
 			 AssignAttri("", false, "AV119UltimoNroAutoridade", StringUtil.LTrimStr( (decimal)(AV119UltimoNroAutoridade), 6, 0));
