@@ -348,6 +348,22 @@ namespace Tests
         }
 
         [Fact]
+        public void MarcRecordEntryTakesBackTheRowsItSentAndWantsConfirmationToMakeTheRecordTheDefault()
+        {
+            // The page posted back as it came (every field and subfield row with its signature) passes the
+            // row checks; the default button without the confirmation box ticked is refused.
+            var op = MarcDocumentAndOperator();
+            string page = "belroto.aspx?970021,0,0,0,0,DOC", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            var form = new System.Text.StringBuilder("_EventName=E%27PADRAO%27.");
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(body, "<input type=\"(?:hidden|text)\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                if (m.Groups[1].Value != "_EventName") form.Append("&" + m.Groups[1].Value + "=" + System.Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)));
+            Assert.Contains("hsh_132_00010001=", form.ToString());
+            Assert.Equal(200, SiteServer.Fetch(page, out body, form.ToString(), op));
+            Assert.Contains("Clique na caixinha de confirma\u00e7\u00e3o", body);
+        }
+
+        [Fact]
         public void DocumentHeaderShowsTheStoredDocumentAndRequiresItsType()
         {
             var op = MarcDocumentAndOperator();

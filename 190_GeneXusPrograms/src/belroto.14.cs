@@ -15,7 +15,8 @@ namespace GeneXus.Programs {
    /// header, the buttons of the screen's events, the record's number line, the field grid with a subfield
    /// grid in each field row, and the lower part drawn by wb_table3_168_1E2), the end of a field row
    /// (sendrow_90230), the subfield row writer and its control names (sendrow_1328, SubsflControlProps_1328
-   /// and its read-back form), and the row indexes of both grids. The read-only cells of the rows go back
+   /// and its read-back form), and the row indexes of both grids: a row takes the index after the last one sent
+   /// when it goes out, so each row's security row (sent after it) carries the row's own index. The read-only cells of the rows go back
    /// with the post as hidden fields, since the row checks (CheckSecurityRow1E90/1E132) hash them.
    /// The buttons' captions and event names are this piece's: the form that named them is not among the pieces.
    /// </summary>
@@ -353,7 +354,7 @@ namespace GeneXus.Programs {
          if ( wbEnd == 132 )
          {
             wbEnd = 0;
-            nRC_GXsfl_132 = (int)(nGXsfl_132_idx-1);
+            nRC_GXsfl_132 = nGXsfl_132_sent;
             if ( GridsubcamposContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "</table>") ;
@@ -361,6 +362,17 @@ namespace GeneXus.Programs {
             }
             GxWebStd.gx_hidden_field( context, "nRC_GXsfl_132_"+sGXsfl_90_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_132), 8, 0, ",", "")));
             return  ;
+         }
+         if ( wbEnd == 0 )
+         {
+            /* A field row is about to go out: the row after the last one sent (its security row went out with its index). */
+            if ( nGXsfl_90_idx == nGXsfl_90_sent )
+            {
+               nGXsfl_90_idx = ((subGridcampos_Islastpage==1)&&(nGXsfl_90_idx+1>subGridcampos_fnc_Recordsperpage( )) ? 1 : nGXsfl_90_idx+1);
+               sGXsfl_90_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_90_idx), 4, 0), 4, "0");
+               SubsflControlProps_902( ) ;
+            }
+            nGXsfl_90_sent = nGXsfl_90_idx;
          }
          if ( wbLoad )
          {
@@ -379,7 +391,7 @@ namespace GeneXus.Programs {
                return  ;
             }
             wbEnd = 0;
-            nRC_GXsfl_90 = (int)(nGXsfl_90_idx-1);
+            nRC_GXsfl_90 = nGXsfl_90_sent;
             context.WriteHtmlText( "</table>") ;
             context.WriteHtmlText( "</div>") ;
             GxWebStd.gx_div_end( context, "left", "middle", "div");
@@ -463,8 +475,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The end of a field row: its sequence and repetition, its subfield grid (the Refresh of grid 132 writes
-      /// the subfields of this field occurrence), the read-only cells as hidden fields for the post, and the
-      /// next row's index.
+      /// the subfields of this field occurrence), and the read-only cells as hidden fields for the post.
       /// </summary>
       protected void sendrow_90230( )
       {
@@ -485,6 +496,7 @@ namespace GeneXus.Programs {
             sStyleString = "";
             GxWebStd.gx_table_start( context, subGridsubcampos_Internalname, subGridsubcampos_Internalname, "", "Grid", 0, "", "", 1, 2, sStyleString, "none", "", 0);
          }
+         nGXsfl_132_sent = 0;
          RF1E8( ) ;
          wbStart = -1;
          GridcamposRow.AddGrid("Gridsubcampos", GridsubcamposContainer);
@@ -502,9 +514,6 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</tr>") ;
          }
          GridcamposContainer.AddRow(GridcamposRow);
-         nGXsfl_90_idx = ((subGridcampos_Islastpage==1)&&(nGXsfl_90_idx+1>subGridcampos_fnc_Recordsperpage( )) ? 1 : nGXsfl_90_idx+1);
-         sGXsfl_90_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_90_idx), 4, 0), 4, "0");
-         SubsflControlProps_902( ) ;
       }
 
       protected void SubsflControlProps_1328( )
@@ -558,12 +567,17 @@ namespace GeneXus.Programs {
       /// <summary>
       /// One subfield row: the repeat link (unless the subfield does not repeat), the tag and subfield code,
       /// the subfield's name and the entry the user types; the row's other values go out as hidden fields,
-      /// as ReadGridsubcamposRow1E reads them back. Then the next subfield row's index.
+      /// as ReadGridsubcamposRow1E reads them back.
       /// </summary>
       protected void sendrow_1328( )
       {
+         if ( nGXsfl_132_idx == nGXsfl_132_sent )
+         {
+            nGXsfl_132_idx = ((subGridsubcampos_Islastpage==1)&&(nGXsfl_132_idx+1>subGridsubcampos_fnc_Recordsperpage( )) ? 1 : nGXsfl_132_idx+1);
+            sGXsfl_132_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_132_idx), 4, 0), 4, "0")+sGXsfl_90_idx;
+         }
+         nGXsfl_132_sent = nGXsfl_132_idx;
          SubsflControlProps_1328( ) ;
-         WB1E0( ) ;
          GridsubcamposRow = GXWebRow.GetNew(context,GridsubcamposContainer);
          if ( GridsubcamposContainer.GetWrapped() == 1 )
          {
@@ -605,9 +619,6 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</tr>") ;
          }
          GridsubcamposContainer.AddRow(GridsubcamposRow);
-         nGXsfl_132_idx = ((subGridsubcampos_Islastpage==1)&&(nGXsfl_132_idx+1>subGridsubcampos_fnc_Recordsperpage( )) ? 1 : nGXsfl_132_idx+1);
-         sGXsfl_132_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_132_idx), 4, 0), 4, "0")+sGXsfl_90_idx;
-         SubsflControlProps_1328( ) ;
       }
 
       private int nGXsfl_90_fel_idx=1 ;
@@ -618,6 +629,8 @@ namespace GeneXus.Programs {
       private string sGXsfl_132_idx="00010001" ;
       private string sGXsfl_132_fel_idx="00010001" ;
       private bool bGXsfl_90_Refreshing=false ;
+      private int nGXsfl_90_sent ;
+      private int nGXsfl_132_sent ;
       private bool bGXsfl_132_Refreshing=false ;
    }
 }
