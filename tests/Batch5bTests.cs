@@ -51,7 +51,7 @@ namespace Tests
         }
 
         /// <summary>A click on day 5 of the first month posts that row, signed when it was sent, and opens that day's volume.</summary>
-        [Fact(Skip = "waits on the web runtime: GXWebComponent.GetJustCreated() is always true, so a component served as its own page never runs its posted events")]
+        [Fact]
         public void DailyRegisterDayClickOpensThatDaysVolume()
         {
             Seed();

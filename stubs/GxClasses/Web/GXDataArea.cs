@@ -68,6 +68,12 @@ namespace GeneXus.Http
         public virtual void SetPrefix(string prefix) { sPrefixBase = prefix ?? ""; }
 
         public bool GetJustCreated() { return justCreated; }
+        /// <summary>Served as a page of its own: a post is of its own form, so it was not just created.</summary>
+        public override void ProcessRequest(HttpContext httpContext)
+        {
+            justCreated = httpContext == null || httpContext.Request.HttpMethod != "POST";
+            base.ProcessRequest(httpContext);
+        }
         public void setjustcreated() { justCreated = true; }
         public bool IsUrlCreated() { return false; }
         /// <summary>A component's messages are kept apart from the page's.</summary>

@@ -128,7 +128,7 @@ namespace GeneXus.WebControls
                     string span = "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
                     html = link.Length > 0 ? "<a href=\"" + A(link) + "\">" + span + "</a>" : span;
                     // An enabled cell of a form's grid (enabled flag at 17 in the first shape) is a field the row posts back.
-                    if (!px && link.Length == 0 && P(p, 17) is int && (int)P(p, 17) != 0)
+                    if (!px && link.Length == 0 && (P(p, 17) is int || P(p, 17) is short) && Convert.ToInt32(P(p, 17)) != 0)
                         html = "<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"/>";
                     break;
                 case "checkbox":
