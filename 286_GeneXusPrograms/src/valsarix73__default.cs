@@ -8,8 +8,10 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Cursors of the movements of copies between units: H00992 the movements of the period (each
-   /// filter left blank or 0 takes every value), H00993 the item with an accession number, H00994 one
-   /// movement, H00995 the item with an accession number and its document's edition year.
+   /// filter left blank or 0 takes every value, the movement type also as T, the combo's "Todos"; the
+   /// session's Oracle mode makes rtrim of a blank NULL, so a blank is tested with IS NULL), H00993 the
+   /// item with an accession number, H00994 one movement, H00995 the item with an accession number and
+   /// its document's edition year.
    /// </summary>
    public class valsarix73__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -52,7 +54,7 @@ namespace GeneXus.Programs
           new Object[] {"A303MbiNroTomb",GXType.Int32,8,0}
           } ;
           def= new CursorDef[] {
-              new CursorDef("H00992", "SELECT MbiNroTomb, MbiTipMovi, MbiCodDest, MbiCodOrig, MbiDthMovi, MbiCodOper, MbiNroSequ FROM T0107 WHERE (MbiDthMovi >= :AV27ScrDthPeriodoInicial) AND (MbiCodOper = :AV23ScrCodOperador or rtrim(:AV23ScrCodOperador) = '') AND (MbiCodOrig = :AV24ScrCodUnidadeDepositariaDe or :AV24ScrCodUnidadeDepositariaDe = 0) AND (MbiCodDest = :AV25ScrCodUnidadeDepositariaPara or :AV25ScrCodUnidadeDepositariaPara = 0) AND (MbiTipMovi = :AV28ScrTipMovimento or rtrim(:AV28ScrTipMovimento) = '') AND (MbiNroTomb = :AV32ScrNroTombo or :AV32ScrNroTombo = 0) AND (MbiDthMovi <= :AV26ScrDthPeriodoFinal) ORDER BY MbiDthMovi, MbiNroSequ ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00992,100, GxCacheFrequency.OFF ,false,false )
+              new CursorDef("H00992", "SELECT MbiNroTomb, MbiTipMovi, MbiCodDest, MbiCodOrig, MbiDthMovi, MbiCodOper, MbiNroSequ FROM T0107 WHERE (MbiDthMovi >= :AV27ScrDthPeriodoInicial) AND (MbiCodOper = :AV23ScrCodOperador or rtrim(:AV23ScrCodOperador) IS NULL) AND (MbiCodOrig = :AV24ScrCodUnidadeDepositariaDe or :AV24ScrCodUnidadeDepositariaDe = 0) AND (MbiCodDest = :AV25ScrCodUnidadeDepositariaPara or :AV25ScrCodUnidadeDepositariaPara = 0) AND (MbiTipMovi = :AV28ScrTipMovimento or rtrim(:AV28ScrTipMovimento) IS NULL or :AV28ScrTipMovimento = 'T') AND (MbiNroTomb = :AV32ScrNroTombo or :AV32ScrNroTombo = 0) AND (MbiDthMovi <= :AV26ScrDthPeriodoFinal) ORDER BY MbiDthMovi, MbiNroSequ ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00992,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("H00993", "SELECT UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DocNro FROM T0050 WHERE DvoNroTomb = :A303MbiNroTomb ORDER BY DvoNroTomb ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00993,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("H00994", "SELECT MbiNroTomb, MbiNroSequ, MbiCodDest, MbiCodOper, MbiCodOrig, MbiDthMovi, MbiTipMovi FROM T0107 WHERE MbiNroSequ = :MbiNroSequ ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00994,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("H00995", "SELECT T1.DoeNroSequ, T1.DvoNroVolu, T1.DvoNroTomo, T1.DvoNroTomb, T1.DocNro, T2.DocAnoEdic, T1.UndCod FROM (T0050 T1 INNER JOIN T0008 T2 ON T2.DocNro = T1.DocNro) WHERE T1.DvoNroTomb = :A303MbiNroTomb ORDER BY T1.DvoNroTomb ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00995,1, GxCacheFrequency.OFF ,false,true )
