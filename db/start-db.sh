@@ -8,7 +8,8 @@ here=$(cd "$(dirname "$0")" && pwd)
 db=${GX_DB:-catalog}; user=${GX_DB_USER:-catalog}; password=${GX_DB_PASSWORD:-catalog}
 if ! mysqladmin ping --silent 2>/dev/null; then
   mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld 2>/dev/null || true
-  (service mariadb start >/dev/null 2>&1) || (setsid mysqld_safe --user=mysql >/dev/null 2>&1 &)
+  # In a session of its own, so that the server outlives the shell that started it.
+  (setsid -w service mariadb start >/dev/null 2>&1) || (setsid mysqld_safe --user=mysql >/dev/null 2>&1 &)
   for i in $(seq 1 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
 fi
 # Rows are written as the data layer writes them (not strict: a column left out takes its type's default).
