@@ -38,3 +38,7 @@ CREATE TABLE IF NOT EXISTS TipoPeriodico (TipCod VARCHAR(10) NOT NULL, TipDes VA
 -- Readers (tmit015): the links of the collection under their long name (the count of a reader's links reads
 -- AcervoVinculo with the long column names); the parameters' log indicator its start event reads (pgsp079).
 CREATE OR REPLACE VIEW AcervoVinculo AS SELECT VncNro, VncCodOrig AS VncCodOrigem, VncDatCada AS VncDatCadastramento FROM T0076;
+-- An authority's fields (tmat008): MAT014 holds each field's free text; keyed by authority, field and repetition
+-- (b1.sql), the older key columns no longer take a value when the screen adds a field.
+ALTER TABLE MAT014 ADD COLUMN IF NOT EXISTS CatCampo1L CHAR(20), MODIFY AutNro VARCHAR(255) NULL, MODIFY AutNroCam VARCHAR(255) NULL,
+  MODIFY AutNroRepC VARCHAR(255) NULL;
