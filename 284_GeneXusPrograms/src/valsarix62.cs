@@ -376,7 +376,7 @@ namespace GeneXus.Programs
                 SubsflControlProps_422();
             }
             context.httpAjaxContext.ajax_sending_grid_row(null);
-            this.AddString(context.httpAjaxContext.getJSONContainerResponse((IGxJSONAble)Grid1Container));
+            this.AddString(context.httpAjaxContext.getJSONContainerResponse(Grid1Container));
         }
         protected void gxgrGrid1_refresh(GXBaseCollection<SdtSdtExemplaresDevolucao> AV68SdtRolTombos)
         {
