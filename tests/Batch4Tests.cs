@@ -497,6 +497,12 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, "_EventName=EENTER.&nRC_GXsfl_42=0&vSCRNROTOMBO=994620&vSCRINDEXECUTOUDEVOLUCAO=N", cookies));
             Assert.Contains("id=\"span_vGRDNOMLEITOR_0001\">Benedita Lobo B4<", html);
             Assert.Contains("Veredas B4", html);
+            // The same number entered again, with the listed row posted back, is refused.
+            var posted = new System.Text.StringBuilder("_EventName=EENTER.&nRC_GXsfl_42=1&vSCRNROTOMBO=994620&vSCRINDEXECUTOUDEVOLUCAO=N");
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"((?:vGRD\\w+_0001|hsh_42_0001|vSCRVALSDTJSON))\"[^>]*value=\"([^\"]*)\""))
+                posted.Append("&" + m.Groups[1].Value + "=" + Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)));
+            Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, posted.ToString(), cookies));
+            Assert.Contains("Tombo j\u00e1 informado", html);
         }
     }
 }
