@@ -495,5 +495,17 @@ namespace Tests
                 File.Delete(script);
             }
         }
+
+        [Fact]
+        public void UnitsScreenShowsAUnitWithItsLocations()
+        {
+            Sql("DELETE FROM T0052 WHERE UndCod = 754; DELETE FROM T0048 WHERE UndCod = 754;" +
+                "INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl, UndIndTomb) VALUES (754, 'Biblioteca de Obras Raras', 'BOR', 'N');" +
+                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (754, 3, 'COFRE LESTE');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt054.aspx?754", out html));
+            Assert.Matches("<input type=\"text\" name=\"UNDNOMCOMP\"[^>]*value=\"Biblioteca de Obras Raras\"", html);
+            Assert.Contains("COFRE LESTE", html);
+        }
     }
 }
