@@ -507,5 +507,18 @@ namespace Tests
             Assert.Matches("<input type=\"text\" name=\"UNDNOMCOMP\"[^>]*value=\"Biblioteca de Obras Raras\"", html);
             Assert.Contains("COFRE LESTE", html);
         }
+
+        [Fact]
+        public void LoanConfigurationScreenShowsAPatronTypeWithItsRules()
+        {
+            Sql("DELETE FROM Abt017 WHERE TiuCod = 'B7T'; DELETE FROM Emt010 WHERE TiuCod = 'B7T'; DELETE FROM abt021 WHERE CaeCod = 717;" +
+                "INSERT INTO Emt010 (TiuCod, TiuDes, TiuQtdMaxD) VALUES ('B7T', 'Docente visitante', 30);" +
+                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (717, 'Obras de consulta');" +
+                "INSERT INTO Abt017 (TiuCod, CaeCod, TreQtdDias, TreTipPraz) VALUES ('B7T', 717, 14, 'C');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt017.aspx?B7T", out html));
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Docente visitante\"", html);
+            Assert.Contains("Obras de consulta", html);
+        }
     }
 }
