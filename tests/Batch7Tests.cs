@@ -495,5 +495,30 @@ namespace Tests
                 File.Delete(script);
             }
         }
+
+        [Fact]
+        public void UnitsScreenShowsAUnitWithItsLocations()
+        {
+            Sql("DELETE FROM T0052 WHERE UndCod = 754; DELETE FROM T0048 WHERE UndCod = 754;" +
+                "INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl, UndIndTomb) VALUES (754, 'Biblioteca de Obras Raras', 'BOR', 'N');" +
+                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (754, 3, 'COFRE LESTE');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt054.aspx?754", out html));
+            Assert.Matches("<input type=\"text\" name=\"UNDNOMCOMP\"[^>]*value=\"Biblioteca de Obras Raras\"", html);
+            Assert.Contains("COFRE LESTE", html);
+        }
+
+        [Fact]
+        public void LoanConfigurationScreenShowsAPatronTypeWithItsRules()
+        {
+            Sql("DELETE FROM Abt017 WHERE TiuCod = 'B7T'; DELETE FROM Emt010 WHERE TiuCod = 'B7T'; DELETE FROM abt021 WHERE CaeCod = 717;" +
+                "INSERT INTO Emt010 (TiuCod, TiuDes, TiuQtdMaxD) VALUES ('B7T', 'Docente visitante', 30);" +
+                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (717, 'Obras de consulta');" +
+                "INSERT INTO Abt017 (TiuCod, CaeCod, TreQtdDias, TreTipPraz) VALUES ('B7T', 717, 14, 'C');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt017.aspx?B7T", out html));
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Docente visitante\"", html);
+            Assert.Contains("Obras de consulta", html);
+        }
     }
 }
