@@ -18,6 +18,7 @@ namespace GeneXus.Programs {
    using GXHttpHandler = GeneXus.Http.GXHttpHandler;
    using GeneXus.Utils;
    using System.Xml.Serialization;
+   using GeneXus.WebControls;
    public partial class talvinor322 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void sendsecurityrow_552( )
@@ -569,7 +570,7 @@ namespace GeneXus.Programs {
       private SdtSdtDicionarioMarc_SubcamposItem AV10SdtItemSubcamposMarc ;
    }
 
-   public class retornasdtcamposmarc__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class retornasdtcamposmarc__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -589,12 +590,12 @@ namespace GeneXus.Programs {
        {
           Object[] prmP01F72;
           prmP01F72 = new Object[] {
-          new SqlParameter("@AV8ParmTipMaterial",SqlDbType.Char,2,0)
+          new Object[] {"@AV8ParmTipMaterial",SqlDbType.Char,2,0}
           };
           Object[] prmP01F73;
           prmP01F73 = new Object[] {
-          new SqlParameter("@DicTipMate",SqlDbType.Char,2,0) ,
-          new SqlParameter("@DicNroSequ",SqlDbType.SmallInt,2,0)
+          new Object[] {"@DicTipMate",SqlDbType.Char,2,0} ,
+          new Object[] {"@DicNroSequ",SqlDbType.SmallInt,2,0}
           };
           // Both queries read WITH (NOLOCK), so they take no shared locks and may return rows from
           // transactions that are not yet committed.

@@ -1,0 +1,24 @@
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The MARC dictionary control screen (talvinor322) through the start, on a dictionary stored in MariaDB.</summary>
+    public class Talvinor322Tests
+    {
+        [Fact]
+        public void GetListsTheDictionarysActiveFieldsOnly()
+        {
+            Db.Mysql("DELETE FROM MrtTbl_DicCampoMaterial WHERE DicTipMate = 'Q3'; DELETE FROM MrtTbl_DicSubcampo WHERE DicTipMate = 'Q3';" +
+                "INSERT INTO MrtTbl_DicCampoMaterial (DicNroSequ, DicTipMate, DicIndAtiv, DicNomCamp, DicNomRotu, DicNroOrde, DicNroEtiq) VALUES " +
+                "(1, 'Q3', 'S', 'Titulo Q322 principal', 'Titulo', 1, '245'), (2, 'Q3', 'N', 'Assunto Q322 inativo', 'Assunto', 2, '650');" +
+                "INSERT INTO MrtTbl_DicSubcampo (DicTipMate, DicNroSequ, DisNroSequ, DisIndAtiv, DisNomSubc, DisNroOrde, DisCodSubc) VALUES ('Q3', 1, 1, 'S', 'Titulo proprio', 1, 'a');" +
+                "DELETE FROM T0017 WHERE UsuCod = 'Q3OP1'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('Q3OP1', 'Operador Q3', 'S');");
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1Q3OP1", "/", "localhost"));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor322.aspx?Q3", out html, null, cookies));
+            Assert.Contains("<span id=\"span_vGRD1DSCCAMPO_0001\">Titulo Q322 principal</span>", html);
+            Assert.DoesNotMatch("span_vGRD1DSCCAMPO_[0-9]+\">Assunto Q322 inativo", html);
+        }
+    }
+}
