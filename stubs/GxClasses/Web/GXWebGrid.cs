@@ -130,6 +130,9 @@ namespace GeneXus.WebControls
                     // An enabled cell of a form's grid (enabled flag at 17 in the first shape) is a field the row posts back.
                     if (!px && link.Length == 0 && (P(p, 17) is int || P(p, 17) is short) && Convert.ToInt32(P(p, 17)) != 0)
                         html = "<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"/>";
+                    // A cell the page made invisible (visible flag at 16 in the first shape) stays in the row, hidden.
+                    if (!px && (P(p, 16) is int || P(p, 16) is short) && Convert.ToInt32(P(p, 16)) == 0)
+                        html = "<span style=\"display:none\">" + html + "</span>";
                     break;
                 case "checkbox":
                     html = "<input type=\"checkbox\" name=\"" + A(name) + "\" value=\"" + A(P(p, 6)) + "\"" + (value.TrimEnd() == Text(P(p, 6)).TrimEnd() ? " checked=\"checked\"" : "") + "/>";
