@@ -42,3 +42,7 @@ CREATE TABLE IF NOT EXISTS imt001 (
 );
 ALTER TABLE imt0011 ADD COLUMN IF NOT EXISTS PeuNom CHAR(80), ADD COLUMN IF NOT EXISTS PeuVerCart SMALLINT,
   ADD COLUMN IF NOT EXISTS PeuNroDigi SMALLINT, ADD COLUMN IF NOT EXISTS PeuNomFoto CHAR(80);
+-- The circulation route of a subscription (timt026, and tpet011/tpet022 of folders 583/586): one row per layout and
+-- sequence number of the subscription.
+ALTER TABLE Pet022 DROP PRIMARY KEY, MODIFY AssNro INT NOT NULL DEFAULT 0, MODIFY RciCodLayo CHAR(1) NOT NULL DEFAULT '',
+  MODIFY RciNroSequ SMALLINT NOT NULL DEFAULT 0, ADD PRIMARY KEY (AssNro, RciCodLayo, RciNroSequ);
