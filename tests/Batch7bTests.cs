@@ -391,5 +391,17 @@ namespace Tests
             html = PostForm("timt001.aspx?7", "_EventName", "EENTER.", "PEXNOMARQS", "lote2.txt");
             Assert.Equal("lote2.txt", Convert.ToString(Db.Scalar("SELECT PexNomArqS FROM imt001 WHERE PexCod = 7")).Trim());
         }
+        // Search expressions (tabt085): the expression the parameter names is shown in its input, with its months.
+        [Fact]
+        public void SearchExpressionScreenShowsTheExpressionAndItsMonths()
+        {
+            Db.Mysql("DELETE FROM T0085 WHERE EtbNro = 87101; DELETE FROM T0082 WHERE EtbNro = 87101;" +
+                "INSERT INTO T0082 (EtbNro, EtbExpBusc, EtbQtdPerB, EtbQtdTotB) VALUES (87101, 'cartografia b7b', 4, 9);" +
+                "INSERT INTO T0085 (EtbNro, EbmAnoMesB, EbmQtdExit, EbmQtdMalo) VALUES (87101, 202611, 3, 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt085.aspx?87101", out html, null, Operator()));
+            Assert.Matches("<input type=\"text\" name=\"ETBEXPBUSC\"[^>]*value=\"cartografia b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"EBMANOMESB_0001\"[^>]*value=\"202611", html);
+        }
     }
 }

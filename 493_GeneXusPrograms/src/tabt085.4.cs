@@ -1,0 +1,520 @@
+using System;
+using System.Web.SessionState;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// The members of the search-expression screen (tabt085) that its pieces call but do not hold: its fields, the
+   /// request entry (the expression number named by the first parameter is read and shown), the expression level
+   /// (T0082: snapshots, load, check, optimistic check, key read, new-values reset), the month rows' reset (T0085),
+   /// and the form with the expression's counts and the grid of its months. Cursor numbers are those of
+   /// tabt085__default.
+   /// </summary>
+   public partial class tabt085 : GXHttpHandler, IRequiresSessionState
+   {
+      public tabt085( )
+      {
+         context = new GxContext();
+         DataStoreUtil.LoadDataStores(context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetTheme("GeneXusX");
+      }
+
+      public tabt085( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      /// <summary>The expression named by the first parameter is read and drawn with its months.</summary>
+      public override void webExecute( )
+      {
+         if ( initialized == 0 )
+         {
+            initialize();
+            initialized = 1;
+         }
+         Gx_mode = "UPD";
+         gxfirstwebparm = GetNextPar( );
+         if ( StringUtil.Len( gxfirstwebparm) > 0 )
+         {
+            A372EtbNro = (int)(NumberUtil.Val( gxfirstwebparm, "."));
+            getByPrimaryKey( ) ;
+            if ( RcdFound68 == 0 )
+            {
+               Gx_mode = "INS";
+            }
+         }
+         else
+         {
+            Gx_mode = "INS";
+            InitAll2068( ) ;
+         }
+         Draw( ) ;
+         cleanup();
+      }
+
+      protected void Draw( )
+      {
+         RenderHtmlHeaders( ) ;
+         context.WriteHtmlText( "<title>Express&#245;es de busca</title>") ;
+         context.WriteHtmlText( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"tabt085.aspx\">") ;
+         context.WriteHtmlText( "<table><tbody>") ;
+         Field( "N&#250;mero", "ETBNRO", StringUtil.LTrimStr( (decimal)(A372EtbNro), 8, 0), 8, edtEtbNro_Enabled);
+         Field( "Express&#227;o de busca", "ETBEXPBUSC", StringUtil.RTrim( A371EtbExpBusc), 80, edtEtbExpBusc_Enabled);
+         Field( "Per&#237;odo (busca)", "ETBQTDPERB", StringUtil.LTrimStr( (decimal)(A373EtbQtdPerB), 8, 0), 8, edtEtbQtdPerB_Enabled);
+         Field( "Per&#237;odo (&#234;xito)", "ETBQTDPERE", StringUtil.LTrimStr( (decimal)(A374EtbQtdPerE), 8, 0), 8, edtEtbQtdPerE_Enabled);
+         Field( "Per&#237;odo (malogro)", "ETBQTDPERM", StringUtil.LTrimStr( (decimal)(A375EtbQtdPerM), 8, 0), 8, edtEtbQtdPerM_Enabled);
+         Field( "Total (busca)", "ETBQTDTOTB", StringUtil.LTrimStr( (decimal)(A376EtbQtdTotB), 8, 0), 8, edtEtbQtdTotB_Enabled);
+         Field( "Total (&#234;xito)", "ETBQTDTOTE", StringUtil.LTrimStr( (decimal)(A377EtbQtdTotE), 8, 0), 8, edtEtbQtdTotE_Enabled);
+         Field( "Total (malogro)", "ETBQTDTOTM", StringUtil.LTrimStr( (decimal)(A378EtbQtdTotM), 8, 0), 8, edtEtbQtdTotM_Enabled);
+         context.WriteHtmlText( "</tbody></table><table id=\"GRID1\" class=\"Grid\">") ;
+         nGXsfl_60_idx = 0;
+         if ( RcdFound68 != 0 )
+         {
+            ScanStart2069( ) ;
+            while ( RcdFound69 != 0 )
+            {
+               getByPrimaryKey2069( ) ;
+               nRcdExists_69 = 1;
+               nIsMod_69 = 0;
+               nGXsfl_60_idx = (short)(nGXsfl_60_idx+1);
+               sGXsfl_60_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_60_idx), 4, 0), 4, "0");
+               context.WriteHtmlText( "<tr>") ;
+               Cell( "EBMANOMESB_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A320EbmAnoMesB), 6, 0), 6);
+               Cell( "EBMQTDEXIT_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A321EbmQtdExit), 8, 0), 8);
+               Cell( "EBMQTDMALO_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A322EbmQtdMalo), 8, 0), 8);
+               context.WriteHtmlText( "</tr>") ;
+               GxWebStd.gx_hidden_field( context, "nRcdExists_69_"+sGXsfl_60_idx, "1");
+               ScanNext2069( ) ;
+            }
+            pr_default.close(18);
+         }
+         context.WriteHtmlText( "</table>") ;
+         GxWebStd.gx_hidden_field( context, "nRC_Grid1", StringUtil.LTrimStr( (decimal)(nGXsfl_60_idx), 4, 0));
+         GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
+         context.WriteHtmlText( "</form>") ;
+      }
+
+      void Field( string caption, string ctrl, string value, int size, int enabled )
+      {
+         context.WriteHtmlText( "<tr><td>"+caption+"</td><td>") ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_tabt085.htm");
+         context.WriteHtmlText( "</td></tr>") ;
+      }
+
+      void Cell( string ctrl, string value, int size )
+      {
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, 1, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 1, -1, true, "right", "HLP_tabt085.htm");
+         context.WriteHtmlText( "</td>") ;
+      }
+
+      protected void standaloneModal( )
+      {
+         edtEtbNro_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 1 : 0;
+         if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+         {
+            DisableAttributes2068( ) ;
+         }
+      }
+
+      /// <summary>Snapshots of the expression: 1 and 0 keep the stored values (the screen's in insert mode), -1 every value read.</summary>
+      protected void ZM2068( short GX_JID )
+      {
+         if ( ( GX_JID == 1 ) || ( GX_JID == 0 ) )
+         {
+            if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+            {
+               Z371EtbExpBusc = T00205_A371EtbExpBusc[0];
+               Z373EtbQtdPerB = T00205_A373EtbQtdPerB[0];
+               Z374EtbQtdPerE = T00205_A374EtbQtdPerE[0];
+               Z375EtbQtdPerM = T00205_A375EtbQtdPerM[0];
+               Z376EtbQtdTotB = T00205_A376EtbQtdTotB[0];
+               Z377EtbQtdTotE = T00205_A377EtbQtdTotE[0];
+               Z378EtbQtdTotM = T00205_A378EtbQtdTotM[0];
+               return;
+            }
+         }
+         if ( GX_JID == -1 )
+         {
+            Z372EtbNro = A372EtbNro;
+         }
+         Z371EtbExpBusc = A371EtbExpBusc;
+         Z373EtbQtdPerB = A373EtbQtdPerB;
+         Z374EtbQtdPerE = A374EtbQtdPerE;
+         Z375EtbQtdPerM = A375EtbQtdPerM;
+         Z376EtbQtdTotB = A376EtbQtdTotB;
+         Z377EtbQtdTotE = A377EtbQtdTotE;
+         Z378EtbQtdTotM = A378EtbQtdTotM;
+      }
+
+      /// <summary>Reads the expression by its number into the screen's fields (cursor 4).</summary>
+      protected void Load2068( )
+      {
+         pr_default.execute(4, new Object[] {A372EtbNro});
+         if ( (pr_default.getStatus(4) != 101) )
+         {
+            RcdFound68 = 1;
+            A371EtbExpBusc = T00206_A371EtbExpBusc[0];
+            n371EtbExpBusc = T00206_n371EtbExpBusc[0];
+            A373EtbQtdPerB = T00206_A373EtbQtdPerB[0];
+            n373EtbQtdPerB = T00206_n373EtbQtdPerB[0];
+            A374EtbQtdPerE = T00206_A374EtbQtdPerE[0];
+            n374EtbQtdPerE = T00206_n374EtbQtdPerE[0];
+            A375EtbQtdPerM = T00206_A375EtbQtdPerM[0];
+            n375EtbQtdPerM = T00206_n375EtbQtdPerM[0];
+            A376EtbQtdTotB = T00206_A376EtbQtdTotB[0];
+            n376EtbQtdTotB = T00206_n376EtbQtdTotB[0];
+            A377EtbQtdTotE = T00206_A377EtbQtdTotE[0];
+            n377EtbQtdTotE = T00206_n377EtbQtdTotE[0];
+            A378EtbQtdTotM = T00206_A378EtbQtdTotM[0];
+            n378EtbQtdTotM = T00206_n378EtbQtdTotM[0];
+            ZM2068( -1) ;
+         }
+         pr_default.close(4);
+      }
+
+      protected void CheckExtendedTable2068( )
+      {
+         Gx_BScreen = 1;
+         standaloneModal( ) ;
+      }
+
+      protected void CloseExtendedTableCursors2068( )
+      {
+      }
+
+      /// <summary>The stored expression (locked) must still hold what was read, else another user changed it.</summary>
+      protected void CheckOptimisticConcurrency2068( )
+      {
+         if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+         {
+            pr_default.execute(2, new Object[] {A372EtbNro});
+            if ( (pr_default.getStatus(2) == 103) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"T0082"}), "RecordIsLocked", 1, "");
+               AnyError = 1;
+               return;
+            }
+            if ( (pr_default.getStatus(2) == 101) || ( StringUtil.StrCmp(Z371EtbExpBusc, T00204_A371EtbExpBusc[0]) != 0 ) || ( Z373EtbQtdPerB != T00204_A373EtbQtdPerB[0] ) || ( Z374EtbQtdPerE != T00204_A374EtbQtdPerE[0] ) || ( Z375EtbQtdPerM != T00204_A375EtbQtdPerM[0] ) || ( Z376EtbQtdTotB != T00204_A376EtbQtdTotB[0] ) || ( Z377EtbQtdTotE != T00204_A377EtbQtdTotE[0] ) || ( Z378EtbQtdTotM != T00204_A378EtbQtdTotM[0] ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"T0082"}), "RecordWasChanged", 1, "");
+               AnyError = 1;
+            }
+         }
+      }
+
+      /// <summary>Reads the expression the key names (cursor 3); not found leaves the non-key fields blank.</summary>
+      protected void getByPrimaryKey( )
+      {
+         pr_default.execute(3, new Object[] {A372EtbNro});
+         if ( (pr_default.getStatus(3) != 101) )
+         {
+            ZM2068( 1) ;
+            RcdFound68 = 1;
+            A372EtbNro = T00205_A372EtbNro[0];
+            Z372EtbNro = A372EtbNro;
+            sMode68 = Gx_mode;
+            Gx_mode = "DSP";
+            standaloneModal( ) ;
+            Load2068( ) ;
+            Gx_mode = sMode68;
+            standaloneModal( ) ;
+         }
+         else
+         {
+            RcdFound68 = 0;
+            InitializeNonKey2068( ) ;
+         }
+         pr_default.close(3);
+      }
+
+      protected void move_next( )
+      {
+         RcdFound68 = 0;
+         pr_default.execute(6, new Object[] {A372EtbNro});
+         if ( (pr_default.getStatus(6) != 101) )
+         {
+            A372EtbNro = T00208_A372EtbNro[0];
+            RcdFound68 = 1;
+         }
+         pr_default.close(6);
+      }
+
+      protected void InitializeNonKey2068( )
+      {
+         A371EtbExpBusc = "";
+         n371EtbExpBusc = false;
+         A373EtbQtdPerB = 0;
+         n373EtbQtdPerB = false;
+         A374EtbQtdPerE = 0;
+         n374EtbQtdPerE = false;
+         A375EtbQtdPerM = 0;
+         n375EtbQtdPerM = false;
+         A376EtbQtdTotB = 0;
+         n376EtbQtdTotB = false;
+         A377EtbQtdTotE = 0;
+         n377EtbQtdTotE = false;
+         A378EtbQtdTotM = 0;
+         n378EtbQtdTotM = false;
+      }
+
+      protected void InitAll2068( )
+      {
+         A372EtbNro = 0;
+         InitializeNonKey2068( ) ;
+      }
+
+      protected void InitializeNonKey2069( )
+      {
+         A321EbmQtdExit = 0;
+         n321EbmQtdExit = false;
+         A322EbmQtdMalo = 0;
+         n322EbmQtdMalo = false;
+      }
+
+      protected void InitAll2069( )
+      {
+         A320EbmAnoMesB = 0;
+         InitializeNonKey2069( ) ;
+      }
+
+      /// <summary>After an insert the screen shows a blank expression for the next one.</summary>
+      protected void ResetCaption200( )
+      {
+      }
+
+      private int A320EbmAnoMesB ;
+      private int A321EbmQtdExit ;
+      private int A322EbmQtdMalo ;
+      private string A371EtbExpBusc ;
+      private int A372EtbNro ;
+      private int A373EtbQtdPerB ;
+      private int A374EtbQtdPerE ;
+      private int A375EtbQtdPerM ;
+      private int A376EtbQtdTotB ;
+      private int A377EtbQtdTotE ;
+      private int A378EtbQtdTotM ;
+      private short AnyError ;
+      private string ClassString ;
+      private string EvtGridId ;
+      private string EvtRowId ;
+      private GeneXus.Http.GXWebForm Form ;
+      private string FormProcess ;
+      private string GXCCtl ;
+      private string GX_FocusControl ;
+      private string GXt_char1 ;
+      private string GXt_char10 ;
+      private string GXt_char2 ;
+      private string GXt_char3 ;
+      private string GXt_char4 ;
+      private string GXt_char5 ;
+      private string GXt_char6 ;
+      private string GXt_char7 ;
+      private string GXt_char8 ;
+      private string GXt_char9 ;
+      private GeneXus.WebControls.GXWebColumn Grid1Column ;
+      private GeneXus.WebControls.GXWebGrid Grid1Container ;
+      private GeneXus.WebControls.GXWebRow Grid1Row ;
+      private short Gx_BScreen ;
+      private string Gx_mode ;
+      private short IsModified ;
+      private string PreviousCaption ;
+      private string PreviousTooltip ;
+      private string ROClassString ;
+      private short RcdFound68 ;
+      private short RcdFound69 ;
+      private string StyleString ;
+      private string[] T002010_A371EtbExpBusc ;
+      private int[] T002010_A372EtbNro ;
+      private int[] T002010_A373EtbQtdPerB ;
+      private int[] T002010_A374EtbQtdPerE ;
+      private int[] T002010_A375EtbQtdPerM ;
+      private int[] T002010_A376EtbQtdTotB ;
+      private int[] T002010_A377EtbQtdTotE ;
+      private int[] T002010_A378EtbQtdTotM ;
+      private bool[] T002010_n371EtbExpBusc ;
+      private bool[] T002010_n373EtbQtdPerB ;
+      private bool[] T002010_n374EtbQtdPerE ;
+      private bool[] T002010_n375EtbQtdPerM ;
+      private bool[] T002010_n376EtbQtdTotB ;
+      private bool[] T002010_n377EtbQtdTotE ;
+      private bool[] T002010_n378EtbQtdTotM ;
+      private int[] T002014_A372EtbNro ;
+      private int[] T002015_A320EbmAnoMesB ;
+      private int[] T002015_A321EbmQtdExit ;
+      private int[] T002015_A322EbmQtdMalo ;
+      private int[] T002015_A372EtbNro ;
+      private bool[] T002015_n321EbmQtdExit ;
+      private bool[] T002015_n322EbmQtdMalo ;
+      private int[] T002016_A320EbmAnoMesB ;
+      private int[] T002016_A372EtbNro ;
+      private int[] T002020_A320EbmAnoMesB ;
+      private int[] T002020_A372EtbNro ;
+      private int[] T00202_A320EbmAnoMesB ;
+      private int[] T00202_A321EbmQtdExit ;
+      private int[] T00202_A322EbmQtdMalo ;
+      private int[] T00202_A372EtbNro ;
+      private bool[] T00202_n321EbmQtdExit ;
+      private bool[] T00202_n322EbmQtdMalo ;
+      private int[] T00203_A320EbmAnoMesB ;
+      private int[] T00203_A321EbmQtdExit ;
+      private int[] T00203_A322EbmQtdMalo ;
+      private int[] T00203_A372EtbNro ;
+      private bool[] T00203_n321EbmQtdExit ;
+      private bool[] T00203_n322EbmQtdMalo ;
+      private string[] T00204_A371EtbExpBusc ;
+      private int[] T00204_A372EtbNro ;
+      private int[] T00204_A373EtbQtdPerB ;
+      private int[] T00204_A374EtbQtdPerE ;
+      private int[] T00204_A375EtbQtdPerM ;
+      private int[] T00204_A376EtbQtdTotB ;
+      private int[] T00204_A377EtbQtdTotE ;
+      private int[] T00204_A378EtbQtdTotM ;
+      private bool[] T00204_n371EtbExpBusc ;
+      private bool[] T00204_n373EtbQtdPerB ;
+      private bool[] T00204_n374EtbQtdPerE ;
+      private bool[] T00204_n375EtbQtdPerM ;
+      private bool[] T00204_n376EtbQtdTotB ;
+      private bool[] T00204_n377EtbQtdTotE ;
+      private bool[] T00204_n378EtbQtdTotM ;
+      private string[] T00205_A371EtbExpBusc ;
+      private int[] T00205_A372EtbNro ;
+      private int[] T00205_A373EtbQtdPerB ;
+      private int[] T00205_A374EtbQtdPerE ;
+      private int[] T00205_A375EtbQtdPerM ;
+      private int[] T00205_A376EtbQtdTotB ;
+      private int[] T00205_A377EtbQtdTotE ;
+      private int[] T00205_A378EtbQtdTotM ;
+      private bool[] T00205_n371EtbExpBusc ;
+      private bool[] T00205_n373EtbQtdPerB ;
+      private bool[] T00205_n374EtbQtdPerE ;
+      private bool[] T00205_n375EtbQtdPerM ;
+      private bool[] T00205_n376EtbQtdTotB ;
+      private bool[] T00205_n377EtbQtdTotE ;
+      private bool[] T00205_n378EtbQtdTotM ;
+      private string[] T00206_A371EtbExpBusc ;
+      private int[] T00206_A372EtbNro ;
+      private int[] T00206_A373EtbQtdPerB ;
+      private int[] T00206_A374EtbQtdPerE ;
+      private int[] T00206_A375EtbQtdPerM ;
+      private int[] T00206_A376EtbQtdTotB ;
+      private int[] T00206_A377EtbQtdTotE ;
+      private int[] T00206_A378EtbQtdTotM ;
+      private bool[] T00206_n371EtbExpBusc ;
+      private bool[] T00206_n373EtbQtdPerB ;
+      private bool[] T00206_n374EtbQtdPerE ;
+      private bool[] T00206_n375EtbQtdPerM ;
+      private bool[] T00206_n376EtbQtdTotB ;
+      private bool[] T00206_n377EtbQtdTotE ;
+      private bool[] T00206_n378EtbQtdTotM ;
+      private int[] T00207_A372EtbNro ;
+      private int[] T00208_A372EtbNro ;
+      private int[] T00209_A372EtbNro ;
+      private string TempTags ;
+      private int Z320EbmAnoMesB ;
+      private int Z321EbmQtdExit ;
+      private int Z322EbmQtdMalo ;
+      private string Z371EtbExpBusc ;
+      private int Z372EtbNro ;
+      private string bttBtn_cancel_Jsonclick ;
+      private string bttBtn_check_Jsonclick ;
+      private string bttBtn_delete_Jsonclick ;
+      private string bttBtn_enter_Jsonclick ;
+      private string bttBtn_first_Jsonclick ;
+      private string bttBtn_get_Jsonclick ;
+      private string bttBtn_help_Jsonclick ;
+      private string bttBtn_last_Jsonclick ;
+      private string bttBtn_next_Jsonclick ;
+      private string bttBtn_previous_Jsonclick ;
+      private string bttBtn_select_Jsonclick ;
+      private int defedtEbmAnoMesB_Enabled ;
+      private int edtEbmAnoMesB_Enabled ;
+      private string edtEbmAnoMesB_Internalname ;
+      private string edtEbmAnoMesB_Jsonclick ;
+      private int edtEbmQtdExit_Enabled ;
+      private string edtEbmQtdExit_Internalname ;
+      private string edtEbmQtdExit_Jsonclick ;
+      private int edtEbmQtdMalo_Enabled ;
+      private string edtEbmQtdMalo_Internalname ;
+      private string edtEbmQtdMalo_Jsonclick ;
+      private int edtEtbExpBusc_Enabled ;
+      private string edtEtbExpBusc_Internalname ;
+      private int edtEtbNro_Enabled ;
+      private string edtEtbNro_Internalname ;
+      private int edtEtbQtdPerB_Enabled ;
+      private string edtEtbQtdPerB_Internalname ;
+      private int edtEtbQtdPerE_Enabled ;
+      private string edtEtbQtdPerE_Internalname ;
+      private int edtEtbQtdPerM_Enabled ;
+      private string edtEtbQtdPerM_Internalname ;
+      private int edtEtbQtdTotB_Enabled ;
+      private string edtEtbQtdTotB_Internalname ;
+      private int edtEtbQtdTotE_Enabled ;
+      private string edtEtbQtdTotE_Internalname ;
+      private int edtEtbQtdTotM_Enabled ;
+      private string edtEtbQtdTotM_Internalname ;
+      private int edtavnRcdDeleted_69_Enabled ;
+      private string edtavnRcdDeleted_69_Internalname ;
+      private string edtavnRcdDeleted_69_Jsonclick ;
+      private string gxfirstwebparm ;
+      private string gxfirstwebparm_bkp ;
+      private GeneXus.Utils.GxUnknownObjectCollection isValidOutput ;
+      private string lblTextblock1_Jsonclick ;
+      private string lblTextblock2_Jsonclick ;
+      private string lblTextblock3_Jsonclick ;
+      private string lblTextblock4_Jsonclick ;
+      private string lblTextblock5_Jsonclick ;
+      private string lblTextblock6_Jsonclick ;
+      private string lblTextblock7_Jsonclick ;
+      private string lblTextblock8_Jsonclick ;
+      private bool n321EbmQtdExit ;
+      private bool n322EbmQtdMalo ;
+      private bool n371EtbExpBusc ;
+      private bool n373EtbQtdPerB ;
+      private bool n374EtbQtdPerE ;
+      private bool n375EtbQtdPerM ;
+      private bool n376EtbQtdTotB ;
+      private bool n377EtbQtdTotE ;
+      private bool n378EtbQtdTotM ;
+      private short nGXsfl_60_idx ;
+      private short nIsMod_69 ;
+      private short nRC_Grid1 ;
+      private short nRcdDeleted_69 ;
+      private short nRcdExists_69 ;
+      private DataStoreProvider pr_default ;
+      private string sDynURL ;
+      private string sEvt ;
+      private string sEvtType ;
+      private string sGXsfl_60_idx ;
+      private string sMode68 ;
+      private string sMode69 ;
+      private string sPrefix ;
+      private string sStyleString ;
+      private string scmdbuf ;
+      private int subGrid1_Allbackcolor ;
+      private int subGrid1_Backcolor ;
+      private int subGrid1_Backcolorstyle ;
+      private int subGrid1_Backstyle ;
+      private string subGrid1_Class ;
+      private string subGrid1_Linesclass ;
+      private int trnEnded ;
+      private bool wbErr ;
+      private int Z373EtbQtdPerB ;
+      private int Z374EtbQtdPerE ;
+      private int Z375EtbQtdPerM ;
+      private int Z376EtbQtdTotB ;
+      private int Z377EtbQtdTotE ;
+      private int Z378EtbQtdTotM ;
+      private short initialized ;
+      private IGxDataStore dsDefault ;
+   }
+}
