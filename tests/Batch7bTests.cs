@@ -391,7 +391,7 @@ namespace Tests
             html = PostForm("timt001.aspx?7", "_EventName", "EENTER.", "PEXNOMARQS", "lote2.txt");
             Assert.Equal("lote2.txt", Convert.ToString(Db.Scalar("SELECT PexNomArqS FROM imt001 WHERE PexCod = 7")).Trim());
         }
-        // Search expressions (tabt085): the expression the parameter names is shown in its input, with its months.
+        // Search expressions (tabt085): the expression the parameter names is shown in its input, with its months; a posted change is stored.
         [Fact]
         public void SearchExpressionScreenShowsTheExpressionAndItsMonths()
         {
@@ -402,6 +402,9 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tabt085.aspx?87101", out html, null, Operator()));
             Assert.Matches("<input type=\"text\" name=\"ETBEXPBUSC\"[^>]*value=\"cartografia b7b", html);
             Assert.Matches("<input type=\"text\" name=\"EBMANOMESB_0001\"[^>]*value=\"202611", html);
+            PostForm("tabt085.aspx?87101", "_EventName", "EENTER.", "ETBEXPBUSC", "cartas nauticas b7b", "ETBQTDTOTB", "10");
+            Assert.Equal("cartas nauticas b7b", Convert.ToString(Db.Scalar("SELECT EtbExpBusc FROM T0082 WHERE EtbNro = 87101")));
+            Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT EtbQtdTotB FROM T0082 WHERE EtbNro = 87101")));
         }
     }
 }

@@ -33,7 +33,7 @@ namespace GeneXus.Programs
          IsMain = false;
       }
 
-      /// <summary>The expression named by the first parameter is read and drawn with its months.</summary>
+      /// <summary>The expression named by the first parameter is read (after a posted Enter is stored) and drawn with its months.</summary>
       public override void webExecute( )
       {
          if ( initialized == 0 )
@@ -43,9 +43,13 @@ namespace GeneXus.Programs
          }
          Gx_mode = "UPD";
          gxfirstwebparm = GetNextPar( );
+         A372EtbNro = (int)(NumberUtil.Val( gxfirstwebparm, "."));
+         if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( StringUtil.StrCmp(cgiGet( "_EventName"), "EENTER.") == 0 ) )
+         {
+            Confirm( ) ;
+         }
          if ( StringUtil.Len( gxfirstwebparm) > 0 )
          {
-            A372EtbNro = (int)(NumberUtil.Val( gxfirstwebparm, "."));
             getByPrimaryKey( ) ;
             if ( RcdFound68 == 0 )
             {
@@ -61,11 +65,56 @@ namespace GeneXus.Programs
          cleanup();
       }
 
+      /// <summary>
+      /// The posted expression (its counts, and the snapshots it was read with) is inserted in insert mode, else
+      /// changed; its month rows go with it. A new expression takes the number typed in its field.
+      /// </summary>
+      protected void Confirm( )
+      {
+         Gx_mode = cgiGet( "Mode");
+         nRC_Grid1 = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid1"), ",", "."));
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            A372EtbNro = (int)(context.localUtil.CToN( cgiGet( "ETBNRO"), ",", "."));
+         }
+         A371EtbExpBusc = cgiGet( "ETBEXPBUSC");
+         n371EtbExpBusc = (String.IsNullOrEmpty(StringUtil.RTrim( A371EtbExpBusc)) ? true : false);
+         A373EtbQtdPerB = (int)(context.localUtil.CToN( cgiGet( "ETBQTDPERB"), ",", "."));
+         n373EtbQtdPerB = ((0==A373EtbQtdPerB) ? true : false);
+         A374EtbQtdPerE = (int)(context.localUtil.CToN( cgiGet( "ETBQTDPERE"), ",", "."));
+         n374EtbQtdPerE = ((0==A374EtbQtdPerE) ? true : false);
+         A375EtbQtdPerM = (int)(context.localUtil.CToN( cgiGet( "ETBQTDPERM"), ",", "."));
+         n375EtbQtdPerM = ((0==A375EtbQtdPerM) ? true : false);
+         A376EtbQtdTotB = (int)(context.localUtil.CToN( cgiGet( "ETBQTDTOTB"), ",", "."));
+         n376EtbQtdTotB = ((0==A376EtbQtdTotB) ? true : false);
+         A377EtbQtdTotE = (int)(context.localUtil.CToN( cgiGet( "ETBQTDTOTE"), ",", "."));
+         n377EtbQtdTotE = ((0==A377EtbQtdTotE) ? true : false);
+         A378EtbQtdTotM = (int)(context.localUtil.CToN( cgiGet( "ETBQTDTOTM"), ",", "."));
+         n378EtbQtdTotM = ((0==A378EtbQtdTotM) ? true : false);
+         Z371EtbExpBusc = cgiGet( "Z371EtbExpBusc");
+         Z373EtbQtdPerB = (int)(context.localUtil.CToN( cgiGet( "Z373EtbQtdPerB"), ",", "."));
+         Z374EtbQtdPerE = (int)(context.localUtil.CToN( cgiGet( "Z374EtbQtdPerE"), ",", "."));
+         Z375EtbQtdPerM = (int)(context.localUtil.CToN( cgiGet( "Z375EtbQtdPerM"), ",", "."));
+         Z376EtbQtdTotB = (int)(context.localUtil.CToN( cgiGet( "Z376EtbQtdTotB"), ",", "."));
+         Z377EtbQtdTotE = (int)(context.localUtil.CToN( cgiGet( "Z377EtbQtdTotE"), ",", "."));
+         Z378EtbQtdTotM = (int)(context.localUtil.CToN( cgiGet( "Z378EtbQtdTotM"), ",", "."));
+         AnyError = 0;
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            Insert2068( ) ;
+         }
+         else
+         {
+            Update2068( ) ;
+         }
+      }
+
       protected void Draw( )
       {
          RenderHtmlHeaders( ) ;
          context.WriteHtmlText( "<title>Express&#245;es de busca</title>") ;
-         context.WriteHtmlText( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"tabt085.aspx\">") ;
+         context.WriteHtmlText( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"tabt085.aspx"+( StringUtil.Len( gxfirstwebparm) > 0 ? "?"+GxWebStd.Html( gxfirstwebparm) : "")+"\">") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
          context.WriteHtmlText( "<table><tbody>") ;
          Field( "N&#250;mero", "ETBNRO", StringUtil.LTrimStr( (decimal)(A372EtbNro), 8, 0), 8, edtEtbNro_Enabled);
          Field( "Express&#227;o de busca", "ETBEXPBUSC", StringUtil.RTrim( A371EtbExpBusc), 80, edtEtbExpBusc_Enabled);
@@ -100,6 +149,14 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</table>") ;
          GxWebStd.gx_hidden_field( context, "nRC_Grid1", StringUtil.LTrimStr( (decimal)(nGXsfl_60_idx), 4, 0));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
+         GxWebStd.gx_hidden_field( context, "Z371EtbExpBusc", StringUtil.RTrim( Z371EtbExpBusc));
+         GxWebStd.gx_hidden_field( context, "Z373EtbQtdPerB", StringUtil.LTrimStr( (decimal)(Z373EtbQtdPerB), 8, 0));
+         GxWebStd.gx_hidden_field( context, "Z374EtbQtdPerE", StringUtil.LTrimStr( (decimal)(Z374EtbQtdPerE), 8, 0));
+         GxWebStd.gx_hidden_field( context, "Z375EtbQtdPerM", StringUtil.LTrimStr( (decimal)(Z375EtbQtdPerM), 8, 0));
+         GxWebStd.gx_hidden_field( context, "Z376EtbQtdTotB", StringUtil.LTrimStr( (decimal)(Z376EtbQtdTotB), 8, 0));
+         GxWebStd.gx_hidden_field( context, "Z377EtbQtdTotE", StringUtil.LTrimStr( (decimal)(Z377EtbQtdTotE), 8, 0));
+         GxWebStd.gx_hidden_field( context, "Z378EtbQtdTotM", StringUtil.LTrimStr( (decimal)(Z378EtbQtdTotM), 8, 0));
+         GxWebStd.gx_hidden_field( context, "_EventName", "");
          context.WriteHtmlText( "</form>") ;
       }
 
@@ -192,19 +249,19 @@ namespace GeneXus.Programs
       {
       }
 
-      /// <summary>The stored expression (locked) must still hold what was read, else another user changed it.</summary>
+      /// <summary>The stored expression, locked by cursor 8 (EndLevel2068 closes it), must still hold what was read, else another user changed it.</summary>
       protected void CheckOptimisticConcurrency2068( )
       {
          if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
          {
-            pr_default.execute(2, new Object[] {A372EtbNro});
-            if ( (pr_default.getStatus(2) == 103) )
+            pr_default.execute(8, new Object[] {A372EtbNro});
+            if ( (pr_default.getStatus(8) == 103) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"T0082"}), "RecordIsLocked", 1, "");
                AnyError = 1;
                return;
             }
-            if ( (pr_default.getStatus(2) == 101) || ( StringUtil.StrCmp(Z371EtbExpBusc, T00204_A371EtbExpBusc[0]) != 0 ) || ( Z373EtbQtdPerB != T00204_A373EtbQtdPerB[0] ) || ( Z374EtbQtdPerE != T00204_A374EtbQtdPerE[0] ) || ( Z375EtbQtdPerM != T00204_A375EtbQtdPerM[0] ) || ( Z376EtbQtdTotB != T00204_A376EtbQtdTotB[0] ) || ( Z377EtbQtdTotE != T00204_A377EtbQtdTotE[0] ) || ( Z378EtbQtdTotM != T00204_A378EtbQtdTotM[0] ) )
+            if ( (pr_default.getStatus(8) == 101) || ( StringUtil.StrCmp(Z371EtbExpBusc, T002010_A371EtbExpBusc[0]) != 0 ) || ( Z373EtbQtdPerB != T002010_A373EtbQtdPerB[0] ) || ( Z374EtbQtdPerE != T002010_A374EtbQtdPerE[0] ) || ( Z375EtbQtdPerM != T002010_A375EtbQtdPerM[0] ) || ( Z376EtbQtdTotB != T002010_A376EtbQtdTotB[0] ) || ( Z377EtbQtdTotE != T002010_A377EtbQtdTotE[0] ) || ( Z378EtbQtdTotM != T002010_A378EtbQtdTotM[0] ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"T0082"}), "RecordWasChanged", 1, "");
                AnyError = 1;
@@ -287,7 +344,6 @@ namespace GeneXus.Programs
          InitializeNonKey2069( ) ;
       }
 
-      /// <summary>After an insert the screen shows a blank expression for the next one.</summary>
       protected void ResetCaption200( )
       {
       }
