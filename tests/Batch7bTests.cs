@@ -405,6 +405,7 @@ namespace Tests
             PostForm("tabt085.aspx?87101", "_EventName", "EENTER.", "ETBEXPBUSC", "cartas nauticas b7b", "ETBQTDTOTB", "10");
             Assert.Equal("cartas nauticas b7b", Convert.ToString(Db.Scalar("SELECT EtbExpBusc FROM T0082 WHERE EtbNro = 87101")));
             Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT EtbQtdTotB FROM T0082 WHERE EtbNro = 87101")));
+            Assert.Equal(4, Convert.ToInt32(Db.Scalar("SELECT EtbQtdPerB FROM T0082 WHERE EtbNro = 87101")));
         }
     }
 }

@@ -61,6 +61,7 @@ namespace GeneXus.Programs
             Gx_mode = "INS";
             InitAll2068( ) ;
          }
+         standaloneModal( ) ;
          Draw( ) ;
          cleanup();
       }
@@ -174,9 +175,17 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td>") ;
       }
 
+      /// <summary>The number is typed only for a new expression; the counts are open unless the mode is display.</summary>
       protected void standaloneModal( )
       {
          edtEtbNro_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 1 : 0;
+         edtEtbExpBusc_Enabled = 1;
+         edtEtbQtdPerB_Enabled = 1;
+         edtEtbQtdPerE_Enabled = 1;
+         edtEtbQtdPerM_Enabled = 1;
+         edtEtbQtdTotB_Enabled = 1;
+         edtEtbQtdTotE_Enabled = 1;
+         edtEtbQtdTotM_Enabled = 1;
          if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
          {
             DisableAttributes2068( ) ;
