@@ -294,19 +294,5 @@ namespace GeneXus.Programs {
          DrawButton( bttButton7_Internalname, "Confirmar", "EENTER.", bttButton7_Visible, bttButton7_Enabled);
          DrawButton( bttButton6_Internalname, "Eliminar", "EDELETE.", bttButton6_Visible, bttButton6_Enabled);
       }
-
-      void DrawButton( string name, string caption, string evt, int visible, int enabled )
-      {
-         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_timt004.htm");
-      }
-
-      void DrawField( string caption, string ctrl, string value, int size, int enabled )
-      {
-         context.WriteHtmlText( "<tr><td>") ;
-         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt004.htm");
-         context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_timt004.htm");
-         context.WriteHtmlText( "</td></tr>") ;
-      }
    }
 }

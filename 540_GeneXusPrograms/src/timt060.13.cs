@@ -50,31 +50,5 @@ namespace GeneXus.Programs {
          DrawButton( bttCabecalhoaplicacao_voltar_Internalname, "Voltar", "E'VOLTAR'.", bttCabecalhoaplicacao_voltar_Visible, 1);
          DrawButton( bttCabecalhoaplicacao_refresh_Internalname, "Atualizar", "E'GET PENSA-B'.", bttCabecalhoaplicacao_refresh_Visible, 1);
       }
-
-      void DrawButton( string name, string caption, string evt, int visible, int enabled )
-      {
-         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_timt060.htm");
-      }
-
-      void DrawLabel( string caption, int visible )
-      {
-         context.WriteHtmlText( "<tr><td>") ;
-         GxWebStd.gx_label_ctrl( context, "", visible, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_timt060.htm");
-         context.WriteHtmlText( "</td><td>") ;
-      }
-
-      void DrawField( string caption, string ctrl, string value, int size, int visible, int enabled )
-      {
-         DrawLabel( caption, visible) ;
-         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", visible, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_timt060.htm");
-         context.WriteHtmlText( "</td></tr>") ;
-      }
-
-      void DrawCombo( string caption, GXCombobox combo, string ctrl, string value, int visible )
-      {
-         DrawLabel( caption, visible) ;
-         GxWebStd.gx_combobox_ctrl1( context, combo, ctrl, value, "", "char", visible, combo.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_timt060.htm");
-         context.WriteHtmlText( "</td></tr>") ;
-      }
    }
 }

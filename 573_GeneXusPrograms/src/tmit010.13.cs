@@ -248,31 +248,5 @@ namespace GeneXus.Programs {
          DrawButton( bttButton15_Internalname, "Confirmar", "EENTER.", bttButton15_Visible, bttButton15_Enabled);
          DrawButton( bttBotaodelete_Internalname, "Eliminar", "EDELETE.", bttBotaodelete_Visible, bttBotaodelete_Enabled);
       }
-
-      void DrawButton( string name, string caption, string evt, int visible, int enabled )
-      {
-         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_tmit010.htm");
-      }
-
-      void DrawLabel( string caption )
-      {
-         context.WriteHtmlText( "<tr><td>") ;
-         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_tmit010.htm");
-         context.WriteHtmlText( "</td><td>") ;
-      }
-
-      void DrawField( string caption, string ctrl, string value, int size, int enabled )
-      {
-         DrawLabel( caption) ;
-         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_tmit010.htm");
-         context.WriteHtmlText( "</td></tr>") ;
-      }
-
-      void DrawCombo( string caption, GXCombobox combo, string ctrl, string value )
-      {
-         DrawLabel( caption) ;
-         GxWebStd.gx_combobox_ctrl1( context, combo, ctrl, value, "", "char", 1, combo.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_tmit010.htm");
-         context.WriteHtmlText( "</td></tr>") ;
-      }
    }
 }

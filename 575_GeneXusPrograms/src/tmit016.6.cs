@@ -250,14 +250,5 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</tbody></table>") ;
          GxWebStd.gx_button_ctrl( context, 1, bttBtn_enter_Internalname, "Confirmar", "Confirmar", "", "", "Button", bttBtn_enter_Visible, bttBtn_enter_Enabled, "", 5, "", "EENTER.", "", "", "", "HLP_tmit016.htm");
       }
-
-      void DrawField( string caption, string ctrl, string value, int size, int visible, int enabled )
-      {
-         context.WriteHtmlText( "<tr><td>") ;
-         GxWebStd.gx_label_ctrl( context, "", visible, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_tmit016.htm");
-         context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", visible, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_tmit016.htm");
-         context.WriteHtmlText( "</td></tr>") ;
-      }
    }
 }

@@ -464,19 +464,5 @@ namespace GeneXus.Programs {
          DrawButton( bttBtn_check_Internalname, "Verificar", "ECHECK.", bttBtn_check_Visible, bttBtn_check_Enabled);
          DrawButton( bttBtn_delete_Internalname, "Eliminar", "EDELETE.", bttBtn_delete_Visible, bttBtn_delete_Enabled);
       }
-
-      void DrawButton( string name, string caption, string evt, int visible, int enabled )
-      {
-         GxWebStd.gx_button_ctrl( context, 1, name, caption, caption, "", "", "Button", visible, enabled, "", 5, "", evt, "", "", "", "HLP_tpet019.htm");
-      }
-
-      void DrawField( string caption, string ctrl, string value, int size, int enabled )
-      {
-         context.WriteHtmlText( "<tr><td>") ;
-         GxWebStd.gx_label_ctrl( context, "", 1, 1, 0, caption, "", "", "", 0, "", "", "", "TextBlock", "HLP_tpet019.htm");
-         context.WriteHtmlText( "</td><td>") ;
-         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, " onchange=\"gx.evt.onchange(this)\" ", 0, "", "", 0, 1, -1, true, "left", "HLP_tpet019.htm");
-         context.WriteHtmlText( "</td></tr>") ;
-      }
    }
 }
