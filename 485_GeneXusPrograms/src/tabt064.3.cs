@@ -15,8 +15,6 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Programs;
-using com.genexus;
-using com.genexus.db;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs

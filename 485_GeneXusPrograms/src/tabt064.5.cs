@@ -13,7 +13,7 @@ using GeneXus.WebControls;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {
-   public class tabt064 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class tabt064 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Renders one row of Grid1: a holding copy and its editable sub-grid of volumes (Grid2). It

@@ -21,7 +21,7 @@ using GeneXus.Http.Client;
 
 
 namespace GeneXus.Programs {
-   public class tabt064 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class tabt064 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Builds one row of the nested grid at index sGXsfl_172_idx inside outer row sGXsfl_50_idx:
@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
          StyleString = "";
          // The prompt image sits between code and name; its visibility comes from
          // imgprompt_79_Visible, set outside this method.
-         Grid2Row.AddColumnProperties("bitmap", 2, isAjaxCallMode( ), new Object[] {(String)imgprompt_79_Internalname,(String)"",(String)"prompt.gif",(String)"GeneXusX",(String)imgprompt_79_Visible,(short)1,(String)"",(String)"",(short)0,(short)0,(short)0,(String)"",(short)0,(String)"",(short)0,(short)0,(String)imgprompt_79_Link,(String)"",(short)0,(String)"",(String)"",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"''",(String)""});
+         Grid2Row.AddColumnProperties("bitmap", 2, isAjaxCallMode( ), new Object[] {(String)imgprompt_79_Internalname,(String)"",(String)"prompt.gif",(String)"GeneXusX",(short)imgprompt_79_Visible,(short)1,(String)"",(String)"",(short)0,(short)0,(short)0,(String)"",(short)0,(String)"",(short)0,(short)0,(String)imgprompt_79_Link,(String)"",(short)0,(String)"",(String)"",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"''",(String)""});
          /* Subfile cell */
          ClassString = "Attribute";
          StyleString = "";
