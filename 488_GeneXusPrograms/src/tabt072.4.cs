@@ -256,6 +256,11 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</tbody></table>") ;
          context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Item</th><th>Vínculo</th><th>Arquivo</th><th>Tipo</th><th>Descrição</th><th>Campo livre</th></tr>") ;
          nGXsfl_30_idx = 0;
+         /* The rows' cells are open again after a post read their states back. */
+         edtDviNomArqu_Enabled = 1;
+         cmbDviTipArqu.Enabled = 1;
+         edtDviDesVinc_Enabled = 1;
+         edtDviCampo1L_Enabled = 1;
          if ( RcdFound5 != 0 )
          {
             sMode53 = Gx_mode;
@@ -306,7 +311,7 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "<tr>") ;
          Cell( edtDviNroItem_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A301DviNroItem), 6, 0, ",", "")), 6, edtDviNroItem_Enabled);
          Cell( edtDviNroVinc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A302DviNroVinc), 3, 0, ",", "")), 3, edtDviNroVinc_Enabled);
-         Cell( edtDviNomArqu_Internalname, StringUtil.RTrim( A300DviNomArqu), 60, edtDviNomArqu_Enabled);
+         Cell( edtDviNomArqu_Internalname, StringUtil.RTrim( A300DviNomArqu), 250, edtDviNomArqu_Enabled);
          context.WriteHtmlText( "<td>") ;
          cmbDviTipArqu.Name = cmbDviTipArqu_Internalname;
          if ( cmbDviTipArqu.ItemCount == 0 )
@@ -318,7 +323,7 @@ namespace GeneXus.Programs
          cmbDviTipArqu.CurrentValue = StringUtil.RTrim( A303DviTipArqu);
          GxWebStd.gx_combobox_ctrl1( context, cmbDviTipArqu, cmbDviTipArqu_Internalname, StringUtil.RTrim( A303DviTipArqu), "", "char", 1, cmbDviTipArqu.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_tabt072.htm");
          context.WriteHtmlText( "</td>") ;
-         Cell( edtDviDesVinc_Internalname, StringUtil.RTrim( A299DviDesVinc), 60, edtDviDesVinc_Enabled);
+         Cell( edtDviDesVinc_Internalname, StringUtil.RTrim( A299DviDesVinc), 250, edtDviDesVinc_Enabled);
          Cell( edtDviCampo1L_Internalname, StringUtil.RTrim( A298DviCampo1L), 20, edtDviCampo1L_Enabled);
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "ZT_Z301DviNroItem_"+sGXsfl_30_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z301DviNroItem), 6, 0, ",", "")));
@@ -332,10 +337,11 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "nIsMod_53_"+sGXsfl_30_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_53), 4, 0, ",", "")));
       }
 
-      void Cell( string ctrl, string value, int size, int enabled )
+      /// <summary>A cell of the row: an input as wide as its column up to 60 characters, taking the column's length.</summary>
+      void Cell( string ctrl, string value, int length, int enabled )
       {
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 1, -1, true, "left", "HLP_tabt072.htm");
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", Math.Min( length, 60), "chr", 1, "row", length, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 1, -1, true, "left", "HLP_tabt072.htm");
          context.WriteHtmlText( "</td>") ;
       }
 
