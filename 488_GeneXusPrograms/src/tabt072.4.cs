@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The members of the screen of a document's item links (tabt072) that its pieces call but do not hold: the
-   /// fields, the request entry (the first parameter names the document; a posted Enter writes its link rows),
+   /// fields, the request entry (the first parameter, else the posted number, names the document; a posted Enter writes its link rows),
    /// the reading of the document by its number, the link level's snapshots, load and checks, the drawing of the
    /// form (the document, the grid of its links with three blank rows, the buttons) and the writing of one link
    /// row. The document level's own writes are in no piece, so a document that is not stored gets no rows.
@@ -254,6 +254,7 @@ namespace GeneXus.Programs
          DrawField( "Documento", edtDocNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A258DocNro), 6, 0, ",", "")), 6, edtDocNro_Enabled);
          DrawField( "Aplicação", edtDocNomApli_Internalname, StringUtil.RTrim( A252DocNomApli), 1, edtDocNomApli_Enabled);
          context.WriteHtmlText( "</tbody></table>") ;
+         DrawButton( bttBtn_get_Internalname, "=>", "EGET.", bttBtn_get_Visible, bttBtn_get_Enabled);
          context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Item</th><th>Vínculo</th><th>Arquivo</th><th>Tipo</th><th>Descrição</th><th>Campo livre</th></tr>") ;
          nGXsfl_30_idx = 0;
          /* The rows' cells are open again after a post read their states back. */
