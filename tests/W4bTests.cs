@@ -42,5 +42,21 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tabt066.aspx", out html, post + "94067"));
             Assert.Equal("Volume de inverno\t94067", Db.Mysql("SELECT v.DvoDesVolu, k.PchNro FROM T0050 v JOIN Abt066 k ON k.DocNro = v.DocNro AND k.UndCod = v.UndCod AND k.DoeNroSequ = v.DoeNroSequ AND k.DvoNroVolu = v.DvoNroVolu AND k.DvoNroTomo = v.DvoNroTomo WHERE v." + Volume.Replace(" AND ", " AND v.") + " AND v.DvoNroTomo = 2;", true).Trim());
         }
+
+        [Fact]
+        public void VolumeWithALoanIsKeptAndOneWithoutGoesWithItsKeywords()
+        {
+            SeedVolume();
+            Db.Mysql("DELETE FROM Abt019 WHERE EptNroSequ = 94066; INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo) VALUES (94066, 1, 94066, 661, 1, 3, 1);");
+            string post = "_EventName=EDELETE.&Mode=UPD&vMODE=UPD&DOCNRO=94066&UNDCOD=661&DOENROSEQU=1&DVONROVOLU=3&DVONROTOMO=1&LOCCOD=5" +
+                "&Z258DocNro=94066&Z922UndCod=661&Z281DoeNroSequ=1&Z317DvoNroVolu=3&Z316DvoNroTomo=1&Z509LocCod=5&nRC_Grid1=0";
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt066.aspx", out html, post));
+            Assert.Contains("Detalhes do empr", html);
+            Assert.Equal("1\t1", Db.Mysql("SELECT COUNT(*), (SELECT COUNT(*) FROM Abt066 WHERE " + Volume + ") FROM T0050 WHERE " + Volume + ";", true).Trim());
+            Db.Mysql("DELETE FROM Abt019 WHERE EptNroSequ = 94066;");
+            Assert.Equal(200, SiteServer.Fetch("tabt066.aspx", out html, post));
+            Assert.Equal("0\t0", Db.Mysql("SELECT COUNT(*), (SELECT COUNT(*) FROM Abt066 WHERE " + Volume + ") FROM T0050 WHERE " + Volume + ";", true).Trim());
+        }
     }
 }

@@ -164,9 +164,9 @@ namespace GeneXus.Programs
             while ( nGXsfl_85_idx < nRC_Grid1 )
             {
                ReadRow1N48( ) ;
-               context.WriteHtmlText( "<tr>") ;
+               context.WriteHtmlText( "<tr><td>") ;
                SendRow1N48( ) ;
-               context.WriteHtmlText( "</tr>") ;
+               context.WriteHtmlText( "</td></tr>") ;
             }
             Gx_mode = sMode48;
          }
@@ -183,9 +183,9 @@ namespace GeneXus.Programs
                getByPrimaryKey1N48( ) ;
                standaloneNotModal1N48( ) ;
                standaloneModal1N48( ) ;
-               context.WriteHtmlText( "<tr>") ;
+               context.WriteHtmlText( "<tr><td>") ;
                AddRow1N48( ) ;
-               context.WriteHtmlText( "</tr>") ;
+               context.WriteHtmlText( "</td></tr>") ;
                ScanNext1N48( ) ;
             }
             ScanEnd1N48( ) ;
@@ -205,9 +205,9 @@ namespace GeneXus.Programs
             nBlankRcdCount48 = (short)(nBlankRcdUsr48+3);
             while ( nBlankRcdCount48 > 0 )
             {
-               context.WriteHtmlText( "<tr>") ;
+               context.WriteHtmlText( "<tr><td>") ;
                AddRow1N48( ) ;
-               context.WriteHtmlText( "</tr>") ;
+               context.WriteHtmlText( "</td></tr>") ;
                nBlankRcdCount48 = (short)(nBlankRcdCount48-1);
             }
             Gx_mode = sMode48;
