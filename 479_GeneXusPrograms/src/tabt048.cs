@@ -17,7 +17,6 @@ using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
-using System.EnterpriseServices;
 using GeneXus.XML;
 
 namespace GeneXus.Programs {
