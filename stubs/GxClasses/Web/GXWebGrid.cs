@@ -106,9 +106,9 @@ namespace GeneXus.WebControls
             switch (type)
             {
                 case "edit":
-                    // Two argument shapes: { name, value, formatted, ..., link at 5 } and, with sizes in "px",
-                    // { name, value, tooltip, 0, "px", ..., link at 13, ..., formatted at 18 }.
-                    px = Text(P(p, 4)) == "px";
+                    // Two argument shapes: { name, value, formatted, ..., link at 5 } and, with sizes in "px" or "chr",
+                    // { name, value, tooltip, 0, "px", ..., enabled at 9, ..., link at 13, ..., formatted at 18 }.
+                    px = Text(P(p, 4)) == "px" || (Text(P(p, 4)) == "chr" && Text(P(p, 6)) == "row");
                     name = Text(P(p, 0));
                     string formatted = Text(P(p, px ? 18 : 2));
                     value = formatted.Length > 0 ? formatted : Text(P(p, 1));
@@ -127,8 +127,9 @@ namespace GeneXus.WebControls
                     string link = Text(P(p, px ? 13 : 5));
                     string span = "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
                     html = link.Length > 0 ? "<a href=\"" + A(link) + "\">" + span + "</a>" : span;
-                    // An enabled cell of a form's grid (enabled flag at 17 in the first shape) is a field the row posts back.
-                    if (!px && link.Length == 0 && (P(p, 17) is int || P(p, 17) is short) && Convert.ToInt32(P(p, 17)) != 0)
+                    // An enabled cell of a form's grid (enabled flag at 17 in the first shape, at 9 in the second) is a field the row posts back.
+                    object enabled = P(p, px ? 9 : 17);
+                    if (link.Length == 0 && (enabled is int || enabled is short) && Convert.ToInt32(enabled) != 0)
                         html = "<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"/>";
                     // A cell the page made invisible (visible flag at 16 in the first shape) stays in the row, hidden.
                     if (!px && (P(p, 16) is int || P(p, 16) is short) && Convert.ToInt32(P(p, 16)) == 0)
