@@ -13,8 +13,9 @@ namespace GeneXus.Programs
    /// The members of the search-expression screen (tabt085) that its pieces call but do not hold: its fields, the
    /// request entry (the expression number named by the first parameter is read and shown), the expression level
    /// (T0082: snapshots, load, check, optimistic check, key read, new-values reset), the month rows' reset (T0085),
-   /// and the form with the expression's counts and the grid of its months. Cursor numbers are those of
-   /// tabt085__default.
+   /// and the form with the expression's counts, the grid of its months (each row with the values and flags its
+   /// nested level reads back, plus a blank row for a new month) and the Confirm button, the one event its entry
+   /// handles. Cursor numbers are those of tabt085__default.
    /// </summary>
    public partial class tabt085 : GXHttpHandler, IRequiresSessionState
    {
@@ -125,8 +126,13 @@ namespace GeneXus.Programs
          Field( "Total (busca)", "ETBQTDTOTB", StringUtil.LTrimStr( (decimal)(A376EtbQtdTotB), 8, 0), 8, edtEtbQtdTotB_Enabled);
          Field( "Total (&#234;xito)", "ETBQTDTOTE", StringUtil.LTrimStr( (decimal)(A377EtbQtdTotE), 8, 0), 8, edtEtbQtdTotE_Enabled);
          Field( "Total (malogro)", "ETBQTDTOTM", StringUtil.LTrimStr( (decimal)(A378EtbQtdTotM), 8, 0), 8, edtEtbQtdTotM_Enabled);
-         context.WriteHtmlText( "</tbody></table><table id=\"GRID1\" class=\"Grid\">") ;
+         context.WriteHtmlText( "</tbody></table><table id=\"GRID1\" class=\"Grid\"><tr><th>Eliminar</th><th>Ano e m&#234;s</th><th>&#202;xito</th><th>Malogro</th></tr>") ;
          nGXsfl_60_idx = 0;
+         edtavnRcdDeleted_69_Enabled = 1;
+         edtEbmQtdExit_Enabled = 1;
+         edtEbmQtdMalo_Enabled = 1;
+         nRcdDeleted_69 = 0;
+         nIsMod_69 = 0;
          if ( RcdFound68 != 0 )
          {
             ScanStart2069( ) ;
@@ -134,19 +140,22 @@ namespace GeneXus.Programs
             {
                getByPrimaryKey2069( ) ;
                nRcdExists_69 = 1;
-               nIsMod_69 = 0;
-               nGXsfl_60_idx = (short)(nGXsfl_60_idx+1);
-               sGXsfl_60_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_60_idx), 4, 0), 4, "0");
-               context.WriteHtmlText( "<tr>") ;
-               Cell( "EBMANOMESB_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A320EbmAnoMesB), 6, 0), 6);
-               Cell( "EBMQTDEXIT_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A321EbmQtdExit), 8, 0), 8);
-               Cell( "EBMQTDMALO_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A322EbmQtdMalo), 8, 0), 8);
-               context.WriteHtmlText( "</tr>") ;
-               GxWebStd.gx_hidden_field( context, "nRcdExists_69_"+sGXsfl_60_idx, "1");
+               MonthRow( ) ;
                ScanNext2069( ) ;
             }
             pr_default.close(18);
          }
+         /* A blank row for a new month. */
+         sMode69 = Gx_mode;
+         Gx_mode = "INS";
+         InitAll2069( ) ;
+         Z320EbmAnoMesB = 0;
+         Z321EbmQtdExit = 0;
+         Z322EbmQtdMalo = 0;
+         standaloneModal2069( ) ;
+         Gx_mode = sMode69;
+         nRcdExists_69 = 0;
+         MonthRow( ) ;
          context.WriteHtmlText( "</table>") ;
          GxWebStd.gx_hidden_field( context, "nRC_Grid1", StringUtil.LTrimStr( (decimal)(nGXsfl_60_idx), 4, 0));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
@@ -157,6 +166,7 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "Z376EtbQtdTotB", StringUtil.LTrimStr( (decimal)(Z376EtbQtdTotB), 8, 0));
          GxWebStd.gx_hidden_field( context, "Z377EtbQtdTotE", StringUtil.LTrimStr( (decimal)(Z377EtbQtdTotE), 8, 0));
          GxWebStd.gx_hidden_field( context, "Z378EtbQtdTotM", StringUtil.LTrimStr( (decimal)(Z378EtbQtdTotM), 8, 0));
+         DrawButton( "BTN_ENTER", "Confirmar", "EENTER.", 1, 1);
          GxWebStd.gx_hidden_field( context, "_EventName", "");
          context.WriteHtmlText( "</form>") ;
       }
@@ -168,10 +178,33 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr>") ;
       }
 
-      void Cell( string ctrl, string value, int size )
+      /// <summary>
+      /// One month as a grid row under the names ReadRow2069 reads back: a change marks the row modified, the delete
+      /// mark goes to its hidden flag; then the values it was read with and its state flags.
+      /// </summary>
+      void MonthRow( )
+      {
+         nGXsfl_60_idx = (short)(nGXsfl_60_idx+1);
+         sGXsfl_60_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_60_idx), 4, 0), 4, "0");
+         string onchange = " onchange=\"this.form.elements['nIsMod_69_"+sGXsfl_60_idx+"'].value='1'\" ";
+         context.WriteHtmlText( "<tr>") ;
+         Cell( "vNRCDDELETED_69_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nRcdDeleted_69), 4, 0), 4, edtavnRcdDeleted_69_Enabled, " onchange=\"this.form.elements['nIsMod_69_"+sGXsfl_60_idx+"'].value='1';this.form.elements['nRcdDeleted_69_"+sGXsfl_60_idx+"'].value=this.value\" ");
+         Cell( "EBMANOMESB_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A320EbmAnoMesB), 6, 0), 6, edtEbmAnoMesB_Enabled, onchange);
+         Cell( "EBMQTDEXIT_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A321EbmQtdExit), 8, 0), 8, edtEbmQtdExit_Enabled, onchange);
+         Cell( "EBMQTDMALO_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A322EbmQtdMalo), 8, 0), 8, edtEbmQtdMalo_Enabled, onchange);
+         context.WriteHtmlText( "</tr>") ;
+         GxWebStd.gx_hidden_field( context, "Z320EbmAnoMesB_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z320EbmAnoMesB), 6, 0));
+         GxWebStd.gx_hidden_field( context, "Z321EbmQtdExit_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z321EbmQtdExit), 8, 0));
+         GxWebStd.gx_hidden_field( context, "Z322EbmQtdMalo_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z322EbmQtdMalo), 8, 0));
+         GxWebStd.gx_hidden_field( context, "nRcdDeleted_69_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nRcdDeleted_69), 4, 0));
+         GxWebStd.gx_hidden_field( context, "nRcdExists_69_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nRcdExists_69), 4, 0));
+         GxWebStd.gx_hidden_field( context, "nIsMod_69_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nIsMod_69), 4, 0));
+      }
+
+      void Cell( string ctrl, string value, int size, int enabled, string tags )
       {
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, 1, 0, 0, 0, "", "", "", "Attribute", "", value, "", 0, "", "", 0, 1, -1, true, "right", "HLP_tabt085.htm");
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", size, "chr", 1, "row", size, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, tags, 0, "", "", 0, 1, -1, true, "right", "HLP_tabt085.htm");
          context.WriteHtmlText( "</td>") ;
       }
 
