@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
          // Copy the first expression into a helper variable first, because pmip050 writes its
          // result to a separate output.
          AV156TxtAux250a = AV50Expressao1;
-         new pmip050(context ).execute(  AV156TxtAux250a, out  AV157TxtAux250b) ;
+         new pmip050(context ).execute( ref  AV156TxtAux250a, ref  AV157TxtAux250b) ;
          // Cut the result to 80 characters, starting at position 1. AV52ExpressaoNovaBusca took
          // its copy before this step, so it keeps the value as it was received.
          AV50Expressao1 = StringUtil.Substring( AV157TxtAux250b, 1, 80);

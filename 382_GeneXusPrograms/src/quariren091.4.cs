@@ -64,12 +64,12 @@ namespace GeneXus.Programs {
 							AssignAttri("", false, "AV50Expressao1", AV50Expressao1);
 						}
 					}
-					// The simple search always runs with this RI filter mode and an empty
-					// collection list, so the collections left from a previous search never narrow
-					// the result.
+					// The simple search clears the RI filter mode and the collection list; the built
+					// garnorex325 takes neither (nor the holdings type), and sorts by the ordering
+					// parameter in their place.
 					AV216TipoFiltroRI = "Ignora";
 					AV215RolColecoes.Clear() ;
-					new garnorex325(context ).execute( AV138TidCod, AV62IncluiPeriodico, AV147TipAcervo, AV64IndDeveTerExemplar, AV148TipCons1, AV50Expressao1, AV153TiuCod, AV160UndCodFiltro, AV81LocCodFiltro, AV203ParmTipOrdenacao, AV216TipoFiltroRI, AV215RolColecoes, out  AV166VetDocNro, out  AV168VetNroFasciculo, out  AV167VetNroArtigo, out  AV109QtdDocRecu, ref  AV133TemErro, ref  Gx_msg, "L" ) ;
+					new garnorex325(context ).execute( ref  AV138TidCod, ref  AV62IncluiPeriodico, ref  AV64IndDeveTerExemplar, ref  AV148TipCons1, ref  AV50Expressao1, ref  AV153TiuCod, ref  AV160UndCodFiltro, ref  AV81LocCodFiltro, ref  AV203ParmTipOrdenacao, out  AV166VetDocNro, out  AV168VetNroFasciculo, out  AV167VetNroArtigo, out  AV109QtdDocRecu, ref  AV133TemErro, ref  Gx_msg) ;
 					// Each search output is written back to the form together with a signed hash
 					// hidden field. The hash is built from the same "ZZZZ9" or RTrim-formatted
 					// value, so the posted value is checked against what the server sent. Changing
@@ -99,8 +99,9 @@ namespace GeneXus.Programs {
 					}
 					// garnorex261 takes every filter by ref and may change any of them, so all of them
 					// are pushed back to the client afterwards and the form shows the values the
-					// search actually used.
-					new garnorex261(context ).execute( ref  AV138TidCod, ref  AV62IncluiPeriodico, ref  AV147TipAcervo, ref  AV64IndDeveTerExemplar, ref  AV56IdiCod, ref  AV7AnoEdicIni, ref  AV6AnoEdicFim, ref  AV148TipCons1, ref  AV50Expressao1, ref  AV149TipCons2, ref  AV51Expressao2, ref  AV8booleana, ref  AV153TiuCod, ref  AV160UndCodFiltro, ref  AV81LocCodFiltro, ref  AV203ParmTipOrdenacao, ref  AV166VetDocNro, ref  AV168VetNroFasciculo, ref  AV167VetNroArtigo, ref  AV109QtdDocRecu, ref  AV133TemErro, ref  Gx_msg, ref  AV194IndDeveTerVinculo) ;
+					// search actually used. The built copy takes no holdings type, unit, location or
+					// link filter, and takes the ordering parameter as its form type.
+					new garnorex261(context ).execute( ref  AV138TidCod, ref  AV62IncluiPeriodico, ref  AV64IndDeveTerExemplar, ref  AV56IdiCod, ref  AV7AnoEdicIni, ref  AV6AnoEdicFim, ref  AV148TipCons1, ref  AV50Expressao1, ref  AV149TipCons2, ref  AV51Expressao2, ref  AV8booleana, ref  AV153TiuCod, ref  AV203ParmTipOrdenacao, ref  AV166VetDocNro, ref  AV168VetNroFasciculo, ref  AV167VetNroArtigo, ref  AV109QtdDocRecu, ref  AV133TemErro, ref  Gx_msg) ;
 					AssignAttri("", false, "AV138TidCod", AV138TidCod);
 					AssignAttri("", false, "AV62IncluiPeriodico", AV62IncluiPeriodico);
 					AssignAttri("", false, "AV147TipAcervo", AV147TipAcervo);

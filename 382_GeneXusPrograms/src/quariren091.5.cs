@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
             // mixes one document's data with another's.
             AV26DocNro = (int)(AV166VetDocNro[AV54i-1]);
             AV48DvoNroVolume = (int)(AV168VetNroFasciculo[AV54i-1]);
-            AV89NroArtigo = (int)(AV167VetNroArtigo[AV54i-1]);
+            AV89NroArtigo = (short)(AV167VetNroArtigo[AV54i-1]);
             // The document number is formatted as a trimmed string of up to 6 digits. For example,
             // 1234 becomes "1234".
             AV27DocNroChr = StringUtil.Trim( StringUtil.Str( (decimal)(AV26DocNro), 6, 0));
