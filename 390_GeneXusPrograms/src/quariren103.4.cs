@@ -336,7 +336,8 @@ namespace GeneXus.Programs
          subGridrespostas_Header = "";
          GridrespostasColumn = new GXWebColumn();
          // The order of these buffer groups must match the cursor order in quariren103__default. Each
-         // group receives the columns of one query, in that query's column order.
+         // group receives the columns of one query, in that query's column order (the last two, the
+         // answer's update and insert, return none).
          pr_default = new DataStoreProvider(context, new quariren103__default(),
             new Object[][] {
                 new Object[] {
@@ -356,6 +357,13 @@ namespace GeneXus.Programs
                }
                , new Object[] {
                H004I7_A307EqtNroSequ, H004I7_A310EqpNroSequ, H004I7_A1165EqvDscValo, H004I7_A311EqvNroSequ
+               }
+               , new Object[] {
+               H004I8_A307EqtNroSequ, H004I8_A310EqpNroSequ, H004I8_A311EqvNroSequ, H004I8_A787UsbCod, H004I8_A1146EqrValResp
+               }
+               , new Object[] {
+               }
+               , new Object[] {
                }
             }
          );
