@@ -23,6 +23,20 @@ namespace Tests
         }
 
         [Fact]
+        public void SubjectCategorySearchListsTheDocumentWithItsMaterial()
+        {
+            MaterialType();
+            Db.Mysql("UPDATE T0001 SET TidCodDici = 'Q9Z', TidIndModo = 'N' WHERE TidCod = 'Q91';" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'Q9Z'; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisTipEntr) VALUES ('Q9Z', 1, 1, 'C');" +
+                "DELETE FROM T0008 WHERE DocNro = 910001; INSERT INTO T0008 (DocNro, TidCod) VALUES (910001, 'Q91');" +
+                "DELETE FROM MAT012 WHERE DocNro = 910001; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdNroAgru) VALUES (910001, 0, 0, 1, 1, 1, 1, 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren091.aspx?000,0,0,0,9999,,P,,N,,T,,C,S,T,S,N", out html));
+            Assert.Matches("name=\"vTIPOMATERIAL_[0-9]{4}\"[^>]*value=\"- Material Q91 de teste\"", html);
+            Assert.Matches("<span id=\"span_vDOCNRO_[0-9]{4}\">910001</span>", html);
+        }
+
+        [Fact]
         public void EnterRunsTheNewSearchWithTheChosenMaterial()
         {
             MaterialType();
