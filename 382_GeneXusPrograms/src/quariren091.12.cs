@@ -398,6 +398,7 @@ namespace GeneXus.Programs
          wb_table1_9_4T2e( wbgen) ;
       }
 
+      /// <summary>The end of the export toolbar (QUARIREN091.8.cs): the form goes on in wb_table1_9_4T2.</summary>
       protected void wb_table3_20_4T2e( bool wbgen )
       {
       }
