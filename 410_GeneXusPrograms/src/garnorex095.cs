@@ -3,6 +3,7 @@ using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.FAT;
+using GeneXus.Data.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.FAT;
+using GeneXus.Data.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;
