@@ -508,6 +508,55 @@ namespace Tests
             Assert.Contains("COFRE LESTE", html);
         }
 
+        /// <summary>A GET of the page, then a post of its form as a browser sends it (hidden and text fields, a list's selected option), with the given fields changed.</summary>
+        static string PostPage(string page, params string[] fields)
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html));
+            var form = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", System.Text.RegularExpressions.RegexOptions.Singleline))
+            {
+                var o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+                if (!o.Success) o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+                if (o.Success) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(o.Groups[1].Value);
+            }
+            for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            var post = new StringBuilder();
+            foreach (var f in form) post.Append(post.Length > 0 ? "&" : "").Append(Uri.EscapeDataString(f.Key)).Append('=').Append(Uri.EscapeDataString(f.Value));
+            string action = System.Text.RegularExpressions.Regex.Match(html, "<form id=\"MAINFORM\"[^>]*action=\"([^\"]*)\"").Groups[1].Value;
+            Assert.Equal(200, SiteServer.Fetch(action, out html, post.ToString()));
+            return html;
+        }
+
+        // A location changed in its row (marked modified, as its change does in the page) is stored in capitals, and one typed in a blank row is added.
+        [Fact]
+        public void UnitsScreenStoresItsLocationRows()
+        {
+            Sql("DELETE FROM T0050 WHERE UndCod = 755; DELETE FROM T0052 WHERE UndCod = 755; DELETE FROM T0048 WHERE UndCod = 755;" +
+                "INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl, UndIndTomb) VALUES (755, 'Biblioteca Setorial', 'BS', 'S');" +
+                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (755, 3, 'COFRE LESTE');");
+            string html = PostPage("tabt054.aspx?755", "_EventName", "EENTER.", "LOCNOM_0001", "cofre oeste", "nIsMod_40_0001", "1",
+                "LOCCOD_0002", "5", "LOCNOM_0002", "Sala 5", "LOCNROFONE_0002", "3333-0000", "nIsMod_40_0002", "1");
+            Assert.Equal("COFRE OESTE", Convert.ToString(Db.Scalar("SELECT LocNom FROM T0052 WHERE UndCod = 755 AND LocCod = 3")));
+            Assert.Equal("3333-0000", Convert.ToString(Db.Scalar("SELECT LocNroFone FROM T0052 WHERE UndCod = 755 AND LocCod = 5")));
+            Assert.Matches("<input type=\"text\" name=\"LOCNOM_0002\"[^>]*value=\"SALA 5\"", html);
+        }
+
+        // A location that copies are kept in is not deleted, and a location deleted in an earlier row of the same post is kept too.
+        [Fact]
+        public void UnitsScreenKeepsALocationThatHoldsCopies()
+        {
+            Sql("DELETE FROM T0050 WHERE UndCod = 756; DELETE FROM T0052 WHERE UndCod = 756; DELETE FROM T0048 WHERE UndCod = 756;" +
+                "INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl, UndIndTomb) VALUES (756, 'Biblioteca Central', 'BC', 'S');" +
+                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (756, 1, 'ACERVO GERAL'), (756, 2, 'DEPOSITO');" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, LocCod) VALUES (97560, 756, 1, 0, 0, 2);");
+            string html = PostPage("tabt054.aspx?756", "_EventName", "EENTER.", "nRcdDeleted_40_0001", "1", "nIsMod_40_0001", "1", "nRcdDeleted_40_0002", "1", "nIsMod_40_0002", "1");
+            Assert.Contains("Exemplares", html);
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0052 WHERE UndCod = 756")));
+        }
+
         [Fact]
         public void LoanConfigurationScreenShowsAPatronTypeWithItsRules()
         {

@@ -11,9 +11,11 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The members of the units and locations screen (tabt054) that its pieces call but do not hold: the fields,
-   /// the request entry (the first parameter names the unit shown), the reading of the unit by its code, the
-   /// location snapshots, the drawing of the form (the unit's fields, the grid of its locations, the buttons) and
-   /// the writing of one location row. Cursor numbers are those of tabt054__default.
+   /// the request entry (the first parameter, else the posted code, names the unit shown; a posted Enter runs the
+   /// location rows' writes), the reading of the unit by its code, the location snapshots, the drawing of the form
+   /// (the unit's fields, the grid of its locations with what the rows' reading takes back, the Confirm button) and
+   /// the writing of one location row. The unit's own writes are in no piece: its fields are not stored, and a
+   /// unit that is not stored gets no locations. Cursor numbers are those of tabt054__default.
    /// </summary>
    public partial class tabt054 : GXHttpHandler, IRequiresSessionState
    {
@@ -292,24 +294,104 @@ namespace GeneXus.Programs
          {
             createObjects();
             initialize();
+            initialized = 1;
          }
          initialize_properties( ) ;
+         assign_properties_default( ) ;
          gxfirstwebparm = GetNextPar( );
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( gxfirstwebparm)) )
          {
             A922UndCod = (short)(NumberUtil.Val( gxfirstwebparm, "."));
+         }
+         else if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            A922UndCod = (short)(context.localUtil.CToN( cgiGet( "UNDCOD"), ",", "."));
          }
          Form.Meta.addItem("Description", "Unidades depositárias & Locais", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;
          context.wbHandled = 0;
          wbErr = false;
+         if ( ( GxWebError == 0 ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( StringUtil.StrCmp(cgiGet( "_EventName"), "EENTER.") == 0 ) )
+         {
+            getEqualNoModal( ) ;
+            if ( RcdFound39 != 0 )
+            {
+               Confirm( ) ;
+            }
+         }
          if ( GxWebError == 0 )
          {
             AfterKeyLoadScreen( ) ;
             Draw( ) ;
          }
          cleanup();
+      }
+
+      /// <summary>
+      /// A posted Enter: each location row is read back and, as its state flags say, a new row is inserted (unless
+      /// its key is stored already), a stored row marked deleted is deleted, a stored row marked modified is
+      /// updated, through the level's own checks. All rows are kept, or none when one fails.
+      /// </summary>
+      protected void Confirm( )
+      {
+         nRC_Grid1 = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid1"), ",", "."));
+         ConfirmValues1A0( ) ;
+         AnyError = 0;
+         sMode39 = Gx_mode;
+         nGXsfl_45_idx = 0;
+         while ( ( nGXsfl_45_idx < nRC_Grid1 ) && ( AnyError == 0 ) )
+         {
+            ReadRow1A40( ) ;
+            if ( ( AnyError != 0 ) || ( ( nRcdExists_40 == 0 ) && ( nIsMod_40 == 0 ) ) )
+            {
+               continue;
+            }
+            standaloneNotModal1A40( ) ;
+            GetKey1A40( ) ;
+            if ( ( nRcdExists_40 == 0 ) && ( nRcdDeleted_40 == 0 ) )
+            {
+               if ( RcdFound40 == 0 )
+               {
+                  Gx_mode = "INS";
+                  Insert1A40( ) ;
+               }
+               else
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_noupdate"), "DuplicatePrimaryKey", 1, "");
+                  AnyError = 1;
+                  GX_FocusControl = edtLocCod_Internalname;
+               }
+            }
+            else if ( RcdFound40 != 0 )
+            {
+               if ( ( nRcdDeleted_40 != 0 ) && ( nRcdExists_40 != 0 ) )
+               {
+                  Gx_mode = "DLT";
+                  Delete1A40( ) ;
+               }
+               else if ( ( nIsMod_40 != 0 ) && ( nRcdExists_40 != 0 ) )
+               {
+                  Gx_mode = "UPD";
+                  Update1A40( ) ;
+               }
+            }
+            else if ( nRcdDeleted_40 == 0 )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_recdeleted"), 1, "");
+               AnyError = 1;
+               GX_FocusControl = edtLocCod_Internalname;
+            }
+            Gx_mode = sMode39;
+         }
+         if ( AnyError == 0 )
+         {
+            context.CommitDataStores("tabt054",pr_default);
+         }
+         else
+         {
+            context.RollbackDataStores("tabt054",pr_default);
+         }
       }
 
       /// <summary>Reads the unit the code names: its values and snapshots in update mode, or a blank unit in insert mode.</summary>
@@ -344,12 +426,12 @@ namespace GeneXus.Programs
       {
       }
 
-      /// <summary>A stored unit keeps its code; a new one can be neither deleted nor have its code fixed yet.</summary>
+      /// <summary>A stored unit keeps its code; the Enter button writes locations only for a stored unit.</summary>
       protected void standaloneModal( )
       {
          edtUndCod_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 1 : 0;
          bttBtn_delete_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 0 : 1;
-         bttBtn_enter_Enabled = ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) ? 0 : 1;
+         bttBtn_enter_Enabled = ( RcdFound39 != 0 ) ? 1 : 0;
       }
 
       protected void standaloneNotModal1A40( )
@@ -404,7 +486,7 @@ namespace GeneXus.Programs
          }
       }
 
-      /// <summary>The form: messages, the unit's fields, the grid of its locations (stored ones, then three blank rows), the buttons.</summary>
+      /// <summary>The form: messages, the unit's fields, the grid of its locations (stored ones, then three blank rows for a stored unit), the Confirm button.</summary>
       protected void DrawControls( )
       {
          GxWebStd.gx_table_start( context, "TABLE1", "TABLE1", "", "Table", 0, "", "", 1, 2, "", "", 0);
@@ -427,8 +509,17 @@ namespace GeneXus.Programs
          Field( "Campo livre", edtUndCampo1L_Internalname, StringUtil.RTrim( A921UndCampo1L), 100, edtUndCampo1L_Enabled);
          context.WriteHtmlText( "</tbody></table></td></tr><tr><td>") ;
          /* Grid1: the locations of the unit */
-         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\">") ;
+         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Eliminar</th><th>Local</th><th>Nome</th><th>Respons&#225;vel</th><th>Endere&#231;o</th><th>Telefone</th><th>E-mail</th><th>Campo livre</th></tr>") ;
          nGXsfl_45_idx = 0;
+         /* The rows' cells are open again after a post read their states back. */
+         edtavnRcdDeleted_40_Enabled = 1;
+         edtLocNom_Enabled = 1;
+         edtLocNomResp_Enabled = 1;
+         edtLocDesEnde_Enabled = 1;
+         edtLocNroFone_Enabled = 1;
+         edtLocCodEmai_Enabled = 1;
+         edtLocCampo1L_Enabled = 1;
+         nRcdDeleted_40 = 0;
          if ( RcdFound39 != 0 )
          {
             nRcdExists_40 = 1;
@@ -444,9 +535,6 @@ namespace GeneXus.Programs
                ScanNext1A40( ) ;
             }
             ScanEnd1A40( ) ;
-         }
-         if ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 )
-         {
             /* Blank rows for new locations. */
             sMode40 = Gx_mode;
             Gx_mode = "INS";
@@ -456,7 +544,13 @@ namespace GeneXus.Programs
             standaloneModal1A40( ) ;
             nRcdExists_40 = 0;
             nIsMod_40 = 0;
-            nRcdDeleted_40 = 0;
+            Z509LocCod = 0;
+            Z512LocNom = "";
+            Z513LocNomResp = "";
+            Z511LocDesEnde = "";
+            Z514LocNroFone = "";
+            Z510LocCodEmai = "";
+            Z508LocCampo1L = "";
             for ( int blank = 0 ; blank < 3 ; blank++ )
             {
                AddRow1A40( ) ;
@@ -465,7 +559,6 @@ namespace GeneXus.Programs
          }
          context.WriteHtmlText( "</table></td></tr><tr><td>") ;
          GxWebStd.gx_button_ctrl( context, 1, bttBtn_enter_Internalname, "Confirmar", "Confirmar", "", "", "Button", bttBtn_enter_Visible, bttBtn_enter_Enabled, "", 5, "", "EENTER.", "", "", "", "HLP_tabt054.htm");
-         GxWebStd.gx_button_ctrl( context, 1, bttBtn_delete_Internalname, "Eliminar", "Eliminar", "", "", "Button", bttBtn_delete_Visible, bttBtn_delete_Enabled, "", 5, "", "EDELETE.", "", "", "", "HLP_tabt054.htm");
          context.WriteHtmlText( "</td></tr></tbody></table>") ;
       }
 
@@ -476,18 +569,22 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr>") ;
       }
 
-      /// <summary>One location as a grid row: its values under the row's control names, and its state and snapshot fields.</summary>
+      /// <summary>
+      /// One location as a grid row under the names ReadRow1A40 reads back: the delete mark, the values (a change
+      /// marks the row modified), then the values it was drawn with and its state flags.
+      /// </summary>
       protected void SendRow1A40( )
       {
-         Grid1Row = GXWebRow.GetNew(context);
+         string onchange = " onchange=\"this.form.elements['nIsMod_40_"+sGXsfl_45_idx+"'].value='1'\" ";
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtLocCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A509LocCod), 3, 0, ",", "")));
-         Cell( edtLocNom_Internalname, StringUtil.RTrim( A512LocNom));
-         Cell( edtLocNomResp_Internalname, StringUtil.RTrim( A513LocNomResp));
-         Cell( edtLocDesEnde_Internalname, StringUtil.RTrim( A511LocDesEnde));
-         Cell( edtLocNroFone_Internalname, StringUtil.RTrim( A514LocNroFone));
-         Cell( edtLocCodEmai_Internalname, StringUtil.RTrim( A510LocCodEmai));
-         Cell( edtLocCampo1L_Internalname, StringUtil.RTrim( A508LocCampo1L));
+         Cell( edtavnRcdDeleted_40_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_40), 4, 0, ",", "")), 4, edtavnRcdDeleted_40_Enabled, " onchange=\"this.form.elements['nIsMod_40_"+sGXsfl_45_idx+"'].value='1';this.form.elements['nRcdDeleted_40_"+sGXsfl_45_idx+"'].value=this.value\" ");
+         Cell( edtLocCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A509LocCod), 3, 0, ",", "")), 3, edtLocCod_Enabled, onchange);
+         Cell( edtLocNom_Internalname, StringUtil.RTrim( A512LocNom), 45, edtLocNom_Enabled, onchange);
+         Cell( edtLocNomResp_Internalname, StringUtil.RTrim( A513LocNomResp), 40, edtLocNomResp_Enabled, onchange);
+         Cell( edtLocDesEnde_Internalname, StringUtil.RTrim( A511LocDesEnde), 40, edtLocDesEnde_Enabled, onchange);
+         Cell( edtLocNroFone_Internalname, StringUtil.RTrim( A514LocNroFone), 15, edtLocNroFone_Enabled, onchange);
+         Cell( edtLocCodEmai_Internalname, StringUtil.RTrim( A510LocCodEmai), 50, edtLocCodEmai_Enabled, onchange);
+         Cell( edtLocCampo1L_Internalname, StringUtil.RTrim( A508LocCampo1L), 50, edtLocCampo1L_Enabled, onchange);
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "ZT_Z509LocCod_"+sGXsfl_45_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z509LocCod), 3, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "ZT_Z512LocNom_"+sGXsfl_45_idx, StringUtil.RTrim( Z512LocNom));
@@ -496,15 +593,15 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "ZT_Z514LocNroFone_"+sGXsfl_45_idx, StringUtil.RTrim( Z514LocNroFone));
          GxWebStd.gx_hidden_field( context, "ZT_Z510LocCodEmai_"+sGXsfl_45_idx, StringUtil.RTrim( Z510LocCodEmai));
          GxWebStd.gx_hidden_field( context, "ZT_Z508LocCampo1L_"+sGXsfl_45_idx, StringUtil.RTrim( Z508LocCampo1L));
+         GxWebStd.gx_hidden_field( context, "nRcdDeleted_40_"+sGXsfl_45_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_40), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "nRcdExists_40_"+sGXsfl_45_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_40), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "nIsMod_40_"+sGXsfl_45_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_40), 4, 0, ",", "")));
-         Grid1Container.AddRow(Grid1Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int length, int enabled, string tags )
       {
          context.WriteHtmlText( "<td>") ;
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", length, "chr", 1, "row", length, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, tags, 0, "", "", 0, 1, -1, true, "left", "HLP_tabt054.htm");
          context.WriteHtmlText( "</td>") ;
       }
    }
