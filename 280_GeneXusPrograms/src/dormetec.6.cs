@@ -426,10 +426,6 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "</td><td>") ;
          }
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
-         if ( Grid1Container.GetWrapped() == 1 )
-         {
-            GxWebStd.gx_hidden_field( context, ctrl, value);
-         }
       }
 
       protected void init_default_properties( )

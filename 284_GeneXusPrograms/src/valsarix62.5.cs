@@ -371,7 +371,6 @@ namespace GeneXus.Programs
       {
          context.WriteHtmlText( "</td><td>") ;
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
-         GxWebStd.gx_hidden_field( context, ctrl, value);
       }
 
       private string A1131EpiTipEmpr ;

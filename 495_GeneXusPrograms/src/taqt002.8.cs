@@ -325,7 +325,6 @@ namespace GeneXus.Programs
          else
          {
             Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
-            GxWebStd.gx_hidden_field( context, ctrl, value);
          }
          context.WriteHtmlText( "</td>") ;
       }

@@ -73,7 +73,6 @@ namespace GeneXus.Programs
          else
          {
             Gridtimt096_riccodRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
-            GxWebStd.gx_hidden_field( context, ctrl, value);
          }
          context.WriteHtmlText( "</td>") ;
       }

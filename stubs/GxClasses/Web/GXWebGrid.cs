@@ -115,7 +115,7 @@ namespace GeneXus.WebControls
                     break;
                 case "checkbox": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "radio": case "combobox": name = Text(P(p, 1)); value = Text(P(p, 2)); break;
-                case "blob": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
+                case "blob": case "html_textarea": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "bitmap": name = Text(P(p, 0)); value = Text(P(p, 1)).Length > 0 ? Text(P(p, 1)) : Text(P(p, 2)); break;
             }
             if (name != null) values.Add(new KeyValuePair<string, string>(name, value));
@@ -131,9 +131,17 @@ namespace GeneXus.WebControls
                     object enabled = P(p, px ? 9 : 17);
                     if (link.Length == 0 && (enabled is int || enabled is short) && Convert.ToInt32(enabled) != 0)
                         html = "<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"/>";
+                    // A cell not drawn as an input still posts its value with the row, as the page's rows are read back.
+                    else if (name.Length > 0)
+                        html += "<input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\"/>";
                     // A cell the page made invisible (visible flag at 16 in the first shape) stays in the row, hidden.
                     if (!px && (P(p, 16) is int || P(p, 16) is short) && Convert.ToInt32(P(p, 16)) == 0)
                         html = "<span style=\"display:none\">" + html + "</span>";
+                    break;
+                case "html_textarea":
+                    // { name, value, "", events, 1, 1, enabled at 6, 0, columns at 8, "chr", rows at 10, ... }: read-only when not enabled.
+                    html = "<textarea name=\"" + A(name) + "\" id=\"" + A(name) + "\" cols=\"" + A(P(p, 8)) + "\" rows=\"" + A(P(p, 10)) + "\""
+                        + (Convert.ToInt32(P(p, 6)) == 0 ? " readonly=\"readonly\"" : "") + ">" + GxWebStd.Html(value) + "</textarea>";
                     break;
                 case "checkbox":
                     html = "<input type=\"checkbox\" name=\"" + A(name) + "\" value=\"" + A(P(p, 6)) + "\"" + (value.TrimEnd() == Text(P(p, 6)).TrimEnd() ? " checked=\"checked\"" : "") + "/>";
