@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
 				if ( StringUtil.StrCmp(AV179ParTipForm, "M") == 0 )
 				{
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "245", "b", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "245"; GXv_char2 = "b"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV219TxtAux250)) ) )
 					{
@@ -607,7 +607,7 @@ namespace GeneXus.Programs {
 					new pmip097(context ).execute(  AV31CodSubcampo1, out  AV28CodCampo, out  AV30CodSubCampo) ;
 					/* End optimized SUB. */
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro,  AV28CodCampo,  AV30CodSubCampo, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					new pmap023(context ).execute( ref  A5DocNro, ref  AV28CodCampo, ref  AV30CodSubCampo, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV239ValSubcampo1 = StringUtil.Substring( AV219TxtAux250, 1, 60);
 				}
@@ -628,7 +628,7 @@ namespace GeneXus.Programs {
 					new pmip097(context ).execute(  AV32CodSubcampo2, out  AV28CodCampo, out  AV30CodSubCampo) ;
 					/* End optimized SUB. */
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro,  AV28CodCampo,  AV30CodSubCampo, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					new pmap023(context ).execute( ref  A5DocNro, ref  AV28CodCampo, ref  AV30CodSubCampo, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV240ValSubcampo2 = StringUtil.Substring( AV219TxtAux250, 1, 60);
 				}
@@ -647,31 +647,31 @@ namespace GeneXus.Programs {
 				if ( StringUtil.StrCmp(AV179ParTipForm, "M") == 0 )
 				{
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "260", "c", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "260"; GXv_char2 = "c"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV47DocAnoEdic = StringUtil.Substring( AV219TxtAux250, 1, 30);
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "250", "a", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "250"; GXv_char2 = "a"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV50DocDesEdic = StringUtil.Substring( AV219TxtAux250, 1, 30);
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "080", "x", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "080"; GXv_char2 = "x"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV23CduSubdivisao = StringUtil.Substring( AV219TxtAux250, 1, 30);
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "090", "a", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "090"; GXv_char2 = "a"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV235ValSubcampo090a = StringUtil.Substring( AV219TxtAux250, 1, 30);
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "090", "b", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "090"; GXv_char2 = "b"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV236ValSubcampo090b = StringUtil.Substring( AV219TxtAux250, 1, 30);
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "090", "c", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "090"; GXv_char2 = "c"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV237ValSubcampo090c = StringUtil.Substring( AV219TxtAux250, 1, 30);
 					/* Optimized SUB. */
-					new pmap023(context ).execute(  A5DocNro, "090", "d", out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
+					GXv_char1 = "090"; GXv_char2 = "d"; new pmap023(context ).execute( ref  A5DocNro, ref  GXv_char1, ref  GXv_char2, out  AV219TxtAux250, out  AV211TipEntid, out  AV29CodEntid) ;
 					/* End optimized SUB. */
 					AV238ValSubcampo090d = StringUtil.Substring( AV219TxtAux250, 1, 30);
 					AV15NomeCampo = "Ano edição";
@@ -1157,6 +1157,8 @@ namespace GeneXus.Programs {
 		private int AV13ParmNroItem ;
 		private int A22DvoNroVolu ;
 		private int A5DocNro ;
+		private string GXv_char1 ;
+		private string GXv_char2 ;
 		private int A27DvoNroTomb ;
 		private int A18ForCod ;
 		private int AV170NroTombo ;

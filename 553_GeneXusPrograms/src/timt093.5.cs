@@ -23,7 +23,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using System.Web.Security;
-using System.Web.HttpHandlers;
+using GeneXus.Http;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
