@@ -113,6 +113,19 @@ namespace Tests
             Assert.Equal("", code);
         }
 
+        // A document's field 008 is stored once: a second write replaces it, and the document's 008 reads it back.
+        [Fact]
+        public void DocumentField008IsStoredOnceAndReadBack()
+        {
+            Db.Run("DELETE FROM T0044 WHERE DocNro = 9305");
+            new GeneXus.Programs.gravacampo008emdocumento(new GeneXus.Application.GxContext()).execute(9305, "200101s2001    bl            000 0 por d");
+            new GeneXus.Programs.gravacampo008emdocumento(new GeneXus.Application.GxContext()).execute(9305, "210202s2021    bl            000 0 por d");
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0044 WHERE DocNro = 9305")));
+            string campo008;
+            new GeneXus.Programs.retornacampo008dedocumento(new GeneXus.Application.GxContext()).execute(9305, out campo008);
+            Assert.Equal("210202s2021    bl            000 0 por d", campo008.TrimEnd());
+        }
+
         // Opened without a document the screen sends the operator to the message page with the reason.
         [Fact]
         public void CopyScreenWithoutDocumentSendsToTheMessage()
