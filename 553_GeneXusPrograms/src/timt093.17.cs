@@ -709,8 +709,9 @@ namespace GeneXus.Programs {
       private int subGrid1_Allowcollapsing ;
 
       /// <summary>
-      /// The form: the messages, the copy's fields, grid 107 with the item of the key (a blank row to enter it when
-      /// it does not exist yet), and the buttons whose events the dispatch names (confirm, reset of the
+      /// The form: the messages, the copy's fields, grid 107 with the item of the key (the pieces hold no blank-row
+      /// count, and the item's effective date, which Confirm requires, is never typed here, so no row is offered
+      /// for a new item), and the buttons whose events the dispatch names (confirm, reset of the
       /// inter-library values, removal of the copy).
       /// </summary>
       protected new void DrawControls( )
@@ -753,21 +754,6 @@ namespace GeneXus.Programs {
                ScanNext5J7( ) ;
             }
             ScanEnd5J7( ) ;
-         }
-         if ( ( nGXsfl_107_idx == 0 ) && ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 ) )
-         {
-            /* A blank row to enter the item of the key. */
-            sMode7 = Gx_mode;
-            Gx_mode = "INS";
-            InitAll5J7( ) ;
-            init_level_properties7( ) ;
-            standaloneNotModal5J7( ) ;
-            standaloneModal5J7( ) ;
-            nRcdExists_7 = 0;
-            nIsMod_7 = 0;
-            nRcdDeleted_7 = 0;
-            AddRow5J7( ) ;
-            Gx_mode = sMode7;
          }
          context.WriteHtmlText( "</table>") ;
          DrawButton( bttButton2_Internalname, "Confirmar", "EENTER.", bttButton2_Visible, bttButton2_Enabled);
