@@ -126,6 +126,27 @@ namespace Tests
             Assert.Equal("210202s2021    bl            000 0 por d", campo008.TrimEnd());
         }
 
+        // The year and language indexes are rebuilt for the documents of the range only: the language comes from
+        // the document's field 008, the year text from its 260 $c (none catalogued here, so it is cleared).
+        [Fact]
+        public void YearAndLanguageIndexesAreRebuiltForTheRangeOnly()
+        {
+            Db.Run("DELETE FROM T0044 WHERE DocNro IN (9306, 9307)");
+            Db.Run("DELETE FROM T0008 WHERE DocNro IN (9306, 9307)");
+            Db.Run("DELETE FROM T0002 WHERE IdiCod = 'W4E'");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'W4I'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes) VALUES ('W4I', 'Livro indices w4e')");
+            Db.Run("INSERT INTO T0002 (IdiCod, IdiDes, IdiCodMarc) VALUES ('W4E', 'Esperanto w4e', 'epo')");
+            Db.Run("INSERT INTO T0008 (DocNro, TidCod, IdiCod, DocAnoPubl) VALUES (9306, 'W4I', NULL, '1999'), (9307, 'W4I', NULL, '1998')");
+            new GeneXus.Programs.gravacampo008emdocumento(new GeneXus.Application.GxContext()).execute(9306, "200101s2001    bl            000 0 epo d");
+            new GeneXus.Programs.gravacampo008emdocumento(new GeneXus.Application.GxContext()).execute(9307, "200101s2001    bl            000 0 epo d");
+            new GeneXus.Programs.gerenciaacertoindicesanoidiomanodocumento(new GeneXus.Application.GxContext()).execute(9306, 9306);
+            Assert.Equal("W4E", Db.Scalar("SELECT IdiCod FROM T0008 WHERE DocNro = 9306"));
+            Assert.Equal("", Convert.ToString(Db.Scalar("SELECT DocAnoPubl FROM T0008 WHERE DocNro = 9306")).Trim());
+            Assert.Null(Db.Scalar("SELECT IdiCod FROM T0008 WHERE DocNro = 9307"));
+            Assert.Equal("1998", Db.Scalar("SELECT DocAnoPubl FROM T0008 WHERE DocNro = 9307"));
+        }
+
         // Opened without a document the screen sends the operator to the message page with the reason.
         [Fact]
         public void CopyScreenWithoutDocumentSendsToTheMessage()
