@@ -253,9 +253,8 @@ namespace GeneXus.Programs {
          /* Using cursor T003A3 */
          pr_default.execute(1, new Object[] {A5DocNro, A16UndCod, A17DoeNroSequ, A22DvoNroVolu, A23DvoNroTomo});
          // A row counts as found only if the cursor returns data and the key fields read back
-         // match the ones searched, with DvoNroTomo equal to zero; any other result is treated as
-         // not found.
-         if ( (pr_default.getStatus(1) != 101) && ( T003A3_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T003A3_A23DvoNroTomo[0] == 0 ) && ( T003A3_A5DocNro[0] == A5DocNro ) && ( T003A3_A16UndCod[0] == A16UndCod ) )
+         // match the ones searched; any other result is treated as not found.
+         if ( (pr_default.getStatus(1) != 101) && ( T003A3_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T003A3_A23DvoNroTomo[0] == A23DvoNroTomo ) && ( T003A3_A5DocNro[0] == A5DocNro ) && ( T003A3_A16UndCod[0] == A16UndCod ) )
          {
             ZM3A7( 53) ;
             RcdFound7 = 1;
@@ -306,7 +305,7 @@ namespace GeneXus.Programs {
             Gx_mode = sMode7;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         if ( ! ( IsDsp() || IsDlt() ) )
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributes3A7( ) ;
          }
