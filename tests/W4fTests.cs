@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Screens of issue 14 brought in by the fourth session: timt063 (a copy with its volumes).</summary>
+    /// <summary>Screens of issue 14 brought in by the fourth session: timt063 (a copy with its volumes) and timt092 (the settings of an integration).</summary>
     public class W4fTests
     {
         static System.Net.CookieContainer Operator()
@@ -86,6 +86,25 @@ namespace Tests
             html = PostForm("timt063.aspx?6301,63,1", "EENTER.", form, Operator());
             Assert.Equal("Lombada nova w4f", Convert.ToString(Db.Scalar("SELECT DoeDesObse FROM T0049 WHERE DocNro = 6301")));
             Assert.Equal("Volume revisto w4f", Convert.ToString(Db.Scalar("SELECT DvoDesVolu FROM T0050 WHERE DocNro = 6301")));
+        }
+    
+        // The settings of integration type 4 (the repository server) with its server, port and base address.
+        static void RepositorySettings(string server, int port)
+        {
+            Db.Run("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 4");
+            Db.Run("INSERT INTO IntegracaoKohaErp (IaeTipInte, IaeNomApli, IaeNomServ, IaeNroPort, IaeValBase, IaeIndProt, IaeIndRequ, IaeCodUsua, IaeValSenh, IaeCampo1L, IaeDscEnde) " +
+                   "VALUES (4, 'REPOSITORIO W4F', ?, ?, '/rest/', 'N', 'S', 'bibliotecaria@w4f', 'segredo', 'S', '')", server, port.ToString());
+        }
+
+        // The type of the URL comes with its settings, each under the caption the screen gives type 4.
+        [Fact]
+        public void IntegrationScreenShowsTheSettingsOfTheType()
+        {
+            RepositorySettings("repositorio.w4f", 8097);
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt092.aspx?4", out html, null, Operator()));
+            Assert.Matches("<input type=\"text\" name=\"IAENOMSERV\"[^>]*value=\"repositorio.w4f", html);
+            Assert.Matches("<input type=\"text\" name=\"IAENROPORT\"[^>]*value=\"8097", html);
         }
     }
 }

@@ -11,7 +11,6 @@ using System.Web.UI.WebControls;
 using GeneXus.Mail;
 using GeneXus.XML;
 using GeneXus.XML.XSLTTransform;
-using Artech.Security;
 using GeneXus.Encryption;
 using GxClasses.Web;
 namespace GeneXus.Programs
