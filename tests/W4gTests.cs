@@ -5,10 +5,11 @@ namespace Tests
     /// <summary>The last screens of folders 196-245 through the start: talvinor120 (penalties list), talvinor088, talvinor051.</summary>
     public class W4gTests
     {
-        /// <summary>Operator W4GOP (every right, unit 7) signed in.</summary>
+        /// <summary>Operator W4GOP (every right, working in unit 7) signed in.</summary>
         static System.Net.CookieContainer Operator()
         {
-            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'W4GOP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid) VALUES ('W4GOP', 'Operador W4G', 'S', 7);");
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'W4GOP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid) VALUES ('W4GOP', 'Operador W4G', 'S', 7);" +
+                "DELETE FROM T0088 WHERE UsuCod = 'W4GOP'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('W4GOP', 7, 'S');");
             var cookies = new System.Net.CookieContainer();
             cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1W4GOP", "/", "localhost"));
             return cookies;
@@ -85,6 +86,42 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("talvinor120.aspx", out html, "_EventName=EENTER.&" + Period + "&vINDBAIXADAS=A&vSCRINDINTEGRADOS=A&vSCRCODPENALIDADE=0", Operator()));
             Assert.Contains("Informe o número da penalidade", html);
+        }
+        /// <summary>Purchase requests 88801 (open, unit 7, asked today, title 'Oitenta e oito W4G') and 88802 (open, another title).</summary>
+        static void Requests()
+        {
+            Db.Mysql("DELETE FROM aqt001 WHERE SlcNro IN (88801, 88802);" +
+                "INSERT INTO aqt001 (SlcNro, SlcDatSoli, SlcDatPreR, SlcIndSitu, SlcCodUnid, SlcDesL1Ti, SlcNomSoli, SlcNroDocu, SlcNroPedi, SlcQuantid, SlcValUnit, SlcIndTemC) VALUES " +
+                "(88801, CURDATE(), CURDATE(), 'A', 7, 'Oitenta e oito W4G', 'Solicitante W4G', 0, 0, 2, 10.5, 'N')," +
+                "(88802, CURDATE(), CURDATE(), 'A', 7, 'Outro titulo W4G', 'Solicitante W4G', 0, 0, 1, 3, 'N');");
+        }
+
+        [Fact]
+        public void RequestsListShowsTheRequestsOfTheLastDays()
+        {
+            Requests();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor088.aspx", out html, null, Operator()));
+            Assert.Contains(">Oitenta e oito W4G</span>", html);
+            Assert.Contains(">Outro titulo W4G</span>", html);
+        }
+
+        [Fact]
+        public void RequestsListFiltersByAPartOfTheTitleAndActsOnTheTickedRequests()
+        {
+            Requests();
+            var cookies = Operator();
+            string today = System.DateTime.Today.ToString("dd/MM/yyyy"), html;
+            string filters = "vSCRTIPO=E&vINDSITUACAO=A&vDATINI=" + today + "&vDATFIM=" + today + "&vUNDCOD=7&vDATRECEBIMENTOPREVISTOFINAL=" + today;
+            SiteServer.Fetch("talvinor088.aspx", out html, "_EventName=EREFRESH.&vTIPACAO=LISTAR&vTITULOSCR=TENTA&" + filters, cookies);
+            Assert.Contains("<span id=\"span_SLCNRO_0001\">88801</span>", html);
+            Assert.DoesNotContain(">88802<", html);
+            string rows = HiddenFields(html) + "&SLCINDSITU_0001=A";
+            SiteServer.Fetch("talvinor088.aspx", out html, "_EventName=EENTER.&vTIPACAO=APROVAR&vTITULOSCR=TENTA&" + filters + rows, cookies);
+            Assert.Contains("Selecione ao menos uma solicitação", html);
+            Assert.Equal(200, SiteServer.Fetch("talvinor088.aspx", out html, "_EventName=EENTER.&vTIPACAO=APROVAR&vTITULOSCR=TENTA&" + filters + rows + "&vINDSELECAO_0001=S", cookies));
+            Assert.DoesNotContain("Selecione ao menos uma solicitação", html);
+            Assert.Equal(302, SiteServer.Fetch("talvinor088.aspx", out html, "_EventName=EENTER.&vSLCNRONAVEGAR=88801&" + filters, cookies));
         }
     }
 }

@@ -23,7 +23,7 @@ namespace GeneXus.Programs
 			forbiddenHiddens = new GXProperties();
 			// The salt joins the row index of grid 119 with the page name, so a hash made for one
 			// row or page does not match another.
-			forbiddenHiddens.Add("hshsalt", "hsh_119_" + sGXsfl_119_idx+"H"+"Imh088");
+			forbiddenHiddens.Add("hshsalt", "hsh_119_" + sGXsfl_119_idx+"TalviNor088");
 			// The document number is hashed in its display picture "ZZZZZZ9", so the value checked
 			// on postback must be formatted the same way or the hash will differ.
 			forbiddenHiddens.Add("SlcNroDocu", context.localUtil.Format( (decimal)(A221SlcNroDocu), "ZZZZZZ9"));
