@@ -1,0 +1,68 @@
+using System;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The w4h screens: pridera (the result of the collection listing), talvinor067, talvinor032, talvinor312.</summary>
+    public class W4hTests
+    {
+        static bool seeded;
+
+        public W4hTests()
+        {
+            if (seeded) return;
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'W4OP1'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('W4OP1', 'Operador W4', 'S');" +
+                "DELETE FROM T0001 WHERE TidCod = 'W4L'; INSERT INTO T0001 (TidCod, TidDes, TidIndModo, TidIndExig) VALUES ('W4L', 'Livro W4', 'N', 'N');" +
+                "DELETE FROM T0008 WHERE DocNro IN (970041, 970042, 970043);" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDatInse) VALUES (970041, 'W4L', 'Primeiro W4', '2026-06-01'), (970042, 'W4L', 'Segundo W4', '2026-06-02'), (970043, 'W4L', 'Terceiro W4', '2026-06-03');");
+            seeded = true;
+        }
+
+        /// <summary>A privileged operator (every function allowed).</summary>
+        static CookieContainer Operator()
+        {
+            var cookies = new CookieContainer();
+            cookies.Add(new Cookie("multiacervoidoperador", "1W4OP1", "/", "localhost"));
+            return cookies;
+        }
+
+        static string Hidden(string html, string name)
+        {
+            var m = Regex.Match(html, "name=\"" + name + "\" id=\"" + name + "\" value=\"([^\"]*)\"");
+            return m.Success ? m.Groups[1].Value : "";
+        }
+
+        /// <summary>The listing of documents 970041 to 970043 by insertion date, grouped by type, two a page, as talvinor018 links it.</summary>
+        const string Listing = "pridera.aspx?S,20260101,20261231,S,,S,,S,,S,,S,0,S,0,S,,S,,S,,S,,S,,N,S,,S,,DATAINSDOC,TIPDOCTIT,S,S,N,N,N,X,2,970041,970043";
+
+        [Fact]
+        public void CollectionListingResultShowsTheFirstPageOfTheSelectedDocumentsUnderTheirTypesHeading()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(Listing, out html, null, Operator()));
+            Assert.Matches("<input type=\"text\" name=\"vQTDDOCTOS\"[^>]*value=\"3\"", html);
+            Assert.Matches("<input type=\"text\" name=\"vQTDPAGINAS\"[^>]*value=\"2\"", html);
+            Assert.Contains("TIPO DE DOCUMENTO: Livro W4", html);
+            Assert.Contains(" - Livro W4 - 970041", html);
+            Assert.Contains(" - Livro W4 - 970042", html);
+            Assert.DoesNotContain("970043</span>", html);
+            Assert.Matches("name=\"vDSCPAGINATRESDOGRUPO\"[^>]*value=\"_\"", html);
+        }
+
+        /// <summary>A page of the group is the group's first page plus the field's offset; a post whose page counts were
+        /// edited in the browser is refused.</summary>
+        [Fact]
+        public void CollectionListingResultGoesToTheClickedPageAndRefusesEditedPageCounts()
+        {
+            var op = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(Listing, out html, null, op));
+            string form = "vQTDDOCTOS=3&vQTDTOTALITENS=0&vQTDDOCUMENTOSPORPAGINA=2&vNROPAGINAATUAL=1&vNROPAGINAINICIOGRUPO=1&hsh=" + Uri.EscapeDataString(Hidden(html, "hsh"));
+            Assert.Equal(200, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=2&" + form, op));
+            Assert.Matches("<input type=\"text\" name=\"vNROPAGINAATUAL\"[^>]*value=\"2\"", html);
+            Assert.Equal(403, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=9&" + form, op));
+        }
+    }
+}
