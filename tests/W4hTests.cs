@@ -16,7 +16,13 @@ namespace Tests
             Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'W4OP1'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('W4OP1', 'Operador W4', 'S');" +
                 "DELETE FROM T0001 WHERE TidCod = 'W4L'; INSERT INTO T0001 (TidCod, TidDes, TidIndModo, TidIndExig) VALUES ('W4L', 'Livro W4', 'N', 'N');" +
                 "DELETE FROM T0008 WHERE DocNro IN (970041, 970042, 970043);" +
-                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDatInse) VALUES (970041, 'W4L', 'Primeiro W4', '2026-06-01'), (970042, 'W4L', 'Segundo W4', '2026-06-02'), (970043, 'W4L', 'Terceiro W4', '2026-06-03');");
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDatInse) VALUES (970041, 'W4L', 'Primeiro W4', '2026-06-01'), (970042, 'W4L', 'Segundo W4', '2026-06-02'), (970043, 'W4L', 'Terceiro W4', '2026-06-03');" +
+                /* A reader holding copy 974101 of document 970041. */
+                "DELETE FROM Emt010 WHERE TiuCod = 'W4T'; INSERT INTO Emt010 (TiuCod, TiuDes, TiuTipReti) VALUES ('W4T', 'Aluno W4', 'N');" +
+                "DELETE FROM Emt011 WHERE UsbCod = 'W4L1'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv, UsbDatVali) VALUES ('W4L1', 'Leitor W4', 'W4T', 'S', '31/12/2099');" +
+                "DELETE FROM T0082 WHERE EtbNro = 9741; INSERT INTO T0082 (EtbNro, UsuCod, EpiNroTomb, EpiIndDevo, EpiDatDevP) VALUES (9741, 'W4L1', '974101', ' ', '2026-01-10');" +
+                "DELETE FROM T0054 WHERE UsbCod = 'W4L1'; INSERT INTO T0054 (UsbCod, EpiCodBibU, EpiNroTomb, EptNroSequ) VALUES ('W4L1', 'W4L1', 974101, 9741);" +
+                "DELETE FROM T0050 WHERE DvoNroTomb = 974101; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo) VALUES (974101, 970041, 1, 1, 1, 0);");
             seeded = true;
         }
 
@@ -63,6 +69,26 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=2&" + form, op));
             Assert.Matches("<input type=\"text\" name=\"vNROPAGINAATUAL\"[^>]*value=\"2\"", html);
             Assert.Equal(403, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=9&" + form, op));
+        }
+    
+
+        /// <summary>The loan desk: with the reader posted and no copy number, Enter asks for the number, and the refresh
+        /// shows the reader's loans (count, the first title held) and that none is overdue.</summary>
+        [Fact]
+        public void LoanDeskShowsTheReadersLoanAndAsksForTheCopysNumber()
+        {
+            var op = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor067.aspx", out html, null, op));
+            Assert.Contains("Efetuar empr\u00e9stimos", html);
+            string form = "_EventName=EENTER.&vUSBCOD=W4L1&vUSUCODUNIDDEPOSITARIA=" + Hidden(html, "vUSUCODUNIDDEPOSITARIA") + "&vTIPEMPRESTIMO=N" +
+                "&vNROTOMBOEDITADO=&vSCRTIPENTREGA=&vSCRNOMPRIMEIROTITULOEMPRESTADO=&vSCRNOMSEGUNDOTITULOEMPRESTADO=&vSCRNOMTERCEIROTITULOEMPRESTADO=" +
+                "&vSCRNOMQUARTOTITULOEMPRESTADO=&nRC_GXsfl_111=0&hsh=" + Uri.EscapeDataString(Hidden(html, "hsh"));
+            Assert.Equal(200, SiteServer.Fetch("talvinor067.aspx", out html, form, op));
+            Assert.Contains("Informe o n\u00famero do tombo", html);
+            Assert.Matches("name=\"vDSCITENSEMPRESTADOS\"[^>]*value=\"Itens emprestados: 1\"", html);
+            Assert.Matches("name=\"vSCRNOMPRIMEIROTITULOEMPRESTADO\"[^>]*value=\"Primeiro W4\"", html);
+            Assert.Matches("name=\"vDSCITEMATRASADO\"[^>]*value=\"N\u00e3o h\u00e1 itens em atraso.\"", html);
         }
     }
 }
