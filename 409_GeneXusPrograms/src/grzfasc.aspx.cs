@@ -157,10 +157,11 @@ namespace GeneXus.Programs
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV29UsrNroTombo", StringUtil.LTrim( StringUtil.Str( (decimal)(AV29UsrNroTombo), 9, 0)));
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV30UsrIndSituacao", StringUtil.Str( (decimal)(AV30UsrIndSituacao), 1, 0));
             GXt_char18 = "INS";
+            GXt_char17 = StringUtil.Trim( StringUtil.Str( (decimal)(AV36HstCodEntidade), 10, 0));
             // The history entry is written after the issue is created, and it uses AV6DvoNroVolume
             // as it stands at that point. The action code "INS" goes through GXt_char18 because
             // this call takes its arguments by reference.
-            new GeneXus.Programs.garnorex301(context ).execute( ref  AV42HstTipEntidade, ref  AV18DocNro, ref  AV10UsuCodCorr, ref  GXt_char18, ref  AV39HstCodEstacao, ref  AV33UndCod, ref  AV8DoeNroSequencia, ref  AV6DvoNroVolume) ;
+            new GeneXus.Programs.garnorex301(context ).execute( ref  AV42HstTipEntidade, ref  GXt_char17, ref  AV10UsuCodCorr, ref  GXt_char18, ref  AV39HstCodEstacao, ref  AV33UndCod, ref  AV8DoeNroSequencia, ref  AV6DvoNroVolume) ;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV6DvoNroVolume", StringUtil.LTrim( StringUtil.Str( (decimal)(AV6DvoNroVolume), 6, 0)));
             GX_msglist.addItem("Fascículo inserido com sucesso");
          }

@@ -264,7 +264,7 @@ namespace GeneXus.Programs
 			}
 			// The value is rendered one character wide, which fits the single-digit codes 1 to 6
 			// and 9 listed above.
-			Subfile1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavDvoindsituacao,(String)cmbavDvoindsituacao_Internalname,StringUtil.Str( (decimal)(AV55DvoIndSituacao), 1, 0),(String)"",(String)"int",(short)-1,(bool)cmbavDvoindsituacao.Enabled,(short)0,(short)1,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,"",(short)0,(String)cmbavDvoindsituacao_Jsonclick,"","",(bool)true});
+			Subfile1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavDvoindsituacao,(String)cmbavDvoindsituacao_Internalname,StringUtil.Str( (decimal)(AV55DvoIndSituacao), 1, 0),(String)"",(String)"int",(short)-1,(bool)(cmbavDvoindsituacao.Enabled!=0),(short)0,(short)1,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,"",(short)0,(String)cmbavDvoindsituacao_Jsonclick,"","",(bool)true});
 			// The current value and the item list are sent for every row, not just the first. Each
 			// row's selection therefore reaches the client even though the combo object is shared.
 			cmbavDvoindsituacao.CurrentValue = StringUtil.Str( (decimal)(AV55DvoIndSituacao), 1, 0);
@@ -294,7 +294,7 @@ namespace GeneXus.Programs
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV51DitTipFasciculo", AV51DitTipFasciculo);
 				}
 			}
-			Subfile1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavDittipfasciculo,(String)cmbavDittipfasciculo_Internalname,AV51DitTipFasciculo,(String)"",(String)"char",(short)-1,(bool)cmbavDittipfasciculo.Enabled,(short)0,(short)1,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,"",(short)0,(String)cmbavDittipfasciculo_Jsonclick,"","",(bool)true});
+			Subfile1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavDittipfasciculo,(String)cmbavDittipfasciculo_Internalname,AV51DitTipFasciculo,(String)"",(String)"char",(short)-1,(bool)(cmbavDittipfasciculo.Enabled!=0),(short)0,(short)1,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,"",(short)0,(String)cmbavDittipfasciculo_Jsonclick,"","",(bool)true});
 			cmbavDittipfasciculo.CurrentValue = AV51DitTipFasciculo;
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbavDittipfasciculo_Internalname, "Values", cmbavDittipfasciculo.ToJavascriptSource());
 			if ( Subfile1Container.GetWrapped() == 1 )

@@ -30,6 +30,17 @@ namespace GeneXus.Programs {
 			aP1_SdtRolLocalizacoes = this.AV9SdtRolLocalizacoes;
 		}
 
+		/// <summary>The same list in the untyped collection form the issues list (pelvavia) declares.</summary>
+		public void execute(short aP0_UndCod, out GxObjectCollection aP1_SdtRolLocalizacoes) {
+			GXBaseCollection<SdtSdtUnidadeDepositariaLocalizacao> rol;
+			execute(aP0_UndCod, out rol);
+			aP1_SdtRolLocalizacoes = new GxObjectCollection( context, "SdtUnidadeDepositariaLocalizacao", "Multiacervo", "SdtSdtUnidadeDepositariaLocalizacao", "GeneXus.Programs");
+			foreach ( SdtSdtUnidadeDepositariaLocalizacao item in rol )
+			{
+				aP1_SdtRolLocalizacoes.Add(item, 0);
+			}
+		}
+
 		void executePrivate() {
 			/* Using cursor P01NW2 */
 			pr_default.execute(0, new Object[] {AV8UndCod});

@@ -14,7 +14,7 @@ namespace GeneXus.WebControls
     /// writes the table, header and cell tags; the rows write their controls). On an ajax request it is
     /// collected and sent as JSON (ToJavascriptSource).
     /// </summary>
-    public class GXWebGrid
+    public partial class GXWebGrid
     {
         readonly IGxContext context;
         readonly List<KeyValuePair<string, object>> properties = new List<KeyValuePair<string, object>>();
