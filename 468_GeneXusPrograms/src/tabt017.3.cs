@@ -11,9 +11,12 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The members of the loan configuration screen (tabt017) that its pieces call but do not hold: the fields, the
-   /// page cycle (the request entry, whose first parameter names the patron type shown), the reading of the type by
-   /// its code, the rule snapshots, the drawing of the form (the type's fields, the grid of its rules per loan
-   /// category, the buttons) and the writing of one rule row. Cursor numbers are those of tabt017__default.
+   /// page cycle (the request entry, whose first parameter, else the posted code, names the patron type shown; a
+   /// posted Enter runs the rule rows' writes), the reading of the type by its code, the rule snapshots, the
+   /// drawing of the form (the type's fields, the grid of its rules per loan category with what the rows' reading
+   /// takes back, the Confirm button) and the writing of one rule row. The type's own writes are in no piece: its
+   /// fields are not stored, and a type that is not stored gets no rules. Cursor numbers are those of
+   /// tabt017__default.
    /// </summary>
    public partial class tabt017 : GXHttpHandler, IRequiresSessionState
    {
@@ -288,24 +291,104 @@ namespace GeneXus.Programs
          {
             createObjects();
             initialize();
+            initialized = 1;
          }
          initialize_properties( ) ;
+         assign_properties_default( ) ;
          gxfirstwebparm = GetNextPar( );
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( gxfirstwebparm)) )
          {
             A883TiuCod = gxfirstwebparm;
+         }
+         else if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            A883TiuCod = cgiGet( "TIUCOD");
          }
          Form.Meta.addItem("Description", "Configuração do empréstimo", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;
          context.wbHandled = 0;
          wbErr = false;
+         if ( ( GxWebError == 0 ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( StringUtil.StrCmp(cgiGet( "_EventName"), "EENTER.") == 0 ) )
+         {
+            getEqualNoModal( ) ;
+            if ( RcdFound11 != 0 )
+            {
+               Confirm( ) ;
+            }
+         }
          if ( GxWebError == 0 )
          {
             AfterKeyLoadScreen( ) ;
             Draw( ) ;
          }
          cleanup();
+      }
+
+      /// <summary>
+      /// A posted Enter: each rule row is read back and, as its state flags say, a new row is inserted (unless its
+      /// key is stored already), a stored row marked deleted is deleted, a stored row marked modified is updated,
+      /// through the level's own checks. All rows are kept, or none when one fails.
+      /// </summary>
+      protected void Confirm( )
+      {
+         nRC_Grid1 = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid1"), ",", "."));
+         ConfirmValues0J0( ) ;
+         AnyError = 0;
+         sMode11 = Gx_mode;
+         nGXsfl_35_idx = 0;
+         while ( ( nGXsfl_35_idx < nRC_Grid1 ) && ( AnyError == 0 ) )
+         {
+            ReadRow0J12( ) ;
+            if ( ( AnyError != 0 ) || ( ( nRcdExists_12 == 0 ) && ( nIsMod_12 == 0 ) ) )
+            {
+               continue;
+            }
+            standaloneNotModal0J12( ) ;
+            GetKey0J12( ) ;
+            if ( ( nRcdExists_12 == 0 ) && ( nRcdDeleted_12 == 0 ) )
+            {
+               if ( RcdFound12 == 0 )
+               {
+                  Gx_mode = "INS";
+                  Insert0J12( ) ;
+               }
+               else
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_noupdate"), "DuplicatePrimaryKey", 1, "");
+                  AnyError = 1;
+                  GX_FocusControl = edtCaeCod_Internalname;
+               }
+            }
+            else if ( RcdFound12 != 0 )
+            {
+               if ( ( nRcdDeleted_12 != 0 ) && ( nRcdExists_12 != 0 ) )
+               {
+                  Gx_mode = "DLT";
+                  Delete0J12( ) ;
+               }
+               else if ( ( nIsMod_12 != 0 ) && ( nRcdExists_12 != 0 ) )
+               {
+                  Gx_mode = "UPD";
+                  Update0J12( ) ;
+               }
+            }
+            else if ( nRcdDeleted_12 == 0 )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_recdeleted"), 1, "");
+               AnyError = 1;
+               GX_FocusControl = edtCaeCod_Internalname;
+            }
+            Gx_mode = sMode11;
+         }
+         if ( AnyError == 0 )
+         {
+            context.CommitDataStores("tabt017",pr_default);
+         }
+         else
+         {
+            context.RollbackDataStores("tabt017",pr_default);
+         }
       }
 
       /// <summary>Reads the patron type the code names: its values and snapshots in update mode, or a blank type in insert mode.</summary>
@@ -336,12 +419,12 @@ namespace GeneXus.Programs
       {
       }
 
-      /// <summary>A stored type keeps its code; a new one cannot be deleted.</summary>
+      /// <summary>A stored type keeps its code; the Enter button writes rules only for a stored type.</summary>
       protected void standaloneModal( )
       {
          edtTiuCod_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 1 : 0;
          bttBtn_delete_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 0 : 1;
-         bttBtn_enter_Enabled = ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) ? 0 : 1;
+         bttBtn_enter_Enabled = ( RcdFound11 != 0 ) ? 1 : 0;
       }
 
       protected void standaloneNotModal0J12( )
@@ -400,7 +483,7 @@ namespace GeneXus.Programs
          }
       }
 
-      /// <summary>The form: messages, the type's fields, the grid of its rules (stored ones, then three blank rows), the buttons.</summary>
+      /// <summary>The form: messages, the type's fields, the grid of its rules (stored ones, then three blank rows for a stored type), the Confirm button.</summary>
       protected void DrawControls( )
       {
          GxWebStd.gx_table_start( context, "TABLE1", "TABLE1", "", "Table", 0, "", "", 1, 2, "", "", 0);
@@ -412,8 +495,19 @@ namespace GeneXus.Programs
          Field( "Máximo de dias", edtTiuQtdMaxD_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A889TiuQtdMaxD), 5, 0, ",", "")), 5, edtTiuQtdMaxD_Enabled);
          context.WriteHtmlText( "</tbody></table></td></tr><tr><td>") ;
          /* Grid1: the rules of the type, one per loan category */
-         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\">") ;
+         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Eliminar</th><th>Categoria</th><th>Nome</th><th>Dias</th><th>Quantidade</th><th>Campo livre</th><th>Suspens&#227;o</th><th>Prazo em</th><th>Minutos</th><th>Horas</th></tr>") ;
          nGXsfl_35_idx = 0;
+         /* The rows' cells are open again after a post read their states back. */
+         edtavnRcdDeleted_12_Enabled = 1;
+         edtCaeNom_Enabled = 0;
+         edtTreQtdDias_Enabled = 1;
+         edtTreQtdTipD_Enabled = 1;
+         edtTreCampo1L_Enabled = 1;
+         edtTreQtdSusp_Enabled = 1;
+         cmbTreTipPraz.Enabled = 1;
+         edtTreMinMaxi_Enabled = 1;
+         edtTreHorMaxi_Enabled = 1;
+         nRcdDeleted_12 = 0;
          if ( RcdFound11 != 0 )
          {
             nRcdExists_12 = 1;
@@ -429,19 +523,24 @@ namespace GeneXus.Programs
                ScanNext0J12( ) ;
             }
             ScanEnd0J12( ) ;
-         }
-         if ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 )
-         {
-            /* Blank rows for new rules. */
+            /* Blank rows for new rules; the deadline unit starts at the list's first item. */
             sMode12 = Gx_mode;
             Gx_mode = "INS";
             InitAll0J12( ) ;
+            A907TreTipPraz = "D";
             init_level_properties12( ) ;
             standaloneNotModal0J12( ) ;
             standaloneModal0J12( ) ;
             nRcdExists_12 = 0;
             nIsMod_12 = 0;
-            nRcdDeleted_12 = 0;
+            Z79CaeCod = 0;
+            Z904TreQtdDias = 0;
+            Z906TreQtdTipD = 0;
+            Z901TreCampo1L = "";
+            Z905TreQtdSusp = 0;
+            Z907TreTipPraz = "";
+            Z903TreMinMaxi = 0;
+            Z902TreHorMaxi = 0;
             for ( int blank = 0 ; blank < 3 ; blank++ )
             {
                AddRow0J12( ) ;
@@ -450,7 +549,6 @@ namespace GeneXus.Programs
          }
          context.WriteHtmlText( "</table></td></tr><tr><td>") ;
          GxWebStd.gx_button_ctrl( context, 1, bttBtn_enter_Internalname, "Confirmar", "Confirmar", "", "", "Button", bttBtn_enter_Visible, bttBtn_enter_Enabled, "", 5, "", "EENTER.", "", "", "", "HLP_tabt017.htm");
-         GxWebStd.gx_button_ctrl( context, 1, bttBtn_delete_Internalname, "Eliminar", "Eliminar", "", "", "Button", bttBtn_delete_Visible, bttBtn_delete_Enabled, "", 5, "", "EDELETE.", "", "", "", "HLP_tabt017.htm");
          context.WriteHtmlText( "</td></tr></tbody></table>") ;
       }
 
@@ -461,20 +559,33 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr>") ;
       }
 
-      /// <summary>One rule as a grid row: its values under the row's control names, and its state and snapshot fields.</summary>
+      /// <summary>
+      /// One rule as a grid row under the names ReadRow0J12 reads back: the delete mark, the values (a change marks
+      /// the row modified), then the values it was drawn with and its state flags.
+      /// </summary>
       protected void SendRow0J12( )
       {
-         Grid1Row = GXWebRow.GetNew(context);
+         string onchange = " onchange=\"this.form.elements['nIsMod_12_"+sGXsfl_35_idx+"'].value='1'\" ";
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtCaeCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79CaeCod), 3, 0, ",", "")));
-         Cell( edtCaeNom_Internalname, StringUtil.RTrim( A84CaeNom));
-         Cell( edtTreQtdDias_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A904TreQtdDias), 3, 0, ",", "")));
-         Cell( edtTreQtdTipD_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A906TreQtdTipD), 5, 0, ",", "")));
-         Cell( edtTreCampo1L_Internalname, StringUtil.RTrim( A901TreCampo1L));
-         Cell( edtTreQtdSusp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A905TreQtdSusp), 4, 0, ",", "")));
-         Cell( cmbTreTipPraz_Internalname, StringUtil.RTrim( A907TreTipPraz));
-         Cell( edtTreMinMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A903TreMinMaxi), 2, 0, ",", "")));
-         Cell( edtTreHorMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A902TreHorMaxi), 2, 0, ",", "")));
+         Cell( edtavnRcdDeleted_12_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_12), 4, 0, ",", "")), 4, edtavnRcdDeleted_12_Enabled, " onchange=\"this.form.elements['nIsMod_12_"+sGXsfl_35_idx+"'].value='1';this.form.elements['nRcdDeleted_12_"+sGXsfl_35_idx+"'].value=this.value\" ");
+         Cell( edtCaeCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79CaeCod), 3, 0, ",", "")), 3, edtCaeCod_Enabled, onchange);
+         Cell( edtCaeNom_Internalname, StringUtil.RTrim( A84CaeNom), 30, edtCaeNom_Enabled, "");
+         Cell( edtTreQtdDias_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A904TreQtdDias), 3, 0, ",", "")), 3, edtTreQtdDias_Enabled, onchange);
+         Cell( edtTreQtdTipD_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A906TreQtdTipD), 5, 0, ",", "")), 5, edtTreQtdTipD_Enabled, onchange);
+         Cell( edtTreCampo1L_Internalname, StringUtil.RTrim( A901TreCampo1L), 50, edtTreCampo1L_Enabled, onchange);
+         Cell( edtTreQtdSusp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A905TreQtdSusp), 4, 0, ",", "")), 4, edtTreQtdSusp_Enabled, onchange);
+         context.WriteHtmlText( "<td>") ;
+         cmbTreTipPraz.Name = cmbTreTipPraz_Internalname;
+         if ( cmbTreTipPraz.ItemCount == 0 )
+         {
+            cmbTreTipPraz.addItem("D", "Dias úteis", 0);
+            cmbTreTipPraz.addItem("H", "Horas", 0);
+         }
+         cmbTreTipPraz.CurrentValue = StringUtil.RTrim( A907TreTipPraz);
+         GxWebStd.gx_combobox_ctrl1( context, cmbTreTipPraz, cmbTreTipPraz_Internalname, StringUtil.RTrim( A907TreTipPraz), "", "char", 1, cmbTreTipPraz.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", onchange, true, "HLP_tabt017.htm");
+         context.WriteHtmlText( "</td>") ;
+         Cell( edtTreMinMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A903TreMinMaxi), 2, 0, ",", "")), 2, edtTreMinMaxi_Enabled, onchange);
+         Cell( edtTreHorMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A902TreHorMaxi), 2, 0, ",", "")), 2, edtTreHorMaxi_Enabled, onchange);
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "ZT_Z79CaeCod_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z79CaeCod), 3, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "ZT_Z904TreQtdDias_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z904TreQtdDias), 3, 0, ",", "")));
@@ -484,15 +595,15 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "ZT_Z907TreTipPraz_"+sGXsfl_35_idx, StringUtil.RTrim( Z907TreTipPraz));
          GxWebStd.gx_hidden_field( context, "ZT_Z903TreMinMaxi_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z903TreMinMaxi), 2, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "ZT_Z902TreHorMaxi_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z902TreHorMaxi), 2, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "nRcdDeleted_12_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_12), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "nRcdExists_12_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_12), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "nIsMod_12_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_12), 4, 0, ",", "")));
-         Grid1Container.AddRow(Grid1Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int length, int enabled, string tags )
       {
          context.WriteHtmlText( "<td>") ;
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         GxWebStd.gx_single_line_edit( context, ctrl, value, "", length, "chr", 1, "row", length, 1, enabled, 0, 0, 0, "", "", "", "Attribute", "", value, tags, 0, "", "", 0, 1, -1, true, "left", "HLP_tabt017.htm");
          context.WriteHtmlText( "</td>") ;
       }
    }
