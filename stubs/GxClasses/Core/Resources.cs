@@ -14,7 +14,7 @@ namespace GeneXus.Resources
             { "noupdate", "Os dados não foram gravados" },
             { "badnum", "Número inválido" },
             { "unexp", "Erro inesperado" },
-            { "del", "Registro de %1 foi excluído por outro usuário" },
+            { "del", "Não é possível excluir: há registros de %1 que se referem a este" },
             { "lock", "Registro de %1 está bloqueado por outro usuário" },
             { "faildate", "Data inválida em %1" },
             { "norectobrow", "Não há registros para mostrar" },
