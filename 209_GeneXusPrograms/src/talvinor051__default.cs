@@ -119,14 +119,14 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(1, (int)parms[0]);
                   stmt.SetParameter(2, (short)parms[1]);
                   stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (int)parms[3]);
+                  stmt.SetParameter(4, Convert.ToInt32(parms[3]));
                   stmt.SetParameter(5, (short)parms[4]);
                   return;
                case 1 :
                   stmt.SetParameter(1, (int)parms[0]);
                   stmt.SetParameter(2, (short)parms[1]);
                   stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (int)parms[3]);
+                  stmt.SetParameter(4, Convert.ToInt32(parms[3]));
                   stmt.SetParameter(5, (short)parms[4]);
                   stmt.SetParameter(6, (int)parms[5]);
                   return;
