@@ -1,6 +1,8 @@
 using System;
 using System.Net;
 using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Programs;
 using Xunit;
 
 namespace Tests
@@ -22,7 +24,10 @@ namespace Tests
                 "DELETE FROM Emt011 WHERE UsbCod = 'W4L1'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv, UsbDatVali) VALUES ('W4L1', 'Leitor W4', 'W4T', 'S', '31/12/2099');" +
                 "DELETE FROM T0082 WHERE EtbNro = 9741; INSERT INTO T0082 (EtbNro, UsuCod, EpiNroTomb, EpiIndDevo, EpiDatDevP) VALUES (9741, 'W4L1', '974101', ' ', '2026-01-10');" +
                 "DELETE FROM T0054 WHERE UsbCod = 'W4L1'; INSERT INTO T0054 (UsbCod, EpiCodBibU, EpiNroTomb, EptNroSequ) VALUES ('W4L1', 'W4L1', 974101, 9741);" +
-                "DELETE FROM T0050 WHERE DvoNroTomb = 974101; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo) VALUES (974101, 970041, 1, 1, 1, 0);");
+                "DELETE FROM T0050 WHERE DvoNroTomb IN (974101, 974102, 974103);" +
+                /* Copies of the three documents; 974102 is written off. */
+                "INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoDatCada, DvoDatEfet, DvoDatbaix) VALUES " +
+                "(974101, 970041, 1, 1, 1, 0, '2026-06-01', '2026-06-01', NULL), (974102, 970042, 1, 1, 1, 0, '2026-06-01', '2026-06-01', '2026-07-01'), (974103, 970043, 1, 1, 1, 0, '2026-06-01', '2026-06-01', NULL);");
             seeded = true;
         }
 
@@ -89,6 +94,45 @@ namespace Tests
             Assert.Matches("name=\"vDSCITENSEMPRESTADOS\"[^>]*value=\"Itens emprestados: 1\"", html);
             Assert.Matches("name=\"vSCRNOMPRIMEIROTITULOEMPRESTADO\"[^>]*value=\"Primeiro W4\"", html);
             Assert.Matches("name=\"vDSCITEMATRASADO\"[^>]*value=\"N\u00e3o h\u00e1 itens em atraso.\"", html);
+        }
+    
+
+        /// <summary>The label parameters screen shows its defaults (every document, tombo and call number) and its Enter runs.</summary>
+        [Fact]
+        public void LabelParametersShowTheirDefaultsAndEnterSelectsTheCopies()
+        {
+            var op = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor032.aspx", out html, null, op));
+            Assert.Matches("<input type=\"text\" name=\"vDOCNROFIM\"[^>]*value=\"999999\"", html);
+            Assert.Matches("<input type=\"text\" name=\"vNROCHAMADAFINAL\"[^>]*value=\"ZZZZ\"", html);
+            Assert.Equal(200, SiteServer.Fetch("talvinor032.aspx", out html, "_EventName=EENTER.&vROLTOMBOS=974103&vSCRTIPENTIDADEFAIXA=TOMBO&vINDORDEMSAIDA=TOMBO&vBAIXADOS=N", op));
+            Assert.Contains("vROLTOMBOS\" value=\"974103\"", html);
+        }
+
+        static string Selection(string tombos, string baixados)
+        {
+            var ctx = new GxContext();
+            GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(ctx);
+            new selecionaitensparaimpressaoetiquetas(ctx).execute(tombos, "TOMBO", new DateTime(2026, 5, 1), new DateTime(2026, 6, 30), DateTime.MinValue,
+                new DateTime(2026, 6, 30), 970041, 970043, 0, 0, 999999999, "", "ZZZZ", "", "S", baixados, "TOMBO", "", "", "");
+            return ctx.GetSession().Get("EmissaoEtiquetas");
+        }
+
+        /// <summary>The copies whose labels are printed: typed tombos keep their typed order and leave a written-off copy
+        /// out; without a list the ranges select, with written-off copies only when asked for.</summary>
+        [Fact]
+        public void LabelSelectionKeepsTheTypedOrderAndTheWrittenOffChoice()
+        {
+            string typed = Selection("974103,974102,974101", "N");
+            Assert.True(typed.IndexOf("970043") >= 0 && typed.IndexOf("970043") < typed.IndexOf("970041"), typed);
+            Assert.DoesNotContain("970042", typed);
+            string range = Selection("", "N");
+            Assert.Contains("970041", range);
+            Assert.DoesNotContain("970042", range);
+            string writtenOff = Selection("", "S");
+            Assert.Contains("970042", writtenOff);
+            Assert.DoesNotContain("970041", writtenOff);
         }
     }
 }
