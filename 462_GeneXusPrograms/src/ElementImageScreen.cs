@@ -5,6 +5,7 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 
+namespace GeneXus.Programs {
 public partial class ElementImageScreen : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
@@ -344,4 +345,5 @@ public partial class ElementImageScreen : GXDataArea, System.Web.SessionState.IR
       edtavGrdnomimagem3_Enabled = 0;
       edtavGrdnomimagem4_Enabled = 0;
    }
+}
 }
