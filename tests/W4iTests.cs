@@ -19,7 +19,7 @@ namespace Tests
         {
             Db.Mysql("DELETE FROM T0050 WHERE DocNro = 94100; DELETE FROM T0060 WHERE DocNro = 94100; DELETE FROM T0049 WHERE DocNro = 94100;" +
                 "DELETE FROM T0008 WHERE DocNro = 94100; DELETE FROM T0001 WHERE TidCod = 'Q94'; DELETE FROM T0052 WHERE UndCod = 941;" +
-                "DELETE FROM Localizacao WHERE UndCod = 941; DELETE FROM abt021 WHERE CaeCod = 94; DELETE FROM T0017 WHERE UsuCod = 'W4IOP';" +
+                "DELETE FROM Localizacao WHERE UndCod = 941; DELETE FROM abt021 WHERE CaeCod IN (94, 949); DELETE FROM T0017 WHERE UsuCod = 'W4IOP';" +
                 "INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('W4IOP', 'Operador W4I', 'S');" +
                 "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('Q94', 'Revista Q94', 'N');" +
                 "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (94100, 'Q94', 'Boletim de limnologia');" +
@@ -83,7 +83,7 @@ namespace Tests
             var cookies = SessionOnTheCopy();
             string[] dates = { "vUSRDATPUBLICACAO", "01/03/2024", "vUSRDATRECEBIMENTO", "05/03/2024", "vUSRCODLOCALIZACAO", "4" };
             Assert.Contains("Os campos ano, volume, número e período estão todos nulos", Post(cookies, Join(dates, "vUSRCODCATEGORIAEMPRESTIMO", "94")));
-            Assert.Contains("Categoria para empréstimo (95) sem cadastro", Post(cookies, Join(dates, "vUSRANOEDICAO", "2025", "vUSRCODCATEGORIAEMPRESTIMO", "95")));
+            Assert.Contains("Categoria para empréstimo (949) sem cadastro", Post(cookies, Join(dates, "vUSRANOEDICAO", "2025", "vUSRCODCATEGORIAEMPRESTIMO", "949")));
             Assert.Contains("Fascículo já existente", Post(cookies, Join(dates, "vUSRANOEDICAO", "2024", "vUSRNROVOLUME", "12", "vUSRNROEDICAO", "3",
                 "vUSRDSCPERIODO", "mar.", "vUSRCODCATEGORIAEMPRESTIMO", "94")));
             Assert.Equal("1\t1", Db.Mysql("SELECT (SELECT COUNT(*) FROM T0060 WHERE DocNro = 94100), COUNT(*) FROM T0050 WHERE DocNro = 94100;", true));
@@ -147,16 +147,23 @@ namespace Tests
             });
         }
 
-        // Without the module's release the panel sends the reader to the message page.
+        // Without the module's release the panel sends the reader to the message page; with no panel type set (type 1)
+        // it sends the reader to the other panel, with the element asked for.
         [Fact]
-        public void RepositoryPanelWithoutTheModulesReleaseSendsToTheMessagePage()
+        public void RepositoryPanelSendsElsewhereWithoutTheReleaseOrWithTheOtherPanelType()
         {
             SeedRepository();
+            string html;
             Released("OUTRO", () =>
             {
-                string html;
                 Assert.Equal(302, SiteServer.Fetch("ElementImageScreen.aspx?0", out html));
                 Assert.StartsWith("Location: quariren049.aspx?L,", html);
+            });
+            Released("LANTEVIA", () =>
+            {
+                Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'TPPAINELRI';");
+                Assert.Equal(302, SiteServer.Fetch("ElementImageScreen.aspx?9422", out html));
+                Assert.StartsWith("Location: ri.aspx?9422", html);
             });
         }
 
