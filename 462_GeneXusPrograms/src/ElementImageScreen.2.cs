@@ -204,6 +204,8 @@ namespace GeneXus.Programs
                 AssignAttri("", false, "AV22LocCod", StringUtil.LTrimStr((decimal)LocationCode, 3, 0));
                 AV53TipOrdenacao = "A";
                 AV51TidTipAcervo = "*";
+                // The built search (garnorex325) takes the older form, without the collection type, the repository
+                // filter (AV52TipoFiltroRI, AV28RolColecoes) and the view: it is not narrowed to the element's collections.
                 new garnorex325(context).execute(ref TitleCode, ref AV17IncluiPeriodico, ref AV19IndDeveTerExemplar, ref AV44ScrTipConsulta, ref AV45ScrValExpressao, ref TitleUnitCode, ref UnitCode, ref LocationCode, ref AV53TipOrdenacao, out AV56VetDocNro, out AV58VetNroFasciculo, out AV57VetNroArtigo, out AV26QtdDocRecu, ref AV48TemErro, ref Gx_msg);
                 AssignAttri("", false, "AV26QtdDocRecu", StringUtil.LTrimStr((decimal)AV26QtdDocRecu, 5, 0));
                 AssignAttri("", false, "Gx_msg", Gx_msg);
