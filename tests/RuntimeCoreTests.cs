@@ -26,6 +26,7 @@ namespace Tests
             Assert.Equal("1.234,50", StringUtil.Trim(StringUtil.NToC(1234.5m, 10, 2, ",", ".")));
             Assert.Equal("  1.234,5", new LocalUtil().Format(1234.5m, "Z,ZZZ,ZZ9.9").Substring(2));
             Assert.True(StringUtil.Like("ABCD  ", "AB%", '\\'));
+            Assert.True(StringUtil.Like("O NOME DA ROSA  ", "%NOME DA%", ' '));
             Assert.Equal(12m, NumberUtil.Val(" 12abc", "."));
         }
 

@@ -36,5 +36,16 @@ namespace Tests
             Assert.Equal(404, SiteServer.Fetch("no-such-file.html", out body));
             Assert.Equal(404, SiteServer.Fetch("nosuchpage.aspx", out body));
         }
+
+        [Fact]
+        public void APageThatSetsACookieKeepsTheSessionCookieToo()
+        {
+            string body;
+            var cookies = new System.Net.CookieContainer();
+            Assert.Equal(200, SiteServer.Fetch("belrovio.aspx", out body, null, cookies));
+            var sent = cookies.GetCookies(new System.Uri(SiteServer.Url));
+            Assert.NotNull(sent["GX_SESSION_ID"]);
+            Assert.NotNull(sent["ASP.NET_SessionId"]);
+        }
     }
 }

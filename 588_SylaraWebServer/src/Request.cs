@@ -103,6 +103,8 @@ namespace Sylara.WebServer
 
         public override void SendKnownResponseHeader(int index, string value)
         {
+            // Each cookie comes as a header of its own: they are all kept, not the last one alone.
+            if (index == HttpWorkerRequest.HeaderSetCookie) context.Response.AppendHeader("Set-Cookie", value); else
             context.Response.Headers[HttpWorkerRequest.GetKnownResponseHeaderName(index)] = value;
         }
 

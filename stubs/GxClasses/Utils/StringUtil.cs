@@ -139,7 +139,7 @@ namespace GeneXus.Utils
             for (int i = 0; i < p.Length; i++)
             {
                 char c = p[i];
-                if (c == escape && escape != '\0' && i + 1 < p.Length) { rx.Append(Regex.Escape(p[++i].ToString())); }
+                if (c == escape && escape != '\0' && escape != ' ' && i + 1 < p.Length) { rx.Append(Regex.Escape(p[++i].ToString())); }
                 else if (c == '%') rx.Append(".*");
                 else if (c == '_') rx.Append('.');
                 else rx.Append(Regex.Escape(c.ToString()));
