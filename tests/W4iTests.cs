@@ -136,7 +136,7 @@ namespace Tests
                 Assert.Equal(200, SiteServer.Fetch("ElementImageScreen.aspx?0", out html, null, cookies));
                 Assert.Contains("Repositório W4I", html);
                 Assert.Contains("span_vGRDNOMIMAGEM1_0001\">Mapas das bacias W4I<", html);
-                Assert.Equal(200, SiteServer.Fetch("ElementImageScreen.aspx?9422", out html, null, cookies));
+                Assert.Equal(200, SiteServer.Fetch("riv.aspx?9422", out html, null, cookies));
                 Assert.Matches("<a id=\"vSCRNOMCOMUNIDADE\" href=\"riv.aspx\\?9421\"[^>]*>&gt; Comunidade de hidrologia W4I</a>", html);
                 Assert.Contains("Cartas das bacias do estado", html);
                 Assert.Contains("span_vGRDNOMIMAGEM1_0001\">Atlas das nascentes W4I<", html);
