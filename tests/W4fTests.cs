@@ -87,7 +87,7 @@ namespace Tests
             Assert.Equal("Lombada nova w4f", Convert.ToString(Db.Scalar("SELECT DoeDesObse FROM T0049 WHERE DocNro = 6301")));
             Assert.Equal("Volume revisto w4f", Convert.ToString(Db.Scalar("SELECT DvoDesVolu FROM T0050 WHERE DocNro = 6301")));
         }
-    
+
         // The settings of integration type 4 (the repository server) with its server, port and base address.
         static void RepositorySettings(string server, int port)
         {
@@ -105,6 +105,15 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("timt092.aspx?4", out html, null, Operator()));
             Assert.Matches("<input type=\"text\" name=\"IAENOMSERV\"[^>]*value=\"repositorio.w4f", html);
             Assert.Matches("<input type=\"text\" name=\"IAENROPORT\"[^>]*value=\"8097", html);
+        }
+
+        // Confirm saves a changed server of the type.
+        [Fact]
+        public void IntegrationScreenConfirmSavesTheChangedServer()
+        {
+            RepositorySettings("repositorio.w4f", 8097);
+            string html = PostForm("timt092.aspx?4", "EENTER.", "&IAENOMSERV=acervo.w4f", Operator());
+            Assert.Equal("acervo.w4f", Convert.ToString(Db.Scalar("SELECT IaeNomServ FROM IntegracaoKohaErp WHERE IaeTipInte = 4")));
         }
     }
 }
