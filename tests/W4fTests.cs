@@ -88,6 +88,16 @@ namespace Tests
             Assert.Equal("Volume revisto w4f", Convert.ToString(Db.Scalar("SELECT DvoDesVolu FROM T0050 WHERE DocNro = 6301")));
         }
 
+        // 'Ir para' without a unit asks for the unit and the copy and stays on the copy.
+        [Fact]
+        public void CopyScreenGoToAsksForTheUnitAndTheCopy()
+        {
+            Copy();
+            string html = PostForm("timt063.aspx?6301,63,1", "E'IRPARA'.", "&vUNDCOD=0", Operator());
+            Assert.Contains("Informe o número da unidade depositária e o do exemplar", html);
+            Assert.Matches("<input type=\"text\" name=\"DOEDESOBSE\"[^>]*value=\"Capa restaurada w4f", html);
+        }
+
         // The settings of integration type 4 (the repository server) with its server, port and base address.
         static void RepositorySettings(string server, int port)
         {
