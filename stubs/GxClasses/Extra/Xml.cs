@@ -63,7 +63,8 @@ namespace GeneXus.XML
 
         public short Read()
         {
-            if (ErrCode != 0) return -1;
+            // After a failed load the first read answers -1, the next ones 0, so a loop reading until 0 ends.
+            if (ErrCode != 0) { if (pos >= 0) return 0; pos = 0; return -1; }
             if (pos < nodes.Count) pos++;
             return (short)(pos < nodes.Count ? 1 : 0);
         }
