@@ -9,6 +9,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
+   // Left out: its callers all use garnorex338.cs's (string, out int) form; only the cursors helper below is built.
+#if false
    /// <summary>
    /// Looks up the MAT005 row for a CvdNro and inserts one only when none exists; an existing row
    /// is left as it is, never updated.
@@ -191,6 +193,8 @@ namespace GeneXus.Programs {
       private string[] P00VS2_A1067CvdValCont ;
       private bool[] P00VS2_n1067CvdValCont ;
    }
+
+#endif
 
    public class garnorex338__default : DataStoreHelperBase, IDataStoreHelper
    {
