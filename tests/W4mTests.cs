@@ -19,7 +19,7 @@ namespace Tests
         }
 
         // Moving serial document 9401 into 9402: its subscription, volume (renumbered after the target's last one),
-        // contents and subject (with a new MAT005 code) are written under 9402.
+        // contents and subject (with a new MAT005 code) are written under 9402; its course bibliography moves there.
         [Fact]
         public void DeparaDocumentosSeriadosCopiesCopiesUnderTheTarget()
         {
@@ -33,6 +33,7 @@ namespace Tests
             Db.Run("INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoDesVolu, LocCod, CaeCod) VALUES (9401, 94, 1, 1, 0, 940101, 'Fasciculo 1 w4m', 1, 1)");
             Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind) VALUES (9401, 1, 650, 1, 1, '0')");
             Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (9401, 1, 650, 1, 1, 1, 1, 1, 'NU', '990001')");
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (9401, 94, 1, 5, 1, 'B')");
 
             new GeneXus.Programs.deparadedocumentosseriados(new GeneXus.Application.GxContext()).execute(9402, "9401");
 
@@ -41,6 +42,7 @@ namespace Tests
             Assert.Equal("2001", Db.Scalar("SELECT DitAnoEdic FROM T0060 WHERE DocNro = 9402 AND DvoNroVolu = 4"));
             Assert.Equal("990002", Db.Scalar("SELECT ScdCodEnti FROM MAT012 WHERE DocNro = 9402 AND CedNroItem = 4 AND CedNroArti = 650"));
             Assert.Equal("Periodicos w4m", Db.Scalar("SELECT CvdValCont FROM MAT005 WHERE CvdNro = 990002"));
+            Assert.Equal("9402", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DocNro) FROM T0074 WHERE DocNro IN (9401, 9402) AND CurCod = 5")));
         }
     }
 }
