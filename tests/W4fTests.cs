@@ -125,5 +125,20 @@ namespace Tests
             string html = PostForm("timt092.aspx?4", "EENTER.", "&IAENOMSERV=acervo.w4f", Operator());
             Assert.Equal("acervo.w4f", Convert.ToString(Db.Scalar("SELECT IaeNomServ FROM IntegracaoKohaErp WHERE IaeTipInte = 4")));
         }
+
+        // 'Testar conexão' asks the repository server of the settings for its status: up when it answers, down when
+        // nothing listens on that port.
+        [Fact]
+        public void IntegrationScreenTestsTheConnectionToTheRepositoryServer()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            RepositorySettings("localhost", port);
+            using (new Stubs.Repository.RepositoryServerStandIn(port))
+                Assert.Contains("Servidor REST está disponível.", PostForm("timt092.aspx?4", "E'TESTAR CONEXãO'.", "", Operator()));
+            Assert.Contains("Servidor REST está indisponível.", PostForm("timt092.aspx?4", "E'TESTAR CONEXãO'.", "", Operator()));
+        }
     }
 }

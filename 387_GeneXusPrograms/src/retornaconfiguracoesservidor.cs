@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Application;
