@@ -62,8 +62,8 @@ namespace Tests
             Assert.Matches("name=\"vDSCPAGINATRESDOGRUPO\"[^>]*value=\"_\"", html);
         }
 
-        /// <summary>A page of the group is the group's first page plus the field's offset; a post whose page counts were
-        /// edited in the browser is refused.</summary>
+        /// <summary>A page of the group is the group's first page plus the field's offset, its rows read from the selection
+        /// the first page kept in the session; a post whose page counts were edited in the browser is refused.</summary>
         [Fact]
         public void CollectionListingResultGoesToTheClickedPageAndRefusesEditedPageCounts()
         {
@@ -73,6 +73,8 @@ namespace Tests
             string form = "vQTDDOCTOS=3&vQTDTOTALITENS=0&vQTDDOCUMENTOSPORPAGINA=2&vNROPAGINAATUAL=1&vNROPAGINAINICIOGRUPO=1&hsh=" + Uri.EscapeDataString(Hidden(html, "hsh"));
             Assert.Equal(200, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=2&" + form, op));
             Assert.Matches("<input type=\"text\" name=\"vNROPAGINAATUAL\"[^>]*value=\"2\"", html);
+            Assert.Contains(" - Livro W4 - 970043</span>", html);
+            Assert.DoesNotContain(" - Livro W4 - 970041", html);
             Assert.Equal(403, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=9&" + form, op));
         }
     
