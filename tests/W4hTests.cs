@@ -96,6 +96,9 @@ namespace Tests
             Assert.Matches("name=\"vDSCITENSEMPRESTADOS\"[^>]*value=\"Itens emprestados: 1\"", html);
             Assert.Matches("name=\"vSCRNOMPRIMEIROTITULOEMPRESTADO\"[^>]*value=\"Primeiro W4\"", html);
             Assert.Matches("name=\"vDSCITEMATRASADO\"[^>]*value=\"N\u00e3o h\u00e1 itens em atraso.\"", html);
+            // Opened from the reader's screen (talvinor066b) with the reader in the address, the desk starts with that reader.
+            Assert.Equal(200, SiteServer.Fetch("talvinor067.aspx?W4L1,N", out html, null, op));
+            Assert.Matches("name=\"vUSBCOD\"[^>]*value=\"W4L1", html);
         }
     
 

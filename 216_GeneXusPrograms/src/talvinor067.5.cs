@@ -70,6 +70,11 @@ namespace GeneXus.Programs {
                return  ;
             }
             gxfirstwebparm = gxfirstwebparm_bkp;
+            // talvinor066b opens the desk with the reader first in the address; the Start routine reads it from the session.
+            if ( ( StringUtil.Len( gxfirstwebparm) > 0 ) && ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") != 0 ) )
+            {
+               AV84Sessao.Set("Movimento_Retirada", gxfirstwebparm);
+            }
          }
       }
 
