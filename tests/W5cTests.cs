@@ -10,18 +10,22 @@ namespace Tests
     /// <summary>Screens of issue 11 and 14 that call the licence's units term (pcop032): quariren084 and caltatec.</summary>
     public class W5cTests
     {
-        /// <summary>The about page shows the version the settings row ID-VERSAO holds.</summary>
+        /// <summary>
+        /// The about page shows the version the settings row ID-VERSAO holds. The setup row T0027 is set aside while it
+        /// runs: with no row no document is released, while a row whose licence fields are blank stops pcop022.
+        /// </summary>
         [Fact]
         public void AboutPageShowsTheStoredVersion()
         {
-            Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('ID-VERSAO', 'Versao 7.3.84 teste');");
+            Db.Mysql("DROP TABLE IF EXISTS w5c_t0027; CREATE TABLE w5c_t0027 AS SELECT * FROM T0027 WHERE StpCod = 1; DELETE FROM T0027 WHERE StpCod = 1;" +
+                "DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('ID-VERSAO', 'Versao 7.3.84 teste');");
             try
             {
                 string html;
                 Assert.Equal(200, SiteServer.Fetch("quariren084.aspx", out html));
                 Assert.Matches("<span id=\"span__VERSAO\"[^>]*>Versao 7.3.84 teste</span>", html);
             }
-            finally { Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO';"); }
+            finally { Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO'; INSERT INTO T0027 SELECT * FROM w5c_t0027; DROP TABLE w5c_t0027;"); }
         }
 
         /// <summary>
