@@ -166,6 +166,7 @@ namespace Tests
             Assert.True(r.EOF);
             r.OpenFromString("<a><b>");
             Assert.Equal(-1, r.Read());
+            Assert.Equal(0, r.Read());
             Assert.NotEqual(0, r.ErrCode);
         }
 
