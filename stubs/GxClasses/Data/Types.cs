@@ -154,12 +154,7 @@ namespace GeneXus.Data.NTier
     public class DataStoreHelperBase : IDataStoreHelper
     {
         public virtual ICursor[] getCursors() { return new ICursor[0]; }
-        // A helper that writes only the form with the first/last flags is read through that form.
-        public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
-        {
-            if (GetType().GetMethod("getResults", new[] { typeof(int), typeof(short[]), typeof(short[]), typeof(IFieldGetter), typeof(object[]) }).DeclaringType != typeof(DataStoreHelperBase))
-                getResults(cursor, new short[1], new short[1], rslt, buf);
-        }
+        public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf) { }
         public virtual void getResults(int cursor, short[] a, short[] b, IFieldGetter rslt, object[] buf) { getResults(cursor, rslt, buf); }
         public virtual void getResultsForRealHandle(int cursor, IFieldGetter rslt, object[] buf) { getResults(cursor, rslt, buf); }
         public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms) { }
