@@ -44,11 +44,7 @@ namespace GeneXus.Data
 
         MySqlCommand Command()
         {
-            MySqlConnection conn = store.Open();
-            var cmd = conn.CreateCommand();
-            cmd.CommandText = SqlText.FixTableNames(sql, store.TableNames());
-            foreach (object v in values.Values) cmd.Parameters.Add(new MySqlParameter { Value = v ?? DBNull.Value });
-            return cmd;
+            return SqlText.Command(store.Open(), SqlText.FixTableNames(sql, store.TableNames()), new List<object>(values.Values));
         }
 
         /// <summary>Runs the SELECT; the reader stands before the first row and HasMoreRows tells whether there is one.</summary>
@@ -59,16 +55,7 @@ namespace GeneXus.Data
             using (var rd = cmd.ExecuteReader())
             {
                 for (int i = 0; i < rd.FieldCount; i++) table.Columns.Add("c" + i, typeof(object));
-                while (rd.Read())
-                {
-                    var r = new object[rd.FieldCount];
-                    for (int i = 0; i < r.Length; i++)
-                    {
-                        try { r[i] = rd.GetValue(i); }
-                        catch (MySqlConversionException) { r[i] = DateTime.MinValue; }
-                    }
-                    table.Rows.Add(r);
-                }
+                foreach (object[] r in SqlText.ReadRows(rd)) table.Rows.Add(r);
             }
             reader = table.CreateDataReader();
             HasMoreRows = reader.Read();

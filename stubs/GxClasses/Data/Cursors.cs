@@ -132,18 +132,7 @@ namespace GeneXus.Data.NTier.ADO
             {
                 using (var cmd = SqlText.Command(conn, sql, values))
                 using (var rd = cmd.ExecuteReader())
-                {
-                    while (rd.Read())
-                    {
-                        var r = new object[rd.FieldCount];
-                        for (int i = 0; i < r.Length; i++)
-                        {
-                            try { r[i] = rd.GetValue(i); }
-                            catch (MySqlConversionException) { r[i] = DateTime.MinValue; }
-                        }
-                        rows.Add(r);
-                    }
-                }
+                    rows = SqlText.ReadRows(rd);
             }
             catch (MySqlException e) { rows.Clear(); Fail(e); }
         }
@@ -282,6 +271,23 @@ namespace GeneXus.Data.NTier.ADO
             cmd.CommandText = sql;
             foreach (object v in values) cmd.Parameters.Add(new MySqlParameter { Value = v ?? DBNull.Value });
             return cmd;
+        }
+
+        /// <summary>The rows the reader gives, each as its values; a date the server can't convert reads as the empty date.</summary>
+        public static List<object[]> ReadRows(MySqlDataReader rd)
+        {
+            var rows = new List<object[]>();
+            while (rd.Read())
+            {
+                var r = new object[rd.FieldCount];
+                for (int i = 0; i < r.Length; i++)
+                {
+                    try { r[i] = rd.GetValue(i); }
+                    catch (MySqlConversionException) { r[i] = DateTime.MinValue; }
+                }
+                rows.Add(r);
+            }
+            return rows;
         }
 
         /// <summary>Copies the quoted literal that starts at i (doubled quotes inside it); returns the index after it.</summary>
