@@ -331,13 +331,11 @@ namespace GeneXus.Programs {
          sendrow_26260( ) ;
       }
 
-      /// <summary>The end of a document's row: the keys its actions read back, then the row is added and the index moves on.</summary>
+      /// <summary>The end of a document's row: the keys its actions read back that no cell posts, then the row is added and the index moves on.</summary>
       protected void sendrow_26290( )
       {
          if ( GridresultadoContainer.GetWrapped() == 1 )
          {
-            GxWebStd.gx_hidden_field( context, edtavDocnro_Internalname, StringUtil.LTrimStr( (decimal)(AV30DocNro), 6, 0));
-            GxWebStd.gx_hidden_field( context, edtavDvonrovolume_Internalname, StringUtil.LTrimStr( (decimal)(AV63DvoNroVolume), 6, 0));
             GxWebStd.gx_hidden_field( context, edtavNroartigo_Internalname, StringUtil.LTrimStr( (decimal)(AV111NroArtigo), 4, 0));
             GxWebStd.gx_hidden_field( context, edtavVnccodorigem_Internalname, StringUtil.RTrim( AV199VncCodOrigem));
             GxWebStd.gx_hidden_field( context, edtavVnccodorigemartigo_Internalname, StringUtil.RTrim( AV200VncCodOrigemArtigo));

@@ -505,12 +505,6 @@ namespace GeneXus.Programs {
          GridcamposContainer.CloseTag("table");
          if ( GridcamposContainer.GetWrapped() == 1 )
          {
-            GxWebStd.gx_hidden_field( context, edtavGr1nroetiqueta_Internalname, StringUtil.RTrim( AV33Gr1NroEtiqueta));
-            GxWebStd.gx_hidden_field( context, edtavGr1indrepeticao_Internalname, StringUtil.RTrim( AV31Gr1IndRepeticao));
-            GxWebStd.gx_hidden_field( context, edtavGr1nomcampo_Internalname, StringUtil.RTrim( AV32Gr1NomCampo));
-            GxWebStd.gx_hidden_field( context, edtavGr1valanteriorindicadores_Internalname, StringUtil.RTrim( AV153Gr1ValAnteriorIndicadores));
-            GxWebStd.gx_hidden_field( context, edtavGr1nroseqcampo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV35Gr1NroSeqCampo), 4, 0, ",", "")));
-            GxWebStd.gx_hidden_field( context, edtavGr1nrorepcampo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV34Gr1NroRepCampo), 3, 0, ",", "")));
             context.WriteHtmlText( "</tr>") ;
          }
          GridcamposContainer.AddRow(GridcamposRow);
@@ -613,9 +607,6 @@ namespace GeneXus.Programs {
             GxWebStd.gx_hidden_field( context, edtavGr2nroseqcampo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV52Gr2NroSeqCampo), 4, 0, ",", "")));
             GxWebStd.gx_hidden_field( context, edtavDisdscajuda_Internalname, StringUtil.RTrim( AV20DisDscAjuda));
             GxWebStd.gx_hidden_field( context, edtavGr2nrorepcampo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV50Gr2NroRepCampo), 3, 0, ",", "")));
-            GxWebStd.gx_hidden_field( context, edtavGr2nroetiqueta_Internalname, StringUtil.RTrim( AV49Gr2NroEtiqueta));
-            GxWebStd.gx_hidden_field( context, edtavGr2codsubcampo_Internalname, StringUtil.RTrim( AV41Gr2CodSubcampo));
-            GxWebStd.gx_hidden_field( context, edtavGr2nomsubcampo_Internalname, StringUtil.RTrim( AV47Gr2NomSubcampo));
             context.WriteHtmlText( "</tr>") ;
          }
          GridsubcamposContainer.AddRow(GridsubcamposRow);

@@ -162,12 +162,10 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
       }
 
-      /// <summary>A grid row's read-only values go back with the post, as its row hash signed them.</summary>
+      /// <summary>A grid row's read-only values go back with the post through the row's own cells (the grid posts
+      /// them), so nothing more is sent here.</summary>
       protected void send_integrity_lvl_hashes7O2( )
       {
-         GxWebStd.gx_hidden_field( context, edtavGrdnrotombo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV43GrdNroTombo), 9, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, edtavGrddatdevolucaoprevista_Internalname, context.localUtil.TToC( AV41GrdDatDevolucaoPrevista, 10, 8, 0, 3, "/", ":", " "));
-         GxWebStd.gx_hidden_field( context, edtavGrddsctitulomensagem_Internalname, StringUtil.RTrim( AV42GrdDscTituloMensagem));
       }
 
       /// <summary>The posted row's values against the hash its row sent (sendsecurityrow_1112); a mismatch ends the request with 403.</summary>

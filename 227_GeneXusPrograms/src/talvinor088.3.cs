@@ -398,37 +398,32 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td><td><a href=\""+GxWebStd.Html( edtavImgeditar_Link)+"\">") ;
          Grid2Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavImgeditar_Internalname, AV50Imgeditar_GXI});
          context.WriteHtmlText( "</a>") ;
-         Cell( edtSlcDatSoli_Internalname, context.localUtil.Format(A220SlcDatSoli, "99/99/9999"), false);
-         Cell( edtSlcNro_Internalname, StringUtil.LTrimStr( (decimal)(A147SlcNro), 6, 0), true);
-         Cell( edtavDsctitulo_Internalname, StringUtil.RTrim( AV8DscTitulo), false);
-         Cell( edtSlcNroDocu_Internalname, StringUtil.LTrimStr( (decimal)(A221SlcNroDocu), 7, 0), true);
-         Cell( edtSlcNomSoli_Internalname, StringUtil.RTrim( A909SlcNomSoli), false);
+         Cell( edtSlcDatSoli_Internalname, context.localUtil.Format(A220SlcDatSoli, "99/99/9999"));
+         Cell( edtSlcNro_Internalname, StringUtil.LTrimStr( (decimal)(A147SlcNro), 6, 0));
+         Cell( edtavDsctitulo_Internalname, StringUtil.RTrim( AV8DscTitulo));
+         Cell( edtSlcNroDocu_Internalname, StringUtil.LTrimStr( (decimal)(A221SlcNroDocu), 7, 0));
+         Cell( edtSlcNomSoli_Internalname, StringUtil.RTrim( A909SlcNomSoli));
          context.WriteHtmlText( "</td><td>") ;
          Grid2Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbSlcIndTemC, cmbSlcIndTemC_Internalname, StringUtil.RTrim( A906SlcIndTemC)});
          context.WriteHtmlText( "</td><td>") ;
          Grid2Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbSlcIndSitu, cmbSlcIndSitu_Internalname, StringUtil.RTrim( A222SlcIndSitu)});
-         Cell( edtSlcCodUnid_Internalname, StringUtil.LTrimStr( (decimal)(A899SlcCodUnid), 3, 0), false);
-         Cell( edtSlcDatPreR_Internalname, context.localUtil.Format(A900SlcDatPreR, "99/99/9999"), false);
-         Cell( edtSlcQuantid_Internalname, StringUtil.LTrimStr( (decimal)(A912SlcQuantid), 6, 0), false);
-         Cell( edtSlcValUnit_Internalname, StringUtil.LTrim( context.localUtil.Format( A914SlcValUnit, "ZZZZZZ9.99")), false);
-         Cell( edtSlcNroPedi_Internalname, ( A910SlcNroPedi == 0 ) ? "" : StringUtil.LTrimStr( (decimal)(A910SlcNroPedi), 6, 0), false);
-         Cell( edtavGrdlink_Internalname, StringUtil.RTrim( AV44GrdLink), false);
+         Cell( edtSlcCodUnid_Internalname, StringUtil.LTrimStr( (decimal)(A899SlcCodUnid), 3, 0));
+         Cell( edtSlcDatPreR_Internalname, context.localUtil.Format(A900SlcDatPreR, "99/99/9999"));
+         Cell( edtSlcQuantid_Internalname, StringUtil.LTrimStr( (decimal)(A912SlcQuantid), 6, 0));
+         Cell( edtSlcValUnit_Internalname, StringUtil.LTrim( context.localUtil.Format( A914SlcValUnit, "ZZZZZZ9.99")));
+         Cell( edtSlcNroPedi_Internalname, ( A910SlcNroPedi == 0 ) ? "" : StringUtil.LTrimStr( (decimal)(A910SlcNroPedi), 6, 0));
+         Cell( edtavGrdlink_Internalname, StringUtil.RTrim( AV44GrdLink));
          context.WriteHtmlText( "</td></tr>") ;
          Grid2Container.AddRow(Grid2Row);
          nGXsfl_119_sent = (int)(nGXsfl_119_sent+1);
       }
 
-      /// <summary>A read-only cell of the row; a value Enter reads back also goes in a hidden field of the control's name.</summary>
+      /// <summary>A read-only cell of the row (the grid posts its value back, for Enter to read).</summary>
       void Cell( string ctrl ,
-                 string value ,
-                 bool posted )
+                 string value )
       {
          context.WriteHtmlText( "</td><td>") ;
          Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
-         if ( posted )
-         {
-            GxWebStd.gx_hidden_field( context, ctrl, value);
-         }
       }
 
       private GXMasterPage MasterPageObj ;

@@ -547,13 +547,12 @@ namespace GeneXus.Programs
          nGXsfl_112_sent = (int)(nGXsfl_112_sent+1);
       }
 
-      /// <summary>A read-only cell of the row, its value also in a hidden field of the control's name.</summary>
+      /// <summary>A read-only cell of the row (the grid posts its value back under the control's name).</summary>
       void Cell( string ctrl ,
                  string value )
       {
          context.WriteHtmlText( "</td><td>") ;
          Subfile1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
-         GxWebStd.gx_hidden_field( context, ctrl, value);
       }
 
       /// <summary>

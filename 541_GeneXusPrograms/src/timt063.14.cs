@@ -711,11 +711,7 @@ namespace GeneXus.Programs
       {
          context.WriteHtmlText( "<td>") ;
          Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", "", "", "", "", "", "", "", "", "", "", "", 1, enabled});
-         /* A read-only cell is drawn as text; its value still goes back with the row, as ReadRow3A7 reads every cell. */
-         if ( enabled == 0 && ! isAjaxCallMode( ) )
-         {
-            GxWebStd.gx_hidden_field( context, ctrl, value);
-         }
+         /* A read-only cell is drawn as text; the grid still posts its value with the row, as ReadRow3A7 reads every cell. */
          context.WriteHtmlText( "</td>") ;
       }
 

@@ -843,17 +843,13 @@ namespace GeneXus.Programs {
          Grid1Container.AddRow(Grid1Row);
       }
 
-      /// <summary>A cell of grid 107: an input when enabled, else its value shown and kept in a hidden field, so the row
-      /// posts every value ReadRow5J7 reads back; and its enabled state as the hidden field ReadRow5J7 reads.</summary>
+      /// <summary>A cell of grid 107: an input when enabled, else its value shown (the grid posts it with the row, as
+      /// ReadRow5J7 reads every value back); and its enabled state as the hidden field ReadRow5J7 reads.</summary>
       void Cell1077( string ctrl, string value, int visible, int enabled )
       {
          context.WriteHtmlText( "<td>") ;
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", "", "", "", "", "", "", "", "", "", "", "", visible, enabled});
          GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
-         if ( enabled == 0 )
-         {
-            GxWebStd.gx_hidden_field( context, ctrl, value);
-         }
          context.WriteHtmlText( "</td>") ;
       }
 

@@ -133,7 +133,7 @@ namespace GeneXus.WebControls
                         html = "<input type=\"text\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"/>";
                     // A cell not drawn as an input still posts its value with the row, as the page's rows are read back.
                     else if (name.Length > 0)
-                        html += "<input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\"/>";
+                        html += GxWebStd.HiddenInput(name, value);
                     // A cell the page made invisible (visible flag at 16 in the first shape) stays in the row, hidden.
                     if (!px && (P(p, 16) is int || P(p, 16) is short) && Convert.ToInt32(P(p, 16)) == 0)
                         html = "<span style=\"display:none\">" + html + "</span>";

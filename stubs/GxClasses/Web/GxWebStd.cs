@@ -72,7 +72,11 @@ namespace GeneXus.Utils
 
         public static void gx_hidden_field(IGxContext context, string name, string value)
         {
-            context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\"/>");
+            context.WriteHtmlTextNl(HiddenInput(name, value));
+        }
+        internal static string HiddenInput(string name, string value)
+        {
+            return "<input type=\"hidden\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\"/>";
         }
         public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)
         {
