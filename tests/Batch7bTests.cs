@@ -52,19 +52,13 @@ namespace Tests
         }
 
         /// <summary>The value of a hidden field of a page.</summary>
-        static string Hidden(string html, string name)
-        {
-            var m = System.Text.RegularExpressions.Regex.Match(html, "name=\"" + name + "\" id=\"" + name + "\" value=\"([^\"]*)\"");
-            return m.Success ? m.Groups[1].Value : "";
-        }
-
         /// <summary>Posts an event to a screen the way its page does: the signed hidden hash of a first GET goes back with the session.</summary>
         static string Post(string page, string fields)
         {
             var cookies = Operator();
             string html;
             Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
-            SiteServer.Fetch(page, out html, fields + "&hsh=" + Uri.EscapeDataString(Hidden(html, "hsh")), cookies);
+            SiteServer.Fetch(page, out html, fields + "&hsh=" + Uri.EscapeDataString(SiteServer.Hidden(html, "hsh")), cookies);
             return html;
         }
 

@@ -69,6 +69,13 @@ namespace Tests
         }
 
         /// <summary>GET (or POST when form is given) a page; returns the status code and the body.</summary>
+        /// <summary>The value of the page's field of that name ("" when the page has none).</summary>
+        public static string Hidden(string html, string name)
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(html, "name=\"" + name + "\" id=\"" + name + "\" value=\"([^\"]*)\"");
+            return m.Success ? m.Groups[1].Value : "";
+        }
+
         public static int Fetch(string path, out string body, string form = null, CookieContainer cookies = null)
         {
             var request = (HttpWebRequest)WebRequest.Create(Url + path.TrimStart('/'));

@@ -39,12 +39,6 @@ namespace Tests
             return cookies;
         }
 
-        static string Hidden(string html, string name)
-        {
-            var m = Regex.Match(html, "name=\"" + name + "\" id=\"" + name + "\" value=\"([^\"]*)\"");
-            return m.Success ? m.Groups[1].Value : "";
-        }
-
         /// <summary>The listing of documents 970041 to 970043 by insertion date, grouped by type, two a page, as talvinor018 links it.</summary>
         const string Listing = "pridera.aspx?S,20260101,20261231,S,,S,,S,,S,,S,0,S,0,S,,S,,S,,S,,S,,N,S,,S,,DATAINSDOC,TIPDOCTIT,S,S,N,N,N,X,2,970041,970043";
 
@@ -70,7 +64,7 @@ namespace Tests
             var op = Operator();
             string html;
             Assert.Equal(200, SiteServer.Fetch(Listing, out html, null, op));
-            string form = "vQTDDOCTOS=3&vQTDTOTALITENS=0&vQTDDOCUMENTOSPORPAGINA=2&vNROPAGINAATUAL=1&vNROPAGINAINICIOGRUPO=1&hsh=" + Uri.EscapeDataString(Hidden(html, "hsh"));
+            string form = "vQTDDOCTOS=3&vQTDTOTALITENS=0&vQTDDOCUMENTOSPORPAGINA=2&vNROPAGINAATUAL=1&vNROPAGINAINICIOGRUPO=1&hsh=" + Uri.EscapeDataString(SiteServer.Hidden(html, "hsh"));
             Assert.Equal(200, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=2&" + form, op));
             Assert.Matches("<input type=\"text\" name=\"vNROPAGINAATUAL\"[^>]*value=\"2\"", html);
             Assert.Contains(" - Livro W4 - 970043</span>", html);
@@ -88,9 +82,9 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("talvinor067.aspx", out html, null, op));
             Assert.Contains("Efetuar empr\u00e9stimos", html);
-            string form = "_EventName=EENTER.&vUSBCOD=W4L1&vUSUCODUNIDDEPOSITARIA=" + Hidden(html, "vUSUCODUNIDDEPOSITARIA") + "&vTIPEMPRESTIMO=N" +
+            string form = "_EventName=EENTER.&vUSBCOD=W4L1&vUSUCODUNIDDEPOSITARIA=" + SiteServer.Hidden(html, "vUSUCODUNIDDEPOSITARIA") + "&vTIPEMPRESTIMO=N" +
                 "&vNROTOMBOEDITADO=&vSCRTIPENTREGA=&vSCRNOMPRIMEIROTITULOEMPRESTADO=&vSCRNOMSEGUNDOTITULOEMPRESTADO=&vSCRNOMTERCEIROTITULOEMPRESTADO=" +
-                "&vSCRNOMQUARTOTITULOEMPRESTADO=&nRC_GXsfl_111=0&hsh=" + Uri.EscapeDataString(Hidden(html, "hsh"));
+                "&vSCRNOMQUARTOTITULOEMPRESTADO=&nRC_GXsfl_111=0&hsh=" + Uri.EscapeDataString(SiteServer.Hidden(html, "hsh"));
             Assert.Equal(200, SiteServer.Fetch("talvinor067.aspx", out html, form, op));
             Assert.Contains("Informe o n\u00famero do tombo", html);
             Assert.Matches("name=\"vDSCITENSEMPRESTADOS\"[^>]*value=\"Itens emprestados: 1\"", html);
