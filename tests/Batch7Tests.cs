@@ -474,8 +474,9 @@ namespace Tests
             try
             {
                 Sql("DROP TABLE IF EXISTS B7Reorg; DROP FUNCTION IF EXISTS B7Dobro;");
-                File.WriteAllText(script, "-- reorganization\nCREATE TABLE IF NOT EXISTS B7Reorg (\n  Cod INT\n);\nINSERT INTO B7Reorg VALUES (7);\n" +
-                    "DELIMITER //\nCREATE FUNCTION B7Dobro(n INT) RETURN INT DETERMINISTIC AS\nBEGIN RETURN n * 2; END//\nDELIMITER ;\n");
+                // The script ends in an INSERT, which only a commit keeps (DDL commits by itself).
+                File.WriteAllText(script, "-- reorganization\nCREATE TABLE IF NOT EXISTS B7Reorg (\n  Cod INT\n);\n" +
+                    "DELIMITER //\nCREATE FUNCTION B7Dobro(n INT) RETURN INT DETERMINISTIC AS\nBEGIN RETURN n * 2; END//\nDELIMITER ;\nINSERT INTO B7Reorg VALUES (7);\n");
                 var log = new reorganization().execute();
                 Assert.Equal("Reorganization completed", log[log.Count - 1]);
                 Assert.Contains("14", Sql("SELECT B7Dobro(Cod) FROM B7Reorg;"));

@@ -11,7 +11,8 @@ namespace GeneXus.Programs {
    /// Brings the database to the structure the programs use: runs, one by one, the statements of the
    /// reorganization script (environment setting ReorgScript, else reorg.sql beside the program), each ended by
    /// ";" at the end of a line, or by the mark a "DELIMITER" line sets (as the mysql client reads it). The first statement that fails stops the run with its error, which
-   /// the reorganization program logs.
+   /// the reorganization program logs; a run that ends is committed (the data layer's connection does not commit by
+   /// itself), a stopped one keeps only what its DDL committed.
    /// </summary>
    public class reorg : GXProcedure
    {
@@ -60,6 +61,7 @@ namespace GeneXus.Programs {
                }
             }
             Run( conn, stmt.ToString());
+            context.CommitDataStores("reorg");
          }
          finally
          {
