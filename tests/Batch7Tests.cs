@@ -467,32 +467,29 @@ namespace Tests
         }
 
         [Fact]
-        public void ReorganizationRunsItsScriptAndLogsTheOutcome()
+        public void ReorganizationLogsItsEndOrTheStatementThatStoppedIt()
         {
             string script = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("ReorgScript", script);
             try
             {
-                Sql("DROP TABLE IF EXISTS B7Reorg; DROP FUNCTION IF EXISTS B7Dobro;");
-                // The script ends in an INSERT, which only a commit keeps (DDL commits by itself).
-                File.WriteAllText(script, "-- reorganization\nCREATE TABLE IF NOT EXISTS B7Reorg (\n  Cod INT\n);\n" +
-                    "DELIMITER //\nCREATE FUNCTION B7Dobro(n INT) RETURN INT DETERMINISTIC AS\nBEGIN RETURN n * 2; END//\nDELIMITER ;\nINSERT INTO B7Reorg VALUES (7);\n");
+                Sql("DROP TABLE IF EXISTS B7Reorg;");
+                File.WriteAllText(script, "CREATE TABLE IF NOT EXISTS B7Reorg (\n  Cod INT\n);\n");
                 var log = new reorganization().execute();
                 Assert.Equal("Reorganization completed", log[log.Count - 1]);
-                Assert.Contains("14", Sql("SELECT B7Dobro(Cod) FROM B7Reorg;"));
 
-                // A failing statement stops the run: its error and the failure are logged.
+                // A failing statement stops the run: its error and the failure are logged, and the run's rows are
+                // rolled back.
                 File.WriteAllText(script, "INSERT INTO B7Reorg VALUES (8);\nINSERT INTO B7NoSuchTable VALUES (1);\nINSERT INTO B7Reorg VALUES (9);\n");
                 log = new reorganization().execute();
                 Assert.Contains("Reorganization failed", log.ToArray());
                 Assert.Contains(log.ToArray(), m => ((string)m).Contains("B7NoSuchTable"));
-                string rows = Sql("SELECT Cod FROM B7Reorg ORDER BY Cod;");
-                Assert.DoesNotContain("9", rows);
+                Assert.Equal("", Sql("SELECT Cod FROM B7Reorg ORDER BY Cod;"));
             }
             finally
             {
                 Environment.SetEnvironmentVariable("ReorgScript", null);
-                Sql("DROP TABLE IF EXISTS B7Reorg; DROP FUNCTION IF EXISTS B7Dobro;");
+                Sql("DROP TABLE IF EXISTS B7Reorg;");
                 File.Delete(script);
             }
         }

@@ -1,0 +1,77 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using GeneXus.Data.ADO;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The command programs run through their start (build/CommandPrograms/CommandPrograms.exe NAME ARGS...), each
+    /// as a process of its own on the tests' database.
+    /// </summary>
+    public class CommandProgramsTests
+    {
+        static readonly string start = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "CommandPrograms", "CommandPrograms.exe"));
+
+        static int Run(string args, string reorgScript = null)
+        {
+            var psi = new ProcessStartInfo("mono", "\"" + start + "\" " + args)
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+            };
+            psi.EnvironmentVariables["GX_CONNECTION"] = GxDataStore.ConnectionString;
+            psi.EnvironmentVariables.Remove("ReorgScript");
+            if (reorgScript != null) psi.EnvironmentVariables["ReorgScript"] = reorgScript;
+            using (var p = Process.Start(psi))
+            {
+                var err = p.StandardError.ReadToEndAsync();
+                var output = p.StandardOutput.ReadToEndAsync();
+                if (!p.WaitForExit(120000))
+                {
+                    p.Kill();
+                    throw new TimeoutException("CommandPrograms.exe " + args + " did not end");
+                }
+                Console.Write(output.Result + err.Result);
+                return p.ExitCode;
+            }
+        }
+
+        [Fact]
+        public void Ateste2WritesItsTwoRowsFromTheTextAndTheDate()
+        {
+            Db.Run("DELETE FROM GST018 WHERE G01TrnCod = 'BOGOSUBMIT'");
+            try
+            {
+                Assert.Equal(0, Run("ateste2 \"Acervo \" 25/12/2024"));
+                Assert.Equal("REGISTRO1\tAcervo 25/12/2024\nREGISTRO2\tAcervo 25/12/2024",
+                    Db.Mysql("SELECT G01CodChav, G01DesCont FROM GST018 WHERE G01TrnCod = 'BOGOSUBMIT' ORDER BY G01CodChav;", true));
+            }
+            finally
+            {
+                Db.Run("DELETE FROM GST018 WHERE G01TrnCod = 'BOGOSUBMIT'");
+            }
+        }
+
+        [Fact]
+        public void ReorganizationKeepsTheRowItsScriptInsertsLast()
+        {
+            string script = Path.GetTempFileName();
+            try
+            {
+                Db.Mysql("DROP TABLE IF EXISTS ReorgKept; DROP FUNCTION IF EXISTS ReorgDouble;");
+                // The script ends in an INSERT, which only a commit keeps (DDL commits by itself).
+                File.WriteAllText(script, "-- reorganization\nCREATE TABLE IF NOT EXISTS ReorgKept (\n  Cod INT\n);\n" +
+                    "DELIMITER //\nCREATE FUNCTION ReorgDouble(n INT) RETURN INT DETERMINISTIC AS\nBEGIN RETURN n * 2; END//\nDELIMITER ;\n" +
+                    "INSERT INTO ReorgKept VALUES (7);\n");
+                Assert.Equal(0, Run("reorganization", script));
+                Assert.Equal("14", Db.Mysql("SELECT ReorgDouble(Cod) FROM ReorgKept;", true));
+            }
+            finally
+            {
+                Db.Mysql("DROP TABLE IF EXISTS ReorgKept; DROP FUNCTION IF EXISTS ReorgDouble;");
+                File.Delete(script);
+            }
+        }
+    }
+}
