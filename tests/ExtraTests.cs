@@ -14,7 +14,7 @@ namespace Tests
             return d;
         }
 
-        /// <summary>GxSetFrm's Main, run in a folder, completes that folder's GXPRN.INI and keeps what was there.</summary>
+        /// <summary>GxSetFrm's Main, run in a folder without a display, completes that folder's GXPRN.INI and keeps what was there.</summary>
         [Fact]
         public void PrinterSetupWritesGxprnIni()
         {
@@ -28,6 +28,8 @@ namespace Tests
                 Arguments = mono ? "\"" + exe + "\"" : "",
                 WorkingDirectory = dir, UseShellExecute = false, RedirectStandardError = true,
             };
+            // No display: nobody can answer the set-up window, so the completed file is written without it.
+            psi.EnvironmentVariables.Remove("DISPLAY");
             using (var p = Process.Start(psi))
             {
                 string err = p.StandardError.ReadToEnd();

@@ -202,14 +202,19 @@ namespace GeneXus.Printer
 
         /// <summary>
         /// Printer set-up over the settings file (GXPRN.INI): reads the [Default] section, puts in the keys it
-        /// lacks, sets Printer to one of this machine's printers when it names none of them, and writes the
-        /// file back (lines of other sections and keys are kept as they were).
+        /// lacks, sets Printer to one of this machine's printers when it names none of them, and shows them in
+        /// the set-up window; OK writes the file back with the values shown (lines of other sections and keys
+        /// are kept as they were), Cancel leaves it as it was. Where no user can answer a window (while a web
+        /// request is served, or no display is set) the completed file is written without one.
         /// </summary>
         public void GxPrnCfg(string iniFile)
         {
             string path = Path.IsPathRooted(iniFile) ? iniFile : Path.Combine(appPath, iniFile);
             var ini = PrinterSettings.Load(path);
             ini.Complete();
+            if (PrinterSetupForm.UserPresent())
+                using (var form = new PrinterSetupForm(ini))
+                    if (form.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             ini.Save(path);
         }
     }
@@ -267,6 +272,65 @@ namespace GeneXus.Printer
     }
 }
 
+namespace GeneXus.Printer
+{
+    using System.Drawing;
+    using System.Windows.Forms;
+    using GeneXus.Configuration;
+
+    /// <summary>
+    /// The printer set-up window: a line for each key of the [Default] section, the printer chosen from this
+    /// machine's printers (PrinterList), the others as text. OK puts the values shown into the settings.
+    /// </summary>
+    class PrinterSetupForm : Form
+    {
+        readonly List<Control> fields = new List<Control>();
+
+        /// <summary>Whether a user can answer a window: not while a web request is served, and off Windows only on an X display.</summary>
+        public static bool UserPresent()
+        {
+            if (System.Web.HttpContext.Current != null) return false;
+            return Environment.OSVersion.Platform != PlatformID.Unix || !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"));
+        }
+
+        public PrinterSetupForm(PrinterSettings ini)
+        {
+            Text = "Printer set-up";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = false;
+            StartPosition = FormStartPosition.CenterScreen;
+            int y = 12;
+            foreach (var d in PrinterSettings.defaults)
+            {
+                string key = d[0], value = ini.Get(PrinterSettings.Section, key);
+                Control field;
+                if (key == "Printer")
+                {
+                    var list = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+                    list.Items.AddRange(PrinterList.Names);
+                    list.SelectedItem = value;
+                    field = list;
+                }
+                else field = new TextBox { Text = value };
+                field.Name = key;
+                field.SetBounds(130, y, 160, 22);
+                Controls.Add(new Label { Text = key, Bounds = new Rectangle(12, y + 3, 115, 20) });
+                Controls.Add(field);
+                fields.Add(field);
+                y += 28;
+            }
+            var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(130, y + 6, 75, 25) };
+            var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Bounds = new Rectangle(215, y + 6, 75, 25) };
+            ok.Click += (s, e) => { foreach (var f in fields) ini.Set(PrinterSettings.Section, f.Name, f.Text.Trim()); };
+            Controls.Add(ok);
+            Controls.Add(cancel);
+            AcceptButton = ok;
+            CancelButton = cancel;
+            ClientSize = new Size(302, y + 43);
+        }
+    }
+}
+
 namespace GeneXus.Configuration
 {
     using GeneXus.Printer;
@@ -275,7 +339,7 @@ namespace GeneXus.Configuration
     public class PrinterSettings
     {
         public const string Section = "Default";
-        static readonly string[][] defaults =
+        internal static readonly string[][] defaults =
         {
             new[] { "Printer", PrinterList.Names[0] }, new[] { "Mode", "2" }, new[] { "Orientation", "1" }, new[] { "PaperSize", "9" },
             new[] { "PaperLength", "16838" }, new[] { "PaperWidth", "11906" }, new[] { "Scale", "100" }, new[] { "Copies", "1" },

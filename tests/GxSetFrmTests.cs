@@ -1,0 +1,100 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The printer set-up program (101, GxSetFrm): its Main runs in a folder of GXPRN.INI on a thread of its own,
+    /// on the X display the tests find (DISPLAY) or start (Xvfb), and the test answers the window it opens.
+    /// </summary>
+    public class GxSetFrmTests : IDisposable
+    {
+        const string Original = "[Default]\nPrinter=Gone Printer\nOrientation=1\n\n[Label]\nCopies=3\n";
+        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "gxsetfrm-" + Guid.NewGuid().ToString("N"))).FullName;
+        string Ini { get { return Path.Combine(dir, "GXPRN.INI"); } }
+
+        public GxSetFrmTests() { File.WriteAllText(Ini, Original); }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(dir, true); } catch { }
+        }
+
+        /// <summary>Starts Xvfb on a free display when none is set; it ends with this process.</summary>
+        static void EnsureDisplay()
+        {
+            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"))) return;
+            string watch = "Xvfb -displayfd 1 -nolisten tcp 2>/dev/null & x=$!; "
+                + "while kill -0 " + Process.GetCurrentProcess().Id + " 2>/dev/null && kill -0 $x 2>/dev/null; do sleep 1; done; kill $x 2>/dev/null";
+            var xvfb = Process.Start(new ProcessStartInfo("sh", "-c \"" + watch + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            var number = xvfb.StandardOutput.ReadLineAsync();
+            Assert.True(number.Wait(20000) && !string.IsNullOrEmpty(number.Result), "Xvfb did not start (install xvfb)");
+            Environment.SetEnvironmentVariable("DISPLAY", ":" + number.Result.Trim());
+        }
+
+        /// <summary>Runs GxSetFrm's Main in the folder and, once its window is shown, answers it on its own thread.</summary>
+        void RunAndAnswer(Action<Form> answer)
+        {
+            EnsureDisplay();
+            string old = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                Exception error = null;
+                var main = new Thread(() => { try { GxSetFrm.Main(new string[0]); } catch (Exception e) { error = e; } });
+                main.SetApartmentState(ApartmentState.STA);
+                main.Start();
+                Form form = null;
+                var wait = Stopwatch.StartNew();
+                while (form == null && main.IsAlive && wait.ElapsedMilliseconds < 30000)
+                {
+                    form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+                    if (form == null) Thread.Sleep(50);
+                }
+                Assert.True(form != null, "no set-up window opened" + (error == null ? "" : ": " + error));
+                form.Invoke(new Action(() => answer(form)));
+                Assert.True(main.Join(30000), "the set-up window did not close");
+                Assert.Null(error);
+            }
+            finally { Environment.CurrentDirectory = old; }
+        }
+
+        static void SetField(Form form, string key, string value)
+        {
+            form.Controls.Find(key, true).Single().Text = value;
+        }
+
+        /// <summary>OK writes the changed value with the completed [Default] section and keeps the other sections.</summary>
+        [Fact]
+        public void OkWritesTheChangedValue()
+        {
+            RunAndAnswer(form =>
+            {
+                SetField(form, "Orientation", "2");
+                form.AcceptButton.PerformClick();
+            });
+            var ini = GeneXus.Configuration.PrinterSettings.Load(Ini);
+            Assert.Equal("2", ini.Get("Default", "Orientation"));
+            Assert.Equal("PDF", ini.Get("Default", "Printer"));
+            Assert.Equal("16838", ini.Get("Default", "PaperLength"));
+            Assert.Equal("3", ini.Get("Label", "Copies"));
+        }
+
+        /// <summary>Cancel leaves the file as it was, though a value was changed in the window.</summary>
+        [Fact]
+        public void CancelLeavesTheFile()
+        {
+            RunAndAnswer(form =>
+            {
+                SetField(form, "Orientation", "2");
+                form.CancelButton.PerformClick();
+            });
+            Assert.Equal(Original, File.ReadAllText(Ini));
+        }
+    }
+}
