@@ -62,6 +62,22 @@ namespace Tests
             Assert.Equal("900150983CD24FB0D6963F7D28E17F72", Md5Library.Md5.getStringMd5("abc"));
         }
 
+        /// <summary>105's token wrappers: a secret too short for its algorithm is the creator's error, not an exception.</summary>
+        [Fact]
+        public void TokenSecretTooShortIsAnError()
+        {
+            foreach (var (algorithm, secret) in new[] { ("HS256", "short"), ("HS512", new string('k', 40)) })
+            {
+                var options = new GeneXus.Programs.genexusjwt.SdtJWTOptions();
+                options.setsecret(secret);
+                var creator = new GeneXus.Programs.genexusjwt.SdtJWTCreator();
+                Assert.Equal("", creator.docreate(algorithm, new GeneXus.Programs.genexusjwt.SdtPrivateClaims(), options));
+                Assert.True(creator.haserror(), algorithm);
+                Assert.Equal("JW011", creator.geterrorcode());
+                Assert.Equal("the secret is too short for " + algorithm, creator.geterrordescription());
+            }
+        }
+
         static int RunZenveLia(params string[] args)
         {
             MethodInfo main = Assembly.Load("ZenveLia").GetType("ZenveLia.Exec").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);

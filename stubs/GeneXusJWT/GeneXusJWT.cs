@@ -160,8 +160,13 @@ namespace GeneXusJWT.GenexusJWT
 			}
 			foreach (var c in options.PublicClaims) payload[c.Key] = c.Value;
 			foreach (var c in claims.Claims) payload[c.Key] = c.Value;
-			var header = new JwtHeader(new SigningCredentials(new SymmetricSecurityKey(options.Secret), alg));
-			return new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken(header, payload));
+			try
+			{
+				var header = new JwtHeader(new SigningCredentials(new SymmetricSecurityKey(options.Secret), alg));
+				return new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken(header, payload));
+			}
+			// The key library refuses a secret shorter than the algorithm's minimum (an empty one too).
+			catch (ArgumentException) { SetError("JW011", "the secret is too short for " + algorithm); return ""; }
 		}
 
 		public bool DoVerify(string token, PrivateClaims claims, JWTOptions options)
