@@ -276,7 +276,6 @@ namespace GeneXus.Printer
 {
     using System.Drawing;
     using System.Windows.Forms;
-    using GeneXus.Configuration;
 
     /// <summary>
     /// The printer set-up window: a line for each key of the [Default] section, the printer chosen from this
