@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          Process( ) ;
       }
 
-      /// <summary>A post brings the exercise as read (Z values), the mode, the number of grid rows and the typed fields.</summary>
+      /// <summary>A post brings the exercise as read (Z values), the mode, the number of grid rows and the exercise's fields as drawn.</summary>
       protected void standaloneStartupServer( )
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
@@ -114,6 +114,11 @@ namespace GeneXus.Programs {
             nRC_Grid1 = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid1"), ",", "."));
             A57AssNro = (int)(context.localUtil.CToN( cgiGet( edtAssNro_Internalname), ",", "."));
             A11AexNroExer = cgiGet( edtAexNroExer_Internalname);
+            A8AexDatInic = context.localUtil.CToD( cgiGet( edtAexDatInic_Internalname), 2);
+            A7AexDatFimR = context.localUtil.CToD( cgiGet( edtAexDatFimR_Internalname), 2);
+            A13AexQtdParc = (short)(context.localUtil.CToN( cgiGet( edtAexQtdParc_Internalname), ",", "."));
+            A14AexValTota = context.localUtil.CToN( cgiGet( edtAexValTota_Internalname), ",", ".");
+            A12AexQtdMese = (short)(context.localUtil.CToN( cgiGet( edtAexQtdMese_Internalname), ",", "."));
             standaloneNotModal( ) ;
          }
          else
@@ -632,8 +637,11 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</td></tr>") ;
          Field( "Periódico", edtPerNro_Internalname, StringUtil.LTrimStr( (decimal)(A652PerNro), 6, 0), 6, 0);
          Field( "Título", edtPerDesLong_Internalname, StringUtil.RTrim( A643PerDesLong), 60, 0);
-         Field( "Início", edtAexDatInic_Internalname, context.localUtil.Format( A8AexDatInic, "99/99/9999"), 10, 0);
-         Field( "Fim", edtAexDatFimR_Internalname, context.localUtil.Format( A7AexDatFimR, "99/99/9999"), 10, 0);
+         Field( "Início", edtAexDatInic_Internalname, context.localUtil.Format( A8AexDatInic, "99/99/9999"), 10, edtAexDatInic_Enabled);
+         Field( "Fim", edtAexDatFimR_Internalname, context.localUtil.Format( A7AexDatFimR, "99/99/9999"), 10, edtAexDatFimR_Enabled);
+         Field( "Parcelas", edtAexQtdParc_Internalname, StringUtil.LTrimStr( (decimal)(A13AexQtdParc), 3, 0), 3, edtAexQtdParc_Enabled);
+         Field( "Valor total", edtAexValTota_Internalname, StringUtil.LTrim( StringUtil.NToC( A14AexValTota, 10, 2, ",", "")), 10, edtAexValTota_Enabled);
+         Field( "Meses", edtAexQtdMese_Internalname, StringUtil.LTrimStr( (decimal)(A12AexQtdMese), 3, 0), 3, edtAexQtdMese_Enabled);
          context.WriteHtmlText( "</tbody></table></td></tr><tr><td>") ;
          /* Grid1: the issues of the exercise */
          context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\">") ;

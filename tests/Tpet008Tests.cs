@@ -1,0 +1,31 @@
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The issues of a subscription's exercise (tpet008, folder 581) through the start, with its rows in MariaDB.</summary>
+    public class Tpet008Tests
+    {
+        // A subscription with two exercises, the first with two issues: Get the first, change its second issue and
+        // Confirm. The exercise keeps its dates, installments, months and total; the changed issue is stored.
+        [Fact]
+        public void ConfirmKeepsTheExerciseAndStoresTheChangedIssue()
+        {
+            Db.Mysql("DELETE FROM pet008 WHERE AssNro = 58101; DELETE FROM pet0031 WHERE AssNro = 58101; DELETE FROM pet003 WHERE AssNro = 58101;" +
+                "DELETE FROM pet001 WHERE PerNro = 58101;" +
+                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre) VALUES (58101, 'Revista de Acervos t8', 'Rev.Ac.t8');" +
+                "INSERT INTO pet003 (AssNro, PerNro, AssDatInic, AssIndCanc) VALUES (58101, 58101, '2026-01-01', 'N');" +
+                "INSERT INTO pet0031 (AssNro, AexNroExer, AexDatInic, AexDatFimR, AexQtdParc, AexValTota, AexQtdMese) VALUES " +
+                "(58101, '2026', '2026-01-01', '2026-12-31', 12, 480.00, 12), (58101, '2027', '2027-01-01', '2027-12-31', 6, 300.00, 12);" +
+                "INSERT INTO pet008 (AssNro, AexNroExer, AsfNroSequ, AsfTipFasc, AsfDesPeri, AsfNroEdic, AsfDatPrev, AsfIndFasc, AsfIndAuse) VALUES " +
+                "(58101, '2026', 1, 'N', 'Janeiro t8', 50, '2026-01-15', 'S', 'N'), (58101, '2026', 2, 'N', 'Fevereiro t8', 51, '2026-02-15', 'S', 'N');");
+            var cookies = new CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet008.aspx", out html, "_EventName=EGET.&Mode=INS&ASSNRO=58101&AEXNROEXER=2026", cookies));
+            Assert.Equal(200, PageForm.Post("tpet008.aspx", html, "Confirmar", cookies, out html, "ASFDESPERI_0002", "Fev. t8", "ASFNROEDIC_0002", "52"));
+            Assert.Equal("2026-01-01\t2026-12-31\t12\t12\t480.00", Db.Mysql("SELECT AexDatInic, AexDatFimR, AexQtdParc, AexQtdMese, AexValTota FROM pet0031 " +
+                "WHERE AssNro = 58101 AND AexNroExer = '2026';", true));
+            Assert.Equal("1\tJaneiro t8\t50\n2\tFev. t8\t52", Db.Mysql("SELECT AsfNroSequ, AsfDesPeri, AsfNroEdic FROM pet008 WHERE AssNro = 58101 ORDER BY AsfNroSequ;", true));
+        }
+    }
+}
