@@ -489,8 +489,10 @@ namespace GeneXus.Programs
          Field( "Idioma", edtIdiCod_Internalname, StringUtil.RTrim( A480IdiCod), 3, edtIdiCod_Enabled);
          Field( "Autor", edtDocNomL1Au_Internalname, StringUtil.RTrim( A256DocNomL1Au), 60, edtDocNomL1Au_Enabled);
          Field( "Título", edtDocDesL1Ti_Internalname, StringUtil.RTrim( A242DocDesL1Ti), 60, edtDocDesL1Ti_Enabled);
+         Field( "Periódico", edtPerNro_Internalname, StringUtil.LTrimStr( (decimal)(A652PerNro), 5, 0), 5, edtPerNro_Enabled);
          Field( "Edição", edtDocDesEdic_Internalname, StringUtil.RTrim( A239DocDesEdic), 20, edtDocDesEdic_Enabled);
          Field( "Local", edtDocDesLoca_Internalname, StringUtil.RTrim( A243DocDesLoca), 30, edtDocDesLoca_Enabled);
+         Field( "Local de publicação", edtLpuCod_Internalname, StringUtil.LTrimStr( (decimal)(A516LpuCod), 5, 0), 5, edtLpuCod_Enabled);
          Field( "Páginas", edtDocDesPagi_Internalname, StringUtil.RTrim( A245DocDesPagi), 20, edtDocDesPagi_Enabled);
          Field( "Volumes", edtDocQtdVolu_Internalname, StringUtil.LTrimStr( (decimal)(A264DocQtdVolu), 3, 0), 3, edtDocQtdVolu_Enabled);
          Field( "ISBN", edtDocDesISBN_Internalname, StringUtil.RTrim( A241DocDesISBN), 20, edtDocDesISBN_Enabled);

@@ -1,0 +1,32 @@
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The document screen (tabt009, folder 466) through the start, with its rows in MariaDB.</summary>
+    public class Tabt009Tests
+    {
+        // A document added from the page names its place of publication and its periodical: a place that does not
+        // exist is refused and nothing is stored; with a known one the document is stored with both.
+        [Fact]
+        public void NewDocumentIsStoredWithThePlaceAndPeriodicalTyped()
+        {
+            Db.Mysql("DELETE FROM T0008 WHERE DocNro IN (46601, 46611); DELETE FROM T0001 WHERE TidCod = 'T9A';" +
+                "DELETE FROM T0046 WHERE LpuCod IN (46601, 46602, 46609); DELETE FROM pet001 WHERE PerNro IN (46601, 46602);" +
+                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('T9A', 'Monografia t9');" +
+                "INSERT INTO T0046 (LpuCod, LpuNom) VALUES (46601, 'Goiania t9'), (46602, 'Recife t9');" +
+                "INSERT INTO pet001 (PerNro, PerDesLong) VALUES (46601, 'Anuario t9'), (46602, 'Boletim t9');" +
+                "INSERT INTO T0008 (DocNro, TidCod, LpuCod, PerNro, DocDesL1Ti) VALUES (46601, 'T9A', 46601, 46601, 'Sertao t9');");
+            var cookies = new CookieContainer();
+            string html, answer;
+            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "Confirmar", cookies, out answer,
+                "DOCNRO", "46611", "TIDCOD", "T9A", "DOCDESL1TI", "Veredas t9", "PERNRO", "46602", "LPUCOD", "46609"));
+            Assert.Contains("Não existe 'Locais de publicação'", answer);
+            Assert.Equal("0", Db.Mysql("SELECT COUNT(*) FROM T0008 WHERE DocNro = 46611;", true));
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "Confirmar", cookies, out answer,
+                "DOCNRO", "46611", "TIDCOD", "T9A", "DOCDESL1TI", "Veredas t9", "PERNRO", "46602", "LPUCOD", "46602"));
+            Assert.Equal("46602\t46602\tVeredas t9", Db.Mysql("SELECT LpuCod, PerNro, DocDesL1Ti FROM T0008 WHERE DocNro = 46611;", true));
+        }
+    }
+}
