@@ -326,7 +326,7 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr>") ;
       }
 
-      /// <summary>One issue as a grid row: its values under the row's control names, and its state flags.</summary>
+      /// <summary>One issue as a grid row: its values under the row's control names, its state flags and the values it was read with (Z), which the row reader takes back (its category among them).</summary>
       protected void SendRow1E41( )
       {
          Grid1Row = GXWebRow.GetNew(context);
@@ -351,6 +351,19 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "nIsMod_41_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_41), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z317DvoNroVolu_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z317DvoNroVolu), 6, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z316DvoNroTomo_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z316DvoNroTomo), 2, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z315DvoNroTomb_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z315DvoNroTomb), 9, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z306DvoDatbaix_"+sGXsfl_49_idx, context.localUtil.DToC( Z306DvoDatbaix, 0, "/"));
+         GxWebStd.gx_hidden_field( context, "Z309DvoDesMoti_"+sGXsfl_49_idx, StringUtil.RTrim( Z309DvoDesMoti));
+         GxWebStd.gx_hidden_field( context, "Z318DvoQtdReno_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z318DvoQtdReno), 2, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z319DvoTipFasc_"+sGXsfl_49_idx, StringUtil.RTrim( Z319DvoTipFasc));
+         GxWebStd.gx_hidden_field( context, "Z308DvoDatEfet_"+sGXsfl_49_idx, context.localUtil.DToC( Z308DvoDatEfet, 0, "/"));
+         GxWebStd.gx_hidden_field( context, "Z314DvoNroEdic_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z314DvoNroEdic), 5, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z304DvoAnoEdic_"+sGXsfl_49_idx, StringUtil.RTrim( Z304DvoAnoEdic));
+         GxWebStd.gx_hidden_field( context, "Z313DvoIndSitu_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z313DvoIndSitu), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z311DvoIndFasc_"+sGXsfl_49_idx, StringUtil.RTrim( Z311DvoIndFasc));
+         GxWebStd.gx_hidden_field( context, "Z305DvoCampo1L_"+sGXsfl_49_idx, StringUtil.RTrim( Z305DvoCampo1L));
+         GxWebStd.gx_hidden_field( context, "Z509LocCod_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z509LocCod), 3, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z79CaeCod_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z79CaeCod), 3, 0, ",", "")));
          Grid1Container.AddRow(Grid1Row);
       }
 
