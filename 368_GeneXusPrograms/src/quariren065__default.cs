@@ -101,9 +101,8 @@ namespace GeneXus.Programs {
                case 4 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
-                  ((string[]) buf[3])[0] = rslt.getString(3, 40);
-                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 40);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(3);
                   return;
                case 5 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
