@@ -54,24 +54,27 @@ namespace Tests
             return html;
         }
 
-        // Issues list of a periodical (pelvavia): the copy's received issues with their location and loan category, and
-        // Confirmar inserting a new issue with its copy.
+        // Issues list of a periodical (pelvavia): the copy's received issues (two) with their location and loan category,
+        // and Confirmar inserting a new issue with its copy under the volume after the highest.
         [Fact]
         public void IssuesListShowsTheReceivedIssuesAndInsertsANewOne()
         {
             SeedPeriodical();
+            Db.Mysql("INSERT INTO T0060 (DocNro, DvoNroVolu, DitAnoEdic, DitNroVolu, DitNroEdic, DitValExte, DitDatPubl, DitTipFasc) VALUES (94100, 2, '2024', '12', '4', 'jun.', '2024-06-01', 'N');" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, LocCod, DvoIndSitu, DvoDatCada, DvoDatEfet) VALUES (94100, 941, 1, 2, 0, 0, 94, 4, 2, '2024-06-02', '2024-06-05');");
             var cookies = SessionOnTheCopy();
             string html;
             Assert.Equal(200, SiteServer.Fetch("pelvavia.aspx", out html, null, cookies));
             Assert.Contains("Estante de periódicos W4I", html);
             Assert.Contains("Consulta local W4I", html);
             Assert.Contains(">mar.<", html);
+            Assert.Contains(">jun.<", html);
             html = Post(cookies, "vUSRANOEDICAO", "2025", "vUSRNROVOLUME", "13", "vUSRNROEDICAO", "1", "vUSRDSCPERIODO", "abr.",
                 "vUSRDATPUBLICACAO", "01/04/2025", "vUSRDATRECEBIMENTO", "03/04/2025", "vUSRCODLOCALIZACAO", "4",
                 "vUSRCODCATEGORIAEMPRESTIMO", "94", "vUSRINDSITUACAO", "2", "vUSRTIPFASCICULO", "N");
             Assert.Contains("Fascículo inserido com sucesso", html);
             Assert.Contains(">abr.<", html);
-            Assert.Equal("2\t2025\t13\t1\tabr.\t4\t94", Db.Mysql("SELECT i.DvoNroVolu, i.DitAnoEdic, i.DitNroVolu, i.DitNroEdic, i.DitValExte, c.LocCod, c.CaeCod FROM T0060 i JOIN T0050 c ON c.DocNro = i.DocNro AND c.DvoNroVolu = i.DvoNroVolu WHERE i.DocNro = 94100 AND i.DitAnoEdic = '2025';", true));
+            Assert.Equal("3\t2025\t13\t1\tabr.\t4\t94", Db.Mysql("SELECT i.DvoNroVolu, i.DitAnoEdic, i.DitNroVolu, i.DitNroEdic, i.DitValExte, c.LocCod, c.CaeCod FROM T0060 i JOIN T0050 c ON c.DocNro = i.DocNro AND c.DvoNroVolu = i.DvoNroVolu WHERE i.DocNro = 94100 AND i.DitAnoEdic = '2025';", true));
         }
 
         // Confirmar's checks, each stopping the insert with its message: an issue with none of year, volume, number and

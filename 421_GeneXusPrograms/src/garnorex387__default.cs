@@ -6,8 +6,8 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The cursor of garnorex387: the issues of a document (T0060) in volume order, of which the
-   /// procedure takes the first one's volume number.
+   /// The cursor of garnorex387: the issues of a document (T0060), highest volume first, of which the
+   /// procedure takes the first one's volume number (its callers number a new volume after it).
    /// </summary>
    public class garnorex387__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -29,7 +29,7 @@ namespace GeneXus.Programs
           new Object[] {"DocNro",GXType.Int32,6,0}
           };
           def= new CursorDef[] {
-              new CursorDef("P011V2", "SELECT DocNro, DitNroTomo, DvoNroVolu FROM T0060 WHERE DocNro = :DocNro ORDER BY DocNro, DvoNroVolu ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP011V2,1, GxCacheFrequency.OFF ,false,true )
+              new CursorDef("P011V2", "SELECT DocNro, DitNroTomo, DvoNroVolu FROM T0060 WHERE DocNro = :DocNro ORDER BY DocNro, DvoNroVolu DESC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP011V2,1, GxCacheFrequency.OFF ,false,true )
           };
        }
     }
