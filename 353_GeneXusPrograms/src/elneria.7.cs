@@ -148,9 +148,9 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td></tr><tr><td>") ;
             GxWebStd.gx_table_start( context, tblTable4_Internalname, tblTable4_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
             context.WriteHtmlText( "<tr><td>") ;
-            Imagem( imgGostei_Internalname, "gostei", "Gostei", imgGostei_Enabled, imgGostei_Jsonclick, "'GOSTEI'");
+            Imagem( imgGostei_Internalname, "gostei", "Gostei", imgGostei_Enabled, imgGostei_Jsonclick, "\\'GOSTEI\\'");
             context.WriteHtmlText( "</td><td>") ;
-            Imagem( imgNaogostei_Internalname, "naogostei", "Não gostei", imgNaogostei_Enabled, imgNaogostei_Jsonclick, "'NAO GOSTEI'");
+            Imagem( imgNaogostei_Internalname, "naogostei", "Não gostei", imgNaogostei_Enabled, imgNaogostei_Jsonclick, "\\'NAO GOSTEI\\'");
             context.WriteHtmlText( "</td><td>") ;
             GxWebStd.gx_single_line_edit( context, edtavDscavaliacoes_Internalname, StringUtil.RTrim( AV49DscAvaliacoes), StringUtil.RTrim( AV49DscAvaliacoes), "", "", "", "", "", "", edtavDscavaliacoes_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavDscavaliacoes_Enabled, 0, "text", "", 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_ElneRia.htm");
             context.WriteHtmlText( "</td></tr></table>") ;
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<tr><td>") ;
             GxWebStd.gx_html_textarea( context, edtavDscnovocomentario_Internalname, AV52DscNovoComentario, "", "", 0, 1, 1, 0, 60, "chr", 3, "row", "", "Attribute", "", "", "999", 1, 0, "", "", -1, true, "", "'"+sPrefix+"'"+",false,"+"''", 0, "HLP_ElneRia.htm");
             context.WriteHtmlText( "</td><td>") ;
-            Imagem( imgComentar_Internalname, "comentar", "Comentar", imgComentar_Enabled, imgComentar_Jsonclick, "'NOVO COMENTARIO'");
+            Imagem( imgComentar_Internalname, "comentar", "Comentar", imgComentar_Enabled, imgComentar_Jsonclick, "\\'NOVO COMENTARIO\\'");
             context.WriteHtmlText( "</td><td>") ;
             GxWebStd.gx_single_line_edit( context, edtavDscqtdcomentarios_Internalname, StringUtil.RTrim( AV54DscQtdComentarios), StringUtil.RTrim( AV54DscQtdComentarios), "", "", edtavDscqtdcomentarios_Link, edtavDscqtdcomentarios_Linktarget, "", "", edtavDscqtdcomentarios_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavDscqtdcomentarios_Enabled, 0, "text", "", 30, "chr", 1, "row", 30, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_ElneRia.htm");
             context.WriteHtmlText( "</td></tr></table>") ;
