@@ -95,10 +95,9 @@ namespace GeneXus.Programs
          Z1090RdiCampo1L = "";
       }
 
+      /// <summary>Clears the item for the next one; the donation, received in the address, stays.</summary>
       protected void InitAll5M160( )
       {
-         A294RdoNroSequ = 0;
-         AssignAttri("", false, "A294RdoNroSequ", StringUtil.LTrimStr( (decimal)(A294RdoNroSequ), 6, 0));
          A296RdiNroSequ = 0;
          AssignAttri("", false, "A296RdiNroSequ", StringUtil.LTrimStr( (decimal)(A296RdiNroSequ), 4, 0));
          InitializeNonKey5M160( ) ;
