@@ -19,10 +19,10 @@ namespace Tests
                 "DELETE FROM T0001 WHERE TidCod = 'W4L'; INSERT INTO T0001 (TidCod, TidDes, TidIndModo, TidIndExig) VALUES ('W4L', 'Livro W4', 'N', 'N');" +
                 "DELETE FROM T0008 WHERE DocNro IN (970041, 970042, 970043);" +
                 "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDatInse) VALUES (970041, 'W4L', 'Primeiro W4', '2026-06-01'), (970042, 'W4L', 'Segundo W4', '2026-06-02'), (970043, 'W4L', 'Terceiro W4', '2026-06-03');" +
-                /* A reader holding copy 974101 of document 970041. */
+                /* A reader holding copy 974101 of document 970041, not yet due. */
                 "DELETE FROM Emt010 WHERE TiuCod = 'W4T'; INSERT INTO Emt010 (TiuCod, TiuDes, TiuTipReti) VALUES ('W4T', 'Aluno W4', 'N');" +
                 "DELETE FROM Emt011 WHERE UsbCod = 'W4L1'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv, UsbDatVali) VALUES ('W4L1', 'Leitor W4', 'W4T', 'S', '31/12/2099');" +
-                "DELETE FROM T0082 WHERE EtbNro = 9741; INSERT INTO T0082 (EtbNro, UsuCod, EpiNroTomb, EpiIndDevo, EpiDatDevP) VALUES (9741, 'W4L1', '974101', ' ', '2026-01-10');" +
+                "DELETE FROM T0082 WHERE EtbNro = 9741; INSERT INTO T0082 (EtbNro, UsuCod, EpiNroTomb, EpiIndDevo, EpiDatDevP) VALUES (9741, 'W4L1', '974101', ' ', '2099-01-10');" +
                 "DELETE FROM T0054 WHERE UsbCod = 'W4L1'; INSERT INTO T0054 (UsbCod, EpiCodBibU, EpiNroTomb, EptNroSequ) VALUES ('W4L1', 'W4L1', 974101, 9741);" +
                 "DELETE FROM T0050 WHERE DvoNroTomb IN (974101, 974102, 974103);" +
                 /* Copies of the three documents; 974102 is written off. */
