@@ -471,16 +471,16 @@ namespace GeneXus.Programs {
             A665PexCod = (short)(context.localUtil.CToN( cgiGet( edtPexCod_Internalname), ",", "."));
             A667PexCodIni = cgiGet( edtPexCodIni_Internalname);
             A666PexCodFim = cgiGet( edtPexCodFim_Internalname);
-            A670PexDatIniC = context.localUtil.CToD( cgiGet( edtPexDatIniC_Internalname), 2);
-            A668PexDatFimC = context.localUtil.CToD( cgiGet( edtPexDatFimC_Internalname), 2);
-            A671PexDatIniN = context.localUtil.CToD( cgiGet( edtPexDatIniN_Internalname), 2);
-            A669PexDatFimN = context.localUtil.CToD( cgiGet( edtPexDatFimN_Internalname), 2);
+            A670PexDatIniC = Date( edtPexDatIniC_Internalname, "PEXDATINIC", "Cadastramento (de)");
+            A668PexDatFimC = Date( edtPexDatFimC_Internalname, "PEXDATFIMC", "Cadastramento (até)");
+            A671PexDatIniN = Date( edtPexDatIniN_Internalname, "PEXDATININ", "Nascimento (de)");
+            A669PexDatFimN = Date( edtPexDatFimN_Internalname, "PEXDATFIMN", "Nascimento (até)");
             A675PexNroRegI = (long)(context.localUtil.CToN( cgiGet( edtPexNroRegI_Internalname), ",", "."));
             A674PexNroRegF = (long)(context.localUtil.CToN( cgiGet( edtPexNroRegF_Internalname), ",", "."));
             A672PexDirSaid = cgiGet( edtPexDirSaid_Internalname);
             A673PexNomArqS = cgiGet( edtPexNomArqS_Internalname);
-            A660PexCampo1 = context.localUtil.CToD( cgiGet( edtPexCampo1_Internalname), 2);
-            A661PexCampo2 = context.localUtil.CToD( cgiGet( edtPexCampo2_Internalname), 2);
+            A660PexCampo1 = Date( edtPexCampo1_Internalname, "PEXCAMPO1", "PexCampo1");
+            A661PexCampo2 = Date( edtPexCampo2_Internalname, "PEXCAMPO2", "PexCampo2");
             A662PexCampo3 = cgiGet( edtPexCampo3_Internalname);
             A663PexCampo4 = (long)(context.localUtil.CToN( cgiGet( edtPexCampo4_Internalname), ",", "."));
             A664PexCampo5 = (long)(context.localUtil.CToN( cgiGet( edtPexCampo5_Internalname), ",", "."));
@@ -492,6 +492,20 @@ namespace GeneXus.Programs {
             getEqualNoModal( ) ;
             standaloneModal( ) ;
          }
+      }
+
+      /// <summary>A posted date (day/month/year), else the empty date with the bad-date message.</summary>
+      DateTime Date( string ctrl, string field, string caption )
+      {
+         if ( context.localUtil.VCDate( cgiGet( ctrl), 2) == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_faildate", new object[] {caption}), 1, field);
+            AnyError = 1;
+            GX_FocusControl = ctrl;
+            wbErr = true;
+            return DateTime.MinValue;
+         }
+         return context.localUtil.CToD( cgiGet( ctrl), 2);
       }
 
       /// <summary>The events the toolbar posts: confirm, check, get, the moves, select and delete.</summary>

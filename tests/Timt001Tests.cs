@@ -1,0 +1,35 @@
+using System;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The export parameters screen (timt001) through the start, on parameters stored in MariaDB.</summary>
+    public class Timt001Tests
+    {
+        /// <summary>A day the month does not have is refused with the bad-date message, and the stored date stays.</summary>
+        [Fact]
+        public void ConfirmRefusesADayTheMonthDoesNotHave()
+        {
+            Db.Mysql("DELETE FROM imt0011 WHERE PexCod = 5; DELETE FROM imt001 WHERE PexCod = 5;" +
+                "INSERT INTO imt001 (PexCod, PexCodIni, PexCodFim, PexDatIniC, PexDatFimC, PexNroRegI, PexNroRegF, PexDirSaid, PexNomArqS, PexCampo3, PexCampo4, PexCampo5) " +
+                "VALUES (5, 'A0001', 'Z9999', '2026-01-01', '2026-12-31', 1, 500, '/tmp/cartoes', 'cart.txt', 'Lote t001', 0, 0);" +
+                "DELETE FROM T0017 WHERE UsuCod = 'T001OP'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('T001OP', 'S');");
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1T001OP", "/", "localhost"));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt001.aspx?5", out html, null, cookies));
+            // The page's fields go back as a browser sends them, the end of the registration period typed as 31/02/2026.
+            var body = new StringBuilder("_EventName=EENTER.");
+            foreach (Match m in Regex.Matches(html, "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+            {
+                string name = m.Groups[1].Value, value = name == "PEXDATFIMC" ? "31/02/2026" : System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+                if (name != "_EventName") body.Append('&').Append(Uri.EscapeDataString(name)).Append('=').Append(Uri.EscapeDataString(value));
+            }
+            Assert.Equal(200, SiteServer.Fetch("timt001.aspx?5", out html, body.ToString(), cookies));
+            Assert.Contains("Data inv\u00e1lida em Cadastramento (at\u00e9)", html);
+            Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(Db.Scalar("SELECT PexDatFimC FROM imt001 WHERE PexCod = 5")));
+        }
+    }
+}
