@@ -261,7 +261,8 @@ namespace GeneXus.Data.NTier.ADO
     /// bound as a driver would (by position when the counts match, else by the parameter definition's name).
     /// SQL Server constructs (brackets, TOP n, WITH (NOLOCK/UPDLOCK), OPTION (...), NEWID()) are rewritten for
     /// MariaDB, which stands in for that server; Oracle's FOR UPDATE OF cols drops the column list, which
-    /// MariaDB does not take.
+    /// MariaDB does not take, and a write's closing RELEASE name (of the SAVEPOINT before it) becomes
+    /// RELEASE SAVEPOINT name, the only form MariaDB takes.
     /// </summary>
     static class SqlText
     {
@@ -350,6 +351,7 @@ namespace GeneXus.Data.NTier.ADO
             }
             string s = sb.ToString();
             s = Regex.Replace(s, @"\bFOR\s+UPDATE\s+OF\s+[\w\s,.]+?(\s+NOWAIT)?\s*$", m => "FOR UPDATE" + m.Groups[1].Value, RegexOptions.IgnoreCase);
+            s = Regex.Replace(s, @"(^|;)(\s*)RELEASE\s+(?!SAVEPOINT\b)(\w+)", "$1$2RELEASE SAVEPOINT $3", RegexOptions.IgnoreCase);
             if (sqlServer)
             {
                 bool updlock = Regex.IsMatch(s, @"WITH\s*\(\s*UPDLOCK", RegexOptions.IgnoreCase);
