@@ -62,8 +62,30 @@ namespace GeneXus.Data.ADO
                     cmd.CommandText = "SET sql_mode=ORACLE, autocommit=0";
                     cmd.ExecuteNonQuery();
                 }
+                var http = System.Web.HttpContext.Current;
+                if (http != null)
+                {
+                    var opened = http.Items[OpenedKey] as List<GxDataStore>;
+                    if (opened == null) http.Items[OpenedKey] = opened = new List<GxDataStore>();
+                    opened.Add(this);
+                }
             }
             return conn;
+        }
+
+        const string OpenedKey = "GxDataStore.Opened";
+
+        /// <summary>
+        /// Closes the data stores opened while serving this request, whatever page served it and however it ended:
+        /// what they left uncommitted is rolled back and its row locks released before the connections go back to
+        /// the pool.
+        /// </summary>
+        public static void CloseOpened(System.Web.HttpContext http)
+        {
+            var opened = http.Items[OpenedKey] as List<GxDataStore>;
+            if (opened == null) return;
+            http.Items.Remove(OpenedKey);
+            foreach (GxDataStore store in opened) store.Close();
         }
 
         public bool IsOpen { get { return conn != null && conn.State == ConnectionState.Open; } }
