@@ -12,7 +12,8 @@ namespace GeneXus.Data.ADO
     /// A data store: one MariaDB connection, opened on first use. The connection string comes from the
     /// environment variable GX_CONNECTION, else the app setting Connection-Default (web.config), else the local
     /// server's database 'catalog' as user catalog. The session runs in sql_mode ORACLE (the dialect of most
-    /// cursors) with autocommit off: CommitDataStores/RollbackDataStores end the transaction.
+    /// cursors) with autocommit off: CommitDataStores/RollbackDataStores end the transaction, and the end of a web
+    /// request closes the stores it opened (what is left uncommitted is rolled back).
     /// </summary>
     public class GxDataStore : IGxDataStore
     {
