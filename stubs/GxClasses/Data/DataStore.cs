@@ -12,7 +12,8 @@ namespace GeneXus.Data.ADO
     /// A data store: one MariaDB connection, opened on first use. The connection string comes from the
     /// environment variable GX_CONNECTION, else the app setting Connection-Default (web.config), else the local
     /// server's database 'catalog' as user catalog. The session runs in sql_mode ORACLE (the dialect of most
-    /// cursors) with autocommit off: CommitDataStores/RollbackDataStores end the transaction.
+    /// cursors) with autocommit off: CommitDataStores/RollbackDataStores end the transaction, and the end of a web
+    /// request closes the stores it opened (what is left uncommitted is rolled back).
     /// </summary>
     public class GxDataStore : IGxDataStore
     {
@@ -62,8 +63,30 @@ namespace GeneXus.Data.ADO
                     cmd.CommandText = "SET sql_mode=ORACLE, autocommit=0";
                     cmd.ExecuteNonQuery();
                 }
+                var http = System.Web.HttpContext.Current;
+                if (http != null)
+                {
+                    var opened = http.Items[OpenedKey] as List<GxDataStore>;
+                    if (opened == null) http.Items[OpenedKey] = opened = new List<GxDataStore>();
+                    opened.Add(this);
+                }
             }
             return conn;
+        }
+
+        const string OpenedKey = "GxDataStore.Opened";
+
+        /// <summary>
+        /// Closes the data stores opened while serving this request, whatever page served it and however it ended:
+        /// what they left uncommitted is rolled back and its row locks released before the connections go back to
+        /// the pool.
+        /// </summary>
+        public static void CloseOpened(System.Web.HttpContext http)
+        {
+            var opened = http.Items[OpenedKey] as List<GxDataStore>;
+            if (opened == null) return;
+            http.Items.Remove(OpenedKey);
+            foreach (GxDataStore store in opened) store.Close();
         }
 
         public bool IsOpen { get { return conn != null && conn.State == ConnectionState.Open; } }
