@@ -14,7 +14,9 @@ namespace Tests
     {
         static readonly string start = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "CommandPrograms", "CommandPrograms.exe"));
 
-        static int Run(string args, string reorgScript = null)
+        static int Run(string args, string reorgScript = null) { string printed; return Run(args, out printed, reorgScript); }
+
+        static int Run(string args, out string printed, string reorgScript = null)
         {
             var psi = new ProcessStartInfo("mono", "\"" + start + "\" " + args)
             {
@@ -32,6 +34,7 @@ namespace Tests
                     p.Kill();
                     throw new TimeoutException("CommandPrograms.exe " + args + " did not end");
                 }
+                printed = output.Result;
                 Console.Write(output.Result + err.Result);
                 return p.ExitCode;
             }
@@ -64,7 +67,9 @@ namespace Tests
                 File.WriteAllText(script, "-- reorganization\nCREATE TABLE IF NOT EXISTS ReorgKept (\n  Cod INT\n);\n" +
                     "DELIMITER //\nCREATE FUNCTION ReorgDouble(n INT) RETURN INT DETERMINISTIC AS\nBEGIN RETURN n * 2; END//\nDELIMITER ;\n" +
                     "INSERT INTO ReorgKept VALUES (7);\n");
-                Assert.Equal(0, Run("reorganization", script));
+                string printed;
+                Assert.Equal(0, Run("reorganization", out printed, script));
+                Assert.Equal("Reorganization completed", printed.Trim());
                 Assert.Equal("14", Db.Mysql("SELECT ReorgDouble(Cod) FROM ReorgKept;", true));
             }
             finally

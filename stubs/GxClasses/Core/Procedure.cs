@@ -88,7 +88,7 @@ namespace GeneXus.Procedure
 
 namespace GeneXus.Reorg
 {
-    /// <summary>Base of the database reorganization program: collects its messages in ReorgLog.</summary>
+    /// <summary>Base of the database reorganization program: collects its messages in ReorgLog and prints each.</summary>
     public class GXReorganization
     {
         public ArrayList ReorgLog { get; } = new ArrayList();
@@ -96,7 +96,7 @@ namespace GeneXus.Reorg
         public virtual void ExecForm() { }
         public void NotifyEnd() { Succeeded = true; AddMsg("Reorganization completed", null); }
         public void NotifyError() { Succeeded = false; AddMsg("Reorganization failed", null); }
-        public void AddMsg(string message, object arg) { ReorgLog.Add(message); }
+        public void AddMsg(string message, object arg) { ReorgLog.Add(message); Console.WriteLine(message); }
     }
 }
 
