@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
             new Object[] {"A589HstNro",GXType.Int64,10,0}
             };
             def= new CursorDef[] {
-             new CursorDef("H002Q2", "SELECT HstNroSequ, HstCodUsua, HstTipEnti, HstCodEsta, HstCodEnti, HstTipOcor, HstHorOcor, HstDatOcor FROM GST019 WHERE (HstDatOcor >= :AV15DatLog) AND (:AV17HstTip IN ('', HstTipOcor)) AND (:AV23HstTip IN ('', HstTipEnti)) AND (:AV18HstCod IN ('', HstCodUsua)) AND (:AV26HstCod IN (0, HstCodEnti)) AND (HstDatOcor <= :AV16DatLog) ORDER BY HstDatOcor, HstHorOcor, HstNroSequ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Q2,100, GxCacheFrequency.OFF ,false,false )
+             new CursorDef("H002Q2", "SELECT HstNroSequ, HstCodUsua, HstTipEnti, HstCodEsta, HstCodEnti, HstTipOcor, HstHorOcor, HstDatOcor FROM GST019 WHERE (HstDatOcor >= :AV15DatLog) AND (:AV17HstTip IN ('', 'ALL', HstTipOcor)) AND (:AV23HstTip IN ('', 'T', HstTipEnti)) AND (:AV18HstCod IN ('', HstCodUsua)) AND (:AV26HstCod IN (0, HstCodEnti)) AND (HstDatOcor <= :AV16DatLog) ORDER BY HstDatOcor, HstHorOcor, HstNroSequ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Q2,100, GxCacheFrequency.OFF ,false,false )
             ,new CursorDef("H002Q3", "SELECT HdeNroLinh, HstNroSequ, HdeDesAtua FROM GST020 WHERE HstNroSequ = :A589HstNro ORDER BY HstNroSequ, HdeNroLinh",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Q3,100, GxCacheFrequency.OFF ,false,false )
             };
          }

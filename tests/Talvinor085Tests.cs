@@ -1,0 +1,38 @@
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The general log screen (talvinor085, folder 225) through the start, with its rows in MariaDB.</summary>
+    public class Talvinor085Tests
+    {
+        static CookieContainer Operator()
+        {
+            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'OPL085'; DELETE FROM T0017 WHERE UsuCod = 'OPL085'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('OPL085', 'Operador do log', 'N')");
+            Db.Run("INSERT INTO GST002 (UsuCod, DirCod, UspIndAces) VALUES ('OPL085', 'DIR0001', 'S')");
+            var cookies = new CookieContainer();
+            cookies.Add(new Cookie("multiacervoidoperador", "1OPL085", "/", "localhost"));
+            return cookies;
+        }
+
+        // The screen opens on today with both filters at "Todos" ('ALL' and 'T'): today's log rows are listed,
+        // whatever their types; choosing one occurrence type narrows the list to its rows.
+        [Fact]
+        public void TodosListsEveryRowOfThePeriodAndATypeNarrowsIt()
+        {
+            var op = Operator();
+            Db.Run("DELETE FROM GST019 WHERE HstNroSequ IN (9850851, 9850852)");
+            Db.Run("INSERT INTO GST019 (HstNroSequ, HstDatOcor, HstHorOcor, HstDscLog, HstCodUsua, HstCodEnti, HstTipEnti, HstTipOcor, HstCodEsta) VALUES " +
+                "(9850851, CURDATE(), '09:15:00', 'Incluiu exemplar', 'OPL085', 850851, 'E', 'INS', 'EST-LOG-851'), " +
+                "(9850852, CURDATE(), '10:40:00', 'Apagou documento', 'OPL085', 850852, 'D', 'DEL', 'EST-LOG-852')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor085.aspx", out html, null, op));
+            Assert.Contains("850851", html);
+            Assert.Contains("850852", html);
+            Assert.Equal(200, PageForm.Post("talvinor085.aspx", html, "OK", op, out html, "_HSTTIPOCORRENCIASELE", "DEL"));
+            Assert.Contains("850852", html);
+            Assert.DoesNotContain("850851", html);
+        }
+    }
+}
