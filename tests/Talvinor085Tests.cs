@@ -1,4 +1,5 @@
 using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -33,6 +34,22 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("talvinor085.aspx", html, "OK", op, out html, "_HSTTIPOCORRENCIASELE", "DEL"));
             Assert.Contains("850852", html);
             Assert.DoesNotContain("850851", html);
+        }
+
+        // Each listed row draws its values in their own columns: the entity type, the operator and the station.
+        [Fact]
+        public void ListedRowShowsEachValueInItsColumn()
+        {
+            var op = Operator();
+            Db.Run("DELETE FROM GST019 WHERE HstNroSequ = 9850853");
+            Db.Run("INSERT INTO GST019 (HstNroSequ, HstDatOcor, HstHorOcor, HstDscLog, HstCodUsua, HstCodEnti, HstTipEnti, HstTipOcor, HstCodEsta) VALUES " +
+                "(9850853, CURDATE(), '11:05:00', 'Incluiu exemplar', 'OPL085', 850853, 'E', 'INS', 'EST-LOG-853')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor085.aspx", out html, null, op));
+            string row = Regex.Match(html, "id=\"span_HSTCODENTI_(\\d{4})\"[^>]*> 850853<").Groups[1].Value;
+            Assert.Matches("id=\"span_HSTTIPENTI_" + row + "\"[^>]*>Exemplar<", html);
+            Assert.Matches("id=\"span_HSTCODUSUA_" + row + "\"[^>]*>OPL085<", html);
+            Assert.Matches("id=\"span_HSTCODESTA_" + row + "\"[^>]*>EST-LOG-853<", html);
         }
     }
 }

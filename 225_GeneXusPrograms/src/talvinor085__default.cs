@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
             new Object[] {"A589HstNro",GXType.Int64,10,0}
             };
             def= new CursorDef[] {
-             new CursorDef("H002Q2", "SELECT HstNroSequ, HstCodUsua, HstTipEnti, HstCodEsta, HstCodEnti, HstTipOcor, HstHorOcor, HstDatOcor FROM GST019 WHERE (HstDatOcor >= :AV15DatLog) AND (:AV17HstTip IN ('', 'ALL', HstTipOcor)) AND (:AV23HstTip IN ('', 'T', HstTipEnti)) AND (:AV18HstCod IN ('', HstCodUsua)) AND (:AV26HstCod IN (0, HstCodEnti)) AND (HstDatOcor <= :AV16DatLog) ORDER BY HstDatOcor, HstHorOcor, HstNroSequ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Q2,100, GxCacheFrequency.OFF ,false,false )
+             new CursorDef("H002Q2", "SELECT HstNroSequ, HstCodEsta, HstTipOcor, HstCodUsua, HstCodEnti, HstTipEnti, HstHorOcor, HstDatOcor FROM GST019 WHERE (HstDatOcor >= :AV15DatLog) AND (:AV17HstTip IN ('', 'ALL', HstTipOcor)) AND (:AV23HstTip IN ('', 'T', HstTipEnti)) AND (:AV18HstCod IN ('', HstCodUsua)) AND (:AV26HstCod IN (0, HstCodEnti)) AND (HstDatOcor <= :AV16DatLog) ORDER BY HstDatOcor, HstHorOcor, HstNroSequ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Q2,100, GxCacheFrequency.OFF ,false,false )
             ,new CursorDef("H002Q3", "SELECT HdeNroLinh, HstNroSequ, HdeDesAtua FROM GST020 WHERE HstNroSequ = :A589HstNro ORDER BY HstNroSequ, HdeNroLinh",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Q3,100, GxCacheFrequency.OFF ,false,false )
             };
          }
@@ -50,15 +50,15 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
-                  ((string[]) buf[1])[0] = rslt.getString(2, 6);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 15);
                   ((bool[]) buf[2])[0] = rslt.wasNull(2);
-                  ((string[]) buf[3])[0] = rslt.getString(3, 1);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 3);
                   ((bool[]) buf[4])[0] = rslt.wasNull(3);
-                  ((string[]) buf[5])[0] = rslt.getString(4, 15);
+                  ((string[]) buf[5])[0] = rslt.getString(4, 6);
                   ((bool[]) buf[6])[0] = rslt.wasNull(4);
                   ((int[]) buf[7])[0] = rslt.getInt(5);
                   ((bool[]) buf[8])[0] = rslt.wasNull(5);
-                  ((string[]) buf[9])[0] = rslt.getString(6, 3);
+                  ((string[]) buf[9])[0] = rslt.getString(6, 1);
                   ((bool[]) buf[10])[0] = rslt.wasNull(6);
                   ((string[]) buf[11])[0] = rslt.getString(7, 8);
                   ((bool[]) buf[12])[0] = rslt.wasNull(7);
