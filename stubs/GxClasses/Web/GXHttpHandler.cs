@@ -22,6 +22,7 @@ namespace GeneXus.Http
         string[] parms;
         int parmIndex;
         readonly Dictionary<string, string> postOverrides = new Dictionary<string, string>(StringComparer.Ordinal);
+        Dictionary<string, string> drawnRows;
         bool ajaxCallMode, ajaxEventMode, ajaxCallDecrypted;
         protected const string AjaxKeyName = "GX_AJAX_KEY";
 
@@ -45,7 +46,7 @@ namespace GeneXus.Http
             if (string.IsNullOrEmpty(rsp.ContentType) || rsp.ContentType == "text/html")
                 rsp.ContentType = ajax ? "application/json" : "text/html";
             rsp.ContentEncoding = Encoding.UTF8;
-            rsp.Write(ctx.HtmlOutput);
+            rsp.Write(ajax ? ctx.HtmlOutput : GridRows.WithDrawnValues(ctx.HtmlOutput));
             ctx.ClearOutput();
         }
 
@@ -85,13 +86,17 @@ namespace GeneXus.Http
             return parmIndex < parms.Length ? parms[parmIndex++] : "";
         }
 
-        /// <summary>A posted form value (or one the page changed since), else the query string's, else "".</summary>
+        /// <summary>
+        /// A posted form value (or one the page changed since), else the query string's, else "". A grid row's
+        /// modified flag reads 1 when a field of its row was posted changed (GridRows).
+        /// </summary>
         public string cgiGet(string name)
         {
             string v;
             if (name != null && postOverrides.TryGetValue(name, out v)) return v;
             HttpRequest r = Request;
             if (r == null || name == null) return "";
+            if (name.StartsWith(GridRows.Flag, StringComparison.Ordinal) && GridRows.Changed(r.Form, name, ref drawnRows)) return "1";
             return r.Form[name] ?? r.QueryString[name] ?? "";
         }
         public void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }

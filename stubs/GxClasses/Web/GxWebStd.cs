@@ -28,6 +28,14 @@ namespace GeneXus.Utils
             return Attr("style", s);
         }
         internal static string Disabled(int enabled) { return enabled == 0 ? " disabled=\"disabled\"" : ""; }
+        /// <summary>
+        /// A control drawn disabled is not posted by the browser: its value still goes back with the form, in a hidden
+        /// field of its name (as a grid cell that is not an input), so the page reads it and its hash checks.
+        /// </summary>
+        internal static string PostedWhenDisabled(int enabled, string name, string value)
+        {
+            return enabled == 0 ? "<input type=\"hidden\" name=\"" + A(name) + "\" value=\"" + A(value) + "\"/>" : "";
+        }
         /// <summary>A text field that is not enabled is shown read-only and still posted: the page reads it back.</summary>
         static string ReadOnly(int enabled) { return enabled == 0 ? " readonly=\"readonly\"" : ""; }
         /// <summary>The script that posts the page's form with an event name (as the page wrote it for a script string).</summary>
@@ -196,7 +204,7 @@ namespace GeneXus.Utils
                 if (sel == i - 1) sb.Append(" checked=\"checked\"");
                 sb.Append(Disabled(enabled)).Append("/><label for=\"" + A(id) + "\">" + Html(radio.getItemText(i).TrimEnd()) + "</label>");
             }
-            context.WriteHtmlText(sb.Append("</span>").ToString());
+            context.WriteHtmlText(sb.Append("</span>").Append(PostedWhenDisabled(enabled, name, value)).ToString());
         }
 
         public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string name, string value, string a4, string type,
@@ -210,7 +218,7 @@ namespace GeneXus.Utils
                 sb.Append("<option value=\"" + A(combo.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">");
                 sb.Append(Html(combo.getItemText(i).TrimEnd())).Append("</option>");
             }
-            context.WriteHtmlText(sb.Append("</select>").ToString());
+            context.WriteHtmlText(sb.Append("</select>").Append(PostedWhenDisabled(enabled, name, value)).ToString());
         }
 
         public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string name, string value, int a4, string jsonclick,
@@ -260,9 +268,11 @@ namespace GeneXus.Utils
         public static void gx_checkbox_ctrl(IGxContext context, string name, string value, string a3, string a4, int visible,
             int enabled, string checkedValue, string caption, string style, string cssClass, string a11, string a12, string tags)
         {
+            bool isChecked = (value ?? "").TrimEnd() == (checkedValue ?? "").TrimEnd();
             context.WriteHtmlText("<input type=\"checkbox\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(checkedValue) + "\"" +
-                ((value ?? "").TrimEnd() == (checkedValue ?? "").TrimEnd() ? " checked=\"checked\"" : "") + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + "/>" +
-                (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + A(name) + "\">" + Caption(caption) + "</label>"));
+                (isChecked ? " checked=\"checked\"" : "") + Attr("class", cssClass) + Style(style, visible) + Disabled(enabled) + (tags ?? "") + "/>" +
+                (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + A(name) + "\">" + Caption(caption) + "</label>") +
+                (isChecked ? PostedWhenDisabled(enabled, name, checkedValue) : ""));
         }
         public static void gx_checkbox_ctrl(IGxContext context, string name, string value, string a3, int visible, int enabled,
             string checkedValue, string caption, string style, string cssClass, string tags)

@@ -77,7 +77,8 @@ namespace GeneXus.Http
             }
             context.WriteHtmlText("<input type=\"" + (isPassword != 0 ? "password" : "text") + "\" id=\"" + GxWebStd.A(name) + "\" name=\"" + GxWebStd.A(name) +
                 "\" value=\"" + GxWebStd.A(value) + "\"" + (autoComplete == 0 ? " autocomplete=\"off\"" : "") + " size=\"" + size + "\" maxlength=\"" + length + "\"" +
-                GxWebStd.Attr("class", cssClass) + GxWebStd.Style(style, visible) + GxWebStd.Disabled(enabled) + (tags ?? "") + "/>");
+                GxWebStd.Attr("class", cssClass) + GxWebStd.Style(style, visible) + GxWebStd.Disabled(enabled) + (tags ?? "") + "/>" +
+                GxWebStd.PostedWhenDisabled(enabled, name, value));
         }
     }
 
