@@ -560,20 +560,19 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// One rule as a grid row under the names ReadRow0J12 reads back: the delete mark, the values (a change marks
-      /// the row modified), then the values it was drawn with and its state flags.
+      /// One rule as a grid row under the names ReadRow0J12 reads back: the delete mark, the values, then the values
+      /// it was drawn with and its state flags.
       /// </summary>
       protected void SendRow0J12( )
       {
-         string onchange = " onchange=\"this.form.elements['nIsMod_12_"+sGXsfl_35_idx+"'].value='1'\" ";
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtavnRcdDeleted_12_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_12), 4, 0, ",", "")), 4, edtavnRcdDeleted_12_Enabled, " onchange=\"this.form.elements['nIsMod_12_"+sGXsfl_35_idx+"'].value='1';this.form.elements['nRcdDeleted_12_"+sGXsfl_35_idx+"'].value=this.value\" ");
-         Cell( edtCaeCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79CaeCod), 3, 0, ",", "")), 3, edtCaeCod_Enabled, onchange);
+         Cell( edtavnRcdDeleted_12_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_12), 4, 0, ",", "")), 4, edtavnRcdDeleted_12_Enabled, " onchange=\"this.form.elements['nRcdDeleted_12_"+sGXsfl_35_idx+"'].value=this.value\" ");
+         Cell( edtCaeCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79CaeCod), 3, 0, ",", "")), 3, edtCaeCod_Enabled, "");
          Cell( edtCaeNom_Internalname, StringUtil.RTrim( A84CaeNom), 30, edtCaeNom_Enabled, "");
-         Cell( edtTreQtdDias_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A904TreQtdDias), 3, 0, ",", "")), 3, edtTreQtdDias_Enabled, onchange);
-         Cell( edtTreQtdTipD_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A906TreQtdTipD), 5, 0, ",", "")), 5, edtTreQtdTipD_Enabled, onchange);
-         Cell( edtTreCampo1L_Internalname, StringUtil.RTrim( A901TreCampo1L), 50, edtTreCampo1L_Enabled, onchange);
-         Cell( edtTreQtdSusp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A905TreQtdSusp), 4, 0, ",", "")), 4, edtTreQtdSusp_Enabled, onchange);
+         Cell( edtTreQtdDias_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A904TreQtdDias), 3, 0, ",", "")), 3, edtTreQtdDias_Enabled, "");
+         Cell( edtTreQtdTipD_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A906TreQtdTipD), 5, 0, ",", "")), 5, edtTreQtdTipD_Enabled, "");
+         Cell( edtTreCampo1L_Internalname, StringUtil.RTrim( A901TreCampo1L), 50, edtTreCampo1L_Enabled, "");
+         Cell( edtTreQtdSusp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A905TreQtdSusp), 4, 0, ",", "")), 4, edtTreQtdSusp_Enabled, "");
          context.WriteHtmlText( "<td>") ;
          cmbTreTipPraz.Name = cmbTreTipPraz_Internalname;
          if ( cmbTreTipPraz.ItemCount == 0 )
@@ -582,10 +581,10 @@ namespace GeneXus.Programs
             cmbTreTipPraz.addItem("H", "Horas", 0);
          }
          cmbTreTipPraz.CurrentValue = StringUtil.RTrim( A907TreTipPraz);
-         GxWebStd.gx_combobox_ctrl1( context, cmbTreTipPraz, cmbTreTipPraz_Internalname, StringUtil.RTrim( A907TreTipPraz), "", "char", 1, cmbTreTipPraz.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", onchange, true, "HLP_tabt017.htm");
+         GxWebStd.gx_combobox_ctrl1( context, cmbTreTipPraz, cmbTreTipPraz_Internalname, StringUtil.RTrim( A907TreTipPraz), "", "char", 1, cmbTreTipPraz.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_tabt017.htm");
          context.WriteHtmlText( "</td>") ;
-         Cell( edtTreMinMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A903TreMinMaxi), 2, 0, ",", "")), 2, edtTreMinMaxi_Enabled, onchange);
-         Cell( edtTreHorMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A902TreHorMaxi), 2, 0, ",", "")), 2, edtTreHorMaxi_Enabled, onchange);
+         Cell( edtTreMinMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A903TreMinMaxi), 2, 0, ",", "")), 2, edtTreMinMaxi_Enabled, "");
+         Cell( edtTreHorMaxi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A902TreHorMaxi), 2, 0, ",", "")), 2, edtTreHorMaxi_Enabled, "");
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "ZT_Z79CaeCod_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z79CaeCod), 3, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "ZT_Z904TreQtdDias_"+sGXsfl_35_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z904TreQtdDias), 3, 0, ",", "")));

@@ -570,21 +570,20 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// One location as a grid row under the names ReadRow1A40 reads back: the delete mark, the values (a change
-      /// marks the row modified), then the values it was drawn with and its state flags.
+      /// One location as a grid row under the names ReadRow1A40 reads back: the delete mark, the values, then the
+      /// values it was drawn with and its state flags.
       /// </summary>
       protected void SendRow1A40( )
       {
-         string onchange = " onchange=\"this.form.elements['nIsMod_40_"+sGXsfl_45_idx+"'].value='1'\" ";
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtavnRcdDeleted_40_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_40), 4, 0, ",", "")), 4, edtavnRcdDeleted_40_Enabled, " onchange=\"this.form.elements['nIsMod_40_"+sGXsfl_45_idx+"'].value='1';this.form.elements['nRcdDeleted_40_"+sGXsfl_45_idx+"'].value=this.value\" ");
-         Cell( edtLocCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A509LocCod), 3, 0, ",", "")), 3, edtLocCod_Enabled, onchange);
-         Cell( edtLocNom_Internalname, StringUtil.RTrim( A512LocNom), 45, edtLocNom_Enabled, onchange);
-         Cell( edtLocNomResp_Internalname, StringUtil.RTrim( A513LocNomResp), 40, edtLocNomResp_Enabled, onchange);
-         Cell( edtLocDesEnde_Internalname, StringUtil.RTrim( A511LocDesEnde), 40, edtLocDesEnde_Enabled, onchange);
-         Cell( edtLocNroFone_Internalname, StringUtil.RTrim( A514LocNroFone), 15, edtLocNroFone_Enabled, onchange);
-         Cell( edtLocCodEmai_Internalname, StringUtil.RTrim( A510LocCodEmai), 50, edtLocCodEmai_Enabled, onchange);
-         Cell( edtLocCampo1L_Internalname, StringUtil.RTrim( A508LocCampo1L), 50, edtLocCampo1L_Enabled, onchange);
+         Cell( edtavnRcdDeleted_40_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_40), 4, 0, ",", "")), 4, edtavnRcdDeleted_40_Enabled, " onchange=\"this.form.elements['nRcdDeleted_40_"+sGXsfl_45_idx+"'].value=this.value\" ");
+         Cell( edtLocCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A509LocCod), 3, 0, ",", "")), 3, edtLocCod_Enabled, "");
+         Cell( edtLocNom_Internalname, StringUtil.RTrim( A512LocNom), 45, edtLocNom_Enabled, "");
+         Cell( edtLocNomResp_Internalname, StringUtil.RTrim( A513LocNomResp), 40, edtLocNomResp_Enabled, "");
+         Cell( edtLocDesEnde_Internalname, StringUtil.RTrim( A511LocDesEnde), 40, edtLocDesEnde_Enabled, "");
+         Cell( edtLocNroFone_Internalname, StringUtil.RTrim( A514LocNroFone), 15, edtLocNroFone_Enabled, "");
+         Cell( edtLocCodEmai_Internalname, StringUtil.RTrim( A510LocCodEmai), 50, edtLocCodEmai_Enabled, "");
+         Cell( edtLocCampo1L_Internalname, StringUtil.RTrim( A508LocCampo1L), 50, edtLocCampo1L_Enabled, "");
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "ZT_Z509LocCod_"+sGXsfl_45_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z509LocCod), 3, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "ZT_Z512LocNom_"+sGXsfl_45_idx, StringUtil.RTrim( Z512LocNom));

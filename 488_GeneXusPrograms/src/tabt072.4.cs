@@ -75,9 +75,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// A posted Enter: each grid row is read back; a new row that holds a value is inserted, a stored row marked
-      /// deleted is deleted, a stored row whose values differ from those it was drawn with (or marked modified) is
-      /// updated. All rows are kept, or none when one fails.
+      /// A posted Enter: each grid row is read back; a new row marked modified is inserted, a stored row marked
+      /// deleted is deleted, a stored row marked modified is updated. All rows are kept, or none when one fails.
       /// </summary>
       protected void Confirm( )
       {
@@ -94,7 +93,7 @@ namespace GeneXus.Programs
             }
             if ( nRcdExists_53 == 0 )
             {
-               if ( ( nRcdDeleted_53 == 0 ) && ( ( nIsMod_53 != 0 ) || ( A301DviNroItem != 0 ) || ( A302DviNroVinc != 0 ) || ! String.IsNullOrEmpty(StringUtil.RTrim( A300DviNomArqu)) ) )
+               if ( ( nRcdDeleted_53 == 0 ) && ( nIsMod_53 != 0 ) )
                {
                   Gx_mode = "INS";
                   Insert0A53( ) ;
@@ -104,7 +103,7 @@ namespace GeneXus.Programs
             {
                Delete0A53( ) ;
             }
-            else if ( ( nIsMod_53 != 0 ) || ( StringUtil.StrCmp(A300DviNomArqu, Z300DviNomArqu) != 0 ) || ( StringUtil.StrCmp(A303DviTipArqu, Z303DviTipArqu) != 0 ) || ( StringUtil.StrCmp(A299DviDesVinc, Z299DviDesVinc) != 0 ) || ( StringUtil.StrCmp(A298DviCampo1L, Z298DviCampo1L) != 0 ) )
+            else if ( nIsMod_53 != 0 )
             {
                Gx_mode = "UPD";
                A301DviNroItem = Z301DviNroItem;

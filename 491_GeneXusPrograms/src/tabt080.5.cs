@@ -454,13 +454,12 @@ namespace GeneXus.Programs
          DrawButton( bttBtn_last_Internalname, ">|", "ELAST.", bttBtn_last_Visible, 1);
       }
 
-      /// <summary>One subject as a grid row: its values under the row's control names (a change marks the row modified), and its state and snapshot fields.</summary>
+      /// <summary>One subject as a grid row: its values under the row's control names, and its state and snapshot fields.</summary>
       protected void SendRow1L63( )
       {
-         string onchange = " onchange=\"this.form.elements['nIsMod_63_"+sGXsfl_35_idx+"'].value='1'\" ";
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtCurCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A169CurCod), 5, 0, ",", "")), 5, edtCurCod_Enabled, onchange);
-         Cell( edtDcpNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A186DcpNro), 4, 0, ",", "")), 4, edtDcpNro_Enabled, onchange);
+         Cell( edtCurCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A169CurCod), 5, 0, ",", "")), 5, edtCurCod_Enabled, "");
+         Cell( edtDcpNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A186DcpNro), 4, 0, ",", "")), 4, edtDcpNro_Enabled, "");
          context.WriteHtmlText( "<td>") ;
          cmbDceTipBibl.Name = cmbDceTipBibl_Internalname;
          if ( cmbDceTipBibl.ItemCount == 0 )
@@ -469,7 +468,7 @@ namespace GeneXus.Programs
             cmbDceTipBibl.addItem("C", "Complementar", 0);
          }
          cmbDceTipBibl.CurrentValue = StringUtil.RTrim( A182DceTipBibl);
-         GxWebStd.gx_combobox_ctrl1( context, cmbDceTipBibl, cmbDceTipBibl_Internalname, StringUtil.RTrim( A182DceTipBibl), "", "char", 1, cmbDceTipBibl.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", onchange, true, "HLP_tabt080.htm");
+         GxWebStd.gx_combobox_ctrl1( context, cmbDceTipBibl, cmbDceTipBibl_Internalname, StringUtil.RTrim( A182DceTipBibl), "", "char", 1, cmbDceTipBibl.Enabled, 1, 0, 0, 1, "em", 0, "", "", "Attribute", "", 0, "", "", "", true, "HLP_tabt080.htm");
          context.WriteHtmlText( "</td>") ;
          Cell( edtCurNom_Internalname, StringUtil.RTrim( A170CurNom), 40, edtCurNom_Enabled, "");
          Cell( edtDcpCodAbre_Internalname, StringUtil.RTrim( A184DcpCodAbre), 5, edtDcpCodAbre_Enabled, "");

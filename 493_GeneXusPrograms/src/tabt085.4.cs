@@ -179,19 +179,18 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// One month as a grid row under the names ReadRow2069 reads back: a change marks the row modified, the delete
-      /// mark goes to its hidden flag; then the values it was read with and its state flags.
+      /// One month as a grid row under the names ReadRow2069 reads back: the delete mark goes to its hidden
+      /// flag; then the values it was read with and its state flags.
       /// </summary>
       void MonthRow( )
       {
          nGXsfl_60_idx = (short)(nGXsfl_60_idx+1);
          sGXsfl_60_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_60_idx), 4, 0), 4, "0");
-         string onchange = " onchange=\"this.form.elements['nIsMod_69_"+sGXsfl_60_idx+"'].value='1'\" ";
          context.WriteHtmlText( "<tr>") ;
-         Cell( "vNRCDDELETED_69_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nRcdDeleted_69), 4, 0), 4, edtavnRcdDeleted_69_Enabled, " onchange=\"this.form.elements['nIsMod_69_"+sGXsfl_60_idx+"'].value='1';this.form.elements['nRcdDeleted_69_"+sGXsfl_60_idx+"'].value=this.value\" ");
-         Cell( "EBMANOMESB_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A320EbmAnoMesB), 6, 0), 6, edtEbmAnoMesB_Enabled, onchange);
-         Cell( "EBMQTDEXIT_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A321EbmQtdExit), 8, 0), 8, edtEbmQtdExit_Enabled, onchange);
-         Cell( "EBMQTDMALO_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A322EbmQtdMalo), 8, 0), 8, edtEbmQtdMalo_Enabled, onchange);
+         Cell( "vNRCDDELETED_69_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nRcdDeleted_69), 4, 0), 4, edtavnRcdDeleted_69_Enabled, " onchange=\"this.form.elements['nRcdDeleted_69_"+sGXsfl_60_idx+"'].value=this.value\" ");
+         Cell( "EBMANOMESB_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A320EbmAnoMesB), 6, 0), 6, edtEbmAnoMesB_Enabled, "");
+         Cell( "EBMQTDEXIT_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A321EbmQtdExit), 8, 0), 8, edtEbmQtdExit_Enabled, "");
+         Cell( "EBMQTDMALO_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(A322EbmQtdMalo), 8, 0), 8, edtEbmQtdMalo_Enabled, "");
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "Z320EbmAnoMesB_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z320EbmAnoMesB), 6, 0));
          GxWebStd.gx_hidden_field( context, "Z321EbmQtdExit_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z321EbmQtdExit), 8, 0));
