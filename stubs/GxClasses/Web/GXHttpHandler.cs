@@ -87,7 +87,8 @@ namespace GeneXus.Http
         }
 
         /// <summary>
-        /// A posted form value (or one the page changed since), else the query string's, else "". A grid row's
+        /// A posted form value (or one the page changed since), else the query string's, else "". A field the page
+        /// drew twice with one value (a read-only field it also sends hidden) reads as that value. A grid row's
         /// modified flag reads 1 when a field of its row was posted changed (GridRows).
         /// </summary>
         public string cgiGet(string name)
@@ -97,6 +98,8 @@ namespace GeneXus.Http
             HttpRequest r = Request;
             if (r == null || name == null) return "";
             if (name.StartsWith(GridRows.Flag, StringComparison.Ordinal) && GridRows.Changed(r.Form, name, ref drawnRows)) return "1";
+            string[] posted = r.Form.GetValues(name);
+            if (posted != null && posted.Length > 1 && Array.TrueForAll(posted, p => p == posted[0])) return posted[0];
             return r.Form[name] ?? r.QueryString[name] ?? "";
         }
         public void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
