@@ -138,6 +138,8 @@ namespace GeneXus.Programs {
 
 	}
 
+	// built from 387_GeneXusPrograms/src/pgsp060.cs
+#if false
 	public class pgsp060 : GXProcedure
 	{
 		private short AV17TamParteCampo ;
@@ -358,5 +360,6 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }

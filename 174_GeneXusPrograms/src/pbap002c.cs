@@ -886,6 +886,8 @@ public class pbap002c : GXProcedure
    private string AV12IndExiste ;
 }
 
+// built from 175_GeneXusPrograms/src/pbap002c__default.cs
+#if false
 public class pbap002c__default : DataStoreHelperBase, IDataStoreHelper
 {
    public ICursor[] getCursors( )
@@ -948,5 +950,6 @@ public class pbap002c__default : DataStoreHelperBase, IDataStoreHelper
    }
 
 }
+#endif
 
 }

@@ -85,6 +85,8 @@ namespace GeneXus.Programs {
 
    }
 
+   // built from 057_GeneXusPrograms/src/desfrangalhaconfiguracoesetiquetaslombadabarras.cs
+#if false
    /// <summary>
    /// Splits one packed label-layout string into 26 separate options by fixed 1-based positions.
    /// The layout spans 44 characters, which fits in the 50 of TidValConf. Only six of the options
@@ -504,5 +506,6 @@ namespace GeneXus.Programs {
       private string aP25_TipComplementoCodBarras ;
       private string aP26_TipFormulario ;
    }
+#endif
 
 }

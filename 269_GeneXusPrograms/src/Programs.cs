@@ -218,6 +218,8 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	// built from 262_GeneXusPrograms/src/validaleitor.cs
+#if false
 	public class validaleitor : GXProcedure
 	{
 		private string A52UsbCod;
@@ -386,7 +388,10 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
+	// built from 262_GeneXusPrograms/src/validaleitor.cs
+#if false
 	public class validaleitor__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		private static CursorDef[] def;
@@ -453,6 +458,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }
 namespace GeneXus.Programs {
@@ -484,6 +490,8 @@ namespace GeneXus.Programs {
 	using System.Web.SessionState;
 	using GeneXus.Utils;
 	using GeneXus.Programs;
+	// built from 242_GeneXusPrograms/src/pmip046.cs
+#if false
 	public class pmip046 : GXProcedure
 	{
 		private String AV9UsuCod;
@@ -583,6 +591,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }
 namespace GeneXus.Programs {
@@ -614,6 +623,8 @@ namespace GeneXus.Programs {
 	using System.Web.SessionState;
 	using GeneXus.Utils;
 	using GeneXus.Programs;
+	// built from 220_GeneXusPrograms/src/retornaconfiguracaopath_temps.cs
+#if false
 	public class retornaconfiguracaopath_temps : GXProcedure
 	{
 		private String AV9DirPastaTemporaria;
@@ -714,6 +725,7 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }
 namespace GeneXus.Programs {
@@ -745,6 +757,8 @@ namespace GeneXus.Programs {
 	using System.Web.SessionState;
 	using GeneXus.Utils;
 	using GeneXus.Programs;
+	// built from 422_GeneXusPrograms/src/limpasubcabecalhotemporario.cs
+#if false
 	public class limpasubcabecalhotemporario : GXProcedure
 	{
 		private String AV9ParmCodOperador;
@@ -834,5 +848,6 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }

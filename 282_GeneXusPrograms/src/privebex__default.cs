@@ -92,6 +92,8 @@ namespace GeneXus.Programs
 
  }
 
+ // built from 422_GeneXusPrograms/src/pimp031.cs
+#if false
  public class pimp031 : GeneXus.Procedure.GXProcedure
  {
     public pimp031( )
@@ -197,5 +199,6 @@ namespace GeneXus.Programs
     private string AV14DvoNroVolumeChar ;
     private string aP2_VncCodOrigem ;
  }
+#endif
 
 }

@@ -12,6 +12,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data.Common;
 namespace GeneXus.Programs {
+	// built from 178_GeneXusPrograms/src/validaacessoaodireito.cs
+#if false
 	/// <summary>
 	/// Cursor definitions for a user lookup and a right lookup, each filtered by one code. The
 	/// array index is the cursor number passed to setParameters and getResults.
@@ -85,6 +87,7 @@ namespace GeneXus.Programs {
 
 		private static CursorDef[] def ;
 	}
+#endif
 
 	/// <summary>
 	/// Title-cases free text one word at a time. With ParmTratarExcecoes false, "  CASA DE campo "

@@ -158,6 +158,8 @@ namespace GeneXus.Programs {
 		private string aP2_ParmIndAchou ;
 	}
 
+	// built from 421_GeneXusPrograms/src/checaseidiomaexiste__default.cs
+#if false
 	public class checaseidiomaexiste__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -181,5 +183,6 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }

@@ -537,6 +537,8 @@ namespace GeneXus.Programs {
       private bool[] P006T2_n347DvoDat ;
    }
 
+   // built from 438_GeneXusPrograms/src/pr_default.cs
+#if false
    public class garnorex278__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -597,5 +599,6 @@ namespace GeneXus.Programs {
        def[0] = def2;
     }
  }
+#endif
 
 }

@@ -9,6 +9,8 @@ using System;
 using System.Data;
 using System.Threading;
 namespace GeneXus.Programs {
+   // built from 069_GeneXusPrograms/src/pcop024.cs
+#if false
    /// <summary>
    /// Position-dependent substitution over the 87-entry table. A character found at table slot j,
    /// in string position i (1-based), is replaced by slot j+i in mode "C" or by slot j-i in any
@@ -347,6 +349,7 @@ namespace GeneXus.Programs {
       private string aP3_TipFuncao ;
       private string aP4_Gx_msg ;
    }
+#endif
 
    /// <summary>
    /// Returns the configuration value stored under code "LOGO-CABEC", or "" if no such row exists.
@@ -438,6 +441,8 @@ namespace GeneXus.Programs {
       private string aP0_CfgValConteudo ;
    }
 
+   // built from 371_GeneXusPrograms/src/quariren076.cs
+#if false
    /// <summary>
    /// Looks up one configuration value by code. The output is cleared first, so a missing code or a
    /// NULL value comes back as "" and does not keep the caller's input.
@@ -570,7 +575,10 @@ namespace GeneXus.Programs {
       private string[] P00BX2_A22CfgValC ;
       private bool[] P00BX2_n22CfgValC ;
    }
+#endif
 
+   // built from 371_GeneXusPrograms/src/quariren076.cs
+#if false
    public class pgsp019__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -627,5 +635,6 @@ namespace GeneXus.Programs {
       }
 
    }
+#endif
 
 }

@@ -1,5 +1,7 @@
 // Namespaces the generated files import that hold no other type of this library yet: one marker type each,
 // so that their using directives resolve.
+namespace Artech.Architecture.Common.Objects { public static class NsMarker_core { } }
+namespace Artech.Core.Services { public static class NsMarker_core { } }
 namespace GeneXus { public static class NsMarker_core { } }
 namespace GeneXus.Actions { public static class NsMarker_core { } }
 namespace GeneXus.Api { public static class NsMarker_core { } }
@@ -59,6 +61,7 @@ namespace GeneXus.Data.Encryption { public static class NsMarker_core { } }
 namespace GeneXus.Data.Engine { public static class NsMarker_core { } }
 namespace GeneXus.Data.Export { public static class NsMarker_core { } }
 namespace GeneXus.Data.FAT { public static class NsMarker_core { } }
+namespace GeneXus.Data.GxPropertiesProvider { public static class NsMarker_core { } }
 namespace GeneXus.Data.NTier { public static class NsMarker_core { } }
 namespace GeneXus.Data.NTier.ADO { public static class NsMarker_core { } }
 namespace GeneXus.Data.NTier.ADO.SqlServer { public static class NsMarker_core { } }
@@ -101,6 +104,8 @@ namespace GeneXus.Deploy.AzureFunctions.HttpHandler { public static class NsMark
 namespace GeneXus.Diagnostics { public static class NsMarker_core { } }
 namespace GeneXus.Drawing { public static class NsMarker_core { } }
 namespace GeneXus.Encryption { public static class NsMarker_core { } }
+namespace GeneXus.Encryption.GXDecryption { public static class NsMarker_core { } }
+namespace GeneXus.Encryption.GXEncryption { public static class NsMarker_core { } }
 namespace GeneXus.Entities { public static class NsMarker_core { } }
 namespace GeneXus.Expressions { public static class NsMarker_core { } }
 namespace GeneXus.Forms { public static class NsMarker_core { } }
@@ -114,6 +119,7 @@ namespace GeneXus.Http { public static class NsMarker_core { } }
 namespace GeneXus.Http.Client { public static class NsMarker_core { } }
 namespace GeneXus.Http.Encoders { public static class NsMarker_core { } }
 namespace GeneXus.Http.Filters { public static class NsMarker_core { } }
+namespace GeneXus.Http.GXWebStd { public static class NsMarker_core { } }
 namespace GeneXus.Http.HtmlElements { public static class NsMarker_core { } }
 namespace GeneXus.Http.HttpClient { public static class NsMarker_core { } }
 namespace GeneXus.Http.HttpSecurity { public static class NsMarker_core { } }
@@ -140,6 +146,7 @@ namespace GeneXus.MO { public static class NsMarker_core { } }
 namespace GeneXus.Mail { public static class NsMarker_core { } }
 namespace GeneXus.Mail.Client { public static class NsMarker_core { } }
 namespace GeneXus.Mail.Exceptions { public static class NsMarker_core { } }
+namespace GeneXus.Mail.GXMailService { public static class NsMarker_core { } }
 namespace GeneXus.Mail.MIME { public static class NsMarker_core { } }
 namespace GeneXus.Mail.MIMEUtils { public static class NsMarker_core { } }
 namespace GeneXus.Mail.MessageObjects { public static class NsMarker_core { } }
@@ -184,11 +191,13 @@ namespace GeneXus.Preferences { public static class NsMarker_core { } }
 namespace GeneXus.Presentation { public static class NsMarker_core { } }
 namespace GeneXus.Printer { public static class NsMarker_core { } }
 namespace GeneXus.Printer.Fonts { public static class NsMarker_core { } }
+namespace GeneXus.Printer.GXPrinterFactory { public static class NsMarker_core { } }
 namespace GeneXus.Printer.Pdf { public static class NsMarker_core { } }
 namespace GeneXus.Procedure { public static class NsMarker_core { } }
 namespace GeneXus.Procedures { public static class NsMarker_core { } }
 namespace GeneXus.Process { public static class NsMarker_core { } }
 namespace GeneXus.Profiles { public static class NsMarker_core { } }
+namespace GeneXus.Programs.generic { public static class NsMarker_core { } }
 namespace GeneXus.Properties { public static class NsMarker_core { } }
 namespace GeneXus.Providers { public static class NsMarker_core { } }
 namespace GeneXus.Randomizer { public static class NsMarker_core { } }
@@ -315,5 +324,7 @@ namespace GxClasses.Domain { public static class NsMarker_core { } }
 namespace GxClasses.Help { public static class NsMarker_core { } }
 namespace GxClasses.Helpers { public static class NsMarker_core { } }
 namespace GxClasses.Web { public static class NsMarker_core { } }
+namespace GxEncryption { public static class NsMarker_core { } }
 namespace Oracle.DataAccess.Client { public static class NsMarker_core { } }
 namespace Oracle.DataAccess.Types { public static class NsMarker_core { } }
+namespace Services { public static class NsMarker_core { } }
