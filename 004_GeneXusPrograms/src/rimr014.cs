@@ -671,6 +671,8 @@ namespace GeneXus.Programs {
       private string[] P013U5_A577EmpObs ;
    }
 
+   // built from 004_GeneXusPrograms/src/rimr014__default.cs
+#if false
    public partial class rimr014__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
@@ -766,5 +768,6 @@ namespace GeneXus.Programs {
      }
 
   }
+#endif
 
 }
