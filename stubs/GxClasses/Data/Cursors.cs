@@ -52,6 +52,10 @@ namespace GeneXus.Data.NTier.ADO
         public CursorDef(string name, string stmt, bool current, GxErrorMask mask, bool hold, IDataStoreHelper parent,
             bool hasNested, bool isForFirst)
             : this(name, stmt, mask, null) { ForUpdate = current; }
+        /// <summary>Name, SQL and parameter definitions with no error mask.</summary>
+        public CursorDef(string name, string stmt, object[] parms) : this(name, stmt, GxErrorMask.GX_NOMASK, parms) { }
+        /// <summary>Name, SQL, error mask and a flag that the data layer does not use, as it uses none of the other forms' hold and nesting flags.</summary>
+        public CursorDef(string name, string stmt, GxErrorMask mask, bool flag) : this(name, stmt, mask, null) { }
     }
 
     /// <summary>A SELECT's definition with the updates done on its rows (each runs through its own cursor).</summary>
