@@ -14,7 +14,8 @@ namespace GeneXus.Programs
    /// subscription, 14 to 16 its insert, update and delete, 19 to 23 the collection, index and missing-issue lines,
    /// the route rows by user (Pet022) and the exercises (pet0031) that forbid a delete, 24 every subscription, 25 a
    /// reader row with its reader, 27 its key check, 28 to 30 its insert, update and delete, 32 the readers of a
-   /// subscription. No file names the table of the circulation readers: LeitorCirculacao holds them (db/b8b.sql).
+   /// subscription. No file names the table of the circulation readers: LeitorCirculacao holds them (a table
+   /// the scripts db/*.sql add after db/schema.sql).
    /// </summary>
    public class tpet011__default : DataStoreHelperBase, IDataStoreHelper
    {

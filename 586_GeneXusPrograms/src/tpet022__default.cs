@@ -15,7 +15,8 @@ namespace GeneXus.Programs
    /// reader and exercise (pet0031) lines that forbid a delete, 24 every subscription, 25 a route row with its
    /// reader, 27 its key check, 28 to 30 its insert, update and delete, 32 the route rows of a subscription.
    /// No file names the tables of the collection, index, missing-issue and reader lines of a subscription:
-   /// AssinaturaColecao, AssinaturaIndice, AssinaturaFalta and AssinaturaLeitor hold them (db/b8b.sql).
+   /// AssinaturaColecao, AssinaturaIndice, AssinaturaFalta and AssinaturaLeitor hold them (tables the
+   /// scripts db/*.sql add after db/schema.sql).
    /// </summary>
    public class tpet022__default : DataStoreHelperBase, IDataStoreHelper
    {
