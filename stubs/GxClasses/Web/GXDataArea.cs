@@ -106,12 +106,14 @@ namespace GeneXus.Http
         /// <summary>
         /// Takes the page to frame. The page has made its objects by now; its control names are set here
         /// (initialize_properties), before the frame's cycle reads posted values, runs events and renders.
+        /// The frame's messages go in the page's list, which the page draws.
         /// </summary>
         public void setDataArea(GXDataArea area, bool showInPopUp)
         {
             dataArea = area;
             showWhenPopUp = showInPopUp;
             if (area != null) area.initialize_properties();
+            if (area != null) context.GX_msglist = area.context.GX_msglist;
         }
         public GXDataArea getDataAreaObject() { return dataArea; }
         public bool ShowMPWhenPopUp() { return showWhenPopUp; }

@@ -1,0 +1,34 @@
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The operators' master page (zenretia001bk, served as zenretia001) through the start, framing talvinor001.</summary>
+    public class Zenretia001bkTests
+    {
+        /// <summary>
+        /// While an upgrade is pending (the setup row T0027 older than the last step), the framed page shows the frame's
+        /// version notice, and the frame's 'Sobre o MultiAcervo' answers there, once, that the upgrade must be run. The
+        /// setup row T0027 is set aside while it runs.
+        /// </summary>
+        [Fact]
+        public void AboutWhileAnUpgradeIsPendingSaysToRunTheUpgrade()
+        {
+            Db.Mysql("DROP TABLE IF EXISTS z001_t0027; CREATE TABLE z001_t0027 AS SELECT * FROM T0027 WHERE StpCod = 1; DELETE FROM T0027 WHERE StpCod = 1;" +
+                "INSERT INTO T0027 (StpCod, StpDatUltU) VALUES (1, '2020-01-01');" +
+                "DELETE FROM T0017 WHERE UsuCod = 'Z001OP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('Z001OP', 'Operador Z001', 'S');");
+            try
+            {
+                var cookies = new CookieContainer();
+                cookies.Add(new Cookie("multiacervoidoperador", "1Z001OP", "/", "localhost"));
+                string html;
+                Assert.Equal(200, SiteServer.Fetch("talvinor001.aspx?PRINC", out html, null, cookies));
+                Assert.Contains("Existem procedimentos de atualização de versão que precisam ser executados.", html);
+                Assert.Equal(200, PageForm.Post("talvinor001.aspx?PRINC", html, "Informações sobre o MultiAcervo", cookies, out html));
+                Assert.Single(Regex.Matches(html, "Execute o procedimento de atualização \\(upgrade\\)"));
+            }
+            finally { Db.Mysql("DELETE FROM T0027 WHERE StpCod = 1; INSERT INTO T0027 SELECT * FROM z001_t0027; DROP TABLE z001_t0027;"); }
+        }
+    }
+}
