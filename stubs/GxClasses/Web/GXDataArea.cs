@@ -87,12 +87,16 @@ namespace GeneXus.Http
         /// <summary>The name its page knows it by (the variable that holds it).</summary>
         public string Name { get; set; } = "";
 
-        /// <summary>Made ready in its page: its controls and variables are created (the page then prepares, starts and draws it).</summary>
+        /// <summary>
+        /// Made ready in its page: its controls and variables are created (the page then prepares, starts and draws it).
+        /// Made while its page's form is posted, it is the one the posted page drew, not just created (its posted events
+        /// run); the page marks it just created (setjustcreated) when it was not drawn there.
+        /// </summary>
         public void ComponentInit()
         {
             createObjects();
             initialize();
-            justCreated = true;
+            justCreated = context.GetRequestMethod() != "POST";
         }
     }
 
