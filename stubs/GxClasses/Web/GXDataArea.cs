@@ -87,12 +87,16 @@ namespace GeneXus.Http
         /// <summary>The name its page knows it by (the variable that holds it).</summary>
         public string Name { get; set; } = "";
 
-        /// <summary>Made ready in its page: its controls and variables are created (the page then prepares, starts and draws it).</summary>
+        /// <summary>
+        /// Made ready in its page: its controls and variables are created (the page then prepares, starts and draws it).
+        /// Made while its page's form is posted, it is the one the posted page drew, not just created (its posted events
+        /// run); the page marks it just created (setjustcreated) when it was not drawn there.
+        /// </summary>
         public void ComponentInit()
         {
             createObjects();
             initialize();
-            justCreated = true;
+            justCreated = context.GetRequestMethod() != "POST";
         }
     }
 
@@ -106,12 +110,14 @@ namespace GeneXus.Http
         /// <summary>
         /// Takes the page to frame. The page has made its objects by now; its control names are set here
         /// (initialize_properties), before the frame's cycle reads posted values, runs events and renders.
+        /// The frame's messages go in the page's list, which the page draws.
         /// </summary>
         public void setDataArea(GXDataArea area, bool showInPopUp)
         {
             dataArea = area;
             showWhenPopUp = showInPopUp;
             if (area != null) area.initialize_properties();
+            if (area != null) context.GX_msglist = area.context.GX_msglist;
         }
         public GXDataArea getDataAreaObject() { return dataArea; }
         public bool ShowMPWhenPopUp() { return showWhenPopUp; }
