@@ -165,6 +165,18 @@ namespace GeneXus.Utils
     {
         public GXBaseCollection() { }
         public GXBaseCollection(IGxContext context, string type, string ns) { this.context = context; ItemName = type; Namespace = ns; }
+
+        /// <summary>
+        /// The collection seen as the list of its items (quariren051 casts its collection to List&lt;T&gt; to
+        /// clear it and count it): the same list, so what is done on it is done on the collection.
+        /// </summary>
+        public static explicit operator List<T>(GXBaseCollection<T> collection)
+        {
+            return collection == null ? null : collection.list;
+        }
+
+        /// <summary>The item a page's grid loop is on (hteste3 sets it row by row while it reads or writes a grid bound to the collection).</summary>
+        public T CurrentItem { get; set; }
     }
 
     [Serializable]

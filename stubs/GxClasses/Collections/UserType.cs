@@ -44,6 +44,8 @@ namespace GeneXus.Utils
 
         public string ToJSonString() { return GxJsonWriter.Write(this); }
         public string ToJSonString(bool includeState) { return ToJSonString(); }
+        /// <summary>The JSON text; every member is written, so the second flag changes nothing.</summary>
+        public string ToJSonString(bool includeState, bool includeNonInitialized) { return ToJSonString(); }
 
         public bool FromJSonString(string json) { return FromJSonString(json, null); }
         public bool FromJSonString(string json, msglist messages)

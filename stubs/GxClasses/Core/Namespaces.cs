@@ -1,5 +1,5 @@
-// Namespaces the generated files import that hold no other type of this library yet: one marker type each,
-// so that their using directives resolve.
+// Namespaces the generated files import that hold no type they use (of this library, of a library the build
+// does not reference, or of the application itself): one marker type each, so that their using directives resolve.
 namespace Artech.Architecture.Common.Objects { public static class NsMarker_core { } }
 namespace Artech.Core.Services { public static class NsMarker_core { } }
 namespace GeneXus { public static class NsMarker_core { } }
@@ -61,6 +61,7 @@ namespace GeneXus.Data.Encryption { public static class NsMarker_core { } }
 namespace GeneXus.Data.Engine { public static class NsMarker_core { } }
 namespace GeneXus.Data.Export { public static class NsMarker_core { } }
 namespace GeneXus.Data.FAT { public static class NsMarker_core { } }
+namespace GeneXus.Data.GXCursor { public static class NsMarker_core { } }
 namespace GeneXus.Data.GxPropertiesProvider { public static class NsMarker_core { } }
 namespace GeneXus.Data.NTier { public static class NsMarker_core { } }
 namespace GeneXus.Data.NTier.ADO { public static class NsMarker_core { } }
@@ -112,6 +113,7 @@ namespace GeneXus.Forms { public static class NsMarker_core { } }
 namespace GeneXus.Ftp { public static class NsMarker_core { } }
 namespace GeneXus.Graphics { public static class NsMarker_core { } }
 namespace GeneXus.Grpc { public static class NsMarker_core { } }
+namespace GeneXus.Gx { public static class NsMarker_core { } }
 namespace GeneXus.HTMLText { public static class NsMarker_core { } }
 namespace GeneXus.Html { public static class NsMarker_core { } }
 namespace GeneXus.Htmlcoder { public static class NsMarker_core { } }
@@ -120,6 +122,7 @@ namespace GeneXus.Http.Client { public static class NsMarker_core { } }
 namespace GeneXus.Http.Encoders { public static class NsMarker_core { } }
 namespace GeneXus.Http.Filters { public static class NsMarker_core { } }
 namespace GeneXus.Http.GXWebStd { public static class NsMarker_core { } }
+namespace GeneXus.Http.GxFilter { public static class NsMarker_core { } }
 namespace GeneXus.Http.HtmlElements { public static class NsMarker_core { } }
 namespace GeneXus.Http.HttpClient { public static class NsMarker_core { } }
 namespace GeneXus.Http.HttpSecurity { public static class NsMarker_core { } }
@@ -197,7 +200,20 @@ namespace GeneXus.Procedure { public static class NsMarker_core { } }
 namespace GeneXus.Procedures { public static class NsMarker_core { } }
 namespace GeneXus.Process { public static class NsMarker_core { } }
 namespace GeneXus.Profiles { public static class NsMarker_core { } }
+namespace GeneXus.Programs.Common { public static class NsMarker_core { } }
+namespace GeneXus.Programs.bsfib.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.btree_aux { public static class NsMarker_core { } }
 namespace GeneXus.Programs.generic { public static class NsMarker_core { } }
+namespace GeneXus.Programs.pktsnc.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.rtgbsp.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.rtgvod.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.tmitpad.exportfile.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.tmitpad.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.tmituattinst.exportfile.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.tmituattinst.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.tmituattinst.pdf.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.usercontrols.general { public static class NsMarker_core { } }
+namespace GeneXus.Programs.wwpbaseobjects { public static class NsMarker_core { } }
 namespace GeneXus.Properties { public static class NsMarker_core { } }
 namespace GeneXus.Providers { public static class NsMarker_core { } }
 namespace GeneXus.Randomizer { public static class NsMarker_core { } }
@@ -320,11 +336,19 @@ namespace GeneXus.XZip { public static class NsMarker_core { } }
 namespace GeneXus.Xml { public static class NsMarker_core { } }
 namespace GeneXus.XtendedClasses { public static class NsMarker_core { } }
 namespace GeneXus.http { public static class NsMarker_core { } }
+namespace Genexus.TagHandlers { public static class NsMarker_core { } }
 namespace GxClasses.Domain { public static class NsMarker_core { } }
 namespace GxClasses.Help { public static class NsMarker_core { } }
 namespace GxClasses.Helpers { public static class NsMarker_core { } }
 namespace GxClasses.Web { public static class NsMarker_core { } }
 namespace GxEncryption { public static class NsMarker_core { } }
+namespace Model { public static class NsMarker_core { } }
+namespace Multiacervo.Programs { public static class NsMarker_core { } }
+namespace Newtonsoft.Json { public static class NsMarker_core { } }
 namespace Oracle.DataAccess.Client { public static class NsMarker_core { } }
 namespace Oracle.DataAccess.Types { public static class NsMarker_core { } }
 namespace Services { public static class NsMarker_core { } }
+namespace System.Web.Script.Serialization { public static class NsMarker_core { } }
+namespace System.Web.UI.MobileControls { public static class NsMarker_core { } }
+namespace com.genexus.reports { public static class NsMarker_core { } }
+namespace log4net { public static class NsMarker_core { } }

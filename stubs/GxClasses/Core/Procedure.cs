@@ -50,12 +50,15 @@ namespace GeneXus.Procedure
         }
 
         public virtual int getOutputType() { return 0; }
+
+        /// <summary>Asks for the browser to go to the page: the location is sent when the request ends.</summary>
+        public void CallWebObject(string url) { context.wjLoc = url ?? ""; }
     }
 
     /// <summary>
     /// A procedure that answers an HTTP request (NAME.aspx?p1,p2...): it runs webExecute with a context on the
-    /// request; GetNextPar hands out the comma-separated parameters of the query string in order. The web part
-    /// may add its request/response members in a partial of this class.
+    /// request; GetNextPar hands out the comma-separated parameters of the query string in order. Like a page, it can
+    /// read the parameters again from the first, encrypt the session cookie's value, and move to another page.
     /// </summary>
     public partial class GXWebProcedure : GXProcedure, System.Web.IHttpHandler
     {
@@ -83,6 +86,19 @@ namespace GeneXus.Procedure
         {
             return nextPar < parms.Length ? System.Web.HttpUtility.UrlDecode(parms[nextPar++]) : "";
         }
+
+        /// <summary>GetNextPar starts again from the first parameter of the request.</summary>
+        public void initpars() { nextPar = 0; }
+
+        public string Encrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Encrypt64(value, key); }
+
+        public string Decrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Decrypt64(value, key); }
+
+        /// <summary>A link to another object of the application, as written (pages are served by name).</summary>
+        public string formatLink(string url) { return url ?? ""; }
+
+        /// <summary>A value put in a link's parameters, URL-encoded.</summary>
+        public string UrlEncode(string s) { return System.Web.HttpUtility.UrlEncode(s ?? ""); }
     }
 }
 

@@ -377,6 +377,15 @@ namespace GeneXus.Data.NTier
 {
     using GeneXus.Data.NTier.ADO;
 
+    /// <summary>
+    /// A cursor a helper declares itself, with its SQL in its definition; like a for-each cursor, its rows are
+    /// read at execute and handed out one by one.
+    /// </summary>
+    public class UserDefCursor : ForEachCursor
+    {
+        public UserDefCursor(CursorDef def) : base(def) { }
+    }
+
     public interface IDataStoreProvider
     {
         void execute(int cursor);

@@ -88,6 +88,8 @@ namespace GeneXus.Data.NTier
         public ParDef(string name, GXType type, int size, int scale) { Name = name; GxType = type; Size = size; Scale = scale; }
         public ParDef(string name, SqlDbType type, int size, int scale) { Name = name; GxType = GXType.Undefined; Size = size; Scale = scale; }
         public ParDef(string name, Oracle.DataAccess.Client.OracleDbType type, int size, int scale) { Name = name; GxType = GXType.Undefined; Size = size; Scale = scale; }
+        /// <summary>A parameter definition that says whether the parameter takes nulls (its value then comes after its null flag).</summary>
+        public ParDef(string name, GXType type, int size, int scale, bool nullable) : this(name, type, size, scale) { Nullable = nullable; }
 
         /// <summary>Name of a parameter given either as a ParDef or as the { name, type, size, scale } array form.</summary>
         internal static string NameOf(object p)

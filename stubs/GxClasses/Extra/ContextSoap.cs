@@ -5,11 +5,15 @@ namespace GeneXus.Application
     {
         int nSOAPErr { get; set; }
         string sSOAPErrMsg { get; set; }
+        string GetSoapErrMsg();
     }
 
     public partial class GxContext
     {
         public int nSOAPErr { get; set; }
         public string sSOAPErrMsg { get; set; } = "";
+
+        /// <summary>The message of the last web-service call's error (sSOAPErrMsg), empty when it went well.</summary>
+        public string GetSoapErrMsg() { return sSOAPErrMsg ?? ""; }
     }
 }

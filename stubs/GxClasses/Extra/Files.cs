@@ -128,6 +128,25 @@ namespace GeneXus.Utils
         }
     }
 
+    /// <summary>Files that a page shows (images of its theme, stored files).</summary>
+    public static partial class GXDbFile
+    {
+        /// <summary>A file path as the URL the page writes: relative to the site, with forward slashes.</summary>
+        public static string PathToUrl(string path)
+        {
+            string p = (path ?? "").Replace('\\', '/');
+            string root = (System.AppDomain.CurrentDomain.BaseDirectory ?? "").Replace('\\', '/');
+            if (root.Length > 0 && p.StartsWith(root, System.StringComparison.OrdinalIgnoreCase)) p = p.Substring(root.Length);
+            return p;
+        }
+
+        /// <summary>The form with a second argument (folder 286's valsarix73 passes null): the URL the one-argument form gives.</summary>
+        public static string PathToUrl(string path, object unused)
+        {
+            return PathToUrl(path);
+        }
+    }
+
     /// <summary>
     /// Delimited text files, one reader and one writer at a time (the context's FileIOInstance). Reading:
     /// dfropen(file, recordLength, fieldDelimiter, textDelimiter, encoding), dfrnext moves to the next line

@@ -117,6 +117,8 @@ namespace GeneXus.Utils
     {
         public static string AccessKey(string caption) { return GXUtil.AccessKey(caption); }
         public static string AccessKeyCaption(string caption) { return GXUtil.AccessKeyCaption(caption); }
+        /// <summary>The colour of the given red, green and blue parts, as GXUtil.RGB gives it.</summary>
+        public static int RGB(int r, int g, int b) { return GXUtil.RGB(r, g, b); }
     }
 
     /// <summary>JSON text helpers shared by the collections and SDTs.</summary>

@@ -130,6 +130,8 @@ namespace GeneXus.Utils
             return s.PadLeft(len);
         }
         public static string NToC(double value, int len, int dec, string decPoint, string thousandSep) { return NToC((decimal)value, len, dec, decPoint, thousandSep); }
+        /// <summary>An integer literal or variable formatted like a decimal (lanrevex writes NToC( 1, 10, 0, ".", "")).</summary>
+        public static string NToC(long value, int len, int dec, string decPoint, string thousandSep) { return NToC((decimal)value, len, dec, decPoint, thousandSep); }
 
         /// <summary>s matches pattern, where % is any run and _ any one character; trailing blanks of both are ignored.</summary>
         public static bool Like(string s, string pattern, char escape)

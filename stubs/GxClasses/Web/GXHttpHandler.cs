@@ -118,6 +118,12 @@ namespace GeneXus.Http
         public bool isOutputEnabled() { return context.OutputEnabled; }
         public bool isJsOutputEnabled() { return context.OutputEnabled && !context.isAjaxRequest(); }
 
+        /// <summary>Starts the answer of a server action called from the page's script: a JSON reply (caltatec's XC_ routines).</summary>
+        protected void ajax_sending_result() { context.ResponseContentType("application/json"); }
+
+        /// <summary>Ends that answer: nothing more of the page is written after it.</summary>
+        protected void ajax_end() { disableOutput(); }
+
         /// <summary>
         /// The session's ajax key: 16 random bytes (hex), made on first use and kept in the session. The page
         /// sends it to its script (SendAjaxEncryptionKey), which encrypts the ajax call markers with it.
@@ -202,6 +208,16 @@ namespace GeneXus.Http
         {
             context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
         }
+        /// <summary>A variable sent to the page as its text form, whatever its type (timt030 passes its values cast to object).</summary>
+        public void AssignAttri(string prefix, bool sendAjax, string name, object value)
+        {
+            AssignAttri(prefix, sendAjax, name, value == null ? "" : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+        }
+        /// <summary>A boolean variable sent to the page as its text form (timt059's AV59ScrIndConfirmaEliminacao).</summary>
+        public void AssignAttri(string prefix, bool sendAjax, string name, bool value)
+        {
+            AssignAttri(prefix, sendAjax, name, GeneXus.Utils.StringUtil.BoolToStr(value));
+        }
         public void AssignProp(string prefix, bool sendAjax, string control, string property, string value, bool sendAlways)
         {
             context.httpAjaxContext.ajax_rsp_assign_prop(prefix, sendAjax, control, property, value);
@@ -235,6 +251,23 @@ namespace GeneXus.Http
                 sb.Append(i > 0 ? "," : "").Append('{').Append(HttpAjaxContext.Quote(cmds[i].Key)).Append(':').Append(HttpAjaxContext.Quote(cmds[i].Value)).Append('}');
             GxWebStd.gx_hidden_field(context, "GX_SRV_COMMANDS", sb.Append(']').ToString());
         }
+        /// <summary>
+        /// Asks the page's script to run a method of a user control (belvilix refreshes its query viewer this
+        /// way): an "ucmethod" command of the ajax answer naming the control (prefix + container name), the
+        /// method and its arguments, each as its own JSON (a structured type's ToJSonString, else a string).
+        /// </summary>
+        public void executeUsercontrolMethod(string prefix, bool isMasterPage, string containerName, string methodName, string input, object[] parms)
+        {
+            var sb = new System.Text.StringBuilder("{\"CtrlID\":").Append(HttpAjaxContext.Quote((prefix ?? "") + containerName))
+                .Append(",\"Method\":").Append(HttpAjaxContext.Quote(methodName)).Append(",\"Parms\":[");
+            for (int i = 0; parms != null && i < parms.Length; i++)
+            {
+                object p = parms[i];
+                System.Reflection.MethodInfo json = p == null ? null : p.GetType().GetMethod("ToJSonString", System.Type.EmptyTypes);
+                sb.Append(i > 0 ? "," : "").Append(p == null ? "null" : json != null ? (string)json.Invoke(p, null) : HttpAjaxContext.Quote(p.ToString()));
+            }
+            context.httpAjaxContext.AddCommand("ucmethod", sb.Append("]}").ToString());
+        }
         /// <summary>A structured value posted as JSON in a hidden field, read back into the page's SDT.</summary>
         public void ajax_req_read_hidden_sdt(string json, object sdt)
         {
@@ -265,6 +298,13 @@ namespace GeneXus.Http
         }
         public string GetSecureSignedToken(string name, bool value, IGxContext ctx) { return GetSecureSignedToken(name, value ? "true" : "false", ctx); }
         public string GetSecureSignedToken(string name, DateTime value, IGxContext ctx) { return GetSecureSignedToken(name, value.ToString("yyyy-MM-ddTHH:mm:ss"), ctx); }
+        /// <summary>The signed token of a page value, with the page's own context (the form without the context argument).</summary>
+        public string GetSecureSignedToken(string name, string value) { return GetSecureSignedToken(name, value, context); }
+        /// <summary>The signed token of a list the page keeps (its JSON, as the page sends it back).</summary>
+        public string GetSecureSignedToken<T>(string name, GeneXus.Utils.GXBaseCollection<T> value, IGxContext ctx)
+        {
+            return GetSecureSignedToken(name, value == null ? "" : value.ToJSonString(), ctx);
+        }
         /// <summary>The page's key for its hidden-value hashes travels in the GX_SESSION_ID cookie, encrypted with the server key.</summary>
         public string Encrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Encrypt64(value, key); }
         public string Decrypt64(string value, string key) { return GeneXus.Encryption.Crypto.Decrypt64(value, key); }
@@ -290,6 +330,13 @@ namespace GeneXus.Http
             if (t == null) return null;
             GXWebComponent c = (GXWebComponent)Activator.CreateInstance(t, parms ?? new object[0]);
             return c;
+        }
+
+        /// <summary>A page handed to its master page through a handler-typed reference (timt030): the master page takes it.</summary>
+        public void setDataArea(GXDataArea area, bool showInPopUp)
+        {
+            GXMasterPage master = this as GXMasterPage;
+            if (master != null) master.setDataArea(area, showInPopUp);
         }
     }
 

@@ -33,6 +33,12 @@ namespace GeneXus.WebControls
         }
         public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }
         public void AddRow(GXWebRow row) { rows.Add(row); }
+        /// <summary>
+        /// Opens a row of an answer to a request for new rows (the older screens' newrow routine writes what this
+        /// returns, then the row, then the grid's JSON): the rows travel together in that JSON, so nothing goes
+        /// ahead of a row.
+        /// </summary>
+        public string AddRow() { return string.Empty; }
         public void ClearRows() { rows.Clear(); }
         public void Clear() { rows.Clear(); columns.Clear(); properties.Clear(); }
         public void SetIsFreestyle(bool freestyle) { IsFreestyle = freestyle; }

@@ -70,6 +70,16 @@ namespace GeneXus.Application
         string GetResourceRelative(string path);
         void DoAjaxRefresh();
         void AddUnicodeString(string s);
+        /// <summary>
+        /// Where the current request came in, for the service descriptions (WSDL) of folders 014 and 044 that
+        /// write their own address: scheme, host, port and the application's path.
+        /// </summary>
+        int GetHttpSecure();
+        string GetServerName();
+        int GetServerPort();
+        string GetScriptPath();
+        /// <summary>The raw answers of the older screens' ajax grid calls (folder 280's dormetec).</summary>
+        void PreparePrimitiveContent();
     }
 
     public partial class GxContext
@@ -298,5 +308,49 @@ namespace GeneXus.Application
         public string GetResourceRelative(string path) { return (path ?? "").TrimStart('/'); }
         public void DoAjaxRefresh() { httpAjaxContext.AddCommand("refresh", ""); }
         public void AddUnicodeString(string s) { GX_webresponse.AddString(s); }
+
+        /// <summary>1 when the request came over https, else 0 (also without a request).</summary>
+        public int GetHttpSecure()
+        {
+            return HttpContext != null && HttpContext.Request.IsSecureConnection ? 1 : 0;
+        }
+
+        /// <summary>The host name the request was sent to (its Host header); "localhost" without a request.</summary>
+        public string GetServerName()
+        {
+            if (HttpContext == null) return "localhost";
+            string host = HttpContext.Request.Headers["Host"];
+            if (string.IsNullOrEmpty(host)) return HttpContext.Request.Url.Host;
+            int colon = host.LastIndexOf(':');
+            return colon > 0 && host.IndexOf(']') < colon ? host.Substring(0, colon) : host;
+        }
+
+        /// <summary>The port the request was sent to (its Host header, else the connection's); 0 without a request.</summary>
+        public int GetServerPort()
+        {
+            if (HttpContext == null) return 0;
+            string host = HttpContext.Request.Headers["Host"];
+            int colon = host == null ? -1 : host.LastIndexOf(':');
+            int port;
+            if (colon > 0 && host.IndexOf(']') < colon && int.TryParse(host.Substring(colon + 1), out port)) return port;
+            return HttpContext.Request.Url.Port;
+        }
+
+        /// <summary>The application's virtual path ending in "/", e.g. "/" or "/catalogo/".</summary>
+        public string GetScriptPath()
+        {
+            string path = HttpContext != null ? HttpContext.Request.ApplicationPath : "/";
+            if (string.IsNullOrEmpty(path)) path = "/";
+            return path.EndsWith("/") ? path : path + "/";
+        }
+
+        /// <summary>
+        /// Readies the response for a raw answer (the grid's JSON) written next: what the response holds so far
+        /// is dropped, so only that answer goes out.
+        /// </summary>
+        public void PreparePrimitiveContent()
+        {
+            if (HttpContext != null) HttpContext.Response.ClearContent();
+        }
     }
 }

@@ -32,6 +32,27 @@ namespace GeneXus.Http
             if (StringUtil.RTrim(url ?? "").Length > 0) context.WriteHtmlText("</a>");
         }
 
+        /// <summary>
+        /// Opens the anchor around a control's text when the control has a click script, a user script or a link:
+        /// the link (else "#"), its target, and the scripts (the user's first) as its onclick.
+        /// </summary>
+        protected void gx_start_js_anchor(string onClickEvent, string userOnClickCode, string linkURL, string linkTarget)
+        {
+            if (string.IsNullOrEmpty(onClickEvent) && string.IsNullOrEmpty(userOnClickCode) && string.IsNullOrEmpty(linkURL)) return;
+            string html = "<a href=\"" + (string.IsNullOrEmpty(linkURL) ? "#" : linkURL) + "\"";
+            if (!string.IsNullOrEmpty(linkTarget)) html += " target=\"" + linkTarget + "\"";
+            string script = (userOnClickCode ?? "") + (onClickEvent ?? "");
+            if (script.Length > 0) html += " onclick=\"" + script + "\"";
+            WriteHtmlText(html + ">");
+        }
+
+        /// <summary>Closes the anchor that gx_start_js_anchor opened for the same scripts and link.</summary>
+        protected void gx_end_js_anchor(string onClickEvent, string userOnClickCode, string linkURL)
+        {
+            if (string.IsNullOrEmpty(onClickEvent) && string.IsNullOrEmpty(userOnClickCode) && string.IsNullOrEmpty(linkURL)) return;
+            WriteHtmlText("</a>");
+        }
+
         /// <summary>A value as text whose line breaks are shown.</summary>
         protected void SendWebValueEnter(string s)
         {
@@ -89,6 +110,32 @@ namespace GeneXus.Http
         {
             if (context.httpAjaxContext.AjaxMode) SendState();
         }
+    }
+
+    /// <summary>
+    /// The component an empty slot of a page holds until the page loads one there: it has no controls and draws
+    /// nothing, so the page can call it like any component.
+    /// </summary>
+    public class GXNullWebComponent : GXWebComponent
+    {
+        public override void webExecute() { }
+    }
+
+    public partial class GXMasterPage
+    {
+        /// <summary>A master page asked for by its own URL frames an empty page.</summary>
+        public override void ProcessRequest(System.Web.HttpContext httpContext)
+        {
+            if (getDataAreaObject() == null) setDataArea(new EmptyContentPage { context = context });
+            base.ProcessRequest(httpContext);
+        }
+    }
+
+    /// <summary>The page a master page frames when none asked for it: a form and no content.</summary>
+    class EmptyContentPage : GXDataArea
+    {
+        readonly GXWebForm form = new GXWebForm();
+        public override GXWebForm GetForm() { return form; }
     }
 }
 

@@ -87,4 +87,7 @@ namespace GeneXus.WebControls
         public string CheckedValue { get; set; } = "";
         public string UncheckedValue { get; set; } = "";
     }
+
+    /// <summary>A dialog window a page declares (talvinor120 keeps two as fields and opens neither).</summary>
+    public class GWDialogWindow { }
 }
