@@ -13,7 +13,8 @@ namespace GeneXus.Application
 {
     /// <summary>
     /// The context an object runs in: its data stores, error state, messages, local formats, session, theme.
-    /// Web-only members (output, ajax, request/response) are added by the web part in its own partial files.
+    /// Its web members (output, ajax, request/response) are in Web/GxContextWeb.cs, those of web-service calls in
+    /// Extra/ContextSoap.cs.
     /// </summary>
     public partial interface IGxContext
     {
@@ -138,7 +139,7 @@ namespace GeneXus.Application
             return c;
         }
 
-        /// <summary>Progress text of a batch procedure: written to standard output.</summary>
+        /// <summary>Progress text of a procedure run as a command: written to standard output.</summary>
         public void StatusMessage(string message) { Console.WriteLine(message); }
 
         GxDelimitedFile fileIO;
