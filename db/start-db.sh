@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# Starts MariaDB if it is not running, creates the database 'catalog' and its user, and loads db/schema.sql
-# (then any other db/*.sql).
+# Starts MariaDB if it is not running, creates the database 'catalog' and its user, and loads db/schema.sql, then
+# the other db/*.sql in name order: each adds an area's tables, columns, keys and views (documents, MARC, collection,
+# circulation, periodicals, surveys, settings), each table in one script only.
 # Settings: GX_DB (database, default catalog), GX_DB_USER / GX_DB_PASSWORD (default catalog / catalog);
 # GX_DB_FRESH=1 drops the database first.
 set -e

@@ -13,7 +13,8 @@ namespace Tests
         public Batch7bTests()
         {
             if (seeded) return;
-            Db.Mysql(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db", "b7b.sql")));
+            foreach (string script in new[] { "marc.sql", "circulation.sql", "periodicals.sql", "settings.sql" })
+                Db.Mysql(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db", script)));
             Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B7BOP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('B7BOP1', 'S');" +
                 "DELETE FROM Ancarta WHERE CarNro = 871; DELETE FROM Anticada WHERE CarNro = 871;" +
                 "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (871, 'Carta de cobranca b7b', 2);" +

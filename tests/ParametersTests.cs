@@ -12,7 +12,7 @@ namespace Tests
         public ParametersTests()
         {
             if (seeded) return;
-            Db.Mysql(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db", "t32.sql")));
+            Db.Mysql(System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "db", "settings.sql")));
             Db.Run("DELETE FROM T0017 WHERE UsuCod = 'T32OP1'");
             Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('T32OP1', 'S')");
             // A record the screen's confirm rules accept: reader code positions 1 to 10, photo positions 1 to 8, failed accesses 3.

@@ -1,7 +1,18 @@
--- Batch 8b: tables and columns of the tmat/tmit/tnpt/tpet screens (folders 563 to 586).
--- Keywords (tmit009): T0032 holds each keyword by its number with its unaccented form.
-ALTER TABLE T0032 ADD COLUMN IF NOT EXISTS PchDesSemA CHAR(250);
-ALTER TABLE T0032 DROP PRIMARY KEY, MODIFY DenCodEnti INT NULL, MODIFY PchNro INT NOT NULL, ADD PRIMARY KEY (PchNro);
+-- Periodicals and their subscriptions beyond db/schema.sql: the periodicals' columns (pet001) with their
+-- publication levels and types; a subscription's installments (pet004), issues (pet008), exercises (pet003),
+-- circulation route (Pet022) and the lines that keep it from being deleted; the circulation readers.
+-- The installments of a subscription's exercise (timt024): one row per installment number, with its values.
+ALTER TABLE pet004 MODIFY AspNroParc SMALLINT NOT NULL DEFAULT 0;
+ALTER TABLE pet004 DROP PRIMARY KEY, ADD PRIMARY KEY (AexNroExer, AssNro, AspNroParc);
+ALTER TABLE pet004 ADD COLUMN IF NOT EXISTS AspDatVenc DATE, ADD COLUMN IF NOT EXISTS AspNroDocu CHAR(10),
+  ADD COLUMN IF NOT EXISTS AspValAPag DECIMAL(10,2), ADD COLUMN IF NOT EXISTS AspDatBaix DATE,
+  ADD COLUMN IF NOT EXISTS AspValPago DECIMAL(10,2), ADD COLUMN IF NOT EXISTS AspValAcre DECIMAL(10,2),
+  ADD COLUMN IF NOT EXISTS AspValDesc DECIMAL(10,2), ADD COLUMN IF NOT EXISTS AspDesNota CHAR(50),
+  ADD COLUMN IF NOT EXISTS AspCampo1L CHAR(1), ADD COLUMN IF NOT EXISTS AspCampo2L CHAR(1);
+-- The circulation route of a subscription (timt026, and tpet011/tpet022 of folders 583/586): one row per layout and
+-- sequence number of the subscription.
+ALTER TABLE Pet022 DROP PRIMARY KEY, MODIFY AssNro INT NOT NULL DEFAULT 0, MODIFY RciCodLayo CHAR(1) NOT NULL DEFAULT '',
+  MODIFY RciNroSequ SMALLINT NOT NULL DEFAULT 0, ADD PRIMARY KEY (AssNro, RciCodLayo, RciNroSequ);
 -- Issues of a subscription's exercise (tpet019): pet008's issue data and the subscription's periodical and dates.
 ALTER TABLE pet008 ADD COLUMN IF NOT EXISTS AsfDatPrev DATE, ADD COLUMN IF NOT EXISTS AsfDatEfet DATE, ADD COLUMN IF NOT EXISTS AsfNroEdic INT,
   ADD COLUMN IF NOT EXISTS AsfNroVolu CHAR(10), ADD COLUMN IF NOT EXISTS AsfNroAno SMALLINT, ADD COLUMN IF NOT EXISTS AsfDesPeri CHAR(30),
@@ -35,10 +46,3 @@ CREATE TABLE IF NOT EXISTS LeitorCirculacao (LeiCod SMALLINT NOT NULL, LeiNomLei
 ALTER TABLE pet008 ADD COLUMN IF NOT EXISTS AsfNroUltD SMALLINT;
 -- Periodicals (tpet001): the periodical types (no file names their table).
 CREATE TABLE IF NOT EXISTS TipoPeriodico (TipCod VARCHAR(10) NOT NULL, TipDes VARCHAR(60), PRIMARY KEY (TipCod));
--- Readers (tmit015): the links of the collection under their long name (the count of a reader's links reads
--- AcervoVinculo with the long column names); the parameters' log indicator its start event reads (pgsp079).
-CREATE OR REPLACE VIEW AcervoVinculo AS SELECT VncNro, VncCodOrig AS VncCodOrigem, VncDatCada AS VncDatCadastramento FROM T0076;
--- An authority's fields (tmat008): MAT014 holds each field's free text; keyed by authority, field and repetition
--- (b1.sql), the older key columns no longer take a value when the screen adds a field.
-ALTER TABLE MAT014 ADD COLUMN IF NOT EXISTS CatCampo1L CHAR(20), MODIFY AutNro VARCHAR(255) NULL, MODIFY AutNroCam VARCHAR(255) NULL,
-  MODIFY AutNroRepC VARCHAR(255) NULL;

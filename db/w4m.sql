@@ -1,3 +1,0 @@
--- Columns that garnorex045 (run by deparadedocumentosseriados for each copy it moves) reads from T0072 and T0074.
-ALTER TABLE T0072 ADD COLUMN IF NOT EXISTS DvoNroTomb INT, ADD COLUMN IF NOT EXISTS DvoNroTomo SMALLINT, ADD COLUMN IF NOT EXISTS DvoNroVolu INT;
-ALTER TABLE T0074 ADD COLUMN IF NOT EXISTS DoeDesObse VARCHAR(200), ADD COLUMN IF NOT EXISTS DoeNroAssi INT;
