@@ -568,13 +568,13 @@ namespace GeneXus.Programs
       {
          Grid1Row = GXWebRow.GetNew(context);
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtDauNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A176DauNroSequ), 3, 0, ",", "")));
-         Cell( edtAutNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A74AutNro), 9, 0, ",", "")));
-         Cell( edtAutNom_Internalname, StringUtil.RTrim( A71AutNom));
-         Cell( edtFunCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A450FunCod), 4, 0, ",", "")));
-         Cell( edtFunNom_Internalname, StringUtil.RTrim( A452FunNom));
-         Cell( edtFunDesAbre_Internalname, StringUtil.RTrim( A451FunDesAbre));
-         Cell( edtDauTipResp_Internalname, StringUtil.RTrim( A177DauTipResp));
+         Cell( edtDauNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A176DauNroSequ), 3, 0, ",", "")), edtDauNroSequ_Enabled);
+         Cell( edtAutNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A74AutNro), 9, 0, ",", "")), edtAutNro_Enabled);
+         Cell( edtAutNom_Internalname, StringUtil.RTrim( A71AutNom), edtAutNom_Enabled);
+         Cell( edtFunCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A450FunCod), 4, 0, ",", "")), edtFunCod_Enabled);
+         Cell( edtFunNom_Internalname, StringUtil.RTrim( A452FunNom), edtFunNom_Enabled);
+         Cell( edtFunDesAbre_Internalname, StringUtil.RTrim( A451FunDesAbre), edtFunDesAbre_Enabled);
+         Cell( edtDauTipResp_Internalname, StringUtil.RTrim( A177DauTipResp), edtDauTipResp_Enabled);
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "Z176DauNroSequ_"+sGXsfl_240_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z176DauNroSequ), 3, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z177DauTipResp_"+sGXsfl_240_idx, StringUtil.RTrim( Z177DauTipResp));
@@ -585,10 +585,11 @@ namespace GeneXus.Programs
          Grid1Container.AddRow(Grid1Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int enabled )
       {
          context.WriteHtmlText( "<td>") ;
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
          context.WriteHtmlText( "</td>") ;
       }
    }

@@ -331,21 +331,21 @@ namespace GeneXus.Programs
       {
          Grid1Row = GXWebRow.GetNew(context);
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtDvoNroVolu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A317DvoNroVolu), 6, 0, ",", "")));
-         Cell( edtDvoNroTomo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A316DvoNroTomo), 2, 0, ",", "")));
-         Cell( edtDvoNroTomb_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A315DvoNroTomb), 9, 0, ",", "")));
-         Cell( edtDvoDesVolu_Internalname, StringUtil.RTrim( A310DvoDesVolu));
-         Cell( edtDvoDatbaix_Internalname, context.localUtil.Format(A306DvoDatbaix, "99/99/9999"));
-         Cell( edtDvoDesMoti_Internalname, StringUtil.RTrim( A309DvoDesMoti));
-         Cell( edtDvoQtdReno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A318DvoQtdReno), 4, 0, ",", "")));
-         Cell( cmbDvoTipFasc_Internalname, StringUtil.RTrim( A319DvoTipFasc));
-         Cell( edtLocCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A509LocCod), 3, 0, ",", "")));
-         Cell( edtDvoDatEfet_Internalname, context.localUtil.Format(A308DvoDatEfet, "99/99/9999"));
-         Cell( edtDvoNroEdic_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A314DvoNroEdic), 9, 0, ",", "")));
-         Cell( edtDvoAnoEdic_Internalname, StringUtil.RTrim( A304DvoAnoEdic));
-         Cell( cmbDvoIndSitu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A313DvoIndSitu), 4, 0, ".", "")));
-         Cell( cmbDvoIndFasc_Internalname, StringUtil.RTrim( A311DvoIndFasc));
-         Cell( edtDvoCampo1L_Internalname, StringUtil.RTrim( A305DvoCampo1L));
+         Cell( edtDvoNroVolu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A317DvoNroVolu), 6, 0, ",", "")), edtDvoNroVolu_Enabled);
+         Cell( edtDvoNroTomo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A316DvoNroTomo), 2, 0, ",", "")), edtDvoNroTomo_Enabled);
+         Cell( edtDvoNroTomb_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A315DvoNroTomb), 9, 0, ",", "")), edtDvoNroTomb_Enabled);
+         Cell( edtDvoDesVolu_Internalname, StringUtil.RTrim( A310DvoDesVolu), edtDvoDesVolu_Enabled);
+         Cell( edtDvoDatbaix_Internalname, context.localUtil.Format(A306DvoDatbaix, "99/99/9999"), edtDvoDatbaix_Enabled);
+         Cell( edtDvoDesMoti_Internalname, StringUtil.RTrim( A309DvoDesMoti), edtDvoDesMoti_Enabled);
+         Cell( edtDvoQtdReno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A318DvoQtdReno), 4, 0, ",", "")), edtDvoQtdReno_Enabled);
+         Cell( cmbDvoTipFasc, cmbDvoTipFasc_Internalname, StringUtil.RTrim( A319DvoTipFasc));
+         Cell( edtLocCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A509LocCod), 3, 0, ",", "")), edtLocCod_Enabled);
+         Cell( edtDvoDatEfet_Internalname, context.localUtil.Format(A308DvoDatEfet, "99/99/9999"), edtDvoDatEfet_Enabled);
+         Cell( edtDvoNroEdic_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A314DvoNroEdic), 9, 0, ",", "")), edtDvoNroEdic_Enabled);
+         Cell( edtDvoAnoEdic_Internalname, StringUtil.RTrim( A304DvoAnoEdic), edtDvoAnoEdic_Enabled);
+         Cell( cmbDvoIndSitu, cmbDvoIndSitu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A313DvoIndSitu), 4, 0, ".", "")));
+         Cell( cmbDvoIndFasc, cmbDvoIndFasc_Internalname, StringUtil.RTrim( A311DvoIndFasc));
+         Cell( edtDvoCampo1L_Internalname, StringUtil.RTrim( A305DvoCampo1L), edtDvoCampo1L_Enabled);
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "nRcdExists_41_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_41), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "nIsMod_41_"+sGXsfl_49_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_41), 4, 0, ",", "")));
@@ -367,10 +367,19 @@ namespace GeneXus.Programs
          Grid1Container.AddRow(Grid1Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int enabled )
       {
          context.WriteHtmlText( "<td>") ;
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
+         context.WriteHtmlText( "</td>") ;
+      }
+
+      void Cell( GXCombobox cmb, string ctrl, string value )
+      {
+         context.WriteHtmlText( "<td>") ;
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmb, ctrl, value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(cmb.Enabled), 5, 0));
          context.WriteHtmlText( "</td>") ;
       }
    }

@@ -280,17 +280,17 @@ namespace GeneXus.Programs
       {
          Grid2Row = GXWebRow.GetNew(context);
          context.WriteHtmlText( "<tr>") ;
-         Cell( edtDvoNroVolu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A317DvoNroVolu), 6, 0, ",", "")));
-         Cell( edtDvoNroTomo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A316DvoNroTomo), 2, 0, ",", "")));
-         Cell( edtDvoNroTomb_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A315DvoNroTomb), 9, 0, ",", "")));
-         Cell( edtDvoDesVolu_Internalname, StringUtil.RTrim( A310DvoDesVolu));
-         Cell( edtDvoDatbaix_Internalname, context.localUtil.Format(A306DvoDatbaix, "99/99/9999"));
-         Cell( edtDvoDesMoti_Internalname, StringUtil.RTrim( A309DvoDesMoti));
-         Cell( edtDvoQtdReno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A318DvoQtdReno), 4, 0, ",", "")));
-         Cell( edtDvoDatEfet_Internalname, context.localUtil.Format(A308DvoDatEfet, "99/99/9999"));
-         Cell( edtCaeCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79CaeCod), 3, 0, ",", "")));
-         Cell( edtCaeNom_Internalname, StringUtil.RTrim( A84CaeNom));
-         Cell( edtDitNroVolu_Internalname, StringUtil.RTrim( A225DitNroVolu));
+         Cell( edtDvoNroVolu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A317DvoNroVolu), 6, 0, ",", "")), edtDvoNroVolu_Enabled);
+         Cell( edtDvoNroTomo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A316DvoNroTomo), 2, 0, ",", "")), edtDvoNroTomo_Enabled);
+         Cell( edtDvoNroTomb_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A315DvoNroTomb), 9, 0, ",", "")), edtDvoNroTomb_Enabled);
+         Cell( edtDvoDesVolu_Internalname, StringUtil.RTrim( A310DvoDesVolu), edtDvoDesVolu_Enabled);
+         Cell( edtDvoDatbaix_Internalname, context.localUtil.Format(A306DvoDatbaix, "99/99/9999"), edtDvoDatbaix_Enabled);
+         Cell( edtDvoDesMoti_Internalname, StringUtil.RTrim( A309DvoDesMoti), edtDvoDesMoti_Enabled);
+         Cell( edtDvoQtdReno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A318DvoQtdReno), 4, 0, ",", "")), edtDvoQtdReno_Enabled);
+         Cell( edtDvoDatEfet_Internalname, context.localUtil.Format(A308DvoDatEfet, "99/99/9999"), edtDvoDatEfet_Enabled);
+         Cell( edtCaeCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A79CaeCod), 3, 0, ",", "")), edtCaeCod_Enabled);
+         Cell( edtCaeNom_Internalname, StringUtil.RTrim( A84CaeNom), edtCaeNom_Enabled);
+         Cell( edtDitNroVolu_Internalname, StringUtil.RTrim( A225DitNroVolu), edtDitNroVolu_Enabled);
          context.WriteHtmlText( "</tr>") ;
          GxWebStd.gx_hidden_field( context, "Z317DvoNroVolu_"+sGXsfl_172_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z317DvoNroVolu), 6, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z316DvoNroTomo_"+sGXsfl_172_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z316DvoNroTomo), 2, 0, ",", "")));
@@ -300,10 +300,11 @@ namespace GeneXus.Programs
          Grid2Container.AddRow(Grid2Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int enabled )
       {
          context.WriteHtmlText( "<td>") ;
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
          context.WriteHtmlText( "</td>") ;
       }
    }

@@ -770,7 +770,7 @@ namespace GeneXus.Programs {
             subGrid1_Linesclass = subGrid1_Class+(((nGXsfl_111_idx % 2) == 0) ? "Even" : "Odd");
          }
          context.WriteHtmlText( "<div class=\""+subGrid1_Linesclass+"\">") ;
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtEqdCodEnti_Internalname,StringUtil.RTrim( A308EqdCodEnti),"","","","",edtEqdCodEnti_Jsonclick});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtEqdCodEnti_Internalname,StringUtil.RTrim( A308EqdCodEnti),"",0,"px",17,"px",0,-1,edtEqdCodEnti_Enabled,0,0,0,"","","","Attribute","Attribute",StringUtil.RTrim( A308EqdCodEnti),"",0,edtEqdCodEnti_Jsonclick});
          context.WriteHtmlText( "</div>") ;
          context.httpAjaxContext.ajax_sending_grid_row(Grid1Row);
          GxWebStd.gx_hidden_field( context, "ZT_Z308EqdCodEnti_"+sGXsfl_111_idx, StringUtil.RTrim( Z308EqdCodEnti));

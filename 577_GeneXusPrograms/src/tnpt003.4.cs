@@ -396,8 +396,8 @@ namespace GeneXus.Programs {
          }
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavnRcdDeleted_142_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_142), 4, 0), StringUtil.LTrimStr( (decimal)(nRcdDeleted_142), 4, 0), "", "", ""});
          Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbDenTipEnti, cmbDenTipEnti_Internalname, A191DenTipEnti});
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDenNroSeqE_Internalname, StringUtil.LTrimStr( (decimal)(A194DenNroSeqE), 3, 0), StringUtil.LTrimStr( (decimal)(A194DenNroSeqE), 3, 0), "", "", ""});
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDenCodEnti_Internalname, StringUtil.LTrimStr( (decimal)(A189DenCodEnti), 6, 0), StringUtil.LTrimStr( (decimal)(A189DenCodEnti), 6, 0), "", "", ""});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDenNroSeqE_Internalname, StringUtil.LTrimStr( (decimal)(A194DenNroSeqE), 3, 0), "", 0, "px", 17, "px", 0, -1, edtDenNroSeqE_Enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", StringUtil.LTrimStr( (decimal)(A194DenNroSeqE), 3, 0)});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDenCodEnti_Internalname, StringUtil.LTrimStr( (decimal)(A189DenCodEnti), 6, 0), "", 0, "px", 17, "px", 0, -1, edtDenCodEnti_Enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", StringUtil.LTrimStr( (decimal)(A189DenCodEnti), 6, 0)});
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtDenNomEnti_Internalname, StringUtil.RTrim( A190DenNomEnti), StringUtil.RTrim( A190DenNomEnti), "", "", ""});
          GxWebStd.gx_hidden_field( context, "Z191DenTipEnti_"+sGXsfl_40_idx, StringUtil.RTrim( Z191DenTipEnti));
          GxWebStd.gx_hidden_field( context, "Z194DenNroSeqE_"+sGXsfl_40_idx, StringUtil.LTrimStr( (decimal)(Z194DenNroSeqE), 3, 0));

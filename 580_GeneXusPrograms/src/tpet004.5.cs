@@ -236,18 +236,19 @@ namespace GeneXus.Programs {
       protected void SendRow56115( )
       {
          Grid1Row = GXWebRow.GetNew(context);
-         Cell( edtavnRcdDeleted_115_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_115), 4, 0));
-         Cell( edtAspNroParc_Internalname, StringUtil.LTrimStr( (decimal)(A41AspNroParc), 3, 0));
-         Cell( edtAspDatVenc_Internalname, context.localUtil.Format( A38AspDatVenc, "99/99/9999"));
-         Cell( edtAspNroDocu_Internalname, StringUtil.RTrim( A40AspNroDocu));
-         Cell( edtAspValAPag_Internalname, StringUtil.LTrim( StringUtil.NToC( A43AspValAPag, 12, 2, ",", "")));
-         Cell( edtAspDatBaix_Internalname, context.localUtil.Format( A37AspDatBaix, "99/99/9999"));
-         Cell( edtAspValPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A45AspValPago, 12, 2, ",", "")));
-         Cell( edtAspValAcre_Internalname, StringUtil.LTrim( StringUtil.NToC( A42AspValAcre, 12, 2, ",", "")));
-         Cell( edtAspValDesc_Internalname, StringUtil.LTrim( StringUtil.NToC( A44AspValDesc, 12, 2, ",", "")));
-         Cell( edtAspDesNota_Internalname, StringUtil.RTrim( A39AspDesNota));
-         Cell( edtAspCampo1L_Internalname, StringUtil.RTrim( A35AspCampo1L));
-         Cell( edtAspCampo2L_Internalname, StringUtil.RTrim( A36AspCampo2L));
+         /* The delete mark is drawn as it stands: the row reader takes it from the hidden nRcdDeleted_115 field. */
+         Cell( edtavnRcdDeleted_115_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_115), 4, 0), 0);
+         Cell( edtAspNroParc_Internalname, StringUtil.LTrimStr( (decimal)(A41AspNroParc), 3, 0), edtAspNroParc_Enabled);
+         Cell( edtAspDatVenc_Internalname, context.localUtil.Format( A38AspDatVenc, "99/99/9999"), edtAspDatVenc_Enabled);
+         Cell( edtAspNroDocu_Internalname, StringUtil.RTrim( A40AspNroDocu), edtAspNroDocu_Enabled);
+         Cell( edtAspValAPag_Internalname, StringUtil.LTrim( StringUtil.NToC( A43AspValAPag, 12, 2, ",", "")), edtAspValAPag_Enabled);
+         Cell( edtAspDatBaix_Internalname, context.localUtil.Format( A37AspDatBaix, "99/99/9999"), edtAspDatBaix_Enabled);
+         Cell( edtAspValPago_Internalname, StringUtil.LTrim( StringUtil.NToC( A45AspValPago, 12, 2, ",", "")), edtAspValPago_Enabled);
+         Cell( edtAspValAcre_Internalname, StringUtil.LTrim( StringUtil.NToC( A42AspValAcre, 12, 2, ",", "")), edtAspValAcre_Enabled);
+         Cell( edtAspValDesc_Internalname, StringUtil.LTrim( StringUtil.NToC( A44AspValDesc, 12, 2, ",", "")), edtAspValDesc_Enabled);
+         Cell( edtAspDesNota_Internalname, StringUtil.RTrim( A39AspDesNota), edtAspDesNota_Enabled);
+         Cell( edtAspCampo1L_Internalname, StringUtil.RTrim( A35AspCampo1L), edtAspCampo1L_Enabled);
+         Cell( edtAspCampo2L_Internalname, StringUtil.RTrim( A36AspCampo2L), edtAspCampo2L_Enabled);
          GxWebStd.gx_hidden_field( context, "Z41AspNroParc_"+sGXsfl_55_idx, StringUtil.LTrimStr( (decimal)(Z41AspNroParc), 3, 0));
          GxWebStd.gx_hidden_field( context, "Z38AspDatVenc_"+sGXsfl_55_idx, context.localUtil.DToC( Z38AspDatVenc, 0, "/"));
          GxWebStd.gx_hidden_field( context, "Z40AspNroDocu_"+sGXsfl_55_idx, StringUtil.RTrim( Z40AspNroDocu));
@@ -265,9 +266,10 @@ namespace GeneXus.Programs {
          Grid1Container.AddRow(Grid1Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int enabled )
       {
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
       }
 
       protected void Draw( )

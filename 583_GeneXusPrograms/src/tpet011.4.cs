@@ -869,13 +869,14 @@ namespace GeneXus.Programs {
       protected void SendRow5B145( )
       {
          Grid1Row = GXWebRow.GetNew(context);
-         Cell( edtavnRcdDeleted_145_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_145), 4, 0));
-         Cell( edtLeiCod_Internalname, StringUtil.LTrimStr( (decimal)(A497LeiCod), 4, 0));
-         Cell( edtLeiNomLeit_Internalname, StringUtil.RTrim( A499LeiNomLeit));
-         Cell( edtLeiDesSeto_Internalname, StringUtil.RTrim( A498LeiDesSeto));
-         Cell( edtLeiNroRama_Internalname, StringUtil.RTrim( A500LeiNroRama));
-         Cell( edtLrcNroSeq_Internalname, StringUtil.LTrimStr( (decimal)(A520LrcNroSeq), 4, 0));
-         Cell( edtLrcQtdDias_Internalname, StringUtil.LTrimStr( (decimal)(A521LrcQtdDias), 3, 0));
+         /* The delete mark is drawn as it stands: the row reader takes it from the hidden nRcdDeleted_145 field. */
+         Cell( edtavnRcdDeleted_145_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_145), 4, 0), 0);
+         Cell( edtLeiCod_Internalname, StringUtil.LTrimStr( (decimal)(A497LeiCod), 4, 0), edtLeiCod_Enabled);
+         Cell( edtLeiNomLeit_Internalname, StringUtil.RTrim( A499LeiNomLeit), edtLeiNomLeit_Enabled);
+         Cell( edtLeiDesSeto_Internalname, StringUtil.RTrim( A498LeiDesSeto), edtLeiDesSeto_Enabled);
+         Cell( edtLeiNroRama_Internalname, StringUtil.RTrim( A500LeiNroRama), edtLeiNroRama_Enabled);
+         Cell( edtLrcNroSeq_Internalname, StringUtil.LTrimStr( (decimal)(A520LrcNroSeq), 4, 0), edtLrcNroSeq_Enabled);
+         Cell( edtLrcQtdDias_Internalname, StringUtil.LTrimStr( (decimal)(A521LrcQtdDias), 3, 0), edtLrcQtdDias_Enabled);
          GxWebStd.gx_hidden_field( context, "Z497LeiCod_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z497LeiCod), 4, 0));
          GxWebStd.gx_hidden_field( context, "Z520LrcNroSeq_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z520LrcNroSeq), 4, 0));
          GxWebStd.gx_hidden_field( context, "Z521LrcQtdDias_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z521LrcQtdDias), 3, 0));
@@ -885,9 +886,10 @@ namespace GeneXus.Programs {
          Grid1Container.AddRow(Grid1Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int enabled )
       {
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
       }
 
       /// <summary>A reader row already stored keeps its reader: only its sequence and days are edited.</summary>
