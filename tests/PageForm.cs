@@ -9,12 +9,12 @@ namespace Tests
     /// <summary>
     /// A page's form posted as a browser posts it: every field the page draws and does not disable (hidden and text
     /// inputs, ticked boxes, the chosen option of each list, text areas), with the fields typed replaced and the event
-    /// of the button (or image) pressed. A typed field must be drawn and not read-only; typing in a grid cell marks its
-    /// row modified (the row's nIsMod_LEVEL_ROW field), as the row's change script does.
+    /// of the button (or image) pressed. A typed field must be drawn as one to type in: not hidden, not read-only (no
+    /// script sets a field, so a grid row's modified flag goes back as drawn).
     /// </summary>
     static class PageForm
     {
-        static readonly Regex Control = new Regex("<input\\b[^>]*>|<img\\b[^>]*>|<select\\b[^>]*>.*?</select>|<textarea\\b[^>]*>.*?</textarea>",
+        static readonly Regex Control = new Regex("<input\\b(?:[^>\"']|\"[^\"]*\"|'[^']*')*>|<img\\b[^>]*>|<select\\b[^>]*>.*?</select>|<textarea\\b[^>]*>.*?</textarea>",
             RegexOptions.Singleline | RegexOptions.IgnoreCase);
 
         static string Attr(string tag, string name)
@@ -31,7 +31,7 @@ namespace Tests
             string evt = null;
             foreach (Match m in Control.Matches(html))
             {
-                string open = Regex.Match(m.Value, "^<[^>]*>").Value, name = Attr(open, "name");
+                string open = Regex.Match(m.Value, "^<(?:[^>\"']|\"[^\"]*\"|'[^']*')*>").Value, name = Attr(open, "name");
                 if (Regex.IsMatch(open, "\\sdisabled\\b", RegexOptions.IgnoreCase)) continue;
                 string kind = (Attr(open, "type") ?? "text").ToLowerInvariant();
                 if (open.StartsWith("<img", StringComparison.OrdinalIgnoreCase) || kind == "button" || kind == "submit")
@@ -56,7 +56,7 @@ namespace Tests
                     continue;
                 else
                     value = Attr(open, "value") ?? "";
-                if (Regex.IsMatch(open, "\\sreadonly\\b", RegexOptions.IgnoreCase)) readOnly.Add(name);
+                if (Regex.IsMatch(open, "\\sreadonly\\b", RegexOptions.IgnoreCase) || kind == "hidden") readOnly.Add(name);
                 fields.Add(new KeyValuePair<string, string>(name, value));
             }
             Assert.True(evt != null, "the page draws no enabled '" + button + "'");
@@ -65,9 +65,6 @@ namespace Tests
                 int at = fields.FindIndex(f => f.Key == typed[i]);
                 Assert.True(at >= 0 && !readOnly.Contains(typed[i]), "the page draws no field '" + typed[i] + "' to type in");
                 fields[at] = new KeyValuePair<string, string>(typed[i], typed[i + 1]);
-                Match row = Regex.Match(typed[i], "_(\\d{4})$");
-                int mark = row.Success ? fields.FindIndex(f => Regex.IsMatch(f.Key, "^nIsMod_\\d+_" + row.Groups[1].Value + "$")) : -1;
-                if (mark >= 0) fields[mark] = new KeyValuePair<string, string>(fields[mark].Key, "1");
             }
             var body = new List<string> { "_EventName=" + Uri.EscapeDataString(evt) };
             foreach (var f in fields) body.Add(Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value));

@@ -28,5 +28,28 @@ namespace Tests
                 "DOCNRO", "46611", "TIDCOD", "T9A", "DOCDESL1TI", "Veredas t9", "PERNRO", "46602", "LPUCOD", "46602"));
             Assert.Equal("46602\t46602\tVeredas t9", Db.Mysql("SELECT LpuCod, PerNro, DocDesL1Ti FROM T0008 WHERE DocNro = 46611;", true));
         }
+
+        // A new document with an unknown author typed into a blank row of its authors is refused and nothing is stored;
+        // the row comes back to type in, and with a known author the document is stored with it.
+        [Fact]
+        public void NewDocumentIsStoredWithTheAuthorTypedIntoABlankRow()
+        {
+            Db.Mysql("DELETE FROM T0045 WHERE DocNro = 46631; DELETE FROM T0008 WHERE DocNro = 46631; DELETE FROM T0001 WHERE TidCod = 'T9C';" +
+                "DELETE FROM T0046 WHERE LpuCod = 46631; DELETE FROM T0038 WHERE AutNro IN (46631, 46639); DELETE FROM T0040 WHERE FunCod = 4663;" +
+                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('T9C', 'Romance t9');" +
+                "INSERT INTO T0046 (LpuCod, LpuNom) VALUES (46631, 'Maceio t9');" +
+                "INSERT INTO T0038 (AutNro, AutNom) VALUES (46631, 'Ramos, Graciliano t9');" +
+                "INSERT INTO T0040 (FueNro, FunCod, FunNom, FunDesAbre) VALUES (46631, 4663, 'Prefaciador t9', 'pref.');");
+            var cookies = new CookieContainer();
+            string html, answer;
+            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "Confirmar", cookies, out answer,
+                "DOCNRO", "46631", "TIDCOD", "T9C", "DOCDESL1TI", "Vidas secas t9", "LPUCOD", "46631",
+                "DAUNROSEQU_0001", "1", "AUTNRO_0001", "46639", "FUNCOD_0001", "4663", "DAUTIPRESP_0001", "S"));
+            Assert.Contains("Não existe 'Autores'", answer);
+            Assert.Equal("0", Db.Mysql("SELECT COUNT(*) FROM T0008 WHERE DocNro = 46631;", true));
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", answer, "Confirmar", cookies, out answer, "AUTNRO_0001", "46631"));
+            Assert.Equal("1\t46631\t4663\tS", Db.Mysql("SELECT DauNroSequ, AutNro, FunCod, DauTipResp FROM T0045 WHERE DocNro = 46631;", true));
+        }
     }
 }

@@ -1,0 +1,26 @@
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The payments of a subscription's exercise (tpet004, folder 580) through the start, with its rows in MariaDB.</summary>
+    public class Tpet004Tests
+    {
+        // A new exercise of a subscription is stored with the installment typed into a blank row of its grid.
+        [Fact]
+        public void NewExerciseIsStoredWithTheInstallmentTypedIntoABlankRow()
+        {
+            Db.Mysql("DELETE FROM pet004 WHERE AssNro = 58001; DELETE FROM pet0031 WHERE AssNro = 58001; DELETE FROM pet003 WHERE AssNro = 58001;" +
+                "DELETE FROM pet001 WHERE PerNro = 58001;" +
+                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre) VALUES (58001, 'Revista de Arquivos t4', 'Rev.Arq.t4');" +
+                "INSERT INTO pet003 (AssNro, PerNro, AssDatInic, AssIndCanc) VALUES (58001, 58001, '2027-01-01', 'N');");
+            var cookies = new CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet004.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tpet004.aspx", html, "Confirmar", cookies, out html, "ASSNRO", "58001", "AEXNROEXER", "2027",
+                "AEXDATINIC", "01/01/2027", "AEXDATFIMR", "31/12/2027", "AEXQTDPARC", "1", "AEXVALTOTA", "40,00",
+                "ASPNROPARC_0001", "1", "ASPDATVENC_0001", "10/02/2027", "ASPNRODOCU_0001", "NF-T4", "ASPVALAPAG_0001", "40,00"));
+            Assert.Equal("2027\t1\t2027-02-10\tNF-T4\t40.00", Db.Mysql("SELECT AexNroExer, AspNroParc, AspDatVenc, AspNroDocu, AspValAPag FROM pet004 WHERE AssNro = 58001;", true));
+        }
+    }
+}

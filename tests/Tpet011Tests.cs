@@ -1,0 +1,29 @@
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The circulation route of a subscription by reader (tpet011, folder 583) through the start, with its rows in MariaDB.</summary>
+    public class Tpet011Tests
+    {
+        // Get a subscription: the days typed in its stored reader's row and a reader typed into a blank row are stored.
+        [Fact]
+        public void ReaderRowsTypedInTheRouteAreStored()
+        {
+            Db.Mysql("DELETE FROM AssinaturaLeitor WHERE AssNro = 58301; DELETE FROM LeitorCirculacao WHERE LeiCod IN (5831, 5832);" +
+                "DELETE FROM pet003 WHERE AssNro = 58301; DELETE FROM pet001 WHERE PerNro = 58301; DELETE FROM pet016 WHERE PrdCod = 'T11';" +
+                "INSERT INTO pet016 (PrdCod, PrdDes) VALUES ('T11', 'Mensal t11');" +
+                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerQtdDias) VALUES (58301, 'Boletim de Leitura t11', 'Bol.Leit.t11', 'BOLETIM DE LEITURA T11', 'T11', 30);" +
+                "INSERT INTO pet003 (AssNro, PerNro) VALUES (58301, 58301);" +
+                "INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (5831, 'Leitora Ana t11', 'Setor A t11'), (5832, 'Leitor Bruno t11', 'Setor B t11');" +
+                "INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (58301, 5831, 1, 3);");
+            var cookies = new CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "=>", cookies, out html, "ASSNRO", "58301"));
+            Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "Confirmar", cookies, out html,
+                "LRCQTDDIAS_0001", "5", "LEICOD_0002", "5832", "LRCNROSEQ_0002", "2", "LRCQTDDIAS_0002", "4"));
+            Assert.Equal("5831\t1\t5\n5832\t2\t4", Db.Mysql("SELECT LeiCod, LrcNroSeq, LrcQtdDias FROM AssinaturaLeitor WHERE AssNro = 58301 ORDER BY LrcNroSeq;", true));
+        }
+    }
+}
