@@ -20,6 +20,9 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("tnpt003.aspx", out html, null, cookies));
             Assert.Equal(200, PageForm.Post("tnpt003.aspx", html, "=>", cookies, out html, "DOCNRO", "57701", "DVONROVOLU", "1", "DARNROSEQU", "1"));
+            // The stored row's type, a key part, is a list the page disabled; a blank row's is not.
+            Assert.Matches("<select name=\"DENTIPENTI_0001\"[^>]* disabled=", html);
+            Assert.DoesNotMatch("<select name=\"DENTIPENTI_0002\"[^>]* disabled=", html);
             Assert.Equal(200, PageForm.Post("tnpt003.aspx", html, "Confirmar", cookies, out html,
                 "DENCODENTI_0001", "57702", "DENNROSEQE_0002", "2", "DENCODENTI_0002", "57701"));
             Assert.Equal("AU\t1\t57702\nAU\t2\t57701", Db.Mysql("SELECT DenTipEnti, DenNroSeqE, DenCodEnti FROM T0068 WHERE DocNro = 57701 ORDER BY DenNroSeqE;", true));

@@ -155,16 +155,18 @@ namespace GeneXus.WebControls
                 case "radio":
                 case "combobox":
                     GXWebListControl list = P(p, 0) as GXWebListControl;
-                    StringBuilder sb = new StringBuilder(type == "radio" ? "<span id=\"" + A(name) + "\">" : "<select name=\"" + A(name) + "\" id=\"" + A(name) + "\">");
+                    // A list its page disabled (a key part of a stored row) is drawn disabled and posts its value hidden.
+                    int on = list == null ? 1 : list.Enabled;
+                    StringBuilder sb = new StringBuilder(type == "radio" ? "<span id=\"" + A(name) + "\">" : "<select name=\"" + A(name) + "\" id=\"" + A(name) + "\"" + GxWebStd.Disabled(on) + ">");
                     int sel = list == null ? -1 : list.IndexOf(value);
                     for (int i = 1; list != null && i <= list.ItemCount; i++)
                     {
                         if (type == "radio")
-                            sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " checked=\"checked\"" : "") + "/>" + GxWebStd.Html(list.getItemText(i).TrimEnd()));
+                            sb.Append("<input type=\"radio\" name=\"" + A(name) + "\" value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " checked=\"checked\"" : "") + GxWebStd.Disabled(on) + "/>" + GxWebStd.Html(list.getItemText(i).TrimEnd()));
                         else
                             sb.Append("<option value=\"" + A(list.getItemValue(i)) + "\"" + (sel == i - 1 ? " selected=\"selected\"" : "") + ">" + GxWebStd.Html(list.getItemText(i).TrimEnd()) + "</option>");
                     }
-                    html = sb.Append(type == "radio" ? "</span>" : "</select>").ToString();
+                    html = sb.Append(type == "radio" ? "</span>" : "</select>").Append(GxWebStd.PostedWhenDisabled(on, name, value)).ToString();
                     break;
                 case "bitmap":
                     html = value.Length > 0 ? "<img id=\"" + A(name) + "\" src=\"" + A(context.convertURL(value)) + "\"/>" : "";
