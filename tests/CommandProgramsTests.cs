@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using GeneXus.Data.ADO;
+using GeneXus.Programs;
 using Xunit;
+using static Tests.ClientSql;
 
 namespace Tests
 {
@@ -75,6 +77,34 @@ namespace Tests
             finally
             {
                 Db.Mysql("DROP TABLE IF EXISTS ReorgKept; DROP FUNCTION IF EXISTS ReorgDouble;");
+                File.Delete(script);
+            }
+        }
+
+        [Fact]
+        public void ReorganizationLogsItsEndOrTheStatementThatStoppedIt()
+        {
+            string script = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("ReorgScript", script);
+            try
+            {
+                Sql("DROP TABLE IF EXISTS B7Reorg;");
+                File.WriteAllText(script, "CREATE TABLE IF NOT EXISTS B7Reorg (\n  Cod INT\n);\n");
+                var log = new reorganization().execute();
+                Assert.Equal("Reorganization completed", log[log.Count - 1]);
+
+                // A failing statement stops the run: its error and the failure are logged, and the run's rows are
+                // rolled back.
+                File.WriteAllText(script, "INSERT INTO B7Reorg VALUES (8);\nINSERT INTO B7NoSuchTable VALUES (1);\nINSERT INTO B7Reorg VALUES (9);\n");
+                log = new reorganization().execute();
+                Assert.Contains("Reorganization failed", log.ToArray());
+                Assert.Contains(log.ToArray(), m => ((string)m).Contains("B7NoSuchTable"));
+                Assert.Equal("", Sql("SELECT Cod FROM B7Reorg ORDER BY Cod;"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ReorgScript", null);
+                Sql("DROP TABLE IF EXISTS B7Reorg;");
                 File.Delete(script);
             }
         }

@@ -26,11 +26,11 @@ namespace Tests
 
         /// <summary>
         /// Runs a script through the mysql client on the tests' database (GX_DB, else catalog); fails on an error.
-        /// Returns what it printed, in batch form (tab-separated, no headers, trimmed) when batch is set.
+        /// Returns what it printed, as tab-separated rows (no headers, trimmed) when rows is set.
         /// </summary>
-        public static string Mysql(string sql, bool batch = false)
+        public static string Mysql(string sql, bool rows = false)
         {
-            var psi = new System.Diagnostics.ProcessStartInfo("mysql", "-u root " + (batch ? "-N -B " : "") + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
+            var psi = new System.Diagnostics.ProcessStartInfo("mysql", "-u root " + (rows ? "-N -B " : "") + (Environment.GetEnvironmentVariable("GX_DB") ?? "catalog"))
             {
                 UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true, RedirectStandardOutput = true
             };
@@ -42,8 +42,70 @@ namespace Tests
                 string err = p.StandardError.ReadToEnd();
                 p.WaitForExit();
                 if (p.ExitCode != 0) throw new Exception(err);
-                return batch ? output.Trim() : output;
+                return rows ? output.Trim() : output;
             }
+        }
+    }
+
+    /// <summary>Statements run through the mysql client on the tests' database (Db.Mysql).</summary>
+    static class ClientSql
+    {
+        /// <summary>Runs SQL on the application's database with the mysql client; returns what it printed.</summary>
+        public static string Sql(string sql)
+        {
+            return Db.Mysql(sql);
+        }
+
+        /// <summary>The rows of a query, tab-separated.</summary>
+        public static string Query(string sql)
+        {
+            return Db.Mysql(sql, true);
+        }
+
+        /// <summary>First column of the first row of a query, as text.</summary>
+        public static string Scalar(string sql)
+        {
+            return Db.Mysql(sql, true);
+        }
+    }
+
+    /// <summary>Statements run on the program's connection (GX_CONNECTION / Connection-Default), and a context of the program on it.</summary>
+    static class ConnectorSql
+    {
+        public static readonly string Connection = GeneXus.Data.ADO.GxDataStore.ConnectionString;
+
+        public static void Sql(string sql)
+        {
+            Db.Run(sql);
+        }
+
+        /// <summary>Runs the statements one after another on one connection.</summary>
+        public static void Sql(params string[] statements)
+        {
+            using (var c = new MySqlConnection(Connection))
+            {
+                c.Open();
+                foreach (string s in statements)
+                    using (var cmd = new MySqlCommand(s, c)) cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static int Count(string sql)
+        {
+            return Convert.ToInt32(Db.Scalar(sql));
+        }
+
+        public static string Scalar(string sql)
+        {
+            return Convert.ToString(Db.Scalar(sql));
+        }
+
+        /// <summary>A context of the program with its data stores loaded.</summary>
+        public static GeneXus.Application.IGxContext Context()
+        {
+            var ctx = new GeneXus.Application.GxContext();
+            GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(ctx);
+            return ctx;
         }
     }
 }

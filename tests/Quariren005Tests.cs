@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using Xunit;
 
@@ -6,6 +7,11 @@ namespace Tests
     /// <summary>The reader login (quariren005, folder 350) through the start, with its readers in MariaDB.</summary>
     public class Quariren005Tests
     {
+        public Quariren005Tests()
+        {
+            SharedRows.QuiterioReaders();
+        }
+
         // Two readers; the one who logs in through quariren005 is the current reader of the pages that ask for it:
         // elneria offers the comment and stores it under that reader.
         [Fact]
@@ -27,6 +33,16 @@ namespace Tests
             Assert.Equal(302, PageForm.Post("elneria.aspx?35001,M,N,N,0,M", html, "Comentar", cookies, out html, "vDSCNOVOCOMENTARIO", "Leitura util q5"));
             Assert.StartsWith("Location: elneria.aspx?35001,", html);
             Assert.Equal("Q5L2\tLeitura util q5", Db.Mysql("SELECT CmtCodLeit, CmtDscCome FROM T0094 WHERE DocNro = 35001;", true));
+        }
+
+        [Fact]
+        public void ReaderSignInRefusesAnEmailWhileEmailLoginIsNotReleased()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("quariren005.aspx?USUARIO,SERVICOS,0", out html, "_EventName=EENTER.&vSCRVALCREDENCIAL=" + Uri.EscapeDataString("Joana@Example.org") + "&vSENHADIGIT=x"));
+            Assert.Contains("Login via email não está liberado", html);
+            Assert.Equal(200, SiteServer.Fetch("quariren005.aspx?USUARIO,SERVICOS,0", out html, "_EventName=EENTER.&vSCRVALCREDENCIAL=B5L1&vSENHADIGIT=x"));
+            Assert.DoesNotContain("Login via email não está liberado", html);
         }
     }
 }

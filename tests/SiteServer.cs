@@ -4,12 +4,14 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Xunit;
 
 namespace Tests
 {
     /// <summary>
     /// The program's start for the tests: 588's web server (build/Tests/Sylara.WebServer.exe) serving build/site
-    /// on a free localhost port, started once and ended when the test run ends.
+    /// on a free localhost port, started once and ended when the test run ends; and what the tests do with its pages:
+    /// fetch one, read its fields, post its form back.
     /// </summary>
     public static class SiteServer
     {
@@ -68,7 +70,6 @@ namespace Tests
             throw new Exception("the web server did not start");
         }
 
-        /// <summary>GET (or POST when form is given) a page; returns the status code and the body.</summary>
         /// <summary>The value of the page's field of that name ("" when the page has none).</summary>
         public static string Hidden(string html, string name)
         {
@@ -76,6 +77,7 @@ namespace Tests
             return m.Success ? m.Groups[1].Value : "";
         }
 
+        /// <summary>GET (or POST when form is given) a page; returns the status code and the body.</summary>
         public static int Fetch(string path, out string body, string form = null, CookieContainer cookies = null)
         {
             var request = (HttpWebRequest)WebRequest.Create(Url + path.TrimStart('/'));
@@ -104,6 +106,91 @@ namespace Tests
                 if (response.Headers["Location"] != null) body = "Location: " + response.Headers["Location"] + "\n" + body;
                 return (int)response.StatusCode;
             }
+        }
+        /// <summary>A form's body of the given names and values (the values escaped).</summary>
+        public static string Form(params string[] pairs)
+        {
+            var parts = new string[pairs.Length / 2];
+            for (int i = 0; i < parts.Length; i++) parts[i] = pairs[2 * i] + "=" + Uri.EscapeDataString(pairs[2 * i + 1]);
+            return string.Join("&", parts);
+        }
+
+        /// <summary>The hidden fields of a drawn page, as its post sends them back.</summary>
+        public static string HiddenFields(string html)
+        {
+            var form = new System.Text.StringBuilder();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                if (m.Groups[1].Value != "_EventName")
+                    form.Append('&').Append(m.Groups[1].Value).Append('=').Append(System.Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)));
+            return form.ToString();
+        }
+
+        /// <summary>A GET of the page, then a post of its form as a browser sends it (hidden and text fields, a list's selected option), with the given fields changed.</summary>
+        public static string PostPage(string page, params string[] fields)
+        {
+            string html;
+            Assert.Equal(200, Fetch(page, out html));
+            var form = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", System.Text.RegularExpressions.RegexOptions.Singleline))
+            {
+                var o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+                if (!o.Success) o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+                if (o.Success) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(o.Groups[1].Value);
+            }
+            for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            var post = new System.Text.StringBuilder();
+            foreach (var f in form) post.Append(post.Length > 0 ? "&" : "").Append(Uri.EscapeDataString(f.Key)).Append('=').Append(Uri.EscapeDataString(f.Value));
+            string action = System.Text.RegularExpressions.Regex.Match(html, "<form id=\"MAINFORM\"[^>]*action=\"([^\"]*)\"").Groups[1].Value;
+            Assert.Equal(200, Fetch(action, out html, post.ToString()));
+            return html;
+        }
+
+        /// <summary>
+        /// Posts an event the way the page's form does: every input and selected option of a first GET (the
+        /// signed hash among them) goes back with the same session; a field given in extra replaces its form value.
+        /// </summary>
+        public static string PostForm(string page, string eventName, string extra, CookieContainer cookies)
+        {
+            string html;
+            Assert.Equal(200, Fetch(page, out html, null, cookies));
+            var form = new System.Text.StringBuilder("_EventName=" + Uri.EscapeDataString(eventName));
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html,
+                "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"|<select name=\"([^\"]*)\"[^>]*>(?:(?!</select>).)*?<option value=\"([^\"]*)\" selected"))
+            {
+                string name = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[3].Value;
+                string value = m.Groups[1].Success ? m.Groups[2].Value : m.Groups[4].Value;
+                if (name == "_EventName" || extra.Contains("&" + name + "=")) continue;
+                form.Append("&" + Uri.EscapeDataString(name) + "=" + Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(value)));
+            }
+            Fetch(page, out html, form.ToString() + extra, cookies);
+            return html;
+        }
+    }
+
+    /// <summary>A screen's Enter posted as its page does after a GET, without a session.</summary>
+    static class EnterPost
+    {
+        /// <summary>Posts a screen's Enter the way its page does after a GET: its hidden and enabled fields go back, with the given ones changed.</summary>
+        public static string PostForm(string page, params string[] fields)
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html));
+            var form = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"[^>]*>"))
+                if (!m.Value.Contains(" disabled")) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", System.Text.RegularExpressions.RegexOptions.Singleline))
+            {
+                var o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+                if (o.Success) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(o.Groups[1].Value);
+            }
+            form["_EventName"] = "EENTER.";
+            for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            var body = new System.Text.StringBuilder();
+            foreach (var kv in form) body.Append(body.Length > 0 ? "&" : "").Append(Uri.EscapeDataString(kv.Key)).Append('=').Append(Uri.EscapeDataString(kv.Value));
+            SiteServer.Fetch(page, out html, body.ToString());
+            return html;
         }
     }
 }

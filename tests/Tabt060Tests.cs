@@ -1,5 +1,6 @@
 using System.Net;
 using Xunit;
+using static Tests.ClientSql;
 
 namespace Tests
 {
@@ -31,6 +32,34 @@ namespace Tests
             Assert.Equal("3\tPrimavera t6\t1\n4\tVerao revisto t6\t2\n5\tOutono t6\t1",
                 Db.Mysql("SELECT DvoNroVolu, DvoDesVolu, LocCod FROM T0050 WHERE DocNro = 48301 ORDER BY DvoNroVolu;", true));
             Assert.Equal("483\n484", Db.Mysql("SELECT CaeCod FROM T0050 WHERE DocNro = 48301 AND DvoNroVolu < 5 ORDER BY DvoNroVolu;", true));
+        }
+
+        [Fact]
+        public void IssuesScreenShowsACopysIssuesAndChecksItsSupplier()
+        {
+            Sql("DELETE FROM T0050 WHERE DocNro = 97060; DELETE FROM T0060 WHERE DocNro = 97060; DELETE FROM T0049 WHERE DocNro = 97060; DELETE FROM T0008 WHERE DocNro = 97060;" +
+                "DELETE FROM T0001 WHERE TidCod = 'B7F'; DELETE FROM T0048 WHERE UndCod = 761; DELETE FROM T0052 WHERE UndCod = 761; DELETE FROM Abt022 WHERE ForCod = 97060; DELETE FROM abt021 WHERE CaeCod = 98;" +
+                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (98, 'Consulta local');" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT, TidIndModo) VALUES ('B7F', 'Periódico', 'S', 'P');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (97060, 'Revista do Cerrado', 'B7F');" +
+                "INSERT INTO T0048 (UndCod, UndNomSigl) VALUES (761, 'BCP'); INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (761, 1, 'HEMEROTECA');" +
+                "INSERT INTO Abt022 (ForCod, ForNomAbre) VALUES (97060, 'Editora Sabiá');" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeNroAssi) VALUES (97060, 761, 1, 5);" +
+                "INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu) VALUES (97060, 3, '3'), (97060, 4, '4');" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoDesVolu, LocCod) VALUES (97060, 761, 1, 3, 0, 'Numero de Primavera', 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt060.aspx?97060,761,1", out html));
+            Assert.Contains("value=\"Peri\u00f3dico\"", html);
+            Assert.Contains("Numero de Primavera", html);
+            // A supplier that does not exist is refused; with a known one the copy is changed and a new issue stored.
+            string post = "_EventName=EENTER.&Mode=UPD&DOCNRO=97060&UNDCOD=761&DOENROSEQU=1&Z258DocNro=97060&Z922UndCod=761&Z281DoeNroSequ=1&Z280DoeNroAssi=5&Z433ForCod=0&DOENROASSI=5" +
+                "&nRC_Grid1=1&nIsMod_41_0001=1&DVONROVOLU_0001=4&DVONROTOMO_0001=0&DVODESVOLU_0001=Numero de Inverno&LOCCOD_0001=1&Z79CaeCod_0001=98&DVOINDSITU_0001=0&FORCOD=";
+            Assert.Equal(200, SiteServer.Fetch("tabt060.aspx", out html, post + "97999"));
+            Assert.Contains("o existe 'Fornecedores'", html);
+            Assert.Equal("1", Db.Mysql("SELECT COUNT(*) FROM T0050 WHERE DocNro = 97060;", true).Trim());
+            Assert.Equal(200, SiteServer.Fetch("tabt060.aspx", out html, post + "97060"));
+            Assert.Contains("Numero de Inverno", html);
+            Assert.Equal("97060\t3,4", Db.Mysql("SELECT ForCod, GROUP_CONCAT(DvoNroVolu ORDER BY DvoNroVolu) FROM T0050 JOIN T0049 USING (DocNro, UndCod, DoeNroSequ) WHERE DocNro = 97060 GROUP BY ForCod;", true).Trim());
         }
     }
 }

@@ -2,12 +2,18 @@ using System;
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
     /// <summary>The export parameters screen (timt001) through the start, on parameters stored in MariaDB.</summary>
     public class Timt001Tests
     {
+        public Timt001Tests()
+        {
+            SharedRows.VisitingReader();
+        }
+
         /// <summary>A day the month does not have is refused with the bad-date message, and the stored date stays.</summary>
         [Fact]
         public void ConfirmRefusesADayTheMonthDoesNotHave()
@@ -30,6 +36,22 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("timt001.aspx?5", out html, body.ToString(), cookies));
             Assert.Contains("Data inv\u00e1lida em Cadastramento (at\u00e9)", html);
             Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(Db.Scalar("SELECT PexDatFimC FROM imt001 WHERE PexCod = 5")));
+        }
+
+        // Export parameters (timt001): the parameters of the code with the readers they list; a changed output file is stored.
+        [Fact]
+        public void ExportParametersScreenShowsAndUpdatesTheParameters()
+        {
+            Db.Mysql("DELETE FROM imt0011 WHERE PexCod = 7; DELETE FROM imt001 WHERE PexCod = 7;" +
+                "INSERT INTO imt001 (PexCod, PexCodIni, PexCodFim, PexDatIniC, PexDatFimC, PexNroRegI, PexNroRegF, PexDirSaid, PexNomArqS, PexCampo3, PexCampo4, PexCampo5) " +
+                "VALUES (7, 'A0001', 'Z9999', '2026-01-01', '2026-12-31', 1, 500, '/tmp/cartoes', 'cart.txt', 'Lote b7b', 0, 0);" +
+                "INSERT INTO imt0011 (PexCod, UsbCod, PeuNom, PeuVerCart, PeuNroDigi, PeuNomFoto) VALUES (7, 'B7BL1', 'Nome no cartao b7b', 1, 3, '');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt001.aspx?7", out html, null, Operator()));
+            Assert.Contains("/tmp/cartoes", html);
+            Assert.Contains("Nome no cartao b7b", html);
+            html = PostForm("timt001.aspx?7", "_EventName", "EENTER.", "PEXNOMARQS", "lote2.txt");
+            Assert.Equal("lote2.txt", Convert.ToString(Db.Scalar("SELECT PexNomArqS FROM imt001 WHERE PexCod = 7")).Trim());
         }
     }
 }

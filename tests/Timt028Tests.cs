@@ -18,7 +18,7 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Letters 884 and 885 with two lines each; operator T28OP1 has every right.</summary>
+        /// <summary>Letters 884, 885 and 871 with two lines each; operator T28OP1 has every right.</summary>
         public Timt028Tests()
         {
             if (seeded) return;
@@ -26,7 +26,10 @@ namespace Tests
                 "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (884, 'Aviso de reserva t28', 2), (885, 'Aviso de atraso t28', 2);" +
                 "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (884, 1, 'Sua reserva chegou t28'), (884, 2, 'Retire em dois dias t28')," +
                 " (885, 1, 'Caro leitor t28'), (885, 2, 'Cordialmente t28');" +
-                "DELETE FROM T0017 WHERE UsuCod = 'T28OP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('T28OP1', 'S');");
+                "DELETE FROM T0017 WHERE UsuCod = 'T28OP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('T28OP1', 'S');" +
+                "DELETE FROM Ancarta WHERE CarNro = 871; DELETE FROM Anticada WHERE CarNro = 871;" +
+                "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (871, 'Carta de cobranca b7b', 2);" +
+                "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (871, 1, 'Prezado leitor b7b'), (871, 2, 'Atenciosamente b7b');");
             seeded = true;
         }
 
@@ -122,6 +125,17 @@ namespace Tests
             Assert.True(clock.Elapsed < TimeSpan.FromSeconds(10), clock.Elapsed.ToString());
             Assert.Contains("value=\"Aviso de atraso t28\"", html);
             Assert.Contains("value=\"Cordialmente t28\"", html);
+        }
+
+        // Letters and notices (timt028): 'get' reads the letter of the number with its lines in the grid.
+        [Fact]
+        public void LetterScreenReadsTheLetterWithItsLines()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt028.aspx", out html, "_EventName=EGET.&CARNRO=871", Operator()));
+            Assert.Contains("Carta de cobranca b7b", html);
+            Assert.Contains("Prezado leitor b7b", html);
+            Assert.Contains("Atenciosamente b7b", html);
         }
     }
 }

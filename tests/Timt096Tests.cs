@@ -2,19 +2,13 @@ using System;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.RightsOperator;
 
 namespace Tests
 {
     /// <summary>The items of a donation (timt096) through the start.</summary>
     public class Timt096Tests
     {
-        static CookieContainer Operator()
-        {
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1DOAOP", "/", "localhost"));
-            return cookies;
-        }
-
         /// <summary>The form as the page draws it, with the item typed: the donation's field, the item's fields and the page's state.</summary>
         static string Item(string html, string sequence, string tombo)
         {
@@ -41,6 +35,21 @@ namespace Tests
             Assert.DoesNotContain("Não existe 'Registro de doações'", html);
             Assert.Equal(200, SiteServer.Fetch("timt096.aspx", out html, Item(html, "2", "969602"), op));
             Assert.Equal("969601,969602", Db.Scalar("SELECT GROUP_CONCAT(RdiNroTomb ORDER BY RdiNroSequ) FROM T0100 WHERE RdoNroSequ = 9696"));
+        }
+
+            // The items of a donation (timt096): an operator with the right gets the screen for the donation of
+        // the URL, ready to take a new item.
+        [Fact]
+        public void DonationItemScreenOpensOnTheDonationOfTheUrl()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'B8DOA'");
+            Db.Run("INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('B8DOA', 8961, 'Doacao b8')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt096.aspx?8961,1", out html, null, Operator()));
+            Assert.Contains("name=\"RDONROSEQU\"", html);
+            Assert.Contains("value=\"8961\"", html);
+            Assert.Contains("name=\"Mode\" id=\"Mode\" value=\"INS\"", html);
         }
     }
 }

@@ -1,11 +1,17 @@
 using System.Net;
 using Xunit;
+using static Tests.SiteServer;
 
 namespace Tests
 {
     /// <summary>The issues of a subscription's exercise (tpet008, folder 581) through the start, with its rows in MariaDB.</summary>
     public class Tpet008Tests
     {
+        public Tpet008Tests()
+        {
+            SharedRows.LibrariesJournalSubscription();
+        }
+
         // A subscription with two exercises, the first with two issues: Get the first, change its second issue and
         // Confirm. The exercise keeps its dates, installments, months and total; the changed issue is stored.
         [Fact]
@@ -26,6 +32,16 @@ namespace Tests
             Assert.Equal("2026-01-01\t2026-12-31\t12\t12\t480.00", Db.Mysql("SELECT AexDatInic, AexDatFimR, AexQtdParc, AexQtdMese, AexValTota FROM pet0031 " +
                 "WHERE AssNro = 58101 AND AexNroExer = '2026';", true));
             Assert.Equal("1\tJaneiro t8\t50\n2\tFev. t8\t52", Db.Mysql("SELECT AsfNroSequ, AsfDesPeri, AsfNroEdic FROM pet008 WHERE AssNro = 58101 ORDER BY AsfNroSequ;", true));
+        }
+
+        // Issues of an exercise (tpet008): Get shows an exercise with its periodical and its issues.
+        [Fact]
+        public void ExerciseIssuesScreenShowsTheExerciseWithItsIssues()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet008.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("Revista de Bibliotecas b8b", html);
+            Assert.Contains("Marco de 2026 b8b", html);
         }
     }
 }

@@ -1,0 +1,39 @@
+using GeneXus.Programs;
+using Xunit;
+using static Tests.ConnectorSql;
+
+namespace Tests
+{
+    /// <summary>The change of an author in every document (dorberia, folder 356) through the start, with its rows in MariaDB.</summary>
+    public class DorberiaTests
+    {
+        [Fact]
+        public void AuthorChangeMovesTheResponsibilityAndRebuildsTheDocumentsAuthorNames()
+        {
+            Sql("DELETE FROM T0038 WHERE AutNro IN (95081, 95082); INSERT INTO T0038 (AutNro, AutNom) VALUES (95081, 'Quintela, Aurora'), (95082, 'Quintela, Aurora Maria');" +
+                "DELETE FROM T0039 WHERE DocNro = 950081 OR AutNro IN (95081, 95082); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950081, 1, 95081, 1, 'P');" +
+                "DELETE FROM T0004 WHERE DocNro = 950081; INSERT INTO T0004 (DocNro) VALUES (950081);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("dorberia.aspx", out html, "_EventName=EENTER.&_AUTNRODE01=95089&_AUTNROPARA=95082&_INDDELAUTO=N"));
+            Assert.Contains("Autor ( de ) nr. 1 sem cadastro", html);
+            Assert.Equal(200, SiteServer.Fetch("dorberia.aspx", out html, "_EventName=EENTER.&_AUTNRODE01=95081&_AUTNROPARA=95082&_INDDELAUTO=N"));
+            Assert.Contains("Foram alteradas 1 responsabilidades nos documentos.", html);
+            Assert.Equal(95082, Count("SELECT AutNro FROM T0039 WHERE DocNro = 950081"));
+            Assert.Equal("QUINTELA, AURORA MARIA", Scalar("SELECT DocNomC FROM T0004 WHERE DocNro = 950081").Trim());
+        }
+
+        [Fact]
+        public void AuthorReplacementCanRemoveTheSourceAuthors()
+        {
+            Sql("DELETE FROM T0038 WHERE AutNro IN (95131, 95132, 95133); INSERT INTO T0038 (AutNro, AutNom) VALUES (95131, 'Souza, A.'), (95132, 'Souza, Ana'), (95133, 'Souza, Ana Maria');" +
+                "DELETE FROM T0039 WHERE DocNro IN (950131, 950132); INSERT INTO T0039 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (950131, 1, 95131, 1, 'P'), (950132, 1, 95132, 1, 'P'), (950132, 2, 95134, 1, 'S');" +
+                "DELETE FROM T0004 WHERE DocNro IN (950131, 950132); INSERT INTO T0004 (DocNro) VALUES (950131), (950132);");
+            int a1 = 95131, a2 = 95132, target = 95133, count = 0;
+            string delete = "S";
+            new garnorex187().execute(ref a1, ref a2, ref a2, ref a2, ref a2, ref a2, ref a2, ref a2, ref target, ref delete, ref count);
+            Assert.Equal(2, count);
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM T0039 WHERE DocNro IN (950131, 950132) AND AutNro = 95133"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM T0038 WHERE AutNro IN (95131, 95132)"));
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using Xunit;
+using static Tests.ClientSql;
+
+namespace Tests
+{
+    /// <summary>The readers' frame (galtetixbk, folder 396) through the start, with its rows in MariaDB.</summary>
+    public class GaltetixbkTests
+    {
+        [Fact]
+        public void ReaderFrameShowsItsButtonsInTheChosenLanguageWithTheHelpLetterOfThatLanguage()
+        {
+            Sql("DELETE FROM abt031 WHERE CarNro IN (961, 962); INSERT INTO abt031 (CarNro, CarNom) VALUES (961, 'Ajuda da biblioteca B6'), (962, 'Library help B6');" +
+                "CREATE TABLE b6_help AS SELECT * FROM GST017 WHERE CfgCod = 'CRTHELPWEB';" +
+                "DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('CRTHELPWEB', '961,962');");
+            try
+            {
+                var session = new System.Net.CookieContainer();
+                string html;
+                Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
+                Assert.Contains("title=\"Consulta geral\"", html);
+                Assert.Contains("title=\"Ajuda da biblioteca B6\"", html);
+                Assert.Equal(302, SiteServer.Fetch("galtetixbk.aspx", out html, "_EventName=EIDIOMA%20INGLES_MPAGE.", session));
+                Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
+                Assert.Contains("title=\"General search\"", html);
+                Assert.Contains("title=\"Library help B6\"", html);
+            }
+            finally
+            {
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 SELECT * FROM b6_help; DROP TABLE b6_help;");
+            }
+        }
+    }
+}

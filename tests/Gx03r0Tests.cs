@@ -1,0 +1,29 @@
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The prompt of authorities (gx03r0, folder 146) through the start, with its rows in MariaDB.</summary>
+    public class Gx03r0Tests
+    {
+        static bool seeded;
+
+        /// <summary>An authority the prompt of authorities (gx03r0) lists, among those to route (AtdIndRote "S").</summary>
+        public Gx03r0Tests()
+        {
+            if (seeded) return;
+            Db.Mysql("DELETE FROM MAT013 WHERE AutNro = 9731; INSERT INTO MAT013 (AutNro, AtdNro, AtdCampo1L, AtdDesIden, AtdCodCamp, AtdIndRote, AtdValOrde, AtdValCamp) " +
+                "VALUES (9731, 9731, '', 'Freyre, Gilberto 7319', '100', 'S', 'FREYRE GILBERTO 7319', '');");
+            seeded = true;
+        }
+
+        [Fact]
+        public void AuthorityPromptListsTheStoredAuthoritiesInItsFrame()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("gx03r0.aspx", out html));
+            Assert.Contains("<div class=\"PromptMasterPage\">", html);
+            Assert.Contains("FREYRE GILBERTO 7319", html);
+            Assert.Contains("gx.popup.gxReturn([&#39;9731&#39;])", html);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The directory (LDAP) connection test (hrrar, folder 400) through the start.</summary>
+    public class HrrarTests
+    {
+        [Fact]
+        public void DirectoryConnectionTestOffersItsStartValuesAndRefusesAPortOutOfRange()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hrrar.aspx", out html));
+            Assert.Contains("ldap.example", html);
+            Assert.Equal(200, SiteServer.Fetch("hrrar.aspx", out html, "_EventName=EENTER.&_SERVERNAME=localhost&_PORT=99999"));
+            Assert.Contains("Número inválido", html);
+            Assert.DoesNotContain("Conexao", html);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Xunit;
+using static Tests.ClientSql;
+
+namespace Tests
+{
+    /// <summary>The general web test page (htweb1, folder 405) through the start, with its rows in MariaDB.</summary>
+    public class Htweb1Tests
+    {
+        [Fact]
+        public void WebTestPageShowsTheLastReaderAndHandsTheTypedOriginToItsComponent()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'ZZZZB6W1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('ZZZZB6W1', 'Wanda Teste Web');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("htweb1.aspx", out html, "_EventName=EENTER.&_ORIGEM=balcao"));
+            Assert.Contains("value=\"Wanda Teste Web", html);
+            Assert.Contains("Origem: balcao", html);
+            Assert.Contains("TECREI ENTER AS", html);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using Xunit;
+using static Tests.SignedInOperator;
+
+namespace Tests
+{
+    /// <summary>The readers list (hzusb, folder 415) through the start, with its rows in MariaDB.</summary>
+    public class HzusbTests
+    {
+        static bool seeded;
+
+        /// <summary>Readers Zoé (active) and Zoraide (inactive) Quaresma, of type B6A.</summary>
+        public HzusbTests()
+        {
+            if (seeded) return;
+            Db.Mysql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B6%';" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbIndAtiv, TiuCod, SetCod, UsbNroCPF, UsbNomCida) VALUES " +
+                "('B6L1', 'Zoé Quaresma', 'ZOE QUARESMA', 'S', 'B6A', 7, 96000000001, 'Lagoa'), ('B6L2', 'Zoraide Quaresma', 'ZORAIDE QUARESMA', 'N', 'B6A', 7, 96000000002, 'Lagoa');");
+            seeded = true;
+        }
+
+        [Fact]
+        public void ReaderListShowsTheActiveReadersFromTheStartName()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hzusb.aspx", out html, "_USBNOMINISCR=zo&_INDATIVO=S&_TIUCODSELE=b6a", Operator()));
+            Assert.Contains("Zoé Quaresma", html);
+            Assert.DoesNotContain("Zoraide Quaresma", html);
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Text;
+using GeneXus.Application;
+using GeneXus.Printer;
+using GeneXus.Programs;
+using MySqlConnector;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The reader card report (lorlaria, folder 076) through the start, and the procedure that draws each card (rabr085).
+    /// </summary>
+    public class LorlariaTests
+    {
+        public LorlariaTests()
+        {
+            SharedRows.ReaderWithWorkplace();
+        }
+
+        static void Sql(string sql, params object[] args)
+        {
+            using (var c = new MySqlConnection(GeneXus.Data.ADO.GxDataStore.ConnectionString))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    foreach (object a in args) cmd.Parameters.Add(new MySqlParameter { Value = a });
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        [Fact]
+        public void ReaderCardReportDrawsTheReaderAskedFor()
+        {
+            string pdf;
+            Assert.Equal(200, SiteServer.Fetch("lorlaria.aspx?ALU,ALU,97000009,97000009,20000101,20301231,1,1,0,0,0,S,1,S,FRE-VE", out pdf));
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("(ANA PAULA) Tj", pdf);
+        }
+
+        /// <summary>The card report (rabr085) draws the reader it finds on the report its caller opened; the PDF holds the stored row.</summary>
+        [Fact]
+        public void CardReportWritesTheStoredReaderToThePdf()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod IN ('TSTEXTRA01', 'TSTEXTRA02')");
+            Sql("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDatCada, UsbTurma) VALUES ('TSTEXTRA01', 'MARIA EXTRA TESTE', '2024-03-05', 'TURMA X9')");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "card-" + Guid.NewGuid().ToString("N") + ".pdf");
+            var context = new GxContext();
+            var report = new GxReportBuilderDll("");
+            report.GxOpenDoc(file, null, 100, 100, 1, 16838, 11906);
+            report.setPageLines(1000); report.setLineHeight(15);
+            GxReportBuilderDll.SetForContext(context, report);
+            // As the calling report (lorlaria) does: page 1 is open and the card starts at its top.
+            report.GxStartPage();
+            string code = "TSTEXTRA01", showLibrary = "S", output = "FIL", missing = "TSTEXTRA02";
+            short skip = 0;
+            int line = 0, page = 1;
+            new rabr085(context).execute(ref code, ref showLibrary, ref skip, ref output, ref line, ref page);
+            Assert.Equal(1, page);
+            Assert.Equal(243, line);
+            new rabr085(context).execute(ref missing, ref showLibrary, ref skip, ref output, ref line, ref page);
+            Assert.Equal(243, line);
+            report.GxEndPage();
+            report.GxEndDocument();
+            string text = System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
+            Assert.Contains("(MARIA EXTRA TESTE) Tj", text);
+            Assert.Contains("(TURMA X9) Tj", text);
+            Assert.Contains("(05/03/2024) Tj", text);
+            Assert.Contains("/Count 1", text);
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'TSTEXTRA01'");
+        }
+    }
+}

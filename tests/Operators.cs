@@ -1,0 +1,151 @@
+using System;
+using System.Net;
+using System.Text;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Operators signed in to the screens: the cookie the screens read carries the operator's code.</summary>
+    static class Operators
+    {
+        /// <summary>The operator of that code signed in (no row is stored for it).</summary>
+        public static CookieContainer Operator(string code)
+        {
+            var cookies = new CookieContainer();
+            cookies.Add(new Cookie("multiacervoidoperador", "1" + code, "/", "localhost"));
+            return cookies;
+        }
+
+        /// <summary>A privileged operator (every right), logged in by the cookie the screens read.</summary>
+        public static CookieContainer Cataloguer()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B4OP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('B4OP02', 'Operador B4', 'S');");
+            return Operator("B4OP02");
+        }
+    }
+
+    /// <summary>An operator with every right, stored once, and a screen's form posted as that operator.</summary>
+    static class PrivilegedOperator
+    {
+        static PrivilegedOperator()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B7BOP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('B7BOP1', 'S');");
+        }
+
+        /// <summary>A privileged operator (every function allowed).</summary>
+        public static CookieContainer Operator()
+        {
+            return Operators.Operator("B7BOP1");
+        }
+
+        /// <summary>Posts an event to a screen the way its page does: the signed hidden hash of a first GET goes back with the session.</summary>
+        public static string Post(string page, string fields)
+        {
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            SiteServer.Fetch(page, out html, fields + "&hsh=" + Uri.EscapeDataString(SiteServer.Hidden(html, "hsh")), cookies);
+            return html;
+        }
+
+        /// <summary>Posts an event the way a screen's page does after a GET: its hidden values (saved values, hash) go back with the given fields.</summary>
+        public static string PostForm(string page, params string[] fields)
+        {
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            var form = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" (?:id=\"[^\"]*\" )?value=\"([^\"]*)\""))
+                if (m.Groups[1].Value != "GXState") form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            // The enabled fields go back as a browser sends them: a text box its value, a list its selected (else first) option.
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"text\" (?:id=\"[^\"]*\" )?name=\"([^\"]*)\" (?:id=\"[^\"]*\" )?value=\"([^\"]*)\"[^>]*>"))
+                if (!m.Value.Contains(" disabled")) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", System.Text.RegularExpressions.RegexOptions.Singleline))
+            {
+                var o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+                if (!o.Success) o = System.Text.RegularExpressions.Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+                if (o.Success && !m.Value.Substring(0, m.Value.IndexOf('>')).Contains(" disabled")) form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(o.Groups[1].Value);
+            }
+            for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            var body = new StringBuilder();
+            foreach (var kv in form) body.Append(body.Length > 0 ? "&" : "").Append(Uri.EscapeDataString(kv.Key)).Append('=').Append(Uri.EscapeDataString(kv.Value));
+            SiteServer.Fetch(page, out html, body.ToString(), cookies);
+            return html;
+        }
+    }
+
+    /// <summary>An operator whose privilege each test stores (OperatorRights), and a screen's form posted as that operator.</summary>
+    static class RightsOperator
+    {
+        public static CookieContainer Operator()
+        {
+            return Operators.Operator("B8OP01");
+        }
+
+        public static void OperatorRights(string indPriv)
+        {
+            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'B8OP01'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B8OP01'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('B8OP01', 'Operador B8', ?)", indPriv);
+        }
+
+        /// <summary>Posts an event the way the page's form does, as the operator (see SiteServer.PostForm).</summary>
+        public static string PostForm(string page, string eventName, string extra = "")
+        {
+            return SiteServer.PostForm(page, eventName, extra, Operator());
+        }
+    }
+
+    /// <summary>An operator working in units 91 (moving copies) and 92, stored once with its units.</summary>
+    static class UnitsOperator
+    {
+        static bool stored;
+
+        public static void Store()
+        {
+            if (stored) return;
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B4OP01'; INSERT INTO T0017 (UsuCod, UsuNom) VALUES ('B4OP01', 'Operadora Ilda B4');" +
+                "DELETE FROM T0048 WHERE UndCod IN (91, 92); INSERT INTO T0048 (UndCod, UndNomComp) VALUES (91, 'Biblioteca Norte B4'), (92, 'Biblioteca Sul B4');" +
+                "DELETE FROM T0088 WHERE UsuCod = 'B4OP01'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('B4OP01', 91, 'S'), ('B4OP01', 92, 'N');");
+            stored = true;
+        }
+
+        public static CookieContainer Operator()
+        {
+            return Operators.Operator("B4OP01");
+        }
+    }
+
+    /// <summary>An operator signed in whom no row names (the operator master page wants a signed-in operator).</summary>
+    static class SignedInOperator
+    {
+        public static CookieContainer Operator()
+        {
+            return Operators.Operator("B6OP01");
+        }
+    }
+
+    /// <summary>An operator with every right, stored anew at each sign-in with no rights or units of its own.</summary>
+    static class NewOperator
+    {
+        public static CookieContainer Operator()
+        {
+            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'W4FOP1'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'W4FOP1'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('W4FOP1', 'Operador W4F', 'S')");
+            return Operators.Operator("W4FOP1");
+        }
+    }
+
+    /// <summary>An operator with every right working in unit 7, stored anew at each sign-in.</summary>
+    static class Unit7Operator
+    {
+        /// <summary>Operator W4GOP (every right, working in unit 7) signed in.</summary>
+        public static CookieContainer Operator()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'W4GOP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid) VALUES ('W4GOP', 'Operador W4G', 'S', 7);" +
+                "DELETE FROM T0088 WHERE UsuCod = 'W4GOP'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('W4GOP', 7, 'S');");
+            return Operators.Operator("W4GOP");
+        }
+    }
+}

@@ -1,0 +1,206 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+using static Tests.ConnectorSql;
+
+namespace Tests
+{
+    /// <summary>
+    /// The readers' rules (login credentials, password, type, class, address, codes, review of their data) on rows stored in MariaDB.
+    /// </summary>
+    public class ReaderRulesTests
+    {
+        public ReaderRulesTests()
+        {
+            SharedRows.QuiterioReaders();
+        }
+    
+        static void Setting(string code, string value)
+        {
+            Db.Run("DELETE FROM GST017 WHERE CfgCod = ?", code);
+            if (value != null) Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES (?, ?)", code, value);
+        }
+
+        // Readers.
+
+        [Fact]
+        public void ReaderByCpfNeedsExactlyOneReader()
+        {
+            string code, error, msg;
+            new retornaleitorviacpf().execute(95000000001L, out code, out error, out msg);
+            Assert.Equal(("B5L1", "N"), (code.Trim(), error));
+            new retornaleitorviacpf().execute(95000000002L, out code, out error, out msg);
+            Assert.Equal(("", "S"), (code, error));
+            Assert.Contains("mais de um leitor", msg);
+            new retornaleitorviacpf().execute(95000000009L, out code, out error, out msg);
+            Assert.Equal(("S", "CPF não cadastrado"), (error, msg));
+        }
+
+        [Fact]
+        public void LoginCredentialIsACodeACpfOrAnEmail()
+        {
+            string code, msg;
+            bool repeated;
+            new retornaleitorviacodigooucpfouemail().execute("B5L2", out code, out repeated, out msg);
+            Assert.Equal(("B5L2", false), (code.Trim(), repeated));
+            new retornaleitorviacodigooucpfouemail().execute("95000000001", out code, out repeated, out msg);
+            Assert.Equal("B5L1", code.Trim());
+            new retornaleitorviacodigooucpfouemail().execute("joana@example.ORG", out code, out repeated, out msg);
+            Assert.Equal("B5L1", code.Trim());
+            new retornaleitorviacodigooucpfouemail().execute("95000000002", out code, out repeated, out msg);
+            Assert.Equal(("", true), (code, repeated));
+        }
+
+        [Fact]
+        public void ReaderRulesFollowTheReaderAndItsType()
+        {
+            string ind, turma;
+            bool review;
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5L1", out ind);
+            Assert.Equal("S", ind);
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5L2", out ind);
+            Assert.Equal("N", ind);
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5XX", out ind);
+            Assert.Equal("N", ind);
+            new indicasedeverevisardadosessenciais().execute("B5L1", out review);
+            Assert.False(review);
+            new indicasedeverevisardadosessenciais().execute("B5L3", out review);
+            Assert.True(review);
+            new retornaturmadeleitor().execute("B5L1", out turma);
+            Assert.Equal("3B", turma);
+        }
+
+        [Fact]
+        public void ClassWeekdayExceptionTakesTheFirstEntryOfTheReaderTypeNamingTheClass()
+        {
+            Sql("DELETE FROM T0141 WHERE TgeCodChav LIKE 'B5%';" +
+                "INSERT INTO T0141 (TgeCodChav, TgeCodTabe, TgeValCont) VALUES ('B5A0001', 'EMPRETURMA', 'N5N 2A')," +
+                "('B5A0002', 'EMPRETURMA', 'S3N 3b'), ('B5A0003', 'EMPRETURMA', 'S6N 3B'), ('B5B0001', 'EMPRETURMA', 'S4N 3B');");
+            var context = new GeneXus.Application.GxContext();
+            string flag, weekday;
+            new indicaexcecaodiadasemanadaturma(context).execute("B5L1", out flag, out weekday);
+            Assert.Equal(new[] { "S", "3" }, new[] { flag, weekday });
+            new indicaexcecaodiadasemanadaturma(context).execute("B5L2", out flag, out weekday);
+            Assert.Equal(new[] { "N", "9" }, new[] { flag, weekday });
+        }
+
+        // The readers' classification setting splits at its slash into the field and the subfield names;
+        // without a slash the subfield is empty, and without the setting both are empty.
+        [Fact]
+        public void ReaderClassificationSettingSplitsIntoFieldAndSubfield()
+        {
+            string campo, subcampo;
+            Setting("CLASLEITOR", "Cor / Etnia");
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("Cor", campo);
+            Assert.Equal("Etnia", subcampo);
+            Setting("CLASLEITOR", "Turma");
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("Turma", campo);
+            Assert.Equal("", subcampo);
+            Setting("CLASLEITOR", null);
+            new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
+            Assert.Equal("", campo);
+            Assert.Equal("", subcampo);
+        }
+
+    
+        // A reader's address comes back field by field; an unknown reader gives empty fields.
+        [Fact]
+        public void ReaderAddressComesFromTheReadersRecord()
+        {
+            string rua, bairro, compl, cidade, uf, pais;
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('B8L2', 'B8L9')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDesEnde, UsbNomBair, UsbDscComp, UsbNomCida, UsbDesUF, UsbNomPais) " +
+                   "VALUES ('B8L2', 'Leitor Aurelio B8', 'Rua das Amendoeiras 82', 'Vila Serena', 'Bloco C', 'Itaperuna', 'RJ', 'Brasil')");
+            new retornaenderecoleitor(new GxContext()).execute("B8L2", out rua, out bairro, out compl, out cidade, out uf, out pais);
+            Assert.Equal(new[] { "Rua das Amendoeiras 82", "Vila Serena", "Bloco C", "Itaperuna", "RJ", "Brasil" },
+                         new[] { rua, bairro, compl, cidade, uf, pais });
+            new retornaenderecoleitor(new GxContext()).execute("B8L9", out rua, out bairro, out compl, out cidade, out uf, out pais);
+            Assert.Equal("", rua + bairro + compl + cidade + uf + pais);
+        }
+
+        // A new reader's code is the highest code made only of digits plus one; codes with letters are left out.
+        [Fact]
+        public void NewReaderCodeFollowsTheHighestNumericCode()
+        {
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('99999999999990', 'Z9999999999999')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('99999999999990', 'Leitor numerado b8b'), ('Z9999999999999', 'Leitor com letra b8b')");
+            string codigo;
+            new retornaproximocodigoleitor(new GxContext()).execute(out codigo);
+            Assert.Equal("99999999999991", codigo);
+        }
+
+        // Reader navigation forward: the first reader is the lowest code, the next one the code just above;
+        // past the last reader the code stays.
+        [Fact]
+        public void ReaderNavigationGoesToTheFirstAndNextCodes()
+        {
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('B8BNAV1', 'B8BNAV2')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B8BNAV1', 'Primeiro b8b'), ('B8BNAV2', 'Segundo b8b')");
+            string codigo = "B8BNAV1", direcao = "PROXIMO";
+            new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
+            Assert.Equal("B8BNAV2", codigo.Trim());
+            direcao = "PRIMEIRO";
+            new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
+            Assert.Equal(((string)Db.Scalar("SELECT MIN(UsbCod) FROM Emt011")).Trim(), codigo.Trim());
+            string ultimo = ((string)Db.Scalar("SELECT MAX(UsbCod) FROM Emt011")).Trim();
+            codigo = ultimo;
+            direcao = "PROXIMO";
+            new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
+            Assert.Equal(ultimo, codigo.Trim());
+        }
+
+    
+        // A reader's recorded password is the one the sign-in check accepts; another password is refused.
+        [Fact]
+        public void RecordedReaderPasswordIsTheOneTheSignInAccepts()
+        {
+            Db.Run("DELETE FROM EMT014 WHERE UsbCod = 'B8BSENHA'");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8BSENHA'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B8BSENHA', 'Leitora da senha b8b')");
+            new gravasenhaparaleitor(new GxContext()).execute("B8BSENHA", "Cravo42");
+            string erro, msg;
+            new validasenhaleitor(new GxContext()).execute("B8BSENHA", "Cravo42", "N", out erro, out msg);
+            Assert.Equal("N", erro);
+            new validasenhaleitor(new GxContext()).execute("B8BSENHA", "Rosa42", "N", out erro, out msg);
+            Assert.Equal("S", erro);
+        }
+
+        // A reader type is offered for self-registration unless the sixth position of its free field is "N".
+        [Fact]
+        public void ReaderTypeIsOfferedForSelfRegistrationUnlessMarkedN()
+        {
+            Assert.Equal("N", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp("012SSNA"));
+            Assert.Equal("S", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp("012SSSA"));
+            Assert.Equal("S", new retornaindicadordisponivelparaautocadastro(new GxContext()).executeUdp(""));
+        }
+
+    
+        // The essential-data review date a reader records is the one read back; a reader with none reads no date.
+        [Fact]
+        public void ReaderEssentialDataReviewDateIsRecordedAndReadBack()
+        {
+            Db.Run("DELETE FROM EMT014 WHERE UsbCod IN ('B8BREV1', 'B8BREV2')");
+            DateTime data = new DateTime(2026, 3, 9);
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV1", "Grava", ref data);
+            DateTime lida = DateTime.MinValue;
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV1", "Retorna", ref lida);
+            Assert.Equal(new DateTime(2026, 3, 9), lida);
+            lida = new DateTime(2020, 1, 1);
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV2", "Retorna", ref lida);
+            Assert.Equal(DateTime.MinValue, lida);
+        }
+
+        [Fact]
+        public void DeletingAReaderTypeLeavesTheOthers()
+        {
+            Db.Run("DELETE FROM Emt010 WHERE TiuCod IN ('WDA', 'WDB')");
+            Db.Run("INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('WDA', 'Visitante'), ('WDB', 'Docente')");
+            new apagatipodeleitor().execute("WDA");
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'WDA'")));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'WDB'")));
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The loan and desk statistics the charts read from the session, on rows stored in MariaDB.</summary>
+    public class StatisticsTests
+    {
+        static bool seeded;
+
+        public StatisticsTests()
+        {
+            if (seeded) return;
+            SharedRows.ItemsOfUnit94();
+            // Desk consultations of March 2031 at 9 and 14 o'clock, another log entry, and one of April.
+            Db.Mysql("DELETE FROM GST019 WHERE HstNroSequ BETWEEN 9940001 AND 9940009;" +
+                "INSERT INTO GST019 (HstNroSequ, HstDatOcor, HstHorOcor, HstDscLog, HstCodUsua) VALUES " +
+                "(9940001, '2031-03-02', '09:15:00', 'Registrou consulta na mesa.', 'OP1'), (9940002, '2031-03-02', '09:50:10', 'Registrou consulta na mesa.', 'OP1')," +
+                "(9940003, '2031-03-03', '14:05:00', 'Registrou consulta na mesa.', 'OP2'), (9940004, '2031-03-03', '14:20:00', 'Alterou leitor', 'OP2')," +
+                "(9940005, '2031-04-01', '09:30:00', 'Registrou consulta na mesa.', 'OP1');");
+            seeded = true;
+        }
+
+        /// <summary>The monthly loan statistics by loan type count the copies lent in the period and unit, by month
+        /// and kind of loan.</summary>
+        [Fact]
+        public void MonthlyLoansAreCountedByLoanType()
+        {
+            var context = new GxContext();
+            new gravasessaosdtacervogeralevolucaomensalemprestimos(context).execute(94, new DateTime(2031, 3, 1), new DateTime(2031, 4, 30), "MP");
+            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
+            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            int normal = 0, renewal = 0, other = 0;
+            foreach (SdtSdtAcervoTipoDocumento line in lines)
+            {
+                Assert.Equal("2031/03", line.gxTpr_Acodes.Trim());
+                if (line.gxTpr_Idides.Trim() == "Normal") normal += line.gxTpr_Qtditens;
+                else if (line.gxTpr_Idides.Trim() == "Renova\u00e7\u00e3o") renewal += line.gxTpr_Qtditens;
+                else other += line.gxTpr_Qtditens;
+            }
+            Assert.Equal(2, normal);
+            Assert.Equal(1, renewal);
+            Assert.Equal(0, other);
+        }
+
+        /// <summary>Desk consultations are counted per hour of the period; other log entries and days outside the
+        /// period are not.</summary>
+        [Fact]
+        public void DeskConsultationsAreCountedByHour()
+        {
+            var context = new GxContext();
+            new gravasessaosdtconsultasnamesaporhorario(context).execute(new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
+            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
+            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            Assert.Equal(24, lines.Count);
+            Assert.Equal(2, ((SdtSdtAcervoTipoDocumento)lines.Item(10)).gxTpr_Qtditens);
+            Assert.Equal("09:00:00 a 09:59:59", ((SdtSdtAcervoTipoDocumento)lines.Item(10)).gxTpr_Acodes);
+            Assert.Equal(1, ((SdtSdtAcervoTipoDocumento)lines.Item(15)).gxTpr_Qtditens);
+            Assert.Equal(0, ((SdtSdtAcervoTipoDocumento)lines.Item(1)).gxTpr_Qtditens);
+        }
+    }
+}

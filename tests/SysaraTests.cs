@@ -1,0 +1,31 @@
+using System;
+using Xunit;
+using static Tests.ClientSql;
+using static Tests.Operators;
+
+namespace Tests
+{
+    /// <summary>The field 008 screen of a document (sysara, folder 278) through the start, with its rows in MariaDB.</summary>
+    public class SysaraTests
+    {
+        [Fact]
+        public void Field008ScreenShowsTheStoredPositionsOfABook()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'B4L'; INSERT INTO T0001 (TidCod, TidDes, TidCodMate) VALUES ('B4L', 'Livro B4', 'LIV');" +
+                "DELETE FROM T0008 WHERE DocNro = 994201; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (994201, 'B4L', 'Corais B4');" +
+                "DELETE FROM T0044 WHERE DocNro = 994201; INSERT INTO T0044 (DocNro, CmdCodSist, CmdValComp) VALUES (994201, 'TAG008', '250101s2024    bl abcd f      001 0por d');");
+            string html;
+            var cookies = Cataloguer();
+            Assert.Equal(200, SiteServer.Fetch("sysara.aspx?994201,popup", out html, null, cookies));
+            Assert.Contains("id=\"vSCRCODIDIOMA\" value=\"por\"", html);
+            Assert.Contains("id=\"vSCRINDILUSTRACOESLIVRO\" value=\"abcd\"", html);
+            Assert.Contains("id=\"vSCRDATA1\" value=\"2024\"", html);
+            // Confirming a language code no table holds is refused, and field 008 stays as stored.
+            var hsh = System.Text.RegularExpressions.Regex.Match(html, "name=\"hsh\" id=\"hsh\" value=\"(\\w+)\"").Groups[1].Value;
+            Assert.Equal(200, SiteServer.Fetch("sysara.aspx?994201,popup", out html, "_EventName=EENTER.&vSCRINDPRIMEIRAVEZ=N&vSCRDATENTRADA=250101" +
+                "&vSCRDATA1=2023&vSCRCODIDIOMA=xqz&hsh=" + hsh, cookies));
+            Assert.Contains("Código de idioma xqz não cadastrado", html);
+            Assert.EndsWith("0por d", Convert.ToString(Db.Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 994201")));
+        }
+    }
+}

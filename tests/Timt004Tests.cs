@@ -1,0 +1,46 @@
+using System;
+using Xunit;
+using static Tests.PrivilegedOperator;
+
+namespace Tests
+{
+    /// <summary>The suppliers screen (timt004, folder 514) through the start, with its rows in MariaDB.</summary>
+    public class Timt004Tests
+    {
+        static bool seeded;
+
+        /// <summary>Supplier 8701 (Livraria Quintal).</summary>
+        public Timt004Tests()
+        {
+            if (seeded) return;
+            Db.Mysql("DELETE FROM Abt022 WHERE ForNomComp LIKE '%b7b';" +
+                "INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre, ForDesEnde, ForDesCida, ForDesEsta, ForNomBair, ForNroCnpj, ForIndEnvi) " +
+                "VALUES (8701, 'Livraria Quintal b7b', 'Quintal', 'Rua Aurora 12', 'Recife', 'PE', 'Boa Vista', '11222333000181', 'N');");
+            seeded = true;
+        }
+
+        // Suppliers (timt004): the supplier of the code in the address, with its tax number formatted.
+        [Fact]
+        public void SupplierScreenShowsTheSupplierOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt004.aspx?X,8701", out html, null, Operator()));
+            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Quintal b7b", html);
+            Assert.Contains("Rua Aurora 12", html);
+            Assert.Contains("11.222.333/0001-81", html);
+        }
+
+        // Enter: a name already registered is refused; an abbreviated name is required; a new one gets the next code.
+        [Fact]
+        public void SupplierScreenInsertsANewSupplierOnly()
+        {
+            string html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Livraria+Quintal+b7b&FORNOMABRE=Quintal&FORNROCNPJ=0");
+            Assert.Contains("Fornecedor já existe no cadastro", html);
+            html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+b7b&FORNROCNPJ=0");
+            Assert.Contains("Informe o nome abreviado", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Abt022 WHERE ForNomComp = 'Papelaria Nova b7b'")));
+            Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+b7b&FORNOMABRE=Nova&FORNROCNPJ=52998224725");
+            Assert.Equal("52998224725", Convert.ToString(Db.Scalar("SELECT ForNroCnpj FROM Abt022 WHERE ForNomComp = 'Papelaria Nova b7b' AND ForCod > 8701")));
+        }
+    }
+}

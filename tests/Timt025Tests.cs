@@ -1,0 +1,34 @@
+using Xunit;
+using static Tests.PrivilegedOperator;
+
+namespace Tests
+{
+    /// <summary>The reservations of a document (timt025, folder 526) through the start, with its rows in MariaDB.</summary>
+    public class Timt025Tests
+    {
+        static bool seeded;
+
+        /// <summary>Document 87101 with a reservation of its volume 1 by reader B7BL1.</summary>
+        public Timt025Tests()
+        {
+            if (seeded) return;
+            SharedRows.VisitingReader();
+            Db.Mysql("DELETE FROM T0008 WHERE DocNro = 87101; DELETE FROM Abt020 WHERE DocNro = 87101;" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (87101, 'Atlas antigo b7b', 'LIV');" +
+                "INSERT INTO Abt020 (DocNro, ResNroSeq, ResDatSoli, ResIndOrig, ResNroVolu, ResIndAvis, ResIndCanc, ResDatVali, ResNroTomo, UsbCod) " +
+                "VALUES (87101, 1, '2026-11-03', 'O', 1, 'N', 'A', '2026-11-10', 0, 'B7BL1');");
+            seeded = true;
+        }
+
+        // Reservations of a document (timt025): the document of the address with its reservations and their readers.
+        [Fact]
+        public void ReservationScreenShowsTheDocumentsReservations()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt025.aspx?viewer,87101", out html, null, Operator()));
+            Assert.Contains("Atlas antigo b7b", html);
+            Assert.Contains("Leitor visitante b7b", html);
+            Assert.Contains("10/11/2026", html);
+        }
+    }
+}

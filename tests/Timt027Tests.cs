@@ -1,0 +1,43 @@
+using System;
+using Xunit;
+using static Tests.PrivilegedOperator;
+
+namespace Tests
+{
+    /// <summary>The receipts of a reader (timt027, folder 528) through the start, with its rows in MariaDB.</summary>
+    public class Timt027Tests
+    {
+        static bool seeded;
+
+        /// <summary>Receipt 87101 of reader B7BL1: 10.00 charged, 2.50 paid.</summary>
+        public Timt027Tests()
+        {
+            if (seeded) return;
+            SharedRows.VisitingReader();
+            Db.Mysql("DELETE FROM Abt035 WHERE CrcNroSeq = 87101;" +
+                "INSERT INTO Abt035 (CrcNroSeq, CrcDatEmis, UsbCod, CrcValRece, CrcValBaix, CrcDesHist, CrcTipRece, CrcCodUnid, CrcIndInte, CrcCodOper) " +
+                "VALUES (87101, '2026-11-02', 'B7BL1', 10.00, 2.50, 'Multa de atraso b7b', 1, 1, 'N', 'B7BOP1');");
+            seeded = true;
+        }
+
+        // Receipts of a reader (timt027): the receipt of the number in the address with its reader's name and balance.
+        [Fact]
+        public void ReceiptScreenShowsTheReceiptWithItsBalance()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt027.aspx?87101", out html, null, Operator()));
+            Assert.Contains("Multa de atraso b7b", html);
+            Assert.Contains("Leitor visitante b7b", html);
+            Assert.Contains("7,50", html);
+        }
+
+        // Enter on the receipt read from the address saves its new history.
+        [Fact]
+        public void ReceiptScreenUpdatesTheHistory()
+        {
+            PostForm("timt027.aspx?87101", "_EventName", "EENTER.", "CRCNROSEQ", "87101", "CRCCODOPER", "B7BOP1", "CRCVALBAIX", "2,50", "CRCINDINTE", "N",
+                "CRCDESHIST", "Multa revista b7b");
+            Assert.Equal("Multa revista b7b", Convert.ToString(Db.Scalar("SELECT CrcDesHist FROM Abt035 WHERE CrcNroSeq = 87101")));
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+using static Tests.RightsOperator;
+using static Tests.SharedRows;
+
+namespace Tests
+{
+    /// <summary>The purchase orders screen (timt036, folder 535) through the start, with its rows in MariaDB.</summary>
+    public class Timt036Tests
+    {
+        // Purchase orders (timt036): 'get' reads the order with its supplier, payment condition and the
+        // purchase requests it takes in, each with its document's title.
+        [Fact]
+        public void PurchaseOrderScreenReadsTheOrderWithItsRequests()
+        {
+            OperatorRights("S");
+            PurchaseOrder("A");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt036.aspx", out html, "_EventName=EGET.&PEDNRO=8361&Mode=INS", Operator()));
+            Assert.Contains("value=\"Transportadora Vento Sul\"", html);
+            Assert.Contains("value=\"Livraria Aurora Boreal B8\"", html);
+            Assert.Contains("value=\"Trinta dias b8\"", html);
+            Assert.Contains(">Manual de encadernacao b8</span>", html);
+        }
+
+        // Cancelling an order marks it cancelled and opens its requests again; a second cancel is refused.
+        [Fact]
+        public void PurchaseOrderCancelReopensItsRequestsOnce()
+        {
+            OperatorRights("S");
+            PurchaseOrder("D");
+            string html;
+            SiteServer.Fetch("timt036.aspx", out html, "_EventName=E'CANCELAR'.&PEDNRO=8361&Mode=UPD", Operator());
+            Assert.Contains("Pedido cancelado com sucesso", html);
+            Assert.Equal("S", Db.Scalar("SELECT PedIndCanc FROM aqt002 WHERE PedNro = 8361"));
+            Assert.Equal("A", Db.Scalar("SELECT SlcIndSitu FROM aqt001 WHERE SlcNro = 8362"));
+            SiteServer.Fetch("timt036.aspx", out html, "_EventName=E'CANCELAR'.&PEDNRO=8361&Mode=UPD", Operator());
+            Assert.Contains("Pedido já está cancelado", html);
+        }
+
+        // A request's payment condition is its selected quotation's; with none selected it is 0.
+        [Fact]
+        public void RequestPaymentConditionComesFromItsSelectedQuotation()
+        {
+            Db.Run("DELETE FROM Aqt004 WHERE SlcNro = 8365");
+            Db.Run("INSERT INTO Aqt004 (SlcNro, SctNro, SctCodForn, SctIndSele, CdpCod) VALUES (8365, 1, 8363, 'N', 11), (8365, 2, 8364, 'S', 12)");
+            int slc = 8365;
+            short cdp = 99;
+            new paqp019(new GxContext()).execute(ref slc, ref cdp);
+            Assert.Equal(12, cdp);
+            Db.Run("UPDATE Aqt004 SET SctIndSele = 'N' WHERE SlcNro = 8365");
+            new paqp019(new GxContext()).execute(ref slc, ref cdp);
+            Assert.Equal(0, cdp);
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using Xunit;
+using static Tests.RightsOperator;
+
+namespace Tests
+{
+    /// <summary>The subscriptions of a document in a unit (timt059, folder 539) through the start, with its rows in MariaDB.</summary>
+    public class Timt059Tests
+    {
+        static void SubscriptionCopy()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM Abt019 WHERE EpiNroTomb = 85911");
+            Db.Run("DELETE FROM T0050 WHERE DocNro = 8591");
+            Db.Run("DELETE FROM T0049 WHERE DocNro = 8591");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 8591");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8D'");
+            Db.Run("DELETE FROM T0048 WHERE UndCod = 85");
+            Db.Run("DELETE FROM T0006 WHERE TpaCod = 'B8C'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('B8D', 'Revista b8', 'N')");
+            Db.Run("INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocQtdVolu) VALUES (8591, 'B8D', 'ASSU-B8', 1)");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (85, 'Biblioteca Setorial b8', 'BSB8')");
+            Db.Run("INSERT INTO T0006 (TpaCod, TpaDes, TpaDsc) VALUES ('B8C', 'Compra b8', 'Compra b8')");
+            Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDatAqui, TpaCod, DoeDesMoti, DoeDesObse, DoeCodAssi) " +
+                   "VALUES (8591, 85, 1, '2026-02-03', 'B8C', 'Corrente', 'Assinatura anual b8', 'ASS-B8')");
+        }
+
+        // Subscriptions of a document in a unit (timt059): the copy on the URL comes with its unit and its
+        // acquisition type.
+        [Fact]
+        public void SubscriptionCopyScreenShowsTheCopyOfTheUrl()
+        {
+            SubscriptionCopy();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt059.aspx?8591,85,1", out html, null, Operator()));
+            Assert.Contains("value=\"Assinatura anual b8\"", html);
+            Assert.Contains("value=\"Compra b8\"", html);
+            Assert.Contains("Biblioteca Setorial b8", html);
+        }
+
+        // A confirmed delete is refused while a volume of the copy is out on a loan (garnorex166): the
+        // message names the tombo and the copy stays.
+        [Fact]
+        public void SubscriptionCopyDeleteIsRefusedWhileAVolumeIsOnLoan()
+        {
+            SubscriptionCopy();
+            Db.Run("INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo) VALUES (85911, 8591, 85, 1, 1, 0)");
+            Db.Run("INSERT INTO Abt019 (EpiNroTomb, EptNroSequ, EpiIndDevo) VALUES (85911, 1, 'N')");
+            string html = PostForm("timt059.aspx?8591,85,1", "E'APAGA'.", "&vSCRINDCONFIRMAELIMINACAO=true");
+            Assert.Contains("Empréstimo em aberto do tombo 85911", html);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0049 WHERE DocNro = 8591")));
+        }
+    }
+}

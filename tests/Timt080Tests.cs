@@ -1,0 +1,65 @@
+using System;
+using Xunit;
+using static Tests.RightsOperator;
+
+namespace Tests
+{
+    /// <summary>The courses and disciplines of a copy (timt080, folder 543) through the start, with its rows in MariaDB.</summary>
+    public class Timt080Tests
+    {
+        static void CopyCourses()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM T0074 WHERE DocNro = 8801");
+            Db.Run("DELETE FROM T0049 WHERE DocNro = 8801");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 8801");
+            Db.Run("DELETE FROM T0048 WHERE UndCod = 88");
+            Db.Run("DELETE FROM T0069 WHERE CurCod = 8802");
+            Db.Run("DELETE FROM T0070 WHERE CurCod = 8802");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (88, 'Biblioteca de Engenharia B8')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (8801, 'Calculo vetorial b8')");
+            Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (8801, 88, 1), (8801, 88, 2), (8801, 88, 3)");
+            Db.Run("INSERT INTO T0069 (CurCod, CurNom) VALUES (8802, 'Engenharia Civil b8')");
+            Db.Run("INSERT INTO T0070 (CurCod, DcpNro, DcpNom, DcpCodAbre) VALUES (8802, 1, 'Calculo II b8', 'CAL2'), (8802, 2, 'Geometria b8', 'GEO')");
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (8801, 88, 1, 8802, 1, 'B'), (8801, 88, 3, 8802, 1, 'C')");
+        }
+
+        // Courses and disciplines of a copy (timt080): the copy of the URL comes with a grid line per link, the
+        // course and the discipline named.
+        [Fact]
+        public void CopyCoursesScreenShowsTheLinksOfTheCopy()
+        {
+            CopyCourses();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt080.aspx?8801,88,1", out html, null, Operator()));
+            Assert.Contains(">Engenharia Civil b8</span>", html);
+            Assert.Contains(">Calculo II b8</span>", html);
+        }
+
+        // 'Replicar' gives the next copies of the unit the copy's links, keeping a link one already has.
+        [Fact]
+        public void CopyCoursesReplicaReachesTheNextCopies()
+        {
+            CopyCourses();
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (8801, 88, 1, 8802, 2, 'C')");
+            string html = PostForm("timt080.aspx?8801,88,1", "E'REPLICAR'.");
+            Assert.Contains("Relacionamento replicado para 2 exemplar(es)", html);
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 2")));
+            Assert.Equal("C", Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 3 AND DcpNro = 1"));
+        }
+
+        // Confirming the copy stores a new line of the grid; a discipline the course lacks is refused and
+        // nothing is stored.
+        [Fact]
+        public void CopyCoursesConfirmStoresANewLinkOfAnExistingDiscipline()
+        {
+            CopyCourses();
+            string row1 = "&CURCOD_0001=8802&DCPNRO_0001=1";
+            string html = PostForm("timt080.aspx?8801,88,1", "EENTER.", row1 + "&CURCOD_0002=8802&DCPNRO_0002=9&DCETIPBIBL_0002=C&nIsMod_48_0002=1");
+            Assert.Contains("Não existe 'Disciplinas'.", html);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1")));
+            PostForm("timt080.aspx?8801,88,1", "EENTER.", row1 + "&CURCOD_0002=8802&DCPNRO_0002=2&DCETIPBIBL_0002=C&nIsMod_48_0002=1");
+            Assert.Equal("C", Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1 AND DcpNro = 2"));
+        }
+    }
+}

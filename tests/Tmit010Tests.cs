@@ -1,0 +1,70 @@
+using System;
+using System.Text;
+using System.Text.RegularExpressions;
+using GeneXus.Programs;
+using Xunit;
+using static Tests.Operators;
+
+namespace Tests
+{
+    /// <summary>The document types screen (tmit010, folder 573) through the start, with its rows in MariaDB.</summary>
+    public class Tmit010Tests
+    {
+        static bool seeded;
+
+        /// <summary>Document type B8X; operators with and without rights.</summary>
+        public Tmit010Tests()
+        {
+            if (seeded) return;
+            SharedRows.OperatorsWithAndWithoutRights();
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8X'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('B8X', 'Folheto raro b8b', 'N', 'N', 'S')");
+            seeded = true;
+        }
+
+    
+        // Document types (tmit010): the type of the code in the link is shown to an operator with every right.
+        [Fact]
+        public void DocumentTypeScreenShowsTheTypeOfTheCode()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP1")));
+            Assert.Matches("<input type=\"text\" name=\"TIDDES\"[^>]*value=\"Folheto raro b8b", html);
+        }
+
+        // An operator without the right DIR0003 is sent to the message page and is not shown the type.
+        [Fact]
+        public void DocumentTypeScreenTurnsAwayAnOperatorWithoutTheRight()
+        {
+            string html;
+            Assert.Equal(302, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP2")));
+            Assert.Contains("Location: quariren049.aspx?Acesso%20n%C3%A3o%20permitido.%20Direito%3A%20DIR0003", html);
+            Assert.DoesNotContain("Folheto raro b8b", html);
+        }
+
+        // Document types (tmit010, in the zenretia003 frame): Enter on a shown type saves it once; the answer tells
+        // of the update alone (no "changed by another user" from a second run) and the display settings are packed
+        // into TidCampo2L.
+        [Fact]
+        public void FramedTransactionEnterRunsOnce()
+        {
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'W4X'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('W4X', 'Mapa antigo w4', 'N', 'N', 'S')");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'W4OP1'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('W4OP1', 'S')");
+            var cookies = new System.Net.CookieContainer();
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1W4OP1", "/", "localhost"));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?W4X", out html, null, cookies));
+            var form = new StringBuilder("_EventName=EENTER.&TIDCOD=W4X&TIDDES=Mapa%20novo%20w4&vTIDINDEXIBIRURL=S&vTIDTIPCOLUNACHAMADA=A");
+            foreach (Match m in Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                if (m.Groups[1].Value != "GXState" && m.Groups[1].Value != "_EventName")
+                    form.Append('&').Append(Uri.EscapeDataString(m.Groups[1].Value)).Append('=').Append(Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)));
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?W4X", out html, form.ToString(), cookies));
+            Assert.Contains("Registro alterado com sucesso", html);
+            Assert.DoesNotContain("alterado por outro", html);
+            Assert.Equal("Mapa novo w4", Db.Scalar("SELECT TidDes FROM T0001 WHERE TidCod = 'W4X'"));
+            Assert.Equal("S" + new string(' ', 8) + "A" + "0.00".PadLeft(10), Db.Scalar("SELECT TidCampo2L FROM T0001 WHERE TidCod = 'W4X'"));
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+using static Tests.Operators;
+
+namespace Tests
+{
+    /// <summary>The readers screen (tmit015, folder 574) through the start, with its rows in MariaDB.</summary>
+    public class Tmit015Tests
+    {
+        public Tmit015Tests()
+        {
+            SharedRows.ReaderClara();
+            SharedRows.OperatorsWithAndWithoutRights();
+        }
+
+        /// <summary>Posts an event the way a screen's page does after a GET: its hidden values and text fields go back (the
+        /// signed hash with the session cookie), with the given fields changed.</summary>
+        static string PostBack(string page, System.Net.CookieContainer cookies, params string[] fields)
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            var form = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"(?:hidden|text)\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                if (m.Groups[1].Value != "GXState") form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i + 1 < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            var body = new System.Collections.Generic.List<string>();
+            foreach (var kv in form) body.Add(Uri.EscapeDataString(kv.Key) + "=" + Uri.EscapeDataString(kv.Value));
+            SiteServer.Fetch(page, out html, string.Join("&", body), cookies);
+            return html;
+        }
+
+        // Readers (tmit015): the reader of the code in the link is shown with its type; a reader type that does
+        // not exist is refused on Enter.
+        [Fact]
+        public void ReaderScreenShowsTheReaderAndRefusesAnUnknownReaderType()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit015.aspx?B8BL2", out html, null, Operator("B8BOP1")));
+            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara B8B\"", html);
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Aluno externo b8b\"", html);
+            html = PostBack("tmit015.aspx?B8BL2", Operator("B8BOP1"), "_EventName", "EENTER.", "TIUCOD", "B8BNADA");
+            Assert.Contains("Não existe 'Tipo de leitor'.", html);
+            Assert.Equal("B8BTIPO", Db.Scalar("SELECT TiuCod FROM Emt011 WHERE UsbCod = 'B8BL2'"));
+        }
+    }
+}
