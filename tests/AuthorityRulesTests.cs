@@ -67,7 +67,7 @@ namespace Tests
                 "INSERT INTO MAT015 (AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS, SatValSubc) VALUES (960601, 963, 1, 1, 1, 'Quaresma, Zoe'), (960601, 964, 1, 1, 1, 'nota');" +
                 "DELETE FROM MAT001 WHERE DicTipMate IN ('AUT', 'LIV') AND DicNroSequ IN (963, 964);" +
                 "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq) VALUES (963, 'AUT', '100'), (964, 'AUT', '670'), (963, 'LIV', '100');" +
-                "DELETE FROM T0008 WHERE DocNro = 960602; INSERT INTO T0008 (DocNro, TidCod, DocNomAuto, DocCodAssu) VALUES (960602, 'B61', 'velho', '869');" +
+                "DELETE FROM T0008 WHERE DocNro = 960602; INSERT INTO T0008 (DocNro, TidCod, DocNomAuto, DocCodAssu) VALUES (960602, 'ZQ1', 'velho', '869');" +
                 "DELETE FROM MAT012 WHERE DocNro = 960602;" +
                 "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (960602, 0, 0, 963, 1, 1, 1, 1, 'AT', '960601');");
             int atd = 960601;

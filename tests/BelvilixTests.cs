@@ -12,13 +12,13 @@ namespace Tests
         [Fact]
         public void CollectionListingPassesTheDocumentsOfTheClassificationRangeToTheViewer()
         {
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B4X'; INSERT INTO T0001 (TidCod, TidDes, TidIndExig) VALUES ('B4X', 'Folheto B4', 'N');" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'ACX'; INSERT INTO T0001 (TidCod, TidDes, TidIndExig) VALUES ('ACX', 'Folheto AC', 'N');" +
                 "DELETE FROM T0008 WHERE DocNro BETWEEN 994101 AND 994109; DELETE FROM DocumentosSessao WHERE DocNro BETWEEN 994101 AND 994109;" +
-                "INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocDesTitu, DocNomAuto) VALUES (994101, 'B4X', '500.1', 'CORAIS', 'SILVA'), " +
-                "(994102, 'B4X', '512', 'ALGAS', 'SOUZA'), (994103, 'B4X', '600', 'ROCHAS', 'LIMA');");
+                "INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocDesTitu, DocNomAuto) VALUES (994101, 'ACX', '500.1', 'CORAIS', 'SILVA'), " +
+                "(994102, 'ACX', '512', 'ALGAS', 'SOUZA'), (994103, 'ACX', '600', 'ROCHAS', 'LIMA');");
             var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1B4OP02", "/", "localhost"));
-            Sql("DELETE FROM T0017 WHERE UsuCod = 'B4OP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('B4OP02', 'Operador B4', 'S');");
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1ACOP02", "/", "localhost"));
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'ACOP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('ACOP02', 'Operador AC', 'S');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("belvilix.aspx?S,,,S,,S,,N,500-512,S,,S,0,S,0,S,,S,,S,,S,,S,,N,S,,S,,DOCUMENTO%23,DOCUMENTO,X,994101,994109", out html, null, cookies));
             var m = System.Text.RegularExpressions.Regex.Match(html, "vPARAMETERS&quot;:\\[\\{&quot;Name&quot;:&quot;ParmIdSessao&quot;,&quot;Value&quot;:&quot;(\\w{16})&quot;");

@@ -7,22 +7,22 @@ namespace Tests
     /// <summary>The penalties list of the day (bravano, folder 410) through the start, with its rows in MariaDB.</summary>
     public class BravanoTests
     {
-        // Two penalties of reader W4J1 emitted today: 94101 not settled (the empty date), 94102 settled.
+        // Two penalties of reader BRV1 emitted today: 94101 not settled (the empty date), 94102 settled.
         static void Seed()
         {
-            Db.Mysql("DELETE FROM Abt035 WHERE CrcNroSeq IN (94101, 94102); DELETE FROM Emt011 WHERE UsbCod = 'W4J1';" +
-                "DELETE FROM T0017 WHERE UsuCod = 'W4JOP1';" +
-                "INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod) VALUES ('W4J1', 'Leitora Penalizada', 'ALU');" +
-                "INSERT INTO T0017 (UsuCod, UsuDesSenh, UsuInd2, UsuIndSoli) VALUES ('W4JOP1', 'SEGREDO', 'N', '0');" +
+            Db.Mysql("DELETE FROM Abt035 WHERE CrcNroSeq IN (94101, 94102); DELETE FROM Emt011 WHERE UsbCod = 'BRV1';" +
+                "DELETE FROM T0017 WHERE UsuCod = 'BRVOP1';" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod) VALUES ('BRV1', 'Leitora Penalizada', 'ALU');" +
+                "INSERT INTO T0017 (UsuCod, UsuDesSenh, UsuInd2, UsuIndSoli) VALUES ('BRVOP1', 'SEGREDO', 'N', '0');" +
                 "INSERT INTO Abt035 (CrcNroSeq, UsbCod, CrcDatEmis, CrcDatBaix, CrcValRece, CrcDesHist, CrcCodUnid, CrcTipRece) VALUES" +
-                " (94101, 'W4J1', CURDATE(), '0001-01-01', 12.50, 'Atraso na devolucao', 3, 1)," +
-                " (94102, 'W4J1', CURDATE(), CURDATE(), 4.00, 'Segunda via', 3, 5);");
+                " (94101, 'BRV1', CURDATE(), '0001-01-01', 12.50, 'Atraso na devolucao', 3, 1)," +
+                " (94102, 'BRV1', CURDATE(), CURDATE(), 4.00, 'Segunda via', 3, 5);");
         }
 
         static CookieContainer Operator()
         {
             var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1W4JOP1", "/", "localhost"));
+            cookies.Add(new Cookie("multiacervoidoperador", "1BRVOP1", "/", "localhost"));
             return cookies;
         }
             static string Today { get { return DateTime.Today.ToString("dd/MM/yyyy"); } }
@@ -32,8 +32,8 @@ namespace Tests
         {
             return "_EventName=" + Uri.EscapeDataString(evt) + "&_SENHADIGITADA=" + password + "&_DATEMISINI=" + Today +
                 "&_DATEMISFIM=" + Today + "&_INDBAIXADAS=" + settled + "&_USBCOD=&_TIUCOD=&_INDOPCAOBAIXA=" + Uri.EscapeDataString(option) +
-                "&nRC_Subfile1=2&_OP_0001=1&CRCNROSEQ_0001=94101&CRCVALRECE_0001=12,50&CRCDATBAIX_0001=&USBCOD_0001=W4J1" +
-                "&CRCNROSEQ_0002=94102&CRCVALRECE_0002=4,00&CRCDATBAIX_0002=" + Today + "&USBCOD_0002=W4J1";
+                "&nRC_Subfile1=2&_OP_0001=1&CRCNROSEQ_0001=94101&CRCVALRECE_0001=12,50&CRCDATBAIX_0001=&USBCOD_0001=BRV1" +
+                "&CRCNROSEQ_0002=94102&CRCVALRECE_0002=4,00&CRCDATBAIX_0002=" + Today + "&USBCOD_0002=BRV1";
         }
 
         static string Settlement(int nro)
@@ -59,7 +59,7 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("bravano.aspx", out html, Post("E'BAIXAR'.", "TODAS##", "SEGREDO"), Operator()));
             Assert.Contains("Quantidade de baixas efetuadas: 1", html);
-            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd") + "\t12.50\tW4JOP1", Settlement(94101));
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd") + "\t12.50\tBRVOP1", Settlement(94101));
             Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd") + "\tNULL\tNULL", Settlement(94102));
         }
 

@@ -37,13 +37,13 @@ namespace Tests
         [Fact]
         public void LoanRefusalReasonsFollowTheFineLimitThenTheSuspension()
         {
-            Sql("DELETE FROM Emt011 WHERE UsbCod = 'B3L4'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv) VALUES ('B3L4','Leitor Quatro','2099-01-01','S')");
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'LNL4'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv) VALUES ('LNL4','Leitor Quatro','2099-01-01','S')");
             object saved = Db.Scalar("SELECT CfgValCont FROM GST017 WHERE CfgCod = 'LIMITMULTA'");
             string code, pode, nome, tipo, msg;
             try
             {
                 Sql("DELETE FROM GST017 WHERE CfgCod = 'LIMITMULTA'", "INSERT INTO GST017(CfgCod, CfgValCont) VALUES ('LIMITMULTA','6,00')");
-                code = "B3L1";
+                code = "LNL1";
                 new pmip049(Context()).execute(ref code, out pode, out nome, out tipo, out msg);
                 Assert.Equal("N", pode);
                 Assert.DoesNotContain("multas", msg);
@@ -51,7 +51,7 @@ namespace Tests
                 Sql("UPDATE GST017 SET CfgValCont = '5,50' WHERE CfgCod = 'LIMITMULTA'");
                 new pmip049(Context()).execute(ref code, out pode, out nome, out tipo, out msg);
                 Assert.Equal("Leitor possui 6.00 em multas e o limite permitido \u00e9 5.50", msg);
-                code = "B3L4";
+                code = "LNL4";
                 new pmip049(Context()).execute(ref code, out pode, out nome, out tipo, out msg);
                 Assert.Equal("S", pode);
                 Assert.Equal("", msg);
@@ -68,18 +68,18 @@ namespace Tests
         {
             var ctx = Context();
             string liberado, msg;
-            new checavalidadeleitor(ctx).execute("B3L1", out liberado, out msg);
+            new checavalidadeleitor(ctx).execute("LNL1", out liberado, out msg);
             Assert.Equal("S", liberado);
-            new checavalidadeleitor(ctx).execute("B3L2", out liberado, out msg);
+            new checavalidadeleitor(ctx).execute("LNL2", out liberado, out msg);
             Assert.Equal("N", liberado);
             Assert.Contains("vencido", msg);
-            new checavalidadeleitor(ctx).execute("B3L3", out liberado, out msg);
+            new checavalidadeleitor(ctx).execute("LNL3", out liberado, out msg);
             Assert.Equal("N", liberado);
             decimal aberto; string suspenso;
-            new garnorex236(ctx).execute("B3L1", out aberto, out suspenso, out msg);
+            new garnorex236(ctx).execute("LNL1", out aberto, out suspenso, out msg);
             Assert.Equal(6.00m, aberto);
             Assert.Equal("S", suspenso);
-            new garnorex236(ctx).execute("B3L2", out aberto, out suspenso, out msg);
+            new garnorex236(ctx).execute("LNL2", out aberto, out suspenso, out msg);
             Assert.Equal(0m, aberto);
             Assert.Equal("N", suspenso);
         }
@@ -90,11 +90,11 @@ namespace Tests
             var ctx = Context();
             DateTime due = new DateTime(2026, 12, 10, 23, 59, 0), back = new DateTime(2026, 12, 13, 10, 0, 0);
             int dias; string msg;
-            new calculasuspensaodoleitorporatraso(ctx).execute(93, "B3A", 2, back, due, out dias, out msg);
+            new calculasuspensaodoleitorporatraso(ctx).execute(93, "LNA", 2, back, due, out dias, out msg);
             Assert.Equal(6, dias);
-            new calculasuspensaodoleitorporatraso(ctx).execute(93, "B3P", 2, back, due, out dias, out msg);
+            new calculasuspensaodoleitorporatraso(ctx).execute(93, "LNP", 2, back, due, out dias, out msg);
             Assert.Equal(12, dias);
-            new calculasuspensaodoleitorporatraso(ctx).execute(93, "B3A", 2, due.AddDays(-1), due, out dias, out msg);
+            new calculasuspensaodoleitorporatraso(ctx).execute(93, "LNA", 2, due.AddDays(-1), due, out dias, out msg);
             Assert.Equal(0, dias);
             int doc = 93001, atraso; decimal fator = 1.5m, multa, diaria; string arred = "S", prazo = "D";
             new garnorex055(ctx).execute(ref doc, 93, 0, ref fator, ref arred, ref due, ref back, ref prazo, out atraso, out multa, out diaria, out msg);
@@ -112,7 +112,7 @@ namespace Tests
         {
             var ctx = Context();
             int tombo = 930001, doc = 0, vol = 0; short und = 93, ex = 0, tomo = 0;
-            string proc = "LOCAL#", leitor = "B3L2", tipo = "B3A", vinc = "N", resp = "OPR", temp = "N", func = "RETIRAR#", prazo, erro = "N", msg = "";
+            string proc = "LOCAL#", leitor = "LNL2", tipo = "LNA", vinc = "N", resp = "OPR", temp = "N", func = "RETIRAR#", prazo, erro = "N", msg = "";
             DateTime ret = new DateTime(2026, 12, 11, 9, 0, 0), dev = DateTime.MinValue, verRes = DateTime.MinValue, especial = DateTime.MinValue;
             new garnorex035(ctx).execute(ref tombo, ref und, ref proc, ref leitor, ref tipo, ref ret, ref dev, ref doc, ref ex, ref vol, ref tomo,
                 ref verRes, ref vinc, ref resp, ref temp, ref especial, ref func, out prazo, ref erro, ref msg);
@@ -123,7 +123,7 @@ namespace Tests
             Assert.Equal("N", ja);
             new garnorex027(ctx).execute(ref seq, ref t, ref quando, ref op, ref hora, ref ja);
             Assert.Equal("S", ja);
-            erro = "N"; func = "RENOVAR#"; tipo = "B3P";
+            erro = "N"; func = "RENOVAR#"; tipo = "LNP";
             new garnorex035(ctx).execute(ref tombo, ref und, ref proc, ref leitor, ref tipo, ref ret, ref dev, ref doc, ref ex, ref vol, ref tomo,
                 ref verRes, ref vinc, ref resp, ref temp, ref especial, ref func, out prazo, ref erro, ref msg);
             Assert.Equal("N", erro);
@@ -141,16 +141,16 @@ namespace Tests
         [Fact]
         public void LoanOfADocumentTypeWithARentalFeeChargesItToThePatron()
         {
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B3R'", "INSERT INTO T0001(TidCod, TidCampo2L) VALUES ('B3R','S        A0000012,50')",
-                "DELETE FROM T0008 WHERE DocNro IN (93011, 93012)", "INSERT INTO T0008(DocNro, TidCod) VALUES (93011,'B3R'),(93012,'B3L')",
+            Sql("DELETE FROM T0001 WHERE TidCod = 'LNR'", "INSERT INTO T0001(TidCod, TidCampo2L) VALUES ('LNR','S        A0000012,50')",
+                "DELETE FROM T0008 WHERE DocNro IN (93011, 93012)", "INSERT INTO T0008(DocNro, TidCod) VALUES (93011,'LNR'),(93012,'LNL')",
                 "DELETE FROM Abt035 WHERE CrcNroTomb IN (931101, 931201)");
             var day = new DateTime(2031, 5, 6);
-            new checargravartaxalocacao(Context()).execute(93011, 931101, 93, "B3L5", day, "B3OP1");
-            new checargravartaxalocacao(Context()).execute(93012, 931201, 93, "B3L5", day, "B3OP1");
+            new checargravartaxalocacao(Context()).execute(93011, 931101, 93, "LNL5", day, "LNOP1");
+            new checargravartaxalocacao(Context()).execute(93012, 931201, 93, "LNL5", day, "LNOP1");
             using (var c = new MySqlConnection(Connection))
             {
                 c.Open();
-                Assert.Equal("B3L5 7 12.50 Loca\u00e7\u00e3o do tombo 931101 93 B3OP1 N 2031-05-06", new MySqlCommand("SELECT CONCAT_WS(' ', UsbCod, CrcTipRece, CrcValRece, CrcDesHist, " +
+                Assert.Equal("LNL5 7 12.50 Loca\u00e7\u00e3o do tombo 931101 93 LNOP1 N 2031-05-06", new MySqlCommand("SELECT CONCAT_WS(' ', UsbCod, CrcTipRece, CrcValRece, CrcDesHist, " +
                     "CrcCodUnid, CrcCodOper, CrcIndInte, DATE_FORMAT(CrcDatEmis, '%Y-%m-%d')) FROM Abt035 WHERE CrcNroTomb = 931101", c).ExecuteScalar());
                 Assert.Equal(0L, Convert.ToInt64(new MySqlCommand("SELECT COUNT(*) FROM Abt035 WHERE CrcNroTomb = 931201", c).ExecuteScalar()));
             }

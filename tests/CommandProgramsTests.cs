@@ -88,23 +88,23 @@ namespace Tests
             Environment.SetEnvironmentVariable("ReorgScript", script);
             try
             {
-                Sql("DROP TABLE IF EXISTS B7Reorg;");
-                File.WriteAllText(script, "CREATE TABLE IF NOT EXISTS B7Reorg (\n  Cod INT\n);\n");
+                Sql("DROP TABLE IF EXISTS ReorgRows;");
+                File.WriteAllText(script, "CREATE TABLE IF NOT EXISTS ReorgRows (\n  Cod INT\n);\n");
                 var log = new reorganization().execute();
                 Assert.Equal("Reorganization completed", log[log.Count - 1]);
 
                 // A failing statement stops the run: its error and the failure are logged, and the run's rows are
                 // rolled back.
-                File.WriteAllText(script, "INSERT INTO B7Reorg VALUES (8);\nINSERT INTO B7NoSuchTable VALUES (1);\nINSERT INTO B7Reorg VALUES (9);\n");
+                File.WriteAllText(script, "INSERT INTO ReorgRows VALUES (8);\nINSERT INTO ReorgMissing VALUES (1);\nINSERT INTO ReorgRows VALUES (9);\n");
                 log = new reorganization().execute();
                 Assert.Contains("Reorganization failed", log.ToArray());
-                Assert.Contains(log.ToArray(), m => ((string)m).Contains("B7NoSuchTable"));
-                Assert.Equal("", Sql("SELECT Cod FROM B7Reorg ORDER BY Cod;"));
+                Assert.Contains(log.ToArray(), m => ((string)m).Contains("ReorgMissing"));
+                Assert.Equal("", Sql("SELECT Cod FROM ReorgRows ORDER BY Cod;"));
             }
             finally
             {
                 Environment.SetEnvironmentVariable("ReorgScript", null);
-                Sql("DROP TABLE IF EXISTS B7Reorg;");
+                Sql("DROP TABLE IF EXISTS ReorgRows;");
                 File.Delete(script);
             }
         }

@@ -116,13 +116,13 @@ namespace Tests
         [Fact]
         public void NewItemsTakeTheUnitsNextControlNumber()
         {
-            Sql("DELETE FROM T0120 WHERE (CpeTipEnti = 'UN' AND CpeCodEnti = '94') OR (CpeTipEnti = 'EX' AND CpeCodEnti LIKE 'B4EX%');" +
+            Sql("DELETE FROM T0120 WHERE (CpeTipEnti = 'UN' AND CpeCodEnti = '94') OR (CpeTipEnti = 'EX' AND CpeCodEnti LIKE 'ACEX%');" +
                 "INSERT INTO T0120 (CpeTipEnti, CpeCodEnti, CpeNomCamp, CpeValCont) VALUES ('UN', '94', 'NUMERO-CONTROLE', '41');");
             var context = new GxContext();
-            new gravaproximonumerocontrolenoexemplar(context).execute(94, "B4EX1");
-            new gravaproximonumerocontrolenoexemplar(context).execute(94, "B4EX2");
-            Assert.Equal("42", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti = 'B4EX1' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
-            Assert.Equal("43", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti = 'B4EX2' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
+            new gravaproximonumerocontrolenoexemplar(context).execute(94, "ACEX1");
+            new gravaproximonumerocontrolenoexemplar(context).execute(94, "ACEX2");
+            Assert.Equal("42", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti = 'ACEX1' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
+            Assert.Equal("43", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti = 'ACEX2' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
             Assert.Equal("43", Convert.ToString(Db.Scalar("SELECT CpeValCont FROM T0120 WHERE CpeTipEnti = 'UN' AND CpeCodEnti = '94' AND CpeNomCamp = 'NUMERO-CONTROLE'")));
         }
 
@@ -248,13 +248,13 @@ namespace Tests
         [Fact]
         public void ItemLoanCodeIsTheOneKeptForTheItem()
         {
-            Db.Run("DELETE FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti IN ('W4E-ITEM-1', 'W4E-ITEM-2')");
-            Db.Run("INSERT INTO T0120 (CpeTipEnti, CpeCodEnti, CpeNomCamp, CpeValRecu) VALUES ('EX', 'W4E-ITEM-1', 'TOMBO-ETIQUETA', 'EMP93011')");
-            Db.Run("INSERT INTO T0120 (CpeTipEnti, CpeCodEnti, CpeNomCamp, CpeValRecu) VALUES ('EX', 'W4E-ITEM-2', 'OUTRO-CAMPO', 'EMP93012')");
+            Db.Run("DELETE FROM T0120 WHERE CpeTipEnti = 'EX' AND CpeCodEnti IN ('EMP-ITEM-1', 'EMP-ITEM-2')");
+            Db.Run("INSERT INTO T0120 (CpeTipEnti, CpeCodEnti, CpeNomCamp, CpeValRecu) VALUES ('EX', 'EMP-ITEM-1', 'TOMBO-ETIQUETA', 'EMP93011')");
+            Db.Run("INSERT INTO T0120 (CpeTipEnti, CpeCodEnti, CpeNomCamp, CpeValRecu) VALUES ('EX', 'EMP-ITEM-2', 'OUTRO-CAMPO', 'EMP93012')");
             string code;
-            new GeneXus.Programs.retornacodigoemprestimodoitem(new GeneXus.Application.GxContext()).execute("W4E-ITEM-1", out code);
+            new GeneXus.Programs.retornacodigoemprestimodoitem(new GeneXus.Application.GxContext()).execute("EMP-ITEM-1", out code);
             Assert.Equal("EMP93011", code);
-            new GeneXus.Programs.retornacodigoemprestimodoitem(new GeneXus.Application.GxContext()).execute("W4E-ITEM-2", out code);
+            new GeneXus.Programs.retornacodigoemprestimodoitem(new GeneXus.Application.GxContext()).execute("EMP-ITEM-2", out code);
             Assert.Equal("", code);
         }
     }

@@ -16,7 +16,7 @@ namespace Tests
         [Fact]
         public void DocumentDetailsShowTheRecordAndTheReservationsQueueInTheirTabs()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro = 95093; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95093, 'B5P', 'B5CLS', 'V93');");
+            Sql("DELETE FROM T0008 WHERE DocNro = 95093; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95093, 'JQP', 'JQCLS', 'V93');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("quariren093.aspx?95093,N,0,M,0,0,L", out html));
             Assert.Contains("Detalhes e serviços", html);

@@ -23,8 +23,8 @@ namespace Tests
             Sql("DELETE FROM MAT012 WHERE DocNro BETWEEN 970001 AND 970009;" +
                 "INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES " +
                 "(970002, 0, 0, 1, 1, 1, 1, 1, 'AR', '970001'), (970003, 0, 0, 1, 1, 1, 1, 1, 'AR', '970001');" +
-                // Language B6Z (MARC code zzb); document 960001's field 008 names it, 960002's names a code no language has.
-                "DELETE FROM T0002 WHERE IdiCod = 'B6Z'; INSERT INTO T0002 (IdiCod, IdiDes, IdiCodMarc) VALUES ('B6Z', 'Zabolo', 'zzb');" +
+                // Language ZQZ (MARC code zzb); document 960001's field 008 names it, 960002's names a code no language has.
+                "DELETE FROM T0002 WHERE IdiCod = 'ZQZ'; INSERT INTO T0002 (IdiCod, IdiDes, IdiCodMarc) VALUES ('ZQZ', 'Zabolo', 'zzb');" +
                 "DELETE FROM T0044 WHERE DocNro IN (960001, 960002);" +
                 "INSERT INTO T0044 (CmdCodSist, DocNro, CmdValComp) VALUES ('TAG008', 960001, '" + "260101s2020".PadRight(35) + "zzb d'), ('TAG008', 960002, '" + "260101s2020".PadRight(35) + "qqq d');");
             seeded = true;
@@ -49,7 +49,7 @@ namespace Tests
         public void DocumentNavigationStopsAtTheEnds()
         {
             Sql("DELETE FROM T0008 WHERE DocNro BETWEEN 917001 AND 917003;" +
-                "INSERT INTO T0008 (DocNro, TidCod) VALUES (917001, 'B2T'), (917002, 'B2T'), (917003, 'B2T');");
+                "INSERT INTO T0008 (DocNro, TidCod) VALUES (917001, 'DCT'), (917002, 'DCT'), (917003, 'DCT');");
             int doc = 917001;
             string direction = "PROXIMO";
             new garnorex250().execute(ref doc, ref direction);
@@ -68,15 +68,15 @@ namespace Tests
         [Fact]
         public void ChecksOfTheDocumentForm()
         {
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B2T'; INSERT INTO T0001 (TidCod, TidDes) VALUES ('B2T', 'Tipo de teste 917');" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'DCT'; INSERT INTO T0001 (TidCod, TidDes) VALUES ('DCT', 'Tipo de teste 917');" +
                 "DELETE FROM T0072 WHERE AcoNro = 917; INSERT INTO T0072 (AcoNro, SacNro, SacNom) VALUES (917, 3, 'Subarea 917');" +
-                "DELETE FROM T0006 WHERE TpaCod = 'B2Q'; INSERT INTO T0006 (TpaCod, TpaDsc) VALUES ('B2Q', 'Compra 917');");
+                "DELETE FROM T0006 WHERE TpaCod = 'DCQ'; INSERT INTO T0006 (TpaCod, TpaDsc) VALUES ('DCQ', 'Compra 917');");
             string des, error, msg, exists, name;
             new validatipodocumento().execute("", out des, out error, out msg);
             Assert.Equal(new[] { "S", "Informe o tipo de documento" }, new[] { error, msg });
             new validatipodocumento().execute("ZZ9", out des, out error, out msg);
             Assert.Equal("S", error);
-            new validatipodocumento().execute("B2T", out des, out error, out msg);
+            new validatipodocumento().execute("DCT", out des, out error, out msg);
             Assert.Equal(new[] { "N", "Tipo de teste 917" }, new[] { error, des.Trim() });
 
             new garnorex269().execute(917, 0, out exists, out msg, out name);
@@ -86,17 +86,17 @@ namespace Tests
             new garnorex269().execute(917, 3, out exists, out msg, out name);
             Assert.Equal(new[] { "S", "Subarea 917" }, new[] { exists, name.Trim() });
 
-            string code = " b2q ";
+            string code = " dcq ";
             new validatipoaquisicao().execute(ref code, out des, out error, out msg);
-            Assert.Equal(new[] { "B2Q", "N", "Compra 917" }, new[] { code, error, des.Trim() });
+            Assert.Equal(new[] { "DCQ", "N", "Compra 917" }, new[] { code, error, des.Trim() });
         }
 
         [Fact]
         public void DocumentIsSavedThenUpdatedAndItsReviewMarkToggles()
         {
             Sql("DELETE FROM T0008 WHERE DocNro = 917020;");
-            new incluiouatualizadocumento().execute(917020, "B2T", new DateTime(2026, 1, 2), "S", 5, 6, 0);
-            new incluiouatualizadocumento().execute(917020, "B2T", new DateTime(2026, 1, 2), "N", 5, 7, 0);
+            new incluiouatualizadocumento().execute(917020, "DCT", new DateTime(2026, 1, 2), "S", 5, 6, 0);
+            new incluiouatualizadocumento().execute(917020, "DCT", new DateTime(2026, 1, 2), "N", 5, 7, 0);
             Assert.Equal("1\tN\t7", Query("SELECT COUNT(*), MAX(DocIndDivu), MAX(SacNro) FROM T0008 WHERE DocNro = 917020"));
             int doc = 917020;
             new alteraindicadorrevisaodocumento().execute(ref doc);
@@ -122,10 +122,10 @@ namespace Tests
         [Fact]
         public void ImprintJoinsPlacePublisherAndDateLeavingOutBlankParts()
         {
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B1I'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici) VALUES ('B1I', 'Livros 1I', 'B1J');" +
-                "DELETE FROM T0008 WHERE DocNro IN (970021, 970022, 970023); INSERT INTO T0008 (DocNro, TidCod) VALUES (970021, 'B1I'), (970022, 'B1I'), (970023, 'B1I');" +
-                "DELETE FROM MAT001 WHERE DicTipMate = 'B1J'; INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES ('B1J', 1, '260');" +
-                "DELETE FROM MAT002 WHERE DicTipMate = 'B1J'; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES ('B1J', 1, 1, 'a'), ('B1J', 1, 2, 'b'), ('B1J', 1, 3, 'c');" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'MTI'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici) VALUES ('MTI', 'Livros 1I', 'MTJ');" +
+                "DELETE FROM T0008 WHERE DocNro IN (970021, 970022, 970023); INSERT INTO T0008 (DocNro, TidCod) VALUES (970021, 'MTI'), (970022, 'MTI'), (970023, 'MTI');" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'MTJ'; INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES ('MTJ', 1, '260');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'MTJ'; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES ('MTJ', 1, 1, 'a'), ('MTJ', 1, 2, 'b'), ('MTJ', 1, 3, 'c');" +
                 "DELETE FROM MAT005 WHERE CvdNro IN (9700211, 9700212, 9700213); INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES (9700211, 'Recife '), (9700212, 'Massangana'), (9700213, '1999');" +
                 "DELETE FROM MAT012 WHERE DocNro IN (970021, 970022, 970023); INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdNroAgru, ScdTipEnti, ScdCodEnti) VALUES " +
                 "(970021, 0, 0, 1, 1, 1, 1, 1, 'NU', '9700211'), (970021, 0, 0, 1, 1, 2, 1, 1, 'NU', '9700212'), (970021, 0, 0, 1, 1, 3, 1, 1, 'NU', '9700213')," +
@@ -142,14 +142,14 @@ namespace Tests
         [Fact]
         public void AnalyticsOfAMonographGetItsTitleEditionImprintIsbnAndSeriesIn773()
         {
-            // Parent 970031 (dictionary B1J, analytics dictionary B1K); analytic 970032 points to it through an 'AR' subfield.
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B1L'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidCodArti) VALUES ('B1L', 'Livros 1L', 'B1J', 'B1K');" +
-                "DELETE FROM T0008 WHERE DocNro IN (970031, 970032); INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (970031, 'B1L', 'Obras completas'), (970032, 'B1L', 'Um capitulo');" +
-                "DELETE FROM MAT001 WHERE DicTipMate IN ('B1J', 'B1K'); INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES " +
-                "('B1J', 1, '245'), ('B1J', 2, '250'), ('B1J', 3, '260'), ('B1J', 4, '020'), ('B1J', 5, '490'), ('B1K', 7, '773');" +
-                "DELETE FROM MAT002 WHERE DicTipMate IN ('B1J', 'B1K'); INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES " +
-                "('B1J', 1, 1, 'a'), ('B1J', 2, 1, 'a'), ('B1J', 3, 1, 'a'), ('B1J', 3, 2, 'b'), ('B1J', 3, 3, 'c'), ('B1J', 4, 1, 'a'), ('B1J', 5, 1, 'a')," +
-                "('B1K', 7, 1, 'a'), ('B1K', 7, 2, 'b'), ('B1K', 7, 3, 'd'), ('B1K', 7, 4, 't'), ('B1K', 7, 5, 'z'), ('B1K', 7, 6, 'k');" +
+            // Parent 970031 (dictionary MTJ, analytics dictionary MTK); analytic 970032 points to it through an 'AR' subfield.
+            Sql("DELETE FROM T0001 WHERE TidCod = 'MTL'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidCodArti) VALUES ('MTL', 'Livros 1L', 'MTJ', 'MTK');" +
+                "DELETE FROM T0008 WHERE DocNro IN (970031, 970032); INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (970031, 'MTL', 'Obras completas'), (970032, 'MTL', 'Um capitulo');" +
+                "DELETE FROM MAT001 WHERE DicTipMate IN ('MTJ', 'MTK'); INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES " +
+                "('MTJ', 1, '245'), ('MTJ', 2, '250'), ('MTJ', 3, '260'), ('MTJ', 4, '020'), ('MTJ', 5, '490'), ('MTK', 7, '773');" +
+                "DELETE FROM MAT002 WHERE DicTipMate IN ('MTJ', 'MTK'); INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES " +
+                "('MTJ', 1, 1, 'a'), ('MTJ', 2, 1, 'a'), ('MTJ', 3, 1, 'a'), ('MTJ', 3, 2, 'b'), ('MTJ', 3, 3, 'c'), ('MTJ', 4, 1, 'a'), ('MTJ', 5, 1, 'a')," +
+                "('MTK', 7, 1, 'a'), ('MTK', 7, 2, 'b'), ('MTK', 7, 3, 'd'), ('MTK', 7, 4, 't'), ('MTK', 7, 5, 'z'), ('MTK', 7, 6, 'k');" +
                 "DELETE FROM MAT005 WHERE CvdNro BETWEEN 9700311 AND 9700317; INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES " +
                 "(9700311, 'Obras completas'), (9700312, '2. ed.'), (9700313, 'Recife'), (9700314, 'Massangana'), (9700315, '1999'), (9700316, '8512'), (9700317, 'Colecao Nordeste');" +
                 "DELETE FROM MAT011 WHERE DocNro IN (970031, 970032); DELETE FROM MAT012 WHERE DocNro IN (970031, 970032);" +
@@ -160,7 +160,7 @@ namespace Tests
             new atualizaentradasanaliticasdeumamonografiapai().execute(970031);
             Assert.Equal("b=2. ed.|d=Recife : Massangana, 1999|t=Obras completas|z=ISBN 8512|k=Colecao Nordeste", Query(
                 "SELECT GROUP_CONCAT(CONCAT(s.DisCodSubc, '=', TRIM(c.CvdValCont)) ORDER BY s.DisNroSequ SEPARATOR '|') FROM MAT012 m " +
-                "JOIN MAT002 s ON s.DicTipMate = 'B1K' AND s.DicNroSequ = m.CedNroSeqC AND s.DisNroSequ = m.ScdNroSeqS JOIN MAT005 c ON c.CvdNro = m.ScdCodEnti " +
+                "JOIN MAT002 s ON s.DicTipMate = 'MTK' AND s.DicNroSequ = m.CedNroSeqC AND s.DisNroSequ = m.ScdNroSeqS JOIN MAT005 c ON c.CvdNro = m.ScdCodEnti " +
                 "WHERE m.DocNro = 970032 AND m.CedNroSeqC = 7").Trim());
             Assert.Equal("1", Query("SELECT COUNT(*) FROM MAT011 WHERE DocNro = 970032 AND CedNroSeqC = 7").Trim());
         }
@@ -168,9 +168,9 @@ namespace Tests
         [Fact]
         public void ChangeMarkIsWrittenOnTheDocumentOnly()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro IN (970041, 970042); INSERT INTO T0008 (DocNro, DocInd1) VALUES (970041, 'N'), (970042, 'N');");
-            new gravaindicadormodificacaoemdocumento().execute(970041, "S");
-            Assert.Equal("S N", Query("SELECT GROUP_CONCAT(DocInd1 ORDER BY DocNro SEPARATOR ' ') FROM T0008 WHERE DocNro IN (970041, 970042)").Trim());
+            Sql("DELETE FROM T0008 WHERE DocNro IN (970051, 970052); INSERT INTO T0008 (DocNro, DocInd1) VALUES (970051, 'N'), (970052, 'N');");
+            new gravaindicadormodificacaoemdocumento().execute(970051, "S");
+            Assert.Equal("S N", Query("SELECT GROUP_CONCAT(DocInd1 ORDER BY DocNro SEPARATOR ' ') FROM T0008 WHERE DocNro IN (970051, 970052)").Trim());
         }
 
         [Fact]
@@ -201,7 +201,7 @@ namespace Tests
         public void DeletedDocumentLeavesNoFieldsIndexOrComplementaryFields()
         {
             Sql("DELETE FROM T0080 WHERE DocNro IN (960700, 960701); INSERT INTO T0080 (DocNro, PlrTip, PlrNro, MtdNroItem, MtdNroArti) VALUES (960700, 'P', 1, 0, 0), (960701, 'P', 1, 0, 0);" +
-                "DELETE FROM T0015 WHERE DocNro IN (960700, 960701); INSERT INTO T0015 (DocNro, DocDesL1Ti) VALUES (960700, 'Some B6'), (960701, 'Fica B6');" +
+                "DELETE FROM T0015 WHERE DocNro IN (960700, 960701); INSERT INTO T0015 (DocNro, DocDesL1Ti) VALUES (960700, 'Some ZQ'), (960701, 'Fica ZQ');" +
                 "DELETE FROM MAT011 WHERE DocNro IN (960700, 960701); INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC) VALUES (960700, 0, 0, 1, 1), (960701, 0, 0, 1, 1);" +
                 "DELETE FROM MAT012 WHERE DocNro IN (960700, 960701); INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS) VALUES (960700, 0, 0, 1, 1, 1, 1, 1), (960701, 0, 0, 1, 1, 1, 1, 1);" +
                 "DELETE FROM T0120 WHERE CpeTipEnti = 'DC' AND CpeCodEnti IN ('960700', '960701');" +
@@ -223,7 +223,7 @@ namespace Tests
         {
             string code;
             new retornaidiomadedocumento().execute(960001, out code);
-            Assert.Equal("B6Z", code);
+            Assert.Equal("ZQZ", code);
             new retornacodigointernodeidioma().execute("qqq", out code);
             Assert.Equal("", code);
         }
@@ -238,7 +238,7 @@ namespace Tests
                 "INSERT INTO Localizacao (UndCod, LocCod) VALUES (861, 12), (861, 13), (862, 5), (862, 7), (863, 1);" +
                 "DELETE FROM T0050 WHERE DocNro IN (960010, 960011);" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, LocCod) VALUES (960010, 862, 1, 0, 0, 7), (960011, 861, 1, 0, 0, 13);" +
-                "CREATE TABLE b6_cfg AS SELECT * FROM GST017 WHERE CfgCod = 'EXP-VISAOL';" +
+                "CREATE TABLE kept_cfg AS SELECT * FROM GST017 WHERE CfgCod = 'EXP-VISAOL';" +
                 "DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('EXP-VISAOL', '861-12,862-Todas');");
             try
             {
@@ -255,7 +255,7 @@ namespace Tests
             }
             finally
             {
-                Sql("DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 SELECT * FROM b6_cfg; DROP TABLE b6_cfg;");
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'EXP-VISAOL'; INSERT INTO GST017 SELECT * FROM kept_cfg; DROP TABLE kept_cfg;");
             }
         }
 
@@ -308,15 +308,15 @@ namespace Tests
         {
             Db.Run("DELETE FROM T0044 WHERE DocNro IN (9306, 9307)");
             Db.Run("DELETE FROM T0008 WHERE DocNro IN (9306, 9307)");
-            Db.Run("DELETE FROM T0002 WHERE IdiCod = 'W4E'");
-            Db.Run("DELETE FROM T0001 WHERE TidCod = 'W4I'");
-            Db.Run("INSERT INTO T0001 (TidCod, TidDes) VALUES ('W4I', 'Livro indices w4e')");
-            Db.Run("INSERT INTO T0002 (IdiCod, IdiDes, IdiCodMarc) VALUES ('W4E', 'Esperanto w4e', 'epo')");
-            Db.Run("INSERT INTO T0008 (DocNro, TidCod, IdiCod, DocAnoPubl) VALUES (9306, 'W4I', NULL, '1999'), (9307, 'W4I', NULL, '1998')");
+            Db.Run("DELETE FROM T0002 WHERE IdiCod = 'EPO'");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'IDX'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes) VALUES ('IDX', 'Livro indices idx')");
+            Db.Run("INSERT INTO T0002 (IdiCod, IdiDes, IdiCodMarc) VALUES ('EPO', 'Esperanto idx', 'epo')");
+            Db.Run("INSERT INTO T0008 (DocNro, TidCod, IdiCod, DocAnoPubl) VALUES (9306, 'IDX', NULL, '1999'), (9307, 'IDX', NULL, '1998')");
             new GeneXus.Programs.gravacampo008emdocumento(new GeneXus.Application.GxContext()).execute(9306, "200101s2001    bl            000 0 epo d");
             new GeneXus.Programs.gravacampo008emdocumento(new GeneXus.Application.GxContext()).execute(9307, "200101s2001    bl            000 0 epo d");
             new GeneXus.Programs.gerenciaacertoindicesanoidiomanodocumento(new GeneXus.Application.GxContext()).execute(9306, 9306);
-            Assert.Equal("W4E", Db.Scalar("SELECT IdiCod FROM T0008 WHERE DocNro = 9306"));
+            Assert.Equal("EPO", Db.Scalar("SELECT IdiCod FROM T0008 WHERE DocNro = 9306"));
             Assert.Equal("", Convert.ToString(Db.Scalar("SELECT DocAnoPubl FROM T0008 WHERE DocNro = 9306")).Trim());
             Assert.Null(Db.Scalar("SELECT IdiCod FROM T0008 WHERE DocNro = 9307"));
             Assert.Equal("1998", Db.Scalar("SELECT DocAnoPubl FROM T0008 WHERE DocNro = 9307"));

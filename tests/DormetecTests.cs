@@ -13,12 +13,12 @@ namespace Tests
         [Fact]
         public void CourseCollectionScreenListsTheLinkedCopiesAndRemovesTheMarkedOnesOnlyWhenConfirmed()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro = 994202; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (994202, 'Manguezais B4');" +
+            Sql("DELETE FROM T0008 WHERE DocNro = 994202; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (994202, 'Manguezais AC');" +
                 "DELETE FROM T0074 WHERE CurCod = 9402; INSERT INTO T0074 (CurCod, DcpNro, DocNro, UndCod, DoeNroSequ, DceTipBibl) VALUES (9402, 3, 994202, 94, 1, 'B');");
             string html;
             var cookies = Cataloguer();
             Assert.Equal(200, SiteServer.Fetch("dormetec.aspx?9402,3", out html, null, cookies));
-            Assert.Contains("Manguezais B4", html);
+            Assert.Contains("Manguezais AC", html);
             string rows = "&vPARMNROCURSO=9402&vPARMNRODISCIPLINA=3&nRC_Grid1=1&vGRDINDDELETAR_0001=S&vGRDNRODOC_0001=994202&vGRDNROUNIDADE_0001=94&vGRDNROEXEMPLAR_0001=1";
             Assert.Equal(200, SiteServer.Fetch("dormetec.aspx?9402,3", out html, "_EventName=" + Uri.EscapeDataString("E'APAGAR'.") + rows, cookies));
             Assert.Contains("Clique na caixinha para confirmar a opera\u00e7\u00e3o.", html);

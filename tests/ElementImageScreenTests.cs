@@ -13,9 +13,9 @@ namespace Tests
         static void SeedRepository()
         {
             Db.Mysql("DELETE FROM T0127 WHERE RpiNroSequ IN (1, 9421, 9422); DELETE FROM T0008 WHERE DocNro = 94203; DELETE FROM GST017 WHERE CfgCod = 'TPPAINELRI';" +
-                "INSERT INTO T0127 (RpiNroSequ, RpiNom, RpiTipElem, RpiNroElem, RpiInd1, RpiQtdDocu, RpiDscGera) VALUES (1, 'Repositório W4I', 'RPI', 0, 'N', 0, ''), " +
-                "(9421, 'Comunidade de hidrologia W4I', 'COM', 1, 'N', 0, ''), (9422, 'Mapas das bacias W4I', 'COL', 9421, 'S', 1, 'Cartas das bacias do estado');" +
-                "INSERT INTO T0008 (DocNro, DocDesL1Ti, RpiNroSequ) VALUES (94203, 'Atlas das nascentes W4I', 9422);" +
+                "INSERT INTO T0127 (RpiNroSequ, RpiNom, RpiTipElem, RpiNroElem, RpiInd1, RpiQtdDocu, RpiDscGera) VALUES (1, 'Repositório riv', 'RPI', 0, 'N', 0, ''), " +
+                "(9421, 'Comunidade de hidrologia riv', 'COM', 1, 'N', 0, ''), (9422, 'Mapas das bacias riv', 'COL', 9421, 'S', 1, 'Cartas das bacias do estado');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, RpiNroSequ) VALUES (94203, 'Atlas das nascentes riv', 9422);" +
                 "INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('TPPAINELRI', '3');" +
                 "INSERT INTO gst007 (PtpCod) SELECT 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM gst007 WHERE PtpCod = 1);");
         }
@@ -39,12 +39,12 @@ namespace Tests
                 var cookies = new System.Net.CookieContainer();
                 string html;
                 Assert.Equal(200, SiteServer.Fetch("ElementImageScreen.aspx?0", out html, null, cookies));
-                Assert.Contains("Repositório W4I", html);
-                Assert.Contains("span_vGRDNOMIMAGEM1_0001\">Mapas das bacias W4I<", html);
+                Assert.Contains("Repositório riv", html);
+                Assert.Contains("span_vGRDNOMIMAGEM1_0001\">Mapas das bacias riv<", html);
                 Assert.Equal(200, SiteServer.Fetch("riv.aspx?9422", out html, null, cookies));
-                Assert.Matches("<a id=\"vSCRNOMCOMUNIDADE\" href=\"riv.aspx\\?9421\"[^>]*>&gt; Comunidade de hidrologia W4I</a>", html);
+                Assert.Matches("<a id=\"vSCRNOMCOMUNIDADE\" href=\"riv.aspx\\?9421\"[^>]*>&gt; Comunidade de hidrologia riv</a>", html);
                 Assert.Contains("Cartas das bacias do estado", html);
-                Assert.Contains("span_vGRDNOMIMAGEM1_0001\">Atlas das nascentes W4I<", html);
+                Assert.Contains("span_vGRDNOMIMAGEM1_0001\">Atlas das nascentes riv<", html);
                 string form = "_EventName=EENTER.&vSCRVALEXPRESSAO=&vSCRTIPCONSULTA=G&vSCRNROELEMENTO=9422&hsh=" +
                     Uri.EscapeDataString(System.Text.RegularExpressions.Regex.Match(html, "name=\"hsh\" id=\"hsh\" value=\"([^\"]*)\"").Groups[1].Value);
                 Assert.Equal(200, SiteServer.Fetch("ElementImageScreen.aspx?9422", out html, form, cookies));

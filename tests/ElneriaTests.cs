@@ -17,9 +17,9 @@ namespace Tests
         [Fact]
         public void DocumentSpecificationPageShowsTheRecordAndCommentsAndRefusesAnEmptyComment()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro = 95097; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95097, 'B5P', 'B5CLS', 'U97');" +
+            Sql("DELETE FROM T0008 WHERE DocNro = 95097; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95097, 'JQP', 'JQCLS', 'U97');" +
                 "DELETE FROM T0094 WHERE DocNro = 95097; INSERT INTO T0094 (CmtNroSequ, DocNro, CmtDthRegi, CmtCodLeit, CmtDscCome, CmtIndAtiv) VALUES " +
-                "(1, 95097, '2024-03-05 10:20:00', 'B5L1', 'Edicao muito cuidada 6611', 'S'), (2, 95097, '2024-03-06 10:20:00', 'B5L1', 'Comentario retirado 6612', 'N');");
+                "(1, 95097, '2024-03-05 10:20:00', 'JQL1', 'Edicao muito cuidada 6611', 'S'), (2, 95097, '2024-03-06 10:20:00', 'JQL1', 'Comentario retirado 6612', 'N');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("elneria.aspx?95097,M,N,N,0,M", out html));
             Assert.Contains(">Partituras raras 5807<", html);

@@ -9,8 +9,8 @@ namespace Tests
         [Fact]
         public void ReaderFrameShowsItsButtonsInTheChosenLanguageWithTheHelpLetterOfThatLanguage()
         {
-            Sql("DELETE FROM abt031 WHERE CarNro IN (961, 962); INSERT INTO abt031 (CarNro, CarNom) VALUES (961, 'Ajuda da biblioteca B6'), (962, 'Library help B6');" +
-                "CREATE TABLE b6_help AS SELECT * FROM GST017 WHERE CfgCod = 'CRTHELPWEB';" +
+            Sql("DELETE FROM abt031 WHERE CarNro IN (961, 962); INSERT INTO abt031 (CarNro, CarNom) VALUES (961, 'Ajuda da biblioteca ZQ'), (962, 'Library help ZQ');" +
+                "CREATE TABLE kept_help AS SELECT * FROM GST017 WHERE CfgCod = 'CRTHELPWEB';" +
                 "DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('CRTHELPWEB', '961,962');");
             try
             {
@@ -18,15 +18,15 @@ namespace Tests
                 string html;
                 Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
                 Assert.Contains("title=\"Consulta geral\"", html);
-                Assert.Contains("title=\"Ajuda da biblioteca B6\"", html);
+                Assert.Contains("title=\"Ajuda da biblioteca ZQ\"", html);
                 Assert.Equal(302, SiteServer.Fetch("galtetixbk.aspx", out html, "_EventName=EIDIOMA%20INGLES_MPAGE.", session));
                 Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
                 Assert.Contains("title=\"General search\"", html);
-                Assert.Contains("title=\"Library help B6\"", html);
+                Assert.Contains("title=\"Library help ZQ\"", html);
             }
             finally
             {
-                Sql("DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 SELECT * FROM b6_help; DROP TABLE b6_help;");
+                Sql("DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 SELECT * FROM kept_help; DROP TABLE kept_help;");
             }
         }
     }

@@ -99,7 +99,7 @@ namespace Tests
 
         static string TempDir()
         {
-            string d = Path.Combine(Path.GetTempPath(), "extra-" + Guid.NewGuid().ToString("N"));
+            string d = Path.Combine(Path.GetTempPath(), "gxprn-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(d);
             return d;
         }

@@ -11,8 +11,8 @@ namespace Tests
         public HlcentcTests()
         {
             if (seeded) return;
-            Db.Mysql("DELETE FROM CentroDeCusto WHERE CctCod LIKE 'B4%';" +
-                "INSERT INTO CentroDeCusto (CctCod, CctNom, AreCod, AreDes) VALUES ('B4C1', 'Centro Norte 8813', 'A1', 'Area 1'), ('B4C2', 'Centro Sul 8814', 'A1', 'Area 1');");
+            Db.Mysql("DELETE FROM CentroDeCusto WHERE CctCod LIKE 'AC%';" +
+                "INSERT INTO CentroDeCusto (CctCod, CctNom, AreCod, AreDes) VALUES ('ACC1', 'Centro Norte 8813', 'A1', 'Area 1'), ('ACC2', 'Centro Sul 8814', 'A1', 'Area 1');");
             seeded = true;
         }
 

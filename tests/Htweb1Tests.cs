@@ -9,7 +9,7 @@ namespace Tests
         [Fact]
         public void WebTestPageShowsTheLastReaderAndHandsTheTypedOriginToItsComponent()
         {
-            Sql("DELETE FROM Emt011 WHERE UsbCod = 'ZZZZB6W1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('ZZZZB6W1', 'Wanda Teste Web');");
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'ZZZZZQW1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('ZZZZZQW1', 'Wanda Teste Web');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("htweb1.aspx", out html, "_EventName=EENTER.&_ORIGEM=balcao"));
             Assert.Contains("value=\"Wanda Teste Web", html);

@@ -8,13 +8,13 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Readers Zoé (active) and Zoraide (inactive) Quaresma, of type B6A.</summary>
+        /// <summary>Readers Zoé (active) and Zoraide (inactive) Quaresma, of type ZQA.</summary>
         public HzusbTests()
         {
             if (seeded) return;
-            Db.Mysql("DELETE FROM Emt011 WHERE UsbCod LIKE 'B6%';" +
+            Db.Mysql("DELETE FROM Emt011 WHERE UsbCod LIKE 'ZQ%';" +
                 "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbIndAtiv, TiuCod, SetCod, UsbNroCPF, UsbNomCida) VALUES " +
-                "('B6L1', 'Zoé Quaresma', 'ZOE QUARESMA', 'S', 'B6A', 7, 96000000001, 'Lagoa'), ('B6L2', 'Zoraide Quaresma', 'ZORAIDE QUARESMA', 'N', 'B6A', 7, 96000000002, 'Lagoa');");
+                "('ZQL1', 'Zoé Quaresma', 'ZOE QUARESMA', 'S', 'ZQA', 7, 96000000001, 'Lagoa'), ('ZQL2', 'Zoraide Quaresma', 'ZORAIDE QUARESMA', 'N', 'ZQA', 7, 96000000002, 'Lagoa');");
             seeded = true;
         }
 
@@ -22,7 +22,7 @@ namespace Tests
         public void ReaderListShowsTheActiveReadersFromTheStartName()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("hzusb.aspx", out html, "_USBNOMINISCR=zo&_INDATIVO=S&_TIUCODSELE=b6a", Operator()));
+            Assert.Equal(200, SiteServer.Fetch("hzusb.aspx", out html, "_USBNOMINISCR=zo&_INDATIVO=S&_TIUCODSELE=zqa", Operator()));
             Assert.Contains("Zoé Quaresma", html);
             Assert.DoesNotContain("Zoraide Quaresma", html);
         }

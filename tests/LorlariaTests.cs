@@ -45,8 +45,8 @@ namespace Tests
         [Fact]
         public void CardReportWritesTheStoredReaderToThePdf()
         {
-            Sql("DELETE FROM Emt011 WHERE UsbCod IN ('TSTEXTRA01', 'TSTEXTRA02')");
-            Sql("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDatCada, UsbTurma) VALUES ('TSTEXTRA01', 'MARIA EXTRA TESTE', '2024-03-05', 'TURMA X9')");
+            Sql("DELETE FROM Emt011 WHERE UsbCod IN ('TSTCARTA01', 'TSTCARTA02')");
+            Sql("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDatCada, UsbTurma) VALUES ('TSTCARTA01', 'MARIA CARTAO TESTE', '2024-03-05', 'TURMA X9')");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "card-" + Guid.NewGuid().ToString("N") + ".pdf");
             var context = new GxContext();
             var report = new GxReportBuilderDll("");
@@ -55,7 +55,7 @@ namespace Tests
             GxReportBuilderDll.SetForContext(context, report);
             // As the calling report (lorlaria) does: page 1 is open and the card starts at its top.
             report.GxStartPage();
-            string code = "TSTEXTRA01", showLibrary = "S", output = "FIL", missing = "TSTEXTRA02";
+            string code = "TSTCARTA01", showLibrary = "S", output = "FIL", missing = "TSTCARTA02";
             short skip = 0;
             int line = 0, page = 1;
             new rabr085(context).execute(ref code, ref showLibrary, ref skip, ref output, ref line, ref page);
@@ -66,11 +66,11 @@ namespace Tests
             report.GxEndPage();
             report.GxEndDocument();
             string text = System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
-            Assert.Contains("(MARIA EXTRA TESTE) Tj", text);
+            Assert.Contains("(MARIA CARTAO TESTE) Tj", text);
             Assert.Contains("(TURMA X9) Tj", text);
             Assert.Contains("(05/03/2024) Tj", text);
             Assert.Contains("/Count 1", text);
-            Sql("DELETE FROM Emt011 WHERE UsbCod = 'TSTEXTRA01'");
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'TSTCARTA01'");
         }
     }
 }

@@ -15,10 +15,10 @@ namespace Tests
             var op = MarcDocumentAndOperator();
             string page = "melrilor.aspx?970021,0,0,0,0", body;
             Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
-            Assert.Contains("Livro B2M", body);
-            Assert.Contains("$a Memorias do subsolo B2", body);
-            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&vDOCTIPMATERIAL=B2M&vDICNROETIQUETA=999&vDISCODSUBCAMPO=a&vCEDNROREPCAMPO=1&vSCDNROAGRUPAMENTO=1&vSCDNROREPSUBCAMPO=1", op));
-            Assert.Contains("Campo 999 n\u00e3o existe no dicion\u00e1rio B2M", body);
+            Assert.Contains("Livro DCM", body);
+            Assert.Contains("$a Memorias do subsolo I", body);
+            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&vDOCTIPMATERIAL=DCM&vDICNROETIQUETA=999&vDISCODSUBCAMPO=a&vCEDNROREPCAMPO=1&vSCDNROAGRUPAMENTO=1&vSCDNROREPSUBCAMPO=1", op));
+            Assert.Contains("Campo 999 n\u00e3o existe no dicion\u00e1rio DCM", body);
         }
 
         [Fact]
@@ -26,7 +26,7 @@ namespace Tests
         {
             var op = MarcDocumentAndOperator();
             string page = "melrilor.aspx?970021,0,0,0,0", body;
-            string form = "vDOCNRO=970021&vCEDNROITEM=0&vCEDNROARTIGO=0&vDOCTIPMATERIAL=B2M&vDICNROETIQUETA=245&vSCDNROAGRUPAMENTO=1&vSCDNROREPSUBCAMPO=1";
+            string form = "vDOCNRO=970021&vCEDNROITEM=0&vCEDNROARTIGO=0&vDOCTIPMATERIAL=DCM&vDICNROETIQUETA=245&vSCDNROAGRUPAMENTO=1&vSCDNROREPSUBCAMPO=1";
             Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&vDISCODSUBCAMPO=a&vCEDNROREPCAMPO=2&" + form, op));
             Assert.Contains("Campo 245 n\u00e3o \u00e9 repetitivo", body);
             Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=EENTER.&vDISCODSUBCAMPO=z&vCEDNROREPCAMPO=1&" + form, op));

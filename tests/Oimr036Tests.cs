@@ -43,7 +43,7 @@ namespace Tests
         [Fact]
         public void PatronLabelReportRunByItselfWritesItsDocument()
         {
-            string tipIni = "B7A", tipFim = "B7A", usrIni = "B7L1", usrFim = "B7L9", indDat = "S", indImp = "S", layout = "FRENTE";
+            string tipIni = "TBA", tipFim = "TBA", usrIni = "TBL1", usrFim = "TBL9", indDat = "S", indImp = "S", layout = "FRENTE";
             DateTime datIni = new DateTime(2026, 1, 1), datFim = new DateTime(2026, 12, 31);
             long posIni = 1, posFim = 99;
             short linEtq = 0, linTxt = 0, colEtq = 0, qtdLin = 0;
@@ -53,7 +53,7 @@ namespace Tests
             string text = PdfText(File.ReadAllBytes("oimr036.pdf"));
             Assert.Contains("(Quirino Abelardo) Tj", text);
             Assert.Contains("(Zuleide Marcondes) Tj", text);
-            Assert.Contains("(*B7L1*) Tj", text);
+            Assert.Contains("(*TBL1*) Tj", text);
             Assert.Contains("(Data cadastramento: 10/03/2026) Tj", text);
             // Inactive, expired and other-type patrons get no label.
             Assert.DoesNotContain("Inativo", text);
@@ -66,7 +66,7 @@ namespace Tests
         public void PatronLabelReportPrintsThePatronsInRange()
         {
             string body;
-            int code = SiteServer.Fetch("oimr036.aspx?B7A,B7A,B7L1,B7L9,20260101,20261231,1,99,0,0,0,S,0,S,FRENTE", out body);
+            int code = SiteServer.Fetch("oimr036.aspx?TBA,TBA,TBL1,TBL9,20260101,20261231,1,99,0,0,0,S,0,S,FRENTE", out body);
             Assert.True(code == 200, body);
             Assert.Contains("(Quirino Abelardo) Tj", PdfText(Encoding.GetEncoding("ISO-8859-1").GetBytes(body)));
         }

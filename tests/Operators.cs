@@ -19,8 +19,8 @@ namespace Tests
         /// <summary>A privileged operator (every right), logged in by the cookie the screens read.</summary>
         public static CookieContainer Cataloguer()
         {
-            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B4OP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('B4OP02', 'Operador B4', 'S');");
-            return Operator("B4OP02");
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'ACOP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('ACOP02', 'Operador AC', 'S');");
+            return Operator("ACOP02");
         }
     }
 
@@ -29,13 +29,13 @@ namespace Tests
     {
         static PrivilegedOperator()
         {
-            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B7BOP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('B7BOP1', 'S');");
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'CDBOP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('CDBOP1', 'S');");
         }
 
         /// <summary>A privileged operator (every function allowed).</summary>
         public static CookieContainer Operator()
         {
-            return Operators.Operator("B7BOP1");
+            return Operators.Operator("CDBOP1");
         }
 
         /// <summary>Posts an event to a screen the way its page does: the signed hidden hash of a first GET goes back with the session.</summary>
@@ -79,14 +79,14 @@ namespace Tests
     {
         public static CookieContainer Operator()
         {
-            return Operators.Operator("B8OP01");
+            return Operators.Operator("TMOP01");
         }
 
         public static void OperatorRights(string indPriv)
         {
-            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'B8OP01'");
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B8OP01'");
-            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('B8OP01', 'Operador B8', ?)", indPriv);
+            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'TMOP01'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador TM', ?)", indPriv);
         }
 
         /// <summary>Posts an event the way the page's form does, as the operator (see SiteServer.PostForm).</summary>
@@ -104,15 +104,15 @@ namespace Tests
         public static void Store()
         {
             if (stored) return;
-            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'B4OP01'; INSERT INTO T0017 (UsuCod, UsuNom) VALUES ('B4OP01', 'Operadora Ilda B4');" +
-                "DELETE FROM T0048 WHERE UndCod IN (91, 92); INSERT INTO T0048 (UndCod, UndNomComp) VALUES (91, 'Biblioteca Norte B4'), (92, 'Biblioteca Sul B4');" +
-                "DELETE FROM T0088 WHERE UsuCod = 'B4OP01'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('B4OP01', 91, 'S'), ('B4OP01', 92, 'N');");
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'ACOP01'; INSERT INTO T0017 (UsuCod, UsuNom) VALUES ('ACOP01', 'Operadora Ilda AC');" +
+                "DELETE FROM T0048 WHERE UndCod IN (91, 92); INSERT INTO T0048 (UndCod, UndNomComp) VALUES (91, 'Biblioteca Norte AC'), (92, 'Biblioteca Sul AC');" +
+                "DELETE FROM T0088 WHERE UsuCod = 'ACOP01'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('ACOP01', 91, 'S'), ('ACOP01', 92, 'N');");
             stored = true;
         }
 
         public static CookieContainer Operator()
         {
-            return Operators.Operator("B4OP01");
+            return Operators.Operator("ACOP01");
         }
     }
 
@@ -121,7 +121,7 @@ namespace Tests
     {
         public static CookieContainer Operator()
         {
-            return Operators.Operator("B6OP01");
+            return Operators.Operator("ZQOP01");
         }
     }
 
@@ -130,22 +130,22 @@ namespace Tests
     {
         public static CookieContainer Operator()
         {
-            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'W4FOP1'");
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'W4FOP1'");
-            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('W4FOP1', 'Operador W4F', 'S')");
-            return Operators.Operator("W4FOP1");
+            Db.Run("DELETE FROM GST002 WHERE UsuCod = 'NEWOP1'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'NEWOP1'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('NEWOP1', 'Operador novo', 'S')");
+            return Operators.Operator("NEWOP1");
         }
     }
 
     /// <summary>An operator with every right working in unit 7, stored anew at each sign-in.</summary>
     static class Unit7Operator
     {
-        /// <summary>Operator W4GOP (every right, working in unit 7) signed in.</summary>
+        /// <summary>Operator UN7OP (every right, working in unit 7) signed in.</summary>
         public static CookieContainer Operator()
         {
-            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'W4GOP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid) VALUES ('W4GOP', 'Operador W4G', 'S', 7);" +
-                "DELETE FROM T0088 WHERE UsuCod = 'W4GOP'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('W4GOP', 7, 'S');");
-            return Operators.Operator("W4GOP");
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'UN7OP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid) VALUES ('UN7OP', 'Operador da unidade 7', 'S', 7);" +
+                "DELETE FROM T0088 WHERE UsuCod = 'UN7OP'; INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi) VALUES ('UN7OP', 7, 'S');");
+            return Operators.Operator("UN7OP");
         }
     }
 }

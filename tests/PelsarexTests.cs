@@ -16,24 +16,24 @@ namespace Tests
         [Fact]
         public void ReturnDeskAsksForTheCopyAndReturnsTheLoanOfTheCopyGiven()
         {
-            Sql("DELETE FROM T0017 WHERE UsuCod = 'B3OP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('B3OP1','Operador B3','S',93,'T')",
-                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca B3')",
-                "DELETE FROM abt021 WHERE CaeCod = 93", "INSERT INTO abt021(CaeCod, CaeNom, CaeIndVesp) VALUES (93, 'Normal B3', 'N')",
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
+                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
+                "DELETE FROM abt021 WHERE CaeCod = 93", "INSERT INTO abt021(CaeCod, CaeNom, CaeIndVesp) VALUES (93, 'Normal LN', 'N')",
                 "DELETE FROM T0050 WHERE DocNro = 93201", "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, DvoCodUnid) VALUES (93201,93,1,1,0,932001,93,93)",
-                "DELETE FROM T0008 WHERE DocNro = 93201", "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93201,'B3L','B3 TITULO DEVOLVIDO')",
-                "DELETE FROM Emt011 WHERE UsbCod = 'B3L9'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('B3L9','Leitor Nove','2099-01-01','S','B3A')",
+                "DELETE FROM T0008 WHERE DocNro = 93201", "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93201,'LNL','LN TITULO DEVOLVIDO')",
+                "DELETE FROM Emt011 WHERE UsbCod = 'LNL9'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('LNL9','Leitor Nove','2099-01-01','S','LNA')",
                 "DELETE FROM Abt019 WHERE EptNroSequ = 93201", "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiCodBibU, EpiIndDevo, EpiDatReti, EpiDatDevP, EpiTipPraz, EpiTipEmpr) " +
-                "VALUES (93201,932001,93201,93,1,1,0,'B3L9','N',DATE_SUB(NOW(), INTERVAL 3 DAY),DATE_ADD(NOW(), INTERVAL 4 DAY),'D','N')");
+                "VALUES (93201,932001,93201,93,1,1,0,'LNL9','N',DATE_SUB(NOW(), INTERVAL 3 DAY),DATE_ADD(NOW(), INTERVAL 4 DAY),'D','N')");
             try
             {
                 string body;
-                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, null, Operator("B3OP1")));
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, null, Operator("LNOP1")));
                 Assert.Contains("Devolu\u00e7\u00e3o", body);
-                string form = "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=B3OP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" +
+                string form = "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=LNOP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" +
                     Uri.EscapeDataString(DateTime.Now.AddMinutes(-1).ToString("dd/MM/yyyy HH:mm")) + "&vNROTOMBOEDITADO=";
-                SiteServer.Fetch("pelsarex.aspx?1", out body, form, Operator("B3OP1"));
+                SiteServer.Fetch("pelsarex.aspx?1", out body, form, Operator("LNOP1"));
                 Assert.Contains("Informe o n\u00famero do tombo", body);
-                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, form + "932001", Operator("B3OP1")));
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, form + "932001", Operator("LNOP1")));
                 Assert.Contains("Devolu\u00e7\u00e3o efetuada com sucesso", body);
                 Assert.Contains("Leitor Nove", body);
                 Assert.Equal("S", Db.Scalar("SELECT EpiIndDevo FROM Abt019 WHERE EptNroSequ = 93201"));

@@ -8,18 +8,18 @@ namespace Tests
     public class PelvaviaTests
     {
         // A periodical (document 94100, type with no accession numbers) with one subscription copy (unit 941, sequence 1)
-        // and one issue received; the operator W4IOP has every right.
+        // and one issue received; the operator PELOP has every right.
         static void SeedPeriodical()
         {
             Db.Mysql("DELETE FROM T0050 WHERE DocNro = 94100; DELETE FROM T0060 WHERE DocNro = 94100; DELETE FROM T0049 WHERE DocNro = 94100;" +
                 "DELETE FROM T0008 WHERE DocNro = 94100; DELETE FROM T0001 WHERE TidCod = 'Q94'; DELETE FROM T0052 WHERE UndCod = 941;" +
-                "DELETE FROM Localizacao WHERE UndCod = 941; DELETE FROM abt021 WHERE CaeCod IN (94, 949); DELETE FROM T0017 WHERE UsuCod = 'W4IOP';" +
-                "INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('W4IOP', 'Operador W4I', 'S');" +
+                "DELETE FROM Localizacao WHERE UndCod = 941; DELETE FROM abt021 WHERE CaeCod IN (94, 949); DELETE FROM T0017 WHERE UsuCod = 'PELOP';" +
+                "INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('PELOP', 'Operador pelvavia', 'S');" +
                 "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('Q94', 'Revista Q94', 'N');" +
                 "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (94100, 'Q94', 'Boletim de limnologia');" +
                 "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeNroAssi) VALUES (94100, 941, 1, 7);" +
-                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (94, 'Consulta local W4I');" +
-                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (941, 4, 'Estante de periódicos W4I');" +
+                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (94, 'Consulta local pelvavia');" +
+                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (941, 4, 'Estante de periódicos pelvavia');" +
                 "INSERT INTO Localizacao (UndCod, LocCod) VALUES (941, 4);" +
                 "INSERT INTO T0060 (DocNro, DvoNroVolu, DitAnoEdic, DitNroVolu, DitNroEdic, DitValExte, DitDatPubl, DitTipFasc) VALUES (94100, 1, '2024', '12', '3', 'mar.', '2024-03-01', 'N');" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, LocCod, DvoIndSitu, DvoDatCada, DvoDatEfet) VALUES (94100, 941, 1, 1, 0, 0, 94, 4, 2, '2024-03-02', '2024-03-05');");
@@ -31,7 +31,7 @@ namespace Tests
         /// </summary>
         static System.Net.CookieContainer SessionOnTheCopy()
         {
-            var cookies = Operator("W4IOP");
+            var cookies = Operator("PELOP");
             string body;
             Assert.Equal(200, SiteServer.Fetch("CatalogHomePage.aspx", out body, null, cookies));
             Assert.Equal(302, SiteServer.Fetch("anavegacaoexemplares.aspx?94100,941,1,0,SER", out body, null, cookies));
@@ -67,8 +67,8 @@ namespace Tests
             var cookies = SessionOnTheCopy();
             string html;
             Assert.Equal(200, SiteServer.Fetch("pelvavia.aspx", out html, null, cookies));
-            Assert.Contains("Estante de periódicos W4I", html);
-            Assert.Contains("Consulta local W4I", html);
+            Assert.Contains("Estante de periódicos pelvavia", html);
+            Assert.Contains("Consulta local pelvavia", html);
             Assert.Contains(">mar.<", html);
             Assert.Contains(">jun.<", html);
             html = Post(cookies, "vUSRANOEDICAO", "2025", "vUSRNROVOLUME", "13", "vUSRNROEDICAO", "1", "vUSRDSCPERIODO", "abr.",

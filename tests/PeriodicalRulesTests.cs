@@ -84,7 +84,7 @@ namespace Tests
         [Fact]
         public void PublisherImportFindsOrAddsThePublisherOnce()
         {
-            const string name = "Editora Widen Teste 7731";
+            const string name = "Editora Importada Teste 7731";
             Db.Run("DELETE FROM pet002 WHERE EdiNomComp = ?", name);
             int first, second;
             new trataimportacaoeditora().execute(name, out first);

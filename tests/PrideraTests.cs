@@ -22,9 +22,9 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch(Listing, out html, null, Operator()));
             Assert.Matches("<input type=\"text\" name=\"vQTDDOCTOS\"[^>]*value=\"3\"", html);
             Assert.Matches("<input type=\"text\" name=\"vQTDPAGINAS\"[^>]*value=\"2\"", html);
-            Assert.Contains("TIPO DE DOCUMENTO: Livro W4", html);
-            Assert.Contains(" - Livro W4 - 970041", html);
-            Assert.Contains(" - Livro W4 - 970042", html);
+            Assert.Contains("TIPO DE DOCUMENTO: Livro LS", html);
+            Assert.Contains(" - Livro LS - 970041", html);
+            Assert.Contains(" - Livro LS - 970042", html);
             Assert.DoesNotContain("970043</span>", html);
             Assert.Matches("name=\"vDSCPAGINATRESDOGRUPO\"[^>]*value=\"_\"", html);
         }
@@ -40,8 +40,8 @@ namespace Tests
             string form = "vQTDDOCTOS=3&vQTDTOTALITENS=0&vQTDDOCUMENTOSPORPAGINA=2&vNROPAGINAATUAL=1&vNROPAGINAINICIOGRUPO=1&hsh=" + Uri.EscapeDataString(SiteServer.Hidden(html, "hsh"));
             Assert.Equal(200, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=2&" + form, op));
             Assert.Matches("<input type=\"text\" name=\"vNROPAGINAATUAL\"[^>]*value=\"2\"", html);
-            Assert.Contains(" - Livro W4 - 970043</span>", html);
-            Assert.DoesNotContain(" - Livro W4 - 970041", html);
+            Assert.Contains(" - Livro LS - 970043</span>", html);
+            Assert.DoesNotContain(" - Livro LS - 970041", html);
             Assert.Equal(403, SiteServer.Fetch(Listing, out html, "_EventName=EVDSCPAGINADOISDOGRUPO.CLICK.&vQTDPAGINAS=9&" + form, op));
         }
     }

@@ -15,7 +15,7 @@ namespace Tests
         public void ExportScreenShowsTheBibliographicReferenceOfEachListedDocument()
         {
             Sql("DELETE FROM Documento WHERE DocNro = 95003;" +
-                "INSERT INTO Documento (DocNro, TidCod, DocCodAssu, DocDesL1Ti) VALUES (95003, 'B5P', 'B5CLS', 'Sonatas esquecidas do litoral 4412');");
+                "INSERT INTO Documento (DocNro, TidCod, DocCodAssu, DocDesL1Ti) VALUES (95003, 'JQP', 'JQCLS', 'Sonatas esquecidas do litoral 4412');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("quariren003.aspx?95003,N,F", out html));
             Assert.Contains("Referência bibliográfica. ( 1-1)", html);

@@ -41,7 +41,7 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("quariren005.aspx?USUARIO,SERVICOS,0", out html, "_EventName=EENTER.&vSCRVALCREDENCIAL=" + Uri.EscapeDataString("Joana@Example.org") + "&vSENHADIGIT=x"));
             Assert.Contains("Login via email não está liberado", html);
-            Assert.Equal(200, SiteServer.Fetch("quariren005.aspx?USUARIO,SERVICOS,0", out html, "_EventName=EENTER.&vSCRVALCREDENCIAL=B5L1&vSENHADIGIT=x"));
+            Assert.Equal(200, SiteServer.Fetch("quariren005.aspx?USUARIO,SERVICOS,0", out html, "_EventName=EENTER.&vSCRVALCREDENCIAL=JQL1&vSENHADIGIT=x"));
             Assert.DoesNotContain("Login via email não está liberado", html);
         }
     }

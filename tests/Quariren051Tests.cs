@@ -24,8 +24,8 @@ namespace Tests
         /// <summary>A periodical's holding (unit 95, sequence 1) with issues in March and April 2024, one written off.</summary>
         static void Seed()
         {
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B5R'; INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('B5R', 'Revista B5b', 'P');" +
-                "DELETE FROM T0008 WHERE DocNro = 95510; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (95510, 'B5R', 'Boletim das Marés 7351');" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'JQR'; INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('JQR', 'Revista diaria', 'P');" +
+                "DELETE FROM T0008 WHERE DocNro = 95510; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (95510, 'JQR', 'Boletim das Marés 7351');" +
                 "DELETE FROM T0060 WHERE DocNro = 95510; INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroEdic, DitValExte, DitDatPubl, DitTipFasc) VALUES " +
                 "(95510, 1, '12', '7', 'mar.', '2024-03-05', 'N'), (95510, 2, '12', '8', 'mar.', '2024-03-19', 'S'), (95510, 3, '12', '9', 'abr.', '2024-04-02', 'N'), " +
                 "(95510, 4, '12', '10', 'abr.', '2024-04-16', 'N');" +

@@ -14,7 +14,7 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("quariren060.aspx?950091,1,2,0,X1", out html));
             Assert.Contains("Cartas do Rio Verde 7731", html);
-            Assert.Equal(200, SiteServer.Fetch("quariren060.aspx?950091,1,2,0,X1", out html, "_EventName=EENTER.&_USUCOD=B5NINGUEM&_SENHADIGITADA=x&_DVODESVOLUME=nota"));
+            Assert.Equal(200, SiteServer.Fetch("quariren060.aspx?950091,1,2,0,X1", out html, "_EventName=EENTER.&_USUCOD=JQNINGUEM&_SENHADIGITADA=x&_DVODESVOLUME=nota"));
             Assert.Contains("Operador sem cadastro !", html);
         }
     }

@@ -9,10 +9,10 @@ namespace Tests
         [Fact]
         public void MarcPanelShowsTheRecordsFieldsInTagOrderWithIndicatorsAndSubfieldTexts()
         {
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B5M'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici) VALUES ('B5M', 'Livros 5M', 'B5D');" +
-                "DELETE FROM T0008 WHERE DocNro = 950121; INSERT INTO T0008 (DocNro, TidCod) VALUES (950121, 'B5M');" +
-                "DELETE FROM MAT001 WHERE DicTipMate = 'B5D'; INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES ('B5D', 1, '245'), ('B5D', 2, '100');" +
-                "DELETE FROM MAT002 WHERE DicTipMate = 'B5D'; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES ('B5D', 1, 1, 'a'), ('B5D', 1, 2, 'b'), ('B5D', 2, 1, 'a');" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'JQM'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici) VALUES ('JQM', 'Livros 5M', 'JQD');" +
+                "DELETE FROM T0008 WHERE DocNro = 950121; INSERT INTO T0008 (DocNro, TidCod) VALUES (950121, 'JQM');" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'JQD'; INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq) VALUES ('JQD', 1, '245'), ('JQD', 2, '100');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'JQD'; INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc) VALUES ('JQD', 1, 1, 'a'), ('JQD', 1, 2, 'b'), ('JQD', 2, 1, 'a');" +
                 "DELETE FROM MAT005 WHERE CvdNro IN (9501211, 9501212); INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES (9501211, 'Rios do sertao'), (9501212, 'ensaios');" +
                 "DELETE FROM T0038 WHERE AutNro = 95121; INSERT INTO T0038 (AutNro, AutNom) VALUES (95121, 'Lima, Ondina');" +
                 "DELETE FROM MAT011 WHERE DocNro = 950121; INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedVal2Ind) VALUES " +

@@ -14,7 +14,7 @@ namespace Tests
         [Fact]
         public void DocumentSpecificationListsTheDocumentsFields()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro = 95092; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95092, 'B5P', 'B5CLS', 'Z09');");
+            Sql("DELETE FROM T0008 WHERE DocNro = 95092; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95092, 'JQP', 'JQCLS', 'Z09');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("quariren092.aspx?95092,N,0,M,0,0,L", out html));
             Assert.Contains("Especificação do documento", html);

@@ -14,11 +14,11 @@ namespace Tests
         [Fact]
         public void CopiesComponentGroupsTheItemsOfADocumentByUnit()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro = 95095; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95095, 'B5P', 'B5CLS', 'W95');" +
-                "DELETE FROM abt021 WHERE CaeCod = 96; INSERT INTO abt021 (CaeCod, CaeNom) VALUES (96, 'Consulta local B5 7713');" +
+            Sql("DELETE FROM T0008 WHERE DocNro = 95095; INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocCodAuto) VALUES (95095, 'JQP', 'JQCLS', 'X95');" +
+                "DELETE FROM abt021 WHERE CaeCod = 96; INSERT INTO abt021 (CaeCod, CaeNom) VALUES (96, 'Consulta local JQ 7713');" +
                 "DELETE FROM T0048 WHERE UndCod = 96; INSERT INTO T0048 (UndCod, UndNomComp) VALUES (96, 'Biblioteca do Cais');" +
                 "DELETE FROM T0052 WHERE UndCod = 96; INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (96, 1, 'Sala de obras raras');" +
-                "DELETE FROM T0049 WHERE DocNro = 95095; INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, TpaCod, DoeCodProp) VALUES (95095, 96, 1, 'C', 'B51');" +
+                "DELETE FROM T0049 WHERE DocNro = 95095; INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, TpaCod, DoeCodProp) VALUES (95095, 96, 1, 'C', 'JQ1');" +
                 "DELETE FROM T0060 WHERE DocNro = 95095; INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu) VALUES (95095, 1, '');" +
                 "DELETE FROM T0050 WHERE DocNro = 95095; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod, DvoIndSitu, DvoDatEfet) " +
                 "VALUES (95096, 95095, 96, 1, 1, 0, 96, 1, 1, '2020-01-01');");
@@ -26,7 +26,7 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("quariren095.aspx?95095,0,0,O", out html));
             Assert.Contains("ACERVO DA UNIDADE  96 - Biblioteca do Cais", html);
             Assert.Contains(">Sala de obras raras<", html);
-            Assert.Contains(">Consulta local B5 7713<", html);
+            Assert.Contains(">Consulta local JQ 7713<", html);
             Assert.Contains(">95096<", html);
         }
     }

@@ -14,9 +14,9 @@ namespace Tests
         [Fact]
         public void ReservationQueueShowsOpenReservationsAndNamesReadersOnlyToOperators()
         {
-            Sql("DELETE FROM Emt011 WHERE UsbCod = 'B5R1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B5R1', 'Rosa Teixeira 8812');" +
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'JQR1'; INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('JQR1', 'Rosa Teixeira 8812');" +
                 "DELETE FROM Abt020 WHERE DocNro = 950111; INSERT INTO Abt020 (DocNro, ResNroSeq, ResNroVolu, ResIndCanc, UsbCod, ResDatSoli, ResDatVali) VALUES " +
-                "(950111, 2, 0, 'A', 'B5R1', '2026-03-02', '2026-03-09'), (950111, 1, 0, 'C', 'B5L1', '2026-03-01', '2026-03-08'), (950111, 3, 1, 'A', 'B5L1', '2026-03-03', '2026-03-10');");
+                "(950111, 2, 0, 'A', 'JQR1', '2026-03-02', '2026-03-09'), (950111, 1, 0, 'C', 'JQL1', '2026-03-01', '2026-03-08'), (950111, 3, 1, 'A', 'JQL1', '2026-03-03', '2026-03-10');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("quariren097.aspx?950111,0,N,O", out html));
             Assert.Contains("<tr><td>1º</td><td>02/03/2026</td><td>09/03/2026</td><td>Rosa Teixeira 8812</td></tr>", html);

@@ -19,8 +19,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
-            Assert.Contains("Gazeta das Letras b8b", html);
-            Assert.Contains("Leitor Circulante b8b", html);
+            Assert.Contains("Gazeta das Letras mib", html);
+            Assert.Contains("Leitor Circulante mib", html);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Tests
         {
             string code, error, msg;
             new retornaleitorviacpf().execute(95000000001L, out code, out error, out msg);
-            Assert.Equal(("B5L1", "N"), (code.Trim(), error));
+            Assert.Equal(("JQL1", "N"), (code.Trim(), error));
             new retornaleitorviacpf().execute(95000000002L, out code, out error, out msg);
             Assert.Equal(("", "S"), (code, error));
             Assert.Contains("mais de um leitor", msg);
@@ -42,12 +42,12 @@ namespace Tests
         {
             string code, msg;
             bool repeated;
-            new retornaleitorviacodigooucpfouemail().execute("B5L2", out code, out repeated, out msg);
-            Assert.Equal(("B5L2", false), (code.Trim(), repeated));
+            new retornaleitorviacodigooucpfouemail().execute("JQL2", out code, out repeated, out msg);
+            Assert.Equal(("JQL2", false), (code.Trim(), repeated));
             new retornaleitorviacodigooucpfouemail().execute("95000000001", out code, out repeated, out msg);
-            Assert.Equal("B5L1", code.Trim());
+            Assert.Equal("JQL1", code.Trim());
             new retornaleitorviacodigooucpfouemail().execute("joana@example.ORG", out code, out repeated, out msg);
-            Assert.Equal("B5L1", code.Trim());
+            Assert.Equal("JQL1", code.Trim());
             new retornaleitorviacodigooucpfouemail().execute("95000000002", out code, out repeated, out msg);
             Assert.Equal(("", true), (code, repeated));
         }
@@ -57,31 +57,31 @@ namespace Tests
         {
             string ind, turma;
             bool review;
-            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5L1", out ind);
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("JQL1", out ind);
             Assert.Equal("S", ind);
-            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5L2", out ind);
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("JQL2", out ind);
             Assert.Equal("N", ind);
-            new retornaindicadorparamudarsenhadetipodeleitor().execute("B5XX", out ind);
+            new retornaindicadorparamudarsenhadetipodeleitor().execute("JQXX", out ind);
             Assert.Equal("N", ind);
-            new indicasedeverevisardadosessenciais().execute("B5L1", out review);
+            new indicasedeverevisardadosessenciais().execute("JQL1", out review);
             Assert.False(review);
-            new indicasedeverevisardadosessenciais().execute("B5L3", out review);
+            new indicasedeverevisardadosessenciais().execute("JQL3", out review);
             Assert.True(review);
-            new retornaturmadeleitor().execute("B5L1", out turma);
+            new retornaturmadeleitor().execute("JQL1", out turma);
             Assert.Equal("3B", turma);
         }
 
         [Fact]
         public void ClassWeekdayExceptionTakesTheFirstEntryOfTheReaderTypeNamingTheClass()
         {
-            Sql("DELETE FROM T0141 WHERE TgeCodChav LIKE 'B5%';" +
-                "INSERT INTO T0141 (TgeCodChav, TgeCodTabe, TgeValCont) VALUES ('B5A0001', 'EMPRETURMA', 'N5N 2A')," +
-                "('B5A0002', 'EMPRETURMA', 'S3N 3b'), ('B5A0003', 'EMPRETURMA', 'S6N 3B'), ('B5B0001', 'EMPRETURMA', 'S4N 3B');");
+            Sql("DELETE FROM T0141 WHERE TgeCodChav LIKE 'JQ%';" +
+                "INSERT INTO T0141 (TgeCodChav, TgeCodTabe, TgeValCont) VALUES ('JQA0001', 'EMPRETURMA', 'N5N 2A')," +
+                "('JQA0002', 'EMPRETURMA', 'S3N 3b'), ('JQA0003', 'EMPRETURMA', 'S6N 3B'), ('JQB0001', 'EMPRETURMA', 'S4N 3B');");
             var context = new GeneXus.Application.GxContext();
             string flag, weekday;
-            new indicaexcecaodiadasemanadaturma(context).execute("B5L1", out flag, out weekday);
+            new indicaexcecaodiadasemanadaturma(context).execute("JQL1", out flag, out weekday);
             Assert.Equal(new[] { "S", "3" }, new[] { flag, weekday });
-            new indicaexcecaodiadasemanadaturma(context).execute("B5L2", out flag, out weekday);
+            new indicaexcecaodiadasemanadaturma(context).execute("JQL2", out flag, out weekday);
             Assert.Equal(new[] { "N", "9" }, new[] { flag, weekday });
         }
 
@@ -111,13 +111,13 @@ namespace Tests
         public void ReaderAddressComesFromTheReadersRecord()
         {
             string rua, bairro, compl, cidade, uf, pais;
-            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('B8L2', 'B8L9')");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('TML2', 'TML9')");
             Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDesEnde, UsbNomBair, UsbDscComp, UsbNomCida, UsbDesUF, UsbNomPais) " +
-                   "VALUES ('B8L2', 'Leitor Aurelio B8', 'Rua das Amendoeiras 82', 'Vila Serena', 'Bloco C', 'Itaperuna', 'RJ', 'Brasil')");
-            new retornaenderecoleitor(new GxContext()).execute("B8L2", out rua, out bairro, out compl, out cidade, out uf, out pais);
+                   "VALUES ('TML2', 'Leitor Aurelio TM', 'Rua das Amendoeiras 82', 'Vila Serena', 'Bloco C', 'Itaperuna', 'RJ', 'Brasil')");
+            new retornaenderecoleitor(new GxContext()).execute("TML2", out rua, out bairro, out compl, out cidade, out uf, out pais);
             Assert.Equal(new[] { "Rua das Amendoeiras 82", "Vila Serena", "Bloco C", "Itaperuna", "RJ", "Brasil" },
                          new[] { rua, bairro, compl, cidade, uf, pais });
-            new retornaenderecoleitor(new GxContext()).execute("B8L9", out rua, out bairro, out compl, out cidade, out uf, out pais);
+            new retornaenderecoleitor(new GxContext()).execute("TML9", out rua, out bairro, out compl, out cidade, out uf, out pais);
             Assert.Equal("", rua + bairro + compl + cidade + uf + pais);
         }
 
@@ -126,7 +126,7 @@ namespace Tests
         public void NewReaderCodeFollowsTheHighestNumericCode()
         {
             Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('99999999999990', 'Z9999999999999')");
-            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('99999999999990', 'Leitor numerado b8b'), ('Z9999999999999', 'Leitor com letra b8b')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('99999999999990', 'Leitor numerado mib'), ('Z9999999999999', 'Leitor com letra mib')");
             string codigo;
             new retornaproximocodigoleitor(new GxContext()).execute(out codigo);
             Assert.Equal("99999999999991", codigo);
@@ -137,11 +137,11 @@ namespace Tests
         [Fact]
         public void ReaderNavigationGoesToTheFirstAndNextCodes()
         {
-            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('B8BNAV1', 'B8BNAV2')");
-            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B8BNAV1', 'Primeiro b8b'), ('B8BNAV2', 'Segundo b8b')");
-            string codigo = "B8BNAV1", direcao = "PROXIMO";
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod IN ('MIBNAV1', 'MIBNAV2')");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('MIBNAV1', 'Primeiro mib'), ('MIBNAV2', 'Segundo mib')");
+            string codigo = "MIBNAV1", direcao = "PROXIMO";
             new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
-            Assert.Equal("B8BNAV2", codigo.Trim());
+            Assert.Equal("MIBNAV2", codigo.Trim());
             direcao = "PRIMEIRO";
             new garnorex286(new GxContext()).execute(ref codigo, ref direcao);
             Assert.Equal(((string)Db.Scalar("SELECT MIN(UsbCod) FROM Emt011")).Trim(), codigo.Trim());
@@ -157,14 +157,14 @@ namespace Tests
         [Fact]
         public void RecordedReaderPasswordIsTheOneTheSignInAccepts()
         {
-            Db.Run("DELETE FROM EMT014 WHERE UsbCod = 'B8BSENHA'");
-            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8BSENHA'");
-            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('B8BSENHA', 'Leitora da senha b8b')");
-            new gravasenhaparaleitor(new GxContext()).execute("B8BSENHA", "Cravo42");
+            Db.Run("DELETE FROM EMT014 WHERE UsbCod = 'MIBSENHA'");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'MIBSENHA'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom) VALUES ('MIBSENHA', 'Leitora da senha mib')");
+            new gravasenhaparaleitor(new GxContext()).execute("MIBSENHA", "Cravo42");
             string erro, msg;
-            new validasenhaleitor(new GxContext()).execute("B8BSENHA", "Cravo42", "N", out erro, out msg);
+            new validasenhaleitor(new GxContext()).execute("MIBSENHA", "Cravo42", "N", out erro, out msg);
             Assert.Equal("N", erro);
-            new validasenhaleitor(new GxContext()).execute("B8BSENHA", "Rosa42", "N", out erro, out msg);
+            new validasenhaleitor(new GxContext()).execute("MIBSENHA", "Rosa42", "N", out erro, out msg);
             Assert.Equal("S", erro);
         }
 
@@ -182,25 +182,25 @@ namespace Tests
         [Fact]
         public void ReaderEssentialDataReviewDateIsRecordedAndReadBack()
         {
-            Db.Run("DELETE FROM EMT014 WHERE UsbCod IN ('B8BREV1', 'B8BREV2')");
+            Db.Run("DELETE FROM EMT014 WHERE UsbCod IN ('MIBREV1', 'MIBREV2')");
             DateTime data = new DateTime(2026, 3, 9);
-            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV1", "Grava", ref data);
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("MIBREV1", "Grava", ref data);
             DateTime lida = DateTime.MinValue;
-            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV1", "Retorna", ref lida);
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("MIBREV1", "Retorna", ref lida);
             Assert.Equal(new DateTime(2026, 3, 9), lida);
             lida = new DateTime(2020, 1, 1);
-            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("B8BREV2", "Retorna", ref lida);
+            new retornaougravadataatualizacaodadosessenciaisleitor(new GxContext()).execute("MIBREV2", "Retorna", ref lida);
             Assert.Equal(DateTime.MinValue, lida);
         }
 
         [Fact]
         public void DeletingAReaderTypeLeavesTheOthers()
         {
-            Db.Run("DELETE FROM Emt010 WHERE TiuCod IN ('WDA', 'WDB')");
-            Db.Run("INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('WDA', 'Visitante'), ('WDB', 'Docente')");
-            new apagatipodeleitor().execute("WDA");
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'WDA'")));
-            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'WDB'")));
+            Db.Run("DELETE FROM Emt010 WHERE TiuCod IN ('RTA', 'RTB')");
+            Db.Run("INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('RTA', 'Visitante'), ('RTB', 'Docente')");
+            new apagatipodeleitor().execute("RTA");
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'RTA'")));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'RTB'")));
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Tests
         {
             Sql("DELETE FROM T0127 WHERE RpiNroSequ = 917; INSERT INTO T0127 (RpiNroSequ, RpiTipElem, RpiQtdDocu) VALUES (917, 'COL', 0);" +
                 "DELETE FROM T0008 WHERE DocNro BETWEEN 917030 AND 917031;" +
-                "INSERT INTO T0008 (DocNro, TidCod, RpiNroSequ) VALUES (917030, 'B2T', 917), (917031, 'B2T', 917);");
+                "INSERT INTO T0008 (DocNro, TidCod, RpiNroSequ) VALUES (917030, 'DCT', 917), (917031, 'DCT', 917);");
             int count;
             new registraquantidadedocumentosdori().execute(917, out count);
             Assert.Equal(2, count);
@@ -27,8 +27,8 @@ namespace Tests
         public void CollectionsCommunityIsItsNearestCommunityAncestor()
         {
             Sql("DELETE FROM T0127 WHERE RpiNroSequ BETWEEN 960801 AND 960805;" +
-                "INSERT INTO T0127 (RpiNroSequ, RpiNom, RpiTipElem, RpiNroElem) VALUES (960801, 'Repositorio B6', 'RPI', 0), (960802, 'Comunidade B6', 'COM', 960801)," +
-                " (960803, 'Sub B6', 'SUB', 960802), (960804, 'Colecao B6', 'COL', 960803), (960805, 'Solta B6', 'COL', 960801);");
+                "INSERT INTO T0127 (RpiNroSequ, RpiNom, RpiTipElem, RpiNroElem) VALUES (960801, 'Repositorio ZQ', 'RPI', 0), (960802, 'Comunidade ZQ', 'COM', 960801)," +
+                " (960803, 'Sub ZQ', 'SUB', 960802), (960804, 'Colecao ZQ', 'COL', 960803), (960805, 'Solta ZQ', 'COL', 960801);");
             var above = new GXBaseCollection<SdtSdtElementosRepositorioInstitucional>();
             new retornaestruturasuperiordeelementodorepositorioinstitucional().execute(960804, ref above);
             var chain = new System.Collections.Generic.List<string>();
@@ -47,7 +47,7 @@ namespace Tests
         public void RepositoryIsEnabledOnlyByItsCodeInTheParameters()
         {
             Sql("INSERT INTO gst007 (PtpCod) SELECT 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM gst007 WHERE PtpCod = 1);" +
-                "CREATE TABLE IF NOT EXISTS B7Keep AS SELECT PtpCampo06 FROM gst007 WHERE PtpCod = 1;");
+                "CREATE TABLE IF NOT EXISTS KeptSetup AS SELECT PtpCampo06 FROM gst007 WHERE PtpCod = 1;");
             try
             {
                 string setup;
@@ -60,7 +60,7 @@ namespace Tests
             }
             finally
             {
-                Sql("UPDATE gst007 SET PtpCampo06 = (SELECT PtpCampo06 FROM B7Keep) WHERE PtpCod = 1; DROP TABLE B7Keep;");
+                Sql("UPDATE gst007 SET PtpCampo06 = (SELECT PtpCampo06 FROM KeptSetup) WHERE PtpCod = 1; DROP TABLE KeptSetup;");
             }
         }
 

@@ -12,7 +12,7 @@ namespace Tests
         [Fact]
         public void SettingsAreWrittenOnceAndReadBack()
         {
-            Sql("DELETE FROM GST017 WHERE CfgCod IN ('B2TESTE', 'ESTILO-EXE');");
+            Sql("DELETE FROM GST017 WHERE CfgCod IN ('DCTESTE', 'ESTILO-EXE');");
             string style;
             new pgsp217().execute(out style);
             Assert.Equal("NORMAL", style);
@@ -20,11 +20,11 @@ namespace Tests
             new pgsp027().execute(ref cfg, ref value);
             new pgsp217().execute(out style);
             Assert.Equal("MODERNO", style);
-            cfg = "B2TESTE"; value = "um";
+            cfg = "DCTESTE"; value = "um";
             new pgsp027().execute(ref cfg, ref value);
             value = "dois";
             new pgsp027().execute(ref cfg, ref value);
-            Assert.Equal("dois", Query("SELECT GROUP_CONCAT(CfgValCont) FROM GST017 WHERE CfgCod = 'B2TESTE'"));
+            Assert.Equal("dois", Query("SELECT GROUP_CONCAT(CfgValCont) FROM GST017 WHERE CfgCod = 'DCTESTE'"));
         }
 
         [Fact]
@@ -51,7 +51,7 @@ namespace Tests
             {
                 if (!had) Db.Run("INSERT INTO cpt005 (ParCod) VALUES (1)");
                 Db.Run("UPDATE cpt005 SET ParCampo1L = 'AB12SN0120016002S' WHERE ParCod = 1");
-                string text = "anterior b8";
+                string text = "anterior tm";
                 new pgsp074(new GxContext()).execute(ref text);
                 Assert.Equal("AB12SN0120016002S", text);
             }

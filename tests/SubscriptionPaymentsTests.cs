@@ -17,7 +17,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet004.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
-            Assert.Contains("NF-B8B", html);
+            Assert.Contains("NF-MIB", html);
             Assert.Contains("40,00", html);
         }
     }

@@ -16,7 +16,7 @@ namespace Tests
         public void NextSurveyNumberIsAboveTheHighest()
         {
             Db.Run("DELETE FROM T0109 WHERE EqtNroSequ = 880001");
-            Db.Run("INSERT INTO T0109 (EqtNroSequ, UsuCod) VALUES (880001, 'B8OP01')");
+            Db.Run("INSERT INTO T0109 (EqtNroSequ, UsuCod) VALUES (880001, 'TMOP01')");
             int next;
             new retornaproximonroenquete(new GxContext()).execute(out next);
             Assert.Equal(880002, next);
@@ -32,12 +32,12 @@ namespace Tests
             Db.Run("DELETE FROM T0114 WHERE EqtNroSequ = 8105");
             Db.Run("DELETE FROM T0109 WHERE EqtNroSequ = 8105");
             Db.Run("INSERT INTO T0109 (EqtNroSequ, EqtDatCria, EqtDscTitu, EqtDatInic, EqtIndStat, EqtTipIden, EqtTipDisp, EqtQtdResp, EqtTipPart, UsuCod) " +
-                   "VALUES (8105, '2026-02-01', 'Satisfacao com o acervo b8', '2026-02-10', '2', 'O', 'T', 0, 'P', 'B8OP01')");
-            Db.Run("INSERT INTO T0114 (EqtNroSequ, EqdCodEnti) VALUES (8105, 'B8ALUNO')");
+                   "VALUES (8105, '2026-02-01', 'Satisfacao com o acervo tm', '2026-02-10', '2', 'O', 'T', 0, 'P', 'TMOP01')");
+            Db.Run("INSERT INTO T0114 (EqtNroSequ, EqdCodEnti) VALUES (8105, 'TMALUNO')");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt105.aspx?8105", out html, null, Operator()));
-            Assert.Contains("value=\"Satisfacao com o acervo b8\"", html);
-            Assert.Contains(">B8ALUNO</span>", html);
+            Assert.Contains("value=\"Satisfacao com o acervo tm\"", html);
+            Assert.Contains(">TMALUNO</span>", html);
         }
 
         // A new survey takes the next number; one naming an operator that does not exist is refused.
@@ -45,13 +45,13 @@ namespace Tests
         public void SurveyInsertTakesTheNextNumberAndNeedsAKnownOperator()
         {
             OperatorRights("S");
-            Db.Run("DELETE FROM T0109 WHERE EqtDscTitu = 'Pesquisa nova b8'");
+            Db.Run("DELETE FROM T0109 WHERE EqtDscTitu = 'Pesquisa nova tm'");
             int next = Convert.ToInt32(Db.Scalar("SELECT COALESCE(MAX(EqtNroSequ), 0) + 1 FROM T0109"));
-            string html = PostForm("timt105.aspx?0", "EENTER.", "&EQTDSCTITU=Pesquisa+nova+b8&USUCOD=B8XX99");
+            string html = PostForm("timt105.aspx?0", "EENTER.", "&EQTDSCTITU=Pesquisa+nova+tm&USUCOD=TMXX99");
             Assert.Contains("Não existe 'Usuários do sistema'.", html);
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0109 WHERE EqtDscTitu = 'Pesquisa nova b8'")));
-            PostForm("timt105.aspx?0", "EENTER.", "&EQTDSCTITU=Pesquisa+nova+b8&USUCOD=B8OP01");
-            Assert.Equal("Pesquisa nova b8", Db.Scalar("SELECT EqtDscTitu FROM T0109 WHERE EqtNroSequ = ?", next));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0109 WHERE EqtDscTitu = 'Pesquisa nova tm'")));
+            PostForm("timt105.aspx?0", "EENTER.", "&EQTDSCTITU=Pesquisa+nova+tm&USUCOD=TMOP01");
+            Assert.Equal("Pesquisa nova tm", Db.Scalar("SELECT EqtDscTitu FROM T0109 WHERE EqtNroSequ = ?", next));
             Db.Run("DELETE FROM T0109 WHERE EqtNroSequ = ?", next);
         }
     }

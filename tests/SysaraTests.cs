@@ -11,8 +11,8 @@ namespace Tests
         [Fact]
         public void Field008ScreenShowsTheStoredPositionsOfABook()
         {
-            Sql("DELETE FROM T0001 WHERE TidCod = 'B4L'; INSERT INTO T0001 (TidCod, TidDes, TidCodMate) VALUES ('B4L', 'Livro B4', 'LIV');" +
-                "DELETE FROM T0008 WHERE DocNro = 994201; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (994201, 'B4L', 'Corais B4');" +
+            Sql("DELETE FROM T0001 WHERE TidCod = 'ACL'; INSERT INTO T0001 (TidCod, TidDes, TidCodMate) VALUES ('ACL', 'Livro AC', 'LIV');" +
+                "DELETE FROM T0008 WHERE DocNro = 994201; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (994201, 'ACL', 'Corais AC');" +
                 "DELETE FROM T0044 WHERE DocNro = 994201; INSERT INTO T0044 (DocNro, CmdCodSist, CmdValComp) VALUES (994201, 'TAG008', '250101s2024    bl abcd f      001 0por d');");
             string html;
             var cookies = Cataloguer();

@@ -9,16 +9,16 @@ namespace Tests
         [Fact]
         public void DocumentScreenShowsADocumentWithItsTypeAndChecksTheType()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro IN (97801, 97802, 97803); DELETE FROM T0001 WHERE TidCod = 'B7L';" +
-                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('B7L', 'Livro raro', 'N');" +
-                "INSERT INTO T0008 (DocNro, TidCod, DocDesTitu, DocDatInse) VALUES (97801, 'B7L', 'Cartas do sertão', '2026-01-09');");
+            Sql("DELETE FROM T0008 WHERE DocNro IN (97801, 97802, 97803); DELETE FROM T0001 WHERE TidCod = 'TBL';" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('TBL', 'Livro raro', 'N');" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesTitu, DocDatInse) VALUES (97801, 'TBL', 'Cartas do sertão', '2026-01-09');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt008.aspx?viewer,97801", out html));
             Assert.Contains("value=\"Cartas do sert\u00e3o\"", html);
             Assert.Contains("value=\"Livro raro\"", html);
-            Assert.Equal(200, SiteServer.Fetch("tabt008.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97802&TIDCOD=B7Q&DOCDESTITU=Outro"));
+            Assert.Equal(200, SiteServer.Fetch("tabt008.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97802&TIDCOD=TBQ&DOCDESTITU=Outro"));
             Assert.Contains("o existe 'Tipo", html);
-            Assert.Equal(200, SiteServer.Fetch("tabt008.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97803&TIDCOD=B7L&DOCDESTITU=Di%C3%A1rio&DOCDATINSE=02/02/2026"));
+            Assert.Equal(200, SiteServer.Fetch("tabt008.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97803&TIDCOD=TBL&DOCDESTITU=Di%C3%A1rio&DOCDATINSE=02/02/2026"));
             Assert.Contains("Registro inclu\u00eddo com sucesso", html);
             Assert.Equal("0\tDi\u00e1rio\tNULL", Db.Mysql("SELECT COUNT(*) FROM T0008 WHERE DocNro = 97802; SELECT DocDesTitu, IFNULL(IdiCod, 'NULL') FROM T0008 WHERE DocNro = 97803;", true).Replace("\n", "\t"));
         }

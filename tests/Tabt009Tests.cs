@@ -33,13 +33,13 @@ namespace Tests
         [Fact]
         public void DocumentScreenShowsADocumentWithItsAuthorsAndChecksItsType()
         {
-            Sql("DELETE FROM T0045 WHERE DocNro = 97009; DELETE FROM T0008 WHERE DocNro = 97009; DELETE FROM T0001 WHERE TidCod = 'B7D';" +
+            Sql("DELETE FROM T0045 WHERE DocNro = 97009; DELETE FROM T0008 WHERE DocNro = 97009; DELETE FROM T0001 WHERE TidCod = 'TBD';" +
                 "DELETE FROM T0046 WHERE LpuCod = 97009; DELETE FROM T0038 WHERE AutNro = 97009; DELETE FROM T0040 WHERE FunCod = 97;" +
-                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('B7D', 'Monografia');" +
+                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('TBD', 'Monografia');" +
                 "INSERT INTO T0046 (LpuCod, LpuNom) VALUES (97009, 'Goiânia');" +
                 "INSERT INTO T0038 (AutNro, AutNom) VALUES (97009, 'Rosa, Guimarães');" +
                 "INSERT INTO T0040 (FunCod, FunNom) VALUES (97, 'Autor principal');" +
-                "INSERT INTO T0008 (DocNro, TidCod, LpuCod, DocDesL1Ti) VALUES (97009, 'B7D', 97009, 'Grande Sertão');" +
+                "INSERT INTO T0008 (DocNro, TidCod, LpuCod, DocDesL1Ti) VALUES (97009, 'TBD', 97009, 'Grande Sertão');" +
                 "INSERT INTO T0045 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (97009, 1, 97009, 97, 'P');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt009.aspx?viewer,97009", out html));
@@ -47,11 +47,11 @@ namespace Tests
             Assert.Contains("value=\"Monografia\"", html);
             Assert.Contains("Rosa, Guimar\u00e3es", html);
             // A type that does not exist is refused; with the stored type the title is changed.
-            string post = "_EventName=EENTER.&Mode=UPD&vMODE=UPD&DOCNRO=97009&Z258DocNro=97009&Z863TidCod=B7D&Z516LpuCod=97009&Z242DocDesL1Ti=Grande Sert\u00e3o" +
+            string post = "_EventName=EENTER.&Mode=UPD&vMODE=UPD&DOCNRO=97009&Z258DocNro=97009&Z863TidCod=TBD&Z516LpuCod=97009&Z242DocDesL1Ti=Grande Sert\u00e3o" +
                 "&LPUCOD=97009&nRC_Grid1=0&DOCDESL1TI=Grande Sert\u00e3o: Veredas&TIDCOD=";
-            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, post + "B7X"));
+            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, post + "TBX"));
             Assert.Contains("o existe 'Tipo de Documento'", html);
-            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, post + "B7D"));
+            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, post + "TBD"));
             Assert.Equal("Grande Sert\u00e3o: Veredas", Db.Mysql("SELECT DocDesL1Ti FROM T0008 WHERE DocNro = 97009;", true).Trim());
         }
     }

@@ -10,19 +10,19 @@ namespace Tests
         [Fact]
         public void TransactionScreenInsertsThePostedRecord()
         {
-            Sql("DELETE FROM abt027 WHERE T02TrnCod = 'WEBTEST'");
+            Sql("DELETE FROM abt027 WHERE T02TrnCod = 'TRN027'");
             try
             {
                 string html;
-                Assert.Equal(200, SiteServer.Fetch("tabt027.aspx", out html, "_EventName=EENTER.&T02TRNCOD=WEBTEST&T02TIPDOCT=A"));
+                Assert.Equal(200, SiteServer.Fetch("tabt027.aspx", out html, "_EventName=EENTER.&T02TRNCOD=TRN027&T02TIPDOCT=A"));
                 Assert.Contains("Registro inclu\u00eddo com sucesso", html);
                 // The same key again is an existing record: the screen asks for it to be read before a change.
-                Assert.Equal(200, SiteServer.Fetch("tabt027.aspx", out html, "_EventName=EENTER.&T02TRNCOD=WEBTEST&T02TIPDOCT=A"));
+                Assert.Equal(200, SiteServer.Fetch("tabt027.aspx", out html, "_EventName=EENTER.&T02TRNCOD=TRN027&T02TIPDOCT=A"));
                 Assert.Contains("<span class=\"ErrorMessages\">Consulte o registro antes de alter\u00e1-lo</span>", html);
             }
             finally
             {
-                Sql("DELETE FROM abt027 WHERE T02TrnCod = 'WEBTEST'");
+                Sql("DELETE FROM abt027 WHERE T02TrnCod = 'TRN027'");
             }
         }
     }

@@ -9,16 +9,16 @@ namespace Tests
         [Fact]
         public void SecondDocumentScreenShowsADocumentAndChecksItsLanguage()
         {
-            Sql("DELETE FROM T0008 WHERE DocNro IN (97811, 97812, 97813); DELETE FROM T0001 WHERE TidCod = 'B7M';" +
-                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('B7M', 'Mapa antigo', 'N');" +
-                "INSERT INTO T0008 (DocNro, TidCod, DocDesTitu) VALUES (97811, 'B7M', 'Carta da capitania');");
+            Sql("DELETE FROM T0008 WHERE DocNro IN (97811, 97812, 97813); DELETE FROM T0001 WHERE TidCod = 'TBM';" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('TBM', 'Mapa antigo', 'N');" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesTitu) VALUES (97811, 'TBM', 'Carta da capitania');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt051.aspx?viewer,97811", out html));
             Assert.Contains("value=\"Carta da capitania\"", html);
             Assert.Contains("value=\"Mapa antigo\"", html);
-            Assert.Equal(200, SiteServer.Fetch("tabt051.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97812&TIDCOD=B7M&IDICOD=QQQ&DOCDESTITU=Outra"));
+            Assert.Equal(200, SiteServer.Fetch("tabt051.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97812&TIDCOD=TBM&IDICOD=QQQ&DOCDESTITU=Outra"));
             Assert.Contains("o existe 'Idioma'.", html);
-            Assert.Equal(200, SiteServer.Fetch("tabt051.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97813&TIDCOD=B7M&DOCDESTITU=Planta"));
+            Assert.Equal(200, SiteServer.Fetch("tabt051.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&DOCNRO=97813&TIDCOD=TBM&DOCDESTITU=Planta"));
             Assert.Contains("Registro inclu\u00eddo com sucesso", html);
             Assert.Equal("0\tPlanta", Db.Mysql("SELECT COUNT(*) FROM T0008 WHERE DocNro = 97812; SELECT DocDesTitu FROM T0008 WHERE DocNro = 97813;", true).Replace("\n", "\t"));
         }

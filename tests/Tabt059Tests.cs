@@ -9,20 +9,20 @@ namespace Tests
         [Fact]
         public void CopiesScreenShowsADocumentsCopiesAndChecksTheUnitOfANewOne()
         {
-            Sql("DELETE FROM T0049 WHERE DocNro = 97059; DELETE FROM T0008 WHERE DocNro = 97059; DELETE FROM T0001 WHERE TidCod = 'B7E';" +
-                "DELETE FROM T0048 WHERE UndCod IN (759, 760, 761); DELETE FROM T0052 WHERE UndCod IN (759, 760, 761); DELETE FROM T0006 WHERE TpaCod = 'B7C';" +
-                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('B7E', 'Livro raro', 'S');" +
-                "INSERT INTO T0008 (DocNro, DocCodAssu, DocQtdVolu, TidCod) VALUES (97059, 'Botanica', 1, 'B7E');" +
+            Sql("DELETE FROM T0049 WHERE DocNro = 97059; DELETE FROM T0008 WHERE DocNro = 97059; DELETE FROM T0001 WHERE TidCod = 'TBE';" +
+                "DELETE FROM T0048 WHERE UndCod IN (759, 760, 761); DELETE FROM T0052 WHERE UndCod IN (759, 760, 761); DELETE FROM T0006 WHERE TpaCod = 'TBC';" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('TBE', 'Livro raro', 'S');" +
+                "INSERT INTO T0008 (DocNro, DocCodAssu, DocQtdVolu, TidCod) VALUES (97059, 'Botanica', 1, 'TBE');" +
                 "INSERT INTO T0048 (UndCod, UndNomSigl, UndNomComp) VALUES (759, 'BCE', 'Biblioteca Central'), (760, 'BSE', 'Biblioteca Setorial');" +
                 "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (759, 1, 'ESTANTE NORTE'), (760, 1, 'ESTANTE SUL');" +
-                "INSERT INTO T0006 (TpaCod, TpaDes) VALUES ('B7C', 'Compra direta');" +
-                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDatAqui, TpaCod, LocCod) VALUES (97059, 759, 1, '2026-03-02', 'B7C', 1);");
+                "INSERT INTO T0006 (TpaCod, TpaDes) VALUES ('TBC', 'Compra direta');" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDatAqui, TpaCod, LocCod) VALUES (97059, 759, 1, '2026-03-02', 'TBC', 1);");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt059.aspx?97059", out html));
             Assert.Contains("value=\"Livro raro\"", html);
             Assert.Contains("value=\"ESTANTE NORTE\"", html);
             // A new copy in a unit that does not exist is refused; one in a known unit is stored.
-            string post = "_EventName=EENTER.&Mode=UPD&DOCNRO=97059&Z258DocNro=97059&nRC_Grid1=1&nIsMod_45_0001=1&DOENROSEQU_0001=2&DOEDATAQUI_0001=03/03/2026&TPACOD_0001=B7C&LOCCOD_0001=1&UNDCOD_0001=";
+            string post = "_EventName=EENTER.&Mode=UPD&DOCNRO=97059&Z258DocNro=97059&nRC_Grid1=1&nIsMod_45_0001=1&DOENROSEQU_0001=2&DOEDATAQUI_0001=03/03/2026&TPACOD_0001=TBC&LOCCOD_0001=1&UNDCOD_0001=";
             Assert.Equal(200, SiteServer.Fetch("tabt059.aspx", out html, post + "761"));
             Assert.Contains("Unidade deposit", html);
             Assert.Equal(200, SiteServer.Fetch("tabt059.aspx", out html, post + "760"));

@@ -38,10 +38,10 @@ namespace Tests
         public void IssuesScreenShowsACopysIssuesAndChecksItsSupplier()
         {
             Sql("DELETE FROM T0050 WHERE DocNro = 97060; DELETE FROM T0060 WHERE DocNro = 97060; DELETE FROM T0049 WHERE DocNro = 97060; DELETE FROM T0008 WHERE DocNro = 97060;" +
-                "DELETE FROM T0001 WHERE TidCod = 'B7F'; DELETE FROM T0048 WHERE UndCod = 761; DELETE FROM T0052 WHERE UndCod = 761; DELETE FROM Abt022 WHERE ForCod = 97060; DELETE FROM abt021 WHERE CaeCod = 98;" +
+                "DELETE FROM T0001 WHERE TidCod = 'TBF'; DELETE FROM T0048 WHERE UndCod = 761; DELETE FROM T0052 WHERE UndCod = 761; DELETE FROM Abt022 WHERE ForCod = 97060; DELETE FROM abt021 WHERE CaeCod = 98;" +
                 "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (98, 'Consulta local');" +
-                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT, TidIndModo) VALUES ('B7F', 'Periódico', 'S', 'P');" +
-                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (97060, 'Revista do Cerrado', 'B7F');" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT, TidIndModo) VALUES ('TBF', 'Periódico', 'S', 'P');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (97060, 'Revista do Cerrado', 'TBF');" +
                 "INSERT INTO T0048 (UndCod, UndNomSigl) VALUES (761, 'BCP'); INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (761, 1, 'HEMEROTECA');" +
                 "INSERT INTO Abt022 (ForCod, ForNomAbre) VALUES (97060, 'Editora Sabiá');" +
                 "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeNroAssi) VALUES (97060, 761, 1, 5);" +

@@ -10,19 +10,19 @@ namespace Tests
     /// <summary>The volumes' complement of a copy (tabt064, folder 485) through the start, with its rows in MariaDB.</summary>
     public class Tabt064Tests
     {
-        /// <summary>A document of type C4A with its copy (unit 764, sequence 1) and the copy's volume 2, tome 1.</summary>
+        /// <summary>A document of type VCA with its copy (unit 764, sequence 1) and the copy's volume 2, tome 1.</summary>
         static void SeedVolume()
         {
             Db.Mysql("DELETE FROM T0050 WHERE DocNro = 97064; DELETE FROM T0049 WHERE DocNro = 97064; DELETE FROM T0008 WHERE DocNro = 97064;" +
-                "DELETE FROM T0060 WHERE DocNro = 97064; DELETE FROM T0001 WHERE TidCod IN ('C4A', 'C4B', 'C4X'); DELETE FROM T0048 WHERE UndCod = 764;" +
-                "DELETE FROM T0006 WHERE TpaCod = 'C4'; DELETE FROM T0052 WHERE UndCod = 764; DELETE FROM abt021 WHERE CaeCod = 764;" +
-                "INSERT INTO T0006 (TpaCod, TpaDes) VALUES ('C4', 'Compra'); INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (764, 1, 'Estante A');" +
+                "DELETE FROM T0060 WHERE DocNro = 97064; DELETE FROM T0001 WHERE TidCod IN ('VCA', 'VCB', 'VCX'); DELETE FROM T0048 WHERE UndCod = 764;" +
+                "DELETE FROM T0006 WHERE TpaCod = 'VC'; DELETE FROM T0052 WHERE UndCod = 764; DELETE FROM abt021 WHERE CaeCod = 764;" +
+                "INSERT INTO T0006 (TpaCod, TpaDes) VALUES ('VC', 'Compra'); INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (764, 1, 'Estante A');" +
                 "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (764, 'Consulta local');" +
-                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('C4A', 'Folheto', 'S'), ('C4B', 'Mapa', 'N');" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('VCA', 'Folheto', 'S'), ('VCB', 'Mapa', 'N');" +
                 "INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (764, 'Biblioteca Setorial de Artes', 'BSA');" +
-                "INSERT INTO T0008 (DocNro, DocCodAssu, DocQtdVolu, TidCod) VALUES (97064, 'Cartografia', 2, 'C4A');" +
+                "INSERT INTO T0008 (DocNro, DocCodAssu, DocQtdVolu, TidCod) VALUES (97064, 'Cartografia', 2, 'VCA');" +
                 "INSERT INTO T0060 (DocNro, DvoNroVolu) VALUES (97064, 2);" +
-                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDesObse, TpaCod, LocCod) VALUES (97064, 764, 1, 'Exemplar de consulta local', 'C4', 1);" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDesObse, TpaCod, LocCod) VALUES (97064, 764, 1, 'Exemplar de consulta local', 'VC', 1);" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoDesVolu, CaeCod) VALUES (97064, 764, 1, 2, 1, 'Volume dois ilustrado', 764);");
         }
 
@@ -65,11 +65,11 @@ namespace Tests
             Assert.Contains("Volume dois ilustrado", html);
             // A type that does not exist is refused; with a known type the subject and type are changed.
             string post = "_EventName=EENTER.&Mode=UPD&Z258DocNro=97064&nRC_Grid1=0&DOCQTDVOLU=2&DOCCODASSU=Cartografia historica&TIDCOD=";
-            Assert.Equal(200, SiteServer.Fetch(page, out html, post + "C4X"));
+            Assert.Equal(200, SiteServer.Fetch(page, out html, post + "VCX"));
             Assert.Contains("o existe 'Tipo de Documento'", html);
-            Assert.Equal("Cartografia C4A", Db.Mysql("SELECT CONCAT(DocCodAssu, ' ', TidCod) FROM T0008 WHERE DocNro = 97064;", true).Trim());
-            Assert.Equal(200, SiteServer.Fetch(page, out html, post + "C4B"));
-            Assert.Equal("Cartografia historica C4B", Db.Mysql("SELECT CONCAT(DocCodAssu, ' ', TidCod) FROM T0008 WHERE DocNro = 97064;", true).Trim());
+            Assert.Equal("Cartografia VCA", Db.Mysql("SELECT CONCAT(DocCodAssu, ' ', TidCod) FROM T0008 WHERE DocNro = 97064;", true).Trim());
+            Assert.Equal(200, SiteServer.Fetch(page, out html, post + "VCB"));
+            Assert.Equal("Cartografia historica VCB", Db.Mysql("SELECT CONCAT(DocCodAssu, ' ', TidCod) FROM T0008 WHERE DocNro = 97064;", true).Trim());
             Assert.Contains("Volume dois ilustrado", html);
         }
     }

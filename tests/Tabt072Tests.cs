@@ -10,9 +10,9 @@ namespace Tests
         static void SeedDocument(int doc)
         {
             Db.Mysql("DELETE FROM T0062 WHERE DocNro = " + doc + "; DELETE FROM T0008 WHERE DocNro = " + doc + ";" +
-                "INSERT INTO T0008 (DocNro, DocDesL1Ti, DocNomApli) VALUES (" + doc + ", 'Atlas w4a', 'W');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, DocNomApli) VALUES (" + doc + ", 'Atlas t72', 'W');" +
                 "INSERT INTO T0062 (DocNro, DviNroItem, DviNroVinc, DviNomArqu, DviTipArqu, DviDesVinc, DviCampo1L) " +
-                "VALUES (" + doc + ", 1, 1, 'capa-w4a.pdf', '08', 'Capa do atlas', '');");
+                "VALUES (" + doc + ", 1, 1, 'capa-t72.pdf', '08', 'Capa do atlas', '');");
         }
 
         // Links of a document's items (tabt072): the document's stored link is shown in its row; a posted Enter
@@ -23,7 +23,7 @@ namespace Tests
             SeedDocument(87201);
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt072.aspx?87201", out html));
-            Assert.Matches("<input type=\"text\" name=\"DVINOMARQU_0001\"[^>]*value=\"capa-w4a.pdf", html);
+            Assert.Matches("<input type=\"text\" name=\"DVINOMARQU_0001\"[^>]*value=\"capa-t72.pdf", html);
             PostForm("tabt072.aspx?87201", "DVIDESVINC_0001", "Capa colorida", "DVINROITEM_0002", "1", "DVINROVINC_0002", "2",
                 "DVINOMARQU_0002", "http://localhost/sumario", "DVITIPARQU_0002", "09");
             Assert.Equal("Capa colorida", Convert.ToString(Db.Scalar("SELECT DviDesVinc FROM T0062 WHERE DocNro = 87201 AND DviNroItem = 1 AND DviNroVinc = 1")));

@@ -11,10 +11,10 @@ namespace Tests
         {
             Db.Mysql("DELETE FROM T0074 WHERE DocNro = 87301; DELETE FROM T0049 WHERE DocNro = 87301; DELETE FROM T0008 WHERE DocNro = 87301;" +
                 "DELETE FROM T0048 WHERE UndCod = 873; DELETE FROM T0069 WHERE CurCod = 87301; DELETE FROM T0070 WHERE CurCod = 87301;" +
-                "INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (87301, 'Calculo w4a'); INSERT INTO T0048 (UndCod, UndNomComp) VALUES (873, 'Biblioteca w4a');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (87301, 'Calculo t80'); INSERT INTO T0048 (UndCod, UndNomComp) VALUES (873, 'Biblioteca t80');" +
                 "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (87301, 873, 1);" +
-                "INSERT INTO T0069 (CurCod, CurNom) VALUES (87301, 'Engenharia w4a');" +
-                "INSERT INTO T0070 (CurCod, DcpNro, DcpNom, DcpCodAbre) VALUES (87301, 1, 'Calculo I w4a', 'CAL1'), (87301, 2, 'Calculo II w4a', 'CAL2');" +
+                "INSERT INTO T0069 (CurCod, CurNom) VALUES (87301, 'Engenharia t80');" +
+                "INSERT INTO T0070 (CurCod, DcpNro, DcpNom, DcpCodAbre) VALUES (87301, 1, 'Calculo I t80', 'CAL1'), (87301, 2, 'Calculo II t80', 'CAL2');" +
                 "INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (87301, 873, 1, 87301, 1, 'B');");
         }
 
@@ -26,7 +26,7 @@ namespace Tests
             SeedCopy();
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt080.aspx?87301,873,1", out html));
-            Assert.Matches("<input type=\"text\" name=\"DCPNOM_0001\"[^>]*value=\"Calculo I w4a", html);
+            Assert.Matches("<input type=\"text\" name=\"DCPNOM_0001\"[^>]*value=\"Calculo I t80", html);
             PostForm("tabt080.aspx?87301,873,1", "CURCOD_0002", "87301", "DCPNRO_0002", "2", "DCETIPBIBL_0002", "C", "nIsMod_63_0002", "1");
             Assert.Equal("C", Convert.ToString(Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 87301 AND CurCod = 87301 AND DcpNro = 2")));
         }

@@ -13,13 +13,13 @@ namespace Tests
             var op = MarcDocumentAndOperator();
             string body;
             Assert.Equal(200, SiteServer.Fetch("talvinor003.aspx?970021", out body, null, op));
-            Assert.Contains("value=\"Memorias do subsolo B2\"", body);
-            Assert.Contains("value=\"B2M\"", body);
+            Assert.Contains("value=\"Memorias do subsolo I\"", body);
+            Assert.Contains("value=\"DCM\"", body);
             Assert.Equal(200, SiteServer.Fetch("talvinor003.aspx?970021", out body, "_EventName=EENTER.&vSCRNRODOCUMENTO=970021&vSCRTIPDOCUMENTO=&vSCRDATINSERCAO=01/01/2026" +
-                "&vSCRINDDIVULGAR=S&vSCRNROAREACONHECIMENTO=0&vSCRNROSUBAREACONHECIMENTO=0&vSCRNROREPOSITORIOINSTITUCIONAL=0&vSCRTIPDOCUMENTOANTERIOR=B2M" +
+                "&vSCRINDDIVULGAR=S&vSCRNROAREACONHECIMENTO=0&vSCRNROSUBAREACONHECIMENTO=0&vSCRNROREPOSITORIOINSTITUCIONAL=0&vSCRTIPDOCUMENTOANTERIOR=DCM" +
                 "&vSCRDATINSERCAOANTERIOR=01/01/2026&vSCRNROAREACONHECIMENTOANTERIOR=0&vSCRNROSUBAREACONHECIMENTOANTERIOR=0&vSCRNRORIANTERIOR=0", op));
             Assert.Contains("Informe o tipo de documento", body);
-            Assert.Equal("B2M", Query("SELECT TidCod FROM T0008 WHERE DocNro = 970021"));
+            Assert.Equal("DCM", Query("SELECT TidCod FROM T0008 WHERE DocNro = 970021"));
         }
     }
 }

@@ -16,11 +16,11 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("talvinor018.aspx", out body, null, op));
             Assert.Contains("Listagem do acervo", body);
             Assert.Contains("value=\"999999\"", body);
-            Assert.Equal(200, SiteServer.Fetch("talvinor018.aspx", out body, form + "B2M,ZQ9", op));
+            Assert.Equal(200, SiteServer.Fetch("talvinor018.aspx", out body, form + "DCM,ZQ9", op));
             Assert.Contains("Tipo de documento ZQ9 n\u00e3o cadastrado", body);
-            Assert.Equal(302, SiteServer.Fetch("talvinor018.aspx", out body, form + "B2M", op));
+            Assert.Equal(302, SiteServer.Fetch("talvinor018.aspx", out body, form + "DCM", op));
             Assert.StartsWith("Location: pridera.aspx?S,", body);
-            Assert.Contains(",B2M,", body);
+            Assert.Contains(",DCM,", body);
         }
     }
 }

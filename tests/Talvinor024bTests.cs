@@ -15,9 +15,9 @@ namespace Tests
         {
             string body;
             Assert.Equal(200, SiteServer.Fetch("talvinor024b.aspx?AU,93001", out body));
-            Assert.Contains("B3 TITULO DE TESTE", body);
+            Assert.Contains("LN TITULO DE TESTE", body);
             Assert.Equal(200, SiteServer.Fetch("talvinor024b.aspx?AU,93002", out body));
-            Assert.DoesNotContain("B3 TITULO DE TESTE", body);
+            Assert.DoesNotContain("LN TITULO DE TESTE", body);
         }
     }
 }

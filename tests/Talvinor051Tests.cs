@@ -11,14 +11,14 @@ namespace Tests
         [Fact]
         public void CopyInquiryShowsTheCopyOfTheAccessionNumberOrAsksForIt()
         {
-            Db.Mysql("DELETE FROM T0050 WHERE DocNro = 95101; DELETE FROM T0008 WHERE DocNro = 95101; DELETE FROM T0001 WHERE TidCod = 'W4G';" +
-                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('W4G', 'Livro W4G', 'N');" +
-                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (95101, 'W4G', 'Tombo W4G cinquenta e um');" +
+            Db.Mysql("DELETE FROM T0050 WHERE DocNro = 95101; DELETE FROM T0008 WHERE DocNro = 95101; DELETE FROM T0001 WHERE TidCod = 'T51';" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('T51', 'Livro T51', 'N');" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (95101, 'T51', 'Tombo T51 cinquenta e um');" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoDatbaix) VALUES (95101, 7, 1, 0, 0, 951001, '0001-01-01');");
             var cookies = Operator();
             string html;
             Assert.Equal(200, SiteServer.Fetch("talvinor051.aspx", out html, "_EventName=EENTER.&vNROTOMBOEDITADO=951001", cookies));
-            Assert.Matches("<input type=\"text\" name=\"vDOCL1TITUL\"[^>]*value=\"Tombo W4G cinquenta e um\"", html);
+            Assert.Matches("<input type=\"text\" name=\"vDOCL1TITUL\"[^>]*value=\"Tombo T51 cinquenta e um\"", html);
             Assert.Matches("<input type=\"text\" name=\"vCONDICAO\"[^>]*value=\"Está na biblioteca. O documento não possui reservas\"", html);
             SiteServer.Fetch("talvinor051.aspx", out html, "_EventName=EENTER.&vNROTOMBOEDITADO=", cookies);
             Assert.Contains("Informe o número do tombo", html);

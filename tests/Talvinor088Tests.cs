@@ -8,13 +8,13 @@ namespace Tests
     /// <summary>The purchase requests list (talvinor088, folder 227) through the start, with its rows in MariaDB.</summary>
     public class Talvinor088Tests
     {
-        /// <summary>Purchase requests 88801 (open, unit 7, asked today, title 'Oitenta e oito W4G') and 88802 (open, another title).</summary>
+        /// <summary>Purchase requests 88801 (open, unit 7, asked today, title 'Oitenta e oito t88') and 88802 (open, another title).</summary>
         static void Requests()
         {
             Db.Mysql("DELETE FROM aqt001 WHERE SlcNro IN (88801, 88802);" +
                 "INSERT INTO aqt001 (SlcNro, SlcDatSoli, SlcDatPreR, SlcIndSitu, SlcCodUnid, SlcDesL1Ti, SlcNomSoli, SlcNroDocu, SlcNroPedi, SlcQuantid, SlcValUnit, SlcIndTemC) VALUES " +
-                "(88801, CURDATE(), CURDATE(), 'A', 7, 'Oitenta e oito W4G', 'Solicitante W4G', 0, 0, 2, 10.5, 'N')," +
-                "(88802, CURDATE(), CURDATE(), 'A', 7, 'Outro titulo W4G', 'Solicitante W4G', 0, 0, 1, 3, 'N');");
+                "(88801, CURDATE(), CURDATE(), 'A', 7, 'Oitenta e oito t88', 'Solicitante t88', 0, 0, 2, 10.5, 'N')," +
+                "(88802, CURDATE(), CURDATE(), 'A', 7, 'Outro titulo t88', 'Solicitante t88', 0, 0, 1, 3, 'N');");
         }
 
         [Fact]
@@ -23,8 +23,8 @@ namespace Tests
             Requests();
             string html;
             Assert.Equal(200, SiteServer.Fetch("talvinor088.aspx", out html, null, Operator()));
-            Assert.Contains(">Oitenta e oito W4G</span>", html);
-            Assert.Contains(">Outro titulo W4G</span>", html);
+            Assert.Contains(">Oitenta e oito t88</span>", html);
+            Assert.Contains(">Outro titulo t88</span>", html);
         }
 
         [Fact]

@@ -15,13 +15,13 @@ namespace Tests
         public void CopiesFromARequestScreenShowsTheRequestAndAsksForTheLanguage()
         {
             Sql("DELETE FROM aqt001 WHERE SlcNro = 93090", "DELETE FROM Abt022 WHERE ForCod = 93090",
-                "INSERT INTO Abt022(ForCod, ForNomComp) VALUES (93090, 'B3 FORNECEDOR DO PEDIDO')",
-                "INSERT INTO aqt001(SlcNro, TidCod, SlcDesL1Ti, SlcNomL1Au, SlcQuantid, SlcQtdVolu, SlcValUnit, ForCod) VALUES (93090,'B3L','B3 TITULO DA SOLICITACAO','B3 AUTOR',2,1,15.50,93090)");
+                "INSERT INTO Abt022(ForCod, ForNomComp) VALUES (93090, 'LN FORNECEDOR DO PEDIDO')",
+                "INSERT INTO aqt001(SlcNro, TidCod, SlcDesL1Ti, SlcNomL1Au, SlcQuantid, SlcQtdVolu, SlcValUnit, ForCod) VALUES (93090,'LNL','LN TITULO DA SOLICITACAO','LN AUTOR',2,1,15.50,93090)");
             string body;
             Assert.Equal(200, SiteServer.Fetch("talvinor090.aspx?93090,X,93", out body));
-            Assert.Contains("B3 TITULO DA SOLICITACAO", body);
-            Assert.Contains("B3 FORNECEDOR DO PEDIDO", body);
-            Assert.Equal(200, SiteServer.Fetch("talvinor090.aspx?93090,X,93", out body, "_EventName=EENTER.&_TIDCOD=B3L&_IDICOD=&_QTDEXEMP=2&_NOMMOEDA=R%24"));
+            Assert.Contains("LN TITULO DA SOLICITACAO", body);
+            Assert.Contains("LN FORNECEDOR DO PEDIDO", body);
+            Assert.Equal(200, SiteServer.Fetch("talvinor090.aspx?93090,X,93", out body, "_EventName=EENTER.&_TIDCOD=LNL&_IDICOD=&_QTDEXEMP=2&_NOMMOEDA=R%24"));
             Assert.Contains("Idioma deve ser informado", body);
         }
     }

@@ -11,20 +11,20 @@ namespace Tests
         [Fact]
         public void PurchaseOrdersScreenGroupsTheRequestsWithAChosenQuotationAndAsksForTheConfirmation()
         {
-            Sql("DELETE FROM T0017 WHERE UsuCod = 'B3OP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('B3OP1','Operador B3','S',93,'T')",
-                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca B3')",
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
+                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
                 "DELETE FROM aqt001 WHERE SlcNro = 93105", "INSERT INTO aqt001(SlcNro, SlcNroPedi, SlcDatSoli, SlcCodUnid, ForCod, SlcIndTemC, SlcIndSitu, SlcQuantid) VALUES (93105,0,CURDATE(),93,93105,'S','A',3)",
                 "DELETE FROM Aqt004 WHERE SlcNro = 93105", "INSERT INTO Aqt004(SlcNro, SctNro, CdpCod, SctIndSele, SctCodForn, SctPreBrut) VALUES (93105,1,93,'S',93105,20.00)",
-                "DELETE FROM Abt022 WHERE ForCod = 93105", "INSERT INTO Abt022(ForCod, ForNomComp, ForNomAbre) VALUES (93105,'B3 FORNECEDOR PEDIDOS','B3 FORN')",
-                "DELETE FROM Aqt003 WHERE CdpCod = 93", "INSERT INTO Aqt003(CdpCod, CdpDes) VALUES (93,'B3 TRINTA DIAS')");
+                "DELETE FROM Abt022 WHERE ForCod = 93105", "INSERT INTO Abt022(ForCod, ForNomComp, ForNomAbre) VALUES (93105,'LN FORNECEDOR PEDIDOS','LN FORN')",
+                "DELETE FROM Aqt003 WHERE CdpCod = 93", "INSERT INTO Aqt003(CdpCod, CdpDes) VALUES (93,'LN TRINTA DIAS')");
             try
             {
                 string body;
-                Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out body, null, Operator("B3OP1")));
-                Assert.Contains("value=\"B3 TRINTA DIAS\"", body);
+                Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out body, null, Operator("LNOP1")));
+                Assert.Contains("value=\"LN TRINTA DIAS\"", body);
                 Assert.Contains("value=\"60,00\"", body);
                 SiteServer.Fetch("talvinor105.aspx", out body, "_EventName=E%27GERAR%27.&vUNDCOD=93&vINDCONFIRMAGERACAO=N&vSLCDATSOLICITACAOINICIAL=" +
-                    Uri.EscapeDataString(DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy")) + "&vSLCDATSOLICITACAOFINAL=" + Uri.EscapeDataString(DateTime.Today.ToString("dd/MM/yyyy")), Operator("B3OP1"));
+                    Uri.EscapeDataString(DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy")) + "&vSLCDATSOLICITACAOFINAL=" + Uri.EscapeDataString(DateTime.Today.ToString("dd/MM/yyyy")), Operator("LNOP1"));
                 Assert.Contains("Para gerar os pedidos de compra, marque o campo de confirma\u00e7\u00e3o", body);
             }
             finally

@@ -7,15 +7,15 @@ namespace Tests
     /// <summary>The penalties list (talvinor120, folder 238) through the start, with its rows in MariaDB.</summary>
     public class Talvinor120Tests
     {
-        /// <summary>Patrons W4GA (Ana) and W4GB (Bruno); Ana's penalty 912001 of 2026-03-10 open, 912002 of 2026-03-11 written off, Bruno's 912003 open.</summary>
+        /// <summary>Patrons PNLA (Ana) and PNLB (Bruno); Ana's penalty 912001 of 2026-03-10 open, 912002 of 2026-03-11 written off, Bruno's 912003 open.</summary>
         static void Penalties()
         {
-            Db.Mysql("DELETE FROM Abt035 WHERE CrcNroSeq BETWEEN 912001 AND 912003; DELETE FROM Emt011 WHERE UsbCod IN ('W4GA', 'W4GB');" +
-                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, TiuCod) VALUES ('W4GA', 'Ana W4G', 'ANA W4G', 'ALU'), ('W4GB', 'Bruno W4G', 'BRUNO W4G', 'PRO');" +
+            Db.Mysql("DELETE FROM Abt035 WHERE CrcNroSeq BETWEEN 912001 AND 912003; DELETE FROM Emt011 WHERE UsbCod IN ('PNLA', 'PNLB');" +
+                "INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, TiuCod) VALUES ('PNLA', 'Ana t120', 'ANA t120', 'ALU'), ('PNLB', 'Bruno t120', 'BRUNO t120', 'PRO');" +
                 "INSERT INTO Abt035 (CrcNroSeq, UsbCod, CrcDatEmis, CrcDatBaix, CrcValRece, CrcValBaix, CrcDesHist, CrcCodUnid, CrcTipRece, CrcIndInte, CrcCodOper) VALUES " +
-                "(912001, 'W4GA', '2026-03-10', '0001-01-01', 12.50, 2.50, 'Atraso W4G um', 7, 1, 'N', 'W4GOP')," +
-                "(912002, 'W4GA', '2026-03-11', '2026-03-12', 5.00, 5.00, 'Atraso W4G dois', 7, 1, 'N', 'W4GOP')," +
-                "(912003, 'W4GB', '2026-03-11', '0001-01-01', 3.00, 0, 'Atraso W4G tres', 7, 1, 'S', 'W4GOP');");
+                "(912001, 'PNLA', '2026-03-10', '0001-01-01', 12.50, 2.50, 'Atraso t120 um', 7, 1, 'N', 'UN7OP')," +
+                "(912002, 'PNLA', '2026-03-11', '2026-03-12', 5.00, 5.00, 'Atraso t120 dois', 7, 1, 'N', 'UN7OP')," +
+                "(912003, 'PNLB', '2026-03-11', '0001-01-01', 3.00, 0, 'Atraso t120 tres', 7, 1, 'S', 'UN7OP');");
         }
 
         const string Period = "vDATEMISINI=10/03/2026&vDATEMISFIM=11/03/2026&vSCRCODUNIDADEDEPOSITARIA=7&vSCRQTDLINHAS=12";
@@ -43,7 +43,7 @@ namespace Tests
             SiteServer.Fetch("talvinor120.aspx", out html, "_EventName=EREFRESH.&" + Period + "&vINDBAIXADAS=A&vSCRINDINTEGRADOS=S", Operator());
             Assert.Contains(">912003</span>", html);
             Assert.DoesNotContain(">912001<", html);
-            SiteServer.Fetch("talvinor120.aspx", out html, "_EventName=EREFRESH.&" + Period + "&vINDBAIXADAS=A&vSCRINDINTEGRADOS=A&vUSBCOD=W4GB", Operator());
+            SiteServer.Fetch("talvinor120.aspx", out html, "_EventName=EREFRESH.&" + Period + "&vINDBAIXADAS=A&vSCRINDINTEGRADOS=A&vUSBCOD=PNLB", Operator());
             Assert.Contains(">912003</span>", html);
             Assert.DoesNotContain(">912002<", html);
         }

@@ -18,9 +18,9 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("talvinor151.aspx", out html, null, Operator()));
-            Assert.Contains("Biblioteca Norte B4", html);
-            Assert.Contains("Biblioteca Sul B4", html);
-            Assert.Contains("Operadora Ilda B4", html);
+            Assert.Contains("Biblioteca Norte AC", html);
+            Assert.Contains("Biblioteca Sul AC", html);
+            Assert.Contains("Operadora Ilda AC", html);
         }
 
         /// <summary>Enter without a ticked unit keeps the page with the screen's message; with one ticked unit it
@@ -29,14 +29,14 @@ namespace Tests
         public void OperatorUnitsScreenEnterSetsTheWorkingUnit()
         {
             string html;
-            string rows = "&GXH__USUCOD=B4OP01&nRC_Grid1=2&UNDCOD_0001=91&UNDCOD_0002=92";
+            string rows = "&GXH__USUCOD=ACOP01&nRC_Grid1=2&UNDCOD_0001=91&UNDCOD_0002=92";
             Assert.Equal(200, SiteServer.Fetch("talvinor151.aspx", out html, "_EventName=EENTER." + rows, Operator()));
             Assert.Contains("Selecione uma unidade deposit\u00e1ria", html);
             int status = SiteServer.Fetch("talvinor151.aspx", out html, "_EventName=EENTER." + rows + "&_OP_0002=1", Operator());
             Assert.True(status == 302 || html.Contains("talvinor066.aspx"), html);
             short unit;
             var context = new GxContext();
-            string op = "B4OP01";
+            string op = "ACOP01";
             new pmip063(context).execute(ref op, out unit);
             Assert.Equal(92, unit);
         }
@@ -47,7 +47,7 @@ namespace Tests
         public void ChosenUnitBecomesTheOperatorsWorkingUnit()
         {
             var context = new GxContext();
-            string op = "B4OP01";
+            string op = "ACOP01";
             short chosen = 92, unit;
             new pgsp050(context).execute(ref op, ref chosen);
             new pmip063(context).execute(ref op, out unit);

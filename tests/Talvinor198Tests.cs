@@ -11,13 +11,13 @@ namespace Tests
         [Fact]
         public void ReadersListShowsTheReadersOfTheTypeSearched()
         {
-            Sql("DELETE FROM Emt010 WHERE TiuCod = 'B4R'; INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('B4R', 'Visitante B4');" +
-                "DELETE FROM Emt011 WHERE UsbCod IN ('B4L9', 'B4L8'); INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, TiuCod, UsbIndAtiv, UsbNomCida) VALUES " +
-                "('B4L9', 'Iracema Tavares B4', 'IRACEMA TAVARES B4', 'B4R', 'S', 'Natal'), ('B4L8', 'Otacilio Bento B4', 'OTACILIO BENTO B4', 'B4A', 'S', 'Natal');");
+            Sql("DELETE FROM Emt010 WHERE TiuCod = 'ACR'; INSERT INTO Emt010 (TiuCod, TiuDes) VALUES ('ACR', 'Visitante AC');" +
+                "DELETE FROM Emt011 WHERE UsbCod IN ('ACL9', 'ACL8'); INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, TiuCod, UsbIndAtiv, UsbNomCida) VALUES " +
+                "('ACL9', 'Iracema Tavares AC', 'IRACEMA TAVARES AC', 'ACR', 'S', 'Natal'), ('ACL8', 'Otacilio Bento AC', 'OTACILIO BENTO AC', 'ACA', 'S', 'Natal');");
             string html;
-            Assert.Equal(200, SiteServer.Fetch("talvinor198.aspx", out html, "_EventName=EREFRESH.&vTIUCODSELE=B4R&vINDATIVO=A", Cataloguer()));
-            Assert.Contains("Iracema Tavares B4", html);
-            Assert.DoesNotContain("Otacilio Bento B4", html);
+            Assert.Equal(200, SiteServer.Fetch("talvinor198.aspx", out html, "_EventName=EREFRESH.&vTIUCODSELE=ACR&vINDATIVO=A", Cataloguer()));
+            Assert.Contains("Iracema Tavares AC", html);
+            Assert.DoesNotContain("Otacilio Bento AC", html);
         }
     }
 }

@@ -9,14 +9,14 @@ namespace Tests
         [Fact]
         public void OperatorScreenShowsAnOperatorAndStoresANewOne()
         {
-            Sql("DELETE FROM T0017 WHERE UsuCod IN ('B7OP1', 'B7OP2');" +
-                "INSERT INTO T0017 (UsuCod, UsuNom, UsuTipAces, UsuCodUnid) VALUES ('B7OP1', 'Heloisa Brandt', 'T', 2);");
+            Sql("DELETE FROM T0017 WHERE UsuCod IN ('TBOP1', 'TBOP2');" +
+                "INSERT INTO T0017 (UsuCod, UsuNom, UsuTipAces, UsuCodUnid) VALUES ('TBOP1', 'Heloisa Brandt', 'T', 2);");
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tgst002.aspx?viewer,B7OP1", out html));
+            Assert.Equal(200, SiteServer.Fetch("tgst002.aspx?viewer,TBOP1", out html));
             Assert.Contains("value=\"Heloisa Brandt\"", html);
-            Assert.Equal(200, SiteServer.Fetch("tgst002.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&USUCOD=b7op2&USUNOM=Caio+Prado&USUCODUNID=3&USUTIPACES=T"));
+            Assert.Equal(200, SiteServer.Fetch("tgst002.aspx", out html, "_EventName=EENTER.&Mode=INS&vMODE=INS&USUCOD=tbop2&USUNOM=Caio+Prado&USUCODUNID=3&USUTIPACES=T"));
             Assert.Contains("Registro inclu\u00eddo com sucesso", html);
-            Assert.Equal("Caio Prado\t3", Db.Mysql("SELECT UsuNom, UsuCodUnid FROM T0017 WHERE UsuCod = 'B7OP2';", true));
+            Assert.Equal("Caio Prado\t3", Db.Mysql("SELECT UsuNom, UsuCodUnid FROM T0017 WHERE UsuCod = 'TBOP2';", true));
         }
     }
 }

@@ -11,6 +11,7 @@ namespace Tests
     {
         public Timt001Tests()
         {
+            SharedRows.LoadDbFile("b7b.sql");
             SharedRows.VisitingReader();
         }
 
@@ -44,12 +45,12 @@ namespace Tests
         {
             Db.Mysql("DELETE FROM imt0011 WHERE PexCod = 7; DELETE FROM imt001 WHERE PexCod = 7;" +
                 "INSERT INTO imt001 (PexCod, PexCodIni, PexCodFim, PexDatIniC, PexDatFimC, PexNroRegI, PexNroRegF, PexDirSaid, PexNomArqS, PexCampo3, PexCampo4, PexCampo5) " +
-                "VALUES (7, 'A0001', 'Z9999', '2026-01-01', '2026-12-31', 1, 500, '/tmp/cartoes', 'cart.txt', 'Lote b7b', 0, 0);" +
-                "INSERT INTO imt0011 (PexCod, UsbCod, PeuNom, PeuVerCart, PeuNroDigi, PeuNomFoto) VALUES (7, 'B7BL1', 'Nome no cartao b7b', 1, 3, '');");
+                "VALUES (7, 'A0001', 'Z9999', '2026-01-01', '2026-12-31', 1, 500, '/tmp/cartoes', 'cart.txt', 'Lote cad', 0, 0);" +
+                "INSERT INTO imt0011 (PexCod, UsbCod, PeuNom, PeuVerCart, PeuNroDigi, PeuNomFoto) VALUES (7, 'CDBL1', 'Nome no cartao cad', 1, 3, '');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt001.aspx?7", out html, null, Operator()));
             Assert.Contains("/tmp/cartoes", html);
-            Assert.Contains("Nome no cartao b7b", html);
+            Assert.Contains("Nome no cartao cad", html);
             html = PostForm("timt001.aspx?7", "_EventName", "EENTER.", "PEXNOMARQS", "lote2.txt");
             Assert.Equal("lote2.txt", Convert.ToString(Db.Scalar("SELECT PexNomArqS FROM imt001 WHERE PexCod = 7")).Trim());
         }

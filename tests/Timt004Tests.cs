@@ -13,9 +13,10 @@ namespace Tests
         public Timt004Tests()
         {
             if (seeded) return;
-            Db.Mysql("DELETE FROM Abt022 WHERE ForNomComp LIKE '%b7b';" +
+            SharedRows.LoadDbFile("b7b.sql");
+            Db.Mysql("DELETE FROM Abt022 WHERE ForNomComp LIKE '%cad';" +
                 "INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre, ForDesEnde, ForDesCida, ForDesEsta, ForNomBair, ForNroCnpj, ForIndEnvi) " +
-                "VALUES (8701, 'Livraria Quintal b7b', 'Quintal', 'Rua Aurora 12', 'Recife', 'PE', 'Boa Vista', '11222333000181', 'N');");
+                "VALUES (8701, 'Livraria Quintal cad', 'Quintal', 'Rua Aurora 12', 'Recife', 'PE', 'Boa Vista', '11222333000181', 'N');");
             seeded = true;
         }
 
@@ -25,7 +26,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt004.aspx?X,8701", out html, null, Operator()));
-            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Quintal b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Quintal cad", html);
             Assert.Contains("Rua Aurora 12", html);
             Assert.Contains("11.222.333/0001-81", html);
         }
@@ -34,13 +35,13 @@ namespace Tests
         [Fact]
         public void SupplierScreenInsertsANewSupplierOnly()
         {
-            string html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Livraria+Quintal+b7b&FORNOMABRE=Quintal&FORNROCNPJ=0");
+            string html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Livraria+Quintal+cad&FORNOMABRE=Quintal&FORNROCNPJ=0");
             Assert.Contains("Fornecedor já existe no cadastro", html);
-            html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+b7b&FORNROCNPJ=0");
+            html = Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+cad&FORNROCNPJ=0");
             Assert.Contains("Informe o nome abreviado", html);
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Abt022 WHERE ForNomComp = 'Papelaria Nova b7b'")));
-            Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+b7b&FORNOMABRE=Nova&FORNROCNPJ=52998224725");
-            Assert.Equal("52998224725", Convert.ToString(Db.Scalar("SELECT ForNroCnpj FROM Abt022 WHERE ForNomComp = 'Papelaria Nova b7b' AND ForCod > 8701")));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Abt022 WHERE ForNomComp = 'Papelaria Nova cad'")));
+            Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+cad&FORNOMABRE=Nova&FORNROCNPJ=52998224725");
+            Assert.Equal("52998224725", Convert.ToString(Db.Scalar("SELECT ForNroCnpj FROM Abt022 WHERE ForNomComp = 'Papelaria Nova cad' AND ForCod > 8701")));
         }
     }
 }

@@ -13,8 +13,9 @@ namespace Tests
         public Timt009Tests()
         {
             if (seeded) return;
-            Db.Mysql("DELETE FROM abt021 WHERE CaeCod IN (871, 872) OR CaeNom = 'Mapas b7b';" +
-                "INSERT INTO abt021 (CaeCod, CaeNom, CaeCampo1L, CaeIndDevo) VALUES (871, 'Obras raras b7b', '', 'N'), (872, 'Periodicos b7b', '', 'N');" +
+            SharedRows.LoadDbFile("b7b.sql");
+            Db.Mysql("DELETE FROM abt021 WHERE CaeCod IN (871, 872) OR CaeNom = 'Mapas cad';" +
+                "INSERT INTO abt021 (CaeCod, CaeNom, CaeCampo1L, CaeIndDevo) VALUES (871, 'Obras raras cad', '', 'N'), (872, 'Periodicos cad', '', 'N');" +
                 "DELETE FROM T0050 WHERE DocNro = 87101;" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod) VALUES (87101, 1, 1, 1, 1, 871);");
             seeded = true;
@@ -28,7 +29,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt009.aspx?871", out html, null, Operator()));
-            Assert.Matches("<input type=\"text\" name=\"CAENOM\"[^>]*value=\"Obras raras b7b", html);
+            Assert.Matches("<input type=\"text\" name=\"CAENOM\"[^>]*value=\"Obras raras cad", html);
             // The code is not enabled: it is shown read-only and still posted with the form.
             Assert.Matches("<input type=\"text\" name=\"CAECOD\"[^>]*readonly=\"readonly\"", html);
         }
@@ -37,11 +38,11 @@ namespace Tests
         [Fact]
         public void LoanCategoryScreenSavesAndKeepsAReferencedCategory()
         {
-            PostForm("timt009.aspx?872", "_EventName", "EENTER.", "CAECOD", "872", "CAENOM", "Periodicos correntes b7b");
-            Assert.Equal("Periodicos correntes b7b", Convert.ToString(Db.Scalar("SELECT CaeNom FROM abt021 WHERE CaeCod = 872")));
-            PostForm("timt009.aspx?0", "_EventName", "EENTER.", "CAECOD", "0", "CAENOM", "Mapas b7b");
-            Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT MAX(CaeCod) FROM abt021 WHERE CaeNom <> 'Mapas b7b'")) + 1,
-                Convert.ToInt64(Db.Scalar("SELECT CaeCod FROM abt021 WHERE CaeNom = 'Mapas b7b'")));
+            PostForm("timt009.aspx?872", "_EventName", "EENTER.", "CAECOD", "872", "CAENOM", "Periodicos correntes cad");
+            Assert.Equal("Periodicos correntes cad", Convert.ToString(Db.Scalar("SELECT CaeNom FROM abt021 WHERE CaeCod = 872")));
+            PostForm("timt009.aspx?0", "_EventName", "EENTER.", "CAECOD", "0", "CAENOM", "Mapas cad");
+            Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT MAX(CaeCod) FROM abt021 WHERE CaeNom <> 'Mapas cad'")) + 1,
+                Convert.ToInt64(Db.Scalar("SELECT CaeCod FROM abt021 WHERE CaeNom = 'Mapas cad'")));
             string html = PostForm("timt009.aspx?871", "_EventName", "EDELETE.", "CAECOD", "871");
             Assert.Contains("Eliminação não permitida", html);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM abt021 WHERE CaeCod = 871")));

@@ -9,6 +9,7 @@ namespace Tests
     {
         public Timt012Tests()
         {
+            SharedRows.LoadDbFile("b7b.sql");
             SharedRows.VisitingReader();
         }
 
@@ -17,21 +18,21 @@ namespace Tests
         public void ReaderTypeScreenShowsTheTypeOfTheCode()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("timt012.aspx?B7T", out html, null, Operator()));
-            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Professor visitante b7b", html);
+            Assert.Equal(200, SiteServer.Fetch("timt012.aspx?CDT", out html, null, Operator()));
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Professor visitante cad", html);
         }
 
         // 'Eliminar' deletes a type no reader has; a type readers have stays, with the reason; Enter adds a new type.
         [Fact]
         public void ReaderTypeScreenDeletesOnlyATypeNoReaderHas()
         {
-            string html = Post("timt012.aspx?B7T", "_EventName=E'ELIMINAR'.&TIUCOD=B7T");
+            string html = Post("timt012.aspx?CDT", "_EventName=E'ELIMINAR'.&TIUCOD=CDT");
             Assert.Contains("possui leitores cadastrados", html);
-            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'B7T'")));
-            Post("timt012.aspx?B7V", "_EventName=E'ELIMINAR'.&TIUCOD=B7V");
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'B7V'")));
-            Post("timt012.aspx", "_EventName=EENTER.&TIUCOD=B7W&TIUDES=Aluno+especial+b7b&TIUQTDRENO=2");
-            Assert.Equal("Aluno especial b7b", Convert.ToString(Db.Scalar("SELECT TiuDes FROM Emt010 WHERE TiuCod = 'B7W'")));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'CDT'")));
+            Post("timt012.aspx?CDV", "_EventName=E'ELIMINAR'.&TIUCOD=CDV");
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Emt010 WHERE TiuCod = 'CDV'")));
+            Post("timt012.aspx", "_EventName=EENTER.&TIUCOD=CDW&TIUDES=Aluno+especial+cad&TIUQTDRENO=2");
+            Assert.Equal("Aluno especial cad", Convert.ToString(Db.Scalar("SELECT TiuDes FROM Emt010 WHERE TiuCod = 'CDW'")));
         }
     }
 }

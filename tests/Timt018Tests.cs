@@ -7,14 +7,15 @@ namespace Tests
     /// <summary>The MARC field dictionary screen (timt018, folder 522) through the start, with its rows in MariaDB.</summary>
     public class Timt018Tests
     {
-        /// <summary>Field 245 of dictionary 'B7B' (sequence 871) with its subfield a, stored anew for each test (one changes its label).</summary>
+        /// <summary>Field 245 of dictionary 'CDB' (sequence 871) with its subfield a, stored anew for each test (one changes its label).</summary>
         public Timt018Tests()
         {
-            Db.Mysql("DELETE FROM MAT001 WHERE DicTipMate = 'B7B'; DELETE FROM MAT002 WHERE DicTipMate = 'B7B';" +
+            SharedRows.LoadDbFile("b7b.sql");
+            Db.Mysql("DELETE FROM MAT001 WHERE DicTipMate = 'CDB'; DELETE FROM MAT002 WHERE DicTipMate = 'CDB';" +
                 "INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq, DicNroOrde, DicIndCamp, DicNomRotu, DicIndAtiv, DicNomCamp, DicValIndi) " +
-                "VALUES ('B7B', 871, '245', 3, 'NR', 'Titulo principal b7b', 'S', 'Titulo b7b', '10');" +
+                "VALUES ('CDB', 871, '245', 3, 'NR', 'Titulo principal cad', 'S', 'Titulo cad', '10');" +
                 "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv, DisIndRecu, DisIndRest, DisIndObri, DisIndSubc, DisTipEnti, DisTipEntr, DisNroOrde) " +
-                "VALUES ('B7B', 871, 1, 'a', 'Subtitulo b7b', 'S', 'N', 'N', 'N', 'NR', 'NU', 'M', 1);");
+                "VALUES ('CDB', 871, 1, 'a', 'Subtitulo cad', 'S', 'N', 'N', 'N', 'NR', 'NU', 'M', 1);");
         }
 
         // Marc field dictionary (timt018): the field of the key in the address with its subfields in the grid.
@@ -22,18 +23,18 @@ namespace Tests
         public void FieldDictionaryScreenShowsTheFieldWithItsSubfields()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("timt018.aspx?B7B,871", out html, null, Operator()));
-            Assert.Contains("Titulo principal b7b", html);
-            Assert.Contains("Subtitulo b7b", html);
+            Assert.Equal(200, SiteServer.Fetch("timt018.aspx?CDB,871", out html, null, Operator()));
+            Assert.Contains("Titulo principal cad", html);
+            Assert.Contains("Subtitulo cad", html);
         }
 
         // Enter on a field read from the address updates its label (the page's grid sends its stored subfield back).
         [Fact]
         public void FieldDictionaryScreenUpdatesTheLabel()
         {
-            PostForm("timt018.aspx?B7B,871", "_EventName", "EENTER.", "DICTIPMATE", "B7B", "DICNROSEQU", "871", "DICNOMROTU", "Titulo uniforme b7b",
-                "DISNROSEQU_0001", "1", "DISCODSUBC_0001", "a", "DISNOMSUBC_0001", "Subtitulo b7b", "DISNROORDE_0001", "1");
-            Assert.Equal("Titulo uniforme b7b", Convert.ToString(Db.Scalar("SELECT DicNomRotu FROM MAT001 WHERE DicTipMate = 'B7B' AND DicNroSequ = 871")));
+            PostForm("timt018.aspx?CDB,871", "_EventName", "EENTER.", "DICTIPMATE", "CDB", "DICNROSEQU", "871", "DICNOMROTU", "Titulo uniforme cad",
+                "DISNROSEQU_0001", "1", "DISCODSUBC_0001", "a", "DISNOMSUBC_0001", "Subtitulo cad", "DISNROORDE_0001", "1");
+            Assert.Equal("Titulo uniforme cad", Convert.ToString(Db.Scalar("SELECT DicNomRotu FROM MAT001 WHERE DicTipMate = 'CDB' AND DicNroSequ = 871")));
         }
     }
 }

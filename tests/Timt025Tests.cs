@@ -8,15 +8,16 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Document 87101 with a reservation of its volume 1 by reader B7BL1.</summary>
+        /// <summary>Document 87101 with a reservation of its volume 1 by reader CDBL1.</summary>
         public Timt025Tests()
         {
             if (seeded) return;
+            SharedRows.LoadDbFile("b7b.sql");
             SharedRows.VisitingReader();
             Db.Mysql("DELETE FROM T0008 WHERE DocNro = 87101; DELETE FROM Abt020 WHERE DocNro = 87101;" +
-                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (87101, 'Atlas antigo b7b', 'LIV');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (87101, 'Atlas antigo cad', 'LIV');" +
                 "INSERT INTO Abt020 (DocNro, ResNroSeq, ResDatSoli, ResIndOrig, ResNroVolu, ResIndAvis, ResIndCanc, ResDatVali, ResNroTomo, UsbCod) " +
-                "VALUES (87101, 1, '2026-11-03', 'O', 1, 'N', 'A', '2026-11-10', 0, 'B7BL1');");
+                "VALUES (87101, 1, '2026-11-03', 'O', 1, 'N', 'A', '2026-11-10', 0, 'CDBL1');");
             seeded = true;
         }
 
@@ -26,8 +27,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt025.aspx?viewer,87101", out html, null, Operator()));
-            Assert.Contains("Atlas antigo b7b", html);
-            Assert.Contains("Leitor visitante b7b", html);
+            Assert.Contains("Atlas antigo cad", html);
+            Assert.Contains("Leitor visitante cad", html);
             Assert.Contains("10/11/2026", html);
         }
     }

@@ -9,6 +9,7 @@ namespace Tests
     {
         public Timt026Tests()
         {
+            SharedRows.LoadDbFile("b7b.sql");
             SharedRows.VisitingReader();
         }
 
@@ -18,15 +19,15 @@ namespace Tests
         {
             Db.Mysql("DELETE FROM pet003 WHERE AssNro = 8711; DELETE FROM Pet022 WHERE AssNro = 8711;" +
                 "INSERT INTO pet003 (AssNro) VALUES (8711);" +
-                "INSERT INTO Pet022 (AssNro, RciCodLayo, RciNroSequ, UsbCod, RciQtdDias, RciCampo1L) VALUES (8711, 'A', 1, 'B7BL1', 7, '');");
+                "INSERT INTO Pet022 (AssNro, RciCodLayo, RciNroSequ, UsbCod, RciQtdDias, RciCampo1L) VALUES (8711, 'A', 1, 'CDBL1', 7, '');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt026.aspx?8711", out html, null, Operator()));
-            Assert.Contains("Leitor visitante b7b", html);
-            html = PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "B7BNAOHA",
+            Assert.Contains("Leitor visitante cad", html);
+            html = PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "CDBNAOHA",
                 "RCIQTDDIAS_0002", "3", "nIsMod_113_0002", "1");
             Assert.Contains("Não existe 'Usuário da Biblioteca'", html);
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Pet022 WHERE AssNro = 8711 AND RciNroSequ = 2")));
-            PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "B7BL1",
+            PostForm("timt026.aspx?8711", "_EventName", "EENTER.", "RCICODLAYO_0002", "A", "RCINROSEQU_0002", "2", "USBCOD_0002", "CDBL1",
                 "RCIQTDDIAS_0002", "3", "nIsMod_113_0002", "1");
             Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT RciQtdDias FROM Pet022 WHERE AssNro = 8711 AND RciCodLayo = 'A' AND RciNroSequ = 2")));
         }

@@ -9,14 +9,15 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Receipt 87101 of reader B7BL1: 10.00 charged, 2.50 paid.</summary>
+        /// <summary>Receipt 87101 of reader CDBL1: 10.00 charged, 2.50 paid.</summary>
         public Timt027Tests()
         {
             if (seeded) return;
+            SharedRows.LoadDbFile("b7b.sql");
             SharedRows.VisitingReader();
             Db.Mysql("DELETE FROM Abt035 WHERE CrcNroSeq = 87101;" +
                 "INSERT INTO Abt035 (CrcNroSeq, CrcDatEmis, UsbCod, CrcValRece, CrcValBaix, CrcDesHist, CrcTipRece, CrcCodUnid, CrcIndInte, CrcCodOper) " +
-                "VALUES (87101, '2026-11-02', 'B7BL1', 10.00, 2.50, 'Multa de atraso b7b', 1, 1, 'N', 'B7BOP1');");
+                "VALUES (87101, '2026-11-02', 'CDBL1', 10.00, 2.50, 'Multa de atraso cad', 1, 1, 'N', 'CDBOP1');");
             seeded = true;
         }
 
@@ -26,8 +27,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt027.aspx?87101", out html, null, Operator()));
-            Assert.Contains("Multa de atraso b7b", html);
-            Assert.Contains("Leitor visitante b7b", html);
+            Assert.Contains("Multa de atraso cad", html);
+            Assert.Contains("Leitor visitante cad", html);
             Assert.Contains("7,50", html);
         }
 
@@ -35,9 +36,9 @@ namespace Tests
         [Fact]
         public void ReceiptScreenUpdatesTheHistory()
         {
-            PostForm("timt027.aspx?87101", "_EventName", "EENTER.", "CRCNROSEQ", "87101", "CRCCODOPER", "B7BOP1", "CRCVALBAIX", "2,50", "CRCINDINTE", "N",
-                "CRCDESHIST", "Multa revista b7b");
-            Assert.Equal("Multa revista b7b", Convert.ToString(Db.Scalar("SELECT CrcDesHist FROM Abt035 WHERE CrcNroSeq = 87101")));
+            PostForm("timt027.aspx?87101", "_EventName", "EENTER.", "CRCNROSEQ", "87101", "CRCCODOPER", "CDBOP1", "CRCVALBAIX", "2,50", "CRCINDINTE", "N",
+                "CRCDESHIST", "Multa revista cad");
+            Assert.Equal("Multa revista cad", Convert.ToString(Db.Scalar("SELECT CrcDesHist FROM Abt035 WHERE CrcNroSeq = 87101")));
         }
     }
 }

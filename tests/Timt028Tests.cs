@@ -22,14 +22,15 @@ namespace Tests
         public Timt028Tests()
         {
             if (seeded) return;
+            SharedRows.LoadDbFile("b7b.sql");
             Db.Mysql("DELETE FROM Ancarta WHERE CarNro IN (884, 885); DELETE FROM Anticada WHERE CarNro IN (884, 885);" +
                 "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (884, 'Aviso de reserva t28', 2), (885, 'Aviso de atraso t28', 2);" +
                 "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (884, 1, 'Sua reserva chegou t28'), (884, 2, 'Retire em dois dias t28')," +
                 " (885, 1, 'Caro leitor t28'), (885, 2, 'Cordialmente t28');" +
                 "DELETE FROM T0017 WHERE UsuCod = 'T28OP1'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('T28OP1', 'S');" +
                 "DELETE FROM Ancarta WHERE CarNro = 871; DELETE FROM Anticada WHERE CarNro = 871;" +
-                "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (871, 'Carta de cobranca b7b', 2);" +
-                "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (871, 1, 'Prezado leitor b7b'), (871, 2, 'Atenciosamente b7b');");
+                "INSERT INTO Ancarta (CarNro, CarNom, CarUlt) VALUES (871, 'Carta de cobranca cad', 2);" +
+                "INSERT INTO Anticada (CarNro, CadNro, CadDescric) VALUES (871, 1, 'Prezado leitor cad'), (871, 2, 'Atenciosamente cad');");
             seeded = true;
         }
 
@@ -133,9 +134,9 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt028.aspx", out html, "_EventName=EGET.&CARNRO=871", Operator()));
-            Assert.Contains("Carta de cobranca b7b", html);
-            Assert.Contains("Prezado leitor b7b", html);
-            Assert.Contains("Atenciosamente b7b", html);
+            Assert.Contains("Carta de cobranca cad", html);
+            Assert.Contains("Prezado leitor cad", html);
+            Assert.Contains("Atenciosamente cad", html);
         }
     }
 }

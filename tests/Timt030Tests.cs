@@ -9,6 +9,7 @@ namespace Tests
     {
         public Timt030Tests()
         {
+            SharedRows.LoadDbFile("b7b.sql");
             SharedRows.VisitingReader();
         }
 
@@ -16,26 +17,26 @@ namespace Tests
         [Fact]
         public void OperatorScreenShowsTheOperatorWithItsReader()
         {
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B7BOP2'");
-            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces, UsuCodUsua, UsuCodUnid) VALUES ('B7BOP2', 'Operadora Clara b7b', 'N', 'T', 'B7BL1', 1)");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'CDBOP2'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces, UsuCodUsua, UsuCodUnid) VALUES ('CDBOP2', 'Operadora Clara cad', 'N', 'T', 'CDBL1', 1)");
             string html;
-            Assert.Equal(200, SiteServer.Fetch("timt030.aspx?B7BOP2", out html, null, Operator()));
-            Assert.Contains("Operadora Clara b7b", html);
-            Assert.Contains("Leitor visitante b7b", html);
+            Assert.Equal(200, SiteServer.Fetch("timt030.aspx?CDBOP2", out html, null, Operator()));
+            Assert.Contains("Operadora Clara cad", html);
+            Assert.Contains("Leitor visitante cad", html);
         }
 
         [Fact]
         public void OperatorScreenRefusesAnUnknownReaderAndStoresAKnownOne()
         {
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B7BOP3'");
-            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces, UsuInd2, UsuInd3, UsuInd4, UsuCodUnid) VALUES ('B7BOP3', 'Operador Bento b7b', 'N', 'T', 'N', 'N', 'N', 1)");
-            string html = PostForm("timt030.aspx?B7BOP3", "_EventName", "EENTER.", "USUNOM", "Operador Bento b7b", "USUCODUSUA", "B7BNAOHA");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'CDBOP3'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces, UsuInd2, UsuInd3, UsuInd4, UsuCodUnid) VALUES ('CDBOP3', 'Operador Bento cad', 'N', 'T', 'N', 'N', 'N', 1)");
+            string html = PostForm("timt030.aspx?CDBOP3", "_EventName", "EENTER.", "USUNOM", "Operador Bento cad", "USUCODUSUA", "CDBNAOHA");
             Assert.Contains("Não existe 'Leitores", html);
-            Assert.Equal("", Convert.ToString(Db.Scalar("SELECT COALESCE(UsuCodUsua, '') FROM T0017 WHERE UsuCod = 'B7BOP3'")).Trim());
-            PostForm("timt030.aspx?B7BOP3", "_EventName", "EENTER.", "USUNOM", "Operador Bento Reis b7b", "USUCODUSUA", "B7BL1");
-            Assert.Equal("Operador Bento Reis b7b", Convert.ToString(Db.Scalar("SELECT UsuNom FROM T0017 WHERE UsuCod = 'B7BOP3'")));
-            Assert.Equal("B7BL1", Convert.ToString(Db.Scalar("SELECT UsuCodUsua FROM T0017 WHERE UsuCod = 'B7BOP3'")).Trim());
-            Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT UsuInd2 FROM T0017 WHERE UsuCod = 'B7BOP3'")));
+            Assert.Equal("", Convert.ToString(Db.Scalar("SELECT COALESCE(UsuCodUsua, '') FROM T0017 WHERE UsuCod = 'CDBOP3'")).Trim());
+            PostForm("timt030.aspx?CDBOP3", "_EventName", "EENTER.", "USUNOM", "Operador Bento Reis cad", "USUCODUSUA", "CDBL1");
+            Assert.Equal("Operador Bento Reis cad", Convert.ToString(Db.Scalar("SELECT UsuNom FROM T0017 WHERE UsuCod = 'CDBOP3'")));
+            Assert.Equal("CDBL1", Convert.ToString(Db.Scalar("SELECT UsuCodUsua FROM T0017 WHERE UsuCod = 'CDBOP3'")).Trim());
+            Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT UsuInd2 FROM T0017 WHERE UsuCod = 'CDBOP3'")));
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Tests
             Db.Run("INSERT INTO Aqt005 (SlcNro, SlbNro, SlbDat, SlbQtd) VALUES (8362, 1, '2026-05-20', 1), (8362, 2, '2026-05-27', 1)");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt034.aspx?8362", out html, null, Operator()));
-            Assert.Contains("value=\"Manual de encadernacao b8\"", html);
+            Assert.Contains("value=\"Manual de encadernacao tm\"", html);
             Assert.Contains("Qtd. exemplares recebidos: 2", html);
         }
 
@@ -31,7 +31,7 @@ namespace Tests
             PurchaseOrder("D");
             int next = Convert.ToInt32(Db.Scalar("SELECT MAX(SlcNro) + 1 FROM aqt001"));
             string html = PostForm("timt034.aspx?8362", "E'REPLICAR'.");
-            Assert.Equal("Manual de encadernacao b8", Db.Scalar("SELECT SlcDesL1Ti FROM aqt001 WHERE SlcNro = ?", next));
+            Assert.Equal("Manual de encadernacao tm", Db.Scalar("SELECT SlcDesL1Ti FROM aqt001 WHERE SlcNro = ?", next));
             Assert.Equal("A", Db.Scalar("SELECT SlcIndSitu FROM aqt001 WHERE SlcNro = ?", next));
             Assert.Equal("0", Convert.ToString(Db.Scalar("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = ?", next)));
             Db.Run("DELETE FROM aqt001 WHERE SlcNro = ?", next);

@@ -19,9 +19,9 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt036.aspx", out html, "_EventName=EGET.&PEDNRO=8361&Mode=INS", Operator()));
             Assert.Contains("value=\"Transportadora Vento Sul\"", html);
-            Assert.Contains("value=\"Livraria Aurora Boreal B8\"", html);
-            Assert.Contains("value=\"Trinta dias b8\"", html);
-            Assert.Contains(">Manual de encadernacao b8</span>", html);
+            Assert.Contains("value=\"Livraria Aurora Boreal TM\"", html);
+            Assert.Contains("value=\"Trinta dias tm\"", html);
+            Assert.Contains(">Manual de encadernacao tm</span>", html);
         }
 
         // Cancelling an order marks it cancelled and opens its requests again; a second cancel is refused.

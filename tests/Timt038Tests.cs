@@ -13,7 +13,7 @@ namespace Tests
         {
             if (seeded) return;
             Db.Run("DELETE FROM TMotivoCancel WHERE MtcCod IN ('871', '872')");
-            Db.Run("INSERT INTO TMotivoCancel (MtcCod, Mtcdes) VALUES ('871', 'Extravio do volume b8'), ('872', 'Desistencia b8')");
+            Db.Run("INSERT INTO TMotivoCancel (MtcCod, Mtcdes) VALUES ('871', 'Extravio do volume tm'), ('872', 'Desistencia tm')");
             seeded = true;
         }
 
@@ -24,7 +24,7 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, null, Operator()));
             Assert.Contains("Motivo de cancelamento", html);
-            Assert.Contains("B8OP01", html);
+            Assert.Contains("TMOP01", html);
         }
 
         // The 'get' event reads the reason by its code.
@@ -33,8 +33,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, "_EventName=EGET.&MTCCOD=871&Mode=INS", Operator()));
-            Assert.Contains("Extravio do volume b8", html);
-            Assert.DoesNotContain("Desistencia b8", html);
+            Assert.Contains("Extravio do volume tm", html);
+            Assert.DoesNotContain("Desistencia tm", html);
         }
 
         // A code with no reason takes the not-found branch and shows no description.
@@ -43,7 +43,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt038.aspx", out html, "_EventName=EGET.&MTCCOD=879&Mode=INS", Operator()));
-            Assert.DoesNotContain("Extravio do volume b8", html);
+            Assert.DoesNotContain("Extravio do volume tm", html);
         }
     }
 }

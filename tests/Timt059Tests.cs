@@ -14,15 +14,15 @@ namespace Tests
             Db.Run("DELETE FROM T0050 WHERE DocNro = 8591");
             Db.Run("DELETE FROM T0049 WHERE DocNro = 8591");
             Db.Run("DELETE FROM T0008 WHERE DocNro = 8591");
-            Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8D'");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'TMD'");
             Db.Run("DELETE FROM T0048 WHERE UndCod = 85");
-            Db.Run("DELETE FROM T0006 WHERE TpaCod = 'B8C'");
-            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('B8D', 'Revista b8', 'N')");
-            Db.Run("INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocQtdVolu) VALUES (8591, 'B8D', 'ASSU-B8', 1)");
-            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (85, 'Biblioteca Setorial b8', 'BSB8')");
-            Db.Run("INSERT INTO T0006 (TpaCod, TpaDes, TpaDsc) VALUES ('B8C', 'Compra b8', 'Compra b8')");
+            Db.Run("DELETE FROM T0006 WHERE TpaCod = 'TMC'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('TMD', 'Revista tm', 'N')");
+            Db.Run("INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocQtdVolu) VALUES (8591, 'TMD', 'ASSU-TM', 1)");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (85, 'Biblioteca Setorial tm', 'BSTM')");
+            Db.Run("INSERT INTO T0006 (TpaCod, TpaDes, TpaDsc) VALUES ('TMC', 'Compra tm', 'Compra tm')");
             Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDatAqui, TpaCod, DoeDesMoti, DoeDesObse, DoeCodAssi) " +
-                   "VALUES (8591, 85, 1, '2026-02-03', 'B8C', 'Corrente', 'Assinatura anual b8', 'ASS-B8')");
+                   "VALUES (8591, 85, 1, '2026-02-03', 'TMC', 'Corrente', 'Assinatura anual tm', 'ASS-TM')");
         }
 
         // Subscriptions of a document in a unit (timt059): the copy on the URL comes with its unit and its
@@ -33,9 +33,9 @@ namespace Tests
             SubscriptionCopy();
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt059.aspx?8591,85,1", out html, null, Operator()));
-            Assert.Contains("value=\"Assinatura anual b8\"", html);
-            Assert.Contains("value=\"Compra b8\"", html);
-            Assert.Contains("Biblioteca Setorial b8", html);
+            Assert.Contains("value=\"Assinatura anual tm\"", html);
+            Assert.Contains("value=\"Compra tm\"", html);
+            Assert.Contains("Biblioteca Setorial tm", html);
         }
 
         // A confirmed delete is refused while a volume of the copy is out on a loan (garnorex166): the

@@ -16,11 +16,11 @@ namespace Tests
             Db.Run("DELETE FROM T0048 WHERE UndCod = 88");
             Db.Run("DELETE FROM T0069 WHERE CurCod = 8802");
             Db.Run("DELETE FROM T0070 WHERE CurCod = 8802");
-            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (88, 'Biblioteca de Engenharia B8')");
-            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (8801, 'Calculo vetorial b8')");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (88, 'Biblioteca de Engenharia TM')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (8801, 'Calculo vetorial tm')");
             Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (8801, 88, 1), (8801, 88, 2), (8801, 88, 3)");
-            Db.Run("INSERT INTO T0069 (CurCod, CurNom) VALUES (8802, 'Engenharia Civil b8')");
-            Db.Run("INSERT INTO T0070 (CurCod, DcpNro, DcpNom, DcpCodAbre) VALUES (8802, 1, 'Calculo II b8', 'CAL2'), (8802, 2, 'Geometria b8', 'GEO')");
+            Db.Run("INSERT INTO T0069 (CurCod, CurNom) VALUES (8802, 'Engenharia Civil tm')");
+            Db.Run("INSERT INTO T0070 (CurCod, DcpNro, DcpNom, DcpCodAbre) VALUES (8802, 1, 'Calculo II tm', 'CAL2'), (8802, 2, 'Geometria tm', 'GEO')");
             Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (8801, 88, 1, 8802, 1, 'B'), (8801, 88, 3, 8802, 1, 'C')");
         }
 
@@ -32,8 +32,8 @@ namespace Tests
             CopyCourses();
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt080.aspx?8801,88,1", out html, null, Operator()));
-            Assert.Contains(">Engenharia Civil b8</span>", html);
-            Assert.Contains(">Calculo II b8</span>", html);
+            Assert.Contains(">Engenharia Civil tm</span>", html);
+            Assert.Contains(">Calculo II tm</span>", html);
         }
 
         // 'Replicar' gives the next copies of the unit the copy's links, keeping a link one already has.

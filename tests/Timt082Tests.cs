@@ -8,15 +8,15 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>A suggestion of reader B8L1 (Leitora Odete), below every other.</summary>
+        /// <summary>A suggestion of reader TML1 (Leitora Odete), below every other.</summary>
         public Timt082Tests()
         {
             if (seeded) return;
-            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'B8L1'");
-            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA) VALUES ('B8L1', 'Leitora Odete B8', 'LEITORA ODETE B8')");
+            Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'TML1'");
+            Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA) VALUES ('TML1', 'Leitora Odete TM', 'LEITORA ODETE TM')");
             Db.Run("DELETE FROM T0086 WHERE SgiNroSequ = -8201");
             Db.Run("INSERT INTO T0086 (SgiNroSequ, SgiCodLeit, SgiDthInse, SgiNroDocu, SgiNroItem, SgiNroArti, SgiIndSitu, SgiCampoLi) " +
-                   "VALUES (-8201, 'B8L1', '2026-03-04 10:00:00', 4521, 3, 2, 'P', 'Assunto livre b8')");
+                   "VALUES (-8201, 'TML1', '2026-03-04 10:00:00', 4521, 3, 2, 'P', 'Assunto livre tm')");
             seeded = true;
         }
 
@@ -26,8 +26,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt082.aspx", out html, "_EventName=EFIRST.", Operator()));
-            Assert.Contains("Leitora Odete B8", html);
-            Assert.Contains("Assunto livre b8", html);
+            Assert.Contains("Leitora Odete TM", html);
+            Assert.Contains("Assunto livre tm", html);
             Assert.Contains("4521", html);
         }
     }

@@ -12,16 +12,16 @@ namespace Tests
         public void OperatorUnitsScreenShowsTheOperatorWithItsUnits()
         {
             OperatorRights("S");
-            Db.Run("DELETE FROM T0088 WHERE UsuCod = 'B8OPX'");
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'B8OPX'");
+            Db.Run("DELETE FROM T0088 WHERE UsuCod = 'TMOPX'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOPX'");
             Db.Run("DELETE FROM T0048 WHERE UndCod = 8401");
-            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom) VALUES ('B8OPX', 'Operadora Zelia B8')");
-            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (8401, 'Biblioteca Setorial B8')");
-            Db.Run("INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi, OpuInd1, OpuInd2) VALUES ('B8OPX', 8401, 'N', 'S', 'S')");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom) VALUES ('TMOPX', 'Operadora Zelia TM')");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (8401, 'Biblioteca Setorial TM')");
+            Db.Run("INSERT INTO T0088 (UsuCod, UndCod, OpuIndMovi, OpuInd1, OpuInd2) VALUES ('TMOPX', 8401, 'N', 'S', 'S')");
             string html;
-            Assert.Equal(200, SiteServer.Fetch("timt084.aspx?B8OPX", out html, null, Operator()));
-            Assert.Contains("Operadora Zelia B8", html);
-            Assert.Contains("Biblioteca Setorial B8", html);
+            Assert.Equal(200, SiteServer.Fetch("timt084.aspx?TMOPX", out html, null, Operator()));
+            Assert.Contains("Operadora Zelia TM", html);
+            Assert.Contains("Biblioteca Setorial TM", html);
         }
 
         // An operator without the configuration right (DIR0001) is sent away with the reason.
@@ -30,9 +30,9 @@ namespace Tests
         {
             OperatorRights("N");
             string html;
-            SiteServer.Fetch("timt084.aspx?B8OPX", out html, null, Operator());
-            Assert.Contains("quariren049.aspx?Operador+B8OP01+sem+direitos", html);
-            Assert.DoesNotContain("Biblioteca Setorial B8", html);
+            SiteServer.Fetch("timt084.aspx?TMOPX", out html, null, Operator());
+            Assert.Contains("quariren049.aspx?Operador+TMOP01+sem+direitos", html);
+            Assert.DoesNotContain("Biblioteca Setorial TM", html);
         }
     }
 }

@@ -13,17 +13,17 @@ namespace Tests
         {
             Db.Run("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 4");
             Db.Run("INSERT INTO IntegracaoKohaErp (IaeTipInte, IaeNomApli, IaeNomServ, IaeNroPort, IaeValBase, IaeIndProt, IaeIndRequ, IaeCodUsua, IaeValSenh, IaeCampo1L, IaeDscEnde) " +
-                   "VALUES (4, 'REPOSITORIO W4F', ?, ?, '/rest/', 'N', 'S', 'bibliotecaria@w4f', 'segredo', 'S', '')", server, port.ToString());
+                   "VALUES (4, 'REPOSITORIO T92', ?, ?, '/rest/', 'N', 'S', 'bibliotecaria@t92', 'segredo', 'S', '')", server, port.ToString());
         }
 
         // The type of the URL comes with its settings, each under the caption the screen gives type 4.
         [Fact]
         public void IntegrationScreenShowsTheSettingsOfTheType()
         {
-            RepositorySettings("repositorio.w4f", 8097);
+            RepositorySettings("repositorio.t92", 8097);
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt092.aspx?4", out html, null, Operator()));
-            Assert.Matches("<input type=\"text\" name=\"IAENOMSERV\"[^>]*value=\"repositorio.w4f", html);
+            Assert.Matches("<input type=\"text\" name=\"IAENOMSERV\"[^>]*value=\"repositorio.t92", html);
             Assert.Matches("<input type=\"text\" name=\"IAENROPORT\"[^>]*value=\"8097", html);
         }
 
@@ -31,9 +31,9 @@ namespace Tests
         [Fact]
         public void IntegrationScreenConfirmSavesTheChangedServer()
         {
-            RepositorySettings("repositorio.w4f", 8097);
-            string html = PostForm("timt092.aspx?4", "EENTER.", "&IAENOMSERV=acervo.w4f", Operator());
-            Assert.Equal("acervo.w4f", Convert.ToString(Db.Scalar("SELECT IaeNomServ FROM IntegracaoKohaErp WHERE IaeTipInte = 4")));
+            RepositorySettings("repositorio.t92", 8097);
+            string html = PostForm("timt092.aspx?4", "EENTER.", "&IAENOMSERV=acervo.t92", Operator());
+            Assert.Equal("acervo.t92", Convert.ToString(Db.Scalar("SELECT IaeNomServ FROM IntegracaoKohaErp WHERE IaeTipInte = 4")));
         }
 
         // 'Testar conexão' asks the repository server of the settings for its status: up when it answers, down when

@@ -12,11 +12,11 @@ namespace Tests
         // An operator with every right; access "T" reaches every unit, any other only the units T0088 links.
         static System.Net.CookieContainer Operator(string access = "T")
         {
-            Db.Run("DELETE FROM T0088 WHERE UsuCod = 'W4EOP1'");
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'W4EOP1'");
-            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces) VALUES ('W4EOP1', 'Operador W4E', 'S', ?)", access);
+            Db.Run("DELETE FROM T0088 WHERE UsuCod = 'T93OP1'");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'T93OP1'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces) VALUES ('T93OP1', 'Operador T93', 'S', ?)", access);
             var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1W4EOP1", "/", "localhost"));
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1T93OP1", "/", "localhost"));
             return cookies;
         }
 
@@ -44,24 +44,24 @@ namespace Tests
             Db.Run("DELETE FROM T0060 WHERE DocNro = 9301");
             Db.Run("DELETE FROM T0049 WHERE DocNro = 9301");
             Db.Run("DELETE FROM T0008 WHERE DocNro = 9301");
-            Db.Run("DELETE FROM T0001 WHERE TidCod = 'W4E'");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'T93'");
             Db.Run("DELETE FROM T0048 WHERE UndCod = 93");
-            Db.Run("DELETE FROM T0006 WHERE TpaCod = 'W4C'");
+            Db.Run("DELETE FROM T0006 WHERE TpaCod = 'C93'");
             Db.Run("DELETE FROM Abt022 WHERE ForCod = 9302");
             Db.Run("DELETE FROM T0052 WHERE UndCod = 93");
             Db.Run("DELETE FROM abt021 WHERE CaeCod = 893");
-            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidTipAcer) VALUES ('W4E', 'Livro w4e', 'B')");
-            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (9301, 'Tratado de catalogacao w4e', 'W4E')");
-            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (93, 'Biblioteca Central w4e', 'BCW')");
-            Db.Run("INSERT INTO T0006 (TpaCod, TpaDes, TpaDsc) VALUES ('W4C', 'Compra w4e', 'Compra direta w4e')");
-            Db.Run("INSERT INTO Abt022 (ForCod, ForNomComp) VALUES (9302, 'Livraria Sao Bento w4e')");
-            Db.Run("INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (93, 1, 'Estante de obras gerais w4e')");
-            Db.Run("INSERT INTO abt021 (CaeCod, CaeNom) VALUES (893, 'Emprestimo normal w4e')");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidTipAcer) VALUES ('T93', 'Livro t93', 'B')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (9301, 'Tratado de catalogacao t93', 'T93')");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (93, 'Biblioteca Central t93', 'BCW')");
+            Db.Run("INSERT INTO T0006 (TpaCod, TpaDes, TpaDsc) VALUES ('C93', 'Compra t93', 'Compra direta t93')");
+            Db.Run("INSERT INTO Abt022 (ForCod, ForNomComp) VALUES (9302, 'Livraria Sao Bento t93')");
+            Db.Run("INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (93, 1, 'Estante de obras gerais t93')");
+            Db.Run("INSERT INTO abt021 (CaeCod, CaeNom) VALUES (893, 'Emprestimo normal t93')");
             Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, TpaCod, ForCod, DoeCodProp, DoeDesMoed, DoeQtdReno, DoeIndNovo) " +
-                   "VALUES (9301, 93, 1, 'W4C', 9302, 'BCW', 'Real', 0, 'N')");
-            Db.Run("INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroTomo, DitValExte) VALUES (9301, 2, '2', '1', 'v. 2 w4e')");
+                   "VALUES (9301, 93, 1, 'C93', 9302, 'BCW', 'Real', 0, 'N')");
+            Db.Run("INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroTomo, DitValExte) VALUES (9301, 2, '2', '1', 'v. 2 t93')");
             Db.Run("INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoDesVolu, LocCod, CaeCod, DvoIndDivu, DvoIndApre, DvoTipSitu, DvoCodUnid, DvoDatEfet) " +
-                   "VALUES (9301, 93, 1, 2, 1, 93011, 'Segundo volume w4e', 1, 893, 'S', 'S', 'G', 93, ?)", efetiva);
+                   "VALUES (9301, 93, 1, 2, 1, 93011, 'Segundo volume t93', 1, 893, 'S', 'S', 'G', 93, ?)", efetiva);
         }
 
         // The copy of the URL's keys comes with its acquisition and supplier, and its item in the grid with
@@ -72,10 +72,10 @@ namespace Tests
             Copy();
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt093.aspx?9301,93,1,2,1", out html, null, Operator()));
-            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Sao Bento w4e", html);
-            Assert.Matches("<input type=\"text\" name=\"DVODESVOLU_0001\"[^>]*value=\"Segundo volume w4e", html);
-            Assert.Contains("Estante de obras gerais w4e", html);
-            Assert.Contains("Emprestimo normal w4e", html);
+            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Sao Bento t93", html);
+            Assert.Matches("<input type=\"text\" name=\"DVODESVOLU_0001\"[^>]*value=\"Segundo volume t93", html);
+            Assert.Contains("Estante de obras gerais t93", html);
+            Assert.Contains("Emprestimo normal t93", html);
         }
 
         // Confirming the copy with the item's description changed saves the item.
@@ -83,8 +83,8 @@ namespace Tests
         public void CopyScreenConfirmSavesTheChangedItem()
         {
             Copy();
-            PostBack("timt093.aspx?9301,93,1,2,1", Operator(), "_EventName", "EENTER.", "DVODESVOLU_0001", "Segundo volume revisto w4e", "nIsMod_7_0001", "1");
-            Assert.Equal("Segundo volume revisto w4e", Db.Scalar("SELECT DvoDesVolu FROM T0050 WHERE DocNro = 9301 AND DvoNroVolu = 2"));
+            PostBack("timt093.aspx?9301,93,1,2,1", Operator(), "_EventName", "EENTER.", "DVODESVOLU_0001", "Segundo volume revisto t93", "nIsMod_7_0001", "1");
+            Assert.Equal("Segundo volume revisto t93", Db.Scalar("SELECT DvoDesVolu FROM T0050 WHERE DocNro = 9301 AND DvoNroVolu = 2"));
         }
 
         // Confirm is refused, and the item left as stored, when the operator may not work in the copy's unit and
@@ -93,12 +93,12 @@ namespace Tests
         public void CopyScreenConfirmRefusesWithoutUnitAccessOrAcquisitionDate()
         {
             Copy();
-            string html = PostBack("timt093.aspx?9301,93,1,2,1", Operator("U"), "_EventName", "EENTER.", "DVODESVOLU_0001", "Volume sem acesso w4e", "nIsMod_7_0001", "1");
-            Assert.Contains("Operador W4EOP1 sem permissão de acesso a unidade depositária 93", html);
+            string html = PostBack("timt093.aspx?9301,93,1,2,1", Operator("U"), "_EventName", "EENTER.", "DVODESVOLU_0001", "Volume sem acesso t93", "nIsMod_7_0001", "1");
+            Assert.Contains("Operador T93OP1 sem permissão de acesso a unidade depositária 93", html);
             Copy(null);
-            html = PostBack("timt093.aspx?9301,93,1,2,1", Operator(), "_EventName", "EENTER.", "DVODESVOLU_0001", "Volume sem data w4e", "nIsMod_7_0001", "1");
+            html = PostBack("timt093.aspx?9301,93,1,2,1", Operator(), "_EventName", "EENTER.", "DVODESVOLU_0001", "Volume sem data t93", "nIsMod_7_0001", "1");
             Assert.Contains("Informe a data da aquisição", html);
-            Assert.Equal("Segundo volume w4e", Db.Scalar("SELECT DvoDesVolu FROM T0050 WHERE DocNro = 9301 AND DvoNroVolu = 2"));
+            Assert.Equal("Segundo volume t93", Db.Scalar("SELECT DvoDesVolu FROM T0050 WHERE DocNro = 9301 AND DvoNroVolu = 2"));
         }
 
         // Opened without a document the screen sends the operator to the message page with the reason.
@@ -116,16 +116,16 @@ namespace Tests
             foreach (var t in new[] { "T0050", "T0060", "T0049", "T0008", "T0074", "T0079", "Abt019", "GST019" })
                 Db.Run("DELETE FROM " + t + (t == "GST019" ? " WHERE HstCodEnti = '9501'" : " WHERE DocNro = 9501"));
             Db.Run("DELETE FROM T0076 WHERE VncNro IN (9501, 9502, 9503)");
-            Db.Run("DELETE FROM T0001 WHERE TidCod = 'W5A'");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'T9D'");
             Db.Run("DELETE FROM T0048 WHERE UndCod = 95");
-            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidTipAcer) VALUES ('W5A', 'Livro w5a', 'B')");
-            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (9501, 'Manual de descarte w5a', 'W5A')");
-            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (95, 'Biblioteca Setorial w5a', 'BSW')");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidTipAcer) VALUES ('T9D', 'Livro t93', 'B')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (9501, 'Manual de descarte t93', 'T9D')");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl) VALUES (95, 'Biblioteca Setorial t93', 'BSW')");
             Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDesMoed, DoeQtdReno, DoeIndNovo) VALUES (9501, 95, 1, 'Real', 0, 'N')");
-            Db.Run("INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroTomo, DitValExte) VALUES (9501, 1, '1', '1', 'v. 1 w5a')");
+            Db.Run("INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu, DitNroTomo, DitValExte) VALUES (9501, 1, '1', '1', 'v. 1 t93')");
             Db.Run("INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoDesVolu, DvoIndDivu, DvoIndApre, DvoTipSitu, DvoCodUnid, DvoDatEfet) " +
-                   "VALUES (9501, 95, 1, 1, 1, 95011, 'Volume unico w5a', 'S', 'S', 'G', 95, '2021-05-04')");
-            Db.Run("INSERT INTO T0076 (VncNro, VncCodOrig, VncNomVinc) VALUES (9501, 'E0095010950001', 'Capa w5a'), (9502, 'E0095010950001', 'Sumario w5a'), (9503, 'E0095010950002', 'Capa de outro exemplar w5a')");
+                   "VALUES (9501, 95, 1, 1, 1, 95011, 'Volume unico t93', 'S', 'S', 'G', 95, '2021-05-04')");
+            Db.Run("INSERT INTO T0076 (VncNro, VncCodOrig, VncNomVinc) VALUES (9501, 'E0095010950001', 'Capa t93'), (9502, 'E0095010950001', 'Sumario t93'), (9503, 'E0095010950002', 'Capa de outro exemplar t93')");
         }
 
         static long Count(string sql) { return Convert.ToInt64(Db.Scalar(sql)); }
@@ -140,7 +140,7 @@ namespace Tests
             Assert.Contains("talvinor178", html);
             Assert.Equal(0L, Count("SELECT COUNT(*) FROM T0076 WHERE VncNro IN (9501, 9502)"));
             Assert.Equal(1L, Count("SELECT COUNT(*) FROM T0076 WHERE VncNro = 9503"));
-            Assert.Equal("Apagou exemplar 1 unid.95", Db.Scalar("SELECT HstDscLog FROM GST019 WHERE HstCodEnti = '9501' AND HstCodUsua = 'W4EOP1'"));
+            Assert.Equal("Apagou exemplar 1 unid.95", Db.Scalar("SELECT HstDscLog FROM GST019 WHERE HstCodEnti = '9501' AND HstCodUsua = 'T93OP1'"));
         }
 
         // With a loan of the copy's item not yet returned the deletion is refused with the item's number, and

@@ -43,8 +43,8 @@ namespace Tests
         public void DonationItemScreenOpensOnTheDonationOfTheUrl()
         {
             OperatorRights("S");
-            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'B8DOA'");
-            Db.Run("INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('B8DOA', 8961, 'Doacao b8')");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'TMDOA'");
+            Db.Run("INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('TMDOA', 8961, 'Doacao tm')");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt096.aspx?8961,1", out html, null, Operator()));
             Assert.Contains("name=\"RDONROSEQU\"", html);

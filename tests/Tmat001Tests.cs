@@ -9,14 +9,14 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Field 901 of material type 'B8T' with its subfield b.</summary>
+        /// <summary>Field 901 of material type 'MIT' with its subfield b.</summary>
         public Tmat001Tests()
         {
             if (seeded) return;
-            Db.Run("DELETE FROM MAT002 WHERE DicTipMate = 'B8T'");
-            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'B8T'");
-            Db.Run("INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicIndAtiv, DicNomRotu, DicNomCamp, DicNroEtiq, DicIndCamp) VALUES ('B8T', 901, 'S', 'Titulo b8b', 'Campo do titulo b8b', '245', 'NR')");
-            Db.Run("INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisIndAtiv, DisNomSubc, DisCodSubc, DisIndRecu, DisIndRest) VALUES ('B8T', 901, 1, 'S', 'Subcampo do subtitulo b8b', 'b', 'S', 'N')");
+            Db.Run("DELETE FROM MAT002 WHERE DicTipMate = 'MIT'");
+            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'MIT'");
+            Db.Run("INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicIndAtiv, DicNomRotu, DicNomCamp, DicNroEtiq, DicIndCamp) VALUES ('MIT', 901, 'S', 'Titulo mib', 'Campo do titulo mib', '245', 'NR')");
+            Db.Run("INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisIndAtiv, DisNomSubc, DisCodSubc, DisIndRecu, DisIndRest) VALUES ('MIT', 901, 1, 'S', 'Subcampo do subtitulo mib', 'b', 'S', 'N')");
             seeded = true;
         }
 
@@ -25,22 +25,22 @@ namespace Tests
         public void FieldDictionaryScreenShowsTheEntryWithItsSubfields()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmat001.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DICTIPMATE", "B8T", "DICNROSEQU", "901")));
-            Assert.Contains("Campo do titulo b8b", html);
-            Assert.Contains("Subcampo do subtitulo b8b", html);
+            Assert.Equal(200, SiteServer.Fetch("tmat001.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DICTIPMATE", "MIT", "DICNROSEQU", "901")));
+            Assert.Contains("Campo do titulo mib", html);
+            Assert.Contains("Subcampo do subtitulo mib", html);
         }
 
         // A new dictionary entry whose Active flag is not Yes, No or Obsolete is refused; a valid one is stored.
         [Fact]
         public void FieldDictionaryEntryNeedsAValidActiveFlag()
         {
-            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'B8U'");
-            string html, form = Form("_EventName", "EENTER.", "Mode", "INS", "DICTIPMATE", "B8U", "DICNROSEQU", "5", "DICINDCAMP", "R", "DICNOMCAMP", "Novo b8b", "nRC_Grid1", "0");
+            Db.Run("DELETE FROM MAT001 WHERE DicTipMate = 'MIU'");
+            string html, form = Form("_EventName", "EENTER.", "Mode", "INS", "DICTIPMATE", "MIU", "DICNROSEQU", "5", "DICINDCAMP", "R", "DICNOMCAMP", "Novo mib", "nRC_Grid1", "0");
             SiteServer.Fetch("tmat001.aspx", out html, form + "&DICINDATIV=X");
             Assert.Contains("Campo Ativo S/N/O fora da faixa", html);
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM MAT001 WHERE DicTipMate = 'B8U'")));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM MAT001 WHERE DicTipMate = 'MIU'")));
             SiteServer.Fetch("tmat001.aspx", out html, form + "&DICINDATIV=S");
-            Assert.Equal("Novo b8b", Db.Scalar("SELECT DicNomCamp FROM MAT001 WHERE DicTipMate = 'B8U' AND DicNroSequ = 5"));
+            Assert.Equal("Novo mib", Db.Scalar("SELECT DicNomCamp FROM MAT001 WHERE DicTipMate = 'MIU' AND DicNroSequ = 5"));
         }
     }
 }

@@ -15,10 +15,10 @@ namespace Tests
             Db.Run("DELETE FROM MAT012 WHERE DocNro = 88601");
             Db.Run("DELETE FROM MAT011 WHERE DocNro = 88601");
             Db.Run("DELETE FROM T0008 WHERE DocNro = 88601");
-            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88601, 'Documento de campos b8b')");
-            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88601, 1, 245, 1, 1, '1', 'Conteudo do campo b8b')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88601, 'Documento de campos mib')");
+            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88601, 1, 245, 1, 1, '1', 'Conteudo do campo mib')");
             Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
-                   "VALUES (88601, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Dom Casmurro b8b', 'a')");
+                   "VALUES (88601, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Dom Casmurro mib', 'a')");
             seeded = true;
         }
 
@@ -29,8 +29,8 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88601", "CEDNROITEM", "1",
                                                                               "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
-            Assert.Contains("Conteudo do campo b8b", html);
-            Assert.Contains("Dom Casmurro b8b", html);
+            Assert.Contains("Conteudo do campo mib", html);
+            Assert.Contains("Dom Casmurro mib", html);
         }
     }
 }

@@ -12,14 +12,14 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Group 2 of material type 'B8F' with one item.</summary>
+        /// <summary>Group 2 of material type 'MIF' with one item.</summary>
         public Tmat006Tests()
         {
             if (seeded) return;
-            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('B8F', 'B8G')");
-            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('B8F', 'B8G')");
-            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup, FmgTipCont, FmgValCons) VALUES ('B8F', 2, '2', 'Constante b8b')");
-            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiIndNegr, FmiTipTrat, FmiValPref) VALUES ('B8F', 2, 1, '245', 'a', 'N', '1', 'Prefixo b8b')");
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('MIF', 'MIG')");
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('MIF', 'MIG')");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup, FmgTipCont, FmgValCons) VALUES ('MIF', 2, '2', 'Constante mib')");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiIndNegr, FmiTipTrat, FmiValPref) VALUES ('MIF', 2, 1, '245', 'a', 'N', '1', 'Prefixo mib')");
             seeded = true;
         }
 
@@ -29,11 +29,11 @@ namespace Tests
         [Fact]
         public void LabelFormatGroupsAndItemsAreNumberedWithinTheirType()
         {
-            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('B8A', 'B8C')");
-            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('B8A', 'B8C')");
-            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup) VALUES ('B8A', 1), ('B8A', 4), ('B8C', 9)");
-            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ) VALUES ('B8A', 4, 2), ('B8A', 4, 7), ('B8A', 1, 30)");
-            string tipo = "B8A", novo = "B8N";
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('MIA', 'MIC')");
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('MIA', 'MIC')");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup) VALUES ('MIA', 1), ('MIA', 4), ('MIC', 9)");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ) VALUES ('MIA', 4, 2), ('MIA', 4, 7), ('MIA', 1, 30)");
+            string tipo = "MIA", novo = "MIO";
             short grupo = 0, item = 0;
             new pmap010(new GxContext()).execute(ref tipo, ref grupo);
             Assert.Equal(5, grupo);
@@ -54,20 +54,20 @@ namespace Tests
         public void FormatScreenShowsTheGroupWithItsItems()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "FMGTIPMATE", "B8F", "FMGNROGRUP", "2")));
-            Assert.Contains("Constante b8b", html);
-            Assert.Contains("Prefixo b8b", html);
+            Assert.Equal(200, SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "FMGTIPMATE", "MIF", "FMGNROGRUP", "2")));
+            Assert.Contains("Constante mib", html);
+            Assert.Contains("Prefixo mib", html);
         }
 
         // A new group entered without a number takes the next group number of its material type (pmap010).
         [Fact]
         public void FormatScreenNumbersANewGroupWithinItsType()
         {
-            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate = 'B8G'");
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate = 'MIG'");
             string html;
-            SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "FMGTIPMATE", "B8G", "FMGNROGRUP", "0", "FMGTIPCONT", "2",
-                                                             "FMGVALCONS", "Grupo novo b8b", "nRC_Grid1", "0"));
-            Assert.Equal("Grupo novo b8b", Db.Scalar("SELECT FmgValCons FROM MAT008 WHERE FmgTipMate = 'B8G' AND FmgNroGrup = 1"));
+            SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "FMGTIPMATE", "MIG", "FMGNROGRUP", "0", "FMGTIPCONT", "2",
+                                                             "FMGVALCONS", "Grupo novo mib", "nRC_Grid1", "0"));
+            Assert.Equal("Grupo novo mib", Db.Scalar("SELECT FmgValCons FROM MAT008 WHERE FmgTipMate = 'MIG' AND FmgNroGrup = 1"));
         }
     }
 }

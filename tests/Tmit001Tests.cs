@@ -9,14 +9,14 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Suggestion 88101 of reader B8BL1.</summary>
+        /// <summary>Suggestion 88101 of reader MIBL1.</summary>
         public Tmit001Tests()
         {
             if (seeded) return;
             SharedRows.ReaderBento();
-            Db.Run("DELETE FROM aqt001 WHERE SlcNro BETWEEN 88101 AND 88299 OR SlcDesL1Ti LIKE '% b8b'");
+            Db.Run("DELETE FROM aqt001 WHERE SlcNro BETWEEN 88101 AND 88299 OR SlcDesL1Ti LIKE '% mib'");
             Db.Run("INSERT INTO aqt001 (SlcNro, SlcNomSoli, SlcDesL1Ti, SlcNomL1Au, SlcIndSitu, SlcDesLocP, SlcDatSoli, SlcQuantid) " +
-                   "VALUES (88101, 'Leitor Bento B8B', 'Memorias do subsolo b8b', 'Dostoievski b8b', 'S', 'B8BL1', '2026-05-02', 2)");
+                   "VALUES (88101, 'Leitor Bento MIB', 'Memorias do subsolo mib', 'Dostoievski mib', 'S', 'MIBL1', '2026-05-02', 2)");
             Db.Run("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1)");
             seeded = true;
         }
@@ -24,7 +24,7 @@ namespace Tests
         static System.Net.CookieContainer Reader()
         {
             var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoiduser", "05B8BL1", "/", "localhost"));
+            cookies.Add(new System.Net.Cookie("multiacervoiduser", "05MIBL1", "/", "localhost"));
             return cookies;
         }
 
@@ -35,9 +35,9 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit001.aspx?88101,L", out html, null, Reader()));
-            Assert.Contains("Memorias do subsolo b8b", html);
-            Assert.Contains("Dostoievski b8b", html);
-            Assert.Contains("Leitor Bento B8B", html);
+            Assert.Contains("Memorias do subsolo mib", html);
+            Assert.Contains("Dostoievski mib", html);
+            Assert.Contains("Leitor Bento MIB", html);
         }
 
         // Confirming a new suggestion without its author is refused; with title and author it is stored under the
@@ -47,15 +47,15 @@ namespace Tests
         {
             Db.Run("UPDATE cpt005 SET ParUltSoli = 88200 WHERE ParCod = 1");
             string html;
-            string form = Form("_EventName", "EENTER.", "Mode", "INS", "IsConfirmed", "1", "SLCNRO", "0", "_USBCODSUGESTAO", "B8BL1",
-                               "SLCDESL1TI", "Noites brancas b8b", "SLCINDSITU", "S", "SLCQUANTID", "1", "SLCDATSOLI", "13/12/26");
+            string form = Form("_EventName", "EENTER.", "Mode", "INS", "IsConfirmed", "1", "SLCNRO", "0", "_USBCODSUGESTAO", "MIBL1",
+                               "SLCDESL1TI", "Noites brancas mib", "SLCINDSITU", "S", "SLCQUANTID", "1", "SLCDATSOLI", "13/12/26");
             SiteServer.Fetch("tmit001.aspx?0,L", out html, form + "&SLCNOML1AU=", Reader());
             Assert.Contains("Os campos precedidos por * são obrigatórios</li>", html);
-            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM aqt001 WHERE SlcDesL1Ti = 'Noites brancas b8b'")));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM aqt001 WHERE SlcDesL1Ti = 'Noites brancas mib'")));
 
-            SiteServer.Fetch("tmit001.aspx?0,L", out html, form + "&SLCNOML1AU=Dostoievski%20b8b", Reader());
+            SiteServer.Fetch("tmit001.aspx?0,L", out html, form + "&SLCNOML1AU=Dostoievski%20mib", Reader());
             Assert.Contains("recebeu número 88201.", html);
-            Assert.Equal("Leitor Bento B8B", Db.Scalar("SELECT SlcNomSoli FROM aqt001 WHERE SlcNro = 88201 AND SlcDesL1Ti = 'Noites brancas b8b'"));
+            Assert.Equal("Leitor Bento MIB", Db.Scalar("SELECT SlcNomSoli FROM aqt001 WHERE SlcNro = 88201 AND SlcDesL1Ti = 'Noites brancas mib'"));
             Assert.Equal(88201, Convert.ToInt32(Db.Scalar("SELECT ParUltSoli FROM cpt005 WHERE ParCod = 1")));
         }
     }

@@ -17,9 +17,9 @@ namespace Tests
         public void PublisherScreenShowsThePublisher()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmit006.aspx?viewer,88702", out html, null, Operator("B8BOP1")));
-            Assert.Matches("<input type=\"text\" name=\"EDINOMCOMP\"[^>]*value=\"Edicoes Boreal b8b", html);
-            Assert.Contains("Recife b8b", html);
+            Assert.Equal(200, SiteServer.Fetch("tmit006.aspx?viewer,88702", out html, null, Operator("MIBOP1")));
+            Assert.Matches("<input type=\"text\" name=\"EDINOMCOMP\"[^>]*value=\"Edicoes Boreal mib", html);
+            Assert.Contains("Recife mib", html);
         }
     }
 }

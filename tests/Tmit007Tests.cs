@@ -17,9 +17,9 @@ namespace Tests
         public void PeriodicalScreenShowsThePeriodicalWithItsPublisher()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmit007.aspx?viewer,88701", out html, null, Operator("B8BOP1")));
-            Assert.Matches("<input type=\"text\" name=\"PERDESLONG\"[^>]*value=\"Gazeta das Letras b8b", html);
-            Assert.Contains("Editora Aurora b8b", html);
+            Assert.Equal(200, SiteServer.Fetch("tmit007.aspx?viewer,88701", out html, null, Operator("MIBOP1")));
+            Assert.Matches("<input type=\"text\" name=\"PERDESLONG\"[^>]*value=\"Gazeta das Letras mib", html);
+            Assert.Contains("Editora Aurora mib", html);
         }
     }
 }

@@ -13,8 +13,8 @@ namespace Tests
         public Tmit009Tests()
         {
             if (seeded) return;
-            Db.Run("DELETE FROM T0032 WHERE PchDesSemA LIKE '% B8B'");
-            Db.Run("INSERT INTO T0032 (PchNro, PchDes, PchDesSemA) VALUES (8801, 'AÇÃO B8B', 'ACAO B8B'), (8802, 'ÁRVORE B8B', 'ARVORE B8B')");
+            Db.Run("DELETE FROM T0032 WHERE PchDesSemA LIKE '% MIB'");
+            Db.Run("INSERT INTO T0032 (PchNro, PchDes, PchDesSemA) VALUES (8801, 'AÇÃO MIB', 'ACAO MIB'), (8802, 'ÁRVORE MIB', 'ARVORE MIB')");
             seeded = true;
         }
 
@@ -24,8 +24,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit009.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "PCHNRO", "8802")));
-            Assert.Contains("value=\"ÁRVORE B8B\"", html);
-            Assert.DoesNotContain("AÇÃO B8B", html);
+            Assert.Contains("value=\"ÁRVORE MIB\"", html);
+            Assert.DoesNotContain("AÇÃO MIB", html);
         }
 
         // A new keyword whose unaccented form another keyword has is refused; one with a new form is stored
@@ -34,15 +34,15 @@ namespace Tests
         public void KeywordScreenRefusesAnUnaccentedDuplicateAndNumbersANewKeyword()
         {
             string html;
-            SiteServer.Fetch("tmit009.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "PCHNRO", "0", "PCHDES", "Ação b8b", "IsConfirmed", "1"));
+            SiteServer.Fetch("tmit009.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "PCHNRO", "0", "PCHDES", "Ação mib", "IsConfirmed", "1"));
             Assert.Contains("Palavra-chave, sem acentuação, duplicada.", html);
-            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0032 WHERE PchDesSemA = 'ACAO B8B'")));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0032 WHERE PchDesSemA = 'ACAO MIB'")));
 
-            SiteServer.Fetch("tmit009.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "PCHNRO", "0", "PCHDES", "Caminho b8b", "IsConfirmed", "1"));
+            SiteServer.Fetch("tmit009.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "PCHNRO", "0", "PCHDES", "Caminho mib", "IsConfirmed", "1"));
             Assert.DoesNotContain("duplicada", html);
-            Assert.Equal("CAMINHO B8B", Db.Scalar("SELECT PchDes FROM T0032 WHERE PchDesSemA = 'CAMINHO B8B'"));
-            Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT MAX(PchNro) FROM T0032 WHERE PchNro <> (SELECT PchNro FROM T0032 WHERE PchDesSemA = 'CAMINHO B8B')")) + 1,
-                         Convert.ToInt64(Db.Scalar("SELECT PchNro FROM T0032 WHERE PchDesSemA = 'CAMINHO B8B'")));
+            Assert.Equal("CAMINHO MIB", Db.Scalar("SELECT PchDes FROM T0032 WHERE PchDesSemA = 'CAMINHO MIB'"));
+            Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT MAX(PchNro) FROM T0032 WHERE PchNro <> (SELECT PchNro FROM T0032 WHERE PchDesSemA = 'CAMINHO MIB')")) + 1,
+                         Convert.ToInt64(Db.Scalar("SELECT PchNro FROM T0032 WHERE PchDesSemA = 'CAMINHO MIB'")));
         }
     }
 }

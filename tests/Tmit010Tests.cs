@@ -12,13 +12,13 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Document type B8X; operators with and without rights.</summary>
+        /// <summary>Document type MIX; operators with and without rights.</summary>
         public Tmit010Tests()
         {
             if (seeded) return;
             SharedRows.OperatorsWithAndWithoutRights();
-            Db.Run("DELETE FROM T0001 WHERE TidCod = 'B8X'");
-            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('B8X', 'Folheto raro b8b', 'N', 'N', 'S')");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'MIX'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('MIX', 'Folheto raro mib', 'N', 'N', 'S')");
             seeded = true;
         }
 
@@ -28,8 +28,8 @@ namespace Tests
         public void DocumentTypeScreenShowsTheTypeOfTheCode()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP1")));
-            Assert.Matches("<input type=\"text\" name=\"TIDDES\"[^>]*value=\"Folheto raro b8b", html);
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?MIX", out html, null, Operator("MIBOP1")));
+            Assert.Matches("<input type=\"text\" name=\"TIDDES\"[^>]*value=\"Folheto raro mib", html);
         }
 
         // An operator without the right DIR0003 is sent to the message page and is not shown the type.
@@ -37,9 +37,9 @@ namespace Tests
         public void DocumentTypeScreenTurnsAwayAnOperatorWithoutTheRight()
         {
             string html;
-            Assert.Equal(302, SiteServer.Fetch("tmit010.aspx?B8X", out html, null, Operator("B8BOP2")));
+            Assert.Equal(302, SiteServer.Fetch("tmit010.aspx?MIX", out html, null, Operator("MIBOP2")));
             Assert.Contains("Location: quariren049.aspx?Acesso%20n%C3%A3o%20permitido.%20Direito%3A%20DIR0003", html);
-            Assert.DoesNotContain("Folheto raro b8b", html);
+            Assert.DoesNotContain("Folheto raro mib", html);
         }
 
         // Document types (tmit010, in the zenretia003 frame): Enter on a shown type saves it once; the answer tells
@@ -48,23 +48,23 @@ namespace Tests
         [Fact]
         public void FramedTransactionEnterRunsOnce()
         {
-            Db.Run("DELETE FROM T0001 WHERE TidCod = 'W4X'");
-            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('W4X', 'Mapa antigo w4', 'N', 'N', 'S')");
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'W4OP1'");
-            Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('W4OP1', 'S')");
+            Db.Run("DELETE FROM T0001 WHERE TidCod = 'FRX'");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('FRX', 'Mapa antigo fr', 'N', 'N', 'S')");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'FROP1'");
+            Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('FROP1', 'S')");
             var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1W4OP1", "/", "localhost"));
+            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1FROP1", "/", "localhost"));
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?W4X", out html, null, cookies));
-            var form = new StringBuilder("_EventName=EENTER.&TIDCOD=W4X&TIDDES=Mapa%20novo%20w4&vTIDINDEXIBIRURL=S&vTIDTIPCOLUNACHAMADA=A");
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?FRX", out html, null, cookies));
+            var form = new StringBuilder("_EventName=EENTER.&TIDCOD=FRX&TIDDES=Mapa%20novo%20fr&vTIDINDEXIBIRURL=S&vTIDTIPCOLUNACHAMADA=A");
             foreach (Match m in Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 if (m.Groups[1].Value != "GXState" && m.Groups[1].Value != "_EventName")
                     form.Append('&').Append(Uri.EscapeDataString(m.Groups[1].Value)).Append('=').Append(Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)));
-            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?W4X", out html, form.ToString(), cookies));
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?FRX", out html, form.ToString(), cookies));
             Assert.Contains("Registro alterado com sucesso", html);
             Assert.DoesNotContain("alterado por outro", html);
-            Assert.Equal("Mapa novo w4", Db.Scalar("SELECT TidDes FROM T0001 WHERE TidCod = 'W4X'"));
-            Assert.Equal("S" + new string(' ', 8) + "A" + "0.00".PadLeft(10), Db.Scalar("SELECT TidCampo2L FROM T0001 WHERE TidCod = 'W4X'"));
+            Assert.Equal("Mapa novo fr", Db.Scalar("SELECT TidDes FROM T0001 WHERE TidCod = 'FRX'"));
+            Assert.Equal("S" + new string(' ', 8) + "A" + "0.00".PadLeft(10), Db.Scalar("SELECT TidCampo2L FROM T0001 WHERE TidCod = 'FRX'"));
         }
     }
 }

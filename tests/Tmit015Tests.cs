@@ -36,12 +36,12 @@ namespace Tests
         public void ReaderScreenShowsTheReaderAndRefusesAnUnknownReaderType()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmit015.aspx?B8BL2", out html, null, Operator("B8BOP1")));
-            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara B8B\"", html);
-            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Aluno externo b8b\"", html);
-            html = PostBack("tmit015.aspx?B8BL2", Operator("B8BOP1"), "_EventName", "EENTER.", "TIUCOD", "B8BNADA");
+            Assert.Equal(200, SiteServer.Fetch("tmit015.aspx?MIBL2", out html, null, Operator("MIBOP1")));
+            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara MIB\"", html);
+            Assert.Matches("<input type=\"text\" name=\"TIUDES\"[^>]*value=\"Aluno externo mib\"", html);
+            html = PostBack("tmit015.aspx?MIBL2", Operator("MIBOP1"), "_EventName", "EENTER.", "TIUCOD", "MIBNADA");
             Assert.Contains("Não existe 'Tipo de leitor'.", html);
-            Assert.Equal("B8BTIPO", Db.Scalar("SELECT TiuCod FROM Emt011 WHERE UsbCod = 'B8BL2'"));
+            Assert.Equal("MIBTIPO", Db.Scalar("SELECT TiuCod FROM Emt011 WHERE UsbCod = 'MIBL2'"));
         }
     }
 }

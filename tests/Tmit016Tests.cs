@@ -16,9 +16,9 @@ namespace Tests
         public void ReaderRegistrationShowsTheStoredReaderWithItsType()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmit016.aspx?viewer,B8BL2", out html, null, null));
-            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara B8B", html);
-            Assert.Contains("clara@b8b.example", html);
+            Assert.Equal(200, SiteServer.Fetch("tmit016.aspx?viewer,MIBL2", out html, null, null));
+            Assert.Matches("<input type=\"text\" name=\"USBNOM\"[^>]*value=\"Leitora Clara MIB", html);
+            Assert.Contains("clara@mib.example", html);
         }
     }
 }

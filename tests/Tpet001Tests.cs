@@ -17,9 +17,9 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet001.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "PERNRO", "88701")));
-            Assert.Contains("Gazeta das Letras b8b", html);
-            Assert.Contains("Mensal b8b", html);
-            Assert.Contains("Editora Aurora b8b", html);
+            Assert.Contains("Gazeta das Letras mib", html);
+            Assert.Contains("Mensal mib", html);
+            Assert.Contains("Editora Aurora mib", html);
         }
     }
 }

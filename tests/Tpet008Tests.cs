@@ -40,8 +40,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet008.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
-            Assert.Contains("Revista de Bibliotecas b8b", html);
-            Assert.Contains("Marco de 2026 b8b", html);
+            Assert.Contains("Revista de Bibliotecas mib", html);
+            Assert.Contains("Marco de 2026 mib", html);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet017.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
-            Assert.Contains("Rev.Bib.b8b", html);
+            Assert.Contains("Rev.Bib.mib", html);
             Assert.Contains("480,00", html);
         }
     }

@@ -18,9 +18,9 @@ namespace Tests
         public void IssueScreenShowsTheIssueWithItsPeriodical()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88301,2026,3,N", out html, null, Operator("B8BOP1")));
-            Assert.Matches("<input type=\"text\" name=\"ASFDESPERI\"[^>]*value=\"Marco de 2026 b8b", html);
-            Assert.Contains("Revista de Bibliotecas b8b", html);
+            Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88301,2026,3,N", out html, null, Operator("MIBOP1")));
+            Assert.Matches("<input type=\"text\" name=\"ASFDESPERI\"[^>]*value=\"Marco de 2026 mib", html);
+            Assert.Contains("Revista de Bibliotecas mib", html);
         }
 
         // An issue of a subscription that does not exist reports the missing subscription.
@@ -28,9 +28,9 @@ namespace Tests
         public void IssueScreenReportsAMissingSubscription()
         {
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88309,2026,3,N", out html, null, Operator("B8BOP1")));
+            Assert.Equal(200, SiteServer.Fetch("tpet019.aspx?88309,2026,3,N", out html, null, Operator("MIBOP1")));
             Assert.Contains("<span class=\"ErrorMessages\">Não existe 'Assinatura'.</span>", html);
-            Assert.DoesNotContain("Marco de 2026 b8b", html);
+            Assert.DoesNotContain("Marco de 2026 mib", html);
         }
     }
 }

@@ -20,8 +20,8 @@ namespace Tests
         {
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet022.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
-            Assert.Matches("<input type=\"text\" name=\"PERDESLONG\"[^>]*value=\"Gazeta das Letras b8b", html);
-            Assert.Contains("Leitora Clara B8B", html);
+            Assert.Matches("<input type=\"text\" name=\"PERDESLONG\"[^>]*value=\"Gazeta das Letras mib", html);
+            Assert.Contains("Leitora Clara MIB", html);
         }
 
         // Enter on a subscription adds the new route rows; a row whose reader does not exist is refused.
@@ -34,8 +34,8 @@ namespace Tests
             SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=NOSUCH");
             Assert.Contains("Não existe &#39;Usuário da Biblioteca&#39;.", html.Replace("'", "&#39;"));
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B'")));
-            SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=B8BL1");
-            Assert.Equal("B8BL1", ((string)Db.Scalar("SELECT UsbCod FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B' AND RciNroSequ = 1")).Trim());
+            SiteServer.Fetch("tpet022.aspx", out html, form + "&USBCOD_0001=MIBL1");
+            Assert.Equal("MIBL1", ((string)Db.Scalar("SELECT UsbCod FROM Pet022 WHERE AssNro = 88401 AND RciCodLayo = 'B' AND RciNroSequ = 1")).Trim());
         }
     }
 }

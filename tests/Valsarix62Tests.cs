@@ -8,17 +8,17 @@ namespace Tests
     /// <summary>The return of several copies at once (valsarix62, folder 284) through the start, with its rows in MariaDB.</summary>
     public class Valsarix62Tests
     {
-        /// <summary>The batch return screen: an accession number on loan, entered, joins the grid with its reader
+        /// <summary>The return of several copies at once: an accession number on loan, entered, joins the grid with its reader
         /// and title as the loan and the copy store them.</summary>
         [Fact]
-        public void BatchReturnListsTheLoanOfTheAccessionNumberEntered()
+        public void ReturnOfSeveralCopiesListsTheLoanOfTheAccessionNumberEntered()
         {
-            Sql("DELETE FROM abt021 WHERE CaeCod = 94; INSERT INTO abt021 (CaeCod, CaeNom, CaeIndVesp, CaeCampo1L) VALUES (94, 'Geral B4', 'N', '');" +
-                "DELETE FROM T0008 WHERE DocNro = 994621; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (994621, 'Veredas B4');" +
+            Sql("DELETE FROM abt021 WHERE CaeCod = 94; INSERT INTO abt021 (CaeCod, CaeNom, CaeIndVesp, CaeCampo1L) VALUES (94, 'Geral AC', 'N', '');" +
+                "DELETE FROM T0008 WHERE DocNro = 994621; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (994621, 'Veredas AC');" +
                 "DELETE FROM T0050 WHERE DvoNroTomb = 994620; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod) VALUES (994620, 994621, 94, 1, 1, 1, 94, 1);" +
-                "DELETE FROM Emt010 WHERE TiuCod = 'B4T'; INSERT INTO Emt010 (TiuCod, TiuDes, TiuTipCalc) VALUES ('B4T', 'Aluno B4', 1);" +
-                "DELETE FROM Emt011 WHERE UsbCod = 'B4L62'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv) VALUES ('B4L62', 'Benedita Lobo B4', 'B4T', 'S');" +
-                "DELETE FROM Emt012 WHERE EptNroSequ = 9946201; INSERT INTO Emt012 (EptNroSequ, UsbCod) VALUES (9946201, 'B4L62');" +
+                "DELETE FROM Emt010 WHERE TiuCod = 'ACT'; INSERT INTO Emt010 (TiuCod, TiuDes, TiuTipCalc) VALUES ('ACT', 'Aluno AC', 1);" +
+                "DELETE FROM Emt011 WHERE UsbCod = 'ACL62'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv) VALUES ('ACL62', 'Benedita Lobo AC', 'ACT', 'S');" +
+                "DELETE FROM Emt012 WHERE EptNroSequ = 9946201; INSERT INTO Emt012 (EptNroSequ, UsbCod) VALUES (9946201, 'ACL62');" +
                 "DELETE FROM Abt019 WHERE EpiNroTomb = 994620; INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiDatReti, EpiDatDevP, EpiIndDevo, EpiTipPraz, EpiTipEmpr) " +
                 "VALUES (9946201, 994620, 994621, 94, 1, 1, 1, NOW(), DATE_ADD(NOW(), INTERVAL 5 DAY), 'N', 'D', 'N');");
             string html;
@@ -26,8 +26,8 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, null, cookies));
             Assert.Matches("<input type=\"text\" name=\"vSCRNROTOMBO\"", html);
             Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, "_EventName=EENTER.&nRC_GXsfl_42=0&vSCRNROTOMBO=994620&vSCRINDEXECUTOUDEVOLUCAO=N", cookies));
-            Assert.Contains("id=\"span_vGRDNOMLEITOR_0001\">Benedita Lobo B4<", html);
-            Assert.Contains("Veredas B4", html);
+            Assert.Contains("id=\"span_vGRDNOMLEITOR_0001\">Benedita Lobo AC<", html);
+            Assert.Contains("Veredas AC", html);
             // The same number entered again, with the listed row posted back, is refused.
             var posted = new System.Text.StringBuilder("_EventName=EENTER.&nRC_GXsfl_42=1&vSCRNROTOMBO=994620&vSCRINDEXECUTOUDEVOLUCAO=N");
             foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"((?:vGRD\\w+_0001|hsh_42_0001|vSCRVALSDTJSON))\"[^>]*value=\"([^\"]*)\""))

@@ -16,16 +16,16 @@ namespace Tests
         public void MovementsListingShowsTheMovementsOfTheDay()
         {
             Sql("DELETE FROM T0107 WHERE MbiNroSequ = 9940071; INSERT INTO T0107 (MbiNroSequ, MbiNroTomb, MbiDthMovi, MbiCodOrig, MbiCodDest, MbiCodOper, MbiTipMovi) VALUES " +
-                "(9940071, 7003, CONCAT(CURDATE(), ' 10:30:00'), 91, 92, 'B4OP02', 'E');");
+                "(9940071, 7003, CONCAT(CURDATE(), ' 10:30:00'), 91, 92, 'ACOP02', 'E');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("valsarix73.aspx", out html, null, Cataloguer()));
             Assert.Matches("<input type=\"text\" name=\"vSCRQTDLINHAS\"[^>]*value=\"16\"", html);
             Assert.Contains("id=\"span_vGRDNROSEQUENCIA_0001\">9940071<", html);
             // A search for another operator's movements leaves it out.
             string day = Uri.EscapeDataString(DateTime.Today.ToString("dd/MM/yyyy"));
-            Assert.Equal(200, SiteServer.Fetch("valsarix73.aspx", out html, "_EventName=EREFRESH.&vSCRCODOPERADOR=B4OP99&vSCRTIPMOVIMENTO=T&vSCRQTDLINHAS=16" +
+            Assert.Equal(200, SiteServer.Fetch("valsarix73.aspx", out html, "_EventName=EREFRESH.&vSCRCODOPERADOR=ACOP99&vSCRTIPMOVIMENTO=T&vSCRQTDLINHAS=16" +
                 "&vSCRDTHPERIODOINICIAL=" + day + "+00%3A00&vSCRDTHPERIODOFINAL=" + day + "+23%3A59", Cataloguer()));
-            Assert.Contains("value=\"B4OP99\"", html);
+            Assert.Contains("value=\"ACOP99\"", html);
             Assert.DoesNotContain("9940071", html);
         }
     }

@@ -34,8 +34,8 @@ namespace Tests
         public void CommentsAreNumberedPerDocumentAndOnlyActiveOnesCountNewestFirst()
         {
             Sql("DELETE FROM T0094 WHERE DocNro IN (950002, 950003);" +
-                "INSERT INTO T0094 (DocNro, CmtNroSequ, CmtDthRegi, CmtCodLeit, CmtDscCome, CmtIndAtiv) VALUES (950003, 1, NOW(), 'B5L1', 'outro', 'S');");
-            for (int i = 0; i < 11; i++) new pgsp204().execute(950002, "B5L1", "comentario " + i);
+                "INSERT INTO T0094 (DocNro, CmtNroSequ, CmtDthRegi, CmtCodLeit, CmtDscCome, CmtIndAtiv) VALUES (950003, 1, NOW(), 'JQL1', 'outro', 'S');");
+            for (int i = 0; i < 11; i++) new pgsp204().execute(950002, "JQL1", "comentario " + i);
             Sql("UPDATE T0094 SET CmtIndAtiv = 'N' WHERE DocNro = 950002 AND CmtNroSequ = 11;");
             int doc = 950002, total;
             int[] seq;
