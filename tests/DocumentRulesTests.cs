@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Utils;

@@ -2,7 +2,6 @@ using System.Net;
 using System.Text;
 using GeneXus.Application;
 using GeneXus.Core.genexus.sd.synchronization;
-using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
 

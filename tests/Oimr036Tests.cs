@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using GeneXus.Programs;
 using Xunit;
-using static Tests.ClientSql;
 
 namespace Tests
 {

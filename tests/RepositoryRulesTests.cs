@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;

@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 using static Tests.Unit7Operator;
 using static Tests.SiteServer;

@@ -1,4 +1,3 @@
-using GeneXus.Programs;
 using GeneXus.Programs.gxtest;
 using Xunit;
 

@@ -1,5 +1,4 @@
 using System;
-using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 using static Tests.RightsOperator;
@@ -24,7 +23,7 @@ namespace Tests
         [Fact]
         public void ItemsEnteredOneAfterAnotherGoToTheDonationOfTheAddress()
         {
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'DOAOP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('DOAOP', 'Operador doacoes', 'S')");
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
             Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA96'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA96', 9696, 'Doacao de livros')");
             Db.Run("DELETE FROM T0100 WHERE RdoNroSequ IN (0, 9696)");
             var op = Operator();
@@ -37,7 +36,7 @@ namespace Tests
             Assert.Equal("969601,969602", Db.Scalar("SELECT GROUP_CONCAT(RdiNroTomb ORDER BY RdiNroSequ) FROM T0100 WHERE RdoNroSequ = 9696"));
         }
 
-            // The items of a donation (timt096): an operator with the right gets the screen for the donation of
+        // The items of a donation (timt096): an operator with the right gets the screen for the donation of
         // the URL, ready to take a new item.
         [Fact]
         public void DonationItemScreenOpensOnTheDonationOfTheUrl()

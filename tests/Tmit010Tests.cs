@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Text.RegularExpressions;
-using GeneXus.Programs;
 using Xunit;
 using static Tests.Operators;
 
