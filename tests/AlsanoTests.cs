@@ -3,7 +3,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The lookup of MARC authorities (alsano, folder 407) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The lookup of MARC authorities (alsano, folder 407) through the start, with its rows in MariaDB.
+    /// </summary>
     public class AlsanoTests
     {
         [Fact]

@@ -2,7 +2,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The loan payment service (apbaca19, folder 044) through the start: the description it gives of itself.</summary>
+    /// <summary>
+    /// The loan payment service (apbaca19, folder 044) through the start: the description it gives of itself.
+    /// </summary>
     public class Apbaca19Tests
     {
         [Fact]

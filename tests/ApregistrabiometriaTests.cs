@@ -4,7 +4,8 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The service that records a reader's biometrics (apregistrabiometria, folder 049) through the start, with its rows in MariaDB.
+    /// The service that records a reader's biometrics (apregistrabiometria, folder 049) through the start, with its
+    /// rows in MariaDB.
     /// </summary>
     public class ApregistrabiometriaTests
     {

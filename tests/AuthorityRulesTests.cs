@@ -5,7 +5,9 @@ using static Tests.SharedRows;
 
 namespace Tests
 {
-    /// <summary>The rules of the authorities (their fields, word index, headings and deletion) on rows stored in MariaDB.</summary>
+    /// <summary>
+    /// The rules of the authorities (their fields, word index, headings and deletion) on rows stored in MariaDB.
+    /// </summary>
     public class AuthorityRulesTests
     {
         public AuthorityRulesTests()

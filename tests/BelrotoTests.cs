@@ -5,7 +5,9 @@ using static Tests.SharedRows;
 
 namespace Tests
 {
-    /// <summary>The MARC record entry screen (belroto, folder 190) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The MARC record entry screen (belroto, folder 190) through the start, with its rows in MariaDB.
+    /// </summary>
     public class BelrotoTests
     {
         [Fact]

@@ -25,7 +25,8 @@ namespace Tests
             cookies.Add(new Cookie("multiacervoidoperador", "1BRVOP1", "/", "localhost"));
             return cookies;
         }
-            static string Today { get { return DateTime.Today.ToString("dd/MM/yyyy"); } }
+
+        static string Today { get { return DateTime.Today.ToString("dd/MM/yyyy"); } }
 
         // The form as the list posts it back, with both rows; row 1 (94101, not settled) is marked.
         static string Post(string evt, string option, string password, string settled = "A")

@@ -7,7 +7,8 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The circulation rules (loans, returns, renewals, suspensions, fines, rental fees and reservations) on rows stored in MariaDB.
+    /// The circulation rules (loans, returns, renewals, suspensions, fines, rental fees and reservations) on rows
+    /// stored in MariaDB.
     /// </summary>
     public class CirculationRulesTests
     {

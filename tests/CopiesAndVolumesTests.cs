@@ -3,7 +3,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The copies of a document with their volumes (tabt063, folder 484) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The copies of a document with their volumes (tabt063, folder 484) through the start, with its rows in MariaDB.
+    /// </summary>
     public class CopiesAndVolumesTests
     {
         [Fact]

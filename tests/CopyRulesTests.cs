@@ -7,8 +7,8 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The rules of the copies and their items (access by location, numbers, control numbers, accessions, situation dates,
-    /// inventory, labels, navigation) on rows stored in MariaDB.
+    /// The rules of the copies and their items (access by location, numbers, control numbers, accessions, situation
+    /// dates, inventory, labels, navigation) on rows stored in MariaDB.
     /// </summary>
     public class CopyRulesTests
     {

@@ -4,7 +4,8 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The details and services page of a document (quariren093, folder 384) through the start, with its rows in MariaDB.
+    /// The details and services page of a document (quariren093, folder 384) through the start, with its rows in
+    /// MariaDB.
     /// </summary>
     public class DocumentDetailsTests
     {

@@ -4,7 +4,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The change of an author in every document (dorberia, folder 356) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The change of an author in every document (dorberia, folder 356) through the start, with its rows in MariaDB.
+    /// </summary>
     public class DorberiaTests
     {
         [Fact]

@@ -5,7 +5,9 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The collection of a course's discipline (dormetec, folder 280) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The collection of a course's discipline (dormetec, folder 280) through the start, with its rows in MariaDB.
+    /// </summary>
     public class DormetecTests
     {
         /// <summary>The collection of a course's discipline lists the linked copies with their titles; removing the marked

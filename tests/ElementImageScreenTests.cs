@@ -4,7 +4,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The visual panel of the institutional repository (ElementImageScreen, folder 462) through the start, with its rows in MariaDB.
+    /// The visual panel of the institutional repository (ElementImageScreen, folder 462) through the start, with its
+    /// rows in MariaDB.
     /// </summary>
     public class ElementImageScreenTests
     {

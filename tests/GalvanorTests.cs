@@ -2,7 +2,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The prompt of authors' codes (galvanor, folder 408) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The prompt of authors' codes (galvanor, folder 408) through the start, with its rows in MariaDB.
+    /// </summary>
     public class GalvanorTests
     {
         static bool seeded;

@@ -2,7 +2,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The prompt of the cost centres (hlcentc, folder 338) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The prompt of the cost centres (hlcentc, folder 338) through the start, with its rows in MariaDB.
+    /// </summary>
     public class HlcentcTests
     {
         static bool seeded;

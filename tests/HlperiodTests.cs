@@ -3,7 +3,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The prompt of the periodicals (hlperiod, folder 340) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The prompt of the periodicals (hlperiod, folder 340) through the start, with its rows in MariaDB.
+    /// </summary>
     public class HlperiodTests
     {
         [Fact]

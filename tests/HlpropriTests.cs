@@ -2,15 +2,15 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The prompt of the copies' owners (hlpropri, folder 341) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The prompt of the copies' owners (hlpropri, folder 341) through the start, with its rows in MariaDB.
+    /// </summary>
     public class HlpropriTests
     {
         public HlpropriTests()
         {
             SharedRows.ScoresType();
         }
-
-        // Screens through the start.
 
         [Fact]
         public void OwnerHelpListsTheOwnersOfTheGenericTable()

@@ -4,7 +4,8 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The prompt of a dictionary field's subfields (hzsubcampos, folder 413) through the start, with its rows in MariaDB.
+    /// The prompt of a dictionary field's subfields (hzsubcampos, folder 413) through the start, with its rows in
+    /// MariaDB.
     /// </summary>
     public class HzsubcamposTests
     {

@@ -7,7 +7,10 @@ namespace Tests
     {
         static bool seeded;
 
-        /// <summary>Authority 9402 (Zoologia) and 9401 (Biologia), whose subfield of entity type AT points to 9402; reader ACL1 signed in.</summary>
+        /// <summary>
+        /// Authority 9402 (Zoologia) and 9401 (Biologia), whose subfield of entity type AT points to 9402; reader ACL1
+        /// signed in.
+        /// </summary>
         public JalladexTests()
         {
             if (seeded) return;

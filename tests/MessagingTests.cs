@@ -10,7 +10,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Messages to readers: mail through SMTP (pgsp039), SMS (enviasms) and mobile numbers for WhatsApp.</summary>
+    /// <summary>
+    /// Messages to readers: mail through SMTP (pgsp039), SMS (enviasms) and mobile numbers for WhatsApp.
+    /// </summary>
     public class MessagingTests
     {
         static string[] NoAttachments() { var a = new string[120]; for (int i = 0; i < a.Length; i++) a[i] = ""; return a; }
@@ -106,7 +108,9 @@ namespace Tests
         }
     }
 
-    /// <summary>A one-connection SMTP server on 127.0.0.1 that records the session; rejectRcpt refuses that address.</summary>
+    /// <summary>
+    /// A one-connection SMTP server on 127.0.0.1 that records the session; rejectRcpt refuses that address.
+    /// </summary>
     sealed class LocalSmtpServer : IDisposable
     {
         readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);

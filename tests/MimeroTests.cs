@@ -4,7 +4,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The alphabetical catalogue of authorities (mimero, folder 246) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The alphabetical catalogue of authorities (mimero, folder 246) through the start, with its rows in MariaDB.
+    /// </summary>
     public class MimeroTests
     {
         [Fact]

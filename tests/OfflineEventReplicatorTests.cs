@@ -7,7 +7,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The offline event replicator (folder 104): its events answered one by one, and its service through the start.</summary>
+    /// <summary>
+    /// The offline event replicator (folder 104): its events answered one by one, and its service through the start.
+    /// </summary>
     public class OfflineEventReplicatorTests
     {
         [Fact]

@@ -37,8 +37,6 @@ namespace Tests
             return text.ToString();
         }
 
-        // Screens through the start.
-
         [Fact]
         public void PatronLabelReportRunByItselfWritesItsDocument()
         {

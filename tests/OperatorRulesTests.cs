@@ -5,7 +5,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The operators' rules (a profile copied, a password cleared, an operator deleted) and the history log of their actions.
+    /// The operators' rules (a profile copied, a password cleared, an operator deleted) and the history log of their
+    /// actions.
     /// </summary>
     public class OperatorRulesTests
     {

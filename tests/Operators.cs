@@ -74,7 +74,9 @@ namespace Tests
         }
     }
 
-    /// <summary>An operator whose privilege each test stores (OperatorRights), and a screen's form posted as that operator.</summary>
+    /// <summary>
+    /// An operator whose privilege each test stores (OperatorRights), and a screen's form posted as that operator.
+    /// </summary>
     static class RightsOperator
     {
         public static CookieContainer Operator()
@@ -116,7 +118,9 @@ namespace Tests
         }
     }
 
-    /// <summary>An operator signed in whom no row names (the operator master page wants a signed-in operator).</summary>
+    /// <summary>
+    /// An operator signed in whom no row names (the operator master page wants a signed-in operator).
+    /// </summary>
     static class SignedInOperator
     {
         public static CookieContainer Operator()

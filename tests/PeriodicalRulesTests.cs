@@ -7,7 +7,8 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The periodicals' rules (periodicity codes, issue references, issues received, publishers imported) on rows stored in MariaDB.
+    /// The periodicals' rules (periodicity codes, issue references, issues received, publishers imported) on rows
+    /// stored in MariaDB.
     /// </summary>
     public class PeriodicalRulesTests
     {

@@ -5,7 +5,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The procedure that writes a folder's deployment descriptor (pgsp053, folder 255): web.xml for its class files.</summary>
+    /// <summary>
+    /// The procedure that writes a folder's deployment descriptor (pgsp053, folder 255): web.xml for its class files.
+    /// </summary>
     public class Pgsp053Tests
     {
         /// <summary>The descriptor procedure (pgsp053) lists a folder's .class files and writes web.xml there.</summary>

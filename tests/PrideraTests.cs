@@ -4,7 +4,9 @@ using static Tests.DocumentsOnLoan;
 
 namespace Tests
 {
-    /// <summary>The result of the collection listing (pridera, folder 196) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The result of the collection listing (pridera, folder 196) through the start, with its rows in MariaDB.
+    /// </summary>
     public class PrideraTests
     {
         public PrideraTests()

@@ -3,7 +3,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The export of the listed documents (quariren003, folder 348) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The export of the listed documents (quariren003, folder 348) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Quariren003Tests
     {
         public Quariren003Tests()

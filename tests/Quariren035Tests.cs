@@ -3,7 +3,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The authors' actions menu (quariren035, folder 355) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The authors' actions menu (quariren035, folder 355) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Quariren035Tests
     {
         [Fact]

@@ -5,7 +5,8 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The change of a place of publication in every document (quariren042, folder 358) through the start, with its rows in MariaDB.
+    /// The change of a place of publication in every document (quariren042, folder 358) through the start, with its
+    /// rows in MariaDB.
     /// </summary>
     public class Quariren042Tests
     {
@@ -21,8 +22,6 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("quariren042.aspx", out html, "_EventName=EENTER.&_LPUCODDE=95061&_LPUCODPARA=95061&_INDDELLOCP=N"));
             Assert.Contains("Os locais devem ser diferentes", html);
         }
-
-        // Collection and acquisitions.
 
         [Fact]
         public void PlaceOfPublicationMoveCountsDocumentsAndCanRemoveTheOldPlace()

@@ -4,7 +4,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>A quotation's page for its supplier (quariren059, folder 365) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// A quotation's page for its supplier (quariren059, folder 365) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Quariren059Tests
     {
         [Fact]

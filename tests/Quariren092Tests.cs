@@ -3,7 +3,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>A document's specification (quariren092, folder 383) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// A document's specification (quariren092, folder 383) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Quariren092Tests
     {
         public Quariren092Tests()

@@ -3,7 +3,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The copies of a document by unit (quariren095, folder 386) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The copies of a document by unit (quariren095, folder 386) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Quariren095Tests
     {
         public Quariren095Tests()

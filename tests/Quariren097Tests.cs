@@ -3,7 +3,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The reservations queue of a document (quariren097, folder 384) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The reservations queue of a document (quariren097, folder 384) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Quariren097Tests
     {
         public Quariren097Tests()

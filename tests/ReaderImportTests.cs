@@ -4,7 +4,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The rules of the readers' import (pimp061, garnorex151, garnorex351) on rows stored in MariaDB.</summary>
+    /// <summary>
+    /// The rules of the readers' import (pimp061, garnorex151, garnorex351) on rows stored in MariaDB.
+    /// </summary>
     public class ReaderImportTests
     {
         public ReaderImportTests()

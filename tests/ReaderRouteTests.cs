@@ -4,7 +4,8 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The circulation route of a subscription by reader (tpet011, folder 583) through the start, with its rows in MariaDB.
+    /// The circulation route of a subscription by reader (tpet011, folder 583) through the start, with its rows in
+    /// MariaDB.
     /// </summary>
     public class ReaderRouteTests
     {

@@ -7,7 +7,8 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The readers' rules (login credentials, password, type, class, address, codes, review of their data) on rows stored in MariaDB.
+    /// The readers' rules (login credentials, password, type, class, address, codes, review of their data) on rows
+    /// stored in MariaDB.
     /// </summary>
     public class ReaderRulesTests
     {
@@ -21,8 +22,6 @@ namespace Tests
             Db.Run("DELETE FROM GST017 WHERE CfgCod = ?", code);
             if (value != null) Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES (?, ?)", code, value);
         }
-
-        // Readers.
 
         [Fact]
         public void ReaderByCpfNeedsExactlyOneReader()

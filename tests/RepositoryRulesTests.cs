@@ -5,7 +5,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The institutional repository's rules (its release, panel type, tree of elements, documents counted).</summary>
+    /// <summary>
+    /// The institutional repository's rules (its release, panel type, tree of elements, documents counted).
+    /// </summary>
     public class RepositoryRulesTests
     {
         [Fact]
@@ -39,8 +41,6 @@ namespace Tests
             new retornacomunidadedeelementodorepositorioinstitucional().execute(960805, out community);
             Assert.Equal(0, community);
         }
-
-        // Rules the screens rest on.
 
         [Fact]
         public void RepositoryIsEnabledOnlyByItsCodeInTheParameters()

@@ -11,7 +11,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The runtime's Extra part: the HTTP client, XML reader and writer, reports to PDF and delimited files.</summary>
+    /// <summary>
+    /// The runtime's Extra part: the HTTP client, XML reader and writer, reports to PDF and delimited files.
+    /// </summary>
     public class RuntimeExtraTests
     {
         [Fact]

@@ -2,7 +2,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The lists of search results (quariren086, zaldavan and alrimex, folders 377, 347 and 378) through the start.</summary>
+    /// <summary>
+    /// The lists of search results (quariren086, zaldavan and alrimex, folders 377, 347 and 378) through the start.
+    /// </summary>
     public class SearchResultListsTests
     {
         public SearchResultListsTests()

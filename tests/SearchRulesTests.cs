@@ -5,7 +5,8 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The search rules (stop words, similarity of words, the search flags of the parameters) on rows stored in MariaDB.
+    /// The search rules (stop words, similarity of words, the search flags of the parameters) on rows stored in
+    /// MariaDB.
     /// </summary>
     public class SearchRulesTests
     {

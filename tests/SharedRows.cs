@@ -62,7 +62,10 @@ namespace Tests
             return Operators.Operator("DCOP1");
         }
 
-        /// <summary>Document 970021 of material 'DCM' (its dictionary holds field 245 $a) with its title in field 245; operator DCOP1 has every right.</summary>
+        /// <summary>
+        /// Document 970021 of material 'DCM' (its dictionary holds field 245 $a) with its title in field 245; operator
+        /// DCOP1 has every right.
+        /// </summary>
         public static CookieContainer MarcDocumentAndOperator()
         {
             Db.Mysql("DELETE FROM T0001 WHERE TidCod = 'DCM'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidCodArti, TidIndModo) VALUES ('DCM', 'Livro DCM', 'DCM', 'DCM', 'N');" +
@@ -132,7 +135,10 @@ namespace Tests
                 "INSERT INTO Grt003 (TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('PROPRIETAR', 'JQ1', 'Fundacao Ribeira Alta 5821');"));
         }
 
-        /// <summary>Readers Joana (JQL1, type JQA, class 3B) and Jonas (JQL2, type JQB), and Irene (JQL3), who shares Jonas's CPF.</summary>
+        /// <summary>
+        /// Readers Joana (JQL1, type JQA, class 3B) and Jonas (JQL2, type JQB), and Irene (JQL3), who shares Jonas's
+        /// CPF.
+        /// </summary>
         public static void QuiterioReaders()
         {
             Once("QuiterioReaders", () => Db.Run("DELETE FROM Emt010 WHERE TiuCod IN ('JQA', 'JQB');" +

@@ -5,7 +5,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The loan rules of a reader type (tabt017, folder 468) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The loan rules of a reader type (tabt017, folder 468) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tabt017Tests
     {
         [Fact]

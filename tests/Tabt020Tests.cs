@@ -3,7 +3,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The reservations of a document (tabt020, folder 471) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The reservations of a document (tabt020, folder 471) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tabt020Tests
     {
         public Tabt020Tests()

@@ -2,7 +2,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The title notes of a document (tabt048, folder 479) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The title notes of a document (tabt048, folder 479) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tabt048Tests
     {
         [Fact]

@@ -3,7 +3,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The second documents screen (tabt051, folder 480) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The second documents screen (tabt051, folder 480) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tabt051Tests
     {
         [Fact]

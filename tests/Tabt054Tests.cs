@@ -6,7 +6,8 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The depositary units screen with their locations (tabt054, folder 481) through the start, with its rows in MariaDB.
+    /// The depositary units screen with their locations (tabt054, folder 481) through the start, with its rows in
+    /// MariaDB.
     /// </summary>
     public class Tabt054Tests
     {

@@ -4,7 +4,9 @@ using static Tests.EnterPost;
 
 namespace Tests
 {
-    /// <summary>The links of a document's items (tabt072, folder 488) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The links of a document's items (tabt072, folder 488) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tabt072Tests
     {
         static void SeedDocument(int doc)

@@ -4,7 +4,9 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The search expressions screen (tabt085, folder 493) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The search expressions screen (tabt085, folder 493) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tabt085Tests
     {
         public Tabt085Tests()

@@ -4,7 +4,9 @@ using static Tests.SharedRows;
 
 namespace Tests
 {
-    /// <summary>The document's header screen (talvinor003, folder 188) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The document's header screen (talvinor003, folder 188) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor003Tests
     {
         [Fact]

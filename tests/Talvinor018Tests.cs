@@ -3,7 +3,9 @@ using static Tests.SharedRows;
 
 namespace Tests
 {
-    /// <summary>The collection listing screen (talvinor018, folder 195) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The collection listing screen (talvinor018, folder 195) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor018Tests
     {
         [Fact]

@@ -2,7 +2,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The documents that cite an entity (talvinor024b, folder 199) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The documents that cite an entity (talvinor024b, folder 199) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor024bTests
     {
         public Talvinor024bTests()

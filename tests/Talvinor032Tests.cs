@@ -7,8 +7,8 @@ using static Tests.DocumentsOnLoan;
 namespace Tests
 {
     /// <summary>
-    /// The label parameters screen (talvinor032, folder 201) through the start, and the copies its labels are printed for,
-    /// with their rows in MariaDB.
+    /// The label parameters screen (talvinor032, folder 201) through the start, and the copies its labels are printed
+    /// for, with their rows in MariaDB.
     /// </summary>
     public class Talvinor032Tests
     {

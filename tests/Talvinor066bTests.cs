@@ -4,7 +4,9 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The loan desk by reader (talvinor066b, folder 215) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The loan desk by reader (talvinor066b, folder 215) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor066bTests
     {
         public Talvinor066bTests()

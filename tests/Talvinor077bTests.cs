@@ -5,7 +5,9 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The overdue notices screen (talvinor077b, folder 223) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The overdue notices screen (talvinor077b, folder 223) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor077bTests
     {
         public Talvinor077bTests()

@@ -4,7 +4,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The purchase requests list (talvinor088, folder 227) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The purchase requests list (talvinor088, folder 227) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor088Tests
     {
         /// <summary>Purchase requests 88801 (open, unit 7, asked today, title 'Oitenta e oito t88') and 88802 (open, another title).</summary>

@@ -3,7 +3,9 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The copies of a purchase request screen (talvinor090, folder 228) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The copies of a purchase request screen (talvinor090, folder 228) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor090Tests
     {
         public Talvinor090Tests()

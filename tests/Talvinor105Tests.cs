@@ -5,7 +5,9 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The purchase orders screen (talvinor105, folder 234) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The purchase orders screen (talvinor105, folder 234) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor105Tests
     {
         [Fact]

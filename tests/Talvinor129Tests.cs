@@ -4,7 +4,9 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The settings of the finance service (talvinor129, folder 241) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The settings of the finance service (talvinor129, folder 241) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor129Tests
     {
         [Fact]

@@ -5,7 +5,9 @@ using static Tests.UnitsOperator;
 
 namespace Tests
 {
-    /// <summary>The operator's units screen (talvinor151, folder 250) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The operator's units screen (talvinor151, folder 250) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor151Tests
     {
         public Talvinor151Tests()

@@ -3,7 +3,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The purchase requests screen (taqt001, folder 494) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The purchase requests screen (taqt001, folder 494) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Taqt001Tests
     {
         [Fact]

@@ -3,7 +3,9 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The language setting screen (telbeza007, folder 176) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The language setting screen (telbeza007, folder 176) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Telbeza007Tests
     {
         [Fact]

@@ -6,7 +6,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Rules on texts, numbers and codes the screens rest on (terms of an expression, versions, tax numbers, check digits, dates as text).
+    /// Rules on texts, numbers and codes the screens rest on (terms of an expression, versions, tax numbers, check
+    /// digits, dates as text).
     /// </summary>
     public class TextRulesTests
     {
@@ -128,8 +129,6 @@ namespace Tests
             Assert.Equal("20260102030405", early);
             Assert.True(string.CompareOrdinal(early, late) < 0);
         }
-
-        // Rules.
 
         [Fact]
         public void TaxNumberIsValidWhenItsCheckDigitsFitACpfOrACnpj()

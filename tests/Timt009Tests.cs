@@ -21,8 +21,6 @@ namespace Tests
             seeded = true;
         }
 
-        // Screens through the start.
-
         // Loan categories (timt009): the category of the code in the address.
         [Fact]
         public void LoanCategoryScreenShowsTheCategoryOfTheCode()

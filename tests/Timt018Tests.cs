@@ -4,10 +4,15 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The MARC field dictionary screen (timt018, folder 522) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The MARC field dictionary screen (timt018, folder 522) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt018Tests
     {
-        /// <summary>Field 245 of dictionary 'CDB' (sequence 871) with its subfield a, stored anew for each test (one changes its label).</summary>
+        /// <summary>
+        /// Field 245 of dictionary 'CDB' (sequence 871) with its subfield a, stored anew for each test (one changes its
+        /// label).
+        /// </summary>
         public Timt018Tests()
         {
             SharedRows.LoadDbFile("b7b.sql");

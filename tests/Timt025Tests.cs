@@ -3,7 +3,9 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The reservations of a document (timt025, folder 526) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The reservations of a document (timt025, folder 526) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt025Tests
     {
         static bool seeded;

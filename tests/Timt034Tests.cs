@@ -5,7 +5,9 @@ using static Tests.SharedRows;
 
 namespace Tests
 {
-    /// <summary>The purchase requests screen (timt034, folder 534) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The purchase requests screen (timt034, folder 534) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt034Tests
     {
         // Purchase requests (timt034): the request on the URL comes with its title, quantity and the copies

@@ -3,7 +3,9 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The cancellation reasons screen (timt038, folder 536) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The cancellation reasons screen (timt038, folder 536) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt038Tests
     {
         static bool seeded;

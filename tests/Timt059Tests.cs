@@ -4,7 +4,9 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The subscriptions of a document in a unit (timt059, folder 539) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The subscriptions of a document in a unit (timt059, folder 539) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt059Tests
     {
         static void SubscriptionCopy()

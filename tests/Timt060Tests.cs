@@ -3,7 +3,9 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The volumes of a periodical's copy (timt060, folder 540) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The volumes of a periodical's copy (timt060, folder 540) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt060Tests
     {
         // Volumes of a periodical's copy (timt060): the volume of the URL's keys comes with its description,

@@ -5,7 +5,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The copy screen with its volumes (timt063, folder 541) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The copy screen with its volumes (timt063, folder 541) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt063Tests
     {
         // A copy (6301, unit 63, copy 1) bought from a supplier, with one volume on a shelf in a loan category.

@@ -4,7 +4,9 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The courses and disciplines of a copy (timt080, folder 543) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The courses and disciplines of a copy (timt080, folder 543) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt080Tests
     {
         static void CopyCourses()

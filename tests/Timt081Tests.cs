@@ -3,7 +3,9 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The links of a document's item (timt081, folder 544) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The links of a document's item (timt081, folder 544) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt081Tests
     {
         static void ItemLinks()

@@ -3,7 +3,9 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The readers' indexing suggestions screen (timt082, folder 545) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The readers' indexing suggestions screen (timt082, folder 545) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt082Tests
     {
         static bool seeded;

@@ -3,7 +3,9 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The operators and their units screen (timt084, folder 547) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The operators and their units screen (timt084, folder 547) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt084Tests
     {
         // Operators and their units (timt084): the operator passed on the URL comes with its name and a grid

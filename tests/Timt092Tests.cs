@@ -5,7 +5,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The settings of an integration (timt092, folder 552) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The settings of an integration (timt092, folder 552) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Timt092Tests
     {
         // The settings of integration type 4 (the repository server) with its server, port and base address.

@@ -4,7 +4,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The field dictionary screen (tmat001, folder 563) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The field dictionary screen (tmat001, folder 563) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tmat001Tests
     {
         static bool seeded;

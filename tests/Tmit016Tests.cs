@@ -2,7 +2,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The readers' self-registration (tmit016, folder 575) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The readers' self-registration (tmit016, folder 575) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tmit016Tests
     {
         public Tmit016Tests()

@@ -3,7 +3,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The periodicals screen in its older form (tpet001, folder 578) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The periodicals screen in its older form (tpet001, folder 578) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tpet001Tests
     {
         public Tpet001Tests()

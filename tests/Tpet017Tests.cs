@@ -3,7 +3,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The exercises of a subscription (tpet017, folder 584) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The exercises of a subscription (tpet017, folder 584) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tpet017Tests
     {
         public Tpet017Tests()

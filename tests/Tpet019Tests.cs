@@ -3,7 +3,9 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The issues received of a subscription (tpet019, folder 585) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The issues received of a subscription (tpet019, folder 585) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tpet019Tests
     {
         public Tpet019Tests()

@@ -4,7 +4,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The circulation route of a subscription (tpet022, folder 586) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The circulation route of a subscription (tpet022, folder 586) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Tpet022Tests
     {
         public Tpet022Tests()

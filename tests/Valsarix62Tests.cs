@@ -5,7 +5,9 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The return of several copies at once (valsarix62, folder 284) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The return of several copies at once (valsarix62, folder 284) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Valsarix62Tests
     {
         /// <summary>The return of several copies at once: an accession number on loan, entered, joins the grid with its reader

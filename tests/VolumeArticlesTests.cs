@@ -4,7 +4,9 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The articles of a document's volume (tnpt003, folder 577) through the start, with its rows in MariaDB.</summary>
+    /// <summary>
+    /// The articles of a document's volume (tnpt003, folder 577) through the start, with its rows in MariaDB.
+    /// </summary>
     public class VolumeArticlesTests
     {
         static bool seeded;

@@ -12,8 +12,6 @@ namespace Tests
             SharedRows.QuiterioReaders();
         }
 
-        // Votes and comments on a document.
-
         [Fact]
         public void VotesAddUpByKindAndAreDescribed()
         {

@@ -5,7 +5,9 @@ using static Tests.TempFiles;
 
 namespace Tests
 {
-    /// <summary>The compile-and-run tool (163_ZenveLia): a source file compiled and run, a compile error reported.</summary>
+    /// <summary>
+    /// The compile-and-run tool (163_ZenveLia): a source file compiled and run, a compile error reported.
+    /// </summary>
     public class ZenveLiaTests
     {
         static int RunZenveLia(params string[] args)
