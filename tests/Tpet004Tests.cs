@@ -1,11 +1,17 @@
 using System.Net;
 using Xunit;
+using static Tests.SiteServer;
 
 namespace Tests
 {
     /// <summary>The payments of a subscription's exercise (tpet004, folder 580) through the start, with its rows in MariaDB.</summary>
     public class Tpet004Tests
     {
+        public Tpet004Tests()
+        {
+            SharedRows.LibrariesJournalSubscription();
+        }
+
         // A new exercise of a subscription is stored with the installment typed into a blank row of its grid.
         [Fact]
         public void NewExerciseIsStoredWithTheInstallmentTypedIntoABlankRow()
@@ -21,6 +27,16 @@ namespace Tests
                 "AEXDATINIC", "01/01/2027", "AEXDATFIMR", "31/12/2027", "AEXQTDPARC", "1", "AEXVALTOTA", "40,00",
                 "ASPNROPARC_0001", "1", "ASPDATVENC_0001", "10/02/2027", "ASPNRODOCU_0001", "NF-T4", "ASPVALAPAG_0001", "40,00"));
             Assert.Equal("2027\t1\t2027-02-10\tNF-T4\t40.00", Db.Mysql("SELECT AexNroExer, AspNroParc, AspDatVenc, AspNroDocu, AspValAPag FROM pet004 WHERE AssNro = 58001;", true));
+        }
+
+        // Subscription payments (tpet004): Get shows an exercise of a subscription with its installments.
+        [Fact]
+        public void PaymentScreenShowsTheExerciseWithItsInstallments()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet004.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88301", "AEXNROEXER", "2026")));
+            Assert.Contains("NF-MIB", html);
+            Assert.Contains("40,00", html);
         }
     }
 }

@@ -1,11 +1,17 @@
 using System.Net;
 using Xunit;
+using static Tests.SiteServer;
 
 namespace Tests
 {
     /// <summary>The circulation route of a subscription by reader (tpet011, folder 583) through the start, with its rows in MariaDB.</summary>
     public class Tpet011Tests
     {
+        public Tpet011Tests()
+        {
+            SharedRows.GazetteOfLetters();
+        }
+
         // Get a subscription: the days typed in its stored reader's row and a reader typed into a blank row are stored.
         [Fact]
         public void ReaderRowsTypedInTheRouteAreStored()
@@ -24,6 +30,16 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "Confirmar", cookies, out html,
                 "LRCQTDDIAS_0001", "5", "LEICOD_0002", "5832", "LRCNROSEQ_0002", "2", "LRCQTDDIAS_0002", "4"));
             Assert.Equal("5831\t1\t5\n5832\t2\t4", Db.Mysql("SELECT LeiCod, LrcNroSeq, LrcQtdDias FROM AssinaturaLeitor WHERE AssNro = 58301 ORDER BY LrcNroSeq;", true));
+        }
+
+        // Circulation route by reader (tpet011): Get shows the subscription's periodical and the readers it goes to.
+        [Fact]
+        public void ReaderRouteScreenShowsTheSubscriptionWithItsReaders()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "88401")));
+            Assert.Contains("Gazeta das Letras mib", html);
+            Assert.Contains("Leitor Circulante mib", html);
         }
     }
 }
