@@ -46,7 +46,7 @@ namespace GeneXus.Http
             if (string.IsNullOrEmpty(rsp.ContentType) || rsp.ContentType == "text/html")
                 rsp.ContentType = ajax ? "application/json" : "text/html";
             rsp.ContentEncoding = Encoding.UTF8;
-            rsp.Write(ajax ? ctx.HtmlOutput : GridRows.WithDrawnValues(ctx.HtmlOutput));
+            rsp.Write(ajax ? ctx.HtmlOutput : PostedEvent.WithButtonEvents(GridRows.WithDrawnValues(ctx.HtmlOutput)));
             ctx.ClearOutput();
         }
 
@@ -89,7 +89,8 @@ namespace GeneXus.Http
         /// <summary>
         /// A posted form value (or one the page changed since), else the query string's, else "". A field the page
         /// drew twice with one value (a read-only field it also sends hidden) reads as that value. A grid row's
-        /// modified flag reads 1 when a field of its row was posted changed (GridRows).
+        /// modified flag reads 1 when a field of its row was posted changed (GridRows); an event that no script named
+        /// reads as the button pressed or Enter (PostedEvent).
         /// </summary>
         public string cgiGet(string name)
         {
@@ -98,6 +99,11 @@ namespace GeneXus.Http
             HttpRequest r = Request;
             if (r == null || name == null) return "";
             if (name.StartsWith(GridRows.Flag, StringComparison.Ordinal) && GridRows.Changed(r.Form, name, ref drawnRows)) return "1";
+            if (name == PostedEvent.Field && r.Form[name] == "")
+            {
+                GXDataArea page = this as GXDataArea ?? (this is GXMasterPage ? ((GXMasterPage)this).getDataAreaObject() : null);
+                return PostedEvent.Of(r.Form, page != null && page.HasEnterEvent());
+            }
             string[] posted = r.Form.GetValues(name);
             if (posted != null && posted.Length > 1 && Array.TrueForAll(posted, p => p == posted[0])) return posted[0];
             return r.Form[name] ?? r.QueryString[name] ?? "";

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.WebControls;
@@ -38,11 +39,14 @@ namespace GeneXus.Utils
         }
         /// <summary>A text field that is not enabled is shown read-only and still posted: the page reads it back.</summary>
         static string ReadOnly(int enabled) { return enabled == 0 ? " readonly=\"readonly\"" : ""; }
-        /// <summary>The script that posts the page's form with an event name (as the page wrote it for a script string).</summary>
+        /// <summary>
+        /// The script that posts the page's form with an event name, as the page wrote it for a script string (E\'GERAR\'.)
+        /// or as its dispatch reads it (E'GERAR'.): a quote not yet escaped is escaped, so the script is valid either way.
+        /// </summary>
         static string PostEvent(string evt)
         {
             if (string.IsNullOrEmpty(evt)) return "";
-            return " onclick=\"var f=document.forms['MAINFORM'];f._EventName.value='" + A(evt) + "';f.submit();return false;\"";
+            return " onclick=\"var f=document.forms['MAINFORM'];f._EventName.value='" + A(Regex.Replace(evt, "(?<!\\\\)'", "\\'")) + "';f.submit();return false;\"";
         }
 
         /// <summary>The event name in the script arguments the newer forms pass: "'',false,'EVENT.'" gives EVENT.</summary>

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Specialized;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+    /// <summary>
+    /// The event of a post that no script named: the page's _EventName comes back as drawn, empty. The older pages draw
+    /// submit buttons (and images) with their event in gxevent, which their absent scripts copy to _EventName; the
+    /// browser posts the one pressed by its name, and the page goes out with each such name's event (the hidden
+    /// GXEVENTS). A post with none of them is the browser submitting the form on Enter in a field: the page's Enter
+    /// event where it has one, as its scripts send it.
+    /// </summary>
+    static class PostedEvent
+    {
+        internal const string Field = "_EventName";
+        const string Events = "GXEVENTS";
+        static readonly Regex input = new Regex("<input\\b(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase);
+
+        static string Attribute(string tag, string name)
+        {
+            Match m = Regex.Match(tag, "\\s" + name + "\\s*=\\s*(?:\"([^\"]*)\"|'([^']*)'|([^\\s>]+))", RegexOptions.IgnoreCase);
+            return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value) : null;
+        }
+
+        /// <summary>The page with GXEVENTS before its form's end: the name and event of each submit button or image that has one.</summary>
+        internal static string WithButtonEvents(string html)
+        {
+            if (html.IndexOf(" gxevent=", StringComparison.OrdinalIgnoreCase) < 0) return html;
+            int end = html.LastIndexOf("</form>", StringComparison.OrdinalIgnoreCase);
+            if (end < 0) return html;
+            var sb = new StringBuilder();
+            foreach (Match m in input.Matches(html.Substring(0, end)))
+            {
+                string type = (Attribute(m.Value, "type") ?? "").ToLowerInvariant(), name = Attribute(m.Value, "name"), evt = Attribute(m.Value, "gxevent");
+                if ((type != "submit" && type != "image") || string.IsNullOrEmpty(name) || string.IsNullOrEmpty(evt)) continue;
+                sb.Append(sb.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(name)).Append('=').Append(HttpUtility.UrlEncode(evt.Replace("\\'", "'")));
+            }
+            return sb.Length == 0 ? html : html.Insert(end, GxWebStd.HiddenInput(Events, sb.ToString()));
+        }
+
+        /// <summary>The event of a post whose _EventName is empty: that of the button posted, else Enter's where the page has it.</summary>
+        internal static string Of(NameValueCollection form, bool hasEnter)
+        {
+            foreach (string pair in (form[Events] ?? "").Split('&'))
+            {
+                int eq = pair.IndexOf('=');
+                if (eq <= 0) continue;
+                string name = HttpUtility.UrlDecode(pair.Substring(0, eq));
+                if (form[name] != null || form[name + ".x"] != null) return HttpUtility.UrlDecode(pair.Substring(eq + 1));
+            }
+            return hasEnter ? "EENTER." : "";
+        }
+    }
+}
