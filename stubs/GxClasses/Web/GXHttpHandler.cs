@@ -46,7 +46,7 @@ namespace GeneXus.Http
             if (string.IsNullOrEmpty(rsp.ContentType) || rsp.ContentType == "text/html")
                 rsp.ContentType = ajax ? "application/json" : "text/html";
             rsp.ContentEncoding = Encoding.UTF8;
-            rsp.Write(ajax ? ctx.HtmlOutput : PostedEvent.WithButtonEvents(GridRows.WithDrawnValues(ctx.HtmlOutput)));
+            rsp.Write(ajax ? ctx.HtmlOutput : PostedEvent.WithButtonEvents(GridRows.WithDrawnValues(ctx.HtmlOutput), HasEnter()));
             ctx.ClearOutput();
         }
 
@@ -99,14 +99,16 @@ namespace GeneXus.Http
             HttpRequest r = Request;
             if (r == null || name == null) return "";
             if (name.StartsWith(GridRows.Flag, StringComparison.Ordinal) && GridRows.Changed(r.Form, name, ref drawnRows)) return "1";
-            if (name == PostedEvent.Field && r.Form[name] == "")
-            {
-                GXDataArea page = this as GXDataArea ?? (this is GXMasterPage ? ((GXMasterPage)this).getDataAreaObject() : null);
-                return PostedEvent.Of(r.Form, page != null && page.HasEnterEvent());
-            }
+            if (name == PostedEvent.Field && r.Form[name] == "") return PostedEvent.Of(r.Form, HasEnter());
             string[] posted = r.Form.GetValues(name);
             if (posted != null && posted.Length > 1 && Array.TrueForAll(posted, p => p == posted[0])) return posted[0];
             return r.Form[name] ?? r.QueryString[name] ?? "";
+        }
+        /// <summary>Whether the page (this one, or the one this master page frames) has an Enter event.</summary>
+        bool HasEnter()
+        {
+            GXDataArea page = this as GXDataArea ?? (this is GXMasterPage ? ((GXMasterPage)this).getDataAreaObject() : null);
+            return page != null && page.HasEnterEvent();
         }
         public void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
         public void DeletePostValue(string name) { postOverrides[name] = ""; }

@@ -12,12 +12,14 @@ namespace GeneXus.Http
     /// submit buttons (and images) with their event in gxevent, which their absent scripts copy to _EventName; the
     /// browser posts the one pressed by its name, and the page goes out with each such name's event (the hidden
     /// GXEVENTS). A post with none of them is the browser submitting the form on Enter in a field: the page's Enter
-    /// event where it has one, as its scripts send it.
+    /// event where it has one, as its scripts send it. The hidden submit button that the generated forms draw disabled,
+    /// leaving Enter to their scripts, goes out enabled on a page with an Enter event, so that Enter submits the form.
     /// </summary>
     static class PostedEvent
     {
         internal const string Field = "_EventName";
         const string Events = "GXEVENTS";
+        const string EnterButton = "<input type=\"submit\" title=\"submit\" style=\"display:none\"";
         static readonly Regex input = new Regex("<input\\b(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase);
 
         static string Attribute(string tag, string name)
@@ -26,9 +28,13 @@ namespace GeneXus.Http
             return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value) : null;
         }
 
-        /// <summary>The page with GXEVENTS before its form's end: the name and event of each submit button or image that has one.</summary>
-        internal static string WithButtonEvents(string html)
+        /// <summary>
+        /// The page with its hidden submit button enabled when it has an Enter event, and GXEVENTS before its form's end:
+        /// the name and event of each submit button or image that has one.
+        /// </summary>
+        internal static string WithButtonEvents(string html, bool hasEnter)
         {
+            if (hasEnter) html = html.Replace(EnterButton + " disabled>", EnterButton + ">");
             if (html.IndexOf(" gxevent=", StringComparison.OrdinalIgnoreCase) < 0) return html;
             int end = html.LastIndexOf("</form>", StringComparison.OrdinalIgnoreCase);
             if (end < 0) return html;

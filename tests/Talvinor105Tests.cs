@@ -1,0 +1,33 @@
+using System;
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The purchase orders screen (talvinor105, folder 234) through the start, used as a browser without the pages' scripts uses it.</summary>
+    public class Talvinor105Tests
+    {
+        // A request with a chosen quotation, the confirmation ticked and 'Gerar pedidos' clicked: the order takes the
+        // next number of the parameters record, the request is linked to it and the screen names it.
+        [Fact]
+        public void GenerateWithTheConfirmationTickedNumbersTheOrder()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'T105OP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('T105OP', 'Operador t105', 'S', 105, 'T');" +
+                "DELETE FROM T0048 WHERE UndCod = 105; INSERT INTO T0048 (UndCod, UndNomComp) VALUES (105, 'Biblioteca t105');" +
+                "DELETE FROM aqt001 WHERE SlcNro = 23105; INSERT INTO aqt001 (SlcNro, SlcNroPedi, SlcDatSoli, SlcCodUnid, ForCod, SlcIndTemC, SlcIndSitu, SlcQuantid) " +
+                "VALUES (23105, 0, CURDATE(), 105, 23105, 'S', 'A', 3);" +
+                "DELETE FROM Aqt004 WHERE SlcNro = 23105; INSERT INTO Aqt004 (SlcNro, SctNro, CdpCod, SctIndSele, SctCodForn, SctPreBrut) VALUES (23105, 1, 105, 'S', 23105, 20.00);" +
+                "DELETE FROM Abt022 WHERE ForCod = 23105; INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre) VALUES (23105, 'FORNECEDOR T105', 'FORN T105');" +
+                "DELETE FROM Aqt003 WHERE CdpCod = 105; INSERT INTO Aqt003 (CdpCod, CdpDes) VALUES (105, 'TRINTA DIAS T105');" +
+                "INSERT IGNORE INTO cpt005 (ParCod) VALUES (1);");
+            int order = Convert.ToInt32(Db.Scalar("SELECT COALESCE(ParUltPedi, 0) FROM cpt005 WHERE ParCod = 1")) + 1;
+            var cookies = new CookieContainer();
+            cookies.Add(new Cookie("multiacervoidoperador", "1T105OP", "/", "localhost"));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out html, null, cookies));
+            Assert.Equal(200, BrowserForm.Click("talvinor105.aspx", html, "Gerar pedidos", cookies, out html, "vINDCONFIRMAGERACAO", "S"));
+            Assert.Contains("Gerado pedido de compra nr. " + order + " para FORN T105, cond.pagamento TRINTA DIAS T105", html);
+            Assert.Equal(order.ToString(), Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = 23105;", true));
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Net;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The periodicals screen (tmit007, folder 570) through the start, used as a browser without the pages' scripts uses it.</summary>
+    public class Tmit007Tests
+    {
+        // A periodical fetched with "=>", its title changed and Enter pressed in the title: the new title is stored.
+        [Fact]
+        public void EnterInTheChangedTitleStoresIt()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'T7OP1'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('T7OP1', 'Operador t7', 'S');" +
+                "DELETE FROM pet016 WHERE PrdCod = 'T7M'; INSERT INTO pet016 (PrdCod, PrdDes) VALUES ('T7M', 'Mensal t7');" +
+                "DELETE FROM pet002 WHERE EdiNro = 57071; INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp) VALUES (57071, 'Aurora t7', 'Editora Aurora t7');" +
+                "DELETE FROM pet001 WHERE PerNro = 57071; INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) " +
+                "VALUES (57071, 'Gazeta t7', 'Gaz.t7', 'GAZETA T7', 'T7M', 57071, 30);");
+            var cookies = new CookieContainer();
+            cookies.Add(new Cookie("multiacervoidoperador", "1T7OP1", "/", "localhost"));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit007.aspx", out html, null, cookies));
+            Assert.Equal(200, BrowserForm.Click("tmit007.aspx", html, "=>", cookies, out html, "PERNRO", "57071"));
+            Assert.Equal(200, BrowserForm.Enter("tmit007.aspx", html, "PERDESLONG", cookies, out html, "PERDESLONG", "Gazeta nova t7"));
+            Assert.Contains("Registro alterado com sucesso", html);
+            Assert.Equal("Gazeta nova t7", Db.Mysql("SELECT PerDesLong FROM pet001 WHERE PerNro = 57071;", true));
+        }
+    }
+}
