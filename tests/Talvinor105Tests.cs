@@ -1,12 +1,40 @@
 using System;
-using System.Net;
 using Xunit;
+using static Tests.ConnectorSql;
+using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The purchase orders screen (talvinor105, folder 234) through the start, used as a browser without the pages' scripts uses it.</summary>
+    /// <summary>
+    /// The purchase orders screen (talvinor105, folder 234) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Talvinor105Tests
     {
+        [Fact]
+        public void PurchaseOrdersScreenGroupsTheRequestsWithAChosenQuotationAndAsksForTheConfirmation()
+        {
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
+                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
+                "DELETE FROM aqt001 WHERE SlcNro = 93105", "INSERT INTO aqt001(SlcNro, SlcNroPedi, SlcDatSoli, SlcCodUnid, ForCod, SlcIndTemC, SlcIndSitu, SlcQuantid) VALUES (93105,0,CURDATE(),93,93105,'S','A',3)",
+                "DELETE FROM Aqt004 WHERE SlcNro = 93105", "INSERT INTO Aqt004(SlcNro, SctNro, CdpCod, SctIndSele, SctCodForn, SctPreBrut) VALUES (93105,1,93,'S',93105,20.00)",
+                "DELETE FROM Abt022 WHERE ForCod = 93105", "INSERT INTO Abt022(ForCod, ForNomComp, ForNomAbre) VALUES (93105,'LN FORNECEDOR PEDIDOS','LN FORN')",
+                "DELETE FROM Aqt003 WHERE CdpCod = 93", "INSERT INTO Aqt003(CdpCod, CdpDes) VALUES (93,'LN TRINTA DIAS')");
+            try
+            {
+                string body;
+                Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out body, null, Operator("LNOP1")));
+                Assert.Contains("value=\"LN TRINTA DIAS\"", body);
+                Assert.Contains("value=\"60,00\"", body);
+                SiteServer.Fetch("talvinor105.aspx", out body, "_EventName=E%27GERAR%27.&vUNDCOD=93&vINDCONFIRMAGERACAO=N&vSLCDATSOLICITACAOINICIAL=" +
+                    Uri.EscapeDataString(DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy")) + "&vSLCDATSOLICITACAOFINAL=" + Uri.EscapeDataString(DateTime.Today.ToString("dd/MM/yyyy")), Operator("LNOP1"));
+                Assert.Contains("Para gerar os pedidos de compra, marque o campo de confirma\u00e7\u00e3o", body);
+            }
+            finally
+            {
+                Sql("DELETE FROM Aqt004 WHERE SlcNro = 93105", "DELETE FROM aqt001 WHERE SlcNro = 93105", "DELETE FROM T0048 WHERE UndCod = 93");
+            }
+        }
+
         // A request with a chosen quotation, the confirmation ticked and 'Gerar pedidos' clicked: the order takes the
         // next number of the parameters record, the request is linked to it and the screen names it.
         [Fact]
@@ -21,8 +49,7 @@ namespace Tests
                 "DELETE FROM Aqt003 WHERE CdpCod = 105; INSERT INTO Aqt003 (CdpCod, CdpDes) VALUES (105, 'TRINTA DIAS T105');" +
                 "INSERT IGNORE INTO cpt005 (ParCod) VALUES (1);");
             int order = Convert.ToInt32(Db.Scalar("SELECT COALESCE(ParUltPedi, 0) FROM cpt005 WHERE ParCod = 1")) + 1;
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1T105OP", "/", "localhost"));
+            var cookies = Operator("T105OP");
             string html;
             Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out html, null, cookies));
             Assert.Equal(200, BrowserForm.Click("talvinor105.aspx", html, "Gerar pedidos", cookies, out html, "vINDCONFIRMAGERACAO", "S"));

@@ -1,11 +1,27 @@
-using System.Net;
 using Xunit;
+using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The periodicals screen (tmit007, folder 570) through the start, used as a browser without the pages' scripts uses it.</summary>
+    /// <summary>The periodicals screen (tmit007, folder 570) through the start, with its rows in MariaDB.</summary>
     public class Tmit007Tests
     {
+        public Tmit007Tests()
+        {
+            SharedRows.GazetteOfLetters();
+            SharedRows.OperatorsWithAndWithoutRights();
+        }
+
+        // Periodicals (tmit007): the viewer link shows the stored periodical with its publisher's names.
+        [Fact]
+        public void PeriodicalScreenShowsThePeriodicalWithItsPublisher()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit007.aspx?viewer,88701", out html, null, Operator("MIBOP1")));
+            Assert.Matches("<input type=\"text\" name=\"PERDESLONG\"[^>]*value=\"Gazeta das Letras mib", html);
+            Assert.Contains("Editora Aurora mib", html);
+        }
+
         // A periodical fetched with "=>", its title changed and Enter pressed in the title: the new title is stored.
         [Fact]
         public void EnterInTheChangedTitleStoresIt()
@@ -15,8 +31,7 @@ namespace Tests
                 "DELETE FROM pet002 WHERE EdiNro = 57071; INSERT INTO pet002 (EdiNro, EdiNomAbre, EdiNomComp) VALUES (57071, 'Aurora t7', 'Editora Aurora t7');" +
                 "DELETE FROM pet001 WHERE PerNro = 57071; INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PrdCod, PerCodEdit, PerQtdDias) " +
                 "VALUES (57071, 'Gazeta t7', 'Gaz.t7', 'GAZETA T7', 'T7M', 57071, 30);");
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1T7OP1", "/", "localhost"));
+            var cookies = Operator("T7OP1");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit007.aspx", out html, null, cookies));
             Assert.Equal(200, BrowserForm.Click("tmit007.aspx", html, "=>", cookies, out html, "PERNRO", "57071"));

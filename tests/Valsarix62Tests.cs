@@ -1,11 +1,43 @@
-using System.Net;
+using System;
 using Xunit;
+using static Tests.ClientSql;
+using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The batch return screen (valsarix62, folder 284) through the start, used as a browser without the pages' scripts uses it.</summary>
+    /// <summary>
+    /// The return of several copies at once (valsarix62, folder 284) through the start, with its rows in MariaDB.
+    /// </summary>
     public class Valsarix62Tests
     {
+        /// <summary>The return of several copies at once: an accession number on loan, entered, joins the grid with its reader
+        /// and title as the loan and the copy store them.</summary>
+        [Fact]
+        public void ReturnOfSeveralCopiesListsTheLoanOfTheAccessionNumberEntered()
+        {
+            Sql("DELETE FROM abt021 WHERE CaeCod = 94; INSERT INTO abt021 (CaeCod, CaeNom, CaeIndVesp, CaeCampo1L) VALUES (94, 'Geral AC', 'N', '');" +
+                "DELETE FROM T0008 WHERE DocNro = 994621; INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (994621, 'Veredas AC');" +
+                "DELETE FROM T0050 WHERE DvoNroTomb = 994620; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod) VALUES (994620, 994621, 94, 1, 1, 1, 94, 1);" +
+                "DELETE FROM Emt010 WHERE TiuCod = 'ACT'; INSERT INTO Emt010 (TiuCod, TiuDes, TiuTipCalc) VALUES ('ACT', 'Aluno AC', 1);" +
+                "DELETE FROM Emt011 WHERE UsbCod = 'ACL62'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv) VALUES ('ACL62', 'Benedita Lobo AC', 'ACT', 'S');" +
+                "DELETE FROM Emt012 WHERE EptNroSequ = 9946201; INSERT INTO Emt012 (EptNroSequ, UsbCod) VALUES (9946201, 'ACL62');" +
+                "DELETE FROM Abt019 WHERE EpiNroTomb = 994620; INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiDatReti, EpiDatDevP, EpiIndDevo, EpiTipPraz, EpiTipEmpr) " +
+                "VALUES (9946201, 994620, 994621, 94, 1, 1, 1, NOW(), DATE_ADD(NOW(), INTERVAL 5 DAY), 'N', 'D', 'N');");
+            string html;
+            var cookies = Cataloguer();
+            Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, null, cookies));
+            Assert.Matches("<input type=\"text\" name=\"vSCRNROTOMBO\"", html);
+            Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, "_EventName=EENTER.&nRC_GXsfl_42=0&vSCRNROTOMBO=994620&vSCRINDEXECUTOUDEVOLUCAO=N", cookies));
+            Assert.Contains("id=\"span_vGRDNOMLEITOR_0001\">Benedita Lobo AC<", html);
+            Assert.Contains("Veredas AC", html);
+            // The same number entered again, with the listed row posted back, is refused.
+            var posted = new System.Text.StringBuilder("_EventName=EENTER.&nRC_GXsfl_42=1&vSCRNROTOMBO=994620&vSCRINDEXECUTOUDEVOLUCAO=N");
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input type=\"hidden\" name=\"((?:vGRD\\w+_0001|hsh_42_0001|vSCRVALSDTJSON))\"[^>]*value=\"([^\"]*)\""))
+                posted.Append("&" + m.Groups[1].Value + "=" + Uri.EscapeDataString(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value)));
+            Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, posted.ToString(), cookies));
+            Assert.Contains("Tombo j\u00e1 informado", html);
+        }
+
         // The accession number of a copy that is not on loan, typed and entered with Enter: the screen says so.
         [Fact]
         public void EnterOnACopyNotOnLoanSaysItIsNotLent()
@@ -17,8 +49,7 @@ namespace Tests
                 "DELETE FROM T0050 WHERE DvoNroTomb = 284620; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod) " +
                 "VALUES (284620, 284621, 62, 1, 1, 1, 62, 1);" +
                 "DELETE FROM Abt019 WHERE EpiNroTomb = 284620;");
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1V62OP1", "/", "localhost"));
+            var cookies = Operator("V62OP1");
             string html;
             Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, null, cookies));
             Assert.Equal(200, BrowserForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284620"));

@@ -1,0 +1,29 @@
+using Xunit;
+using static Tests.ClientSql;
+
+namespace Tests
+{
+    /// <summary>
+    /// The prompt of a dictionary field's subfields (hzsubcampos, folder 413) through the start, with its rows in
+    /// MariaDB.
+    /// </summary>
+    public class HzsubcamposTests
+    {
+        [Fact]
+        public void SubfieldListShowsTheFieldsSubfieldsAndItsFilterKeepsTheActiveOnes()
+        {
+            Sql("DELETE FROM MAT001 WHERE DicTipMate = 'ZQM'; DELETE FROM MAT002 WHERE DicTipMate = 'ZQM';" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp) VALUES (961, 'ZQM', '245', 'Titulo principal ZQ');" +
+                "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv) VALUES " +
+                "('ZQM', 961, 1, 'a', 'Titulo proprio ZQ', 'S'), ('ZQM', 961, 2, 'b', 'Subtitulo ZQ', 'N');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?ZQM,245", out html));
+            Assert.Contains("Titulo principal ZQ", html);
+            Assert.Contains("Titulo proprio ZQ", html);
+            Assert.Contains("Subtitulo ZQ", html);
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?ZQM,245", out html, "_EventName=RFR&vINDVERINATIVOS=S"));
+            Assert.Contains("Titulo proprio ZQ", html);
+            Assert.DoesNotContain("Subtitulo ZQ", html);
+        }
+    }
+}

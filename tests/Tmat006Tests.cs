@@ -1,0 +1,74 @@
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+using static Tests.SiteServer;
+
+namespace Tests
+{
+    /// <summary>
+    /// The presentation format screen (tmat006, folder 565) through the start, with its rows in MariaDB, and the
+    /// numbering of its groups and items.
+    /// </summary>
+    public class Tmat006Tests
+    {
+        static bool seeded;
+
+        /// <summary>Group 2 of material type 'MIF' with one item.</summary>
+        public Tmat006Tests()
+        {
+            if (seeded) return;
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('MIF', 'MIG')");
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('MIF', 'MIG')");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup, FmgTipCont, FmgValCons) VALUES ('MIF', 2, '2', 'Constante mib')");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiIndNegr, FmiTipTrat, FmiValPref) VALUES ('MIF', 2, 1, '245', 'a', 'N', '1', 'Prefixo mib')");
+            seeded = true;
+        }
+
+    
+        // A new label-format group takes the number after its material type's highest group (1 for a type with
+        // none), and a new item the number after the highest item of that type and group.
+        [Fact]
+        public void LabelFormatGroupsAndItemsAreNumberedWithinTheirType()
+        {
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate IN ('MIA', 'MIC')");
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate IN ('MIA', 'MIC')");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup) VALUES ('MIA', 1), ('MIA', 4), ('MIC', 9)");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ) VALUES ('MIA', 4, 2), ('MIA', 4, 7), ('MIA', 1, 30)");
+            string tipo = "MIA", novo = "MIO";
+            short grupo = 0, item = 0;
+            new pmap010(new GxContext()).execute(ref tipo, ref grupo);
+            Assert.Equal(5, grupo);
+            grupo = 0;
+            new pmap010(new GxContext()).execute(ref novo, ref grupo);
+            Assert.Equal(1, grupo);
+            grupo = 4;
+            new pmap011(new GxContext()).execute(ref tipo, ref grupo, ref item);
+            Assert.Equal(8, item);
+            grupo = 5;
+            item = 0;
+            new pmap011(new GxContext()).execute(ref tipo, ref grupo, ref item);
+            Assert.Equal(1, item);
+        }
+
+        // Presentation format (tmat006): Get shows a group of a material type with its items.
+        [Fact]
+        public void FormatScreenShowsTheGroupWithItsItems()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "FMGTIPMATE", "MIF", "FMGNROGRUP", "2")));
+            Assert.Contains("Constante mib", html);
+            Assert.Contains("Prefixo mib", html);
+        }
+
+        // A new group entered without a number takes the next group number of its material type (pmap010).
+        [Fact]
+        public void FormatScreenNumbersANewGroupWithinItsType()
+        {
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate = 'MIG'");
+            string html;
+            SiteServer.Fetch("tmat006.aspx", out html, Form("_EventName", "EENTER.", "Mode", "INS", "FMGTIPMATE", "MIG", "FMGNROGRUP", "0", "FMGTIPCONT", "2",
+                                                             "FMGVALCONS", "Grupo novo mib", "nRC_Grid1", "0"));
+            Assert.Equal("Grupo novo mib", Db.Scalar("SELECT FmgValCons FROM MAT008 WHERE FmgTipMate = 'MIG' AND FmgNroGrup = 1"));
+        }
+    }
+}
