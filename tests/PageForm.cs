@@ -7,10 +7,13 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// A page's form posted as a browser posts it: every field the page draws and does not disable (hidden and text
-    /// inputs, ticked boxes, the chosen option of each list, text areas), with the fields typed replaced and the event
-    /// of the button (or image) pressed. A typed field must be drawn as one to type in: not hidden, not read-only (no
-    /// script sets a field, so a grid row's modified flag goes back as drawn).
+    /// A page's form posted as a browser posts it without the pages' scripts: every field the page draws and does not
+    /// disable (hidden and text inputs, ticked boxes, the chosen option of each list, text areas), with the fields typed
+    /// (each drawn as one to type in: not hidden, not read-only) and the boxes ticked, and then either a button clicked
+    /// or Enter pressed in a field. A button (or image) whose own script posts the form sends the event that script
+    /// sets; a submit button (or image input) sends its name and caption, with _EventName as drawn. Enter submits the
+    /// form through its first submit button, and not at all when that one is disabled (or, with none, when the form has
+    /// more than one field).
     /// </summary>
     static class PageForm
     {
@@ -19,55 +22,100 @@ namespace Tests
 
         static string Attr(string tag, string name)
         {
-            Match m = Regex.Match(tag, "\\s" + name + "=(?:\"([^\"]*)\"|([^\\s>\"]*))", RegexOptions.IgnoreCase);
-            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value) : null;
+            Match m = Regex.Match(tag, "\\s" + name + "=(?:\"([^\"]*)\"|'([^']*)'|([^\\s>\"']*))", RegexOptions.IgnoreCase);
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value) : null;
         }
 
-        /// <summary>Presses the button (or image) of that caption on the page html and returns the answer's status.</summary>
+        static bool Flag(string tag, string name) { return Regex.IsMatch(Regex.Replace(tag, "\"[^\"]*\"|'[^']*'", ""), "\\s" + name + "\\b", RegexOptions.IgnoreCase); }
+
+        /// <summary>Clicks the button (or image) of that caption; returns the answer's status.</summary>
         public static int Post(string page, string html, string button, CookieContainer cookies, out string answer, params string[] typed)
         {
+            return Send(page, html, button, null, cookies, out answer, typed);
+        }
+
+        /// <summary>Presses Enter in the field named; returns the answer's status, or 0 when the browser sends nothing.</summary>
+        public static int Enter(string page, string html, string field, CookieContainer cookies, out string answer, params string[] typed)
+        {
+            return Send(page, html, null, field, cookies, out answer, typed);
+        }
+
+        static int Send(string page, string html, string button, string enterIn, CookieContainer cookies, out string answer, string[] typed)
+        {
             var fields = new List<KeyValuePair<string, string>>();
-            var readOnly = new HashSet<string>();
-            string evt = null;
+            var boxes = new Dictionary<string, string>();
+            var typable = new HashSet<string>();
+            string evt = null, submitter = null;
+            bool found = false, firstSubmit = true;
+            int blocking = 0;
             foreach (Match m in Control.Matches(html))
             {
                 string open = Regex.Match(m.Value, "^<(?:[^>\"']|\"[^\"]*\"|'[^']*')*>").Value, name = Attr(open, "name");
-                if (Regex.IsMatch(open, "\\sdisabled\\b", RegexOptions.IgnoreCase)) continue;
-                string kind = (Attr(open, "type") ?? "text").ToLowerInvariant();
-                if (open.StartsWith("<img", StringComparison.OrdinalIgnoreCase) || kind == "button" || kind == "submit")
+                string kind = open.StartsWith("<img", StringComparison.OrdinalIgnoreCase) ? "button" : (Attr(open, "type") ?? "text").ToLowerInvariant();
+                bool disabled = Flag(open, "disabled");
+                if (kind == "submit" || kind == "image" || kind == "button")
                 {
-                    if (Attr(open, "value") != button && Attr(open, "title") != button) continue;
-                    Match e = Regex.Match(Attr(open, "gxevent") ?? Attr(open, "onclick") ?? "", "^(E.*\\.)$|_EventName\\.value='((?:\\\\'|[^'])*)'");
-                    if (e.Success) evt = (e.Groups[1].Success ? e.Groups[1].Value : e.Groups[2].Value).Replace("\\'", "'");
+                    if (enterIn != null && kind != "button" && firstSubmit)
+                    {
+                        firstSubmit = false;
+                        found = !disabled;
+                        if (found && name != null) submitter = name + (kind == "image" ? ".x" : "") + "=" + Uri.EscapeDataString(kind == "image" ? "1" : Attr(open, "value") ?? "");
+                    }
+                    if (button == null || disabled || (Attr(open, "value") != button && Attr(open, "title") != button && Attr(open, "alt") != button)) continue;
+                    found = true;
+                    Match e = Regex.Match(Attr(open, "onclick") ?? "", "_EventName\\.value='((?:\\\\'|[^'])*)'");
+                    if (e.Success) evt = e.Groups[1].Value.Replace("\\'", "'");
+                    else if (kind != "button" && name != null) submitter = name + (kind == "image" ? ".x" : "") + "=" + Uri.EscapeDataString(kind == "image" ? "1" : Attr(open, "value") ?? "");
                     continue;
                 }
-                if (name == null || name == "_EventName") continue;
+                if (name == null || disabled) continue;
+                if (kind == "text" || kind == "password" || kind == "number") blocking++;
                 string value;
                 if (open.StartsWith("<select", StringComparison.OrdinalIgnoreCase))
                 {
                     MatchCollection options = Regex.Matches(m.Value, "<option\\b[^>]*>", RegexOptions.IgnoreCase);
                     value = options.Count == 0 ? "" : Attr(options[0].Value, "value");
                     foreach (Match o in options)
-                        if (Regex.IsMatch(o.Value, "\\sselected\\b", RegexOptions.IgnoreCase)) value = Attr(o.Value, "value");
+                        if (Flag(o.Value, "selected")) value = Attr(o.Value, "value");
                 }
                 else if (open.StartsWith("<textarea", StringComparison.OrdinalIgnoreCase))
                     value = WebUtility.HtmlDecode(Regex.Match(m.Value, "^<[^>]*>(.*)</textarea>$", RegexOptions.Singleline | RegexOptions.IgnoreCase).Groups[1].Value);
-                else if ((kind == "checkbox" || kind == "radio") && !Regex.IsMatch(open, "\\schecked\\b", RegexOptions.IgnoreCase))
-                    continue;
+                else if (kind == "checkbox" || kind == "radio")
+                {
+                    boxes[name] = Attr(open, "value") ?? "on";
+                    if (!Flag(open, "checked")) continue;
+                    value = boxes[name];
+                }
                 else
                     value = Attr(open, "value") ?? "";
-                if (Regex.IsMatch(open, "\\sreadonly\\b", RegexOptions.IgnoreCase) || kind == "hidden") readOnly.Add(name);
+                if (kind != "hidden" && !Flag(open, "readonly")) typable.Add(name);
                 fields.Add(new KeyValuePair<string, string>(name, value));
             }
-            Assert.True(evt != null, "the page draws no enabled '" + button + "'");
             for (int i = 0; i + 1 < typed.Length; i += 2)
             {
                 int at = fields.FindIndex(f => f.Key == typed[i]);
-                Assert.True(at >= 0 && !readOnly.Contains(typed[i]), "the page draws no field '" + typed[i] + "' to type in");
-                fields[at] = new KeyValuePair<string, string>(typed[i], typed[i + 1]);
+                if (at < 0 && boxes.ContainsKey(typed[i])) fields.Add(new KeyValuePair<string, string>(typed[i], typed[i + 1]));
+                else
+                {
+                    Assert.True(at >= 0 && typable.Contains(typed[i]), "the page draws no field '" + typed[i] + "' to type in");
+                    fields[at] = new KeyValuePair<string, string>(typed[i], typed[i + 1]);
+                }
             }
-            var body = new List<string> { "_EventName=" + Uri.EscapeDataString(evt) };
-            foreach (var f in fields) body.Add(Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value));
+            if (enterIn != null)
+            {
+                Assert.True(typable.Contains(enterIn), "the page draws no field '" + enterIn + "' to type in");
+                if (firstSubmit) found = blocking == 1;
+                if (!found)
+                {
+                    answer = null;
+                    return 0;
+                }
+            }
+            Assert.True(found, "the page draws no enabled '" + button + "'");
+            var body = new List<string>();
+            foreach (var f in fields)
+                body.Add(Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Key == "_EventName" && evt != null ? evt : f.Value));
+            if (submitter != null) body.Add(submitter);
             return SiteServer.Fetch(page, out answer, string.Join("&", body), cookies);
         }
     }

@@ -52,7 +52,7 @@ namespace Tests
             var cookies = Operator("T105OP");
             string html;
             Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out html, null, cookies));
-            Assert.Equal(200, BrowserForm.Click("talvinor105.aspx", html, "Gerar pedidos", cookies, out html, "vINDCONFIRMAGERACAO", "S"));
+            Assert.Equal(200, PageForm.Post("talvinor105.aspx", html, "Gerar pedidos", cookies, out html, "vINDCONFIRMAGERACAO", "S"));
             Assert.Contains("Gerado pedido de compra nr. " + order + " para FORN T105, cond.pagamento TRINTA DIAS T105", html);
             Assert.Equal(order.ToString(), Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = 23105;", true));
         }

@@ -43,9 +43,9 @@ namespace Tests
             var cookies = Operators.Operator("T82OP1");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt082.aspx", out html, null, cookies));
-            Assert.Equal(200, BrowserForm.Click("timt082.aspx", html, "=>", cookies, out html, "SGINROSEQU", "8245001"));
+            Assert.Equal(200, PageForm.Post("timt082.aspx", html, "=>", cookies, out html, "SGINROSEQU", "8245001"));
             Assert.Contains("Primeira t82", html);
-            Assert.Equal(200, BrowserForm.Click("timt082.aspx", html, ">", cookies, out html));
+            Assert.Equal(200, PageForm.Post("timt082.aspx", html, ">", cookies, out html));
             Assert.Contains("Segunda t82", html);
         }
     }

@@ -34,8 +34,8 @@ namespace Tests
             var cookies = Operator("T7OP1");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit007.aspx", out html, null, cookies));
-            Assert.Equal(200, BrowserForm.Click("tmit007.aspx", html, "=>", cookies, out html, "PERNRO", "57071"));
-            Assert.Equal(200, BrowserForm.Enter("tmit007.aspx", html, "PERDESLONG", cookies, out html, "PERDESLONG", "Gazeta nova t7"));
+            Assert.Equal(200, PageForm.Post("tmit007.aspx", html, "=>", cookies, out html, "PERNRO", "57071"));
+            Assert.Equal(200, PageForm.Enter("tmit007.aspx", html, "PERDESLONG", cookies, out html, "PERDESLONG", "Gazeta nova t7"));
             Assert.Contains("Registro alterado com sucesso", html);
             Assert.Equal("Gazeta nova t7", Db.Mysql("SELECT PerDesLong FROM pet001 WHERE PerNro = 57071;", true));
         }

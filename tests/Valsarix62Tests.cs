@@ -52,7 +52,7 @@ namespace Tests
             var cookies = Operator("V62OP1");
             string html;
             Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, null, cookies));
-            Assert.Equal(200, BrowserForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284620"));
+            Assert.Equal(200, PageForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284620"));
             Assert.Contains("Este tombo não está emprestado!", html);
         }
     }
