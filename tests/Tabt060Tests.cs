@@ -41,21 +41,21 @@ namespace Tests
             Db.Mysql("DELETE FROM T0050 WHERE DocNro = 48311; DELETE FROM T0060 WHERE DocNro = 48311; DELETE FROM T0049 WHERE DocNro = 48311;" +
                 "DELETE FROM T0008 WHERE DocNro = 48311; DELETE FROM T0001 WHERE TidCod = 'T6B'; DELETE FROM T0048 WHERE UndCod = 485;" +
                 "DELETE FROM T0052 WHERE UndCod = 485; DELETE FROM abt021 WHERE CaeCod = 485;" +
-                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (485, 'Consulta t6b');" +
-                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT, TidIndModo) VALUES ('T6B', 'Periodico t6b', 'S', 'P');" +
-                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (48311, 'Revista t6b', 'T6B');" +
-                "INSERT INTO T0048 (UndCod, UndNomSigl) VALUES (485, 'B6B');" +
+                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (485, 'Consulta t60');" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT, TidIndModo) VALUES ('T6B', 'Periodico t60', 'S', 'P');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (48311, 'Revista t60', 'T6B');" +
+                "INSERT INTO T0048 (UndCod, UndNomSigl) VALUES (485, 'BT6');" +
                 "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (485, 1, 'HEMEROTECA T6B');" +
                 "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeNroAssi) VALUES (48311, 485, 1, 5);" +
                 "INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu) VALUES (48311, 3, '3');" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoDesVolu, LocCod, CaeCod, DvoTipFasc, DvoIndSitu, DvoIndFasc) " +
-                "VALUES (48311, 485, 1, 3, 0, 'Primavera t6b', 1, 485, 'N', 1, 'S');");
+                "VALUES (48311, 485, 1, 3, 0, 'Primavera t60', 1, 485, 'N', 1, 'S');");
             var cookies = new CookieContainer();
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt060.aspx?48311,485,1", out html, null, cookies));
             Assert.Equal(200, PageForm.Post("tabt060.aspx?48311,485,1", html, "Confirmar", cookies, out html,
-                "DVODESVOLU_0001", "Primavera revista t6b", "DVOINDSITU_0001", "2"));
-            Assert.Equal("Primavera revista t6b\t2\t485", Db.Mysql("SELECT DvoDesVolu, DvoIndSitu, CaeCod FROM T0050 WHERE DocNro = 48311;", true));
+                "DVODESVOLU_0001", "Primavera revista t60", "DVOINDSITU_0001", "2"));
+            Assert.Equal("Primavera revista t60\t2\t485", Db.Mysql("SELECT DvoDesVolu, DvoIndSitu, CaeCod FROM T0050 WHERE DocNro = 48311;", true));
         }
 
         [Fact]
