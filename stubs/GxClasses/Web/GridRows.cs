@@ -25,7 +25,8 @@ namespace GeneXus.Http
         static readonly Regex option = new Regex("<option\\b((?:[^>\"']|\"[^\"]*\"|'[^']*')*)>([^<]*)", RegexOptions.IgnoreCase);
         static readonly Regex rowField = new Regex("_[0-9]{4,}$");
 
-        static Dictionary<string, string> Attributes(string tag)
+        /// <summary>The attributes of a tag by name (any case), their values decoded; a bare attribute has "".</summary>
+        internal static Dictionary<string, string> Attributes(string tag)
         {
             var a = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (Match m in attribute.Matches(tag))

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -22,12 +23,6 @@ namespace GeneXus.Http
         const string EnterButton = "<input type=\"submit\" title=\"submit\" style=\"display:none\"";
         static readonly Regex input = new Regex("<input\\b(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase);
 
-        static string Attribute(string tag, string name)
-        {
-            Match m = Regex.Match(tag, "\\s" + name + "\\s*=\\s*(?:\"([^\"]*)\"|'([^']*)'|([^\\s>]+))", RegexOptions.IgnoreCase);
-            return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value) : null;
-        }
-
         /// <summary>
         /// The page with its hidden submit button enabled when it has an Enter event, and GXEVENTS before its form's end:
         /// the name and event of each submit button or image that has one.
@@ -41,7 +36,12 @@ namespace GeneXus.Http
             var sb = new StringBuilder();
             foreach (Match m in input.Matches(html.Substring(0, end)))
             {
-                string type = (Attribute(m.Value, "type") ?? "").ToLowerInvariant(), name = Attribute(m.Value, "name"), evt = Attribute(m.Value, "gxevent");
+                Dictionary<string, string> a = GridRows.Attributes(m.Value);
+                string type, name, evt;
+                a.TryGetValue("type", out type);
+                a.TryGetValue("name", out name);
+                a.TryGetValue("gxevent", out evt);
+                type = (type ?? "").ToLowerInvariant();
                 if ((type != "submit" && type != "image") || string.IsNullOrEmpty(name) || string.IsNullOrEmpty(evt)) continue;
                 sb.Append(sb.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(name)).Append('=').Append(HttpUtility.UrlEncode(evt.Replace("\\'", "'")));
             }
@@ -51,13 +51,9 @@ namespace GeneXus.Http
         /// <summary>The event of a post whose _EventName is empty: that of the button posted, else Enter's where the page has it.</summary>
         internal static string Of(NameValueCollection form, bool hasEnter)
         {
-            foreach (string pair in (form[Events] ?? "").Split('&'))
-            {
-                int eq = pair.IndexOf('=');
-                if (eq <= 0) continue;
-                string name = HttpUtility.UrlDecode(pair.Substring(0, eq));
-                if (form[name] != null || form[name + ".x"] != null) return HttpUtility.UrlDecode(pair.Substring(eq + 1));
-            }
+            NameValueCollection events = HttpUtility.ParseQueryString(form[Events] ?? "");
+            foreach (string name in events.AllKeys)
+                if (name != null && (form[name] != null || form[name + ".x"] != null)) return events.GetValues(name)[0];
             return hasEnter ? "EENTER." : "";
         }
     }
