@@ -8,8 +8,9 @@ namespace Tests
 {
     /// <summary>
     /// A page's form posted as a browser posts it without the pages' scripts: every field the page draws and does not
-    /// disable (hidden and text inputs, ticked boxes, the chosen option of each list, text areas), with the fields typed
-    /// (each drawn as one to type in: not hidden, not read-only) and the boxes ticked, and then either a button clicked
+    /// disable (hidden and text inputs, ticked boxes, the chosen option of each list, text areas less the line break
+    /// that may follow their tag), with the fields typed (each drawn as one to type in: not hidden, not read-only) and
+    /// the boxes ticked, and then either a button clicked
     /// or Enter pressed in a field. A button (or image) whose own script posts the form sends the event that script
     /// sets; a submit button (or image input) sends its name and caption, with _EventName as drawn. Enter submits the
     /// form through its first submit button, and not at all when that one is disabled (or, with none, when the form has
@@ -79,7 +80,7 @@ namespace Tests
                         if (Flag(o.Value, "selected")) value = Attr(o.Value, "value");
                 }
                 else if (open.StartsWith("<textarea", StringComparison.OrdinalIgnoreCase))
-                    value = WebUtility.HtmlDecode(Regex.Match(m.Value, "^<[^>]*>(.*)</textarea>$", RegexOptions.Singleline | RegexOptions.IgnoreCase).Groups[1].Value);
+                    value = WebUtility.HtmlDecode(Regex.Match(m.Value, "^<[^>]*>(?:\\r\\n?|\\n)?(.*)</textarea>$", RegexOptions.Singleline | RegexOptions.IgnoreCase).Groups[1].Value);
                 else if (kind == "checkbox" || kind == "radio")
                 {
                     boxes[name] = Attr(open, "value") ?? "on";
