@@ -50,17 +50,20 @@ namespace Tests
             Assert.Equal("C", Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 3 AND DcpNro = 1"));
         }
 
-        // Confirming the copy stores a new line of the grid; a discipline the course lacks is refused and
-        // nothing is stored.
+        // A course and discipline typed into a blank row of the copy's links are stored as Confirmar is pressed; a
+        // discipline the course lacks is refused and nothing is stored.
         [Fact]
         public void CopyCoursesConfirmStoresANewLinkOfAnExistingDiscipline()
         {
             CopyCourses();
-            string row1 = "&CURCOD_0001=8802&DCPNRO_0001=1";
-            string html = PostForm("timt080.aspx?8801,88,1", "EENTER.", row1 + "&CURCOD_0002=8802&DCPNRO_0002=9&DCETIPBIBL_0002=C&nIsMod_48_0002=1");
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt080.aspx?8801,88,1", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt080.aspx?8801,88,1", html, "Confirmar", cookies, out html,
+                "CURCOD_0002", "8802", "DCPNRO_0002", "9", "DCETIPBIBL_0002", "C"));
             Assert.Contains("Não existe 'Disciplinas'.", html);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1")));
-            PostForm("timt080.aspx?8801,88,1", "EENTER.", row1 + "&CURCOD_0002=8802&DCPNRO_0002=2&DCETIPBIBL_0002=C&nIsMod_48_0002=1");
+            Assert.Equal(200, PageForm.Post("timt080.aspx?8801,88,1", html, "Confirmar", cookies, out html, "DCPNRO_0002", "2"));
             Assert.Equal("C", Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1 AND DcpNro = 2"));
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 using static Tests.RightsOperator;
 
@@ -26,18 +27,26 @@ namespace Tests
             ItemLinks();
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt081.aspx?8811,1,,0,0,0,0", out html, null, Operator()));
-            Assert.Contains(">Sumario digitalizado tm</span>", html);
+            Assert.Contains("value=\"Sumario digitalizado tm\"", html);
             Assert.Contains("http://acervo.tm/atlas.pdf", html);
         }
 
-        // A new link posted on the grid is stored under the item's next link number.
+        // A new link typed into a blank row of the grid without its file is refused; the row comes back to type the
+        // file in, and the link is stored under the item's next link number.
         [Fact]
         public void ItemLinkConfirmStoresANewLinkUnderTheNextNumber()
         {
             ItemLinks();
-            PostForm("timt081.aspx?8811,1,,0,0,0,0", "EENTER.", "&DVINROVINC_0001=1&DVINOMARQU_0002=http%3A%2F%2Facervo.tm%2Fmapas.pdf" +
-                     "&DVIDESVINC_0002=Mapas+tm&DVITIPARQU_0002=09&nIsMod_53_0002=1");
-            Assert.Equal("Mapas tm", Db.Scalar("SELECT DviDesVinc FROM T0062 WHERE DocNro = 8811 AND DviNroItem = 1 AND DviNroVinc = 2"));
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt081.aspx?8811,1,,0,0,0,0", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt081.aspx?8811,1,,0,0,0,0", html, "Confirmar", cookies, out html, "DVIDESVINC_0002", "Mapas tm"));
+            Assert.Contains("Informe o nome do arquivo", html);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0062 WHERE DocNro = 8811")));
+            Assert.Equal(200, PageForm.Post("timt081.aspx?8811,1,,0,0,0,0", html, "Confirmar", cookies, out html,
+                "DVINOMARQU_0002", "http://acervo.tm/mapas.pdf"));
+            Assert.Equal("http://acervo.tm/mapas.pdf\tMapas tm",
+                Db.Mysql("SELECT DviNomArqu, DviDesVinc FROM T0062 WHERE DocNro = 8811 AND DviNroItem = 1 AND DviNroVinc = 2;", true));
         }
     }
 }

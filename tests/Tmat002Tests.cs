@@ -34,5 +34,25 @@ namespace Tests
             Assert.Contains("Conteudo do campo mib", html);
             Assert.Contains("Dom Casmurro mib", html);
         }
+
+        // A new field of a document is stored with the subfield typed into a blank row of its grid; with a document
+        // that does not exist it is refused and the row comes back to type in.
+        [Fact]
+        public void NewFieldIsStoredWithTheSubfieldTypedIntoABlankRow()
+        {
+            Db.Run("DELETE FROM MAT012 WHERE DocNro IN (88602, 88609)");
+            Db.Run("DELETE FROM MAT011 WHERE DocNro IN (88602, 88609)");
+            Db.Run("DELETE FROM T0008 WHERE DocNro IN (88602, 88609)");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88602, 'Memorias postumas mib')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html));
+            Assert.Equal(200, PageForm.Post("tmat002.aspx", html, "Confirmar", null, out html, "DOCNRO", "88609", "CEDNROITEM", "1", "CEDNROARTI", "245",
+                "CEDNROSEQC", "1", "CEDNROREPC", "1", "CEDCAMPO1L", "Memorias mib",
+                "SCDNROAGRU_0001", "1", "SCDNROSEQS_0001", "1", "SCDNROREPS_0001", "1", "SCDCODENTI_0001", "Memorias mib", "SCDCAMPO1L_0001", "a"));
+            Assert.Contains("Não existe 'Documento'.", html);
+            Assert.Equal(200, PageForm.Post("tmat002.aspx", html, "Confirmar", null, out html, "DOCNRO", "88602", "SCDCODENTI_0001", "Memorias postumas mib"));
+            Assert.Equal("1\t1\t1\tMemorias postumas mib\ta",
+                Db.Mysql("SELECT ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdCodEnti, ScdCampo1L FROM MAT012 WHERE DocNro = 88602 AND CedNroArti = 245;", true));
+        }
     }
 }

@@ -70,5 +70,22 @@ namespace Tests
                                                              "FMGVALCONS", "Grupo novo mib", "nRC_Grid1", "0"));
             Assert.Equal("Grupo novo mib", Db.Scalar("SELECT FmgValCons FROM MAT008 WHERE FmgTipMate = 'MIG' AND FmgNroGrup = 1"));
         }
+
+        // A new group is stored with the item typed into a blank row of its grid; an item without its subfield is
+        // refused and the row comes back to type the subfield in.
+        [Fact]
+        public void NewGroupIsStoredWithTheItemTypedIntoABlankRow()
+        {
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate = 'MIH'");
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate = 'MIH'");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat006.aspx", out html));
+            Assert.Equal(200, PageForm.Post("tmat006.aspx", html, "Confirmar", null, out html, "FMGTIPMATE", "MIH", "FMGVALCONS", "Titulo mib",
+                "FMINROETIQ_0001", "245", "FMIVALPREF_0001", "Tit"));
+            Assert.Contains("Informe o subcampo", html);
+            Assert.Equal("0", Db.Mysql("SELECT COUNT(*) FROM MAT009 WHERE FmgTipMate = 'MIH';", true));
+            Assert.Equal(200, PageForm.Post("tmat006.aspx", html, "Confirmar", null, out html, "FMICODSUBC_0001", "a"));
+            Assert.Equal("1\t1\t245\ta\tTit", Db.Mysql("SELECT FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiValPref FROM MAT009 WHERE FmgTipMate = 'MIH';", true));
+        }
     }
 }

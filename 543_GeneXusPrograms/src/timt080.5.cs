@@ -804,9 +804,9 @@ namespace GeneXus.Programs {
          }
          context.WriteHtmlText( "<div class=\""+subGrid2_Linesclass+"\">") ;
          Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavnRcdDeleted_48_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_48), 4, 0, ",", "")),"","","","",edtavnRcdDeleted_48_Jsonclick});
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCurCod_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A108CurCod), 6, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A108CurCod), "ZZZZZ9")),"","","",edtCurCod_Jsonclick});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCurCod_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A108CurCod), 6, 0, ",", "")),"",0,"px",17,"px",0,-1,edtCurCod_Enabled,0,0,0,"","","","Attribute","Attribute",StringUtil.LTrim( context.localUtil.Format( (decimal)(A108CurCod), "ZZZZZ9")),"",0,edtCurCod_Jsonclick});
          Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCurNom_Internalname,StringUtil.RTrim( A125CurNom),"","","","",edtCurNom_Jsonclick});
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtDcpNro_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A109DcpNro), 3, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A109DcpNro), "ZZ9")),"","","",edtDcpNro_Jsonclick});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtDcpNro_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A109DcpNro), 3, 0, ",", "")),"",0,"px",17,"px",0,-1,edtDcpNro_Enabled,0,0,0,"","","","Attribute","Attribute",StringUtil.LTrim( context.localUtil.Format( (decimal)(A109DcpNro), "ZZ9")),"",0,edtDcpNro_Jsonclick});
          Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtDcpNom_Internalname,StringUtil.RTrim( A126DcpNom),"","","","",edtDcpNom_Jsonclick});
          Grid2Row.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {cmbDceTipBibl,cmbDceTipBibl_Internalname,StringUtil.RTrim( A460DceTipBibl)});
          context.WriteHtmlText( "</div>") ;

@@ -296,11 +296,12 @@ namespace GeneXus.Programs {
             subGrid_Linesclass = subGrid_Class+(((nGXsfl_34_idx % 2) == 0) ? "Even" : "Odd");
          }
          context.WriteHtmlText( "<div class=\""+subGrid_Linesclass+"\">") ;
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtDviNroVinc_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A302DviNroVinc), 3, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A302DviNroVinc), "ZZ9")),"","",""});
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtDviNomArqu_Internalname,StringUtil.RTrim( A300DviNomArqu),"","","",""});
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtDviDesVinc_Internalname,StringUtil.RTrim( A299DviDesVinc),"","","",""});
+         Cell( edtDviNroVinc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A302DviNroVinc), 3, 0, ",", "")), edtDviNroVinc_Enabled);
+         Cell( edtDviNomArqu_Internalname, StringUtil.RTrim( A300DviNomArqu), edtDviNomArqu_Enabled);
+         Cell( edtDviDesVinc_Internalname, StringUtil.RTrim( A299DviDesVinc), edtDviDesVinc_Enabled);
          GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {cmbDviTipArqu,cmbDviTipArqu_Internalname,StringUtil.RTrim( A303DviTipArqu)});
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtDviNroRepo_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1080DviNroRepo), 5, 0, ",", "")),"","","",""});
+         GxWebStd.gx_hidden_field( context, cmbDviTipArqu_Internalname+"Enabled", StringUtil.LTrimStr( (decimal)(cmbDviTipArqu.Enabled), 5, 0));
+         Cell( edtDviNroRepo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1080DviNroRepo), 5, 0, ",", "")), edtDviNroRepo_Enabled);
          GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavImgabrir_Internalname,"Abrir","","","",edtavImgabrir_Link});
          context.WriteHtmlText( "</div>") ;
          context.httpAjaxContext.ajax_sending_grid_row(GridRow);
@@ -315,6 +316,12 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "nIsMod_53_"+sGXsfl_34_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_53), 4, 0, ",", "")));
          context.httpAjaxContext.ajax_sending_grid_row(null);
          GridContainer.AddRow(GridRow);
+      }
+
+      void Cell( string ctrl, string value, int enabled )
+      {
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
       }
    }
 }

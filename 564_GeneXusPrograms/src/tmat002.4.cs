@@ -294,12 +294,12 @@ namespace GeneXus.Programs {
       {
          Grid1Row = GXWebRow.GetNew(context);
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavnRcdDeleted_135_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_135), 4, 0), StringUtil.LTrimStr( (decimal)(nRcdDeleted_135), 4, 0), "", "", ""});
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtScdNroAgru_Internalname, StringUtil.LTrimStr( (decimal)(A245ScdNroAgru), 4, 0), StringUtil.LTrimStr( (decimal)(A245ScdNroAgru), 4, 0), "", "", ""});
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtScdNroSeqS_Internalname, StringUtil.LTrimStr( (decimal)(A246ScdNroSeqS), 4, 0), StringUtil.LTrimStr( (decimal)(A246ScdNroSeqS), 4, 0), "", "", ""});
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtScdNroRepS_Internalname, StringUtil.LTrimStr( (decimal)(A247ScdNroRepS), 4, 0), StringUtil.LTrimStr( (decimal)(A247ScdNroRepS), 4, 0), "", "", ""});
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbScdTipEnti, cmbScdTipEnti_Internalname, A248ScdTipEnti});
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtScdCodEnti_Internalname, StringUtil.RTrim( A249ScdCodEnti), StringUtil.RTrim( A249ScdCodEnti), "", "", ""});
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtScdCampo1L_Internalname, StringUtil.RTrim( A250ScdCampo1L), StringUtil.RTrim( A250ScdCampo1L), "", "", ""});
+         Cell( edtScdNroAgru_Internalname, StringUtil.LTrimStr( (decimal)(A245ScdNroAgru), 4, 0), edtScdNroAgru_Enabled);
+         Cell( edtScdNroSeqS_Internalname, StringUtil.LTrimStr( (decimal)(A246ScdNroSeqS), 4, 0), edtScdNroSeqS_Enabled);
+         Cell( edtScdNroRepS_Internalname, StringUtil.LTrimStr( (decimal)(A247ScdNroRepS), 4, 0), edtScdNroRepS_Enabled);
+         Cell( cmbScdTipEnti, cmbScdTipEnti_Internalname, A248ScdTipEnti);
+         Cell( edtScdCodEnti_Internalname, StringUtil.RTrim( A249ScdCodEnti), edtScdCodEnti_Enabled);
+         Cell( edtScdCampo1L_Internalname, StringUtil.RTrim( A250ScdCampo1L), edtScdCampo1L_Enabled);
          GxWebStd.gx_hidden_field( context, "Z245ScdNroAgru_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z245ScdNroAgru), 4, 0));
          GxWebStd.gx_hidden_field( context, "Z246ScdNroSeqS_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z246ScdNroSeqS), 4, 0));
          GxWebStd.gx_hidden_field( context, "Z247ScdNroRepS_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(Z247ScdNroRepS), 4, 0));
@@ -311,6 +311,18 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "nRcdExists_135_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nRcdExists_135), 4, 0));
          GxWebStd.gx_hidden_field( context, "nIsMod_135_"+sGXsfl_60_idx, StringUtil.LTrimStr( (decimal)(nIsMod_135), 4, 0));
          Grid1Container.AddRow(Grid1Row);
+      }
+
+      void Cell( string ctrl, string value, int enabled )
+      {
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
+      }
+
+      void Cell( GXCombobox cmb, string ctrl, string value )
+      {
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmb, ctrl, value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(cmb.Enabled), 5, 0));
       }
 
       protected void Draw( )

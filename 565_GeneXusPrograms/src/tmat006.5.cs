@@ -713,16 +713,17 @@ namespace GeneXus.Programs {
       protected void SendRow4N134( )
       {
          Grid1Row = GXWebRow.GetNew(context);
-         Cell( edtavnRcdDeleted_134_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_134), 4, 0));
-         Cell( edtFmiNroSequ_Internalname, StringUtil.LTrimStr( (decimal)(A427FmiNroSequ), 3, 0));
-         Cell( edtFmiNroEtiq_Internalname, StringUtil.RTrim( A426FmiNroEtiq));
-         Cell( edtFmiCodSubC_Internalname, StringUtil.RTrim( A424FmiCodSubC));
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbFmiIndNegr, cmbFmiIndNegr_Internalname, A425FmiIndNegr});
-         Cell( edtFmiValAnte_Internalname, StringUtil.RTrim( A429FmiValAnte));
-         Cell( edtFmiValPref_Internalname, StringUtil.RTrim( A431FmiValPref));
-         Cell( edtFmiValSufi_Internalname, StringUtil.RTrim( A432FmiValSufi));
-         Cell( edtFmiValPost_Internalname, StringUtil.RTrim( A430FmiValPost));
-         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbFmiTipTrat, cmbFmiTipTrat_Internalname, A428FmiTipTrat});
+         /* The delete mark is drawn as it stands: the row reader takes it from the hidden nRcdDeleted_134 field. */
+         Cell( edtavnRcdDeleted_134_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_134), 4, 0), 0);
+         Cell( edtFmiNroSequ_Internalname, StringUtil.LTrimStr( (decimal)(A427FmiNroSequ), 3, 0), edtFmiNroSequ_Enabled);
+         Cell( edtFmiNroEtiq_Internalname, StringUtil.RTrim( A426FmiNroEtiq), edtFmiNroEtiq_Enabled);
+         Cell( edtFmiCodSubC_Internalname, StringUtil.RTrim( A424FmiCodSubC), edtFmiCodSubC_Enabled);
+         Cell( cmbFmiIndNegr, cmbFmiIndNegr_Internalname, A425FmiIndNegr);
+         Cell( edtFmiValAnte_Internalname, StringUtil.RTrim( A429FmiValAnte), edtFmiValAnte_Enabled);
+         Cell( edtFmiValPref_Internalname, StringUtil.RTrim( A431FmiValPref), edtFmiValPref_Enabled);
+         Cell( edtFmiValSufi_Internalname, StringUtil.RTrim( A432FmiValSufi), edtFmiValSufi_Enabled);
+         Cell( edtFmiValPost_Internalname, StringUtil.RTrim( A430FmiValPost), edtFmiValPost_Enabled);
+         Cell( cmbFmiTipTrat, cmbFmiTipTrat_Internalname, A428FmiTipTrat);
          GxWebStd.gx_hidden_field( context, "Z427FmiNroSequ_"+sGXsfl_55_idx, StringUtil.LTrimStr( (decimal)(Z427FmiNroSequ), 3, 0));
          GxWebStd.gx_hidden_field( context, "Z425FmiIndNegr_"+sGXsfl_55_idx, StringUtil.RTrim( Z425FmiIndNegr));
          GxWebStd.gx_hidden_field( context, "Z426FmiNroEtiq_"+sGXsfl_55_idx, StringUtil.RTrim( Z426FmiNroEtiq));
@@ -738,9 +739,16 @@ namespace GeneXus.Programs {
          Grid1Container.AddRow(Grid1Row);
       }
 
-      void Cell( string ctrl, string value )
+      void Cell( string ctrl, string value, int enabled )
       {
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, value, "", "", ""});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", 0, "px", 17, "px", 0, -1, enabled, 0, 0, 0, "", "", "", "Attribute", "Attribute", value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(enabled), 5, 0));
+      }
+
+      void Cell( GXCombobox cmb, string ctrl, string value )
+      {
+         Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmb, ctrl, value});
+         GxWebStd.gx_hidden_field( context, ctrl+"Enabled", StringUtil.LTrimStr( (decimal)(cmb.Enabled), 5, 0));
       }
 
 
