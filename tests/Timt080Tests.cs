@@ -51,7 +51,8 @@ namespace Tests
         }
 
         // A course and discipline typed into a blank row of the copy's links are stored as Confirmar is pressed; a
-        // discipline the course lacks is refused and nothing is stored.
+        // discipline the course lacks is refused and nothing is stored, and the page drawn again keeps the stored
+        // link's course as a value, not a field to type in.
         [Fact]
         public void CopyCoursesConfirmStoresANewLinkOfAnExistingDiscipline()
         {
@@ -63,6 +64,7 @@ namespace Tests
                 "CURCOD_0002", "8802", "DCPNRO_0002", "9", "DCETIPBIBL_0002", "C"));
             Assert.Contains("Não existe 'Disciplinas'.", html);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1")));
+            Assert.Contains("<input type=\"hidden\" name=\"CURCOD_0001\" id=\"CURCOD_0001\" value=\"8802\"/>", html);
             Assert.Equal(200, PageForm.Post("timt080.aspx?8801,88,1", html, "Confirmar", cookies, out html, "DCPNRO_0002", "2"));
             Assert.Equal("C", Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1 AND DcpNro = 2"));
         }

@@ -789,6 +789,8 @@ namespace GeneXus.Programs {
          nRcdExists_48 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "nIsMod_48_" + sGXsfl_61_idx;
          nIsMod_48 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
+         edtCurCod_Enabled = (int)(context.localUtil.CToN( cgiGet( edtCurCod_Internalname+"Enabled"), ",", "."));
+         edtDcpNro_Enabled = (int)(context.localUtil.CToN( cgiGet( edtDcpNro_Internalname+"Enabled"), ",", "."));
       }
 
       /// <summary>
@@ -817,6 +819,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z460DceTipBibl_"+sGXsfl_61_idx, StringUtil.RTrim( Z460DceTipBibl));
          GxWebStd.gx_hidden_field( context, "nRcdExists_48_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_48), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "nIsMod_48_"+sGXsfl_61_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_48), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, edtCurCod_Internalname+"Enabled", StringUtil.LTrimStr( (decimal)(edtCurCod_Enabled), 5, 0));
+         GxWebStd.gx_hidden_field( context, edtDcpNro_Internalname+"Enabled", StringUtil.LTrimStr( (decimal)(edtDcpNro_Enabled), 5, 0));
          context.httpAjaxContext.ajax_sending_grid_row(null);
          Grid2Container.AddRow(Grid2Row);
       }
