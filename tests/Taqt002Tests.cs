@@ -1,3 +1,4 @@
+using System.Net;
 using Xunit;
 using static Tests.ClientSql;
 
@@ -22,11 +23,32 @@ namespace Tests
             Assert.Contains("value=\"Trinta dias\"", html);
             Assert.Contains("Flora do Cerrado", html);
             Assert.DoesNotContain("Fauna do Pantanal", html);
-            // Confirming with a new row naming the second request links it to the order.
-            Assert.Equal(200, SiteServer.Fetch("taqt002.aspx", out html, "_EventName=EENTER.&Mode=UPD&PEDNRO=97021&Z627PedNro=97021&nRC_Grid1=2" +
-                "&SLCNRO_0001=970021&Z819SlcNro_0001=970021&nRcdExists_74_0001=1&SLCNRO_0002=970022&nIsMod_74_0002=1&SLCNRO_0002Enabled=1"));
+            // The order opened by its address draws Confirmar enabled: a new row naming the second request links it.
+            Assert.Equal(200, PageForm.Post("taqt002.aspx", html, "Confirmar", null, out html, "SLCNRO_0002", "970022"));
             Assert.Contains("Fauna do Pantanal", html);
             Assert.Equal("970021\t970022", Db.Mysql("SELECT SlcNro FROM aqt0021 WHERE PedNro = 97021 ORDER BY SlcNro;", true).Replace("\n", "\t"));
+        }
+
+        // Get of a stored order, and a Confirm of it, draw Confirmar enabled: the requests typed into blank rows one
+        // after the other are linked to the order.
+        [Fact]
+        public void RequestsTypedAfterGetOfAnOrderAreLinkedToIt()
+        {
+            Sql("DELETE FROM aqt0021 WHERE PedNro = 97023; DELETE FROM aqt002 WHERE PedNro = 97023; DELETE FROM aqt001 WHERE SlcNro IN (970023, 970024, 970025);" +
+                "DELETE FROM Abt022 WHERE ForCod = 97023;" +
+                "INSERT INTO Abt022 (ForCod, ForNomAbre, ForNomComp) VALUES (97023, 'Livraria Sabia', 'Livraria Sabia Ltda');" +
+                "INSERT INTO aqt002 (PedNro, PedDat, PedCodForn, PedCampo1L, PedValTota) VALUES (97023, '2026-05-04', 97023, 'ENCOMENDADO', 80.00);" +
+                "INSERT INTO aqt001 (SlcNro, SlcDesL1Ti, SlcIndSitu, SlcQuantid, SlcValUnit, ForCod) VALUES (970023, 'Aves do Litoral', 'D', 1, 50.00, 97023), (970024, 'Rios da Serra', 'A', 1, 30.00, 97023), (970025, 'Matas do Sul', 'A', 1, 20.00, 97023);" +
+                "INSERT INTO aqt0021 (PedNro, SlcNro) VALUES (97023, 970023);");
+            var cookies = new CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("taqt002.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("taqt002.aspx", html, "=>", cookies, out html, "PEDNRO", "97023"));
+            Assert.Contains("Aves do Litoral", html);
+            Assert.Equal(200, PageForm.Post("taqt002.aspx", html, "Confirmar", cookies, out html, "SLCNRO_0002", "970024"));
+            Assert.Contains("Rios da Serra", html);
+            Assert.Equal(200, PageForm.Post("taqt002.aspx", html, "Confirmar", cookies, out html, "SLCNRO_0003", "970025"));
+            Assert.Equal("970023\t970024\t970025", Db.Mysql("SELECT SlcNro FROM aqt0021 WHERE PedNro = 97023 ORDER BY SlcNro;", true).Replace("\n", "\t"));
         }
     }
 }

@@ -23,7 +23,7 @@ namespace GeneXus.Programs
             if ( ! String.IsNullOrEmpty(StringUtil.RTrim( gxfirstwebparm)) )
             {
                A627PedNro = (int)(NumberUtil.Val( gxfirstwebparm, "."));
-               getEqualNoModal( ) ;
+               AfterKeyLoadScreen( ) ;
             }
             else
             {
@@ -57,7 +57,7 @@ namespace GeneXus.Programs
          }
          else if ( StringUtil.StrCmp(sEvt, "GET") == 0 )
          {
-            getEqualNoModal( ) ;
+            AfterKeyLoadScreen( ) ;
          }
          else if ( ( StringUtil.StrCmp(sEvt, "NEXT") == 0 ) || ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 ) )
          {
@@ -75,7 +75,7 @@ namespace GeneXus.Programs
             {
                GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
             }
-            getEqualNoModal( ) ;
+            AfterKeyLoadScreen( ) ;
          }
          else if ( ( StringUtil.StrCmp(sEvt, "FIRST") == 0 ) || ( StringUtil.StrCmp(sEvt, "LAST") == 0 ) )
          {
@@ -100,7 +100,7 @@ namespace GeneXus.Programs
                break;
             }
             ScanEnd2573( ) ;
-            getEqualNoModal( ) ;
+            AfterKeyLoadScreen( ) ;
          }
       }
 
@@ -129,6 +129,7 @@ namespace GeneXus.Programs
          {
             Gx_mode = "UPD";
             getByPrimaryKey( ) ;
+            standaloneModal( ) ;
             ProcessLevel2573( ) ;
             EndLevel2573( ) ;
             if ( AnyError == 0 )
