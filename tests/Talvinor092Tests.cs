@@ -25,5 +25,17 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("talvinor092.aspx?93092,1", out body, "_EventName=EENTER.&_TPACOD=LNT&_CAECOD=0&_QTDEXEMP=3&_NOMMOEDA=R%24", Operator("LNOP1")));
             Assert.Contains("Categoria para empr\u00e9stimo deve ser informada.", body);
         }
+
+        // The request's document number (SlcNroDocu) is the document the new copies go to.
+        [Fact]
+        public void NewCopiesScreenShowsTheDocumentOfTheRequest()
+        {
+            Sql("DELETE FROM aqt001 WHERE SlcNro = 92081", "DELETE FROM Aqt004 WHERE SlcNro = 92081",
+                "INSERT INTO aqt001(SlcNro, SlcQuantid, SlcQtdVolu, SlcNroDocu) VALUES (92081, 1, 1, 81001)",
+                "DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv) VALUES ('LNOP1','Operador LN','S')");
+            string body;
+            Assert.Equal(200, SiteServer.Fetch("talvinor092.aspx?92081,1", out body, null, Operator("LNOP1")));
+            Assert.Contains("name=\"_DOCNRO\" value=\"81001\"", body);
+        }
     }
 }

@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursors of talvinor092: the purchase request, category, location, order, chosen quotation, supplier and the receipt row checked before a document is generated.
+   /// Cursors of talvinor092: the purchase request, category, location, document number, chosen quotation, supplier and the receipt row checked before a document is generated.
    /// </summary>
    public class talvinor092__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
              new CursorDef("H002W2", "SELECT SlcNro FROM aqt001 WHERE SlcNro = :A449SlcNro ORDER BY SlcNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W2,1, GxCacheFrequency.OFF ,false,true )
             ,new CursorDef("H002W3", "SELECT CaeCod, CaeNom FROM abt021 WHERE CaeCod = :AV51CaeCod ORDER BY CaeCod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W3,1, GxCacheFrequency.OFF ,false,true )
             ,new CursorDef("H002W4", "SELECT LocCod, UndCod, LocNom FROM T0052 WHERE UndCod = :AV57UndCod and LocCod = :AV33LocCod ORDER BY UndCod, LocCod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W4,1, GxCacheFrequency.OFF ,false,true )
-            ,new CursorDef("H002W5", "SELECT SlcNro, SlcNroPedi FROM aqt001 WHERE SlcNro = :A449SlcNro ORDER BY SlcNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W5,1, GxCacheFrequency.OFF ,false,true )
+            ,new CursorDef("H002W5", "SELECT SlcNro, SlcNroDocu FROM aqt001 WHERE SlcNro = :A449SlcNro ORDER BY SlcNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W5,1, GxCacheFrequency.OFF ,false,true )
             ,new CursorDef("H002W6", "SELECT SctNro, SlcNro, SctIndSele, SctCodForn FROM Aqt004 WHERE (SlcNro = :A449SlcNro) AND (SctIndSele = 'S') ORDER BY SlcNro, SctNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W6,1, GxCacheFrequency.OFF ,false,true )
             ,new CursorDef("H002W7", "SELECT ForCod, ForNomComp FROM Abt022 WHERE ForCod = :AV44ForCod ORDER BY ForCod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W7,1, GxCacheFrequency.OFF ,false,true )
             ,new CursorDef("H002W8", "SELECT T1.SlcNro, T1.SlbNro, T1.SlbDat, T2.SlcQtdVolu, T2.SlcCodUnid, T1.SlbVal, T1.SlbQtd, T2.CurCod, T2.DcpNro FROM (Aqt005 T1 INNER JOIN aqt001 T2 ON T2.SlcNro = T1.SlcNro) WHERE T1.SlcNro = :A449SlcNro and T1.SlbNro = :A486SlbNro ORDER BY T1.SlcNro, T1.SlbNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002W8,1, GxCacheFrequency.OFF ,false,true )

@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursors of talvinor095: the quotations of a purchase request with their payment terms, the request's order number and a quotation's supplier.
+   /// Cursors of talvinor095: the quotations of a purchase request with their payment terms, the request's document number and a quotation's supplier.
    /// </summary>
    public class talvinor095__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
             };
             def= new CursorDef[] {
              new CursorDef("H002Z2", "SELECT T1.SctIndSele, T1.SctCodForn, T2.CdpDes, T1.CdpCod, T1.SctPctDesc, T1.SctValDesc, T1.SctPreBrut, T1.SctDatCota, T1.SctNro, T1.SlcNro FROM (Aqt004 T1 LEFT JOIN Aqt003 T2 ON T2.CdpCod = T1.CdpCod) WHERE T1.SlcNro = :AV24SlcNro ORDER BY T1.SlcNro, T1.SctNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Z2,100, GxCacheFrequency.OFF ,false,false )
-            ,new CursorDef("H002Z3", "SELECT SlcNro, SlcNroPedi FROM aqt001 WHERE SlcNro = :AV24SlcNro ORDER BY SlcNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Z3,1, GxCacheFrequency.OFF ,false,true )
+            ,new CursorDef("H002Z3", "SELECT SlcNro, SlcNroDocu FROM aqt001 WHERE SlcNro = :AV24SlcNro ORDER BY SlcNro",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Z3,1, GxCacheFrequency.OFF ,false,true )
             ,new CursorDef("H002Z4", "SELECT ForCod, ForNomComp FROM Abt022 WHERE ForCod = :SctCodForn ORDER BY ForCod",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002Z4,1, GxCacheFrequency.OFF ,false,true )
             };
          }
