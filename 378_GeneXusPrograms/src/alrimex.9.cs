@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td><td>") ;
             GxWebStd.gx_single_line_edit( context, edtavExpressaonovabusca_Internalname, AV55ExpressaoNovaBusca, "", 60, "chr", 1, "row", 250, 0, 1, 0, 0, 0, "", "", "", "Attribute", "", AV55ExpressaoNovaBusca, "", 0, "", "", 0, 0, 0, true, "left", "HLP_AlriMex.htm");
             context.WriteHtmlText( "</td><td>") ;
-            GxWebStd.gx_bitmap( context, imgExecutar_consulta_Internalname, "", "", "", 1, 1, "", "Executar consulta", 0, 0, 0, "px", 0, "px", 0, 0, "", "", 5, imgExecutar_consulta_Jsonclick, "ENTER", "", "Image", "", "", "", "", "HLP_AlriMex.htm");
+            GxWebStd.gx_bitmap( context, imgExecutar_consulta_Internalname, "", "", "", 1, 1, "", "Executar consulta", 0, 0, 0, "px", 0, "px", 0, 0, "", "", 5, imgExecutar_consulta_Jsonclick, "EENTER.", "", "Image", "", "", "", "", "HLP_AlriMex.htm");
             context.WriteHtmlText( "</td></tr>") ;
             context.WriteHtmlText( "</table>") ;
             GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
