@@ -1,5 +1,4 @@
 using System;
-using System.Text.RegularExpressions;
 using Xunit;
 using static Tests.RightsOperator;
 
@@ -8,18 +7,9 @@ namespace Tests
     /// <summary>The items of a donation (timt096) through the start.</summary>
     public class Timt096Tests
     {
-        /// <summary>The form as the page draws it, with the item typed: the donation's field, the item's fields and the page's state.</summary>
-        static string Item(string html, string sequence, string tombo)
-        {
-            return "_EventName=EENTER.&RDONROSEQU=" + Regex.Match(html, "name=\"RDONROSEQU\"[^>]*value=\"([^\"]*)\"").Groups[1].Value +
-                "&RDINROSEQU=" + sequence + "&RDINROTOMB=" + tombo + "&RDIIND1=&RDIQTDDOAD=0&RDICAMPO1L=" +
-                "&Z294RdoNroSequ=" + SiteServer.Hidden(html, "Z294RdoNroSequ") + "&Z296RdiNroSequ=" + SiteServer.Hidden(html, "Z296RdiNroSequ") +
-                "&IsConfirmed=" + SiteServer.Hidden(html, "IsConfirmed") + "&IsModified=" + SiteServer.Hidden(html, "IsModified") +
-                "&Mode=" + SiteServer.Hidden(html, "Mode") + "&nRC_GXsfl_71=" + SiteServer.Hidden(html, "nRC_GXsfl_71");
-        }
-
-        /// <summary>After an item is stored the screen stays on the donation of its address: the next item is entered
-        /// for the same donation, with no complaint that the donation does not exist.</summary>
+        /// <summary>Items are entered with Confirmar, as a browser posts the form; after an item is stored the screen
+        /// stays on the donation of its address: the next item is entered for the same donation, with no complaint that
+        /// the donation does not exist.</summary>
         [Fact]
         public void ItemsEnteredOneAfterAnotherGoToTheDonationOfTheAddress()
         {
@@ -29,10 +19,10 @@ namespace Tests
             var op = Operator();
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt096.aspx?9696,1", out html, null, op));
-            Assert.Equal(200, SiteServer.Fetch("timt096.aspx", out html, Item(html, "1", "969601"), op));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Confirmar", op, out html, "RDINROSEQU", "1", "RDINROTOMB", "969601"));
             Assert.Contains("Registro incluído com sucesso", html);
             Assert.DoesNotContain("Não existe 'Registro de doações'", html);
-            Assert.Equal(200, SiteServer.Fetch("timt096.aspx", out html, Item(html, "2", "969602"), op));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Confirmar", op, out html, "RDINROSEQU", "2", "RDINROTOMB", "969602"));
             Assert.Equal("969601,969602", Db.Scalar("SELECT GROUP_CONCAT(RdiNroTomb ORDER BY RdiNroSequ) FROM T0100 WHERE RdoNroSequ = 9696"));
         }
 

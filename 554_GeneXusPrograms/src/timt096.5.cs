@@ -174,7 +174,7 @@ namespace GeneXus.Programs
          context.WriteHtmlTextNl( "</body>") ;
          context.WriteHtmlTextNl( "</html>") ;
       }
-         /// <summary>The form: the donation and item keys, the item's tombo, mark, free field and donated quantity.</summary>
+         /// <summary>The form: the donation and item keys, the item's tombo, mark, free field and donated quantity, and Confirmar.</summary>
       protected new void DrawControls( )
       {
          context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\""+formatLink("timt096.aspx") +"\" class=\"Form\">") ;
@@ -188,6 +188,7 @@ namespace GeneXus.Programs
          Field160( "Quantidade doada", edtRdiQtdDoad_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1266RdiQtdDoad), 4, 0, ",", "")), 4, edtRdiQtdDoad_Enabled);
          Field160( "Campo livre", edtRdiCampo1L_Internalname, StringUtil.RTrim( A1090RdiCampo1L), 10, edtRdiCampo1L_Enabled);
          context.WriteHtmlText( "</table>") ;
+         GxWebStd.gx_button_ctrl( context, 1, bttBtn_enter_Internalname, "Confirmar", "Confirmar", "", "", "Button", bttBtn_enter_Visible, 1, "", 5, bttBtn_enter_Jsonclick, "EENTER.", "", "", "", "");
       }
 
       void Field160( string caption, string name, string value, int size, int enabled )
