@@ -413,11 +413,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The form: the moves between issues, the messages, one labelled control per attribute that the page
-      /// reads back (the key first, with Get), and the buttons of its events.
+      /// The page's head and form opener, then the form: the moves between issues, the messages, one labelled
+      /// control per attribute that the page reads back (the key first, with Get), and the buttons of its events.
       /// </summary>
       protected new void DrawControls( )
       {
+         RenderHtmlHeaders( ) ;
+         RenderHtmlOpenForm( ) ;
          GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
          context.WriteHtmlText( "<tbody><tr><td>") ;
          DrawButton( bttBtn_first_Internalname, "|<", "EFIRST.", bttBtn_first_Visible, 1);
