@@ -20,6 +20,7 @@ namespace GeneXus.Programs {
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
          IsMain = true;
          context.SetTheme("GeneXusX");
       }
@@ -28,6 +29,7 @@ namespace GeneXus.Programs {
       {
          this.context = context;
          IsMain = false;
+         dsDefault = context.GetDataStore("Default");
       }
 
       public void execute( )
@@ -87,12 +89,36 @@ namespace GeneXus.Programs {
          Process( ) ;
       }
 
-      /// <summary>A post brings the exercise as read (Z values), the mode and the typed fields.</summary>
+      /// <summary>A post brings the periodical as read (Z values), the mode and the typed fields.</summary>
       protected void standaloneStartupServer( )
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             Z652PerNro = (int)(context.localUtil.CToN( cgiGet( "Z652PerNro"), ",", "."));
+            Z643PerDesLong = cgiGet( "Z643PerDesLong");
+            Z642PerDesAbre = cgiGet( "Z642PerDesAbre");
+            Z646PerDesSemA = cgiGet( "Z646PerDesSemA");
+            Z653PerNroCcn = cgiGet( "Z653PerNroCcn");
+            Z634PerCodEdit = (int)(context.localUtil.CToN( cgiGet( "Z634PerCodEdit"), ",", "."));
+            Z633PerCodClas = cgiGet( "Z633PerCodClas");
+            Z655PerQtdDias = (short)(context.localUtil.CToN( cgiGet( "Z655PerQtdDias"), ",", "."));
+            Z654PerNroIssn = cgiGet( "Z654PerNroIssn");
+            Z640PerDes1Men = cgiGet( "Z640PerDes1Men");
+            Z644PerDesObse = cgiGet( "Z644PerDesObse");
+            Z639PerDes1Cam = cgiGet( "Z639PerDes1Cam");
+            Z641PerDes2Cam = cgiGet( "Z641PerDes2Cam");
+            Z635PerCodIdio = cgiGet( "Z635PerCodIdio");
+            Z638PerCodTipo = cgiGet( "Z638PerCodTipo");
+            Z648PerIndCont = cgiGet( "Z648PerIndCont");
+            Z632PerCodArea = cgiGet( "Z632PerCodArea");
+            Z637PerCodPais = cgiGet( "Z637PerCodPais");
+            Z647PerDesSubT = cgiGet( "Z647PerDesSubT");
+            Z651PerNomLoca = cgiGet( "Z651PerNomLoca");
+            Z645PerDesRedu = cgiGet( "Z645PerDesRedu");
+            Z636PerCodIndi = cgiGet( "Z636PerCodIndi");
+            Z683PrdCod = cgiGet( "Z683PrdCod");
+            Z881TipCod = cgiGet( "Z881TipCod");
+            Z553NpuCod = cgiGet( "Z553NpuCod");
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
             Gx_mode = cgiGet( "Mode");
@@ -102,6 +128,27 @@ namespace GeneXus.Programs {
             A642PerDesAbre = cgiGet( edtPerDesAbre_Internalname);
             A683PrdCod = cgiGet( edtPrdCod_Internalname);
             A655PerQtdDias = (short)(context.localUtil.CToN( cgiGet( edtPerQtdDias_Internalname), ",", "."));
+            A881TipCod = cgiGet( edtTipCod_Internalname);
+            A553NpuCod = cgiGet( edtNpuCod_Internalname);
+            // The fields the form does not draw keep the values they were read with.
+            A646PerDesSemA = Z646PerDesSemA;
+            A653PerNroCcn = Z653PerNroCcn;
+            A634PerCodEdit = Z634PerCodEdit;
+            A633PerCodClas = Z633PerCodClas;
+            A654PerNroIssn = Z654PerNroIssn;
+            A640PerDes1Men = Z640PerDes1Men;
+            A644PerDesObse = Z644PerDesObse;
+            A639PerDes1Cam = Z639PerDes1Cam;
+            A641PerDes2Cam = Z641PerDes2Cam;
+            A635PerCodIdio = Z635PerCodIdio;
+            A638PerCodTipo = Z638PerCodTipo;
+            A648PerIndCont = Z648PerIndCont;
+            A632PerCodArea = Z632PerCodArea;
+            A637PerCodPais = Z637PerCodPais;
+            A647PerDesSubT = Z647PerDesSubT;
+            A651PerNomLoca = Z651PerNomLoca;
+            A645PerDesRedu = Z645PerDesRedu;
+            A636PerCodIndi = Z636PerCodIndi;
             standaloneNotModal( ) ;
          }
          else
@@ -215,6 +262,25 @@ namespace GeneXus.Programs {
             Z646PerDesSemA = A646PerDesSemA;
             Z683PrdCod = A683PrdCod;
             Z655PerQtdDias = A655PerQtdDias;
+            Z653PerNroCcn = A653PerNroCcn;
+            Z634PerCodEdit = A634PerCodEdit;
+            Z633PerCodClas = A633PerCodClas;
+            Z654PerNroIssn = A654PerNroIssn;
+            Z640PerDes1Men = A640PerDes1Men;
+            Z644PerDesObse = A644PerDesObse;
+            Z639PerDes1Cam = A639PerDes1Cam;
+            Z641PerDes2Cam = A641PerDes2Cam;
+            Z635PerCodIdio = A635PerCodIdio;
+            Z638PerCodTipo = A638PerCodTipo;
+            Z648PerIndCont = A648PerIndCont;
+            Z632PerCodArea = A632PerCodArea;
+            Z637PerCodPais = A637PerCodPais;
+            Z647PerDesSubT = A647PerDesSubT;
+            Z651PerNomLoca = A651PerNomLoca;
+            Z645PerDesRedu = A645PerDesRedu;
+            Z636PerCodIndi = A636PerCodIndi;
+            Z881TipCod = A881TipCod;
+            Z553NpuCod = A553NpuCod;
          }
       }
 
@@ -222,13 +288,23 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>The number is typed only for a new periodical; one read in display or delete mode shows its fields locked.</summary>
+      /// <summary>The number is typed only for a new periodical; one read in display or delete mode shows its fields locked,
+      /// in the other modes the fields the form draws are typed.</summary>
       protected void standaloneModal( )
       {
          edtPerNro_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 1 : 0;
          if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
             DisableAttributes52140( ) ;
+         }
+         else
+         {
+            edtPerDesLong_Enabled = 1;
+            edtPerDesAbre_Enabled = 1;
+            edtPrdCod_Enabled = 1;
+            edtPerQtdDias_Enabled = 1;
+            edtTipCod_Enabled = 1;
+            edtNpuCod_Enabled = 1;
          }
       }
 
@@ -269,7 +345,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The form: messages, the periodical's fields with its periodicity and publisher, the buttons.</summary>
+      /// <summary>The form: messages, the periodical's fields with its periodicity, type, publication level and publisher, the buttons.</summary>
       protected void wb_table1_2_52140( )
       {
          GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
@@ -285,6 +361,10 @@ namespace GeneXus.Programs {
          Field( "Periodicidade", edtPrdCod_Internalname, StringUtil.RTrim( A683PrdCod), 6, edtPrdCod_Enabled);
          Field( "", edtPrdDes_Internalname, StringUtil.RTrim( A684PrdDes), 15, 0);
          Field( "Dias", edtPerQtdDias_Internalname, StringUtil.LTrimStr( (decimal)(A655PerQtdDias), 3, 0), 3, edtPerQtdDias_Enabled);
+         Field( "Tipo de periódico", edtTipCod_Internalname, StringUtil.RTrim( A881TipCod), 10, edtTipCod_Enabled);
+         Field( "", edtTipDes_Internalname, StringUtil.RTrim( A882TipDes), 30, 0);
+         Field( "Nível de publicação", edtNpuCod_Internalname, StringUtil.RTrim( A553NpuCod), 10, edtNpuCod_Enabled);
+         Field( "", edtNpuDesNive_Internalname, StringUtil.RTrim( A554NpuDesNive), 30, 0);
          Field( "Editora", edtPerNomComp_Internalname, StringUtil.RTrim( A650PerNomComp), 60, 0);
          context.WriteHtmlText( "</tbody></table></td></tr><tr><td>") ;
          GxWebStd.gx_button_ctrl( context, 1, bttBtn_enter_Internalname, "Confirmar", "Confirmar", "", "", "Button", 1, bttBtn_enter_Enabled, "", 5, "", "EENTER.", "", "", "", "HLP_TPet001.htm");
