@@ -26,6 +26,8 @@ namespace GeneXus.Programs
          bttBtn_get_Internalname = "BTN_GET";
          bttBtn_enter_Internalname = "BTN_ENTER";
          bttBtn_delete_Internalname = "BTN_DELETE";
+         edtFavNomArqu_Enabled = 1;
+         edtFavCampo1L_Enabled = 1;
          subGrid1_Internalname = "GRID1";
          Form.Internalname = "FORM";
       }
