@@ -9,6 +9,22 @@ namespace Tests
         public AlrimexTests()
         {
             SharedRows.ScoresType();
+            var rows = new System.Text.StringBuilder("DELETE FROM T0033 WHERE PlrTip = 'P' AND PlrNro = 9786001; INSERT INTO T0033 (PlrDes, PlrTip, PlrNro) VALUES ('SONATAVVA', 'P', 9786001);" +
+                "DELETE FROM MTDPLVXITEMXART WHERE PLRTIP = 'P' AND PLRNRO = 9786001; DELETE FROM T0008 WHERE DocNro BETWEEN 978601 AND 978612;");
+            for (int i = 1; i <= 12; i++)
+                rows.Append("INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDesTitu) VALUES (" + (978600 + i) + ", 'JQP', 'Sonata vva " + i.ToString("00") + "', 'Sonata vva " + i.ToString("00") + "');" +
+                    "INSERT INTO MTDPLVXITEMXART (PLRNRO, PLRTIP, MTDNRO_ARTI, MTDNRO_ITEM, DOCNRO) VALUES (9786001, 'P', 0, 0, " + (978600 + i) + ");");
+            Db.Mysql(rows.ToString());
+        }
+
+        // Twelve scores found, ten a page: the head (new search, pager, exports) is drawn once above the ten rows.
+        [Fact]
+        public void SearchWithSeveralResultsDrawsTheHeadOnce()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("alrimex.aspx?JQP,0,0,0,9999,,P,sonatavva,,,F,E,S,N,N", out html));
+            Assert.Contains("Sonata vva 10", html);
+            Assert.Single(Regex.Matches(html, "name=\"vEXPRESSAONOVABUSCA\""));
         }
 
         // A new word typed and "Executar consulta" clicked: the search runs again for the new word.

@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</table>") ;
             wb_table2_80_EN2e( true) ;
          }
-         else if ( ! wbgen )
+         else
          {
             wb_table2_80_EN2e( false) ;
          }
