@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
@@ -90,7 +91,8 @@ namespace GeneXus.Http
         /// A posted form value (or one the page changed since), else the query string's, else "". A field the page
         /// drew twice with one value (a read-only field it also sends hidden) reads as that value. A grid row's
         /// modified flag reads 1 when a field of its row was posted changed (GridRows); an event that no script named
-        /// reads as the button pressed or Enter (PostedEvent).
+        /// reads as the button pressed or Enter (PostedEvent). A value holding markup (a link cell's HTML the page drew
+        /// hidden) reads as posted: the form is not refused for it.
         /// </summary>
         public string cgiGet(string name)
         {
@@ -98,11 +100,12 @@ namespace GeneXus.Http
             if (name != null && postOverrides.TryGetValue(name, out v)) return v;
             HttpRequest r = Request;
             if (r == null || name == null) return "";
-            if (name.StartsWith(GridRows.Flag, StringComparison.Ordinal) && GridRows.Changed(r.Form, name, ref drawnRows)) return "1";
-            if (name == PostedEvent.Field && r.Form[name] == "") return PostedEvent.Of(r.Form, HasEnter());
-            string[] posted = r.Form.GetValues(name);
+            NameValueCollection form = r.Unvalidated.Form;
+            if (name.StartsWith(GridRows.Flag, StringComparison.Ordinal) && GridRows.Changed(form, name, ref drawnRows)) return "1";
+            if (name == PostedEvent.Field && form[name] == "") return PostedEvent.Of(form, HasEnter());
+            string[] posted = form.GetValues(name);
             if (posted != null && posted.Length > 1 && Array.TrueForAll(posted, p => p == posted[0])) return posted[0];
-            return r.Form[name] ?? r.QueryString[name] ?? "";
+            return form[name] ?? r.QueryString[name] ?? "";
         }
         /// <summary>Whether the page (this one, or the one this master page frames) has an Enter event.</summary>
         bool HasEnter()
