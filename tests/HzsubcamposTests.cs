@@ -25,5 +25,20 @@ namespace Tests
             Assert.Contains("Titulo proprio ZQ", html);
             Assert.DoesNotContain("Subtitulo ZQ", html);
         }
+
+        // Each row of the list carries its hash: Atualizar with the second subfield ticked active stores it so.
+        [Fact]
+        public void AtualizarStoresTheActiveFlagTickedInASecondRow()
+        {
+            Sql("DELETE FROM MAT001 WHERE DicTipMate = 'ZQN'; DELETE FROM MAT002 WHERE DicTipMate = 'ZQN';" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp) VALUES (962, 'ZQN', '260', 'Publicacao ZQ');" +
+                "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv) VALUES " +
+                "('ZQN', 962, 1, 'a', 'Local ZQ', 'S'), ('ZQN', 962, 2, 'b', 'Editora ZQ', 'N');");
+            var cookies = PrivilegedOperator.Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?ZQN,260", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("hzsubcampos.aspx?ZQN,260", html, "Atualizar", cookies, out html, "vGRDINDATIVO_0002", "S"));
+            Assert.Equal("S", Db.Mysql("SELECT DisIndAtiv FROM MAT002 WHERE DicTipMate = 'ZQN' AND DisNroSequ = 2;", true));
+        }
     }
 }

@@ -56,5 +56,27 @@ namespace Tests
             Assert.Contains("Gerado pedido de compra nr. " + order + " para FORN T105, cond.pagamento TRINTA DIAS T105", html);
             Assert.Equal(order.ToString(), Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = 23105;", true));
         }
+
+        // Two requests of two suppliers make two groups, each row with its hash: 'Gerar pedidos' numbers an order for each.
+        [Fact]
+        public void GenerateWithTwoSuppliersNumbersAnOrderForEach()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'T105OQ'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('T105OQ', 'Operador t105 q', 'S', 106, 'T');" +
+                "DELETE FROM T0048 WHERE UndCod = 106; INSERT INTO T0048 (UndCod, UndNomComp) VALUES (106, 'Biblioteca t105 q');" +
+                "DELETE FROM aqt001 WHERE SlcNro IN (23106, 23107); INSERT INTO aqt001 (SlcNro, SlcNroPedi, SlcDatSoli, SlcCodUnid, ForCod, SlcIndTemC, SlcIndSitu, SlcQuantid) " +
+                "VALUES (23106, 0, CURDATE(), 106, 23106, 'S', 'A', 1), (23107, 0, CURDATE(), 106, 23107, 'S', 'A', 2);" +
+                "DELETE FROM Aqt004 WHERE SlcNro IN (23106, 23107); INSERT INTO Aqt004 (SlcNro, SctNro, CdpCod, SctIndSele, SctCodForn, SctPreBrut) " +
+                "VALUES (23106, 1, 106, 'S', 23106, 30.00), (23107, 1, 106, 'S', 23107, 12.50);" +
+                "DELETE FROM Abt022 WHERE ForCod IN (23106, 23107); INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre) VALUES (23106, 'LIVRARIA TUCANO', 'TUCANO'), (23107, 'LIVRARIA ARAPONGA', 'ARAPONGA');" +
+                "DELETE FROM Aqt003 WHERE CdpCod = 106; INSERT INTO Aqt003 (CdpCod, CdpDes) VALUES (106, 'QUINZE DIAS T105');" +
+                "INSERT IGNORE INTO cpt005 (ParCod) VALUES (1);");
+            var cookies = Operator("T105OQ");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("talvinor105.aspx", html, "Gerar pedidos", cookies, out html, "vINDCONFIRMAGERACAO", "S"));
+            Assert.Contains("para TUCANO, cond.pagamento QUINZE DIAS T105", html);
+            Assert.Contains("para ARAPONGA, cond.pagamento QUINZE DIAS T105", html);
+            Assert.NotEqual("0", Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = 23107;", true));
+        }
     }
 }

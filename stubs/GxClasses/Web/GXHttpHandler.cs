@@ -47,7 +47,7 @@ namespace GeneXus.Http
             if (string.IsNullOrEmpty(rsp.ContentType) || rsp.ContentType == "text/html")
                 rsp.ContentType = ajax ? "application/json" : "text/html";
             rsp.ContentEncoding = Encoding.UTF8;
-            rsp.Write(ajax ? ctx.HtmlOutput : PostedEvent.WithButtonEvents(GridRows.WithDrawnValues(ctx.HtmlOutput), HasEnter()));
+            rsp.Write(ajax ? ctx.HtmlOutput : PostedEvent.WithButtonEvents(GridRows.WithDrawnValues(GxWebStd.WithLastHiddenValues(ctx.HtmlOutput)), HasEnter()));
             ctx.ClearOutput();
         }
 

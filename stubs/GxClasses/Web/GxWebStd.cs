@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
@@ -89,6 +90,22 @@ namespace GeneXus.Utils
         internal static string HiddenInput(string name, string value)
         {
             return "<input type=\"hidden\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\"/>";
+        }
+        static readonly Regex hiddenInput = new Regex("<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"[^\"]*\"/>\n?");
+        /// <summary>
+        /// The page with each hidden field it wrote more than once left only where it wrote it last, so the value holds
+        /// as the page set it last (talvinor105 and hzsubcampos write a row's hash again under the next row's name).
+        /// </summary>
+        internal static string WithLastHiddenValues(string html)
+        {
+            MatchCollection fields = hiddenInput.Matches(html);
+            var last = new Dictionary<string, int>();
+            foreach (Match m in fields) last[m.Groups[1].Value] = m.Index;
+            if (last.Count == fields.Count) return html;
+            var sb = new StringBuilder(html);
+            for (int i = fields.Count - 1; i >= 0; i--)
+                if (last[fields[i].Groups[1].Value] != fields[i].Index) sb.Remove(fields[i].Index, fields[i].Length);
+            return sb.ToString();
         }
         public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)
         {
