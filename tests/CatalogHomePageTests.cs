@@ -79,8 +79,10 @@ namespace Tests
         [Fact]
         public void QuickSearchRedirectsToTheSearchPageWithItsParameters()
         {
+            // Enter in the search field, as the page's text says.
             string html;
-            Assert.Equal(302, SiteServer.Fetch("CatalogHomePage.aspx", out html, Form("darwin")));
+            Assert.Equal(200, SiteServer.Fetch("", out html));
+            Assert.Equal(302, PageForm.Enter("CatalogHomePage.aspx", html, "vEXPRESSAO1", null, out html, "vEXPRESSAO1", "darwin"));
             Assert.StartsWith("Location: zaldavan.aspx?000,0,0,0,9999,,G,darwin,,,F,,S,S,S", html);
         }
 

@@ -22,10 +22,8 @@ namespace Tests
             Assert.Contains("id=\"vSCRCODIDIOMA\" value=\"por\"", html);
             Assert.Contains("id=\"vSCRINDILUSTRACOESLIVRO\" value=\"abcd\"", html);
             Assert.Contains("id=\"vSCRDATA1\" value=\"2024\"", html);
-            // Confirming a language code no table holds is refused, and field 008 stays as stored.
-            var hsh = System.Text.RegularExpressions.Regex.Match(html, "name=\"hsh\" id=\"hsh\" value=\"(\\w+)\"").Groups[1].Value;
-            Assert.Equal(200, SiteServer.Fetch("sysara.aspx?994201,popup", out html, "_EventName=EENTER.&vSCRINDPRIMEIRAVEZ=N&vSCRDATENTRADA=250101" +
-                "&vSCRDATA1=2023&vSCRCODIDIOMA=xqz&hsh=" + hsh, cookies));
+            // Enter on a language code no table holds is refused, and field 008 stays as stored.
+            Assert.Equal(200, PageForm.Enter("sysara.aspx?994201,popup", html, "vSCRCODIDIOMA", cookies, out html, "vSCRDATA1", "2023", "vSCRCODIDIOMA", "xqz"));
             Assert.Contains("Código de idioma xqz não cadastrado", html);
             Assert.EndsWith("0por d", Convert.ToString(Db.Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 994201")));
         }

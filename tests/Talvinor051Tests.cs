@@ -18,10 +18,11 @@ namespace Tests
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, DvoDatbaix) VALUES (95101, 7, 1, 0, 0, 951001, '0001-01-01');");
             var cookies = Operator();
             string html;
-            Assert.Equal(200, SiteServer.Fetch("talvinor051.aspx", out html, "_EventName=EENTER.&vNROTOMBOEDITADO=951001", cookies));
+            Assert.Equal(200, SiteServer.Fetch("talvinor051.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Enter("talvinor051.aspx", html, "vNROTOMBOEDITADO", cookies, out html, "vNROTOMBOEDITADO", "951001"));
             Assert.Matches("<input type=\"text\" name=\"vDOCL1TITUL\"[^>]*value=\"Tombo T51 cinquenta e um\"", html);
             Assert.Matches("<input type=\"text\" name=\"vCONDICAO\"[^>]*value=\"Está na biblioteca. O documento não possui reservas\"", html);
-            SiteServer.Fetch("talvinor051.aspx", out html, "_EventName=EENTER.&vNROTOMBOEDITADO=", cookies);
+            Assert.Equal(200, PageForm.Enter("talvinor051.aspx", html, "vNROTOMBOEDITADO", cookies, out html, "vNROTOMBOEDITADO", ""));
             Assert.Contains("Informe o número do tombo", html);
         }
     }

@@ -107,11 +107,14 @@ namespace GeneXus.Http
             if (posted != null && posted.Length > 1 && Array.TrueForAll(posted, p => p == posted[0])) return posted[0];
             return form[name] ?? r.QueryString[name] ?? "";
         }
-        /// <summary>Whether the page (this one, or the one this master page frames) has an Enter event.</summary>
+        /// <summary>
+        /// Whether the page (this one, or the one this master page frames) has an Enter event; a page that is no data
+        /// area (CatalogHomePage) has one where it has GXEnter.
+        /// </summary>
         bool HasEnter()
         {
             GXDataArea page = this as GXDataArea ?? (this is GXMasterPage ? ((GXMasterPage)this).getDataAreaObject() : null);
-            return page != null && page.HasEnterEvent();
+            return page != null ? page.HasEnterEvent() : !(this is GXMasterPage) && GetType().GetMethod("GXEnter", Type.EmptyTypes) != null;
         }
         public void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
         public void DeletePostValue(string name) { postOverrides[name] = ""; }

@@ -14,7 +14,8 @@ namespace GeneXus.Http
     /// browser posts the one pressed by its name, and the page goes out with each such name's event (the hidden
     /// GXEVENTS). A post with none of them is the browser submitting the form on Enter in a field: the page's Enter
     /// event where it has one, as its scripts send it. The hidden submit button that the generated forms draw disabled,
-    /// leaving Enter to their scripts, goes out enabled on a page with an Enter event, so that Enter submits the form.
+    /// leaving Enter to their scripts, goes out enabled on a page with an Enter event, so that Enter submits the form;
+    /// such a page whose form has no submit button (gx03r0, talvinor051, sysara) goes out with one.
     /// </summary>
     static class PostedEvent
     {
@@ -24,16 +25,17 @@ namespace GeneXus.Http
         static readonly Regex input = new Regex("<input\\b(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase);
 
         /// <summary>
-        /// The page with its hidden submit button enabled when it has an Enter event, and GXEVENTS before its form's end:
-        /// the name and event of each submit button or image that has one.
+        /// The page with its hidden submit button enabled (or, with no submit button in its form, added) when it has an
+        /// Enter event, and GXEVENTS before its form's end: the name and event of each submit button or image that has one.
         /// </summary>
         internal static string WithButtonEvents(string html, bool hasEnter)
         {
             if (hasEnter) html = html.Replace(EnterButton + " disabled>", EnterButton + ">");
-            if (html.IndexOf(" gxevent=", StringComparison.OrdinalIgnoreCase) < 0) return html;
+            if (!hasEnter && html.IndexOf(" gxevent=", StringComparison.OrdinalIgnoreCase) < 0) return html;
             int end = html.LastIndexOf("</form>", StringComparison.OrdinalIgnoreCase);
             if (end < 0) return html;
             var sb = new StringBuilder();
+            bool submits = false;
             foreach (Match m in input.Matches(html.Substring(0, end)))
             {
                 Dictionary<string, string> a = GridRows.Attributes(m.Value);
@@ -42,9 +44,12 @@ namespace GeneXus.Http
                 a.TryGetValue("name", out name);
                 a.TryGetValue("gxevent", out evt);
                 type = (type ?? "").ToLowerInvariant();
-                if ((type != "submit" && type != "image") || string.IsNullOrEmpty(name) || string.IsNullOrEmpty(evt)) continue;
+                if (type != "submit" && type != "image") continue;
+                submits = true;
+                if (string.IsNullOrEmpty(name) || string.IsNullOrEmpty(evt)) continue;
                 sb.Append(sb.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(name)).Append('=').Append(HttpUtility.UrlEncode(evt.Replace("\\'", "'")));
             }
+            if (hasEnter && !submits) html = html.Insert(end, EnterButton + ">");
             return sb.Length == 0 ? html : html.Insert(end, GxWebStd.HiddenInput(Events, sb.ToString()));
         }
 
