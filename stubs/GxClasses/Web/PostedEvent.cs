@@ -10,12 +10,13 @@ namespace GeneXus.Http
 {
     /// <summary>
     /// The event of a post that no script named: the page's _EventName comes back as drawn, empty. The older pages draw
-    /// submit buttons (and images) with their event in gxevent, which their absent scripts copy to _EventName; the
-    /// browser posts the one pressed by its name, and the page goes out with each such name's event (the hidden
-    /// GXEVENTS). A post with none of them is the browser submitting the form on Enter in a field: the page's Enter
-    /// event where it has one, as its scripts send it. The hidden submit button that the generated forms draw disabled,
-    /// leaving Enter to their scripts, goes out enabled on a page with an Enter event, so that Enter submits the form;
-    /// such a page whose form has no submit button (gx03r0, talvinor051, sysara) goes out with one.
+    /// submit buttons (and images) with their event in gxevent, or only in their onclick's GX_setevent (talvinor001b's
+    /// and priveliab's images), which their absent scripts copy to _EventName; the browser posts the one pressed by its
+    /// name, and the page goes out with each such name's event (the hidden GXEVENTS). A post with none of them is the
+    /// browser submitting the form on Enter in a field: the page's Enter event where it has one, as its scripts send
+    /// it. The hidden submit button that the generated forms draw disabled, leaving Enter to their scripts, goes out
+    /// enabled on a page with an Enter event, so that Enter submits the form; such a page whose form has no submit
+    /// button (gx03r0, talvinor051, sysara) goes out with one.
     /// </summary>
     static class PostedEvent
     {
@@ -23,6 +24,7 @@ namespace GeneXus.Http
         const string Events = "GXEVENTS";
         const string EnterButton = "<input type=\"submit\" title=\"submit\" style=\"display:none\"";
         static readonly Regex input = new Regex("<input\\b(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase);
+        static readonly Regex setEvent = new Regex("GX_setevent\\('((?:\\\\'|[^'])*)'\\)");
 
         /// <summary>
         /// The page with its hidden submit button enabled (or, with no submit button in its form, added) when it has an
@@ -31,7 +33,6 @@ namespace GeneXus.Http
         internal static string WithButtonEvents(string html, bool hasEnter)
         {
             if (hasEnter) html = html.Replace(EnterButton + " disabled>", EnterButton + ">");
-            if (!hasEnter && html.IndexOf(" gxevent=", StringComparison.OrdinalIgnoreCase) < 0) return html;
             int end = html.LastIndexOf("</form>", StringComparison.OrdinalIgnoreCase);
             if (end < 0) return html;
             var sb = new StringBuilder();
@@ -39,10 +40,10 @@ namespace GeneXus.Http
             foreach (Match m in input.Matches(html.Substring(0, end)))
             {
                 Dictionary<string, string> a = GridRows.Attributes(m.Value);
-                string type, name, evt;
+                string type, name, evt, onclick;
                 a.TryGetValue("type", out type);
                 a.TryGetValue("name", out name);
-                a.TryGetValue("gxevent", out evt);
+                if (!a.TryGetValue("gxevent", out evt) && a.TryGetValue("onclick", out onclick)) evt = setEvent.Match(onclick).Groups[1].Value;
                 type = (type ?? "").ToLowerInvariant();
                 if (type != "submit" && type != "image") continue;
                 submits = true;
