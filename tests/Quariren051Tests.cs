@@ -1,5 +1,4 @@
 using System.Net;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -12,13 +11,6 @@ namespace Tests
         static void Sql(string sql)
         {
             Db.Run(sql);
-        }
-
-        /// <summary>A hidden field of a page, as its form posts it.</summary>
-        static string Hidden(string html, string name)
-        {
-            string value = Regex.Match(html, "name=\"" + name + "\" id=\"" + name + "\" value=\"([^\"]*)\"").Groups[1].Value;
-            return WebUtility.UrlEncode(WebUtility.HtmlDecode(value));
         }
 
         /// <summary>A periodical's holding (unit 95, sequence 1) with issues in March and April 2024, one written off.</summary>
@@ -45,10 +37,10 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("quariren051.aspx?95510,95,1", out html));
             Assert.Contains("Boletim das Marés 7351", html);
             Assert.Contains("<span id=\"span_vREFERENC_0001\">2024/Março</span>", html);
-            Assert.Contains("<span id=\"span_vDIA05_0001\">v.12, n.7, mar.</span>", html);
-            Assert.Contains("<span id=\"span_vDIA19_0001\">v.12, n.8, mar. Supl.</span>", html);
+            Assert.Contains("id=\"span_vDIA05_0001\" value=\"v.12, n.7, mar.\"", html);
+            Assert.Contains("id=\"span_vDIA19_0001\" value=\"v.12, n.8, mar. Supl.\"", html);
             Assert.Contains("<span id=\"span_vREFERENC_0002\">2024/Abril</span>", html);
-            Assert.Contains("<span id=\"span_vDIA02_0002\">v.12, n.9, abr.</span>", html);
+            Assert.Contains("id=\"span_vDIA02_0002\" value=\"v.12, n.9, abr.\"", html);
             Assert.DoesNotContain("n.10", html);
         }
 
@@ -60,9 +52,7 @@ namespace Tests
             string html;
             var cookies = new CookieContainer();
             Assert.Equal(200, SiteServer.Fetch("quariren051.aspx?95510,95,1", out html, null, cookies));
-            Assert.Equal(200, SiteServer.Fetch("quariren051.aspx?95510,95,1", out html, "_EventName=EVDIA05.CLICK.0001&nRC_GXsfl_23=2" +
-                "&vMESATUAL_0001=3&vANOATUAL_0001=2024&vREFERENC_0001=2024%2FMar%C3%A7o&vDIA05_0001=v.12%2C%20n.7%2C%20mar.&vDIA19_0001=v.12%2C%20n.8%2C%20mar.%20Supl." +
-                "&hsh_23_0001=" + Hidden(html, "hsh_23_0001") + "&vSDTROWDADOSCOLECAO=" + Hidden(html, "vSDTROWDADOSCOLECAO"), cookies));
+            Assert.Equal(200, PageForm.Post("quariren051.aspx?95510,95,1", html, "v.12, n.7, mar.", cookies, out html));
             Assert.Contains("quariren053.aspx?95510,95,1,1,0", html);
         }
     }

@@ -20,8 +20,8 @@ namespace Tests
             string html;
             Assert.Equal(200, SiteServer.Fetch("quariren052.aspx?36301,363,1", out html));
             Assert.Contains("<span id=\"span_vREFERENC_0001\">2025</span>", html);
-            Assert.Contains("<span id=\"span_vFEV_0001\">ano 2025, v.7, n.1</span>", html);
-            Assert.Contains("<span id=\"span_vMAR_0001\">ano 2025, v.7, n.2</span>", html);
+            Assert.Contains("id=\"span_vFEV_0001\" value=\"ano 2025, v.7, n.1\"", html);
+            Assert.Contains("id=\"span_vMAR_0001\" value=\"ano 2025, v.7, n.2\"", html);
         }
     }
 }

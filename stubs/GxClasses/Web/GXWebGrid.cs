@@ -131,7 +131,11 @@ namespace GeneXus.WebControls
             {
                 case "edit":
                     string link = Text(P(p, px ? 13 : 5));
-                    string span = "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
+                    // A cell with text that the page gives an event (its script arguments at 4 in the first shape: quariren051's
+                    // days) is a button that posts the event, as a click on the text does through the page's script.
+                    string evt = px || link.Length > 0 || value.Length == 0 ? "" : GxWebStd.EventOf(Text(P(p, 4)));
+                    string span = evt.Length > 0 ? "<input type=\"button\" id=\"span_" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"" + GxWebStd.PostEvent(evt) + "/>"
+                        : "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
                     html = link.Length > 0 ? "<a href=\"" + A(link) + "\">" + span + "</a>" : span;
                     // An enabled cell of a form's grid (enabled flag at 17 in the first shape, at 9 in the second) is a field the row posts back.
                     object enabled = P(p, px ? 9 : 17);

@@ -44,14 +44,14 @@ namespace GeneXus.Utils
         /// The script that posts the page's form with an event name, as the page wrote it for a script string (E\'GERAR\'.)
         /// or as its dispatch reads it (E'GERAR'.): a quote not yet escaped is escaped, so the script is valid either way.
         /// </summary>
-        static string PostEvent(string evt)
+        internal static string PostEvent(string evt)
         {
             if (string.IsNullOrEmpty(evt)) return "";
             return " onclick=\"var f=document.forms['MAINFORM'];f._EventName.value='" + A(Regex.Replace(evt, "(?<!\\\\)'", "\\'")) + "';f.submit();return false;\"";
         }
 
         /// <summary>The event name in the script arguments the newer forms pass: "'',false,'EVENT.'" gives EVENT.</summary>
-        static string EventOf(string spec)
+        internal static string EventOf(string spec)
         {
             int q = (spec ?? "").LastIndexOf(",'");
             return q >= 0 && spec.EndsWith("'") ? spec.Substring(q + 2, spec.Length - q - 3) : "";
