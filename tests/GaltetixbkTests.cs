@@ -19,7 +19,7 @@ namespace Tests
                 Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
                 Assert.Contains("title=\"Consulta geral\"", html);
                 Assert.Contains("title=\"Ajuda da biblioteca ZQ\"", html);
-                Assert.Equal(302, SiteServer.Fetch("galtetixbk.aspx", out html, "_EventName=EIDIOMA%20INGLES_MPAGE.", session));
+                Assert.Equal(302, PageForm.Post("galtetixbk.aspx", html, "En", session, out html));
                 Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
                 Assert.Contains("title=\"General search\"", html);
                 Assert.Contains("title=\"Library help ZQ\"", html);

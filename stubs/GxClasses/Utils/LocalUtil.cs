@@ -92,7 +92,11 @@ namespace GeneXus.Utils
             return value.ToString("dd/MM/" + (y4 ? "yyyy" : "yy") + tfmt, CultureInfo.InvariantCulture);
         }
 
-        static string Order(int fmt) { return fmt == 1 ? "MDY" : fmt == 4 ? "YMD" : "DMY"; }
+        /// <summary>
+        /// The order of a date's parts: month first for 1, else day first. The pages that read a date and time with 4
+        /// (galtetixbk's and quariren084's server time, tabt019's and timt082's dates) draw it day first, as with 2.
+        /// </summary>
+        static string Order(int fmt) { return fmt == 1 ? "MDY" : "DMY"; }
 
         /// <summary>The date as text in the format's order with sep between parts ("" order for the empty date: blanks).</summary>
         public string DToC(DateTime d, int fmt, string sep)

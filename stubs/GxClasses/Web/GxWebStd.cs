@@ -154,14 +154,19 @@ namespace GeneXus.Utils
         public static void gx_label_ctrl(IGxContext context, string name, int visible, int enabled, int format, string caption,
             string a6, string a7, string a8, int a9, string jsonclick, string eventName, string style, string cssClass, string helpFile)
         {
-            context.WriteHtmlText("<span id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + PostEvent(eventName) + ">" + Caption(caption) + "</span>");
+            // A text its page gives a click event (a9 5: galtetixbk's Pt and En) is a button that posts it, as a click on
+            // the text does through the page's script.
+            if (a9 == 5 && !string.IsNullOrEmpty(eventName))
+                gx_button_ctrl(context, 1, name, caption, a6, "", style, cssClass, visible, enabled, "", a9, jsonclick, eventName, "", "", "", helpFile);
+            else
+                context.WriteHtmlText("<span id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + PostEvent(eventName) + ">" + Caption(caption) + "</span>");
         }
 
         /// <summary>The newer form: caption second, the event as script arguments, visibility and format last.</summary>
         public static void gx_label_ctrl(IGxContext context, string name, string caption, string a3, string a4, string jsonclick,
             string eventSpec, string style, string cssClass, int a9, string a10, int visible, int enabled, int format, string helpFile)
         {
-            gx_label_ctrl(context, name, visible, enabled, format, caption, "", "", "", 0, jsonclick, EventOf(eventSpec), style, cssClass, helpFile);
+            gx_label_ctrl(context, name, visible, enabled, format, caption, a10, "", "", a9, jsonclick, EventOf(eventSpec), style, cssClass, helpFile);
         }
 
         public static void gx_label_element(IGxContext context, string forControl, string caption, string cssClass, int visible, bool a5, string style)

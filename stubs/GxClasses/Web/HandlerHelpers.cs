@@ -131,11 +131,20 @@ namespace GeneXus.Http
         }
     }
 
-    /// <summary>The page a master page frames when none asked for it: a form and no content.</summary>
+    /// <summary>
+    /// The page a master page frames when none asked for it: no content, in a form that posts back to the address it was
+    /// asked for with the event field the master page's controls set (galtetixbk's language buttons).
+    /// </summary>
     class EmptyContentPage : GXDataArea
     {
         readonly GXWebForm form = new GXWebForm();
         public override GXWebForm GetForm() { return form; }
+        public override void RenderHtmlOpenForm()
+        {
+            context.WriteHtmlTextNl("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\">");
+            GxWebStd.gx_hidden_field(context, PostedEvent.Field, "");
+        }
+        public override void RenderHtmlCloseForm() { context.WriteHtmlTextNl("</form>"); }
     }
 }
 
