@@ -59,10 +59,15 @@ namespace GeneXus.Http
             context.WriteHtmlText(GxWebStd.Html(s).Replace("\r\n", "\n").Replace("\n", "<br/>"));
         }
 
+        /// <summary>
+        /// A check box of the older screens: ticked, it posts 1, as the copies of this control that older screens hold write
+        /// it (habw088.cs, talvinor095.cs), and as zaldavan and quariren086, which draw through this one, read it back.
+        /// </summary>
         protected void gx_checkbox_ctrl(string name, string value, int visible, int enabled, string checkedValue, string caption,
             string style, string cssClass, string tags)
         {
-            GxWebStd.gx_checkbox_ctrl(context, name, value, "", "", visible, enabled, checkedValue, caption, style, cssClass, "", "", tags);
+            string posted = (value ?? "").TrimEnd() == (checkedValue ?? "").TrimEnd() ? "1" : "";
+            GxWebStd.gx_checkbox_ctrl(context, name, posted, "", "", visible, enabled, "1", caption, style, cssClass, "", "", tags);
         }
 
         protected void gx_bitmap(string name, string a2, string src, int visible, int enabled, string altText, string tooltip, int border,
