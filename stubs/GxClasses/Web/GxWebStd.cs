@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
@@ -43,14 +44,14 @@ namespace GeneXus.Utils
         /// The script that posts the page's form with an event name, as the page wrote it for a script string (E\'GERAR\'.)
         /// or as its dispatch reads it (E'GERAR'.): a quote not yet escaped is escaped, so the script is valid either way.
         /// </summary>
-        static string PostEvent(string evt)
+        internal static string PostEvent(string evt)
         {
             if (string.IsNullOrEmpty(evt)) return "";
             return " onclick=\"var f=document.forms['MAINFORM'];f._EventName.value='" + A(Regex.Replace(evt, "(?<!\\\\)'", "\\'")) + "';f.submit();return false;\"";
         }
 
         /// <summary>The event name in the script arguments the newer forms pass: "'',false,'EVENT.'" gives EVENT.</summary>
-        static string EventOf(string spec)
+        internal static string EventOf(string spec)
         {
             int q = (spec ?? "").LastIndexOf(",'");
             return q >= 0 && spec.EndsWith("'") ? spec.Substring(q + 2, spec.Length - q - 3) : "";
@@ -89,6 +90,22 @@ namespace GeneXus.Utils
         internal static string HiddenInput(string name, string value)
         {
             return "<input type=\"hidden\" name=\"" + A(name) + "\" id=\"" + A(name) + "\" value=\"" + A(value) + "\"/>";
+        }
+        static readonly Regex hiddenInput = new Regex("<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"[^\"]*\"/>\n?");
+        /// <summary>
+        /// The page with each hidden field it wrote more than once left only where it wrote it last, so the value holds
+        /// as the page set it last (talvinor105 and hzsubcampos write a row's hash again under the next row's name).
+        /// </summary>
+        internal static string WithLastHiddenValues(string html)
+        {
+            MatchCollection fields = hiddenInput.Matches(html);
+            var last = new Dictionary<string, int>();
+            foreach (Match m in fields) last[m.Groups[1].Value] = m.Index;
+            if (last.Count == fields.Count) return html;
+            var sb = new StringBuilder(html);
+            for (int i = fields.Count - 1; i >= 0; i--)
+                if (last[fields[i].Groups[1].Value] != fields[i].Index) sb.Remove(fields[i].Index, fields[i].Length);
+            return sb.ToString();
         }
         public static void gx_boolean_hidden_field(IGxContext context, string name, bool value)
         {
@@ -137,14 +154,19 @@ namespace GeneXus.Utils
         public static void gx_label_ctrl(IGxContext context, string name, int visible, int enabled, int format, string caption,
             string a6, string a7, string a8, int a9, string jsonclick, string eventName, string style, string cssClass, string helpFile)
         {
-            context.WriteHtmlText("<span id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + PostEvent(eventName) + ">" + Caption(caption) + "</span>");
+            // A text its page gives a click event (a9 5: galtetixbk's Pt and En) is a button that posts it, as a click on
+            // the text does through the page's script.
+            if (a9 == 5 && !string.IsNullOrEmpty(eventName))
+                gx_button_ctrl(context, 1, name, caption, a6, "", style, cssClass, visible, enabled, "", a9, jsonclick, eventName, "", "", "", helpFile);
+            else
+                context.WriteHtmlText("<span id=\"" + A(name) + "\"" + Attr("class", cssClass) + Style(style, visible) + PostEvent(eventName) + ">" + Caption(caption) + "</span>");
         }
 
         /// <summary>The newer form: caption second, the event as script arguments, visibility and format last.</summary>
         public static void gx_label_ctrl(IGxContext context, string name, string caption, string a3, string a4, string jsonclick,
             string eventSpec, string style, string cssClass, int a9, string a10, int visible, int enabled, int format, string helpFile)
         {
-            gx_label_ctrl(context, name, visible, enabled, format, caption, "", "", "", 0, jsonclick, EventOf(eventSpec), style, cssClass, helpFile);
+            gx_label_ctrl(context, name, visible, enabled, format, caption, a10, "", "", a9, jsonclick, EventOf(eventSpec), style, cssClass, helpFile);
         }
 
         public static void gx_label_element(IGxContext context, string forControl, string caption, string cssClass, int visible, bool a5, string style)
