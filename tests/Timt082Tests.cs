@@ -48,5 +48,23 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("timt082.aspx", html, ">", cookies, out html));
             Assert.Contains("Segunda t82", html);
         }
-    }
+
+        // "Aplicar Mudanças" on a suggestion fetched with "=>": the screen asks to confirm, then stores the changed text.
+        [Fact]
+        public void AppliedChangesAreConfirmedAndStored()
+        {
+            Db.Mysql("DELETE FROM Emt011 WHERE UsbCod = 'T82L3'; INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA) VALUES ('T82L3', 'Leitor t82 tres', 'LEITOR T82 TRES');" +
+                "DELETE FROM T0086 WHERE SgiNroSequ = 8245021; INSERT INTO T0086 (SgiNroSequ, SgiCodLeit, SgiDthInse, SgiNroDocu, SgiNroItem, SgiNroArti, SgiIndSitu, SgiCampoLi) " +
+                "VALUES (8245021, 'T82L3', '2026-01-05 10:00:00', 545021, 0, 0, '1', 'Assunto t82 tres');");
+            var cookies = Operators.Operator("T82OP1");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt082.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt082.aspx", html, "=>", cookies, out html, "SGINROSEQU", "8245021"));
+            Assert.Equal(200, PageForm.Post("timt082.aspx", html, "Aplicar Mudan\u00e7as", cookies, out html, "SGICAMPOLI", "Assunto revisto"));
+            Assert.Contains("Confirme os dados", html);
+            Assert.Equal(200, PageForm.Post("timt082.aspx", html, "Aplicar Mudan\u00e7as", cookies, out html));
+            Assert.Contains("Registro alterado com sucesso", html);
+            Assert.Equal("Assunto revisto", Db.Mysql("SELECT SgiCampoLi FROM T0086 WHERE SgiNroSequ = 8245021", true));
+        }
+}
 }
