@@ -27,6 +27,22 @@ namespace Tests
             Assert.Single(Regex.Matches(html, "name=\"vEXPRESSAONOVABUSCA\""));
         }
 
+        // Twelve scores found, ten a page: the page number 2 clicked shows the last two.
+        [Fact]
+        public void PageTwoClickedShowsTheSecondPageOfTheResults()
+        {
+            const string page = "alrimex.aspx?JQP,0,0,0,9999,,P,sonatavva,,,F,E,S,N,N";
+            var cookies = new System.Net.CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(page, out html, null, cookies));
+            Assert.Contains("Lista 1 a 10 de 12 recupera\u00e7\u00f5es.", html);
+            string click = Regex.Match(html, "<span id=\"vDSCPAGINADOISDOGRUPO\"[^>]*_EventName\\.value='((?:\\\\&#39;|[^'])*)'[^>]*>    2</span>").Groups[1].Value;
+            html = SiteServer.PostForm(page, System.Net.WebUtility.HtmlDecode(click).Replace("\\'", "'"), "", cookies);
+            Assert.Contains("Lista 11 a 12 de 12 recupera\u00e7\u00f5es.", html);
+            Assert.Contains("Sonata vva 12", html);
+            Assert.DoesNotContain("Sonata vva 01", html);
+        }
+
         // A new word typed and "Executar consulta" clicked: the search runs again for the new word.
         [Fact]
         public void NewSearchImageSearchesTheWordTyped()

@@ -43,17 +43,17 @@ namespace GeneXus.Programs {
             GxWebStd.gx_single_line_edit( context, edtavQtdpaginas_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV155QtdPaginas), 4, 0, ",", "")), "", 4, "chr", 1, "row", 4, 0, edtavQtdpaginas_Enabled, 0, 0, 0, "", "", "", "Attribute", "", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV155QtdPaginas), 4, 0, ",", "")), "", 0, "", "", 0, 0, 0, true, "right", "HLP_AlriMex.htm");
             GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, 1, 1, 0, ". ", "", "", "", 0, "", "", "", "TextBlock", "HLP_AlriMex.htm");
             context.WriteHtmlText( "</td></tr><tr><td>") ;
-            GxWebStd.gx_label_ctrl( context, lblGrupoanterior_Internalname, 1, 1, 0, "...", "", "", "", 0, "", "'BLOCO ANTERIOR'", "", "TextBlock", "HLP_AlriMex.htm");
+            GxWebStd.gx_label_ctrl( context, lblGrupoanterior_Internalname, 1, 1, 0, "...", "", "", "", 0, "", "E\\'BLOCO ANTERIOR\\'.", "", "TextBlock", "HLP_AlriMex.htm");
             String[] pages = new String[] {AV216DscPaginaUmDogGrupo, AV217DscPaginaDoisDoGrupo, AV218DscPaginaTresDoGrupo, AV219DscPaginaQuatroDoGrupo, AV220DscPaginaCincoDoGrupo, AV221DscPaginaSeisDoGrupo, AV222DscPaginaSeteDoGrupo, AV223DscPaginaOitoDoGrupo, AV224DscPaginaNoveDoGrupo, AV225DscPaginaDezDoGrupo};
             String[] names = new String[] {edtavDscpaginaumdoggrupo_Internalname, edtavDscpaginadoisdogrupo_Internalname, edtavDscpaginatresdogrupo_Internalname, edtavDscpaginaquatrodogrupo_Internalname, edtavDscpaginacincodogrupo_Internalname, edtavDscpaginaseisdogrupo_Internalname, edtavDscpaginasetedogrupo_Internalname, edtavDscpaginaoitodogrupo_Internalname, edtavDscpaginanovedogrupo_Internalname, edtavDscpaginadezdogrupo_Internalname};
             String[] events = new String[] {"UM", "DOIS", "TRES", "QUATRO", "CINCO", "SEIS", "SETE", "OITO", "NOVE", "DEZ"};
             for ( int i = 0 ; i < 10 ; i++ )
             {
-               // Each page number of the group posts its own event ('PAGINA UM DO GRUPO' ... 'PAGINA DEZ DO GRUPO').
-               GxWebStd.gx_label_ctrl( context, names[i], 1, 1, 0, pages[i], "", "", "", 0, "", "'PAGINA "+events[i]+" DO GRUPO'", "", "TextBlock", "HLP_AlriMex.htm");
+               // Each page number of the group posts its own event (E'PAGINA UM DO GRUPO'. ... E'PAGINA DEZ DO GRUPO'.).
+               GxWebStd.gx_label_ctrl( context, names[i], 1, 1, 0, pages[i], "", "", "", 0, "", "E\\'PAGINA "+events[i]+" DO GRUPO\\'.", "", "TextBlock", "HLP_AlriMex.htm");
                context.WriteHtmlText( " ") ;
             }
-            GxWebStd.gx_label_ctrl( context, lblProximogrupo_Internalname, 1, lblProximogrupo_Enabled, 0, "...", "", "", "", 0, "", "'PROXIMO BLOCO'", "", "TextBlock", "HLP_AlriMex.htm");
+            GxWebStd.gx_label_ctrl( context, lblProximogrupo_Internalname, 1, lblProximogrupo_Enabled, 0, "...", "", "", "", 0, "", "E\\'PROXIMO BLOCO\\'.", "", "TextBlock", "HLP_AlriMex.htm");
             GxWebStd.gx_single_line_edit( context, edtavNropaginainiciogrupo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV122NroPaginaInicioGrupo), 4, 0, ",", "")), "", 4, "chr", edtavNropaginainiciogrupo_Visible, "row", 4, 0, 1, 0, 0, 0, "", "", "", "Attribute", "", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV122NroPaginaInicioGrupo), 4, 0, ",", "")), "", 0, "", "", 0, 0, 0, true, "right", "HLP_AlriMex.htm");
             context.WriteHtmlText( "</td></tr>") ;
             context.WriteHtmlText( "</table>") ;

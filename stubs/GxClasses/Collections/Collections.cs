@@ -190,7 +190,7 @@ namespace GeneXus.Utils
     public class GxSimpleCollection : GxSimpleCollection<object> { }
 
     /// <summary>A collection of SDTs whose item class is named at construction (class name, namespace).</summary>
-    public class GxObjectCollection : GXBaseCollection<GxUserType>
+    public class GxObjectCollection : GXBaseCollection<GxUserType>, IGxCollection
     {
         readonly Type itemType;
         public GxObjectCollection() { }
