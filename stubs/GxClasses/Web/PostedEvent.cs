@@ -33,6 +33,7 @@ namespace GeneXus.Http
         internal static string WithButtonEvents(string html, bool hasEnter)
         {
             if (hasEnter) html = html.Replace(EnterButton + " disabled>", EnterButton + ">");
+            else if (html.IndexOf(" gxevent=", StringComparison.OrdinalIgnoreCase) < 0 && html.IndexOf("GX_setevent(", StringComparison.Ordinal) < 0) return html;
             int end = html.LastIndexOf("</form>", StringComparison.OrdinalIgnoreCase);
             if (end < 0) return html;
             var sb = new StringBuilder();
