@@ -315,7 +315,13 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<tr class=\"FreeStyleGrid\" gxrow=\""+sGXsfl_26_idx+"\"><td>") ;
          }
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavNrolinhaexibida_Internalname, StringUtil.LTrimStr( (decimal)(AV113NroLinhaExibida), 4, 0)+".", ""});
-         GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavTitulosubtitulo_Internalname, StringUtil.RTrim( AV180TituloSubtitulo), "", "", "", RowEvent( "DOCUMENTO")});
+         /* The title is markup the page builds (bold, in colour): written as it is, in the link that opens the document. */
+         GridresultadoRow.AddColumnProperties("edit", 1, true, new Object[] {edtavTitulosubtitulo_Internalname, StringUtil.RTrim( AV180TituloSubtitulo), ""});
+         if ( GridresultadoContainer.GetWrapped() == 1 )
+         {
+            context.WriteHtmlText( "<a href=\""+GxWebStd.Html( RowEvent( "DOCUMENTO"))+"\"><span id=\"span_"+edtavTitulosubtitulo_Internalname+"\">"+StringUtil.RTrim( AV180TituloSubtitulo)+"</span></a>") ;
+            GxWebStd.gx_hidden_field( context, edtavTitulosubtitulo_Internalname, StringUtil.RTrim( AV180TituloSubtitulo));
+         }
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavTipomaterial_Internalname, StringUtil.RTrim( AV178TipoMaterial), ""});
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavStatusassinatura_Internalname, StringUtil.RTrim( AV151StatusAssinatura), ""});
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {lblTxtchamada_Internalname, StringUtil.RTrim( lblTextblock1_Caption), ""});
