@@ -26,6 +26,46 @@ namespace Tests
             Assert.Equal("969601,969602", Db.Scalar("SELECT GROUP_CONCAT(RdiNroTomb ORDER BY RdiNroSequ) FROM T0100 WHERE RdoNroSequ = 9696"));
         }
 
+        /// <summary>A stored item is reopened with |&lt; and changed with Confirmar, a field typed in the grid of its
+        /// fields: the item and its field are stored, and the reply draws the field with the quantity it gives.</summary>
+        [Fact]
+        public void StoredItemReopenedAndChangedWithAFieldRow()
+        {
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA97'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA97', 9697, 'Doacao de revistas')");
+            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9697; DELETE FROM T0100 WHERE RdoNroSequ = 9697");
+            Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9697, 1, 969701)");
+            var op = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt096.aspx?9697,1", out html, null, op));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "|<", op, out html));
+            Assert.Contains("value=\"969701\"", html);
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Confirmar", op, out html, "RDICAMPO1L", "ESCOLA",
+                "RICCODCAMP_0001", "QTD-EXEMPL", "RICVALCONT_0001", "3"));
+            Assert.Equal("ESCOLA", Db.Scalar("SELECT RdiCampo1L FROM T0100 WHERE RdoNroSequ = 9697 AND RdiNroSequ = 1"));
+            Assert.Equal("3", Db.Scalar("SELECT RicValCont FROM T0101 WHERE RdoNroSequ = 9697 AND RdiNroSequ = 1 AND RicCodCamp = 'QTD-EXEMPL'"));
+            Assert.Contains("value=\"QTD-EXEMPL\"", html);
+            Assert.Contains("name=\"RDIQTDDOAD\" id=\"RDIQTDDOAD\" value=\"3\"", html);
+        }
+
+        /// <summary>A stored item reopened with |&lt; is deleted with Eliminar, and its fields with it.</summary>
+        [Fact]
+        public void StoredItemDeletedWithEliminar()
+        {
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA98'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA98', 9698, 'Doacao de mapas')");
+            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9698; DELETE FROM T0100 WHERE RdoNroSequ = 9698");
+            Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9698, 1, 969801)");
+            Db.Run("INSERT INTO T0101 (RdoNroSequ, RdiNroSequ, RicCodCamp, RicValCont) VALUES (9698, 1, 'QTD-EXEMPL', '2')");
+            var op = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt096.aspx?9698,1", out html, null, op));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "|<", op, out html));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Eliminar", op, out html));
+            Assert.Equal("0", Db.Scalar("SELECT COUNT(*) FROM T0100 WHERE RdoNroSequ = 9698").ToString());
+            Assert.Equal("0", Db.Scalar("SELECT COUNT(*) FROM T0101 WHERE RdoNroSequ = 9698").ToString());
+        }
+
         // The items of a donation (timt096): an operator with the right gets the screen for the donation of
         // the URL, ready to take a new item.
         [Fact]

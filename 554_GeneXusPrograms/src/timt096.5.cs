@@ -154,7 +154,7 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
-         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_71", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_71_idx-1), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_71", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_71_idx), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
       }
 
@@ -174,11 +174,20 @@ namespace GeneXus.Programs
          context.WriteHtmlTextNl( "</body>") ;
          context.WriteHtmlTextNl( "</html>") ;
       }
-         /// <summary>The form: the donation and item keys, the item's tombo, mark, free field and donated quantity, and Confirmar.</summary>
+         /// <summary>
+         /// The form: the toolbar (|&lt; &lt; &gt; &gt;| and Eliminar), the donation and item keys, the item's tombo, mark,
+         /// free field and donated quantity, the grid of its fields (the stored ones, or the posted ones after an error,
+         /// then blank rows for new ones) and Confirmar.
+         /// </summary>
       protected new void DrawControls( )
       {
          context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\""+formatLink("timt096.aspx") +"\" class=\"Form\">") ;
          GxWebStd.gx_hidden_field( context, "_EventName", "");
+         GxWebStd.gx_button_ctrl( context, 1, imgBtn_first_Internalname, "|<", "", "", "", "Button", imgBtn_first_Visible, 1, "", 5, "", "EFIRST.", "", "", "", "");
+         GxWebStd.gx_button_ctrl( context, 1, imgBtn_previous_Internalname, "<", "", "", "", "Button", imgBtn_previous_Visible, 1, "", 5, "", "EPREVIOUS.", "", "", "", "");
+         GxWebStd.gx_button_ctrl( context, 1, imgBtn_next_Internalname, ">", "", "", "", "Button", imgBtn_next_Visible, 1, "", 5, "", "ENEXT.", "", "", "", "");
+         GxWebStd.gx_button_ctrl( context, 1, imgBtn_last_Internalname, ">|", "", "", "", "Button", imgBtn_last_Visible, 1, "", 5, "", "ELAST.", "", "", "", "");
+         GxWebStd.gx_button_ctrl( context, 1, imgBtn_delete2_Internalname, "Eliminar", "", "", "", "Button", imgBtn_delete2_Visible, imgBtn_delete2_Enabled, "", 5, "", "EDELETE.", "", "", "", "");
          GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
          context.WriteHtmlText( "<table class=\"Table\">") ;
          Field160( "Doação", edtRdoNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A294RdoNroSequ), 6, 0, ",", "")), 6, edtRdoNroSequ_Enabled);
@@ -187,6 +196,54 @@ namespace GeneXus.Programs
          Field160( "Indicador", edtRdiInd1_Internalname, StringUtil.RTrim( A1089RdiInd1), 1, edtRdiInd1_Enabled);
          Field160( "Quantidade doada", edtRdiQtdDoad_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1266RdiQtdDoad), 4, 0, ",", "")), 4, edtRdiQtdDoad_Enabled);
          Field160( "Campo livre", edtRdiCampo1L_Internalname, StringUtil.RTrim( A1090RdiCampo1L), 10, edtRdiCampo1L_Enabled);
+         context.WriteHtmlText( "</table>") ;
+         /* Gridtimt096_riccod: the fields of the item */
+         context.WriteHtmlText( "<table id=\""+subGridtimt096_riccod_Internalname+"\" class=\"Grid\"><tr><th>Campo</th><th>Conteúdo</th><th>Campo livre</th><th>Indicador</th></tr>") ;
+         nGXsfl_71_idx = 0;
+         if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
+         {
+            sMode161 = Gx_mode;
+            while ( nGXsfl_71_idx < nRC_GXsfl_71 )
+            {
+               ReadRow5M161( ) ;
+               SendRow5M161( ) ;
+            }
+            Gx_mode = sMode161;
+         }
+         else if ( ! IsIns( ) )
+         {
+            nRcdExists_161 = 1;
+            nIsMod_161 = 0;
+            nRcdDeleted_161 = 0;
+            ScanStart5M161( ) ;
+            while ( RcdFound161 != 0 )
+            {
+               getByPrimaryKey5M161( ) ;
+               standaloneNotModal5M161( ) ;
+               standaloneModal5M161( ) ;
+               AddRow5M161( ) ;
+               ScanNext5M161( ) ;
+            }
+            ScanEnd5M161( ) ;
+         }
+         if ( ! IsDsp( ) && ! IsDlt( ) )
+         {
+            sMode161 = Gx_mode;
+            Gx_mode = "INS";
+            InitAll5M161( ) ;
+            standaloneNotModal5M161( ) ;
+            standaloneModal5M161( ) ;
+            nRcdExists_161 = 0;
+            nIsMod_161 = 0;
+            nRcdDeleted_161 = 0;
+            nBlankRcdCount161 = (short)(nBlankRcdUsr161+5);
+            while ( nBlankRcdCount161 > 0 )
+            {
+               AddRow5M161( ) ;
+               nBlankRcdCount161 = (short)(nBlankRcdCount161-1);
+            }
+            Gx_mode = sMode161;
+         }
          context.WriteHtmlText( "</table>") ;
          GxWebStd.gx_button_ctrl( context, 1, bttBtn_enter_Internalname, "Confirmar", "Confirmar", "", "", "Button", bttBtn_enter_Visible, 1, "", 5, bttBtn_enter_Jsonclick, "EENTER.", "", "", "", "");
       }
