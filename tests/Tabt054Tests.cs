@@ -37,7 +37,8 @@ namespace Tests
             Assert.Matches("<input type=\"text\" name=\"LOCNOM_0002\"[^>]*value=\"SALA 5\"", html);
         }
 
-        // A location that copies are kept in is not deleted, and a location deleted in an earlier row of the same post is kept too.
+        // A location that copies are kept in is not deleted, and a location deleted in an earlier row of the same post is kept too
+        // (each marked by 1 typed in its delete cell).
         [Fact]
         public void UnitsScreenKeepsALocationThatHoldsCopies()
         {
@@ -45,7 +46,9 @@ namespace Tests
                 "INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl, UndIndTomb) VALUES (756, 'Biblioteca Central', 'BC', 'S');" +
                 "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (756, 1, 'ACERVO GERAL'), (756, 2, 'DEPOSITO');" +
                 "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, LocCod) VALUES (97560, 756, 1, 0, 0, 2);");
-            string html = PostPage("tabt054.aspx?756", "_EventName", "EENTER.", "nRcdDeleted_40_0001", "1", "nIsMod_40_0001", "1", "nRcdDeleted_40_0002", "1", "nIsMod_40_0002", "1");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt054.aspx?756", out html));
+            Assert.Equal(200, PageForm.Post("tabt054.aspx?756", html, "Confirmar", null, out html, "vNRCDDELETED_40_0001", "1", "vNRCDDELETED_40_0002", "1"));
             Assert.Contains("Exemplares", html);
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0052 WHERE UndCod = 756")));
         }

@@ -54,5 +54,21 @@ namespace Tests
             html = PostForm("timt001.aspx?7", "_EventName", "EENTER.", "PEXNOMARQS", "lote2.txt");
             Assert.Equal("lote2.txt", Convert.ToString(Db.Scalar("SELECT PexNomArqS FROM imt001 WHERE PexCod = 7")).Trim());
         }
+
+        // A reader row marked by 1 typed in its delete cell is deleted on Confirmar, though the page draws no hidden deleted flag for it.
+        [Fact]
+        public void ConfirmDeletesAReaderRowMarkedInItsDeleteCell()
+        {
+            Db.Mysql("DELETE FROM imt0011 WHERE PexCod = 8; DELETE FROM imt001 WHERE PexCod = 8;" +
+                "INSERT INTO imt001 (PexCod, PexCodIni, PexCodFim, PexDatIniC, PexDatFimC, PexNroRegI, PexNroRegF, PexDirSaid, PexNomArqS, PexCampo3, PexCampo4, PexCampo5) " +
+                "VALUES (8, 'A0001', 'Z9999', '2026-01-01', '2026-12-31', 1, 500, '/tmp/cartoes', 'cart.txt', 'Lote del', 0, 0);" +
+                "INSERT INTO imt0011 (PexCod, UsbCod, PeuNom, PeuVerCart, PeuNroDigi, PeuNomFoto) VALUES (8, 'CDBL1', 'Nome no cartao del', 1, 3, '');");
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt001.aspx?8", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt001.aspx?8", html, "Confirmar", cookies, out html, "vNRCDDELETED_104_0001", "1"));
+            Assert.Contains("Registro alterado com sucesso", html);
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM imt0011 WHERE PexCod = 8")));
+        }
     }
 }

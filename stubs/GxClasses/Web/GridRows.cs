@@ -19,6 +19,7 @@ namespace GeneXus.Http
     static class GridRows
     {
         internal const string Flag = "nIsMod_";
+        internal const string Deleted = "nRcdDeleted_";
         const string Drawn = "GXDRAWN";
         static readonly Regex control = new Regex("<(input|select|textarea)\\b((?:[^>\"']|\"[^\"]*\"|'[^']*')*)>", RegexOptions.IgnoreCase);
         static readonly Regex attribute = new Regex("([\\w:-]+)(?:\\s*=\\s*(?:\"([^\"]*)\"|'([^']*)'|([^\\s>]+)))?");
