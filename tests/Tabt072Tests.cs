@@ -32,7 +32,7 @@ namespace Tests
             Assert.Equal("09", Convert.ToString(Db.Scalar("SELECT DviTipArqu FROM T0062 WHERE DocNro = 87201 AND DviNroItem = 1 AND DviNroVinc = 2")));
         }
 
-        // tabt072's rows: a type outside the list stores no row of the post; a row marked deleted is removed.
+        // tabt072's rows: a type outside the list stores no row of the post; a row marked by 1 typed in its delete cell is removed.
         [Fact]
         public void DocumentLinkRowsCheckTheTypeAndDelete()
         {
@@ -42,7 +42,8 @@ namespace Tests
             Assert.Contains("Campo Tipo fora da faixa", html);
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM T0062 WHERE DocNro = 87202")));
             Assert.Equal("Capa do atlas", Convert.ToString(Db.Scalar("SELECT DviDesVinc FROM T0062 WHERE DocNro = 87202")));
-            PostForm("tabt072.aspx?87202", "nRcdDeleted_53_0001", "1");
+            Assert.Equal(200, SiteServer.Fetch("tabt072.aspx?87202", out html));
+            Assert.Equal(200, PageForm.Post("tabt072.aspx?87202", html, "Confirmar", null, out html, "vNRCDDELETED_53_0001", "1"));
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM T0062 WHERE DocNro = 87202")));
         }
     }

@@ -254,9 +254,10 @@ namespace GeneXus.Programs
          DrawField( "Aplicação", edtDocNomApli_Internalname, StringUtil.RTrim( A252DocNomApli), 1, edtDocNomApli_Enabled);
          context.WriteHtmlText( "</tbody></table>") ;
          DrawButton( bttBtn_get_Internalname, "=>", "EGET.", bttBtn_get_Visible, bttBtn_get_Enabled);
-         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Item</th><th>Vínculo</th><th>Arquivo</th><th>Tipo</th><th>Descrição</th><th>Campo livre</th></tr>") ;
+         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Eliminar</th><th>Item</th><th>Vínculo</th><th>Arquivo</th><th>Tipo</th><th>Descrição</th><th>Campo livre</th></tr>") ;
          nGXsfl_30_idx = 0;
          /* The rows' cells are open again after a post read their states back. */
+         edtavnRcdDeleted_53_Enabled = 1;
          edtDviNomArqu_Enabled = 1;
          cmbDviTipArqu.Enabled = 1;
          edtDviDesVinc_Enabled = 1;
@@ -305,10 +306,11 @@ namespace GeneXus.Programs
          DrawButton( bttBtn_enter_Internalname, "Confirmar", "EENTER.", bttBtn_enter_Visible, bttBtn_enter_Enabled);
       }
 
-      /// <summary>One link as a grid row: its values under the row's control names, and its state and snapshot fields.</summary>
+      /// <summary>One link as a grid row: its delete mark and values under the row's control names, and its state and snapshot fields.</summary>
       protected void SendRow0A53( )
       {
          context.WriteHtmlText( "<tr>") ;
+         Cell( edtavnRcdDeleted_53_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_53), 4, 0, ",", "")), 4, edtavnRcdDeleted_53_Enabled);
          Cell( edtDviNroItem_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A301DviNroItem), 6, 0, ",", "")), 6, edtDviNroItem_Enabled);
          Cell( edtDviNroVinc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A302DviNroVinc), 3, 0, ",", "")), 3, edtDviNroVinc_Enabled);
          Cell( edtDviNomArqu_Internalname, StringUtil.RTrim( A300DviNomArqu), 250, edtDviNomArqu_Enabled);
