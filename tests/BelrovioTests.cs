@@ -16,11 +16,12 @@ namespace Tests
             Assert.Contains("quixadaense", body);
         }
 
-        // A document found by its word: its title is drawn bold in the page's colour, not as the text of its markup.
+        // A document found by its word: its title is drawn bold in the page's colour, and the field its type shows (245a)
+        // after a blank line, not as the text of their markup.
         [Fact]
         public void FoundDocumentTitleIsDrawnBold()
         {
-            Db.Mysql("DELETE FROM T0001 WHERE TidCod = 'BVR'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidIndModo, TidIndRecu) VALUES ('BVR', 'Livro BVR', 'BVR', 'M', 'S');" +
+            Db.Mysql("DELETE FROM T0001 WHERE TidCod = 'BVR'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidIndModo, TidIndRecu, TidCampo2L) VALUES ('BVR', 'Livro BVR', 'BVR', 'M', 'S', 'S245a');" +
                 "DELETE FROM T0008 WHERE DocNro = 975301; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDesTitu) VALUES (975301, 'BVR', 'Cantigas de Belrovio', 'Cantigas de Belrovio');" +
                 "DELETE FROM MAT001 WHERE DicTipMate = 'BVR'; INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp, DicNomRotu, DicIndCamp, DicIndAtiv) VALUES (24, 'BVR', '245', 'Titulo', 'Titulo', 'NR', 'S');" +
                 "DELETE FROM MAT002 WHERE DicTipMate = 'BVR'; INSERT INTO MAT002 (DicNroSequ, DicTipMate, DisNroSequ, DisCodSubc, DisNomSubc, DisIndSubc, DisTipEnti, DisTipEntr, DisIndAtiv) VALUES (24, 'BVR', 1, 'a', 'Titulo principal', 'NR', 'NU', 'M', 'S');" +
@@ -33,6 +34,7 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("belrovio.aspx?BVR,0,0,0,0,,P,cantigasbv,,,A,,S,S,*,N,N", out body));
             Assert.Contains("Quant.recuperada e apresentada: 1", body);
             Assert.Contains("<span id=\"span_vTITULOSUBTITULO_0001\"><b><span style='color: rgb(47,117,96);'>Cantigas de Belrovio</span></b></span>", body);
+            Assert.Contains("<span id=\"span_vLINHA_0001\"><br/> <br/>Cantigas de Belrovio</span>", body);
             Assert.DoesNotContain("&lt;b&gt;", body);
         }
     }

@@ -325,7 +325,13 @@ namespace GeneXus.Programs {
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavTipomaterial_Internalname, StringUtil.RTrim( AV178TipoMaterial), ""});
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavStatusassinatura_Internalname, StringUtil.RTrim( AV151StatusAssinatura), ""});
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {lblTxtchamada_Internalname, StringUtil.RTrim( lblTextblock1_Caption), ""});
-         GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavLinha_Internalname, StringUtil.RTrim( AV99Linha), ""});
+         /* The text line is markup the page builds too (bold marks, line breaks before the fields to show): written as it is. */
+         GridresultadoRow.AddColumnProperties("edit", 1, true, new Object[] {edtavLinha_Internalname, StringUtil.RTrim( AV99Linha), ""});
+         if ( GridresultadoContainer.GetWrapped() == 1 )
+         {
+            context.WriteHtmlText( "<span id=\"span_"+edtavLinha_Internalname+"\">"+StringUtil.RTrim( AV99Linha)+"</span>") ;
+            GxWebStd.gx_hidden_field( context, edtavLinha_Internalname, StringUtil.RTrim( AV99Linha));
+         }
          if ( imgImagemvinculosclips_Visible != 0 )
          {
             GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {imgImagemvinculosclips_Internalname, imgImagemvinculosclips_Tooltiptext, "", "", "", RowEvent( "VINCULOS")});
