@@ -19,7 +19,7 @@ namespace Tests
         // A document found by its word: its title is drawn bold in the page's colour, and the field its type shows (245a)
         // after a blank line, not as the text of their markup.
         [Fact]
-        public void FoundDocumentTitleIsDrawnBold()
+        public void FoundDocumentTitleAndLineAreDrawnAsThePageFormatsThem()
         {
             Db.Mysql("DELETE FROM T0001 WHERE TidCod = 'BVR'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidIndModo, TidIndRecu, TidCampo2L) VALUES ('BVR', 'Livro BVR', 'BVR', 'M', 'S', 'S245a');" +
                 "DELETE FROM T0008 WHERE DocNro = 975301; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDesTitu) VALUES (975301, 'BVR', 'Cantigas de Belrovio', 'Cantigas de Belrovio');" +
