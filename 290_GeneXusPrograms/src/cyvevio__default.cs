@@ -89,7 +89,7 @@ namespace GeneXus.Programs
                 ((bool[]) buf[6])[0] = rslt.wasNull(4);
                 ((decimal[]) buf[7])[0] = rslt.getDecimal(5) ;
                 ((bool[]) buf[8])[0] = rslt.wasNull(5);
-                ((DateTime[]) buf[9])[0] = rslt.getGXDate(6) ;
+                ((DateTime[]) buf[9])[0] = rslt.getGXDateTime(6) ;
                 ((decimal[]) buf[10])[0] = rslt.getDecimal(7) ;
                 ((bool[]) buf[11])[0] = rslt.wasNull(7);
                 ((String[]) buf[12])[0] = rslt.getVarchar(8) ;
@@ -111,7 +111,7 @@ namespace GeneXus.Programs
                 ((String[]) buf[11])[0] = rslt.getVarchar(10) ;
                 ((String[]) buf[12])[0] = rslt.getVarchar(11) ;
                 ((String[]) buf[13])[0] = rslt.getVarchar(12) ;
-                ((DateTime[]) buf[14])[0] = rslt.getGXDate(13) ;
+                ((DateTime[]) buf[14])[0] = rslt.getGXDateTime(13) ;
                 ((decimal[]) buf[15])[0] = rslt.getDecimal(14) ;
                 ((bool[]) buf[16])[0] = rslt.wasNull(14);
                 ((decimal[]) buf[17])[0] = rslt.getDecimal(15) ;
