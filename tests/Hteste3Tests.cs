@@ -18,5 +18,16 @@ namespace Tests
             Assert.Contains("agora vou buscar a comunidade", html);
             Assert.Contains("retornei com", html);
         }
+
+        // Confirmar with an impossible Devolução Efetiva: the field's message, and Enter does not run.
+        [Fact]
+        public void ConfirmarWithAnInvalidDateShowsTheMessageWithoutRunningEnter()
+        {
+            string html, answer;
+            Assert.Equal(200, SiteServer.Fetch("hteste3.aspx", out html, null, Operator()));
+            Assert.Equal(200, PageForm.Post("hteste3.aspx", html, "Confirmar", Operator(), out answer, "vSCRDATDEVOLUCAOEFETIVA", "31/02/2026"));
+            Assert.Contains("Data inválida em Devolução Efetiva", answer);
+            Assert.DoesNotContain("agora vou buscar a comunidade", answer);
+        }
     }
 }

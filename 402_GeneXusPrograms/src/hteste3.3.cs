@@ -283,7 +283,10 @@ namespace GeneXus.Programs {
             string sEvt = cgiGet( "_EventName");
             if ( StringUtil.StrCmp(sEvt, "EENTER.") == 0 )
             {
-               GXEnter( ) ;
+               if ( ! wbErr )
+               {
+                  GXEnter( ) ;
+               }
             }
             else if ( StringUtil.StrCmp(sEvt, "E'AVALISARSIMILARIDADEEXECUTA'.") == 0 )
             {
