@@ -33,5 +33,20 @@ namespace Tests
             Assert.Contains("Leitor visitante cad", html);
             Assert.Contains("10/11/2026", html);
         }
+
+        // Voltar and the two e-mail buttons send the browser to the pages their events name, with the document.
+        [Fact]
+        public void VoltarAndTheEmailButtonsSendTheBrowserToTheirPages()
+        {
+            var cookies = Operator();
+            string html, answer;
+            Assert.Equal(200, SiteServer.Fetch("timt025.aspx?87101", out html, null, cookies));
+            Assert.Equal(302, PageForm.Post("timt025.aspx?87101", html, "Voltar", cookies, out answer));
+            Assert.StartsWith("Location: timt051.aspx?87101\n", answer);
+            Assert.Equal(302, PageForm.Post("timt025.aspx?87101", html, "Envia e-mail chegada", cookies, out answer));
+            Assert.StartsWith("Location: talvinor053.aspx?87101,CHEGADA%23\n", answer);
+            Assert.Equal(302, PageForm.Post("timt025.aspx?87101", html, "Envia e-mail validade", cookies, out answer));
+            Assert.StartsWith("Location: talvinor053.aspx?87101,VALIDADE\n", answer);
+        }
     }
 }

@@ -87,9 +87,13 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The page: its buttons, the document's number, title and type, and a grid line for each of its reservations.</summary>
+      /// <summary>The address an event sent the browser to, else the page: its buttons, the document's number, title and type, and a grid line for each of its reservations.</summary>
       protected void Draw( )
       {
+         if ( GxWebStd.gx_redirect( context) )
+         {
+            return  ;
+         }
          GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
          context.WriteHtmlText( "<table><tr><td>") ;
          wb_table1_3_3M5( true) ;
