@@ -31,6 +31,17 @@ namespace Tests
             Assert.Equal("C", Convert.ToString(Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 87301 AND CurCod = 87301 AND DcpNro = 2")));
         }
 
+        // tabt080's rows: a stored subject marked by 1 typed in its delete cell is removed on Confirmar.
+        [Fact]
+        public void CopySubjectRowMarkedInItsDeleteCellIsRemoved()
+        {
+            SeedCopy();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt080.aspx?87301,873,1", out html));
+            Assert.Equal(200, PageForm.Post("tabt080.aspx?87301,873,1", html, "Confirmar", null, out html, "vNRCDDELETED_63_0001", "1"));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE DocNro = 87301")));
+        }
+
         // tabt080's checks: a row naming a subject its course lacks stores nothing of the post; a copy that volumes
         // refer to is not deleted.
         [Fact]

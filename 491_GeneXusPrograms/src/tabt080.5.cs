@@ -398,9 +398,10 @@ namespace GeneXus.Programs
          DrawField( "Exemplar", edtDoeNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A281DoeNroSequ), 4, 0, ",", "")), 4, edtDoeNroSequ_Enabled);
          context.WriteHtmlText( "</tbody></table>") ;
          DrawButton( bttBtn_get_Internalname, "=>", "EGET.", bttBtn_get_Visible, bttBtn_get_Enabled);
-         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Curso</th><th>Disciplina</th><th>Bibliografia</th><th>Nome do curso</th><th>Sigla</th><th>Nome da disciplina</th></tr>") ;
+         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Eliminar</th><th>Curso</th><th>Disciplina</th><th>Bibliografia</th><th>Nome do curso</th><th>Sigla</th><th>Nome da disciplina</th></tr>") ;
          nGXsfl_35_idx = 0;
-         /* The rows' list is open again after a post read its cells' states back. */
+         /* The rows' delete cells and list are open again after a post read their states back. */
+         edtavnRcdDeleted_63_Enabled = 1;
          cmbDceTipBibl.Enabled = 1;
          sMode63 = Gx_mode;
          GetKey1L45( ) ;
@@ -454,10 +455,11 @@ namespace GeneXus.Programs
          DrawButton( bttBtn_last_Internalname, ">|", "ELAST.", bttBtn_last_Visible, 1);
       }
 
-      /// <summary>One subject as a grid row: its values under the row's control names, and its state and snapshot fields.</summary>
+      /// <summary>One subject as a grid row: its delete mark and values under the row's control names, and its state and snapshot fields.</summary>
       protected void SendRow1L63( )
       {
          context.WriteHtmlText( "<tr>") ;
+         Cell( edtavnRcdDeleted_63_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_63), 4, 0, ",", "")), 4, edtavnRcdDeleted_63_Enabled, "");
          Cell( edtCurCod_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A169CurCod), 5, 0, ",", "")), 5, edtCurCod_Enabled, "");
          Cell( edtDcpNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A186DcpNro), 4, 0, ",", "")), 4, edtDcpNro_Enabled, "");
          context.WriteHtmlText( "<td>") ;
