@@ -58,6 +58,29 @@ namespace Tests
             Assert.Equal("Primavera revista t60\t2\t485", Db.Mysql("SELECT DvoDesVolu, DvoIndSitu, CaeCod FROM T0050 WHERE DocNro = 48311;", true));
         }
 
+        // A stored issue marked by 1 typed in its delete cell is removed on Confirmar; the other issue stays.
+        [Fact]
+        public void IssueMarkedInItsDeleteCellIsRemoved()
+        {
+            Db.Mysql("DELETE FROM T0050 WHERE DocNro = 48321; DELETE FROM T0060 WHERE DocNro = 48321; DELETE FROM T0049 WHERE DocNro = 48321;" +
+                "DELETE FROM T0008 WHERE DocNro = 48321; DELETE FROM T0001 WHERE TidCod = 'T6D'; DELETE FROM T0048 WHERE UndCod = 486;" +
+                "DELETE FROM T0052 WHERE UndCod = 486; DELETE FROM abt021 WHERE CaeCod = 486;" +
+                "INSERT INTO abt021 (CaeCod, CaeNom) VALUES (486, 'Consulta t6d');" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT, TidIndModo) VALUES ('T6D', 'Periodico t6d', 'S', 'P');" +
+                "INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (48321, 'Revista t6d', 'T6D');" +
+                "INSERT INTO T0048 (UndCod, UndNomSigl) VALUES (486, 'BTD');" +
+                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (486, 1, 'HEMEROTECA T6D');" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeNroAssi) VALUES (48321, 486, 1, 5);" +
+                "INSERT INTO T0060 (DocNro, DvoNroVolu, DitNroVolu) VALUES (48321, 3, '3'), (48321, 4, '4');" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoDesVolu, LocCod, CaeCod) VALUES " +
+                "(48321, 486, 1, 3, 0, 'Primavera t6d', 1, 486), (48321, 486, 1, 4, 0, 'Verao t6d', 1, 486);");
+            var cookies = new CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt060.aspx?48321,486,1", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tabt060.aspx?48321,486,1", html, "Confirmar", cookies, out html, "vNRCDDELETED_41_0001", "1"));
+            Assert.Equal("4\tVerao t6d", Db.Mysql("SELECT DvoNroVolu, DvoDesVolu FROM T0050 WHERE DocNro = 48321;", true));
+        }
+
         [Fact]
         public void IssuesScreenShowsACopysIssuesAndChecksItsSupplier()
         {

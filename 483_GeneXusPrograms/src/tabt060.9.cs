@@ -326,11 +326,12 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr>") ;
       }
 
-      /// <summary>One issue as a grid row: its values under the row's control names, its state flags and the values it was read with (Z), which the row reader takes back (its category among them).</summary>
+      /// <summary>One issue as a grid row: its delete mark and values under the row's control names, its state flags and the values it was read with (Z), which the row reader takes back (its category among them).</summary>
       protected void SendRow1E41( )
       {
          Grid1Row = GXWebRow.GetNew(context);
          context.WriteHtmlText( "<tr>") ;
+         Cell( edtavnRcdDeleted_41_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_41), 4, 0, ",", "")), edtavnRcdDeleted_41_Enabled);
          Cell( edtDvoNroVolu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A317DvoNroVolu), 6, 0, ",", "")), edtDvoNroVolu_Enabled);
          Cell( edtDvoNroTomo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A316DvoNroTomo), 2, 0, ",", "")), edtDvoNroTomo_Enabled);
          Cell( edtDvoNroTomb_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A315DvoNroTomb), 9, 0, ",", "")), edtDvoNroTomb_Enabled);
