@@ -275,11 +275,12 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr>") ;
       }
 
-      /// <summary>One volume as a row of the copy's grid: its values under the row's control names, its state and snapshot fields.</summary>
+      /// <summary>One volume as a row of the copy's grid: its delete mark and values under the row's control names, its state and snapshot fields.</summary>
       protected void SendRow0841( )
       {
          Grid2Row = GXWebRow.GetNew(context);
          context.WriteHtmlText( "<tr>") ;
+         Cell( edtavnRcdDeleted_41_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_41), 4, 0, ",", "")), edtavnRcdDeleted_41_Enabled);
          Cell( edtDvoNroVolu_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A317DvoNroVolu), 6, 0, ",", "")), edtDvoNroVolu_Enabled);
          Cell( edtDvoNroTomo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A316DvoNroTomo), 2, 0, ",", "")), edtDvoNroTomo_Enabled);
          Cell( edtDvoNroTomb_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A315DvoNroTomb), 9, 0, ",", "")), edtDvoNroTomb_Enabled);

@@ -249,9 +249,9 @@ namespace GeneXus.Programs
 			GXCCtl = "Z79CaeCod_" + sGXsfl_172_idx;
 			Z79CaeCod = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "nRcdDeleted_41_" + sGXsfl_172_idx;
-			// The hidden per-row field overwrites the value validated from the visible delete
-			// control above, so the record-state flags that follow always come from hidden fields
-			// and not from what the user typed.
+			// The per-row deleted flag is read again after the visible delete control above; it
+			// reads as that control, which the pages' scripts copy into it, so a row marked there is
+			// deleted.
 			nRcdDeleted_41 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
 			GXCCtl = "nRcdExists_41_" + sGXsfl_172_idx;
 			nRcdExists_41 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
