@@ -498,7 +498,7 @@ namespace GeneXus.Programs
          Field( "ISBN", edtDocDesISBN_Internalname, StringUtil.RTrim( A241DocDesISBN), 20, edtDocDesISBN_Enabled);
          context.WriteHtmlText( "</tbody></table></td></tr><tr><td>") ;
          /* Grid1: the authors of the document */
-         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\">") ;
+         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Eliminar</th></tr>") ;
          nGXsfl_240_idx = 0;
          if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
          {
@@ -563,11 +563,12 @@ namespace GeneXus.Programs
          context.WriteHtmlText( "</td></tr>") ;
       }
 
-      /// <summary>One author as a grid row: its values under the row's control names, and its state and snapshot fields.</summary>
+      /// <summary>One author as a grid row: its delete mark and values under the row's control names, and its state and snapshot fields.</summary>
       protected void SendRow0C6( )
       {
          Grid1Row = GXWebRow.GetNew(context);
          context.WriteHtmlText( "<tr>") ;
+         Cell( edtavnRcdDeleted_6_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_6), 4, 0, ",", "")), edtavnRcdDeleted_6_Enabled);
          Cell( edtDauNroSequ_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A176DauNroSequ), 3, 0, ",", "")), edtDauNroSequ_Enabled);
          Cell( edtAutNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A74AutNro), 9, 0, ",", "")), edtAutNro_Enabled);
          Cell( edtAutNom_Internalname, StringUtil.RTrim( A71AutNom), edtAutNom_Enabled);
