@@ -29,5 +29,23 @@ namespace Tests
             Assert.Contains("value=\"ESTANTE SUL\"", html);
             Assert.Equal("759\t1\t760\t2", Db.Mysql("SELECT UndCod, DoeNroSequ FROM T0049 WHERE DocNro = 97059 ORDER BY UndCod;", true).Replace("\n", "\t"));
         }
+
+        // A stored copy marked by 1 typed in its delete cell is removed on Confirmar; the other copy stays.
+        [Fact]
+        public void CopyRowMarkedInItsDeleteCellIsRemoved()
+        {
+            Sql("DELETE FROM T0049 WHERE DocNro = 97159; DELETE FROM T0008 WHERE DocNro = 97159; DELETE FROM T0001 WHERE TidCod = 'TBJ';" +
+                "DELETE FROM T0048 WHERE UndCod = 762; DELETE FROM T0052 WHERE UndCod = 762; DELETE FROM T0006 WHERE TpaCod = 'TBJ';" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndNroT) VALUES ('TBJ', 'Atlas', 'S');" +
+                "INSERT INTO T0008 (DocNro, DocCodAssu, DocQtdVolu, TidCod) VALUES (97159, 'Geografia', 1, 'TBJ');" +
+                "INSERT INTO T0048 (UndCod, UndNomSigl, UndNomComp) VALUES (762, 'BGE', 'Biblioteca de Geografia');" +
+                "INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (762, 1, 'MAPOTECA');" +
+                "INSERT INTO T0006 (TpaCod, TpaDes) VALUES ('TBJ', 'Doacao');" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeDatAqui, TpaCod, LocCod) VALUES (97159, 762, 1, '2026-03-02', 'TBJ', 1), (97159, 762, 2, '2026-03-03', 'TBJ', 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt059.aspx?97159", out html));
+            Assert.Equal(200, PageForm.Post("tabt059.aspx?97159", html, "Confirmar", null, out html, "vNRCDDELETED_45_0001", "1"));
+            Assert.Equal("2", Db.Mysql("SELECT DoeNroSequ FROM T0049 WHERE DocNro = 97159;", true).Trim());
+        }
     }
 }

@@ -257,7 +257,7 @@ namespace GeneXus.Programs
          Field( "Título do periódico", edtPerDesLong_Internalname, StringUtil.RTrim( A643PerDesLong), 60, 0);
          context.WriteHtmlText( "</tbody></table></td></tr><tr><td>") ;
          /* Grid1: the copies of the document */
-         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\">") ;
+         context.WriteHtmlText( "<table id=\"GRID1\" class=\"Grid\"><tr><th>Eliminar</th></tr>") ;
          nGXsfl_49_idx = 0;
          if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
          {
@@ -302,12 +302,13 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// One row of copies: its fields under the row's names, the descriptions shown, and hidden the values read
-      /// (compared on update) and the row's state, as ReadRow0945 takes them back.
+      /// One row of copies: its delete mark and fields under the row's names, the descriptions shown, and hidden the
+      /// values read (compared on update) and the row's state, as ReadRow0945 takes them back.
       /// </summary>
       protected void SendRow0945( )
       {
          context.WriteHtmlText( "<tr>") ;
+         Cell( edtavnRcdDeleted_45_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_45), 4, 0), 4, 1);
          Cell( edtUndCod_Internalname, StringUtil.LTrimStr( (decimal)(A922UndCod), 3, 0), 3, 1);
          Cell( edtDoeNroSequ_Internalname, StringUtil.LTrimStr( (decimal)(A281DoeNroSequ), 4, 0), 4, 1);
          Cell( edtUndNomSigl_Internalname, StringUtil.RTrim( A926UndNomSigl), 20, 0);
