@@ -41,5 +41,23 @@ namespace Tests
             Assert.Contains("Gazeta das Letras mib", html);
             Assert.Contains("Leitor Circulante mib", html);
         }
+
+        // A stored reader of the route marked by 1 typed in its delete cell is removed on Confirmar; the other reader stays.
+        [Fact]
+        public void ReaderRowMarkedInItsDeleteCellIsRemoved()
+        {
+            Db.Mysql("DELETE FROM AssinaturaLeitor WHERE AssNro = 58302; DELETE FROM LeitorCirculacao WHERE LeiCod IN (5833, 5834);" +
+                "DELETE FROM pet003 WHERE AssNro = 58302; DELETE FROM pet001 WHERE PerNro = 58302;" +
+                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PerQtdDias) VALUES (58302, 'Boletim de Arquivos t11', 'Bol.Arq.t11', 'BOLETIM DE ARQUIVOS T11', 30);" +
+                "INSERT INTO pet003 (AssNro, PerNro) VALUES (58302, 58302);" +
+                "INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (5833, 'Leitora Carla t11', 'Setor C t11'), (5834, 'Leitor Davi t11', 'Setor D t11');" +
+                "INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (58302, 5833, 1, 3), (58302, 5834, 2, 4);");
+            var cookies = new CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "=>", cookies, out html, "ASSNRO", "58302"));
+            Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "Confirmar", cookies, out html, "vNRCDDELETED_145_0002", "1"));
+            Assert.Equal("5833", Db.Mysql("SELECT LeiCod FROM AssinaturaLeitor WHERE AssNro = 58302;", true).Trim());
+        }
     }
 }

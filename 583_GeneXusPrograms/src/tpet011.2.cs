@@ -137,8 +137,8 @@ namespace GeneXus.Programs {
          Z520LrcNroSeq = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "Z521LrcQtdDias_" + sGXsfl_60_idx;
          Z521LrcQtdDias = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
-         // This replaces the nRcdDeleted_145 value parsed from the visible control above with the
-         // hidden nRcdDeleted_145_ field, so the hidden field is the one that counts.
+         // The hidden nRcdDeleted_145_ field is read again after the visible control above; it reads
+         // as that control, which the pages' scripts copy into it, so a row marked there is deleted.
          GXCCtl = "nRcdDeleted_145_" + sGXsfl_60_idx;
          nRcdDeleted_145 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "nRcdExists_145_" + sGXsfl_60_idx;

@@ -869,8 +869,7 @@ namespace GeneXus.Programs {
       protected void SendRow5B145( )
       {
          Grid1Row = GXWebRow.GetNew(context);
-         /* The delete mark is drawn as it stands: the row reader takes it from the hidden nRcdDeleted_145 field. */
-         Cell( edtavnRcdDeleted_145_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_145), 4, 0), 0);
+         Cell( edtavnRcdDeleted_145_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_145), 4, 0), edtavnRcdDeleted_145_Enabled);
          Cell( edtLeiCod_Internalname, StringUtil.LTrimStr( (decimal)(A497LeiCod), 4, 0), edtLeiCod_Enabled);
          Cell( edtLeiNomLeit_Internalname, StringUtil.RTrim( A499LeiNomLeit), edtLeiNomLeit_Enabled);
          Cell( edtLeiDesSeto_Internalname, StringUtil.RTrim( A498LeiDesSeto), edtLeiDesSeto_Enabled);
