@@ -54,5 +54,23 @@ namespace Tests
             Assert.Equal("1\t1\t1\tMemorias postumas mib\ta",
                 Db.Mysql("SELECT ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdCodEnti, ScdCampo1L FROM MAT012 WHERE DocNro = 88602 AND CedNroArti = 245;", true));
         }
+
+        // A stored subfield marked by 1 typed in its delete cell is removed on Confirmar; the other subfield stays.
+        [Fact]
+        public void SubfieldRowMarkedInItsDeleteCellIsRemoved()
+        {
+            Db.Run("DELETE FROM MAT012 WHERE DocNro = 88603");
+            Db.Run("DELETE FROM MAT011 WHERE DocNro = 88603");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 88603");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88603, 'Quincas Borba mib')");
+            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88603, 1, 245, 1, 1, '1', 'Quincas mib')");
+            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
+                   "VALUES (88603, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Quincas Borba mib', 'a'), (88603, 1, 245, 1, 1, 1, 2, 1, 'NU', 'Romance mib', 'b')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88603", "CEDNROITEM", "1",
+                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            Assert.Equal(200, PageForm.Post("tmat002.aspx", html, "Confirmar", null, out html, "vNRCDDELETED_135_0002", "1"));
+            Assert.Equal("a", Db.Mysql("SELECT ScdCampo1L FROM MAT012 WHERE DocNro = 88603;", true).Trim());
+        }
     }
 }

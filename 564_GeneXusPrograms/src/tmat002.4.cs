@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
       protected void SendRow4I135( )
       {
          Grid1Row = GXWebRow.GetNew(context);
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavnRcdDeleted_135_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_135), 4, 0), StringUtil.LTrimStr( (decimal)(nRcdDeleted_135), 4, 0), "", "", ""});
+         Cell( edtavnRcdDeleted_135_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_135), 4, 0), edtavnRcdDeleted_135_Enabled);
          Cell( edtScdNroAgru_Internalname, StringUtil.LTrimStr( (decimal)(A245ScdNroAgru), 4, 0), edtScdNroAgru_Enabled);
          Cell( edtScdNroSeqS_Internalname, StringUtil.LTrimStr( (decimal)(A246ScdNroSeqS), 4, 0), edtScdNroSeqS_Enabled);
          Cell( edtScdNroRepS_Internalname, StringUtil.LTrimStr( (decimal)(A247ScdNroRepS), 4, 0), edtScdNroRepS_Enabled);

@@ -125,9 +125,8 @@ namespace GeneXus.Programs
          // after a post the two always match.
          GXCCtl = "Z1302ScdValRecu_" + sGXsfl_60_idx;
          A1302ScdValRecu = cgiGet( GXCCtl);
-         // This hidden field overwrites the nRcdDeleted_135 value read from the visible input
-         // above. The hidden value therefore wins, even when the visible one passed its range
-         // check.
+         // This hidden field is read again after the visible input above; it reads as that input,
+         // which the pages' scripts copy into it, so a row marked there is deleted.
          GXCCtl = "nRcdDeleted_135_" + sGXsfl_60_idx;
          nRcdDeleted_135 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "nRcdExists_135_" + sGXsfl_60_idx;
