@@ -68,5 +68,29 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("timt080.aspx?8801,88,1", html, "Confirmar", cookies, out html, "DCPNRO_0002", "2"));
             Assert.Equal("C", Db.Scalar("SELECT DceTipBibl FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1 AND DcpNro = 2"));
         }
+
+        // A stored link of the copy marked by 1 typed in its delete cell is removed on Confirmar; the other link stays.
+        [Fact]
+        public void CopyCoursesLinkMarkedInItsDeleteCellIsRemoved()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM T0074 WHERE DocNro = 8803");
+            Db.Run("DELETE FROM T0049 WHERE DocNro = 8803");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 8803");
+            Db.Run("DELETE FROM T0048 WHERE UndCod = 87");
+            Db.Run("DELETE FROM T0070 WHERE CurCod = 8804");
+            Db.Run("DELETE FROM T0069 WHERE CurCod = 8804");
+            Db.Run("INSERT INTO T0048 (UndCod, UndNomComp) VALUES (87, 'Biblioteca de Fisica TM')");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (8803, 'Mecanica classica tm')");
+            Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ) VALUES (8803, 87, 1)");
+            Db.Run("INSERT INTO T0069 (CurCod, CurNom) VALUES (8804, 'Fisica tm')");
+            Db.Run("INSERT INTO T0070 (CurCod, DcpNro, DcpNom, DcpCodAbre) VALUES (8804, 1, 'Mecanica tm', 'MEC'), (8804, 2, 'Optica tm', 'OPT')");
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (8803, 87, 1, 8804, 1, 'B'), (8803, 87, 1, 8804, 2, 'C')");
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt080.aspx?8803,87,1", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt080.aspx?8803,87,1", html, "Confirmar", cookies, out html, "vNRCDDELETED_48_0002", "1"));
+            Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DcpNro) FROM T0074 WHERE DocNro = 8803")));
+        }
     }
 }
