@@ -38,5 +38,21 @@ namespace Tests
             Assert.Contains("NF-MIB", html);
             Assert.Contains("40,00", html);
         }
+
+        // A stored installment marked by 1 typed in its delete cell is removed on Confirmar; the other installment stays.
+        [Fact]
+        public void InstallmentRowMarkedInItsDeleteCellIsRemoved()
+        {
+            Db.Mysql("DELETE FROM pet004 WHERE AssNro = 58002; DELETE FROM pet0031 WHERE AssNro = 58002; DELETE FROM pet003 WHERE AssNro = 58002;" +
+                "DELETE FROM pet001 WHERE PerNro = 58002;" +
+                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre) VALUES (58002, 'Revista de Museus t4', 'Rev.Mus.t4');" +
+                "INSERT INTO pet003 (AssNro, PerNro, AssDatInic, AssIndCanc) VALUES (58002, 58002, '2027-01-01', 'N');" +
+                "INSERT INTO pet0031 (AssNro, AexNroExer, AexDatInic, AexDatFimR, AexQtdParc, AexValTota, AexQtdMese) VALUES (58002, '2027', '2027-01-01', '2027-12-31', 2, 80.00, 12);" +
+                "INSERT INTO pet004 (AssNro, AexNroExer, AspNroParc, AspDatVenc, AspNroDocu, AspValAPag) VALUES (58002, '2027', 1, '2027-02-10', 'NF-T4A', 40.00), (58002, '2027', 2, '2027-03-10', 'NF-T4B', 40.00);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet004.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "ASSNRO", "58002", "AEXNROEXER", "2027")));
+            Assert.Equal(200, PageForm.Post("tpet004.aspx", html, "Confirmar", null, out html, "vNRCDDELETED_115_0002", "1"));
+            Assert.Equal("NF-T4A", Db.Mysql("SELECT AspNroDocu FROM pet004 WHERE AssNro = 58002;", true).Trim());
+        }
     }
 }

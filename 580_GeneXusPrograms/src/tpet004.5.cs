@@ -236,8 +236,7 @@ namespace GeneXus.Programs {
       protected void SendRow56115( )
       {
          Grid1Row = GXWebRow.GetNew(context);
-         /* The delete mark is drawn as it stands: the row reader takes it from the hidden nRcdDeleted_115 field. */
-         Cell( edtavnRcdDeleted_115_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_115), 4, 0), 0);
+         Cell( edtavnRcdDeleted_115_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_115), 4, 0), edtavnRcdDeleted_115_Enabled);
          Cell( edtAspNroParc_Internalname, StringUtil.LTrimStr( (decimal)(A41AspNroParc), 3, 0), edtAspNroParc_Enabled);
          Cell( edtAspDatVenc_Internalname, context.localUtil.Format( A38AspDatVenc, "99/99/9999"), edtAspDatVenc_Enabled);
          Cell( edtAspNroDocu_Internalname, StringUtil.RTrim( A40AspNroDocu), edtAspNroDocu_Enabled);

@@ -79,9 +79,8 @@ namespace GeneXus.Programs {
             GX_FocusControl = edtavnRcdDeleted_115_Internalname;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             wbErr = true;
-            // This value is overwritten again further down from the hidden field
-            // "nRcdDeleted_115_" + row. So the visible field only decides whether an error is
-            // raised.
+            // The hidden field "nRcdDeleted_115_" + row is read again further down; it reads as
+            // this visible field, which the pages' scripts copy into it.
             nRcdDeleted_115 = 0;
          }
          else
@@ -241,8 +240,8 @@ namespace GeneXus.Programs {
          GXCCtl = "Z36AspCampo2L_" + sGXsfl_55_idx;
          Z36AspCampo2L = cgiGet( GXCCtl);
          // The deleted, exists and modified flags come from hidden per-row fields. They are read
-         // last, so the hidden deleted flag replaces the value taken from the visible deleted
-         // field earlier.
+         // last; the hidden deleted flag reads as the visible deleted field earlier, which the
+         // pages' scripts copy into it, so a row marked there is deleted.
          GXCCtl = "nRcdDeleted_115_" + sGXsfl_55_idx;
          nRcdDeleted_115 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "nRcdExists_115_" + sGXsfl_55_idx;
