@@ -87,5 +87,21 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("tmat006.aspx", html, "Confirmar", null, out html, "FMICODSUBC_0001", "a"));
             Assert.Equal("1\t1\t245\ta\tTit", Db.Mysql("SELECT FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiValPref FROM MAT009 WHERE FmgTipMate = 'MIH';", true));
         }
+
+        // A stored item of a group marked by 1 typed in its delete cell is removed on Confirmar; the other item stays.
+        [Fact]
+        public void ItemRowMarkedInItsDeleteCellIsRemoved()
+        {
+            Db.Run("DELETE FROM MAT009 WHERE FmgTipMate = 'MIJ'");
+            Db.Run("DELETE FROM MAT008 WHERE FmgTipMate = 'MIJ'");
+            Db.Run("INSERT INTO MAT008 (FmgTipMate, FmgNroGrup, FmgTipCont, FmgValCons) VALUES ('MIJ', 1, '2', 'Constante mib')");
+            Db.Run("INSERT INTO MAT009 (FmgTipMate, FmgNroGrup, FmiNroSequ, FmiNroEtiq, FmiCodSubC, FmiIndNegr, FmiTipTrat, FmiValPref) " +
+                   "VALUES ('MIJ', 1, 1, '245', 'a', 'N', '1', 'Titulo mib'), ('MIJ', 1, 2, '250', 'a', 'N', '1', 'Edicao mib')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat006.aspx", out html));
+            Assert.Equal(200, PageForm.Post("tmat006.aspx", html, "=>", null, out html, "FMGTIPMATE", "MIJ", "FMGNROGRUP", "1"));
+            Assert.Equal(200, PageForm.Post("tmat006.aspx", html, "Confirmar", null, out html, "vNRCDDELETED_134_0002", "1"));
+            Assert.Equal("245", Db.Mysql("SELECT FmiNroEtiq FROM MAT009 WHERE FmgTipMate = 'MIJ';", true).Trim());
+        }
     }
 }

@@ -713,8 +713,7 @@ namespace GeneXus.Programs {
       protected void SendRow4N134( )
       {
          Grid1Row = GXWebRow.GetNew(context);
-         /* The delete mark is drawn as it stands: the row reader takes it from the hidden nRcdDeleted_134 field. */
-         Cell( edtavnRcdDeleted_134_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_134), 4, 0), 0);
+         Cell( edtavnRcdDeleted_134_Internalname, StringUtil.LTrimStr( (decimal)(nRcdDeleted_134), 4, 0), edtavnRcdDeleted_134_Enabled);
          Cell( edtFmiNroSequ_Internalname, StringUtil.LTrimStr( (decimal)(A427FmiNroSequ), 3, 0), edtFmiNroSequ_Enabled);
          Cell( edtFmiNroEtiq_Internalname, StringUtil.RTrim( A426FmiNroEtiq), edtFmiNroEtiq_Enabled);
          Cell( edtFmiCodSubC_Internalname, StringUtil.RTrim( A424FmiCodSubC), edtFmiCodSubC_Enabled);

@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
          GXCCtl = "Z430FmiValPost_" + sGXsfl_55_idx;
          Z430FmiValPost = cgiGet( GXCCtl);
          // These hidden fields carry the row's deleted, exists and modified flags. nRcdDeleted_134
-         // here takes the hidden value, replacing the one parsed from the visible field above.
+         // here reads as the visible field above, which the pages' scripts copy into it.
          GXCCtl = "nRcdDeleted_134_" + sGXsfl_55_idx;
          nRcdDeleted_134 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));
          GXCCtl = "nRcdExists_134_" + sGXsfl_55_idx;
