@@ -315,23 +315,13 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<tr class=\"FreeStyleGrid\" gxrow=\""+sGXsfl_26_idx+"\"><td>") ;
          }
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavNrolinhaexibida_Internalname, StringUtil.LTrimStr( (decimal)(AV113NroLinhaExibida), 4, 0)+".", ""});
-         /* The title is markup the page builds (bold, in colour): written as it is, in the link that opens the document. */
-         GridresultadoRow.AddColumnProperties("edit", 1, true, new Object[] {edtavTitulosubtitulo_Internalname, StringUtil.RTrim( AV180TituloSubtitulo), ""});
-         if ( GridresultadoContainer.GetWrapped() == 1 )
-         {
-            context.WriteHtmlText( "<a href=\""+GxWebStd.Html( RowEvent( "DOCUMENTO"))+"\"><span id=\"span_"+edtavTitulosubtitulo_Internalname+"\">"+StringUtil.RTrim( AV180TituloSubtitulo)+"</span></a>") ;
-            GxWebStd.gx_hidden_field( context, edtavTitulosubtitulo_Internalname, StringUtil.RTrim( AV180TituloSubtitulo));
-         }
+         /* The title is markup the page builds (bold, in colour): drawn in HTML format (12), in the link that opens the document (13). */
+         GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavTitulosubtitulo_Internalname, StringUtil.RTrim( AV180TituloSubtitulo), "", 0, "px", 17, "px", 0, -1, 0, 0, 0, 1, RowEvent( "DOCUMENTO")});
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavTipomaterial_Internalname, StringUtil.RTrim( AV178TipoMaterial), ""});
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavStatusassinatura_Internalname, StringUtil.RTrim( AV151StatusAssinatura), ""});
          GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {lblTxtchamada_Internalname, StringUtil.RTrim( lblTextblock1_Caption), ""});
-         /* The text line is markup the page builds too (bold marks, line breaks before the fields to show): written as it is. */
-         GridresultadoRow.AddColumnProperties("edit", 1, true, new Object[] {edtavLinha_Internalname, StringUtil.RTrim( AV99Linha), ""});
-         if ( GridresultadoContainer.GetWrapped() == 1 )
-         {
-            context.WriteHtmlText( "<span id=\"span_"+edtavLinha_Internalname+"\">"+StringUtil.RTrim( AV99Linha)+"</span>") ;
-            GxWebStd.gx_hidden_field( context, edtavLinha_Internalname, StringUtil.RTrim( AV99Linha));
-         }
+         /* The text line is markup the page builds too (bold marks, line breaks before the fields to show): drawn in HTML format. */
+         GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavLinha_Internalname, StringUtil.RTrim( AV99Linha), "", 0, "px", 17, "px", 0, -1, 0, 0, 0, 1});
          if ( imgImagemvinculosclips_Visible != 0 )
          {
             GridresultadoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {imgImagemvinculosclips_Internalname, imgImagemvinculosclips_Tooltiptext, "", "", "", RowEvent( "VINCULOS")});

@@ -113,7 +113,7 @@ namespace GeneXus.WebControls
             {
                 case "edit":
                     // Two argument shapes: { name, value, formatted, ..., link at 5 } and, with sizes in "px" or "chr",
-                    // { name, value, tooltip, 0, "px", ..., enabled at 9, ..., link at 13, ..., formatted at 18 }.
+                    // { name, value, tooltip, 0, "px", ..., enabled at 9, ..., format at 12 (1: HTML), link at 13, ..., formatted at 18 }.
                     px = Text(P(p, 4)) == "px" || (Text(P(p, 4)) == "chr" && Text(P(p, 6)) == "row");
                     name = Text(P(p, 0));
                     string formatted = Text(P(p, px ? 18 : 2));
@@ -135,7 +135,7 @@ namespace GeneXus.WebControls
                     // days) is a button that posts the event, as a click on the text does through the page's script.
                     string evt = px || link.Length > 0 || value.Length == 0 ? "" : GxWebStd.EventOf(Text(P(p, 4)));
                     string span = evt.Length > 0 ? "<input type=\"button\" id=\"span_" + A(name) + "\" value=\"" + A(value) + "\" class=\"Attribute\"" + GxWebStd.PostEvent(evt) + "/>"
-                        : "<span id=\"span_" + A(name) + "\">" + GxWebStd.Html(value) + "</span>";
+                        : "<span id=\"span_" + A(name) + "\">" + (px && Convert.ToInt32(P(p, 12)) == 1 ? value : GxWebStd.Html(value)) + "</span>";
                     html = link.Length > 0 ? "<a href=\"" + A(link) + "\">" + span + "</a>" : span;
                     // An enabled cell of a form's grid (enabled flag at 17 in the first shape, at 9 in the second) is a field the row posts back.
                     object enabled = P(p, px ? 9 : 17);
