@@ -55,5 +55,29 @@ namespace Tests
             Assert.Equal(200, PageForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284620"));
             Assert.Contains("Este tombo não está emprestado!", html);
         }
-    }
+    
+        // Two copies on loan entered one after the other, then Remover on the second row: only the first stays listed.
+        [Fact]
+        public void RemoverTakesItsRowOutOfTheList()
+        {
+            Sql("DELETE FROM abt021 WHERE CaeCod = 63; INSERT INTO abt021 (CaeCod, CaeNom, CaeIndVesp, CaeCampo1L) VALUES (63, 'Geral RM', 'N', '');" +
+                "DELETE FROM T0008 WHERE DocNro IN (284631, 284632); INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (284631, 'Sertoes RM'), (284632, 'Capitu RM');" +
+                "DELETE FROM T0050 WHERE DvoNroTomb IN (284633, 284634); INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod) " +
+                "VALUES (284633, 284631, 63, 1, 1, 1, 63, 1), (284634, 284632, 63, 1, 1, 1, 63, 1);" +
+                "DELETE FROM Emt010 WHERE TiuCod = 'RMT'; INSERT INTO Emt010 (TiuCod, TiuDes, TiuTipCalc) VALUES ('RMT', 'Aluno RM', 1);" +
+                "DELETE FROM Emt011 WHERE UsbCod = 'RML62'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv) VALUES ('RML62', 'Otilia Reis RM', 'RMT', 'S');" +
+                "DELETE FROM Emt012 WHERE EptNroSequ = 2846301; INSERT INTO Emt012 (EptNroSequ, UsbCod) VALUES (2846301, 'RML62');" +
+                "DELETE FROM Abt019 WHERE EpiNroTomb IN (284633, 284634); INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiDatReti, EpiDatDevP, EpiIndDevo, EpiTipPraz, EpiTipEmpr) " +
+                "VALUES (2846301, 284633, 284631, 63, 1, 1, 1, NOW(), DATE_ADD(NOW(), INTERVAL 5 DAY), 'N', 'D', 'N'), (2846301, 284634, 284632, 63, 1, 1, 1, NOW(), DATE_ADD(NOW(), INTERVAL 5 DAY), 'N', 'D', 'N');");
+            var cookies = Cataloguer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284633"));
+            Assert.Equal(200, PageForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284634"));
+            Assert.Contains("Capitu RM", html);
+            Assert.Equal(200, PageForm.Post("valsarix62.aspx", html, "Remover", cookies, out html));
+            Assert.Contains("Sertoes RM", html);
+            Assert.DoesNotContain("Capitu RM", html);
+        }
+}
 }

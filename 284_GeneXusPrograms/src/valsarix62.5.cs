@@ -345,7 +345,7 @@ namespace GeneXus.Programs
          Grid1Row = GXWebRow.GetNew(context,Grid1Container);
          subGrid1_Linesclass = subGrid1_Class+( ( ( nGXsfl_42_idx % 2 ) == 0 ) ? "Even" : "Odd");
          context.WriteHtmlText( "<tr class=\""+subGrid1_Linesclass+"\"><td>") ;
-         context.WriteHtmlText( "<input type=\"image\" name=\""+edtavGrdimgremover_Internalname+"\" alt=\"Remover\" onclick=\"document.MAINFORM._EventName.value='E\\'REMOVE DA GRID\\'"+sGXsfl_42_idx+".';\"/>") ;
+         context.WriteHtmlText( "<input type=\"image\" name=\""+edtavGrdimgremover_Internalname+"\" alt=\"Remover\" onclick=\"document.MAINFORM._EventName.value='E\\'REMOVE DA GRID\\'."+sGXsfl_42_idx+"';\"/>") ;
          Cell( edtavGrdnrotombo_Internalname, StringUtil.LTrimStr( (decimal)(AV39GrdNroTombo), 9, 0));
          Cell( edtavGrddsctitulomensagem_Internalname, StringUtil.RTrim( AV32GrdDscTituloMensagem));
          Cell( edtavGrdcodusuario_Internalname, StringUtil.RTrim( AV28GrdCodUsuario));
