@@ -19,5 +19,18 @@ namespace Tests
             Assert.Contains("Iracema Tavares AC", html);
             Assert.DoesNotContain("Otacilio Bento AC", html);
         }
+
+        /// <summary>Enter with a reader's code typed, the filters as drawn, opens that reader.</summary>
+        [Fact]
+        public void EnterWithAReadersCodeOpensTheReader()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'ACL7'; INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, TiuCod, UsbIndAtiv, UsbNomCida) VALUES " +
+                "('ACL7', 'Benedita Moraes AC', 'BENEDITA MORAES AC', 'ACA', 'S', 'Recife');");
+            var cookies = Cataloguer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor198.aspx", out html, null, cookies));
+            Assert.Equal(302, PageForm.Enter("talvinor198.aspx", html, "vSCRCODLEITOR", cookies, out html, "vSCRCODLEITOR", "ACL7"));
+            Assert.StartsWith("Location: tmit015.aspx?ACL7", html);
+        }
     }
 }

@@ -170,6 +170,15 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_104", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_104), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GRID1_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nFirstRecordOnPage), 15, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GRID1_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nEOF), 1, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vNOMEINICIAL", StringUtil.RTrim( AV20NomeInicial));
+         GxWebStd.gx_hidden_field( context, "GXH_vSCRNOMECONTENDO", StringUtil.RTrim( AV17ScrNomeContendo));
+         GxWebStd.gx_hidden_field( context, "GXH_vTIUCODSELE", StringUtil.RTrim( AV28TiuCodSele));
+         GxWebStd.gx_hidden_field( context, "GXH_vUSBNROCPF", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV37UsbNroCPF), 15, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vSCRNOMBAIRROCIDADE", StringUtil.RTrim( AV46ScrNomBairroCidade));
+         GxWebStd.gx_hidden_field( context, "GXH_vSCRDSCEMAIL", StringUtil.RTrim( AV44ScrDscEmail));
+         GxWebStd.gx_hidden_field( context, "GXH_vUSBTURMA", StringUtil.RTrim( AV42UsbTurma));
+         GxWebStd.gx_hidden_field( context, "GXH_vUNDCODSELE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV30UndCodSele), 3, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vINDATIVO", StringUtil.RTrim( AV15IndAtivo));
          GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
          SendAjaxEncryptionKey();
          SendSecurityToken(sPrefix);
