@@ -53,8 +53,8 @@ namespace Tests
             Assert.Equal("1\t46631\t4663\tS", Db.Mysql("SELECT DauNroSequ, AutNro, FunCod, DauTipResp FROM T0045 WHERE DocNro = 46631;", true));
         }
 
-        // A stored document's author marked by 1 typed in its delete cell is removed on Confirmar; the other stays. The
-        // page offers no way to fetch a stored document for change, so a first post changes it and draws its rows.
+        // A stored document typed in and fetched with "=>" shows its authors; the author marked by 1 typed in its delete
+        // cell is removed on Confirmar and the other stays.
         [Fact]
         public void AuthorRowMarkedInItsDeleteCellIsRemoved()
         {
@@ -67,11 +67,29 @@ namespace Tests
                 "INSERT INTO T0008 (DocNro, TidCod, LpuCod, DocDesL1Ti) VALUES (46641, 'T9E', 46641, 'Antologia t9');" +
                 "INSERT INTO T0045 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (46641, 1, 46641, 4664, 'P'), (46641, 2, 46642, 4664, 'S');");
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, "_EventName=EENTER.&Mode=UPD&vMODE=UPD&DOCNRO=46641&Z258DocNro=46641" +
-                "&Z863TidCod=T9E&TIDCOD=T9E&Z516LpuCod=46641&LPUCOD=46641&Z242DocDesL1Ti=Antologia t9&DOCDESL1TI=Antologia t9&nRC_Grid1=0"));
+            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html));
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "=>", null, out html, "DOCNRO", "46641"));
             Assert.Contains("Meireles, Cecilia t9", html);
             Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "Confirmar", null, out html, "vNRCDDELETED_6_0001", "1"));
             Assert.Equal("2\t46642", Db.Mysql("SELECT DauNroSequ, AutNro FROM T0045 WHERE DocNro = 46641;", true).Trim());
+        }
+
+        // From a document fetched with "=>", ">" shows the stored document of the next number and "|<" the first one.
+        [Fact]
+        public void RecordButtonsMoveBetweenStoredDocuments()
+        {
+            Db.Mysql("DELETE FROM T0008 WHERE DocNro IN (46651, 46652); DELETE FROM T0001 WHERE TidCod = 'T9G'; DELETE FROM T0046 WHERE LpuCod = 46651;" +
+                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('T9G', 'Contos t9');" +
+                "INSERT INTO T0046 (LpuCod, LpuNom) VALUES (46651, 'Itabira t9');" +
+                "INSERT INTO T0008 (DocNro, TidCod, LpuCod, DocDesL1Ti) VALUES (46651, 'T9G', 46651, 'Contos t9 A'), (46652, 'T9G', 46651, 'Contos t9 B');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html));
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "=>", null, out html, "DOCNRO", "46651"));
+            Assert.Contains("value=\"Contos t9 A\"", html);
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, ">", null, out html));
+            Assert.Contains("value=\"Contos t9 B\"", html);
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "|<", null, out html));
+            Assert.Contains("name=\"DOCNRO\" id=\"DOCNRO\" value=\"" + Db.Mysql("SELECT MIN(DocNro) FROM T0008;", true).Trim() + "\"", html);
         }
 
         [Fact]

@@ -89,6 +89,11 @@ namespace GeneXus.Programs
       {
          bttBtn_delete_Visible = 0;
          bttBtn_enter_Visible = 0;
+         bttBtn_first_Visible = 0;
+         bttBtn_previous_Visible = 0;
+         bttBtn_next_Visible = 0;
+         bttBtn_last_Visible = 0;
+         bttBtn_get_Visible = 0;
       }
 
       protected void standaloneNotModal( )
@@ -475,14 +480,21 @@ namespace GeneXus.Programs
          }
       }
 
-      /// <summary>The form: messages, the document's fields, the grid of its authors, the buttons.</summary>
+      /// <summary>The form: the record buttons, messages, the document's fields with Get, the grid of its authors, the buttons.</summary>
       protected void wb_table1_2_0C5( bool wbgen )
       {
          GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, "", "", 0);
          context.WriteHtmlText( "<tbody><tr><td>") ;
+         DrawButton( bttBtn_first_Internalname, "|<", "EFIRST.", bttBtn_first_Visible, 1);
+         DrawButton( bttBtn_previous_Internalname, "<", "EPREVIOUS.", bttBtn_previous_Visible, 1);
+         DrawButton( bttBtn_next_Internalname, ">", "ENEXT.", bttBtn_next_Visible, 1);
+         DrawButton( bttBtn_last_Internalname, ">|", "ELAST.", bttBtn_last_Visible, 1);
          GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
          context.WriteHtmlText( "</td></tr><tr><td><table><tbody>") ;
          Field( "Documento", edtDocNro_Internalname, StringUtil.LTrimStr( (decimal)(A258DocNro), 6, 0), 6, edtDocNro_Enabled);
+         context.WriteHtmlText( "<tr><td></td><td>") ;
+         GxWebStd.gx_button_ctrl( context, 1, bttBtn_get_Internalname, "=>", "=>", "", "", "Button", bttBtn_get_Visible, bttBtn_get_Enabled, "", 5, "", "EGET.", "", "", "", "HLP_tabt009.htm");
+         context.WriteHtmlText( "</td></tr>") ;
          Field( "Tipo", edtTidCod_Internalname, StringUtil.RTrim( A863TidCod), 3, edtTidCod_Enabled);
          Field( "Descrição", edtTidDes_Internalname, StringUtil.RTrim( A868TidDes), 30, 0);
          Field( "Assunto", edtDocCodAssu_Internalname, StringUtil.RTrim( A234DocCodAssu), 20, edtDocCodAssu_Enabled);
