@@ -92,5 +92,19 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("timt080.aspx?8803,87,1", html, "Confirmar", cookies, out html, "vNRCDDELETED_48_0002", "1"));
             Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DcpNro) FROM T0074 WHERE DocNro = 8803")));
         }
+
+        // A number past the delete cell's range (10000) typed in a link's row is refused as an invalid number on
+        // Confirmar, and both links stay.
+        [Fact]
+        public void CopyCoursesLinkDeleteCellPastItsRangeIsRefused()
+        {
+            CopyCourses();
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt080.aspx?8801,88,1", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt080.aspx?8801,88,1", html, "Confirmar", cookies, out html, "vNRCDDELETED_48_0001", "10000"));
+            Assert.Contains("Número inválido", html);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0074 WHERE DocNro = 8801 AND DoeNroSequ = 1")));
+        }
     }
 }

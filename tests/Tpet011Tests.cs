@@ -59,5 +59,25 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "Confirmar", cookies, out html, "vNRCDDELETED_145_0002", "1"));
             Assert.Equal("5833", Db.Mysql("SELECT LeiCod FROM AssinaturaLeitor WHERE AssNro = 58302;", true).Trim());
         }
+
+        // A number past the delete cell's range (40000) typed in a reader's row is refused as an invalid number on
+        // Confirmar, and both readers stay.
+        [Fact]
+        public void ReaderRowDeleteCellPastItsRangeIsRefused()
+        {
+            Db.Mysql("DELETE FROM AssinaturaLeitor WHERE AssNro = 58303; DELETE FROM LeitorCirculacao WHERE LeiCod IN (5835, 5836);" +
+                "DELETE FROM pet003 WHERE AssNro = 58303; DELETE FROM pet001 WHERE PerNro = 58303;" +
+                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PerQtdDias) VALUES (58303, 'Boletim de Mapas t11', 'Bol.Map.t11', 'BOLETIM DE MAPAS T11', 30);" +
+                "INSERT INTO pet003 (AssNro, PerNro) VALUES (58303, 58303);" +
+                "INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (5835, 'Leitora Eva t11', 'Setor E t11'), (5836, 'Leitor Fabio t11', 'Setor F t11');" +
+                "INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (58303, 5835, 1, 3), (58303, 5836, 2, 4);");
+            var cookies = new CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "=>", cookies, out html, "ASSNRO", "58303"));
+            Assert.Equal(200, PageForm.Post("tpet011.aspx", html, "Confirmar", cookies, out html, "vNRCDDELETED_145_0002", "40000"));
+            Assert.Contains("Número inválido", html);
+            Assert.Equal("5835,5836", Db.Mysql("SELECT GROUP_CONCAT(LeiCod ORDER BY LeiCod) FROM AssinaturaLeitor WHERE AssNro = 58303;", true).Trim());
+        }
     }
 }

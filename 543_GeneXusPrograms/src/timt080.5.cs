@@ -747,7 +747,19 @@ namespace GeneXus.Programs {
          nGXsfl_61_idx = (int)(nGXsfl_61_idx+1);
          sGXsfl_61_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_61_idx), 4, 0), 4, "0");
          SubsflControlProps_6148( ) ;
-         nRcdDeleted_48 = (short)(context.localUtil.CToN( cgiGet( edtavnRcdDeleted_48_Internalname), ",", "."));
+         if ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_48_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_48_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+         {
+            GXCCtl = "vNRCDDELETED_48_" + sGXsfl_61_idx;
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);
+            AnyError = 1;
+            GX_FocusControl = edtavnRcdDeleted_48_Internalname;
+            wbErr = true;
+            nRcdDeleted_48 = 0;
+         }
+         else
+         {
+            nRcdDeleted_48 = (short)(context.localUtil.CToN( cgiGet( edtavnRcdDeleted_48_Internalname), ",", "."));
+         }
          if ( ( context.localUtil.CToN( cgiGet( edtCurCod_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtCurCod_Internalname), ",", ".") > Convert.ToDecimal( 999999 )) )
          {
             GXCCtl = "CURCOD_" + sGXsfl_61_idx;

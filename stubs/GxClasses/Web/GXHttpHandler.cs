@@ -91,7 +91,8 @@ namespace GeneXus.Http
         /// A posted form value (or one the page changed since), else the query string's, else "". A field the page
         /// drew twice with one value (a read-only field it also sends hidden) reads as that value. A grid row's
         /// modified flag reads 1 when a field of its row was posted changed (GridRows), and its deleted flag
-        /// (nRcdDeleted_LEVEL_ROW) as its delete cell (vNRCDDELETED_LEVEL_ROW) where the row posts one, as the pages'
+        /// (nRcdDeleted_LEVEL_ROW) as its delete cell (vNRCDDELETED_LEVEL_ROW) where the row posts one that a short holds
+        /// (the readers' cast; a larger one, which the screen's own check refuses, reads as posted), as the pages'
         /// scripts copy it; an event that no script named reads as the button pressed or Enter (PostedEvent). A value
         /// holding markup (a link cell's HTML the page drew hidden) reads as posted: the form is not refused for it.
         /// </summary>
@@ -104,7 +105,7 @@ namespace GeneXus.Http
             NameValueCollection form = r.Unvalidated.Form;
             if (name.StartsWith(GridRows.Flag, StringComparison.Ordinal) && GridRows.Changed(form, name, ref drawnRows)) return "1";
             string cell = name.StartsWith(GridRows.Deleted, StringComparison.Ordinal) ? form["v" + name.ToUpperInvariant()] : null;
-            if (cell != null) return cell;
+            if (cell != null && Math.Abs(NumberUtil.CToN(cell, ",", ".")) < 32768) return cell;
             if (name == PostedEvent.Field && form[name] == "") return PostedEvent.Of(form, HasEnter());
             string[] posted = form.GetValues(name);
             if (posted != null && posted.Length > 1 && Array.TrueForAll(posted, p => p == posted[0])) return posted[0];
