@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using Xunit;
 using static Tests.RightsOperator;
 
@@ -64,6 +65,48 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Eliminar", op, out html));
             Assert.Equal("0", Db.Scalar("SELECT COUNT(*) FROM T0100 WHERE RdoNroSequ = 9698").ToString());
             Assert.Equal("0", Db.Scalar("SELECT COUNT(*) FROM T0101 WHERE RdoNroSequ = 9698").ToString());
+        }
+
+        /// <summary>After Eliminar the blank rows of the fields' grid are typed in whole, and the next item is stored
+        /// with Confirmar together with the field typed in the first of them.</summary>
+        [Fact]
+        public void AfterEliminarTheNextItemIsStoredWithAFieldTypedInABlankRow()
+        {
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA95'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA95', 9695, 'Doacao de folhetos')");
+            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9695; DELETE FROM T0100 WHERE RdoNroSequ = 9695");
+            Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9695, 1, 969501)");
+            Db.Run("INSERT INTO T0101 (RdoNroSequ, RdiNroSequ, RicCodCamp, RicValCont) VALUES (9695, 1, 'QTD-EXEMPL', '2')");
+            var op = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt096.aspx?9695,1", out html, null, op));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "|<", op, out html));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Eliminar", op, out html));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Confirmar", op, out html, "RDINROSEQU", "2", "RDINROTOMB", "969502",
+                "RICCODCAMP_0001", "QTD-EXEMPL", "RICVALCONT_0001", "4", "RICCAMPO1L_0001", "ESCOLA", "RICIND1_0001", "S"));
+            Assert.Equal("2", Db.Scalar("SELECT GROUP_CONCAT(RdiNroSequ) FROM T0100 WHERE RdoNroSequ = 9695").ToString());
+            Assert.Equal("4,ESCOLA,S", Db.Scalar("SELECT CONCAT_WS(',', RicValCont, RicCampo1L, RicInd1) FROM T0101 WHERE RdoNroSequ = 9695 AND RdiNroSequ = 2 AND RicCodCamp = 'QTD-EXEMPL'"));
+        }
+
+        /// <summary>A Confirmar refused (the item is already stored) draws again the field typed in and the screen's five
+        /// blank rows, the second time as the first.</summary>
+        [Fact]
+        public void RefusedConfirmarDrawsTheTypedFieldAndFiveBlankRows()
+        {
+            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA94'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA94', 9694, 'Doacao de discos')");
+            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9694; DELETE FROM T0100 WHERE RdoNroSequ = 9694");
+            Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9694, 1, 969401)");
+            var op = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt096.aspx?9694,1", out html, null, op));
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Confirmar", op, out html, "RDINROSEQU", "1", "RDINROTOMB", "969402",
+                "RICCODCAMP_0002", "QTD-EXEMPL", "RICVALCONT_0002", "5"));
+            Assert.Contains("Os dados não foram gravados", html);
+            Assert.Equal(200, PageForm.Post("timt096.aspx", html, "Confirmar", op, out html));
+            Assert.Contains("Os dados não foram gravados", html);
+            Assert.Single(Regex.Matches(html, "name=\"RICCODCAMP_\\d+\" id=\"RICCODCAMP_\\d+\" value=\"QTD-EXEMPL\""));
+            Assert.Equal(5, Regex.Matches(html, "name=\"RICCODCAMP_\\d+\" id=\"RICCODCAMP_\\d+\" value=\"\"").Count);
         }
 
         // The items of a donation (timt096): an operator with the right gets the screen for the donation of

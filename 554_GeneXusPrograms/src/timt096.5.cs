@@ -176,8 +176,8 @@ namespace GeneXus.Programs
       }
          /// <summary>
          /// The form: the toolbar (|&lt; &lt; &gt; &gt;| and Eliminar), the donation and item keys, the item's tombo, mark,
-         /// free field and donated quantity, the grid of its fields (the stored ones, or the posted ones after an error,
-         /// then blank rows for new ones) and Confirmar.
+         /// free field and donated quantity, the grid of its fields (the stored ones, or the posted ones stored or typed in
+         /// after an error, then blank rows for new ones) and Confirmar.
          /// </summary>
       protected new void DrawControls( )
       {
@@ -203,11 +203,18 @@ namespace GeneXus.Programs
          if ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) )
          {
             sMode161 = Gx_mode;
+            int nLastRow161 = 0;
             while ( nGXsfl_71_idx < nRC_GXsfl_71 )
             {
                ReadRow5M161( ) ;
-               SendRow5M161( ) ;
+               // A posted row left blank is not drawn again: the blank rows below follow the last row stored or typed in.
+               if ( ( nRcdExists_161 != 0 ) || ( nIsMod_161 != 0 ) )
+               {
+                  SendRow5M161( ) ;
+                  nLastRow161 = nGXsfl_71_idx;
+               }
             }
+            nGXsfl_71_idx = nLastRow161;
             Gx_mode = sMode161;
          }
          else if ( ! IsIns( ) )
@@ -233,6 +240,10 @@ namespace GeneXus.Programs
             InitAll5M161( ) ;
             standaloneNotModal5M161( ) ;
             standaloneModal5M161( ) ;
+            // A new row's cells are typed in, as its field code is (a row read for Eliminar turned them off).
+            edtRicValCont_Enabled = 1;
+            edtRicCampo1L_Enabled = 1;
+            edtRicInd1_Enabled = 1;
             nRcdExists_161 = 0;
             nIsMod_161 = 0;
             nRcdDeleted_161 = 0;
