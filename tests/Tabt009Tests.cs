@@ -53,8 +53,8 @@ namespace Tests
             Assert.Equal("1\t46631\t4663\tS", Db.Mysql("SELECT DauNroSequ, AutNro, FunCod, DauTipResp FROM T0045 WHERE DocNro = 46631;", true));
         }
 
-        // A stored document typed in and fetched with "=>" shows its authors; the author marked by 1 typed in its delete
-        // cell is removed on Confirmar and the other stays.
+        // A stored document typed in and fetched with "=>" shows its authors; on Confirmar its title typed anew is stored,
+        // and the author marked by 1 typed in its delete cell is removed while the other stays.
         [Fact]
         public void AuthorRowMarkedInItsDeleteCellIsRemoved()
         {
@@ -70,8 +70,9 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html));
             Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "=>", null, out html, "DOCNRO", "46641"));
             Assert.Contains("Meireles, Cecilia t9", html);
-            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "Confirmar", null, out html, "vNRCDDELETED_6_0001", "1"));
+            Assert.Equal(200, PageForm.Post("tabt009.aspx", html, "Confirmar", null, out html, "vNRCDDELETED_6_0001", "1", "DOCDESL1TI", "Antologia t9 nova"));
             Assert.Equal("2\t46642", Db.Mysql("SELECT DauNroSequ, AutNro FROM T0045 WHERE DocNro = 46641;", true).Trim());
+            Assert.Equal("Antologia t9 nova", Db.Mysql("SELECT DocDesL1Ti FROM T0008 WHERE DocNro = 46641;", true));
         }
 
         // From a document fetched with "=>", ">" shows the stored document of the next number and "|<" the first one.
@@ -115,6 +116,17 @@ namespace Tests
             Assert.Contains("o existe 'Tipo de Documento'", html);
             Assert.Equal(200, SiteServer.Fetch("tabt009.aspx", out html, post + "TBD"));
             Assert.Equal("Grande Sert\u00e3o: Veredas", Db.Mysql("SELECT DocDesL1Ti FROM T0008 WHERE DocNro = 97009;", true).Trim());
+        }
+
+        // A document opened as viewer shows its fields closed.
+        [Fact]
+        public void ViewerShowsTheDocumentClosed()
+        {
+            Db.Mysql("DELETE FROM T0008 WHERE DocNro = 46661; DELETE FROM T0001 WHERE TidCod = 'T9H';" +
+                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('T9H', 'Cronica t9'); INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (46661, 'T9H', 'Cronicas t9');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tabt009.aspx?viewer,46661", out html));
+            Assert.Matches("name=\"DOCDESL1TI\"[^>]*value=\"Cronicas t9\"[^>]*readonly", html);
         }
     }
 }

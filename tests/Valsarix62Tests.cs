@@ -55,7 +55,7 @@ namespace Tests
             Assert.Equal(200, PageForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284620"));
             Assert.Contains("Este tombo não está emprestado!", html);
         }
-    
+
         // Two copies on loan entered one after the other, then Remover on the second row: only the first stays listed.
         [Fact]
         public void RemoverTakesItsRowOutOfTheList()
@@ -79,5 +79,5 @@ namespace Tests
             Assert.Contains("Sertoes RM", html);
             Assert.DoesNotContain("Capitu RM", html);
         }
-}
+    }
 }

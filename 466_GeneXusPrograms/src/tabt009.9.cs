@@ -84,7 +84,7 @@ namespace GeneXus.Programs
          }
       }
 
-      /// <summary>In display mode nothing can be changed: the buttons that change or move are hidden.</summary>
+      /// <summary>In display mode nothing can be changed: the buttons that change or move are hidden, every field closed.</summary>
       protected void disable_std_buttons_dsp( )
       {
          bttBtn_delete_Visible = 0;
@@ -94,18 +94,20 @@ namespace GeneXus.Programs
          bttBtn_next_Visible = 0;
          bttBtn_last_Visible = 0;
          bttBtn_get_Visible = 0;
+         DisableAttributes0C5( ) ;
       }
 
       protected void standaloneNotModal( )
       {
       }
 
-      /// <summary>The document number is typed only for a new document; display mode closes every field.</summary>
+      /// <summary>The document number is typed only for a new document; display mode (the saved mode, not the
+      /// temporary switch of getByPrimaryKey) closes every field.</summary>
       protected void standaloneModal( )
       {
          edtDocNro_Enabled = ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ? 1 : 0;
          bttBtn_enter_Enabled = ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) ? 0 : 1;
-         if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
+         if ( StringUtil.StrCmp(sMode5, "DSP") == 0 )
          {
             DisableAttributes0C5( ) ;
          }
