@@ -34,6 +34,13 @@ namespace GeneXus.Programs
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
             toggleJsOutput = isJsOutputEnabled( );
             init_web_controls( ) ;
+            /* A row's image posts its event with the row's number (EVIMGREPLICAR.CLICK.0001): that row is the grid's current row, which STRUP1G0 reads, and the event goes to the dispatch without it. */
+            sEvt = cgiGet( "_EventName");
+            if ( ( StringUtil.Len( sEvt) > 4 ) && ( StringUtil.StrCmp(StringUtil.Right( sEvt, 1), ".") != 0 ) )
+            {
+               ChangePostValue( subGrid1_Internalname+"_ROW", StringUtil.Right( sEvt, 4));
+               ChangePostValue( "_EventName", StringUtil.Left( sEvt, StringUtil.Len( sEvt)-4));
+            }
             if ( ! context.isAjaxRequest( ) )
             {
                GX_FocusControl = edtavUsrcodunidadedepositaria_Internalname;
@@ -367,7 +374,7 @@ namespace GeneXus.Programs
          Grid1Row.AddColumnProperties("row", -1, isAjaxCallMode( ), new Object[] {subGrid1_Internalname+"_"+sGXsfl_125_idx, subGrid1_Linesclass});
          Cell( "bitmap", edtavImgeditar_Internalname, AV143Imgeditar_GXI, 1, edtavImgeditar_Link);
          Cell( "bitmap", edtavImgexcluir_Internalname, AV144Imgexcluir_GXI, 1, edtavImgexcluir_Link);
-         Cell( "bitmap", edtavImgreplicar_Internalname, ( edtavImgreplicar_Enabled == 1 ) ? AV145Imgreplicar_GXI : "", edtavImgreplicar_Visible, "");
+         ImageCell( edtavImgreplicar_Internalname, ( edtavImgreplicar_Enabled == 1 ) ? AV145Imgreplicar_GXI : "", edtavImgreplicar_Visible, "Replicar exemplar", "EVIMGREPLICAR.CLICK.");
          Cell( "edit", edtavGrdcodunidadedepositaria_Internalname, StringUtil.LTrimStr( (decimal)(AV22GrdCodUnidadeDepositaria), 3, 0), edtavGrdcodunidadedepositaria_Visible, "");
          Cell( "edit", edtavGrdnroexemplar_Internalname, StringUtil.LTrimStr( (decimal)(AV38GrdNroExemplar), 4, 0), edtavGrdnroexemplar_Visible, "");
          Cell( "edit", edtavGrdnrovolume_Internalname, StringUtil.RTrim( AV42GrdNroVolume), edtavGrdnrovolume_Visible, "");
@@ -386,9 +393,9 @@ namespace GeneXus.Programs
          Cell( "edit", edtavGrddatbaixa_Internalname, context.localUtil.Format(AV24GrdDatBaixa, "99/99/9999"), edtavGrddatbaixa_Visible, "");
          Cell( "edit", edtavGrddscmotivobaixa_Internalname, StringUtil.RTrim( AV29GrdDscMotivoBaixa), edtavGrddscmotivobaixa_Visible, "");
          Cell( "edit", edtavGrddscsituacaotombo_Internalname, StringUtil.RTrim( AV31GrdDscSituacaoTombo), edtavGrddscsituacaotombo_Visible, "");
-         Cell( "bitmap", edtavGrdimglinkexemplar_Internalname, AV146Grdimglinkexemplar_GXI, edtavGrdimglinkexemplar_Visible, "");
-         Cell( "bitmap", edtavGrdimglinkcentrocusto_Internalname, AV147Grdimglinkcentrocusto_GXI, edtavGrdimglinkcentrocusto_Visible, "");
-         Cell( "bitmap", edtavGrdimglinkacademico_Internalname, AV148Grdimglinkacademico_GXI, edtavGrdimglinkacademico_Visible, "");
+         ImageCell( edtavGrdimglinkexemplar_Internalname, AV146Grdimglinkexemplar_GXI, edtavGrdimglinkexemplar_Visible, edtavGrdimglinkexemplar_Tooltiptext, "EVGRDIMGLINKEXEMPLAR.CLICK.");
+         ImageCell( edtavGrdimglinkcentrocusto_Internalname, AV147Grdimglinkcentrocusto_GXI, edtavGrdimglinkcentrocusto_Visible, edtavGrdimglinkcentrocusto_Tooltiptext, "EVGRDIMGLINKCENTROCUSTO.CLICK.");
+         ImageCell( edtavGrdimglinkacademico_Internalname, AV148Grdimglinkacademico_GXI, edtavGrdimglinkacademico_Visible, edtavGrdimglinkacademico_Tooltiptext, "EVGRDIMGLINKACADEMICO.CLICK.");
          Grid1Row.AddColumnProperties("edit", 0, isAjaxCallMode( ), new Object[] {edtavGrdindpodeacessar_Internalname, StringUtil.RTrim( AV35GrdIndPodeAcessar), StringUtil.RTrim( AV35GrdIndPodeAcessar)});
          Grid1Container.AddRow(Grid1Row);
          Grid1Container.CloseTag("row");
@@ -421,6 +428,26 @@ namespace GeneXus.Programs
          if ( StringUtil.StrCmp(type, "bitmap") == 0 && ( StringUtil.Len( link) > 0 ) && ! isAjaxCallMode( ) )
          {
             context.WriteHtmlText( "</a>") ;
+         }
+         Grid1Container.CloseTag("cell");
+      }
+
+      /// <summary>An image cell that posts its event with the row's number, drawn as the runtime draws a page's image posting one; with no image, an empty cell.</summary>
+      void ImageCell( string ctrl ,
+                      string value ,
+                      int visible ,
+                      string tooltip ,
+                      string evt )
+      {
+         if ( visible == 0 )
+         {
+            return;
+         }
+         Grid1Row.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {ctrl});
+         Grid1Row.AddColumnProperties("bitmap", 1, true, new Object[] {ctrl, value});
+         if ( ( StringUtil.Len( value) > 0 ) && ! isAjaxCallMode( ) )
+         {
+            GxWebStd.gx_bitmap( context, ctrl, "", value, "", 1, 1, "", tooltip, 0, 0, 0, "", 0, "", 0, 0, "", "", 5, "", evt+sGXsfl_125_idx, "", "", "", "", "", "", "HLP_TalviNor178.htm");
          }
          Grid1Container.CloseTag("cell");
       }
