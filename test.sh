@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Builds everything and runs the tests under Mono; the last line is 'N passed, N failed'. MariaDB must be running
-# (db/start-db.sh).
+# Builds everything and runs the tests under Mono; the last line is 'N passed, N failed, N skipped'. MariaDB must be
+# running (db/start-db.sh).
 set -u
 cd "$(dirname "$0")"
 dotnet build All.proj -nologo -clp:ErrorsOnly || exit 1
