@@ -8,6 +8,16 @@ namespace Tests
     /// <summary>The items of a donation (timt096) through the start.</summary>
     public class Timt096Tests
     {
+        /// <summary>The operator with the right, and a donation of the reader with no item stored.</summary>
+        static void Donation(string reader, int number, string description)
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM T0099 WHERE UsbCod = ?", reader);
+            Db.Run("INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES (?, ?, ?)", reader, number, description);
+            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = ?", number);
+            Db.Run("DELETE FROM T0100 WHERE RdoNroSequ = ?", number);
+        }
+
         /// <summary>Items are entered with Confirmar, as a browser posts the form; after an item is stored the screen
         /// stays on the donation of its address: the next item is entered for the same donation, with no complaint that
         /// the donation does not exist.</summary>
@@ -32,9 +42,7 @@ namespace Tests
         [Fact]
         public void StoredItemReopenedAndChangedWithAFieldRow()
         {
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
-            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA97'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA97', 9697, 'Doacao de revistas')");
-            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9697; DELETE FROM T0100 WHERE RdoNroSequ = 9697");
+            Donation("DOA97", 9697, "Doacao de revistas");
             Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9697, 1, 969701)");
             var op = Operator();
             string html;
@@ -53,9 +61,7 @@ namespace Tests
         [Fact]
         public void StoredItemDeletedWithEliminar()
         {
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
-            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA98'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA98', 9698, 'Doacao de mapas')");
-            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9698; DELETE FROM T0100 WHERE RdoNroSequ = 9698");
+            Donation("DOA98", 9698, "Doacao de mapas");
             Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9698, 1, 969801)");
             Db.Run("INSERT INTO T0101 (RdoNroSequ, RdiNroSequ, RicCodCamp, RicValCont) VALUES (9698, 1, 'QTD-EXEMPL', '2')");
             var op = Operator();
@@ -72,9 +78,7 @@ namespace Tests
         [Fact]
         public void AfterEliminarTheNextItemIsStoredWithAFieldTypedInABlankRow()
         {
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
-            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA95'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA95', 9695, 'Doacao de folhetos')");
-            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9695; DELETE FROM T0100 WHERE RdoNroSequ = 9695");
+            Donation("DOA95", 9695, "Doacao de folhetos");
             Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9695, 1, 969501)");
             Db.Run("INSERT INTO T0101 (RdoNroSequ, RdiNroSequ, RicCodCamp, RicValCont) VALUES (9695, 1, 'QTD-EXEMPL', '2')");
             var op = Operator();
@@ -93,9 +97,7 @@ namespace Tests
         [Fact]
         public void RefusedConfirmarDrawsTheTypedFieldAndFiveBlankRows()
         {
-            Db.Run("DELETE FROM T0017 WHERE UsuCod = 'TMOP01'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('TMOP01', 'Operador doacoes', 'S')");
-            Db.Run("DELETE FROM T0099 WHERE UsbCod = 'DOA94'; INSERT INTO T0099 (UsbCod, RdoNroSequ, RdoDscDoac) VALUES ('DOA94', 9694, 'Doacao de discos')");
-            Db.Run("DELETE FROM T0101 WHERE RdoNroSequ = 9694; DELETE FROM T0100 WHERE RdoNroSequ = 9694");
+            Donation("DOA94", 9694, "Doacao de discos");
             Db.Run("INSERT INTO T0100 (RdoNroSequ, RdiNroSequ, RdiNroTomb) VALUES (9694, 1, 969401)");
             var op = Operator();
             string html;

@@ -42,16 +42,24 @@ namespace Tests
             Assert.Contains("Leitor Circulante mib", html);
         }
 
+        /// <summary>A subscription to a periodical of its own whose route goes to two readers, first and first + 1.</summary>
+        static void RouteOfTwoReaders(int subscription, int first, string title)
+        {
+            Db.Run("DELETE FROM AssinaturaLeitor WHERE AssNro = ?", subscription);
+            Db.Run("DELETE FROM LeitorCirculacao WHERE LeiCod IN (?, ?)", first, first + 1);
+            Db.Run("DELETE FROM pet003 WHERE AssNro = ?", subscription);
+            Db.Run("DELETE FROM pet001 WHERE PerNro = ?", subscription);
+            Db.Run("INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PerQtdDias) VALUES (?, ?, ?, ?, 30)", subscription, title, title.Substring(0, 10), title.ToUpperInvariant());
+            Db.Run("INSERT INTO pet003 (AssNro, PerNro) VALUES (?, ?)", subscription, subscription);
+            Db.Run("INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (?, 'Leitora t11', 'Setor A t11'), (?, 'Leitor t11', 'Setor B t11')", first, first + 1);
+            Db.Run("INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (?, ?, 1, 3), (?, ?, 2, 4)", subscription, first, subscription, first + 1);
+        }
+
         // A stored reader of the route marked by 1 typed in its delete cell is removed on Confirmar; the other reader stays.
         [Fact]
         public void ReaderRowMarkedInItsDeleteCellIsRemoved()
         {
-            Db.Mysql("DELETE FROM AssinaturaLeitor WHERE AssNro = 58302; DELETE FROM LeitorCirculacao WHERE LeiCod IN (5833, 5834);" +
-                "DELETE FROM pet003 WHERE AssNro = 58302; DELETE FROM pet001 WHERE PerNro = 58302;" +
-                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PerQtdDias) VALUES (58302, 'Boletim de Arquivos t11', 'Bol.Arq.t11', 'BOLETIM DE ARQUIVOS T11', 30);" +
-                "INSERT INTO pet003 (AssNro, PerNro) VALUES (58302, 58302);" +
-                "INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (5833, 'Leitora Carla t11', 'Setor C t11'), (5834, 'Leitor Davi t11', 'Setor D t11');" +
-                "INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (58302, 5833, 1, 3), (58302, 5834, 2, 4);");
+            RouteOfTwoReaders(58302, 5833, "Boletim de Arquivos t11");
             var cookies = new CookieContainer();
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, null, cookies));
@@ -65,12 +73,7 @@ namespace Tests
         [Fact]
         public void ReaderRowDeleteCellPastItsRangeIsRefused()
         {
-            Db.Mysql("DELETE FROM AssinaturaLeitor WHERE AssNro = 58303; DELETE FROM LeitorCirculacao WHERE LeiCod IN (5835, 5836);" +
-                "DELETE FROM pet003 WHERE AssNro = 58303; DELETE FROM pet001 WHERE PerNro = 58303;" +
-                "INSERT INTO pet001 (PerNro, PerDesLong, PerDesAbre, PerDesSemA, PerQtdDias) VALUES (58303, 'Boletim de Mapas t11', 'Bol.Map.t11', 'BOLETIM DE MAPAS T11', 30);" +
-                "INSERT INTO pet003 (AssNro, PerNro) VALUES (58303, 58303);" +
-                "INSERT INTO LeitorCirculacao (LeiCod, LeiNomLeit, LeiDesSeto) VALUES (5835, 'Leitora Eva t11', 'Setor E t11'), (5836, 'Leitor Fabio t11', 'Setor F t11');" +
-                "INSERT INTO AssinaturaLeitor (AssNro, LeiCod, LrcNroSeq, LrcQtdDias) VALUES (58303, 5835, 1, 3), (58303, 5836, 2, 4);");
+            RouteOfTwoReaders(58303, 5835, "Boletim de Mapas t11");
             var cookies = new CookieContainer();
             string html;
             Assert.Equal(200, SiteServer.Fetch("tpet011.aspx", out html, null, cookies));
