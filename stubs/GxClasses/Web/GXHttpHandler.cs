@@ -93,7 +93,7 @@ namespace GeneXus.Http
         /// modified flag reads 1 when a field of its row was posted changed (GridRows), and its deleted flag
         /// (nRcdDeleted_LEVEL_ROW) as its delete cell (vNRCDDELETED_LEVEL_ROW) where the row posts one that a short holds
         /// (the readers' cast; a larger one, which the screen's own check refuses, reads as posted), as the pages'
-        /// scripts copy it; an event that no script named reads as the button pressed or Enter (PostedEvent). A value
+        /// scripts copy it; an event that no script named reads as the button pressed or Enter, and its row as that of the grid row's image posted (PostedEvent). A value
         /// holding markup (a link cell's HTML the page drew hidden) reads as posted: the form is not refused for it.
         /// </summary>
         public string cgiGet(string name)
@@ -107,6 +107,7 @@ namespace GeneXus.Http
             string cell = name.StartsWith(GridRows.Deleted, StringComparison.Ordinal) ? form["v" + name.ToUpperInvariant()] : null;
             if (cell != null && Math.Abs(NumberUtil.CToN(cell, ",", ".")) < 32768) return cell;
             if (name == PostedEvent.Field && form[name] == "") return PostedEvent.Of(form, HasEnter());
+            if (name == PostedEvent.RowField && string.IsNullOrEmpty(form[name])) return PostedEvent.RowOf(form);
             string[] posted = form.GetValues(name);
             if (posted != null && posted.Length > 1 && Array.TrueForAll(posted, p => p == posted[0])) return posted[0];
             return form[name] ?? r.QueryString[name] ?? "";

@@ -122,7 +122,7 @@ namespace GeneXus.WebControls
                 case "checkbox": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "radio": case "combobox": name = Text(P(p, 1)); value = Text(P(p, 2)); break;
                 case "blob": case "html_textarea": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
-                case "bitmap": name = Text(P(p, 0)); value = Text(P(p, 1)).Length > 0 ? Text(P(p, 1)) : Text(P(p, 2)); break;
+                case "bitmap": name = Text(P(p, 0)); value = Text(P(p, P(p, 4) is short || P(p, 4) is int ? 2 : 1)); break;
             }
             if (name != null) values.Add(new KeyValuePair<string, string>(name, value));
             if (isAjax || context == null || context.isAjaxRequest()) return;
@@ -173,7 +173,27 @@ namespace GeneXus.WebControls
                     html = sb.Append(type == "radio" ? "</span>" : "</select>").Append(GxWebStd.PostedWhenDisabled(on, name, value)).ToString();
                     break;
                 case "bitmap":
-                    html = value.Length > 0 ? "<img id=\"" + A(name) + "\" src=\"" + A(context.convertURL(value)) + "\"/>" : "";
+                    // { name, url } draws the image. The generated shapes, the older { name, "", url, theme, visible at 4, enabled,
+                    // alt, tooltip at 7, ..., link at 16, target at 17, ..., event at 20 } and the newer { name, url, link, target, "",
+                    // theme, visible at 6, enabled, alt, tooltip at 9, ..., event as script arguments at 20 }, draw it with its
+                    // title, inside its link, and not at all when invisible; an enabled one with a server event is an image input
+                    // that posts it, its row read from its name (PostedEvent).
+                    if (value.Length == 0) break;
+                    string img = " id=\"" + A(name) + "\" src=\"" + A(context.convertURL(value)) + "\"";
+                    if (p.Length <= 2)
+                    {
+                        html = "<img" + img + "/>";
+                        break;
+                    }
+                    int b = P(p, 4) is short || P(p, 4) is int ? 0 : 2;
+                    if (Convert.ToInt32(P(p, 4 + b)) == 0) break;
+                    string tip = Text(P(p, 7 + b)), href = Text(P(p, b == 0 ? 16 : 2)), posts = Text(P(p, 20));
+                    img += " alt=\"" + A(Text(P(p, 6 + b)).Length > 0 ? P(p, 6 + b) : tip) + "\" title=\"" + A(tip) + "\"";
+                    posts = b == 0 ? posts : GxWebStd.EventOf(posts);
+                    if (href.Length == 0 && posts.StartsWith("E", StringComparison.Ordinal) && Convert.ToInt32(P(p, 5 + b)) != 0)
+                        html = "<input type=\"image\" name=\"" + A(name) + "\"" + img + " gxevent=\"" + A(posts) + "\"/>";
+                    else
+                        html = href.Length > 0 ? "<a href=\"" + A(href) + "\"" + (Text(P(p, b == 0 ? 17 : 3)).Length > 0 ? " target=\"" + A(P(p, b == 0 ? 17 : 3)) + "\"" : "") + "><img" + img + "/></a>" : "<img" + img + "/>";
                     break;
                 case "blob":
                     html = Text(P(p, 2)).Length > 0 ? "<a id=\"" + A(name) + "\" href=\"" + A(P(p, 2)) + "\">" + GxWebStd.Html(value) + "</a>" : "";

@@ -21,6 +21,7 @@ namespace GeneXus.Http
     static class PostedEvent
     {
         internal const string Field = "_EventName";
+        internal const string RowField = "_EventRowId";
         const string Events = "GXEVENTS";
         const string EnterButton = "<input type=\"submit\" title=\"submit\" style=\"display:none\"";
         static readonly Regex input = new Regex("<input\\b(?:[^>\"']|\"[^\"]*\"|'[^']*')*>", RegexOptions.IgnoreCase);
@@ -59,9 +60,23 @@ namespace GeneXus.Http
         internal static string Of(NameValueCollection form, bool hasEnter)
         {
             NameValueCollection events = HttpUtility.ParseQueryString(form[Events] ?? "");
+            string name = Pressed(form, events);
+            return name != null ? events.GetValues(name)[0] : hasEnter ? "EENTER." : "";
+        }
+
+        /// <summary>The row of the button or image posted, where it stands in a grid row (NAME_ROW): as _EventRowId reads.</summary>
+        internal static string RowOf(NameValueCollection form)
+        {
+            string name = Pressed(form, HttpUtility.ParseQueryString(form[Events] ?? "")) ?? "";
+            string row = name.Substring(name.LastIndexOf('_') + 1);
+            return name.Contains("_") && Regex.IsMatch(row, "^[0-9]{4,}$") ? row : "";
+        }
+
+        static string Pressed(NameValueCollection form, NameValueCollection events)
+        {
             foreach (string name in events.AllKeys)
-                if (name != null && (form[name] != null || form[name + ".x"] != null)) return events.GetValues(name)[0];
-            return hasEnter ? "EENTER." : "";
+                if (name != null && (form[name] != null || form[name + ".x"] != null)) return name;
+            return null;
         }
     }
 }
