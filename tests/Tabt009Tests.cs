@@ -118,15 +118,20 @@ namespace Tests
             Assert.Equal("Grande Sert\u00e3o: Veredas", Db.Mysql("SELECT DocDesL1Ti FROM T0008 WHERE DocNro = 97009;", true).Trim());
         }
 
-        // A document opened as viewer shows its fields closed.
+        // A document opened as viewer shows its fields closed, and its author's delete cell closed too.
         [Fact]
         public void ViewerShowsTheDocumentClosed()
         {
-            Db.Mysql("DELETE FROM T0008 WHERE DocNro = 46661; DELETE FROM T0001 WHERE TidCod = 'T9H';" +
-                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('T9H', 'Cronica t9'); INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (46661, 'T9H', 'Cronicas t9');");
+            Db.Mysql("DELETE FROM T0045 WHERE DocNro = 46661; DELETE FROM T0008 WHERE DocNro = 46661; DELETE FROM T0001 WHERE TidCod = 'T9H';" +
+                "DELETE FROM T0038 WHERE AutNro = 46661; DELETE FROM T0040 WHERE FunCod = 4666;" +
+                "INSERT INTO T0001 (TidCod, TidDes) VALUES ('T9H', 'Cronica t9'); INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (46661, 'T9H', 'Cronicas t9');" +
+                "INSERT INTO T0038 (AutNro, AutNom) VALUES (46661, 'Braga, Rubem t9'); INSERT INTO T0040 (FueNro, FunCod, FunNom, FunDesAbre) VALUES (46661, 4666, 'Organizador t9', 'org.');" +
+                "INSERT INTO T0045 (DocNro, DauNroSequ, AutNro, FunCod, DauTipResp) VALUES (46661, 1, 46661, 4666, 'P');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tabt009.aspx?viewer,46661", out html));
             Assert.Matches("name=\"DOCDESL1TI\"[^>]*value=\"Cronicas t9\"[^>]*readonly", html);
+            Assert.Matches("type=\"hidden\" name=\"AUTNOM_0001\"[^>]*value=\"Braga, Rubem t9\"", html);
+            Assert.Matches("type=\"hidden\" name=\"vNRCDDELETED_6_0001\"[^>]*value=\"0\"", html);
         }
     }
 }

@@ -94,6 +94,7 @@ namespace GeneXus.Programs
          bttBtn_next_Visible = 0;
          bttBtn_last_Visible = 0;
          bttBtn_get_Visible = 0;
+         edtavnRcdDeleted_6_Enabled = 0;
          DisableAttributes0C5( ) ;
       }
 
