@@ -45,5 +45,55 @@ namespace Tests
             post("EENTER.", "Memorias do subsolo II");
             Assert.Equal("Memorias do subsolo II", Query("SELECT CvdValCont FROM MAT005 m JOIN MAT012 s ON m.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970021"));
         }
+
+        [Fact]
+        public void MarcRecordEntryShowsTheMessageOfAFieldOutsideTheDictionaryOnThePage()
+        {
+            var op = MarcDocumentAndOperator();
+            string page = "belroto.aspx?970021,0,0,0,0,DOC", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            Assert.Equal(200, PageForm.Post(page, body, "Inserir", op, out body, "vSCRNROCAMPO", "888", "vSCRCODSUBCAMPO", "a"));
+            Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"\\w+\">Campo n\u00e3o encontrado no dicion\u00e1rio</span>", body);
+        }
+
+        [Fact]
+        public void MarcRecordEntryRepeatsAFieldByItsImageAndStoresTheRepetitionsText()
+        {
+            var op = RepeatableNoteDocument();
+            string page = "belroto.aspx?970051,0,0,0,0,DOC", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            Assert.Equal(200, PageForm.Post(page, body, "Repetir o campo", op, out body));
+            Assert.Matches("name=\"vGR1NROREPCAMPO_0002\" id=\"[^\"]*\" value=\"2\"", body);
+            Assert.Equal(200, PageForm.Post(page, body, "Confirmar", op, out body, "vGR2VALENTRADA_00010002", "Segunda nota"));
+            Assert.Equal("Segunda nota", Query("SELECT c.CvdValCont FROM MAT012 s JOIN MAT005 c ON c.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970051 AND s.CedNroRepC = 2"));
+        }
+
+        [Fact]
+        public void MarcRecordEntryRepeatsASubfieldByItsImageAndStoresTheRepetitionsText()
+        {
+            var op = RepeatableNoteDocument();
+            string page = "belroto.aspx?970051,0,0,0,0,DOC", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            Assert.Equal(200, PageForm.Post(page, body, "Repetir o subcampo", op, out body));
+            var added = System.Text.RegularExpressions.Regex.Match(body, "name=\"(vGR2VALENTRADA_\\d+)\" id=\"[^\"]*\" value=\"\"");
+            Assert.True(added.Success, "no empty subfield row was added");
+            Assert.Equal(200, PageForm.Post(page, body, "Confirmar", op, out body, added.Groups[1].Value, "Outra nota"));
+            Assert.Equal("Outra nota", Query("SELECT c.CvdValCont FROM MAT012 s JOIN MAT005 c ON c.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970051 AND s.ScdNroRepS = 2"));
+        }
+
+        /// <summary>Document 970051 (type DCR) with its repeatable note 500 (subfield a, repeatable too) stored once, and its operator.</summary>
+        static System.Net.CookieContainer RepeatableNoteDocument()
+        {
+            Db.Mysql("DELETE FROM MAT005 WHERE CvdNro IN (SELECT ScdCodEnti FROM MAT012 WHERE DocNro = 970051) OR CvdNro = 970051;" +
+                "DELETE FROM T0001 WHERE TidCod = 'DCR'; INSERT INTO T0001 (TidCod, TidDes, TidCodDici, TidCodArti, TidIndModo) VALUES ('DCR', 'Livro DCR', 'DCR', 'DCR', 'N');" +
+                "DELETE FROM T0008 WHERE DocNro = 970051; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (970051, 'DCR', 'Noites brancas');" +
+                "DELETE FROM MAT001 WHERE DicTipMate = 'DCR'; INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp, DicNomRotu, DicIndCamp, DicIndAtiv) VALUES (50, 'DCR', '500', 'Nota geral', 'Nota', 'R', 'S');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'DCR'; INSERT INTO MAT002 (DicNroSequ, DicTipMate, DisNroSequ, DisCodSubc, DisNomSubc, DisIndSubc, DisTipEnti, DisTipEntr, DisIndAtiv) VALUES (50, 'DCR', 1, 'a', 'Nota', 'R', 'NU', 'M', 'S');" +
+                "DELETE FROM MAT011 WHERE DocNro = 970051; INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedVal2Ind) VALUES (970051, 0, 0, 50, 1, ' ', ' ');" +
+                "DELETE FROM MAT012 WHERE DocNro = 970051; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti) VALUES (970051, 0, 0, 50, 1, 1, 1, 1, 'NU', '970051');" +
+                "INSERT INTO MAT005 (CvdNro, CvdValCont) VALUES (970051, 'Primeira nota');" +
+                "DELETE FROM T0017 WHERE UsuCod = 'DCOP1'; INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv) VALUES ('DCOP1','Operador DC','S');");
+            return Operators.Operator("DCOP1");
+        }
     }
 }

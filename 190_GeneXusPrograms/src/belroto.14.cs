@@ -402,7 +402,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The header with the screen's title and help, the buttons of its events, the record's number line, and the field grid's opening.</summary>
+      /// <summary>The header with the screen's title and help, the messages, the buttons of its events, the record's number line, and the field grid's opening.</summary>
       protected void DrawTop1E2( )
       {
          if ( GridcamposContainer.GetWrapped() != 1 )
@@ -423,6 +423,7 @@ namespace GeneXus.Programs {
          Button1E2( bttCabecalhoaplicacao_refresh_Internalname, "Atualizar", "Atualizar a tela", "EREFRESH.");
          context.WriteHtmlText( "</td></tr>") ;
          context.WriteHtmlText( "</table>") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
          sStyleString = "";
          GxWebStd.gx_table_start( context, tblTable6_Internalname, tblTable6_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
          context.WriteHtmlText( "<tr><td>") ;
