@@ -64,5 +64,64 @@ namespace Tests
             Assert.Equal(302, PageForm.Post(Listed, html, "Executar nova consulta", null, out html, "vEXPRESSAONOVABUSCA", "vereda"));
             Assert.Contains(",P,vereda,", html.Split('\n')[0]);
         }
+
+        /// <summary>A second listed document, 910002, with a link and an attached file of its own.</summary>
+        static void LinkedDocument()
+        {
+            ListedDocument();
+            Db.Mysql("DELETE FROM T0008 WHERE DocNro = 910002; INSERT INTO T0008 (DocNro, TidCod) VALUES (910002, 'Q91');" +
+                "DELETE FROM MAT012 WHERE DocNro = 910002; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroSeqS, ScdNroRepS, ScdNroAgru) VALUES (910002, 0, 0, 1, 1, 1, 1, 1);" +
+                "DELETE FROM T0076 WHERE VncNro = 910002 OR VncCodOrig IN ('D910001', 'D910002'); INSERT INTO T0076 (VncNro, VncCodOrig, VncIndRese, VncNomVinc) VALUES (910002, 'D910002', 'N', 'Sumário');" +
+                "DELETE FROM T0062 WHERE DocNro IN (910001, 910002); INSERT INTO T0062 (DocNro, DviNroItem, DviNroVinc, DviTipArqu, DviNomArqu, DviDesVinc) VALUES (910002, 0, 1, '08', 'http://example.org/q91.pdf', 'Texto completo');");
+        }
+
+        static string RowOf(string html, int docNro)
+        {
+            return System.Text.RegularExpressions.Regex.Match(html, "<span id=\"span_vDOCNRO_([0-9]{4})\">" + docNro + "</span>").Groups[1].Value;
+        }
+
+        // The links clip and the links image stand only on the rows of a document with links: the row of 910001 has neither.
+        [Fact]
+        public void LinksClipAndLinksImageStandOnlyOnTheRowOfADocumentWithLinks()
+        {
+            LinkedDocument();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(Listed, out html));
+            string plain = RowOf(html, 910001), linked = RowOf(html, 910002);
+            Assert.NotEqual("", plain);
+            Assert.DoesNotContain("IMAGEMVINCULOSCLIPS_" + plain, html);
+            Assert.DoesNotContain("IMAGEMPARALINKS_" + plain, html);
+            Assert.Contains("id=\"IMAGEMVINCULOSCLIPS_" + linked + "\"", html);
+            Assert.Matches("<a href=\"http://example.org/q91.pdf\" target=\"_blank\"><img id=\"IMAGEMPARALINKS_" + linked + "\"", html);
+        }
+
+        // The clip's event names no row: it is taken with the row of the clip clicked, whose links window the page opens.
+        [Fact]
+        public void LinksClipOpensTheLinksOfItsRowsDocument()
+        {
+            LinkedDocument();
+            var session = new System.Net.CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(Listed, out html, null, session));
+            Assert.Equal(200, PageForm.Post(Listed, html, "Quantidade de vínculos desta entidade: 2. Clique aqui para acesso", session, out html));
+            Assert.Contains("{&quot;popup&quot;:&quot;talvinor045.aspx?D910002,&quot;}", html);
+        }
+
+        // The basket image of a row adds the row to the reader's selection (titled in English, the only title it has);
+        // adding it again is refused.
+        [Fact]
+        public void BasketImageAddsTheRowToTheSelectionOnce()
+        {
+            ListedDocument();
+            var session = new System.Net.CookieContainer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("galtetixbk.aspx", out html, null, session));
+            Assert.Equal(302, PageForm.Post("galtetixbk.aspx", html, "En", session, out html));
+            Assert.Equal(200, SiteServer.Fetch(Listed, out html, null, session));
+            Assert.Equal(200, PageForm.Post(Listed, html, "Selects the document for export", session, out html));
+            Assert.DoesNotContain("This record is already in the selection cart", html);
+            Assert.Equal(200, PageForm.Post(Listed, html, "Selects the document for export", session, out html));
+            Assert.Contains("This record is already in the selection cart", html);
+        }
     }
 }

@@ -223,6 +223,11 @@ namespace GeneXus.Programs
          {
             return;
          }
+         /* A row's event that names no row (the links clip's E'VINCULOSPOPUP'.) comes with its row in _EventRowId */
+         if ( ( StringUtil.StrCmp(StringUtil.Right( sEvt, 1), ".") == 0 ) && ( StringUtil.Len( EvtRowId) > 0 ) )
+         {
+            sEvt = sEvt + EvtRowId;
+         }
          sEvtType = StringUtil.Right( sEvt, 1);
          context.wbHandled = 1;
          dynload_actions( ) ;
