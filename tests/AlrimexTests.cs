@@ -57,5 +57,22 @@ namespace Tests
             Assert.Contains("name=\"_EXPRESSAONOVABUSCA\" value=\"partitavva\"", html);
             Assert.Contains("Lista 0 a 0 de 0 recupera\u00e7\u00f5es.", html);
         }
+
+        // A document with a file attached: its row's clips image links to the list of its links (talvinor045, which no
+        // file defines) and its file image to the file, each in a new window, with the count and the file as titles.
+        [Fact]
+        public void DocumentWithAnAttachedFileLinksItsLinksAndItsFile()
+        {
+            Db.Mysql("DELETE FROM T0033 WHERE PlrTip = 'P' AND PlrNro = 9786002; INSERT INTO T0033 (PlrDes, PlrTip, PlrNro) VALUES ('ANEXOVVA', 'P', 9786002);" +
+                "DELETE FROM MTDPLVXITEMXART WHERE PLRTIP = 'P' AND PLRNRO = 9786002; DELETE FROM T0008 WHERE DocNro = 978621; DELETE FROM T0062 WHERE DocNro = 978621;" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDesTitu) VALUES (978621, 'JQP', 'Sonata vva anexa', 'Sonata vva anexa');" +
+                "INSERT INTO MTDPLVXITEMXART (PLRNRO, PLRTIP, MTDNRO_ARTI, MTDNRO_ITEM, DOCNRO) VALUES (9786002, 'P', 0, 0, 978621);" +
+                "INSERT INTO T0062 (DviTipArqu, DviNroItem, DocNro, DviNomArqu, DviDesVinc, DviNroVinc) VALUES ('09', 0, 978621, 'http://repositorio.example.org/sonata-vva.pdf', 'Partitura ', 1);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("alrimex.aspx?JQP,0,0,0,9999,,P,anexovva,,,F,E,S,N,N", out html));
+            Assert.Contains("<a href=\"talvinor045.aspx?D978621\" target=\"_blank\"><img id=\"vIMAGEMVINCULOS_0001\" src=\"clips.png\" " +
+                "alt=\"Quantidade de vínculos desta entidade: 1. Clique aqui para acesso\"", html);
+            Assert.Matches("<a href=\"http://repositorio.example.org/sonata-vva.pdf *\" target=\"_blank\"><img id=\"vIMAGEMPARALINKS_0001\" src=\"link.png\"", html);
+        }
     }
 }

@@ -23,5 +23,19 @@ namespace Tests
             Assert.Contains("Livro de arte sacra 6307", shown);
             Assert.DoesNotContain("Mapa antigo 6307", shown);
         }
+
+        // Opened from the menu (M) and filtered with OK: a type's pencil links to tmit010 with its code, and the page it
+        // opens shows that type.
+        [Fact]
+        public void TypePencilOpensTheTypeInTmit010()
+        {
+            var cookies = Operators.Cataloguer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hztpdoc.aspx?M,ZQ1", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("hztpdoc.aspx?M,ZQ1", html, "OK", cookies, out html, "vNOMECONTENDO", "arte sacra"));
+            Assert.Contains("<a href=\"tmit010.aspx?ZQ1\"><img id=\"vIMGEDITAR_0001\" src=\"lapis.gif\"", html);
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?ZQ1", out html, null, cookies));
+            Assert.Matches("name=\"TIDDES\"[^>]*value=\"Livro de arte sacra 6307\"", html);
+        }
     }
 }

@@ -94,6 +94,32 @@ namespace Tests
             Assert.Equal("1\t1", Db.Mysql("SELECT (SELECT COUNT(*) FROM T0060 WHERE DocNro = 94100), COUNT(*) FROM T0050 WHERE DocNro = 94100;", true));
         }
 
+        // An issue row's pencil ("Editar o fascículo") links to timt060 with the copy's keys, and the page it opens shows
+        // that issue.
+        [Fact]
+        public void IssuePencilOpensTheIssueInTimt060()
+        {
+            SeedPeriodical();
+            var cookies = SessionOnTheCopy();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("pelvavia.aspx", out html, null, cookies));
+            string edit = System.Text.RegularExpressions.Regex.Match(html, "<a href=\"([^\"]*)\"><img id=\"vIMGEDITAR_0001\" src=\"lapis.gif\" alt=\"Editar o fascículo\"").Groups[1].Value;
+            Assert.Equal("timt060.aspx?94100,941,1,1,0", edit);
+            object saved = Db.Scalar("SELECT ParTipForm FROM cpt005 WHERE ParCod = 1");
+            Db.Run("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1)");
+            Db.Run("UPDATE cpt005 SET ParTipForm = 'M' WHERE ParCod = 1");
+            try
+            {
+                Assert.Equal(200, SiteServer.Fetch(edit, out html, null, cookies));
+                Assert.Matches("name=\"DITVALEXTE\"[^>]*value=\"mar.\"", html);
+                Assert.Contains("Estante de periódicos pelvavia", html);
+            }
+            finally
+            {
+                Db.Run("UPDATE cpt005 SET ParTipForm = ? WHERE ParCod = 1", saved);
+            }
+        }
+
         // Filtrar: Confirmar inserts nothing and the list keeps the issues of the year typed.
         [Fact]
         public void IssuesListFilterShowsOnlyTheIssuesOfTheYearAndInsertsNothing()
