@@ -18,8 +18,8 @@ namespace Tests
             Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
             Assert.Matches("<input type=\"text\" name=\"vGR2VALENTRADA_00010001\"[^>]*value=\"Memorias do subsolo I\"", body);
             Assert.Contains("Titulo principal", body);
-            Assert.Equal(200, SiteServer.Fetch(page, out body, "_EventName=E%27NOVO%20CAMPO%27.&vSCRINDPRIMEIRAVEZ=N&vPARMTIPCAMPO=DOC&vSCRNROCAMPO=999&vSCRCODSUBCAMPO=a", op));
-            Assert.Contains("Campo n\u00e3o encontrado no dicion\u00e1rio", body);
+            Assert.Equal(200, PageForm.Post(page, body, "Inserir", op, out body, "vSCRNROCAMPO", "888", "vSCRCODSUBCAMPO", "a"));
+            Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"\\w+\">Campo n\u00e3o encontrado no dicion\u00e1rio</span>", body);
         }
 
         [Fact]
@@ -44,16 +44,6 @@ namespace Tests
             Assert.Contains("Clique na caixinha de confirma\u00e7\u00e3o", post("E%27PADRAO%27.", "Memorias do subsolo I"));
             post("EENTER.", "Memorias do subsolo II");
             Assert.Equal("Memorias do subsolo II", Query("SELECT CvdValCont FROM MAT005 m JOIN MAT012 s ON m.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970021"));
-        }
-
-        [Fact]
-        public void MarcRecordEntryShowsTheMessageOfAFieldOutsideTheDictionaryOnThePage()
-        {
-            var op = MarcDocumentAndOperator();
-            string page = "belroto.aspx?970021,0,0,0,0,DOC", body;
-            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
-            Assert.Equal(200, PageForm.Post(page, body, "Inserir", op, out body, "vSCRNROCAMPO", "888", "vSCRCODSUBCAMPO", "a"));
-            Assert.Matches("<span id=\"gxErrorViewer\"[^>]*><menu><li><span class=\"\\w+\">Campo n\u00e3o encontrado no dicion\u00e1rio</span>", body);
         }
 
         [Fact]
