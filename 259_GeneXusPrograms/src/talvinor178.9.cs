@@ -34,12 +34,10 @@ namespace GeneXus.Programs
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
             toggleJsOutput = isJsOutputEnabled( );
             init_web_controls( ) ;
-            /* A row's image posts its event with the row's number (EVIMGREPLICAR.CLICK.0001): that row is the grid's current row, which STRUP1G0 reads, and the event goes to the dispatch without it. */
-            sEvt = cgiGet( "_EventName");
-            if ( ( StringUtil.Len( sEvt) > 4 ) && ( StringUtil.StrCmp(StringUtil.Right( sEvt, 1), ".") != 0 ) )
+            /* The row of a row's image posted (_EventRowId) is the grid's current row, which STRUP1G0 reads. */
+            if ( StringUtil.Len( cgiGet( "_EventRowId")) > 0 )
             {
-               ChangePostValue( subGrid1_Internalname+"_ROW", StringUtil.Right( sEvt, 4));
-               ChangePostValue( "_EventName", StringUtil.Left( sEvt, StringUtil.Len( sEvt)-4));
+               ChangePostValue( subGrid1_Internalname+"_ROW", cgiGet( "_EventRowId"));
             }
             if ( ! context.isAjaxRequest( ) )
             {
@@ -432,7 +430,7 @@ namespace GeneXus.Programs
          Grid1Container.CloseTag("cell");
       }
 
-      /// <summary>An image cell that posts its event with the row's number, drawn as the runtime draws a page's image posting one; with no image, an empty cell.</summary>
+      /// <summary>An image cell that posts its event for its row, with its title; with no image, an empty cell.</summary>
       void ImageCell( string ctrl ,
                       string value ,
                       int visible ,
@@ -444,11 +442,7 @@ namespace GeneXus.Programs
             return;
          }
          Grid1Row.AddColumnProperties("cell", -1, isAjaxCallMode( ), new Object[] {ctrl});
-         Grid1Row.AddColumnProperties("bitmap", 1, true, new Object[] {ctrl, value});
-         if ( ( StringUtil.Len( value) > 0 ) && ! isAjaxCallMode( ) )
-         {
-            GxWebStd.gx_bitmap( context, ctrl, "", value, "", 1, 1, "", tooltip, 0, 0, 0, "", 0, "", 0, 0, "", "", 5, "", evt+sGXsfl_125_idx, "", "", "", "", "", "", "HLP_TalviNor178.htm");
-         }
+         Grid1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {ctrl, value, "", "", "", "", 1, 1, "", tooltip, 0, 0, 0, "px", 0, "px", 0, 0, 5, "", "'',false,'"+evt+"'"});
          Grid1Container.CloseTag("cell");
       }
 

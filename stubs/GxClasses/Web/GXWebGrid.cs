@@ -104,6 +104,8 @@ namespace GeneXus.WebControls
         }
         static string A(object o) { return HttpUtility.HtmlAttributeEncode(Text(o)); }
         static object P(object[] p, int i) { return p != null && i < p.Length ? p[i] : null; }
+        /// <summary>The older generated shape of an image cell: its visible flag, a number, at 4 (the newer has a text there).</summary>
+        static bool OlderBitmap(object[] p) { return P(p, 4) is short || P(p, 4) is int; }
 
         public void AddColumnProperties(string type, int visibleOrKind, bool isAjax, object[] p)
         {
@@ -122,7 +124,7 @@ namespace GeneXus.WebControls
                 case "checkbox": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
                 case "radio": case "combobox": name = Text(P(p, 1)); value = Text(P(p, 2)); break;
                 case "blob": case "html_textarea": name = Text(P(p, 0)); value = Text(P(p, 1)); break;
-                case "bitmap": name = Text(P(p, 0)); value = Text(P(p, P(p, 4) is short || P(p, 4) is int ? 2 : 1)); break;
+                case "bitmap": name = Text(P(p, 0)); value = Text(P(p, OlderBitmap(p) ? 2 : 1)); break;
             }
             if (name != null) values.Add(new KeyValuePair<string, string>(name, value));
             if (isAjax || context == null || context.isAjaxRequest()) return;
@@ -185,7 +187,7 @@ namespace GeneXus.WebControls
                         html = "<img" + img + "/>";
                         break;
                     }
-                    int b = P(p, 4) is short || P(p, 4) is int ? 0 : 2;
+                    int b = OlderBitmap(p) ? 0 : 2;
                     if (Convert.ToInt32(P(p, 4 + b)) == 0) break;
                     string tip = Text(P(p, 7 + b)), href = Text(P(p, b == 0 ? 16 : 2)), posts = Text(P(p, 20));
                     img += " alt=\"" + A(Text(P(p, 6 + b)).Length > 0 ? P(p, 6 + b) : tip) + "\" title=\"" + A(tip) + "\"";
@@ -193,7 +195,7 @@ namespace GeneXus.WebControls
                     if (href.Length == 0 && posts.StartsWith("E", StringComparison.Ordinal) && Convert.ToInt32(P(p, 5 + b)) != 0)
                         html = "<input type=\"image\" name=\"" + A(name) + "\"" + img + " gxevent=\"" + A(posts) + "\"/>";
                     else
-                        html = href.Length > 0 ? "<a href=\"" + A(href) + "\"" + (Text(P(p, b == 0 ? 17 : 3)).Length > 0 ? " target=\"" + A(P(p, b == 0 ? 17 : 3)) + "\"" : "") + "><img" + img + "/></a>" : "<img" + img + "/>";
+                        html = href.Length > 0 ? "<a href=\"" + A(href) + "\"" + GxWebStd.Attr("target", Text(P(p, b == 0 ? 17 : 3))) + "><img" + img + "/></a>" : "<img" + img + "/>";
                     break;
                 case "blob":
                     html = Text(P(p, 2)).Length > 0 ? "<a id=\"" + A(name) + "\" href=\"" + A(P(p, 2)) + "\">" + GxWebStd.Html(value) + "</a>" : "";
