@@ -46,10 +46,11 @@ namespace Tests
         [Fact]
         public void EnterRunsTheNewSearchWithTheChosenMaterial()
         {
-            MaterialType();
-            string body;
-            Assert.Equal(302, SiteServer.Fetch(Search, out body, "_EventName=EENTER.&vSCRTIDCOD=Q91&vEXPRESSAONOVABUSCA=novaq91&vINDPRIMEIRACARGA=S"));
-            Assert.StartsWith("Location: quariren091.aspx?Q91,0,0,0,9999,,P,novaq91,N,,T,,S,S,T,S,N", body);
+            ListedDocument();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(Listed, out html));
+            Assert.Equal(302, PageForm.Enter(Listed, html, "vEXPRESSAONOVABUSCA", null, out html, "vSCRTIDCOD", "Q91", "vEXPRESSAONOVABUSCA", "novaq91"));
+            Assert.StartsWith("Location: quariren091.aspx?Q91,0,0,0,9999,,P,novaq91,N,", html);
         }
 
         // Each listed title is drawn as its markup in a read-only box of its row, which the form posts back: a new

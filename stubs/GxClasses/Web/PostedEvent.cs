@@ -16,7 +16,8 @@ namespace GeneXus.Http
     /// browser submitting the form on Enter in a field: the page's Enter event where it has one, as its scripts send
     /// it. The hidden submit button that the generated forms draw disabled, leaving Enter to their scripts, goes out
     /// enabled on a page with an Enter event, so that Enter submits the form; such a page whose form has no submit
-    /// button (gx03r0, talvinor051, sysara) goes out with one.
+    /// button (gx03r0, talvinor051, sysara) goes out with one. A grid row's image is never the one Enter submits through:
+    /// where it would be the form's first, the Enter button (disabled on a page without an Enter event) stands before it.
     /// </summary>
     static class PostedEvent
     {
@@ -29,7 +30,8 @@ namespace GeneXus.Http
 
         /// <summary>
         /// The page with its hidden submit button enabled (or, with no submit button in its form, added) when it has an
-        /// Enter event, and GXEVENTS before its form's end: the name and event of each submit button or image that has one.
+        /// Enter event (before a grid row's image that would be the form's first submit), and GXEVENTS before its form's end:
+        /// the name and event of each submit button or image that has one.
         /// </summary>
         internal static string WithButtonEvents(string html, bool hasEnter)
         {
@@ -39,6 +41,7 @@ namespace GeneXus.Http
             if (end < 0) return html;
             var sb = new StringBuilder();
             bool submits = false;
+            int enterAt = -1;
             foreach (Match m in input.Matches(html.Substring(0, end)))
             {
                 Dictionary<string, string> a = GridRows.Attributes(m.Value);
@@ -48,12 +51,14 @@ namespace GeneXus.Http
                 if (!a.TryGetValue("gxevent", out evt) && a.TryGetValue("onclick", out onclick)) evt = setEvent.Match(onclick).Groups[1].Value;
                 type = (type ?? "").ToLowerInvariant();
                 if (type != "submit" && type != "image") continue;
+                if (!submits && type == "image" && Row(name ?? "").Length > 0) enterAt = m.Index;
                 submits = true;
                 if (string.IsNullOrEmpty(name) || string.IsNullOrEmpty(evt)) continue;
                 sb.Append(sb.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(name)).Append('=').Append(HttpUtility.UrlEncode(evt.Replace("\\'", "'")));
             }
-            if (hasEnter && !submits) html = html.Insert(end, EnterButton + ">");
-            return sb.Length == 0 ? html : html.Insert(end, GxWebStd.HiddenInput(Events, sb.ToString()));
+            if (hasEnter && !submits) enterAt = end;
+            if (sb.Length > 0) html = html.Insert(end, GxWebStd.HiddenInput(Events, sb.ToString()));
+            return enterAt < 0 ? html : html.Insert(enterAt, EnterButton + (hasEnter ? ">" : " disabled>"));
         }
 
         /// <summary>The event of a post whose _EventName is empty: that of the button posted, else Enter's where the page has it.</summary>
@@ -67,7 +72,12 @@ namespace GeneXus.Http
         /// <summary>The row of the button or image posted, where it stands in a grid row (NAME_ROW): as _EventRowId reads.</summary>
         internal static string RowOf(NameValueCollection form)
         {
-            string name = Pressed(form, HttpUtility.ParseQueryString(form[Events] ?? "")) ?? "";
+            return Row(Pressed(form, HttpUtility.ParseQueryString(form[Events] ?? "")) ?? "");
+        }
+
+        /// <summary>The row a control's name ends with (NAME_0001), or "".</summary>
+        static string Row(string name)
+        {
             string row = name.Substring(name.LastIndexOf('_') + 1);
             return name.Contains("_") && Regex.IsMatch(row, "^[0-9]{4,}$") ? row : "";
         }
