@@ -47,6 +47,20 @@ namespace Tests
         }
 
         [Fact]
+        public void MarcRecordEntryRefreshDrawsThePostedRowsWithTheTypedTextAndStoresNothing()
+        {
+            var op = MarcDocumentAndOperator();
+            string page = "belroto.aspx?970021,0,0,0,0,DOC", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            Assert.Equal(200, PageForm.Post(page, body, "Atualizar", op, out body, "vGR2VALENTRADA_00010001", "Memorias do subsolo II"));
+            Assert.Matches("<input type=\"text\" name=\"vGR2VALENTRADA_00010001\"[^>]*value=\"Memorias do subsolo II\"", body);
+            Assert.Contains("Titulo principal", body);
+            Assert.Equal("Memorias do subsolo I", Query("SELECT CvdValCont FROM MAT005 m JOIN MAT012 s ON m.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970021"));
+            Assert.Equal(200, PageForm.Post(page, body, "Confirmar", op, out body));
+            Assert.Equal("Memorias do subsolo II", Query("SELECT CvdValCont FROM MAT005 m JOIN MAT012 s ON m.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970021"));
+        }
+
+        [Fact]
         public void MarcRecordEntryRepeatsAFieldByItsImageAndStoresTheRepetitionsText()
         {
             var op = RepeatableNoteDocument();

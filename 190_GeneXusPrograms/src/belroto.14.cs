@@ -225,6 +225,8 @@ namespace GeneXus.Programs {
          }
          else if ( StringUtil.StrCmp(sEvt, "REFRESH") == 0 )
          {
+            // The rows are read back, so they are drawn again as posted (typed text kept); nothing is stored.
+            S162 ();
          }
          else if ( StringUtil.StrCmp(sEvt, "'REPETIR CAMPO'") == 0 )
          {
