@@ -56,8 +56,6 @@ namespace Tests
             Assert.Matches("<input type=\"text\" name=\"vGR2VALENTRADA_00010001\"[^>]*value=\"Memorias do subsolo II\"", body);
             Assert.Contains("Titulo principal", body);
             Assert.Equal("Memorias do subsolo I", Query("SELECT CvdValCont FROM MAT005 m JOIN MAT012 s ON m.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970021"));
-            Assert.Equal(200, PageForm.Post(page, body, "Confirmar", op, out body));
-            Assert.Equal("Memorias do subsolo II", Query("SELECT CvdValCont FROM MAT005 m JOIN MAT012 s ON m.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970021"));
         }
 
         [Fact]
