@@ -201,11 +201,10 @@ namespace GeneXus.Programs {
          {
                case 5 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 3);
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getString(2, 40);
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getString(3, 3);
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 40);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 3);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
                   return;
                case 7 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 6);
@@ -215,11 +214,10 @@ namespace GeneXus.Programs {
                   return;
                case 9 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getString(2, 80);
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getString(3, 1);
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 80);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 1);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
                   return;
                case 10 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
