@@ -45,6 +45,14 @@ namespace Tests
                 return rows ? output.Trim() : output;
             }
         }
+
+        /// <summary>Runs with the setup row T0027 (StpCod 1) set aside, and puts it back after.</summary>
+        public static void WithoutSetupRow(Action run)
+        {
+            Mysql("DROP TABLE IF EXISTS kept_t0027; CREATE TABLE kept_t0027 AS SELECT * FROM T0027 WHERE StpCod = 1; DELETE FROM T0027 WHERE StpCod = 1;");
+            try { run(); }
+            finally { Mysql("DELETE FROM T0027 WHERE StpCod = 1; INSERT INTO T0027 SELECT * FROM kept_t0027; DROP TABLE kept_t0027;"); }
+        }
     }
 
     /// <summary>Statements run through the mysql client on the tests' database (Db.Mysql).</summary>

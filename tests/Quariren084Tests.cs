@@ -12,15 +12,17 @@ namespace Tests
         [Fact]
         public void AboutPageShowsTheStoredVersion()
         {
-            Db.Mysql("DROP TABLE IF EXISTS kept_t0027; CREATE TABLE kept_t0027 AS SELECT * FROM T0027 WHERE StpCod = 1; DELETE FROM T0027 WHERE StpCod = 1;" +
-                "DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('ID-VERSAO', 'Versao 7.3.84 teste');");
+            Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('ID-VERSAO', 'Versao 7.3.84 teste');");
             try
             {
-                string html;
-                Assert.Equal(200, SiteServer.Fetch("quariren084.aspx", out html));
-                Assert.Matches("<span id=\"span__VERSAO\"[^>]*>Versao 7.3.84 teste</span>", html);
+                Db.WithoutSetupRow(() =>
+                {
+                    string html;
+                    Assert.Equal(200, SiteServer.Fetch("quariren084.aspx", out html));
+                    Assert.Matches("<span id=\"span__VERSAO\"[^>]*>Versao 7.3.84 teste</span>", html);
+                });
             }
-            finally { Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO'; INSERT INTO T0027 SELECT * FROM kept_t0027; DROP TABLE kept_t0027;"); }
+            finally { Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'ID-VERSAO';"); }
         }
     }
 }

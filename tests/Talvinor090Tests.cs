@@ -38,7 +38,6 @@ namespace Tests
                 "DELETE FROM MAT011 WHERE DocNro = 0", "DELETE FROM MAT012 WHERE DocNro = 0", "DELETE FROM T0049 WHERE UndCod = 909",
                 "DELETE FROM T0050 WHERE UndCod = 909", "DELETE FROM T0038 WHERE AutNom = 'LN AUTOR DO FORMULARIO M'" };
             Sql(clear);
-            Sql("DROP TABLE IF EXISTS t090_t0027", "CREATE TABLE t090_t0027 AS SELECT * FROM T0027 WHERE StpCod = 1", "DELETE FROM T0027 WHERE StpCod = 1");
             Sql("DELETE FROM aqt001 WHERE SlcNro = 93091", "DELETE FROM T0001 WHERE TidCod = 'LNM'", "DELETE FROM T0002 WHERE IdiCod = 'LNI'",
                 "DELETE FROM pet002 WHERE EdiNro = 93091", "DELETE FROM Abt022 WHERE ForCod = 93091", "DELETE FROM T0052 WHERE UndCod = 909",
                 "DELETE FROM T0006 WHERE TpaCod = 'LNC'", "DELETE FROM abt021 WHERE CaeCod = 919", "DELETE FROM MAT001 WHERE DicTipMate = 'LNM'",
@@ -55,21 +54,23 @@ namespace Tests
                 "('LNM',1,1,'a','AU'),('LNM',2,1,'a','NU'),('LNM',3,1,'a','NU'),('LNM',4,1,'a','LP'),('LNM',4,2,'b','ED')");
             try
             {
-                string body;
-                Assert.Equal(200, SiteServer.Fetch("talvinor090.aspx?93091,X,909", out body));
-                Assert.Equal(200, PageForm.Post("talvinor090.aspx?93091,X,909", body, "Confirmar", null, out body, "_TPACOD", "LNC", "_LOCCOD", "3", "_CAECOD", "919"));
-                Assert.Contains("Esgotou o número de documentos liberados", body);
-                Assert.Contains("Documento gerado com sucesso", body);
-                Assert.Equal("LNM LNI LN TITULO DO FORMULARIO M", Scalar("SELECT CONCAT_WS(' ', TidCod, IdiCod, DocDesL1Ti) FROM T0008 WHERE DocNro = 0"));
-                Assert.Equal(" LNI", Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 0 AND CmdCodSist = 'TAG008'"));
-                Assert.Equal("AU,NU,NU,LP,ED", Scalar("SELECT GROUP_CONCAT(ScdTipEnti ORDER BY CedNroSeqC, ScdNroSeqS) FROM MAT012 WHERE DocNro = 0"));
-                Assert.Equal(2, Count("SELECT COUNT(*) FROM T0049 WHERE DocNro = 0 AND UndCod = 909 AND TpaCod = 'LNC' AND LocCod = 3 AND ForCod = 93091"));
-                Assert.Equal(4, Count("SELECT COUNT(*) FROM T0050 WHERE DocNro = 0 AND UndCod = 909 AND CaeCod = 919"));
+                Db.WithoutSetupRow(() =>
+                {
+                    string body;
+                    Assert.Equal(200, SiteServer.Fetch("talvinor090.aspx?93091,X,909", out body));
+                    Assert.Equal(200, PageForm.Post("talvinor090.aspx?93091,X,909", body, "Confirmar", null, out body, "_TPACOD", "LNC", "_LOCCOD", "3", "_CAECOD", "919"));
+                    Assert.Contains("Esgotou o número de documentos liberados", body);
+                    Assert.Contains("Documento gerado com sucesso", body);
+                    Assert.Equal("LNM LNI LN TITULO DO FORMULARIO M", Scalar("SELECT CONCAT_WS(' ', TidCod, IdiCod, DocDesL1Ti) FROM T0008 WHERE DocNro = 0"));
+                    Assert.Equal(" LNI", Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 0 AND CmdCodSist = 'TAG008'"));
+                    Assert.Equal("AU,NU,NU,LP,ED", Scalar("SELECT GROUP_CONCAT(ScdTipEnti ORDER BY CedNroSeqC, ScdNroSeqS) FROM MAT012 WHERE DocNro = 0"));
+                    Assert.Equal(2, Count("SELECT COUNT(*) FROM T0049 WHERE DocNro = 0 AND UndCod = 909 AND TpaCod = 'LNC' AND LocCod = 3 AND ForCod = 93091"));
+                    Assert.Equal(4, Count("SELECT COUNT(*) FROM T0050 WHERE DocNro = 0 AND UndCod = 909 AND CaeCod = 919"));
+                });
             }
             finally
             {
                 Sql(clear);
-                Sql("INSERT INTO T0027 SELECT * FROM t090_t0027", "DROP TABLE t090_t0027");
                 Db.Run("UPDATE cpt005 SET ParTipForm = ? WHERE ParCod = 1", saved);
             }
         }

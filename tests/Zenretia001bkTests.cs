@@ -15,11 +15,10 @@ namespace Tests
         [Fact]
         public void AboutWhileAnUpgradeIsPendingSaysToRunTheUpgrade()
         {
-            Db.Mysql("DROP TABLE IF EXISTS z001_t0027; CREATE TABLE z001_t0027 AS SELECT * FROM T0027 WHERE StpCod = 1; DELETE FROM T0027 WHERE StpCod = 1;" +
-                "INSERT INTO T0027 (StpCod, StpDatUltU) VALUES (1, '2020-01-01');" +
-                "DELETE FROM T0017 WHERE UsuCod = 'Z001OP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('Z001OP', 'Operador Z001', 'S');");
-            try
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'Z001OP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('Z001OP', 'Operador Z001', 'S');");
+            Db.WithoutSetupRow(() =>
             {
+                Db.Mysql("INSERT INTO T0027 (StpCod, StpDatUltU) VALUES (1, '2020-01-01');");
                 var cookies = new CookieContainer();
                 cookies.Add(new Cookie("multiacervoidoperador", "1Z001OP", "/", "localhost"));
                 string html;
@@ -27,8 +26,7 @@ namespace Tests
                 Assert.Contains("Existem procedimentos de atualização de versão que precisam ser executados.", html);
                 Assert.Equal(200, PageForm.Post("talvinor001.aspx?PRINC", html, "Informações sobre o MultiAcervo", cookies, out html));
                 Assert.Single(Regex.Matches(html, "Execute o procedimento de atualização \\(upgrade\\)"));
-            }
-            finally { Db.Mysql("DELETE FROM T0027 WHERE StpCod = 1; INSERT INTO T0027 SELECT * FROM z001_t0027; DROP TABLE z001_t0027;"); }
+            });
         }
     }
 }
