@@ -91,8 +91,8 @@ public class agravasessaosdtconsultasnamesaporhorario : GXProcedure
       // consultations still appear with a zero total.
       while ( AV27x <= 23 )
       {
-         AV24DscHoraInicial = StringUtil.Trim( StringUtil.PadL( StringUtil.Str( (decimal)(AV27x), 4, 0), 2, "0")) + ":00:00";
-         AV25DscHoraFinal = StringUtil.Trim( StringUtil.PadL( StringUtil.Str( (decimal)(AV27x), 4, 0), 2, "0")) + ":59:59";
+         AV24DscHoraInicial = StringUtil.Trim( StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV27x), 4, 0)), 2, "0")) + ":00:00";
+         AV25DscHoraFinal = StringUtil.Trim( StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV27x), 4, 0)), 2, "0")) + ":59:59";
          AV16SdtItemAcervoTipoDocumento = new SdtSdtAcervoTipoDocumento(context);
          AV16SdtItemAcervoTipoDocumento.gxTpr_Acodes = AV24DscHoraInicial + " a " + AV25DscHoraFinal;
          AV16SdtItemAcervoTipoDocumento.gxTpr_Qtditens = 0;
