@@ -448,7 +448,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Eltarix", e);
-				throw e;
 			}
 		}
 
