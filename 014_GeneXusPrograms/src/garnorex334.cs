@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
          objpabp334.AV9CrcNroS = aP0_CrcNroSeq;
          objpabp334.initialize();
          System.Threading.ThreadPool.QueueUserWorkItem(objpabp334.executePrivateCatch);
-         aP0_CrcNroSeq=this.AV9CrcNroS;
+         aP0_CrcNroSeq=objpabp334.AV9CrcNroS;
       }
 
       /// <summary>
