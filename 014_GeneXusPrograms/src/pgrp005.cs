@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV41TipFun), StringUtil.RTrim( "GERAR")) == 0 )
          {
             // The service's return code is narrowed to short and is not passed back to the caller.
-            AV43CodRet = (short)(AV34Integr.geramulta(AV37CrcNro, AV40UsbCod, AV38DatEmi, AV38DatEmi, AV42CrcVal, AV35CrbVal, AV36CrbVal));
+            AV43CodRet = (short)(AV34Integr.geramulta(AV37CrcNro, AV40UsbCod, AV38DatEmi, AV39DatVen, AV42CrcVal, AV35CrbVal, AV36CrbVal));
          }
          else if ( StringUtil.StrCmp(StringUtil.RTrim( AV41TipFun), StringUtil.RTrim( "BAIXA")) == 0 )
          {
