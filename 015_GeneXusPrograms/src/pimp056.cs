@@ -325,11 +325,11 @@ namespace GeneXus.Programs {
          }
          if ( soapFault == 1 )
          {
-            GXSoapXMLReader.Read();
+            GXSoapError = GXSoapXMLReader.Read();
             // Collects fault fields until the closing Fault node (node type 2). Element names are
             // compared in lower case, so "faultcode", "FaultCode" and similar spellings are all
             // accepted. A field that is missing keeps the empty value set in initialize.
-            while ( ( StringUtil.StrCmp(StringUtil.RTrim( GXSoapXMLReader.LocalName), StringUtil.RTrim( "Fault")) != 0 ) || ( GXSoapXMLReader.NodeType != 2 ) )
+            while ( ( ( StringUtil.StrCmp(StringUtil.RTrim( GXSoapXMLReader.LocalName), StringUtil.RTrim( "Fault")) != 0 ) || ( GXSoapXMLReader.NodeType != 2 ) ) && ( GXSoapError > 0 ) )
             {
                if ( StringUtil.StrCmp(StringUtil.RTrim( StringUtil.Lower( GXSoapXMLReader.Name)), StringUtil.RTrim( "faultcode")) == 0 )
                {
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
                {
                   sDetail = GXSoapXMLReader.Value;
                }
-               GXSoapXMLReader.Read();
+               GXSoapError = GXSoapXMLReader.Read();
             }
             // The fault code is classified by substring, in lower case. "SOAP-ENV:Client" gives
             // -20004, a code containing "server" gives -20005, and anything else gives -20006.
