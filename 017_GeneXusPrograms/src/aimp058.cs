@@ -104,11 +104,14 @@ namespace GeneXus.Programs
 					GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV54HstCod), 10, 0)); GXt_char2 = AV59VetDes[0]; new pgsp054(context ).execute( ref  AV57HstTip, ref  GXt_char1, ref  AV60UsuCod, ref  AV58HstTip, ref  AV55HstCod, ref  GXt_char2) ;
 				}
 				AV70NovoEn = StringUtil.Trim( AV61PathDa) + "/processados/" + StringUtil.Trim( AV66NomArq);
-				// The file is copied before the delete, so the original is removed only after the
-				// copy call returns. Every file is moved, failed ones too, so a failed file is not
+				// The file is copied before the delete, so the original is removed only when the
+				// copy succeeds. Every file is moved, failed ones too, so a failed file is not
 				// retried on the next run.
 				AV65Arquiv.Copy(AV70NovoEn);
-				AV65Arquiv.Delete();
+				if ( AV65Arquiv.ErrCode == 0 )
+				{
+					AV65Arquiv.Delete();
+				}
 				AV79GXV2 = (int)(AV79GXV2+1);
 			}
 			AV59VetDes[0] = "Atualizou cadastro leitores. Qtd.arqs: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV69QtdArq), 5, 0));
