@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
             AV534SdtItemCampos = new SdtSdtCampoESubcampos(context);
             // The field number is zero-padded to three digits, for example 40 becomes "040", to
             // match the keys in S251.
-            AV534SdtItemCampos.gxTpr_Codigocampo = StringUtil.PadL( StringUtil.Str( (decimal)(AV521NroCampoLilacs), 3, 0), 3, "0");
+            AV534SdtItemCampos.gxTpr_Codigocampo = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV521NroCampoLilacs), 3, 0)), 3, "0");
             new desfrangalhatextolongoretornavetortextoslongos(context ).execute(  AV532LinhaRestante,  "^", out  AV533VetTextos, out  AV359QtdTextos, out  AV412TemErro, out  Gx_msg) ;
             // Field 014 becomes a single subfield with an empty code holding the pagination from
             // S121. S121 reads AV533VetTextos, so the split above must run first.
