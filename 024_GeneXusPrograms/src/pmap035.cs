@@ -947,7 +947,7 @@ namespace GeneXus.Programs {
                AV8AtdCodCampo = "111";
                AV24CatNroSeqCampo = 26;
             }
-            else if ( ( StringUtil.StrCmp(AV101NroEtiq, "610") == 0 ) && ( ( StringUtil.StrCmp(AV126SubCampo, "v") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "x") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "y") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "z") == 0 ) ) )
+            else if ( ( StringUtil.StrCmp(AV101NroEtiq, "611") == 0 ) && ( ( StringUtil.StrCmp(AV126SubCampo, "v") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "x") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "y") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "z") == 0 ) ) )
             {
                S141 ();
                if ( returnInSub )
@@ -973,7 +973,7 @@ namespace GeneXus.Programs {
                AV8AtdCodCampo = "150";
                AV24CatNroSeqCampo = 28;
             }
-            else if ( ( StringUtil.StrCmp(AV101NroEtiq, "610") == 0 ) && ( ( StringUtil.StrCmp(AV126SubCampo, "v") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "x") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "y") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "z") == 0 ) ) )
+            else if ( ( StringUtil.StrCmp(AV101NroEtiq, "630") == 0 ) && ( ( StringUtil.StrCmp(AV126SubCampo, "v") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "x") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "y") == 0 ) || ( StringUtil.StrCmp(AV126SubCampo, "z") == 0 ) ) )
             {
                S141 ();
                if ( returnInSub )
