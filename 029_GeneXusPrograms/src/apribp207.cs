@@ -488,10 +488,10 @@ namespace GeneXus.Programs
       {
          /* 'M_GRAVATERMO' Routine */
          AV19Palavra40 = StringUtil.Substring( AV11Palavra, 1, 40);
-         if ( (StringUtil.StrCmp(AV13TemPalavra, "S")==0) && ( StringUtil.StrCmp(StringUtil.RTrim( AV19Palavra40), "") != 0 ) )
+         if ( (StringUtil.StrCmp(AV13TemPalavra, "S")==0) && ( StringUtil.StrCmp(StringUtil.RTrim( AV19Palavra40), "") != 0 ) && ( AV14IndPalavra < 150 ) )
          {
-            // The index is never checked against a maximum. More than 150 terms would write past
-            // the slots cleared above, or past the end of the array.
+            // The index stops at 150, the slots cleared above. Terms beyond that are not
+            // stored.
             AV14IndPalavra = (short)(AV14IndPalavra+1);
             AV9TabPalavra[AV14IndPalavra-1] = AV19Palavra40;
             AV22TabTermoExato[AV14IndPalavra-1] = AV21IndTermoExato;
