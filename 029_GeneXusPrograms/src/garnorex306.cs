@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  AV19VetValOrdem[AV16i-1] = AV36DscTituloSemAcento;
+                  AV19VetValOrdem[AV16i-1] = StringUtil.Upper( StringUtil.Substring( AV36DscTituloSemAcento, 1, 60));
                }
             }
             AV16i = (int)(AV16i+1);
