@@ -59,8 +59,8 @@ namespace GeneXus.Programs
          this.Gx_msg = "" ;
          this.AV9QtdPalavrasRot = 0 ;
          // Output arrays are fixed at 20000 entries; the collection loop writes one slot per
-         // recovered key with no bound check, so more than 20000 keys across all terms would
-         // overflow.
+         // recovered key and stops once they are full, so keys beyond 20000 across all terms
+         // are not returned.
          this.AV10VetNroSeqPalavraRot = new int[20000] ;
          this.AV8VetIdPalavraRot = new String[20000] ;
          for (GX_I = 1 ; (GX_I <= 20000) ; GX_I = (int)(GX_I+1))
@@ -330,7 +330,7 @@ namespace GeneXus.Programs
          }
          GX_I = 1 ;
          AV44GXV1 = 1 ;
-         while ( AV44GXV1 <= AV37SdtRolTermosRecuperados.Count )
+         while ( ( AV44GXV1 <= AV37SdtRolTermosRecuperados.Count ) && ( AV9QtdPalavrasRot < AV10VetNroSeqPalavraRot.Length ) )
          {
             AV36SdtItemTermosRecuperados = ((SdtSdtTrabalhoComEntidadesContendo3Chaves)AV37SdtRolTermosRecuperados.Item(AV44GXV1));
             AV9QtdPalavrasRot = (int)(AV9QtdPalavrasRot+1) ;

@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 			this.Gx_msg = "" ;
 			this.AV9QtdPala = 0 ;
 			// The outputs are fixed at 20000 slots. The running count AV9QtdPala indexes into them
-			// and is never checked against that size.
+			// and is checked against that size, so entries beyond 20000 are not returned.
 			this.AV10VetNro = new int[20000] ;
 			this.AV8VetIdPa = new string[20000] ;
 			GX_I = 1;
@@ -267,7 +267,7 @@ namespace GeneXus.Programs
 					// Copies entries from AV24PlrCha, which holds 4000 slots. Each entry is tagged
 					// with the index of its term, so one term can contribute entries for every
 					// type.
-					while ( ( AV29i <= AV25QtdPal ) )
+					while ( ( AV29i <= AV25QtdPal ) && ( AV9QtdPala < AV10VetNro.Length ) )
 					{
 						AV16Encont = "S";
 						AV9QtdPala = (int)(AV9QtdPala+1);
