@@ -214,8 +214,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Records the current phrase only when it is not blank and has more than one term; otherwise
-      /// the collected text and open state are kept as they are.
+      /// Records the current phrase only when it is not blank and has more than one term; a blank
+      /// or single-word phrase is discarded and the collected text and open state are cleared.
       /// </summary>
       protected void S111( )
       {
@@ -234,8 +234,7 @@ namespace GeneXus.Programs {
             GXt_int1 = AV23QtdTermos;
             new retornaquantidadetermosdaexpressao(context ).execute(  AV22TextoAuxiliar, out  GXt_int1) ;
             AV23QtdTermos = Convert.ToInt16( GXt_int1);
-            // Single-word phrases are skipped and left in the buffer, so their text carries into
-            // the next delimited run.
+            // Single-word phrases are skipped and their text is discarded.
             if ( ! ( AV23QtdTermos > 1 ) )
             {
                AV24IndProsseguir = false;
@@ -269,6 +268,10 @@ namespace GeneXus.Programs {
             // The message is set whenever a phrase is rejected for being blank or single-word, not
             // only when capacity is reached, and it is never returned.
             Gx_msg = "Esgotou capacidade de 99 composicoes no rol";
+            AV10ValChar = "";
+            AV15TamParteCampo = 0 ;
+            AV17IndIniciouCiclo = "N" ;
+            AV18TipCiclo = "";
          }
       }
 
