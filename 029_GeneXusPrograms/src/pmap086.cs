@@ -208,6 +208,7 @@ namespace GeneXus.Programs {
 						AV60diretorio = AV60diretorio + AV64tag + AV61Length + AV62posicao;
 						AV27conteudo = AV27conteudo + StringUtil.Trim( AV65variavel);
 						AV64tag = "008";
+						AV81Tag008 = "";
 						/* Using cursor P00QM3 */
 						pr_default.execute(1, new Object[] {A258DocNro});
 						// Only the first 40 characters of the first row feed field 008.
