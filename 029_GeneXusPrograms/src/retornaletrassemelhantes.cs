@@ -40,6 +40,7 @@ namespace GeneXus.Programs
 
 		public GXBaseCollection<SdtSdtLetras> executeUdp( string aP0_ParmLetraBase )
 		{
+			aP1_SdtRolLetrasSemelhantes = new GXBaseCollection<SdtSdtLetras>( context, "SdtLetras", "Multiacervo");
 			execute(aP0_ParmLetraBase, ref aP1_SdtRolLetrasSemelhantes);
 			return AV13SdtRolLetrasSemelhantes ;
 		}
