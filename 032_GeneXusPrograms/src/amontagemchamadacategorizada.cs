@@ -232,7 +232,7 @@ namespace GeneXus.Programs
 				{
 					new pmap070(context ).execute(  AV21ParmNroDocumento,  AV9ParmNroItem,  AV8ParmNroArtigo,  AV8ParmNroArtigo,  AV52TipAcaoRecuperar,  AV40ScdTipEntidade,  AV37ScdCodEntidade,  AV14DicNroEtiqueta) ;
 				}
-				if ( AV47CedNroItem == 0 )
+				if ( AV9ParmNroItem == 0 )
 				{
 					new pmap079(context ).execute(  AV21ParmNroDocumento,  AV14DicNroEtiqueta,  AV16DisCodSubcampo,  AV32NroChamada) ;
 				}
