@@ -238,9 +238,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Formats the number as an integer with a width of 6 and then trims it, so 1234
+            // Formats the number as an integer with a width of 10 and then trims it, so 1234
             // becomes "1234".
-            AV49DscMaiorDocumento = StringUtil.Trim( StringUtil.Str( (decimal)(AV27NroMaiorDocumento), 6, 0));
+            AV49DscMaiorDocumento = StringUtil.Trim( StringUtil.Str( (decimal)(AV27NroMaiorDocumento), 10, 0));
          }
          AV17XMLWriter.WriteElement("resumptionToken", StringUtil.Trim( AV49DscMaiorDocumento));
          // These attributes belong to the resumptionToken element, and that element must stay the
