@@ -153,9 +153,9 @@ namespace GeneXus.Programs {
                   }
                   AV72GXV3 = (int)(AV72GXV3+1);
                }
-               // Uses the same test as the opening branch, so only data fields get an end element
-               // here.
-               if ( NumberUtil.Val( AV56SdtItemIntercambioCampos.gxTpr_Nrocampo, ".") >= Convert.ToDecimal( 10 ) )
+               // Only data fields whose start element was written on a first subfield get an end
+               // element here.
+               if ( ( NumberUtil.Val( AV56SdtItemIntercambioCampos.gxTpr_Nrocampo, ".") >= Convert.ToDecimal( 10 ) ) && ! AV61IndPrimeiroSubcampo )
                {
                   AV34ArqXml.WriteEndElement();
                }
