@@ -124,7 +124,7 @@
              AV16QtdLinhasLidas = (int)(AV16QtdLinhasLidas+1);
              GX_msglist.addItem("Dentro do looping de leitura");
           }
-          GXt_int2 = context.FileIOInstance.dfrgtxt(out GXt_char3, (short)(AV9TamAuxiliar)) ;
+          GXt_int2 = context.FileIOInstance.dfrgtxt(out GXt_char3, AV9TamAuxiliar) ;
           AV17ConteudoParcial = GXt_char3;
           // The return code from dfrgtxt is kept but never checked.
           AV11RetCod = GXt_int2;

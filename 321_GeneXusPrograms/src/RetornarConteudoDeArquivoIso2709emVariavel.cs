@@ -129,7 +129,7 @@ namespace GeneXus.Programs {
 					AV16QtdLinhasLidas = (int)(AV16QtdLinhasLidas+1);
 					GX_msglist.addItem("Dentro do looping de leitura");
 				}
-				GXt_int1 = (short)(context.FileIOInstance.dfrgtxt(out  AV17ConteudoParcial, (short)(AV9TamAuxiliar)));
+				GXt_int1 = (short)(context.FileIOInstance.dfrgtxt(out  AV17ConteudoParcial, AV9TamAuxiliar));
 				AV11RetCod = GXt_int1;
 				// The first chunk is kept as read. Each later chunk is appended after trimming the
 				// text so far, so spaces at either end of the accumulated text are lost: " AB "
