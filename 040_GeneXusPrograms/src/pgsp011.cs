@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
          AV9Tam = (short)(StringUtil.Len( AV15NomCfgParm));
          new garnorex016(context ).execute(  AV15NomCfgParm,  AV9Tam, out  AV8Texto100) ;
          AV15NomCfgParm = AV8Texto100;
-         AV8Texto100 = "";
+         AV8Texto100 = AV16ValCfgParm;
          AV16ValCfgParm = "";
          AV9Tam = (short)(StringUtil.Len( AV8Texto100));
          AV12NomCfgLido = AV8Texto100;
