@@ -301,6 +301,10 @@ namespace GeneXus.Programs
 		}
 		private void executePrivate()
 		{
+			// Reading the last number, inserting the next one and committing run as one step
+			// for all requests in this process.
+			lock (apbaca19.NumberLock)
+			{
 			this.AV18G02CodDocumento = 0;
 			this.pr_default.execute(0);
 			// Cursor status 101 ends the scan. Each row overwrites the counter, so only the final
@@ -347,6 +351,7 @@ namespace GeneXus.Programs
 				this.context.wjLoc = "";
 			}
 			this.cleanup();
+			}
 		}
 		protected void cleanup()
 		{
@@ -410,6 +415,7 @@ namespace GeneXus.Programs
 		}
 		private short GXSoapError;
 		private short currSoapErr;
+		private static readonly object NumberLock = new object();
 		private int AV18G02CodDocumento;
 		private int A457G02CodDocu;
 		private int GX_INS92;
