@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
 		{
 			// The key is the number as six zero-padded characters, for example 42 becomes
 			// "000042". Rows stored with other padding are not matched.
-			AV12NroDocumentoCaracter = StringUtil.PadL( StringUtil.Str( (decimal)(AV9DocNro), 6, 0), 6, "0");
+			AV12NroDocumentoCaracter = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV9DocNro), 6, 0)), 6, "0");
 			// Stays "N" unless a row is found; "N" leads to the insert branch.
 			AV11JaExiste = "N";
 			/* Using cursor P00DD2 */
