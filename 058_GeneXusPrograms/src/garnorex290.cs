@@ -267,9 +267,9 @@ namespace GeneXus.Programs {
 					W27DvoNroTomb = A27DvoNroTomb;
 					W25LocCod = A25LocCod;
 					W33DvoCodUnid = A33DvoCodUnid;
-					// The unit code is marked non-null here whatever was read, so statement 2
-					// always writes a value in that column.
-					n33DvoCodUnid = false;
+					// The unit code keeps the null flag that was read, so statement 2 writes null
+					// in that column when the source row has none.
+					n33DvoCodUnid = P00IC3_n33DvoCodUnid[0];
 					A5DocNro = AV16DocNroDestino;
 					A16UndCod = AV46UndCodPara;
 					A17DoeNroSequ = AV19DoeNroSequenciaDestino;
