@@ -265,6 +265,7 @@ namespace GeneXus.Programs
                {
                   Gx_OldLine = Gx_line;
                   Gx_line = (int)(P_lines+1);
+                  lastPageBreak = true;
                }
                else
                {
@@ -280,6 +281,10 @@ namespace GeneXus.Programs
             // final page number to the printer through setPage.
             pr_default.close(0);
             /* Print footer for last page */
+            if ( lastPageBreak )
+            {
+               Gx_line = Gx_OldLine;
+            }
             HZ10( false, 0) ;
          }
          catch ( ProcessInterruptedException )
@@ -441,6 +446,7 @@ namespace GeneXus.Programs
          AV31PrgDesLonga = "";
          AV32EmpNomFant = "";
          AV29Hora = "";
+         lastPageBreak = false;
          scmdbuf = "";
          P00Z12_A516LpuCod = new int[1] ;
          P00Z12_n516LpuCod = new bool[] {false} ;
@@ -568,6 +574,7 @@ namespace GeneXus.Programs
       private bool n516LpuCod ;
       private bool n334EdiNro ;
       private bool returnInSub ;
+      private bool lastPageBreak ;
       private bool n770SctCodForn ;
       private bool n100CdpCod ;
       private bool n773SctNomForn ;

@@ -255,6 +255,7 @@ namespace GeneXus.Programs
                   // Any value greater than P_lines forces the break; P_lines+1 is just the
                   // smallest such value.
                   Gx_line = (int)(P_lines+1);
+                  lastPageBreak = true;
                }
                else
                {
@@ -271,7 +272,11 @@ namespace GeneXus.Programs
             }
             pr_default.close(0);
             // A zero-height request with bFoot false only breaks the page if Gx_line is already
-            // past P_lines. That is the case when the last request set the forced break.
+            // past P_lines, so the forced break of the last request is taken back first.
+            if ( lastPageBreak )
+            {
+               Gx_line = Gx_OldLine;
+            }
             HSV0( false, 0) ;
          }
          catch ( GeneXus.Printer.ProcessInterruptedException )
@@ -490,6 +495,7 @@ namespace GeneXus.Programs
          AV31PrgDes = "";
          AV32EmpNom = "";
          AV29Hora = "";
+         lastPageBreak = false;
          scmdbuf = "";
          // Each buffer is a one-element array that the data store overwrites on every fetch. The
          // loops read index 0 after each read.
@@ -690,6 +696,7 @@ namespace GeneXus.Programs
       private bool n439SlcQua ;
       private bool n433SlcQtd ;
       private bool returnInSub ;
+      private bool lastPageBreak ;
       private bool n472SctDat ;
       private bool n453SctCod ;
       private bool n468CdpCod ;
