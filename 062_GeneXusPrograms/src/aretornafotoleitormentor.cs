@@ -210,6 +210,7 @@ namespace GeneXus.Programs
 								{
 									AV25LocalArquivo = StringUtil.Trim( AV25LocalArquivo) + "." + AV28ExtensaoFoto ;
 								}
+								AV29Retorno = SalvarBytes(AV24ArrayByteFoto, AV25LocalArquivo);
 								if ( StringUtil.StrCmp(AV29Retorno, "OK") == 0 )
 								{
 									AV33EditorImagens.open(AV25LocalArquivo);
@@ -265,6 +266,25 @@ namespace GeneXus.Programs
 
 		protected void CloseOpenCursors( )
 		{
+		}
+
+		private string SalvarBytes( string bytes, string arquivo )
+		{
+			try
+			{
+				string[] partes = bytes.Split(new char[] {','}, StringSplitOptions.RemoveEmptyEntries);
+				byte[] dados = new byte[partes.Length];
+				for ( int i = 0 ; i < partes.Length ; i++ )
+				{
+					dados[i] = unchecked((byte)int.Parse(partes[i].Trim(), System.Globalization.CultureInfo.InvariantCulture));
+				}
+				System.IO.File.WriteAllBytes(arquivo, dados);
+				return "OK";
+			}
+			catch ( Exception e )
+			{
+				return e.Message;
+			}
 		}
 
 		public override void initialize( )
