@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
          this.AV20QtdTombos = aP16_QtdTombos;
          this.AV28VetEptNroSequencia = aP17_VetEptNroSequencia;
          this.AV27VetEpiNroTombo = aP18_VetEpiNroTombo;
-         this.AV29VetValOrdem = aP19_VetValOrdem;
+         this.AV29VetValOrdem = new string[aP18_VetEpiNroTombo.Length];
          initialize();
          executePrivate();
          aP0_UsbCodSele=this.AV25UsbCodSele;
