@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
          this.AV9QtdTombos = aP15_QtdTombos;
          this.AV25VetEptNroSequencia = aP16_VetEptNroSequencia;
          this.AV24VetEpiNroTombo = aP17_VetEpiNroTombo;
-         this.AV12VetValOrdem = aP18_VetValOrdem;
+         this.AV12VetValOrdem = new String[aP17_VetEpiNroTombo.Length];
          initialize();
          executePrivate();
          aP0_UsbCodSele=this.AV20UsbCodSele;
@@ -219,26 +219,26 @@ namespace GeneXus.Programs {
          objpabp296.AV24VetEpiNroTombo = aP17_VetEpiNroTombo;
          objpabp296.AV12VetValOrdem = aP18_VetValOrdem;
          objpabp296.initialize();
+         aP0_UsbCodSele=objpabp296.AV20UsbCodSele;
+         aP1_UndCod=objpabp296.AV11UndCod;
+         aP2_LocCodSele=objpabp296.AV17LocCodSele;
+         aP3_TidCodSele=objpabp296.AV18TidCodSele;
+         aP4_EmpDatIni=objpabp296.AV16EmpDatIni;
+         aP5_EmpDatFim=objpabp296.AV15EmpDatFim;
+         aP6_NroTombo=objpabp296.AV10NroTombo;
+         aP7_DocNroSele=objpabp296.AV22DocNroSele;
+         aP8_UsbTurma=objpabp296.AV21UsbTurma;
+         aP9_TiuCod=objpabp296.AV19TiuCod;
+         aP10_CaeCod=objpabp296.AV14CaeCod;
+         aP11_UsuCodRetirada=objpabp296.AV27UsuCodRetirada;
+         aP12_IndTodoMovimento=objpabp296.AV23IndTodoMovimento;
+         aP13_TipMovimento=objpabp296.AV30TipMovimento;
+         aP14_TipOrdem=objpabp296.AV13TipOrdem;
+         aP15_QtdTombos=objpabp296.AV9QtdTombos;
+         aP16_VetEptNroSequencia=objpabp296.AV25VetEptNroSequencia;
+         aP17_VetEpiNroTombo=objpabp296.AV24VetEpiNroTombo;
+         aP18_VetValOrdem=objpabp296.AV12VetValOrdem;
          System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objpabp296.executePrivateCatch ));
-         aP0_UsbCodSele=this.AV20UsbCodSele;
-         aP1_UndCod=this.AV11UndCod;
-         aP2_LocCodSele=this.AV17LocCodSele;
-         aP3_TidCodSele=this.AV18TidCodSele;
-         aP4_EmpDatIni=this.AV16EmpDatIni;
-         aP5_EmpDatFim=this.AV15EmpDatFim;
-         aP6_NroTombo=this.AV10NroTombo;
-         aP7_DocNroSele=this.AV22DocNroSele;
-         aP8_UsbTurma=this.AV21UsbTurma;
-         aP9_TiuCod=this.AV19TiuCod;
-         aP10_CaeCod=this.AV14CaeCod;
-         aP11_UsuCodRetirada=this.AV27UsuCodRetirada;
-         aP12_IndTodoMovimento=this.AV23IndTodoMovimento;
-         aP13_TipMovimento=this.AV30TipMovimento;
-         aP14_TipOrdem=this.AV13TipOrdem;
-         aP15_QtdTombos=this.AV9QtdTombos;
-         aP16_VetEptNroSequencia=this.AV25VetEptNroSequencia;
-         aP17_VetEpiNroTombo=this.AV24VetEpiNroTombo;
-         aP18_VetValOrdem=this.AV12VetValOrdem;
       }
 
       /// <summary>

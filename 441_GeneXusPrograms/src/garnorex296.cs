@@ -154,26 +154,26 @@ namespace GeneXus.Programs {
          objpabp296.AV180VetEp = aP17_VetEpiNroTombo;
          objpabp296.AV167VetVa = aP18_VetValOrdem;
          objpabp296.initialize();
+         aP0_UsbCodSele=objpabp296.AV175UsbCo;
+         aP1_UndCod=objpabp296.AV165UndCo;
+         aP2_LocCodSele=objpabp296.AV172LocCo;
+         aP3_TidCodSele=objpabp296.AV173TidCo;
+         aP4_EmpDatIni=objpabp296.AV171EmpDa;
+         aP5_EmpDatFim=objpabp296.AV170EmpDa;
+         aP6_NroTombo=objpabp296.AV159NroTo;
+         aP7_DocNroSele=objpabp296.AV177DocNr;
+         aP8_UsbTurma=objpabp296.AV176UsbTu;
+         aP9_TiuCod=objpabp296.AV174TiuCo;
+         aP10_CaeCod=objpabp296.AV169CaeCo;
+         aP11_UsuCodRetirada=objpabp296.AV183UsuCo;
+         aP12_IndTodoMovimento=objpabp296.AV179IndTo;
+         aP13_TipMovimento=objpabp296.AV186TipMo;
+         aP14_TipOrdem=objpabp296.AV168TipOr;
+         aP15_QtdTombos=objpabp296.AV154QtdTo;
+         aP16_VetEptNroSequencia=objpabp296.AV181VetEp;
+         aP17_VetEpiNroTombo=objpabp296.AV180VetEp;
+         aP18_VetValOrdem=objpabp296.AV167VetVa;
          System.Threading.ThreadPool.QueueUserWorkItem(new WaitCallback( objpabp296.executePrivateCatch ));
-         aP0_UsbCodSele=this.AV175UsbCo;
-         aP1_UndCod=this.AV165UndCo;
-         aP2_LocCodSele=this.AV172LocCo;
-         aP3_TidCodSele=this.AV173TidCo;
-         aP4_EmpDatIni=this.AV171EmpDa;
-         aP5_EmpDatFim=this.AV170EmpDa;
-         aP6_NroTombo=this.AV159NroTo;
-         aP7_DocNroSele=this.AV177DocNr;
-         aP8_UsbTurma=this.AV176UsbTu;
-         aP9_TiuCod=this.AV174TiuCo;
-         aP10_CaeCod=this.AV169CaeCo;
-         aP11_UsuCodRetirada=this.AV183UsuCo;
-         aP12_IndTodoMovimento=this.AV179IndTo;
-         aP13_TipMovimento=this.AV186TipMo;
-         aP14_TipOrdem=this.AV168TipOr;
-         aP15_QtdTombos=this.AV154QtdTo;
-         aP16_VetEptNroSequencia=this.AV181VetEp;
-         aP17_VetEpiNroTombo=this.AV180VetEp;
-         aP18_VetValOrdem=this.AV167VetVa;
       }
 
       /// <summary>
