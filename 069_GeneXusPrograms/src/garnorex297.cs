@@ -157,7 +157,7 @@ namespace GeneXus.Programs
 			this.AV28IndSelAtrasado = aP16_IndSelAtrasado;
 			this.AV26VetEptNroSequencia = aP17_VetEptNroSequencia;
 			this.AV25VetEpiNroTombo = aP18_VetEpiNroTombo;
-			this.AV12VetValOrdem = aP19_VetValOrdem;
+			this.AV12VetValOrdem = new String[29999];
 			initialize();
 			executePrivate();
 			aP0_UsbCodSele=this.AV20UsbCodSele;
