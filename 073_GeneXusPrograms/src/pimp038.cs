@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
                                                  AV15AssNro ,
                                                  A21DoeNroAssi } ,
                                                  new int[]{
-                                                 3, 3, 7, 8, 8, 8, 7, 7, 3, 10, 3, 7, 8, 3, 3
+                                                 3, 3, 7, 8, 8, 8, 7, 7, 3, 3, 7, 8, 3, 3
                                                  }
             });
             /* Using cursor P00TI3 */
