@@ -111,16 +111,16 @@ namespace GeneXus.Programs
          objrabr130.Gx_line = aP5_Gx_line;
          objrabr130.Gx_page = aP6_Gx_page;
          objrabr130.initialize();
+         aP0_UsbCod=objrabr130.AV8UsbCod;
+         aP1_IndImpBibl=objrabr130.AV14IndImpBibl;
+         aP2_LinTxtSalt=objrabr130.AV24LinTxtSalt;
+         aP3_IndAmbiente=objrabr130.AV26IndAmbiente;
+         aP4_Gx_out=objrabr130.Gx_out;
+         aP5_Gx_line=objrabr130.Gx_line;
+         aP6_Gx_page=objrabr130.Gx_page;
          // Printing runs on a thread-pool thread with a fresh instance and its own context, so
          // this call returns before the card is drawn.
          System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback( objrabr130.executePrivateCatch ));
-         aP0_UsbCod=this.AV8UsbCod;
-         aP1_IndImpBibl=this.AV14IndImpBibl;
-         aP2_LinTxtSalt=this.AV24LinTxtSalt;
-         aP3_IndAmbiente=this.AV26IndAmbiente;
-         aP4_Gx_out=this.Gx_out;
-         aP5_Gx_line=this.Gx_line;
-         aP6_Gx_page=this.Gx_page;
       }
 
       /// <summary>

@@ -85,16 +85,16 @@ namespace GeneXus.Programs
          objrabr130.Gx_line = aP5_Gx_line;
          objrabr130.Gx_page = aP6_Gx_page;
          objrabr130.initialize();
-         // The queued run uses a new instance with its own context. The ref parameters below get
-         // back this instance's fields, not the values produced by that run.
+         aP0_UsbCod=objrabr130.AV8UsbCod;
+         aP1_IndImpBibl=objrabr130.AV14IndImp;
+         aP2_LinTxtSalt=objrabr130.AV24LinTxt;
+         aP3_IndAmbiente=objrabr130.AV26IndAmb;
+         aP4_Gx_out=objrabr130.Gx_out;
+         aP5_Gx_line=objrabr130.Gx_line;
+         aP6_Gx_page=objrabr130.Gx_page;
+         // The queued run uses a new instance with its own context. The ref parameters keep
+         // the values passed, not the values produced by that run.
          ThreadPool.QueueUserWorkItem(objrabr130.executePrivateCatch);
-         aP0_UsbCod=this.AV8UsbCod;
-         aP1_IndImpBibl=this.AV14IndImp;
-         aP2_LinTxtSalt=this.AV24LinTxt;
-         aP3_IndAmbiente=this.AV26IndAmb;
-         aP4_Gx_out=this.Gx_out;
-         aP5_Gx_line=this.Gx_line;
-         aP6_Gx_page=this.Gx_page;
       }
 
       private void executePrivateCatch( object stateInfo )
