@@ -220,25 +220,25 @@ namespace GeneXus.Programs
 			objlorlaria.AV14IndImpBibl = aP13_IndImpBibl;
 			objlorlaria.AV15Layout = aP14_Layout;
 			objlorlaria.initialize();
+			aP0_TipUsrIni=objlorlaria.AV41TipUsrIni;
+			aP1_TipUsrFim=objlorlaria.AV40TipUsrFim;
+			aP2_UsrIni=objlorlaria.AV46UsrIni;
+			aP3_UsrFim=objlorlaria.AV45UsrFim;
+			aP4_DatCadIni=objlorlaria.AV25DatCadIni;
+			aP5_DatCadFim=objlorlaria.AV24DatCadFim;
+			aP6_PosIni=objlorlaria.AV36PosIni;
+			aP7_PosFim=objlorlaria.AV35PosFim;
+			aP8_LinEtqSalt=objlorlaria.AV16LinEtqSalt;
+			aP9_LinTxtSalt=objlorlaria.AV17LinTxtSalt;
+			aP10_ColEtqSalt=objlorlaria.AV9ColEtqSalt;
+			aP11_IndDatCada=objlorlaria.AV13IndDatCada;
+			aP12_QtdLinCart=objlorlaria.AV20QtdLinCart;
+			aP13_IndImpBibl=objlorlaria.AV14IndImpBibl;
+			aP14_Layout=objlorlaria.AV15Layout;
 			// Runs on a thread pool thread and returns without waiting. The queued instance was
 			// built with the parameterless constructor, so it has its own context and IsMain is
 			// true.
 			ThreadPool.QueueUserWorkItem(new WaitCallback(objlorlaria.executePrivateCatch));
-			aP0_TipUsrIni=this.AV41TipUsrIni;
-			aP1_TipUsrFim=this.AV40TipUsrFim;
-			aP2_UsrIni=this.AV46UsrIni;
-			aP3_UsrFim=this.AV45UsrFim;
-			aP4_DatCadIni=this.AV25DatCadIni;
-			aP5_DatCadFim=this.AV24DatCadFim;
-			aP6_PosIni=this.AV36PosIni;
-			aP7_PosFim=this.AV35PosFim;
-			aP8_LinEtqSalt=this.AV16LinEtqSalt;
-			aP9_LinTxtSalt=this.AV17LinTxtSalt;
-			aP10_ColEtqSalt=this.AV9ColEtqSalt;
-			aP11_IndDatCada=this.AV13IndDatCada;
-			aP12_QtdLinCart=this.AV20QtdLinCart;
-			aP13_IndImpBibl=this.AV14IndImpBibl;
-			aP14_Layout=this.AV15Layout;
 		}
 
 		private void executePrivateCatch( object stateInfo )
