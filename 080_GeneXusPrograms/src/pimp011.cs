@@ -753,7 +753,10 @@ namespace GeneXus.Programs {
 									A1097UsbNomConj = StringUtil.Substring( AV75UsbNomConjuge, 1, 45);
 									n1097UsbNomConj = false;
 								}
-								A995UsbDatUltI = AV12AluDatUltI;
+								if ( ! ( DateTime.MinValue == AV12AluDatUltI ) )
+								{
+									A995UsbDatUltI = AV12AluDatUltI;
+								}
 								A990UsbDatAtua = Gx_date;
 								// The suspension date is cleared on every imported line, "D"
 								// included. The update date is always today's date.
