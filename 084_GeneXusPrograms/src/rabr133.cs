@@ -40,8 +40,8 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Synchronous entry. The item arrays come back at a fixed length of 9999. Only the first
-		/// min(QtdItens, 9998) slots hold data, and the remaining string slots hold "" rather than
-		/// null.
+		/// QtdItens slots, at most 9998, hold data, and the remaining string slots hold "" rather
+		/// than null.
 		/// </summary>
 		public void execute( int aP0_DocNro ,
 							 string aP1_TidIndModoPublicacao ,
@@ -272,6 +272,7 @@ namespace GeneXus.Programs {
 												 AV97ParmTipUsuario ,
 												 A1236DvoIndDivu ,
 												 A1052UndInd3 ,
+												 n1052UndInd3 ,
 												 A25LocCod ,
 												 AV40LocCod ,
 												 AV69IndIncluiBaixados ,
@@ -313,6 +314,7 @@ namespace GeneXus.Programs {
 												 AV15CaeCod7 ,
 												 AV94IndTodosFornecedor ,
 												 A18ForCod ,
+												 n18ForCod ,
 												 AV88ForCod1 ,
 												 AV89ForCod2 ,
 												 AV90ForCod3 ,
@@ -399,8 +401,8 @@ namespace GeneXus.Programs {
 				}
 				if ( StringUtil.StrCmp(AV95IndAchou, "S") == 0 )
 				{
-					// QtdItens counts every accepted row, including rows beyond array capacity. It
-					// is also the 1-based slot index for storing the row.
+					// QtdItens counts every accepted row, including rows beyond array capacity,
+					// until the loop ends. It is also the 1-based slot index for storing the row.
 					AV41QtdItens = (int)(AV41QtdItens+1);
 					// Copies are counted by change of the (unit, sequence) pair from the previous
 					// accepted row. A copy is therefore counted once only when all of its rows
@@ -538,6 +540,11 @@ namespace GeneXus.Programs {
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);
+			// The count handed back is that of the stored rows.
+			if ( AV41QtdItens > 9998 )
+			{
+				AV41QtdItens = 9998;
+			}
 			// An exchange sort on the keys in ascending ordinal order. After every swap the index
 			// is reset to 1 and then incremented to 2, so the scan starts over from the beginning.
 			// This gives quadratic passes, and runs of equal keys keep their cursor order.
