@@ -35,7 +35,7 @@ namespace IgImageEditor
             {
 				_path = path;
 				_file = new FileInfo(path);
-				_image = new Bitmap(path);
+				_image = new Bitmap(new MemoryStream(File.ReadAllBytes(path)));
 				_currentImageFormat = _image.RawFormat;
             }
             catch (Exception ex)
