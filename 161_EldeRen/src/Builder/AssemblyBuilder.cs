@@ -472,7 +472,7 @@ namespace EldeRen.Builder
 				monitor.Msg(2, item.Name + " needs build", -1, 0);
 
 			// Save information to avoid recursiveness
-			if (item.IsTarget && ret != BuildStatus.SourceUnavailable)
+			if (item.IsTarget)
 				mainReferencesChecked[item.Name] = ret;
 			else
 				sourceReferencesChecked[item.Name] = ret;
