@@ -118,11 +118,13 @@ namespace EldeRen.SpecFileReader
 					if(sc[i][0]!=',')
 					{
 						al.Add(parseItem(nltk,ref n,ref i));
+						sc = (StringCollection) nltk[n];
 					}
 					i++;
 				}
 				if(i<sc.Count && sc[i][0]==']')
 					break;
+				i=0;
 				n++;			
 
 			}
@@ -146,11 +148,13 @@ namespace EldeRen.SpecFileReader
 					if(sc[i][0]!=',')
 					{
 						al.Add(parseItem(nltk,ref n,ref i));
+						sc = (StringCollection) nltk[n];
 					}
 					i++;
 				}
 				if(i<sc.Count && sc[i][0]==')')
 					break;
+				i=0;
 				n++;			
 
 			}
