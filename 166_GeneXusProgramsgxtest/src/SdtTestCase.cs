@@ -158,7 +158,7 @@ namespace GeneXus.Programs.gxtest
 			}
 			// Unlike the DateTime property, this setter does not call SetDirty.
 			set {
-				gxTv_SdtTestCase_Startedat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTestCase_Startedat = DateTimeUtil.CToT2(value);
 			}
 		
 		}
@@ -391,8 +391,8 @@ namespace GeneXus.Programs.gxtest
 		public  string gxTpr_Startedat
 		{
 			get {
-				// Date conversion here uses TToC2/CToT2, not the routines of the XML property, so
-				// the two forms may differ.
+				// Date conversion here uses TToC2/CToT2, as the XML property does, so the two forms
+				// agree.
 				return DateTimeUtil.TToC2(sdt.gxTpr_Startedat); 
 			}
 			set {
