@@ -54,6 +54,7 @@ namespace GeneXus.Programs {
             // copies does not carry a hidden button over to the next row. The branches below may
             // hide it again.
             bttBtnreservar_Visible = 1;
+            edtavStatusassinatura_Visible = 1;
             AssignProp("", false, bttBtnreservar_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtnreservar_Visible), 5, 0), !bGXsfl_26_Refreshing);
             // The call-number parts are cleared before the call that fills them, so a part the
             // call leaves empty does not keep the previous row's value. The matching hash fields
