@@ -34,8 +34,10 @@ namespace GeneXus.Programs
          // with mode "G". The result is stored back into AV65Expressao1 and pushed to the client.
          if ( StringUtil.StrCmp(AV67ExpressaoNovaBusca, AV65Expressao1) != 0 )
          {
+            AV65Expressao1 = AV67ExpressaoNovaBusca;
             new GeneXus.Programs.garnorex366(context ).execute(  "G",  "multiacervo_mih001",  ref  AV65Expressao1) ;
             AssignAttri("", false, "AV65Expressao1", AV65Expressao1);
+            AV67ExpressaoNovaBusca = AV65Expressao1;
          }
          // This reloads this same page. The comma-separated arguments must stay in the order
          // setparameters reads them. The new search expression goes in the eighth slot, which
@@ -265,9 +267,9 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// This turns "¥" markers into bold tags. AV110NovoTam tracks the built length so that
-      /// Substring keeps the prefix and appends the new part. The first marker adds "&lt;b&gt;" and
-      /// advances 2+1=3. Every later marker adds "&lt;/b&gt;" and advances 3+1=4, because the flag
-      /// is never set back to "S". For example, "a¥b¥c" becomes "a&lt;b&gt;b&lt;/b&gt;c". The
+      /// Substring keeps the prefix and appends the new part. Markers alternate: an opening marker
+      /// adds "&lt;b&gt;" and advances 2+1=3, and the next marker adds "&lt;/b&gt;" and advances
+      /// 3+1=4, setting the flag back to "S". For example, "a¥b¥c" becomes "a&lt;b&gt;b&lt;/b&gt;c". The
       /// result replaces AV164TextoCheio.
       /// </summary>
       protected void S164( )
@@ -296,6 +298,7 @@ namespace GeneXus.Programs
                }
                else
                {
+                  AV198VezNrUm = "S";
                   AV163TextoAux2000 = StringUtil.Substring( AV163TextoAux2000, 1, (int)(AV110NovoTam)) + "</b>";
                   AssignAttri("", false, "AV163TextoAux2000", AV163TextoAux2000);
                   GxWebStd.gx_hidden_field( context, "gxhash_vTEXTOAUX2000", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV163TextoAux2000, "")), context));

@@ -406,8 +406,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The "¥" marks of pmap012's text into bold: the first mark opens it, every later one closes it (as
-      /// belrovio's S164). AV107NovoTam follows the built length.
+      /// The "¥" marks of pmap012's text into bold: the marks alternate, one opens it and the next closes
+      /// it (as belrovio's S164). AV107NovoTam follows the built length.
       /// </summary>
       protected void S154( )
       {
@@ -429,6 +429,7 @@ namespace GeneXus.Programs {
                }
                else
                {
+                  AV199VezNrUm = "S";
                   AV168TextoAux = StringUtil.Substring( AV168TextoAux, 1, AV107NovoTam) + "</b>";
                   AV107NovoTam = (int)(AV107NovoTam+3);
                }

@@ -1067,6 +1067,7 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
+						AV79VezNrU = "S" ;
 						AV63TextoA = StringUtil.Substring( AV63TextoA, 1, AV78NovoTa) + "</b>" ;
 						AV78NovoTa = (short)(AV78NovoTa+3) ;
 					}

@@ -35,8 +35,8 @@ namespace GeneXus.Programs
             AssignAttri("", false, "AV9Caracter", AV9Caracter);
             if ( StringUtil.StrCmp(AV9Caracter, "¥") == 0 )
             {
-               // Only the first ¥ opens bold. VezNrUm is never set back to "S", so every later ¥
-               // emits a closing tag.
+               // The marks alternate: a ¥ opens bold and the next one closes it, setting VezNrUm
+               // back to "S".
                if ( StringUtil.StrCmp(AV219VezNrUm, "S") == 0 )
                {
                   AV219VezNrUm = "N";
@@ -48,6 +48,7 @@ namespace GeneXus.Programs
                }
                else
                {
+                  AV219VezNrUm = "S";
                   AV184TextoAux = StringUtil.Substring( AV184TextoAux, 1, AV126NovoTam) + "</b>";
                   AssignAttri("", false, "AV184TextoAux", AV184TextoAux);
                   AV126NovoTam = (short)(AV126NovoTam+3);

@@ -275,8 +275,8 @@ namespace GeneXus.Programs {
 				AV25Caract = StringUtil.Substring( AV24TextoC, AV229g, 1);
 				if ( StringUtil.StrCmp(StringUtil.RTrim( AV25Caract), "¥") == 0 )
 				{
-					// AV228VezNr is set to "N" after the first marker and never reset, so only the
-					// first marker opens bold and every later one closes it.
+					// AV228VezNr is set to "N" by an opening marker and back to "S" by the closing
+					// one, so the markers alternate.
 					if ( StringUtil.StrCmp(StringUtil.RTrim( AV228VezNr), "S") == 0 )
 					{
 						AV228VezNr = "N";
@@ -288,6 +288,7 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
+						AV228VezNr = "S";
 						AV216Texto = StringUtil.Substring( AV216Texto, 1, AV227NovoT) + "</b>";
 						AV227NovoT = (short)(AV227NovoT+3);
 					}

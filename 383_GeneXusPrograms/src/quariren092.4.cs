@@ -65,8 +65,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Rebuilds AV190TextoCheio so that each "¥" marker becomes an HTML bold tag. The markers
-      /// alternate, opening with "&lt;b&gt;" and then closing with "&lt;/b&gt;". Any later marker
-      /// after the first also closes, so only the first "¥" ever opens a bold run. An empty text
+      /// alternate, opening with "&lt;b&gt;" and then closing with "&lt;/b&gt;". An empty text
       /// leaves AV190TextoCheio empty.
       /// </summary>
       protected void S123( )
@@ -102,6 +101,7 @@ namespace GeneXus.Programs {
                }
                else
                {
+                  AV224VezNrUm = "S";
                   AV189TextoAux = StringUtil.Substring( AV189TextoAux, 1, (int)(AV130NovoTam)) + "</b>";
                   AssignAttri(sPrefix, false, "AV189TextoAux", AV189TextoAux);
                   GxWebStd.gx_hidden_field( context, sPrefix+"gxhash_vTEXTOAUX", GetSecureSignedToken( sPrefix, StringUtil.RTrim( context.localUtil.Format( AV189TextoAux, "")), context));
