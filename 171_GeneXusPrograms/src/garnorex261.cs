@@ -1038,11 +1038,19 @@ namespace GeneXus.Programs {
                   {
                      if ( StringUtil.StrCmp(AV120DocAtende[1][AV125iExp2-1], "S") == 0 )
                      {
-                        AV71QtdDocSele[0] = (int)(AV71QtdDocSele[0]+1);
-                        AV18DocNroSele[0][AV71QtdDocSele[0]-1] = AV18DocNroSele[1][AV125iExp2-1];
-                        AV103NroItemSele[0][AV71QtdDocSele[0]-1] = AV103NroItemSele[1][AV125iExp2-1];
-                        AV102NroArtigoSele[0][AV71QtdDocSele[0]-1] = AV102NroArtigoSele[1][AV125iExp2-1];
-                        AV123DocAceito[AV71QtdDocSele[0]-1] = "S";
+                        if ( AV71QtdDocSele[0] >= 9999 )
+                        {
+                           AV84TemErro = "S";
+                           Gx_msg = "Pesquisa interrompida por ser muito abrangente. Reconstrua sua expressão para ser mais seletiva.";
+                        }
+                        else
+                        {
+                           AV71QtdDocSele[0] = (int)(AV71QtdDocSele[0]+1);
+                           AV18DocNroSele[0][AV71QtdDocSele[0]-1] = AV18DocNroSele[1][AV125iExp2-1];
+                           AV103NroItemSele[0][AV71QtdDocSele[0]-1] = AV103NroItemSele[1][AV125iExp2-1];
+                           AV102NroArtigoSele[0][AV71QtdDocSele[0]-1] = AV102NroArtigoSele[1][AV125iExp2-1];
+                           AV123DocAceito[AV71QtdDocSele[0]-1] = "S";
+                        }
                      }
                   }
                   AV125iExp2 = (int)(AV125iExp2+1);

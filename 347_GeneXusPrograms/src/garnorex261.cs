@@ -805,6 +805,12 @@ namespace GeneXus.Programs
 					{
 						if ( StringUtil.StrCmp(StringUtil.RTrim( AV135DocAt[1][AV140iExp2-1]), "S") == 0 )
 						{
+							if ( AV79QtdDoc[0] == 9999 )
+							{
+								GX_msglist.addItem("Esgotou limite de 9.999 documentos recuperados");
+								cleanup();
+								return;
+							}
 							AV79QtdDoc[0] = (int)(AV79QtdDoc[0]+1);
 							AV18DocNro[0][AV79QtdDoc[0]-1] = AV18DocNro[1][AV140iExp2-1];
 							AV118NroIt[0][AV79QtdDoc[0]-1] = AV118NroIt[1][AV140iExp2-1];

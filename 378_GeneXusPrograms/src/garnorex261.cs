@@ -898,11 +898,19 @@ namespace GeneXus.Programs {
                         {
                            // The append grows list 0's count, so the entry's index in
                            // AV124DocAceito equals its new position.
-                           AV72QtdDocSele[0] = (int)(AV72QtdDocSele[0]+1);
-                           AV18DocNroSele[0][AV72QtdDocSele[0]-1] = AV18DocNroSele[1][AV126iExp2-1];
-                           AV104NroItemSele[0][AV72QtdDocSele[0]-1] = AV104NroItemSele[1][AV126iExp2-1];
-                           AV103NroArtigoSele[0][AV72QtdDocSele[0]-1] = AV103NroArtigoSele[1][AV126iExp2-1];
-                           AV124DocAceito[AV72QtdDocSele[0]-1] = "S";
+                           if ( AV72QtdDocSele[0] >= 9999 )
+                           {
+                              AV85TemErro = "S";
+                              Gx_msg = "Pesquisa interrompida por ser muito abrangente. Reconstrua sua expressão para ser mais seletiva.";
+                           }
+                           else
+                           {
+                              AV72QtdDocSele[0] = (int)(AV72QtdDocSele[0]+1);
+                              AV18DocNroSele[0][AV72QtdDocSele[0]-1] = AV18DocNroSele[1][AV126iExp2-1];
+                              AV104NroItemSele[0][AV72QtdDocSele[0]-1] = AV104NroItemSele[1][AV126iExp2-1];
+                              AV103NroArtigoSele[0][AV72QtdDocSele[0]-1] = AV103NroArtigoSele[1][AV126iExp2-1];
+                              AV124DocAceito[AV72QtdDocSele[0]-1] = "S";
+                           }
                         }
                      }
                      AV126iExp2 = (int)(AV126iExp2+1);
