@@ -269,6 +269,7 @@ namespace GeneXus.Programs {
 			{
 				AV19SdtItemQuadroExemplares = ((SdtSdtTrabalhoComEntidadesContendo3Chaves)AV21SdtRolQuadroExemplares.Item(AV33GXV2));
 				AV14IndSituacao = 0;
+				AV10DscSituacao = "";
 				AV34GXV3 = 1;
 				while ( AV34GXV3 <= AV20SdtRolExemplares.Count )
 				{
