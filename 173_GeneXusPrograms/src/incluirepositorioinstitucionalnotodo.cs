@@ -95,9 +95,9 @@ namespace GeneXus.Programs {
             /* Using cursor P01RI3 */
             pr_default.execute(1, new Object[] {A1319RpiNroSequ, A1320RpiNom, A1321RpiDscGera, A1323RpiTipElem, A1324RpiNroElem, A1325RpiQtdDocu});
             pr_default.close(1);
-            // The cache for T0127 is marked as changed before the insert status is checked, so
+            // The cache for TRPI is marked as changed before the insert status is checked, so
             // this happens even when the insert is rejected.
-            dsDefault.SmartCacheProvider.SetUpdated("T0127") ;
+            dsDefault.SmartCacheProvider.SetUpdated("TRPI") ;
             // Status 1 means the insert was rejected. It sets Gx_err to 1 and the GXM_noupdate
             // message. Any other status clears both.
             if ( (pr_default.getStatus(1) == 1) )
