@@ -312,21 +312,21 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 					case 0 :
-						stmt.SetParameter(0, (string)parms[0]);
+						stmt.SetParameter(1, (string)parms[0]);
 						return;
 					case 1 :
-						stmt.SetParameter(0, (string)parms[0]);
+						stmt.SetParameter(1, (string)parms[0]);
 						return;
 					case 2 :
-						stmt.SetParameter(0, (string)parms[0]);
-						stmt.SetParameter(1, (string)parms[1]);
+						stmt.SetParameter(1, (string)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
 						return;
 					case 3 :
-						stmt.SetParameter(0, (string)parms[0]);
-						stmt.SetParameter(1, (string)parms[1]);
+						stmt.SetParameter(1, (string)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
 						return;
 					case 4 :
-						stmt.SetParameter(0, (string)parms[0]);
+						stmt.SetParameter(1, (string)parms[0]);
 						return;
 			}
 		}
