@@ -350,7 +350,7 @@ namespace GeneXus.Programs
 				def= new CursorDef[] {
 					new CursorDef("P00MT2", "SELECT SgiNroSequ, SgiNroDocu FROM T0086 WHERE SgiNroSequ = 0 ORDER BY SgiNroSequ ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00MT2,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00MT3", "DELETE FROM GST017  WHERE CfgCod = 'ID-VERSAO '", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00MT3)
-					,new CursorDef("P00MT4", "UPDATE MAT001 SET DicIndAtiv='O'  WHERE (DicTipMate <> 'AUT') AND (DicNroEtiq = '400' or DicNroEtiq = '410' or DicNroEtiq = '410' or DicNroEtiq = '440')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00MT4)
+					,new CursorDef("P00MT4", "UPDATE MAT001 SET DicIndAtiv='O'  WHERE (DicTipMate <> 'AUT') AND (DicNroEtiq = '400' or DicNroEtiq = '410' or DicNroEtiq = '411' or DicNroEtiq = '440')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00MT4)
 					,new CursorDef("P00MT5", "UPDATE GST017 SET CfgValCont=SUBSTR(CfgValCont, 1, 10) || 'N' || SUBSTR(CfgValCont, 12, 79)  WHERE CfgCod = 'WEB-PREFER'", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00MT5)
 					,new CursorDef("P00MT6", "SELECT RudCod, RudIndExec FROM T0056 WHERE RudCod = :AV9RudCod ORDER BY RudCod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00MT6,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00MT7", "INSERT INTO T0056(RudCod, RudIndExec) VALUES(:RudCod, :RudIndExec)", GxErrorMask.GX_NOMASK, prmP00MT7)
