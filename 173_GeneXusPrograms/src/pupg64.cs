@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
                // bind AV22IndResDisp first and then CfgCod, by position.
                AV22IndResDisp = StringUtil.Upper( StringUtil.Substring( StringUtil.Trim( A425CfgValCont), 1, 1));
                /* Using cursor P00MX6 */
-               pr_default.execute(4, new Object[] {A158CfgCod});
+               pr_default.execute(4, new Object[] {AV22IndResDisp, A158CfgCod});
                pr_default.close(4);
                dsDefault.SmartCacheProvider.SetUpdated("GST017");
                break;
