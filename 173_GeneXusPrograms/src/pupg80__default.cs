@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00NE8", "UPDATE Emt010 SET TiuIndPode=:TiuIndPode ", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00NE8)
 					,new CursorDef("P00NE9", "SELECT DseCodAuto, UsbCod, DseNroSequ FROM T0061 ORDER BY UsbCod, DseNroSequ  FOR UPDATE OF DseCodAuto NOWAIT", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00NE9,1, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00NE10", "UPDATE T0061 SET DseCodAuto=:DseCodAuto  WHERE UsbCod = :UsbCod AND DseNroSequ = :DseNroSequ", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00NE10)
-					,new CursorDef("P00NE11", "UPDATE T0008 SET DocIndDivu='S'  WHERE DocIndDivu = ''", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00NE11)
+					,new CursorDef("P00NE11", "UPDATE T0008 SET DocIndDivu='S'  WHERE DocIndDivu = ' '", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00NE11)
 					,new CursorDef("P00NE12", "SELECT CfgCod, CfgValCont FROM GST017 WHERE CfgCod = 'IGNDIGETIQ' ORDER BY CfgCod  FOR UPDATE OF CfgValCont NOWAIT", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00NE12,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("P00NE13", "DELETE FROM GST017  WHERE CfgCod = :CfgCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00NE13)
 					,new CursorDef("P00NE14", "UPDATE cpt005 SET ParInd4=:ParInd4 ", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00NE14)
