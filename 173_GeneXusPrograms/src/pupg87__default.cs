@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
              case 1 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
                 ((string[]) buf[1])[0] = rslt.getString(2, 3);
-                ((string[]) buf[2])[0] = rslt.getString(3, 10);
+                ((string[]) buf[2])[0] = rslt.getString(3, 3);
                 return;
              case 2 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 3);
