@@ -563,7 +563,7 @@ public class pbap002c : GXProcedure
       AV8PrgCod[AV10I-1] = "ZLOCPUB";
       AV9PrgDes[AV10I-1] = "Locais de publicação";
       // Numbering jumps from 159 to 200 here. Slots 160 to 199 stay empty, as do all slots after
-      // 252, and the registration loop passes over them.
+      // 253, and the registration loop passes over them.
       AV10I = 200;
       AV8PrgCod[AV10I-1] = "IMH152";
       AV9PrgDes[AV10I-1] = "Ver comentários gerais dos leitores";
@@ -675,7 +675,7 @@ public class pbap002c : GXProcedure
       AV10I = 236;
       AV8PrgCod[AV10I-1] = "IMH297";
       AV9PrgDes[AV10I-1] = "Leitores classificação adicional";
-      AV10I = 236;
+      AV10I = 253;
       AV8PrgCod[AV10I-1] = "IMH271";
       AV9PrgDes[AV10I-1] = "Empréstimo entre bibliotecas";
       AV10I = 237;
