@@ -274,17 +274,17 @@ namespace GeneXus.Programs {
        if ( def == null )
        {
           Object[] prmP01V12;
-          // Entity type is fixed at 1 char, entity code at up to 12 and field name at up to 90.
+          // Entity type is fixed at 2 chars, entity code at up to 15 and field name at up to 90.
           // The value and help text allow up to 100. Longer strings do not fit these parameters.
           prmP01V12 = new Object[] {
-          new ParDef("AV24CpeTipEntidade",GXType.NChar,1,0) ,
-          new ParDef("AV25CpeCodEntidade",GXType.NVarChar,12,0) ,
+          new ParDef("AV24CpeTipEntidade",GXType.NChar,2,0) ,
+          new ParDef("AV25CpeCodEntidade",GXType.NVarChar,15,0) ,
           new ParDef("AV26CpeNomCampoAux",GXType.NVarChar,90,0)
           };
           Object[] prmP01V13;
           prmP01V13 = new Object[] {
-          new ParDef("A329CpeTipEnti",GXType.NChar,1,0) ,
-          new ParDef("A330CpeCodEnti",GXType.NVarChar,12,0) ,
+          new ParDef("A329CpeTipEnti",GXType.NChar,2,0) ,
+          new ParDef("A330CpeCodEnti",GXType.NVarChar,15,0) ,
           new ParDef("A331CpeNomCamp",GXType.NVarChar,90,0) ,
           new ParDef("A1218CpeValCont",GXType.NVarChar,100,0) ,
           new ParDef("A1220CpeDscAjud",GXType.NVarChar,100,0)
@@ -305,7 +305,7 @@ namespace GeneXus.Programs {
              case 0 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
                 ((string[]) buf[1])[0] = rslt.getVarchar(2);
-                ((string[]) buf[2])[0] = rslt.getString(3, 1);
+                ((string[]) buf[2])[0] = rslt.getString(3, 2);
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 return;
        }
