@@ -144,6 +144,7 @@ namespace GeneXus.Programs {
 				// as changed so cached reads of the table are refreshed.
 				pr_default.close(1);
 				dsDefault.SmartCacheProvider.SetUpdated("T0076");
+				pr_default.readNext(0);
 				/* End For */
 			}
 			pr_default.close(0);
