@@ -92,8 +92,8 @@ namespace GeneXus.Programs
 			objrgsr010.initialize();
 			// Runs on a thread pool thread with the caller's culture, so executeSubmit returns
 			// without waiting for the report.
+			aP1_Data=objrgsr010.AV3Data;
 			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objrgsr010);
-			aP1_Data=this.AV3Data;
 		}
 
 		private void executePrivateCatch( object stateInfo )
