@@ -28,5 +28,28 @@ namespace Tests
                 Assert.Single(Regex.Matches(html, "Execute o procedimento de atualização \\(upgrade\\)"));
             });
         }
+
+        /// <summary>
+        /// With the .NET setting the framed menu's options link their whole program name with the page extension: the
+        /// inquiries' menu opens talvinor133.aspx, and the catalogue's the document types with their query, hztpdoc.aspx?m.
+        /// </summary>
+        [Fact]
+        public void FramedMenuOptionsLinkTheirWholeProgramNameWithThePageExtension()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'Z001OP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('Z001OP', 'Operador Z001', 'S');" +
+                "DELETE FROM GST017 WHERE CfgCod = 'LINGUAGEMW'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('LINGUAGEMW', '.NET');" +
+                "INSERT INTO T0027 (StpCod, StpDatUltU) VALUES (1, '2024-04-22') ON DUPLICATE KEY UPDATE StpDatUltU = '2024-04-22';");
+            try
+            {
+                var cookies = new CookieContainer();
+                cookies.Add(new Cookie("multiacervoidoperador", "1Z001OP", "/", "localhost"));
+                string html;
+                Assert.Equal(200, SiteServer.Fetch("talvinor001.aspx?CONSU", out html, null, cookies));
+                Assert.Contains("href=\"talvinor133.aspx\"", html);
+                Assert.Equal(200, SiteServer.Fetch("talvinor001.aspx?CATAL", out html, null, cookies));
+                Assert.Contains("href=\"hztpdoc.aspx?m\"", html);
+            }
+            finally { Db.Mysql("DELETE FROM GST017 WHERE CfgCod = 'LINGUAGEMW';"); }
+        }
     }
 }

@@ -733,7 +733,7 @@ namespace GeneXus.Programs
 				}
 				AV39TabRot[AV22iRotin-1] = "CATALOGAÇÃO";
 				AV17iCol = (short)(AV17iCol+1);
-				// "?M" is the query part. E110D2 splits entries at character 7, so the extension
+				// "?M" is the query part. E110D2 splits entries at the "?", so the extension
 				// lands right after "HZTpdoc".
 				AV37TabPrg[AV22iRotin-1][AV17iCol-1] = "HZTpdoc?M";
 				AV38TabPrg[AV22iRotin-1][AV17iCol-1] = "Tipos de documento";
@@ -763,7 +763,7 @@ namespace GeneXus.Programs
 				AV38TabPrg[AV22iRotin-1][AV17iCol-1] = "Idiomas";
 				AV61TabCod[AV22iRotin-1][AV17iCol-1] = "DIR0003";
 				AV17iCol = (short)(AV17iCol+1);
-				// Here the query is "?c,0". After the split at character 7 the link becomes
+				// Here the query is "?c,0". After the split at the "?" the link becomes
 				// "hzlocpb.aspx?c,0".
 				AV37TabPrg[AV22iRotin-1][AV17iCol-1] = "hzlocpb?c,0";
 				AV38TabPrg[AV22iRotin-1][AV17iCol-1] = "Locais de publicação";
@@ -1240,13 +1240,14 @@ namespace GeneXus.Programs
 						if ( AV35TabInd[AV22iRotin-1][AV21iProgr-1].TrimEnd() == "S" )
 						{
 							AV53NomOpc = AV38TabPrg[AV22iRotin-1][AV21iProgr-1];
-							// Builds the link from the stored program entry: the first 7
-							// characters, then the page extension, then characters 8 to 13 (the
-							// query part). Example: "talvinor088?L" becomes "talvinor088" + ".aspx" +
-							// "?L", giving "talvinor088.aspx?l" after lowering. Entries longer than 7
-							// characters before the "?" would have the extension inserted in the
-							// middle of the name. Entries past 13 characters lose their tail.
-							AV28PrgCod = StringUtil.Substring( AV37TabPrg[AV22iRotin-1][AV21iProgr-1], 1, 7) + StringUtil.Trim( AV64DscExt) + StringUtil.Substring( AV37TabPrg[AV22iRotin-1][AV21iProgr-1], 8, 6);
+							// Builds the link from the stored program entry: the program name up
+							// to the "?", then the page extension, then the query part. Example:
+							// "talvinor088?L" becomes "talvinor088" + ".aspx" + "?L", giving
+							// "talvinor088.aspx?l" after lowering. Entries without a "?" get the
+							// extension appended at the end.
+							string sPrgEnt = StringUtil.RTrim( AV37TabPrg[AV22iRotin-1][AV21iProgr-1]);
+							int nPosQry = sPrgEnt.IndexOf( '?');
+							AV28PrgCod = ( nPosQry < 0 ) ? sPrgEnt + StringUtil.Trim( AV64DscExt) : sPrgEnt.Substring( 0, nPosQry) + StringUtil.Trim( AV64DscExt) + sPrgEnt.Substring( nPosQry);
 							// The whole link is lowercased, so query arguments such as "?CONSU"
 							// reach the page as "?consu". E120D2 uppercases the menu type again
 							// before comparing it.
