@@ -141,9 +141,9 @@ namespace GeneXus.Programs {
             AV16Host.Authentication = 0;
          }
          AV20ValorStr = StringUtil.Trim( StringUtil.Str( AV12CrcValReceber, 10, 2));
-         AV20ValorStr = "5";
-         // The emission date is turned into the text form the service call takes.
+         // The emission and due dates are turned into the text form the service call takes.
          new pgsp070(context ).execute(  AV14DatEmiss, out  AV13DatChar10) ;
+         new pgsp070(context ).execute(  AV15DatVencimento, out  AV46DatVencChar10) ;
          // Sequence number as text with up to 7 digits and no decimals, e.g. 1234 gives "1234"
          // after trimming.
          AV31NroPenalidadeChr = StringUtil.Trim( StringUtil.Str( (decimal)(AV11CrcNroSeq), 7, 0));
@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
          // other value leaves the return code empty.
          if ( StringUtil.StrCmp(AV18TipFuncao, "GERAR") == 0 )
          {
-            AV8CodRetorno = AV17IntegracaoFinanceiro.geravalorapagar(AV31NroPenalidadeChr, AV19UsbCod, AV13DatChar10, AV13DatChar10, AV20ValorStr, "2", "BIBLIOTECA");
+            AV8CodRetorno = AV17IntegracaoFinanceiro.geravalorapagar(AV31NroPenalidadeChr, AV19UsbCod, AV13DatChar10, AV46DatVencChar10, AV20ValorStr, "2", "BIBLIOTECA");
             Gx_msg = context.GetSoapErrMsg( );
             GX_msglist.addItem("Erro SOAP: "+AV8CodRetorno);
          }
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
          // Debug output is shown only when the settings hold exactly "S".
          if ( StringUtil.StrCmp(AV37IaeIndDebugar, "S") == 0 )
          {
-            GX_msglist.addItem("Valores do retorno:  Código do retorno: "+AV8CodRetorno+" NroSequencia: 1255 Cod Usuário: "+AV19UsbCod+"  Data Emissao: "+AV13DatChar10+" Data Venc: "+AV13DatChar10+" Valor: "+AV20ValorStr+" Ação: 2 TipoIntegracao: BIBLIOTECA");
+            GX_msglist.addItem("Valores do retorno:  Código do retorno: "+AV8CodRetorno+" NroSequencia: 1255 Cod Usuário: "+AV19UsbCod+"  Data Emissao: "+AV13DatChar10+" Data Venc: "+AV46DatVencChar10+" Valor: "+AV20ValorStr+" Ação: 2 TipoIntegracao: BIBLIOTECA");
          }
          // Must run last: it closes connections only when this is the main program and then exits.
          cleanup();
@@ -210,6 +210,7 @@ namespace GeneXus.Programs {
          AV16Host = new GxLocation();
          AV20ValorStr = "";
          AV13DatChar10 = "";
+         AV46DatVencChar10 = "";
          AV31NroPenalidadeChr = "";
          AV8CodRetorno = "";
          AV17IntegracaoFinanceiro = new SdtIntegracaoFinanceiraWSService(context);
@@ -243,6 +244,7 @@ namespace GeneXus.Programs {
       private string AV45IaeDscTipoIntegracao ;
       private string AV20ValorStr ;
       private string AV13DatChar10 ;
+      private string AV46DatVencChar10 ;
       private string AV31NroPenalidadeChr ;
       private string AV8CodRetorno ;
       private string Gx_msg ;
