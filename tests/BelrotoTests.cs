@@ -83,6 +83,18 @@ namespace Tests
             Assert.Equal("Outra nota", Query("SELECT c.CvdValCont FROM MAT012 s JOIN MAT005 c ON c.CvdNro = s.ScdCodEnti WHERE s.DocNro = 970051 AND s.ScdNroRepS = 2"));
         }
 
+        [Fact]
+        public void AuthorityEntryClearingTheLastSubfieldOfAFieldDeletesThatAuthorityField()
+        {
+            // Authority 9741's field 100 holds one subfield; document 9741 has a field of the same numbers, which stays.
+            var op = AuthorityAndOperator();
+            Sql("DELETE FROM MAT011 WHERE DocNro = 9741; INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedVal2Ind) VALUES (9741, 0, 0, 97, 1, ' ', ' ');");
+            string page = "belroto.aspx?9741,0,0,0,0,AUT", body;
+            Assert.Equal(200, SiteServer.Fetch(page, out body, null, op));
+            Assert.Equal(200, PageForm.Post(page, body, "Confirmar", op, out body, "vGR2VALENTRADA_00010001", ""));
+            Assert.Equal("0\t0\t1", Query("SELECT (SELECT COUNT(*) FROM MAT015 WHERE AtdNro = 9741), (SELECT COUNT(*) FROM MAT014 WHERE AtdNro = 9741), (SELECT COUNT(*) FROM MAT011 WHERE DocNro = 9741)"));
+        }
+
         /// <summary>Document 970051 (type DCR) with its repeatable note 500 (subfield a, repeatable too) stored once, and its operator.</summary>
         static System.Net.CookieContainer RepeatableNoteDocument()
         {

@@ -767,6 +767,7 @@ namespace GeneXus.Programs
                      {
                         new pmap057(context ).execute( ref  AV89ParmNroDocumento) ;
                         AssignAttri("", false, "AV89ParmNroDocumento", StringUtil.LTrimStr( (decimal)(AV89ParmNroDocumento), 6, 0));
+                        AV156IndJaExisteAutoridade = "S";
                         AV127HstDscLog = "Incluiu manualmente nova autoridade";
                         GXt_char1 = StringUtil.Trim( StringUtil.Str( (decimal)(AV89ParmNroDocumento), 10, 0));
                         GXt_char2 = "INS";
@@ -837,17 +838,14 @@ namespace GeneXus.Programs
                            new pmap049(context ).execute( ref  GXt_char3, ref  AV89ParmNroDocumento, ref  AV52Gr2NroSeqCampo, ref  AV50Gr2NroRepCampo, ref  AV53Gr2NroSeqSubcampo, ref  AV51Gr2NroRepSubcampo, ref  AV57Gr2ValEntrada) ;
                            AssignAttri("", false, "AV89ParmNroDocumento", StringUtil.LTrimStr( (decimal)(AV89ParmNroDocumento), 6, 0));
                            // The authority branch counts the remaining subfields with the
-                           // authority-specific procedure. When the field is empty it calls
-                           // pmap003 with the document parameters, the same call the document
-                           // branch uses.
+                           // authority-specific procedure. When the field is empty it deletes
+                           // the authority field row through pmap048.
                            new retornaqtdsubcamposdeumcampoautoridade(context ).execute(  AV89ParmNroDocumento,  AV52Gr2NroSeqCampo,  AV50Gr2NroRepCampo, out  AV93QtdSubcampos) ;
                            if ( 0 == AV93QtdSubcampos )
                            {
                               GXt_char4 = "DEL";
-                              new pmap003(context ).execute( ref  GXt_char4, ref  AV89ParmNroDocumento, ref  AV90ParmNroItem, ref  AV87ParmNroArtigo, ref  AV52Gr2NroSeqCampo, ref  AV50Gr2NroRepCampo, ref  AV123ValIndicador) ;
+                              new pmap048(context ).execute( ref  GXt_char4, ref  AV89ParmNroDocumento, ref  AV52Gr2NroSeqCampo, ref  AV50Gr2NroRepCampo, ref  AV123ValIndicador) ;
                               AssignAttri("", false, "AV89ParmNroDocumento", StringUtil.LTrimStr( (decimal)(AV89ParmNroDocumento), 6, 0));
-                              AssignAttri("", false, "AV90ParmNroItem", StringUtil.LTrimStr( (decimal)(AV90ParmNroItem), 6, 0));
-                              AssignAttri("", false, "AV87ParmNroArtigo", StringUtil.LTrimStr( (decimal)(AV87ParmNroArtigo), 4, 0));
                            }
                         }
                      }
