@@ -288,6 +288,7 @@ namespace GeneXus.Programs {
 				AV48NroEnt = (int)(NumberUtil.Val( StringUtil.Trim( AV47ScdCod), "."));
 				AV45MtdNro = AV42MtdNro;
 				AV50DicNro = AV25DicNro;
+				A697ScdCod = AV47ScdCod;
 				S13251 ();
 				if ( returnInSub )
 				{
@@ -593,7 +594,7 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(StringUtil.RTrim( AV44DisTip), "ID") == 0 )
 			{
 				/* Using cursor P00JD17 */
-				pr_default.execute(15, new Object[] {AV47ScdCod});
+				pr_default.execute(15, new Object[] {A697ScdCod});
 				while ( (pr_default.getStatus(15) != 101) )
 				{
 					A27IdiCod = P00JD17_A27IdiCod[0];
