@@ -416,14 +416,17 @@ namespace GeneXus.Programs {
                   else
                   {
                      AV25i = 1;
-                     // validacurso writes AV89TemErro on every call, so a later valid course
-                     // resets the flag to whatever the last call returned. The result reflects
-                     // only the last course in the list.
+                     // Every course is checked, and the last failing one supplies the message.
                      while ( AV25i <= AV71QtdTextos )
                      {
                         AV14CurCodAux = (int)(NumberUtil.Val( AV103VetTextos[AV25i-1], "."));
-                        new validacurso(context ).execute(  AV14CurCodAux, out  AV114CurNom, out  AV89TemErro, out  Gx_msg) ;
-                        AssignAttri("", false, "Gx_msg", Gx_msg);
+                        new validacurso(context ).execute(  AV14CurCodAux, out  AV114CurNom, out  AV90TemErroParcial, out  AV64MsgParcial) ;
+                        if ( StringUtil.StrCmp(AV90TemErroParcial, "S") == 0 )
+                        {
+                           AV89TemErro = "S";
+                           Gx_msg = AV64MsgParcial;
+                           AssignAttri("", false, "Gx_msg", Gx_msg);
+                        }
                         AV25i = (int)(AV25i+1);
                      }
                   }
