@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
          while ( AV14i <= AV36QtdTextos )
          {
             AV46VetTidCod[AV14i-1] = StringUtil.Trim( AV42VetTextos[AV14i-1])+StringUtil.Space( 2);
-            AV46VetTidCod[AV14i-1] = StringUtil.Substring( AV42VetTextos[AV14i-1], 1, 3);
+            AV46VetTidCod[AV14i-1] = StringUtil.Substring( AV46VetTidCod[AV14i-1], 1, 3);
             if ( AV14i == 1 )
             {
                AV63TidCod1 = AV46VetTidCod[AV14i-1];
