@@ -31,6 +31,27 @@ namespace Tests
             Assert.Matches("name=\"vDSCPAGINATRESDOGRUPO\"[^>]*value=\"_\"", html);
         }
 
+        /// <summary>Document 970044 has two copies of unit 974, bought from suppliers 97401 and 97402: its listing with the
+        /// copy count alone counts both, and with supplier 97401 chosen the one bought from it.</summary>
+        [Fact]
+        public void CollectionListingResultCountsOnlyTheCopiesOfTheChosenSupplier()
+        {
+            Db.Mysql("DELETE FROM T0008 WHERE DocNro = 970044; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDatInse) VALUES (970044, 'LSL', 'Quarto LS', '2026-06-04');" +
+                "DELETE FROM T0049 WHERE DocNro = 970044; INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, ForCod) VALUES (970044, 974, 1, 97401), (970044, 974, 2, 97402);" +
+                "DELETE FROM T0050 WHERE DocNro = 970044; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod, DvoDatCada, DvoDatEfet) VALUES " +
+                "(974104, 970044, 974, 1, 1, 0, 974, 1, '2026-06-04', '2026-06-04'), (974105, 970044, 974, 2, 2, 0, 974, 1, '2026-06-04', '2026-06-04');" +
+                "DELETE FROM T0060 WHERE DocNro = 970044; INSERT INTO T0060 (DocNro, DvoNroVolu) VALUES (970044, 1), (970044, 2);" +
+                "DELETE FROM T0052 WHERE UndCod = 974; INSERT INTO T0052 (UndCod, LocCod, LocNom) VALUES (974, 1, 'Estante LS');" +
+                "DELETE FROM abt021 WHERE CaeCod = 974; INSERT INTO abt021 (CaeCod, CaeNom) VALUES (974, 'Circulante LS');");
+            const string counts = "pridera.aspx?S,20260101,20261231,S,,S,,S,,S,,S,0,S,0,{0},S,,S,,S,,S,,N,S,,S,,DATAINSDOC,TIPDOCTIT,S,S,R,N,N,X,2,970044,970044";
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(string.Format(counts, "S,"), out html, null, Operator()));
+            Assert.Contains(" 2 ex.", html);
+            Assert.Equal(200, SiteServer.Fetch(string.Format(counts, "N,97401"), out html, null, Operator()));
+            Assert.Contains(" 1 ex.", html);
+            Assert.DoesNotContain(" 2 ex.", html);
+        }
+
         /// <summary>A page of the group is the group's first page plus the field's offset, its rows read from the selection
         /// the first page kept in the session; a post whose page counts were edited in the browser is refused.</summary>
         [Fact]

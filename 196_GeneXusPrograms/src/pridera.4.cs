@@ -92,7 +92,7 @@ namespace GeneXus.Programs
 							// The area and sub-area numbers are each left-padded with "0" and
 							// concatenated into one key. A change in either one starts a new
 							// group.
-							AV14ChaveQuebra = StringUtil.PadL( StringUtil.Str( (decimal)(A7AcoNro), 10, 0), 3, "0") + StringUtil.PadL( StringUtil.Str( (decimal)(A8SacNro), 10, 0), 3, "0");
+							AV14ChaveQuebra = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A7AcoNro), 10, 0)), 3, "0") + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(A8SacNro), 10, 0)), 3, "0");
 							AssignAttri("", false, "AV14ChaveQuebra", AV14ChaveQuebra);
 							GxWebStd.gx_hidden_field( context, "gxhash_vCHAVEQUEBRA", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV14ChaveQuebra, "")), context));
 							AV44DscQuebra = "ÁREA DE CONHECIMENTO: " + StringUtil.Trim( A192AcoDes) + " - SUB-ÁREA: " + A127SacNom;
@@ -189,7 +189,7 @@ namespace GeneXus.Programs
 							returnInSub = true;
 							if (true) return;
 						}
-						new rabr133(context ).execute(  A5DocNro,  A945TidIndModo,  AV181UndCodSele,  AV104LocCodSele,  AV145RolProprietario,  AV147RolTipAquisicao,  AV138RolCategoriaEmprestimo,  AV175TipFiltroData,  AV27DatIniAux,  AV26DatFimAux, "N", "", "", out  AV129QtdItens, out  AV205QtdExemplares, out  AV198VetUndCod, out  AV193VetNroExemplar, out  AV194VetNroItem, out  AV195VetNroTombo, out  AV190VetIdItem, out  AV189VetCaeNom, out  AV191VetLocNom, out  AV196VetTemDescricao, "O") ;
+						new rabr133(context ).execute(  A5DocNro,  A945TidIndModo,  AV181UndCodSele,  AV104LocCodSele,  AV145RolProprietario,  AV147RolTipAquisicao,  AV138RolCategoriaEmprestimo,  AV175TipFiltroData,  AV27DatIniAux,  AV26DatFimAux, "N",  AV141RolCurso,  AV143RolFornecedor, out  AV129QtdItens, out  AV205QtdExemplares, out  AV198VetUndCod, out  AV193VetNroExemplar, out  AV194VetNroItem, out  AV195VetNroTombo, out  AV190VetIdItem, out  AV189VetCaeNom, out  AV191VetLocNom, out  AV196VetTemDescricao, "O") ;
 						// In mode "R", only the copy count is appended to the text, as "N ex.".
 						// The per-copy lines are written only in mode "D".
 						AV169TextoCheio = StringUtil.Trim( AV169TextoCheio) + " " + StringUtil.Trim( StringUtil.Str( (decimal)(AV129QtdItens), 6, 0)) + " ex.";
