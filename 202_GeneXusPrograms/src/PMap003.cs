@@ -134,15 +134,15 @@ namespace GeneXus.Programs
             objpmap003.initialize();
             // The work runs on a pool thread using a separate instance with its own context, so
             // this method returns before the database change is done. The ref parameters are
-            // written back from this instance's fields, not from the queued one.
+            // written back from the queued instance's fields, which the procedure never changes.
             System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objpmap003.executePrivateCatch), null);
-            aP0_TipFuncao=this.AV17TipFun;
-            aP1_DocNro=this.AV10DocNro;
-            aP2_CedNroItem=this.AV19CedNro;
-            aP3_CedNroArtigo=this.AV18CedNro;
-            aP4_CedNroSeqC=this.AV11CedNro;
-            aP5_CedNroRepC=this.AV12CedNro;
-            aP6_CedValIndi=this.AV13CedVal;
+            aP0_TipFuncao=objpmap003.AV17TipFun;
+            aP1_DocNro=objpmap003.AV10DocNro;
+            aP2_CedNroItem=objpmap003.AV19CedNro;
+            aP3_CedNroArtigo=objpmap003.AV18CedNro;
+            aP4_CedNroSeqC=objpmap003.AV11CedNro;
+            aP5_CedNroRepC=objpmap003.AV12CedNro;
+            aP6_CedValIndi=objpmap003.AV13CedVal;
         }
 
         private void executePrivateCatch( object stateInfo )

@@ -88,16 +88,16 @@ namespace GeneXus.Programs {
 			objpmap003.AV13CedValIndi = aP6_CedValIndi;
 			objpmap003.context.SetSubmitInitialConfig(context);
 			objpmap003.initialize();
-			// The queued copy runs later on a pool thread. The ref arguments below receive this
-			// instance's fields, not the queued copy's results.
+			// The queued copy runs later on a pool thread. The ref arguments below receive the
+			// queued copy's fields, which the procedure never changes.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpmap003);
-			aP0_TipFuncao=this.AV17TipFuncao;
-			aP1_DocNro=this.AV10DocNro;
-			aP2_CedNroItem=this.AV19CedNroItem;
-			aP3_CedNroArtigo=this.AV18CedNroArtigo;
-			aP4_CedNroSeqC=this.AV11CedNroSeqC;
-			aP5_CedNroRepC=this.AV12CedNroRepC;
-			aP6_CedValIndi=this.AV13CedValIndi;
+			aP0_TipFuncao=objpmap003.AV17TipFuncao;
+			aP1_DocNro=objpmap003.AV10DocNro;
+			aP2_CedNroItem=objpmap003.AV19CedNroItem;
+			aP3_CedNroArtigo=objpmap003.AV18CedNroArtigo;
+			aP4_CedNroSeqC=objpmap003.AV11CedNroSeqC;
+			aP5_CedNroRepC=objpmap003.AV12CedNroRepC;
+			aP6_CedValIndi=objpmap003.AV13CedValIndi;
 		}
 
 		private void executePrivateCatch( object stateInfo )
