@@ -184,22 +184,22 @@ namespace GeneXus.Programs {
 			objpabp208.AV51NroEti = aP10_NroEtiqDe;
 			objpabp208.AV48QtdDoc = aP11_QtdDoctos;
 			objpabp208.initialize();
-			// The worker is a separate instance with its own context. The ref parameters are then
-			// copied from this instance, not from the worker, so a background run returns no
-			// document count.
+			// The worker is a separate instance with its own context. The ref parameters are
+			// copied from the worker before it starts, so they keep their input values and a
+			// background run returns no document count.
+			aP0_DicTipMate=objpabp208.AV13DicTip;
+			aP1_DicNroSeq=objpabp208.AV8DicNroS;
+			aP2_DisNroSeq=objpabp208.AV14DisNro;
+			aP3_IndDirecao=objpabp208.AV20IndDir;
+			aP4_ValCont1=objpabp208.AV27ValCon;
+			aP5_DicNroSeq1=objpabp208.AV9DicNroS;
+			aP6_DisNroSeq1=objpabp208.AV15DisNro;
+			aP7_TipEntiNew=objpabp208.AV37TipEnt;
+			aP8_IndFim1=objpabp208.AV21IndFim;
+			aP9_TipEntiDe=objpabp208.AV53TipEnt;
+			aP10_NroEtiqDe=objpabp208.AV51NroEti;
+			aP11_QtdDoctos=objpabp208.AV48QtdDoc;
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objpabp208.executePrivateCatch));
-			aP0_DicTipMate=this.AV13DicTip;
-			aP1_DicNroSeq=this.AV8DicNroS;
-			aP2_DisNroSeq=this.AV14DisNro;
-			aP3_IndDirecao=this.AV20IndDir;
-			aP4_ValCont1=this.AV27ValCon;
-			aP5_DicNroSeq1=this.AV9DicNroS;
-			aP6_DisNroSeq1=this.AV15DisNro;
-			aP7_TipEntiNew=this.AV37TipEnt;
-			aP8_IndFim1=this.AV21IndFim;
-			aP9_TipEntiDe=this.AV53TipEnt;
-			aP10_NroEtiqDe=this.AV51NroEti;
-			aP11_QtdDoctos=this.AV48QtdDoc;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
