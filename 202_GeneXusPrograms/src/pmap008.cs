@@ -134,9 +134,9 @@ namespace GeneXus.Programs
             n7TidCampo = P00HJ3_n7TidCampo[0];
             A8TidCodDi = P00HJ3_A8TidCodDi[0];
             n8TidCodDi = P00HJ3_n8TidCodDi[0];
-            // This block runs only when the author flag is not "S"; the classification and title
+            // This block runs only when the author flag is "S"; the classification and title
             // blocks below run only when their flags are "S".
-            if ( ! ( StringUtil.StrCmp(StringUtil.RTrim( AV17IndAtu), "S") == 0 ) )
+            if ( StringUtil.StrCmp(StringUtil.RTrim( AV17IndAtu), "S") == 0 )
             {
                AV22iEtapa = 1;
                // Two passes over the dictionary entries: stage 1 looks in tag range 100 to 111,
