@@ -151,8 +151,9 @@ namespace GeneXus.Programs {
             // ones numerasequenciasubcampo counted.
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
          }
-         // First of three subfields under "022". Its number is kept in AV36DisNroSequenciaSubcampo
-         // so that the "m" and "2" blocks below can continue from it.
+         // First of three subfields under "022". Its number, or when "l" exists the last number the
+         // field holds, is kept in AV36DisNroSequenciaSubcampo so that the "m" and "2" blocks below
+         // can continue from it.
          new pmap092(context ).execute(  AV18DicTip,  "022",  "l", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
          if ( AV28DisNroSeq1 == 0 )
          {
@@ -172,6 +173,11 @@ namespace GeneXus.Programs {
             AV24DisIndRes[AV31j-1] = "N";
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+         }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
          }
          // This block does not ask numerasequenciasubcampo for a number. It continues from the
          // AV36DisNroSequenciaSubcampo value the preceding "022" block left, so the order of these
@@ -437,6 +443,11 @@ namespace GeneXus.Programs {
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
          }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+         }
          // Continues the "033" counter left by the "p" block.
          new pmap092(context ).execute(  AV18DicTip,  "033",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
          if ( AV28DisNroSeq1 == 0 )
@@ -578,6 +589,11 @@ namespace GeneXus.Programs {
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
          }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+         }
          // Continues the "041" counter. It must keep its place after the "j" block.
          new pmap092(context ).execute(  AV18DicTip,  "041",  "k", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
          if ( AV28DisNroSeq1 == 0 )
@@ -688,6 +704,11 @@ namespace GeneXus.Programs {
             AV24DisIndRes[AV31j-1] = "N";
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+         }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
          }
          // Continues the "082" counter left by the "m" block.
          new pmap092(context ).execute(  AV18DicTip,  "082",  "q", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
@@ -865,6 +886,11 @@ namespace GeneXus.Programs {
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
          }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+         }
          // Continues the "084" counter left by the "q" block.
          new pmap092(context ).execute(  AV18DicTip,  "084",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
          if ( AV28DisNroSeq1 == 0 )
@@ -902,6 +928,11 @@ namespace GeneXus.Programs {
             AV24DisIndRes[AV31j-1] = "N";
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+         }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
          }
          // Continues the "100" counter left by the "j" block.
          new pmap092(context ).execute(  AV18DicTip,  "100",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
@@ -941,6 +972,11 @@ namespace GeneXus.Programs {
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
          }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+         }
          // Continues the "110" counter left by the "j" block.
          new pmap092(context ).execute(  AV18DicTip,  "110",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
          if ( AV28DisNroSeq1 == 0 )
@@ -978,6 +1014,11 @@ namespace GeneXus.Programs {
             AV24DisIndRes[AV31j-1] = "N";
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+         }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
          }
          // Continues the "111" counter left by the "j" block.
          new pmap092(context ).execute(  AV18DicTip,  "111",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
@@ -1159,6 +1200,11 @@ namespace GeneXus.Programs {
             AV24DisIndRes[AV31j-1] = "N";
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+         }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
          }
          // Continues the "600" counter left by the "j" block.
          new pmap092(context ).execute(  AV18DicTip,  "600",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
@@ -1554,6 +1600,11 @@ namespace GeneXus.Programs {
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
          }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+         }
          // Continues the "650" counter left by the "g" block.
          new pmap092(context ).execute(  AV18DicTip,  "650",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
          if ( AV28DisNroSeq1 == 0 )
@@ -1611,6 +1662,11 @@ namespace GeneXus.Programs {
             AV24DisIndRes[AV31j-1] = "N";
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+         }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
          }
          // Continues the "651" counter left by the "e" block.
          new pmap092(context ).execute(  AV18DicTip,  "651",  "g", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
@@ -1716,6 +1772,11 @@ namespace GeneXus.Programs {
             AV24DisIndRes[AV31j-1] = "N";
             AV29DisTipEnti[AV31j-1] = "NU";
             AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+         }
+         else
+         {
+            new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+            AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
          }
          // Continues the "700" counter left by the "i" block.
          new pmap092(context ).execute(  AV18DicTip,  "700",  "j", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
