@@ -43,5 +43,40 @@ namespace Tests
                 Sql("DELETE FROM Abt019 WHERE EptNroSequ = 93201", "DELETE FROM T0050 WHERE DocNro = 93201", "DELETE FROM T0008 WHERE DocNro = 93201", "DELETE FROM T0048 WHERE UndCod = 93");
             }
         }
+
+        /// <summary>A loan due on a holiday of its unit is returned the next day: not late, so no suspension is recorded.</summary>
+        [Fact]
+        public void ReturnTheDayAfterAHolidayOfTheUnitIsNotLate()
+        {
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
+                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
+                "DELETE FROM abt021 WHERE CaeCod = 93", "INSERT INTO abt021(CaeCod, CaeNom, CaeIndVesp) VALUES (93, 'Normal LN', 'N')",
+                "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'LNA',93,2,7,'D',1)",
+                "DELETE FROM T0050 WHERE DocNro = 93202", "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, DvoCodUnid) VALUES (93202,93,1,1,0,932002,93,93)",
+                "DELETE FROM T0008 WHERE DocNro = 93202", "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93202,'LNL','LN TITULO DO FERIADO')",
+                "DELETE FROM Emt011 WHERE UsbCod = 'LNL8'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('LNL8','Leitor Oito','2099-01-01','S','LNA')",
+                "DELETE FROM Grt003 WHERE TgeCodTabe = 'FERIADOS' AND TgeCodChav = '09320250507'",
+                "INSERT INTO Grt003(TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('FERIADOS', '09320250507', 'Feriado municipal LN')",
+                "DELETE FROM Abt035 WHERE CrcNroTomb = 932002", "DELETE FROM Abt019 WHERE EptNroSequ = 93202",
+                "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiCodBibU, EpiIndDevo, EpiDatReti, EpiDatDevP, EpiTipPraz, EpiTipEmpr) " +
+                "VALUES (93202,932002,93202,93,1,1,0,'LNL8','N','2025-04-30 10:00','2025-05-07 18:00','D','N')");
+            try
+            {
+                string body;
+                string form = "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=LNOP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" +
+                    Uri.EscapeDataString("08/05/2025 10:00") + "&vNROTOMBOEDITADO=932002";
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, null, Operator("LNOP1")));
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, form, Operator("LNOP1")));
+                Assert.Contains("Devolu\u00e7\u00e3o efetuada com sucesso", body);
+                Assert.Equal("S", Db.Scalar("SELECT EpiIndDevo FROM Abt019 WHERE EptNroSequ = 93202"));
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Abt035 WHERE CrcNroTomb = 932002")));
+            }
+            finally
+            {
+                Sql("DELETE FROM Abt035 WHERE CrcNroTomb = 932002", "DELETE FROM Abt019 WHERE EptNroSequ = 93202", "DELETE FROM T0050 WHERE DocNro = 93202",
+                    "DELETE FROM T0008 WHERE DocNro = 93202", "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "DELETE FROM T0048 WHERE UndCod = 93",
+                    "DELETE FROM Grt003 WHERE TgeCodTabe = 'FERIADOS' AND TgeCodChav = '09320250507'");
+            }
+        }
     }
 }

@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 			// The unit is zero-padded to 3 digits and prefixed to the date key text from pgsp075:
 			// unit 7 gives "007" plus the date text. Units of 1000 or more do not fit the 3-digit
 			// format.
-			AV13UndCodCaracter = StringUtil.PadL( StringUtil.Str( (decimal)(AV8UndCod), 3, 0), 3, "0") ;
+			AV13UndCodCaracter = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV8UndCod), 3, 0)), 3, "0") ;
 			GXt_char1 = AV11TgeCodChave;
 			new pgsp075(context ).execute(  AV9FrdDat, out  GXt_char1) ;
 			AV11TgeCodChave = AV13UndCodCaracter+GXt_char1;
