@@ -230,10 +230,10 @@ namespace GeneXus.Programs {
 					}
 					AV22i = (short)(AV22i+1) ;
 				}
-				// Only the first two decimal characters count and they are read as hundredths. So
-				// "12.5" becomes 12 + 5/100 = 12.05, not 12.50, and "12.345" becomes 12 + 34/100 =
-				// 12.34.
-				AV26ParteD = StringUtil.Substring( AV26ParteD, 1, 2) ;
+				// Only the first two decimal characters count. They are padded with zeros to two
+				// digits and read as hundredths. So "12.5" becomes 12 + 50/100 = 12.50, and
+				// "12.345" becomes 12 + 34/100 = 12.34.
+				AV26ParteD = StringUtil.Substring( AV26ParteD + "00", 1, 2) ;
 				AV14ValLim = NumberUtil.Val( AV25ParteI, ".") + NumberUtil.Val( AV26ParteD, ".")/ (decimal)(100) ;
 				new GeneXus.Programs.garnorex236(context ).execute( ref  AV8UsbCod, ref  AV15ValAbe, ref  AV28IndTem) ;
 				// The fine check comes first. The suspension flag is only looked at when the open
