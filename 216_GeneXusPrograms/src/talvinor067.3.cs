@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 			/* Subfile cell */
 			TempTags = " " + ((edtavGrddatdevolucaoprevista_Enabled!=0)&&(edtavGrddatdevolucaoprevista_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 113,'',false,'"+sGXsfl_111_idx+"',111)\"" : " ");
 			ROClassString = "Attribute";
-			GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrddatdevolucaoprevista_Internalname,context.localUtil.TToC( AV41GrdDatDevolucaoPrevista, 10, 8, 0, 3, "/", ":", " "),context.localUtil.Format( AV41GrdDatDevolucaoPrevista, "99/99/9999 99:99"),TempTags+" onchange=\"gx.date.valid_date(this, 10,'DMY',5,24,'por',false,0);;gx.evt.onchange(this, event)\" "+((edtavGrddatdevolucaoprevista_Enabled!=0)&&(edtavGrddatdevolucaoprevista_Visible!=0) ? " onblur=\"gx.date.valid_date(this, 10,'DMY',5,24,'por',false,0);;gx.evt.onblur(this,113);\"" : " "),"'"+""+"'"+",false,"+"'"+""+"'","","","","","",edtavGrddatdevolucaoprevista_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,edtavGrddatdevolucaoprevista_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)16,(short)0,(short)0,(short)111,(short)1,(short)-1,(short)0,(bool)true,"","right",false,""});
+			GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavGrddatdevolucaoprevista_Internalname,context.localUtil.TToC( AV41GrdDatDevolucaoPrevista, 10, 5, 0, 3, "/", ":", " "),context.localUtil.Format( AV41GrdDatDevolucaoPrevista, "99/99/9999 99:99"),TempTags+" onchange=\"gx.date.valid_date(this, 10,'DMY',5,24,'por',false,0);;gx.evt.onchange(this, event)\" "+((edtavGrddatdevolucaoprevista_Enabled!=0)&&(edtavGrddatdevolucaoprevista_Visible!=0) ? " onblur=\"gx.date.valid_date(this, 10,'DMY',5,24,'por',false,0);;gx.evt.onblur(this,113);\"" : " "),"'"+""+"'"+",false,"+"'"+""+"'","","","","","",edtavGrddatdevolucaoprevista_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,edtavGrddatdevolucaoprevista_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)16,(short)0,(short)0,(short)111,(short)1,(short)-1,(short)0,(bool)true,"","right",false,""});
 			if ( GridContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 			chkavScrindconfirmarretirada.WebTags = "";
 			chkavScrindconfirmarretirada.Caption = "Confirmar retirada";
 			AssignProp("", false, chkavScrindconfirmarretirada_Internalname, "TitleCaption", chkavScrindconfirmarretirada.Caption, true);
-			chkavScrindconfirmarretirada.CheckedValue = "N";
+			chkavScrindconfirmarretirada.CheckedValue = "S";
 			// Any value other than "S" collapses to "N", keeping the checkbox state two-valued.
 			AV78ScrIndConfirmarRetirada = StringUtil.StrCmp(StringUtil.RTrim( AV78ScrIndConfirmarRetirada), "S")==0 ? "S" : "N";
 			AssignAttri("", false, "AV78ScrIndConfirmarRetirada", AV78ScrIndConfirmarRetirada);
