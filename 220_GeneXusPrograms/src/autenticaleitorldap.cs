@@ -143,7 +143,14 @@ namespace GeneXus.Programs
 			AV20LdapClient.Password = StringUtil.Trim( AV24SenhaInformada);
 			// Only a return of 1 counts as success. Any other code, including a failure to reach
 			// the server, marks the password invalid.
-			AV23Ret = AV20LdapClient.Connect();
+			if ( ( StringUtil.StrCmp(AV21Method, "simple") == 0 ) && ( StringUtil.StrCmp(StringUtil.Trim( AV24SenhaInformada), "") == 0 ) )
+			{
+				AV23Ret = 0;
+			}
+			else
+			{
+				AV23Ret = AV20LdapClient.Connect();
+			}
 			if ( AV23Ret == 1 )
 			{
 				AV19IndSenhaInvalida = "N";
