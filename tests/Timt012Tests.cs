@@ -34,5 +34,21 @@ namespace Tests
             Post("timt012.aspx", "_EventName=EENTER.&TIUCOD=CDW&TIUDES=Aluno+especial+cad&TIUQTDRENO=2");
             Assert.Equal("Aluno especial cad", Convert.ToString(Db.Scalar("SELECT TiuDes FROM Emt010 WHERE TiuCod = 'CDW'")));
         }
+
+        // The flags a type is saved with (waiver, update, self-registration, e-mail) show again when it is opened, also with a
+        // one-digit category, which the stored settings text carries blank-padded ahead of them.
+        [Fact]
+        public void ReaderTypeScreenShowsTheSettingsTheTypeWasSavedWith()
+        {
+            Db.Run("DELETE FROM Emt010 WHERE TiuCod = 'CDS'");
+            Post("timt012.aspx", "_EventName=EENTER.&TIUCOD=CDS&TIUDES=Leitor+externo+cad&TIUQTDRENO=2&vSCRNROCATEGORIALEITOR=7" +
+                "&vSCRINDDISPENSAAUTENTICACAO=S&vSCRINDPODEATUALIZARVIAWS=N&vSCRINDDISPONIVELPARAAUTOCADASTRO=N&vSCRINDOPCAOEMAIL=A");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt012.aspx?CDS", out html, null, Operator()));
+            Assert.Matches("<select name=\"vSCRINDDISPENSAAUTENTICACAO\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"S\" selected", html);
+            Assert.Matches("<select name=\"vSCRINDPODEATUALIZARVIAWS\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"N\" selected", html);
+            Assert.Matches("<select name=\"vSCRINDDISPONIVELPARAAUTOCADASTRO\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"N\" selected", html);
+            Assert.Matches("<select name=\"vSCRINDOPCAOEMAIL\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"A\" selected", html);
+        }
     }
 }

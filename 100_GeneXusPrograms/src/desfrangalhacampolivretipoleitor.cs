@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Splits the reader-type free-text field by fixed character positions into a category number
    /// and four one-letter flags. Positions 1-3 hold the category and 4 to 7 hold the flags, all
-   /// counted after trimming.
+   /// counted on the field as given.
    /// </summary>
    public class desfrangalhacampolivretipoleitor : GXProcedure
    {
@@ -128,13 +128,13 @@ namespace GeneXus.Programs {
       {
          // GeneXus substrings are 1-based, so this reads the first three characters as the
          // category. Example: "012" gives 12.
-         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 1, 3), "."));
+         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Trim( StringUtil.Substring( AV8TiuDesCampo1Livre, 1, 3)), "."));
          // If the field is shorter than a position, the checks below turn whatever is read there
          // into that flag's default.
-         AV10IndDispensaAutenticacao = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 4, 1);
-         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 5, 1);
-         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 6, 1);
-         AV14ParmIndOpcaoEmail = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 7, 1);
+         AV10IndDispensaAutenticacao = StringUtil.Substring( AV8TiuDesCampo1Livre, 4, 1);
+         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( AV8TiuDesCampo1Livre, 5, 1);
+         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( AV8TiuDesCampo1Livre, 6, 1);
+         AV14ParmIndOpcaoEmail = StringUtil.Substring( AV8TiuDesCampo1Livre, 7, 1);
          // The authentication waiver is opt-in: only an exact "S" keeps it, and anything else
          // becomes "N".
          if ( StringUtil.StrCmp(AV10IndDispensaAutenticacao, "S") != 0 )

@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 					// The 20 spaces make sure Substring always has six characters to take, even
 					// from a short value. "ABC" becomes "ABC   P" and "ABCDEFGH" becomes
 					// "ABCDEFP".
-					AV11TiuDesCampo1Livre = StringUtil.Trim( A957TiuDesCamp) + StringUtil.Space( 20);
+					AV11TiuDesCampo1Livre = StringUtil.RTrim( A957TiuDesCamp) + StringUtil.Space( 20);
 					A957TiuDesCamp = StringUtil.Substring( AV11TiuDesCampo1Livre, 1, 6) + "P";
 					/* Using cursor P01WG3 */
 					pr_default.execute(1, new Object[] {A957TiuDesCamp, A51TiuCod});

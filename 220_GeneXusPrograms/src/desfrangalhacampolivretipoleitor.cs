@@ -113,19 +113,19 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Positions are 1-based on the trimmed string: 1-3 category number, 4 authentication waiver,
+      /// Positions are 1-based on the string as given: 1-3 category number, 4 authentication waiver,
       /// 5 web-service update, 6 self-registration, 7 e-mail option.
       /// </summary>
       private void executePrivate( )
       {
-         // Trimming before each cut keeps leading spaces from shifting the positions. For example,
-         // "012SNSA" gives category 12, waiver "S", update "N", self-registration "S" and e-mail
-         // "A".
-         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 1, 3), "."));
-         AV10IndDispensaAutenticacao = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 4, 1);
-         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 5, 1);
-         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 6, 1);
-         AV14ParmIndOpcaoEmail = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 7, 1);
+         // Each cut reads the untrimmed string, so a space-padded category does not shift the
+         // positions. For example, "012SNSA" gives category 12, waiver "S", update "N",
+         // self-registration "S" and e-mail "A".
+         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Trim( StringUtil.Substring( AV8TiuDesCampo1Livre, 1, 3)), "."));
+         AV10IndDispensaAutenticacao = StringUtil.Substring( AV8TiuDesCampo1Livre, 4, 1);
+         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( AV8TiuDesCampo1Livre, 5, 1);
+         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( AV8TiuDesCampo1Livre, 6, 1);
+         AV14ParmIndOpcaoEmail = StringUtil.Substring( AV8TiuDesCampo1Livre, 7, 1);
          // The waiver is opt-in: only "S" grants it, and any other value becomes "N".
          if ( StringUtil.StrCmp(AV10IndDispensaAutenticacao, "S") != 0 )
          {

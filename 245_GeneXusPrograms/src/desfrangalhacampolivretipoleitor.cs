@@ -112,14 +112,14 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         // Positions count from 1 in the trimmed field, so leading blanks do not shift them. For
-         // "012SNNA" this gives category 12, waiver "S", web-service "N", self-registration "N"
-         // and e-mail "A".
-         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 1, 3), "."));
-         AV10IndDispensaAutenticacao = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 4, 1);
-         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 5, 1);
-         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 6, 1);
-         AV14ParmIndOpcaoEmail = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 7, 1);
+         // Positions count from 1 in the field as given, so a blank-padded category does not shift
+         // them. For "012SNNA" this gives category 12, waiver "S", web-service "N",
+         // self-registration "N" and e-mail "A".
+         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Trim( StringUtil.Substring( AV8TiuDesCampo1Livre, 1, 3)), "."));
+         AV10IndDispensaAutenticacao = StringUtil.Substring( AV8TiuDesCampo1Livre, 4, 1);
+         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( AV8TiuDesCampo1Livre, 5, 1);
+         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( AV8TiuDesCampo1Livre, 6, 1);
+         AV14ParmIndOpcaoEmail = StringUtil.Substring( AV8TiuDesCampo1Livre, 7, 1);
          // The waiver is opt-in. Only "S" stands, and anything else, empty included, becomes "N".
          if ( ! ( StringUtil.StrCmp(AV10IndDispensaAutenticacao, "S") == 0 ) )
          {

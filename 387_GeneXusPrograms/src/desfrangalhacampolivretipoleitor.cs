@@ -125,13 +125,13 @@ namespace GeneXus.Programs {
 
       private void executePrivate( )
       {
-         // Characters 1 to 3 of the trimmed text give the category; for "012SNSA" it is 12, with
+         // Characters 1 to 3 of the text as given give the category; for "012SNSA" it is 12, with
          // the flags S, N, S and A following.
-         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 1, 3), ".")) ;
-         AV10IndDispensaAutenticacao = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 4, 1) ;
-         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 5, 1) ;
-         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 6, 1) ;
-         AV14ParmIndOpcaoEmail = StringUtil.Substring( StringUtil.Trim( AV8TiuDesCampo1Livre), 7, 1) ;
+         AV9NroCategoriaLeitor = (short)(NumberUtil.Val( StringUtil.Trim( StringUtil.Substring( AV8TiuDesCampo1Livre, 1, 3)), ".")) ;
+         AV10IndDispensaAutenticacao = StringUtil.Substring( AV8TiuDesCampo1Livre, 4, 1) ;
+         AV11ParmIndPodeAtualizarLeitorViaWS = StringUtil.Substring( AV8TiuDesCampo1Livre, 5, 1) ;
+         AV12ParmIndDisponivelParaAutocadastro = StringUtil.Substring( AV8TiuDesCampo1Livre, 6, 1) ;
+         AV14ParmIndOpcaoEmail = StringUtil.Substring( AV8TiuDesCampo1Livre, 7, 1) ;
          // Only an exact "S" waives authentication; blank, lowercase or any other character
          // becomes "N".
          if ( StringUtil.StrCmp(AV10IndDispensaAutenticacao, "S") != 0 )
