@@ -44,6 +44,44 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A renewal by a reader who also holds a copy the accession lookup does not find (listed only in the other loan
+        /// tables) is stored: the copy is returned and lent again.
+        /// </summary>
+        [Fact]
+        public void RenewalIsStoredThoughAnotherLoanOfTheReaderIsNotFound()
+        {
+            Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
+                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
+                "DELETE FROM abt021 WHERE CaeCod = 93", "INSERT INTO abt021(CaeCod, CaeNom, CaeIndVesp) VALUES (93, 'Normal LN', 'N')",
+                "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'LNA',93,2,7,'D',5)",
+                "DELETE FROM T0050 WHERE DocNro = 93203", "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, DvoCodUnid) VALUES (93203,93,1,1,0,932003,93,93)",
+                "DELETE FROM T0008 WHERE DocNro = 93203", "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93203,'LNL','LN TITULO RENOVADO')",
+                "DELETE FROM Emt011 WHERE UsbCod = 'LNL7'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('LNL7','Leitor Sete','2099-01-01','S','LNA')",
+                "DELETE FROM T0082 WHERE EtbNro = 93997", "INSERT INTO T0082(EtbNro, UsuCod, EpiNroTomb, EpiIndDevo, EpiDatDevP) VALUES (93997,'LNL7','939997',' ',DATE_ADD(CURDATE(), INTERVAL 5 DAY))",
+                "DELETE FROM T0054 WHERE UsbCod = 'LNL7'", "INSERT INTO T0054(UsbCod, EpiCodBibU, EpiNroTomb, EptNroSequ) VALUES ('LNL7','LNL7',939997,93997)",
+                "DELETE FROM Emt012 WHERE UsbCod = 'LNL7'", "DELETE FROM Abt019 WHERE EpiNroTomb = 932003",
+                "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiCodBibU, EpiIndDevo, EpiDatReti, EpiDatDevP, EpiTipPraz, EpiTipEmpr) " +
+                "VALUES (93203,932003,93203,93,1,1,0,'LNL7','N',DATE_SUB(NOW(), INTERVAL 3 DAY),DATE_ADD(NOW(), INTERVAL 4 DAY),'D','N')");
+            try
+            {
+                string body;
+                string form = "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=LNOP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" +
+                    Uri.EscapeDataString(DateTime.Now.AddMinutes(-1).ToString("dd/MM/yyyy HH:mm")) + "&vNROTOMBOEDITADO=932003";
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?2", out body, null, Operator("LNOP1")));
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?2", out body, form, Operator("LNOP1")));
+                Assert.Contains("Devolu\u00e7\u00e3o efetuada com sucesso", body);
+                Assert.Equal("S", Db.Scalar("SELECT EpiIndDevo FROM Abt019 WHERE EptNroSequ = 93203"));
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Abt019 WHERE EpiNroTomb = 932003 AND EpiIndDevo = 'N' AND EpiCodBibU = 'LNL7'")));
+            }
+            finally
+            {
+                Sql("DELETE FROM Abt019 WHERE EpiNroTomb = 932003", "DELETE FROM Emt012 WHERE UsbCod = 'LNL7'", "DELETE FROM T0054 WHERE UsbCod = 'LNL7'",
+                    "DELETE FROM T0082 WHERE EtbNro = 93997", "DELETE FROM T0050 WHERE DocNro = 93203", "DELETE FROM T0008 WHERE DocNro = 93203",
+                    "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "DELETE FROM T0048 WHERE UndCod = 93");
+            }
+        }
+
         /// <summary>A loan due on a holiday of its unit is returned the next day: not late, so no suspension is recorded.</summary>
         [Fact]
         public void ReturnTheDayAfterAHolidayOfTheUnitIsNotLate()

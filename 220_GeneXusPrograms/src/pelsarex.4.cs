@@ -716,7 +716,7 @@ namespace GeneXus.Programs
 					new pgsp070(context ).execute(  AV216Vt3DatDevPrevista[AV218x-1], out  GXt_char6) ;
 					AV40DscDevolucaoPrevista = "Tombo " + StringUtil.Trim( StringUtil.Str( (decimal)(AV47DvoNroTombo), 9, 0)) + " emprestado até " + GXt_char6;
 					AssignAttri("", false, "AV40DscDevolucaoPrevista", AV40DscDevolucaoPrevista);
-					new garnorex372(context ).execute(  AV47DvoNroTombo, out  AV133NroDocumentoTambemEmprestado, out  AV140NroUnidadeTambemEmprestada, out  AV134NroExemplarTambemEmprestado, out  AV141NroVolumeTambemEmprestado, out  AV139NroTomoTambemEmprestado, out  AV164TemErro, out  Gx_msg) ;
+					new garnorex372(context ).execute(  AV47DvoNroTombo, out  AV133NroDocumentoTambemEmprestado, out  AV140NroUnidadeTambemEmprestada, out  AV134NroExemplarTambemEmprestado, out  AV141NroVolumeTambemEmprestado, out  AV139NroTomoTambemEmprestado, out  GXt_char6, out  Gx_msg) ;
 					AssignAttri("", false, "Gx_msg", Gx_msg);
 					GXt_char4 = "245"; GXt_char6 = "a";
 					new pmap023(context ).execute( ref  AV133NroDocumentoTambemEmprestado, ref  GXt_char4, ref  GXt_char6, out  AV30CvdValConteudo, out  AV35DisTipEntidadeExterna, out  AV157ScdCodEntidade) ;
