@@ -141,7 +141,7 @@ namespace GeneXus.Programs
 		private void executePrivate( )
 		{
 			AV19Mensagem = "";
-			// Bound as the lower limit for DvoDatbaix in P009W3.
+			// Bound as the null date that DvoDatbaix must equal in P009W3.
 			AV23DatNula = DateTime.MinValue;
 			// Starts as not available. Only the paths below set "S".
 			AV10IndDocDisp = "N";
@@ -522,7 +522,7 @@ namespace GeneXus.Programs
 			{
 				 def = new CursorDef[] {
 					 new CursorDef("P009W2", "SELECT T1.SetCod, T2.ResIndCanc, T2.ResNroVolu, T1.DocNro, T2.ResIndAvis, T2.UsbCod, T2.ResNroSeq FROM (AGSRESERVA T2 INNER JOIN AGSDEVEXEM T1 ON T1.DocNro = T2.DocNro) WHERE (T1.DocNro = :DocNro) AND (T1.UndCod >= :UndCod and T1.UndCod <= :UndCod1) AND (T1.DevNroSeq = :DevNroSeq) AND (T2.ResIndCanc = 'N') AND (T2.ResIndAvis = 'N') ORDER BY T1.DocNro, T1.DevNroSeq, T2.ResNroVolu, T2.ResNroSeq ",false, GxErrorMask.GX_NOMASK, false, this,1,0,false )
-					,new CursorDef("P009W3", "SELECT T1.DvoNroTomo, T1.DvoNroVolu, T2.DoeNroSequ, T1.DocNro, T1.UndCod, T1.CaeCod, T1.DvoDatbaix, T1.DvoNroTomb, T2.CaeIndVesp FROM ((AGSDEVOLUCAO T1 INNER JOIN PDLTOMBO T3 ON T3.UndCod = T1.UndCod AND T3.DocNro = T1.DocNro AND T3.CaeCod = T1.CaeCod AND T3.DvoNroVolu = T1.DvoNroVolu AND T3.DvoNroTomo = T1.DvoNroTomo) INNER JOIN PDLCARACTERIST T2 ON T2.UndCod = T1.UndCod AND T2.CaeCod = T1.CaeCod) WHERE (T1.DocNro = :DocNro) AND (T1.UndCod >= :UndCod) AND (T1.DevNroSeq = :DevNroSeq) AND (T1.DvoDatbaix >= :AV23DatNula) AND (T1.UndCod <= :UndCod1) ORDER BY T1.DocNro, T1.DvoNroVolu DESC, T1.DvoNroTomo DESC ",false, GxErrorMask.GX_NOMASK, false, this,10,0,false )
+					,new CursorDef("P009W3", "SELECT T1.DvoNroTomo, T1.DvoNroVolu, T2.DoeNroSequ, T1.DocNro, T1.UndCod, T1.CaeCod, T1.DvoDatbaix, T1.DvoNroTomb, T2.CaeIndVesp FROM ((AGSDEVOLUCAO T1 INNER JOIN PDLTOMBO T3 ON T3.UndCod = T1.UndCod AND T3.DocNro = T1.DocNro AND T3.CaeCod = T1.CaeCod AND T3.DvoNroVolu = T1.DvoNroVolu AND T3.DvoNroTomo = T1.DvoNroTomo) INNER JOIN PDLCARACTERIST T2 ON T2.UndCod = T1.UndCod AND T2.CaeCod = T1.CaeCod) WHERE (T1.DocNro = :DocNro) AND (T1.UndCod >= :UndCod) AND (T1.DevNroSeq = :DevNroSeq) AND (T1.DvoDatbaix = :AV23DatNula) AND (T1.UndCod <= :UndCod1) ORDER BY T1.DocNro, T1.DvoNroVolu DESC, T1.DvoNroTomo DESC ",false, GxErrorMask.GX_NOMASK, false, this,10,0,false )
 					,new CursorDef("P009W4", "SELECT UndCod, CaeCod, TiuCod, CecQtdPraz, CecTipPraz, CecQtdMaxI FROM PDLCARCAT WHERE (UndCod = :UndCod) AND (TiuCod = :TiuCod) AND (CaeCod = :CaeCod) ORDER BY UndCod, CaeCod, TiuCod ",true, GxErrorMask.GX_NOMASK, false, this,1,0,false )
 					,new CursorDef("P009W5", "SELECT T1.DocNro, T1.UndCod, T1.DoeNroSequ, T1.DvoNroVolu, T1.DvoNroTomo, T1.EpiIndDevo, T1.EpiDatDevP, T1.EptNroSequ, T1.EpiNroTomb FROM PDLEMPREST T1 WHERE (T1.DocNro = :DocNro) AND (T1.UndCod = :UndCod) AND (T1.DoeNroSequ = :DoeNroSequ) AND (T1.DvoNroVolu = :DvoNroVolu) AND (T1.DvoNroTomo = :DvoNroTomo) AND T1.EpiIndDevo = 'N' ORDER BY T1.DocNro, T1.UndCod, T1.DoeNroSequ, T1.DvoNroVolu, T1.DvoNroTomo, T1.EptNroSequ DESC, T1.EpiNroTomb ",false, GxErrorMask.GX_NOMASK, false, this,10,0,false )
 				};
