@@ -121,19 +121,16 @@ namespace GeneXus.Programs {
 			// Formats the amount with 2 decimals in a width of 10 and trims it, so 12.5 becomes
 			// "12.50".
 			AV20ValorStr = StringUtil.Trim( StringUtil.Str( AV12CrcValReceber, 10, 2));
-			// This overwrites the formatted amount, so the service always receives "5" whatever
-			// amount was passed in.
-			AV20ValorStr = "5";
 			new pgsp070(context ).execute(  AV14DatEmiss, out  AV13DatChar10) ;
+			new pgsp070(context ).execute(  AV15DatVencimento, out  AV46DatVencChar10) ;
 			// The sequence number goes out as trimmed text of up to 7 digits, so 42 becomes "42".
 			AV31NroPenalidadeChr = StringUtil.Trim( StringUtil.Str( (decimal)(AV11CrcNroSeq), 7, 0));
 			// Only "GERAR" calls the service; "BAIXA" and "ESTORNO" do nothing, and any other
 			// value leaves the return code empty.
 			if ( StringUtil.StrCmp(AV18TipFuncao, "GERAR") == 0 )
 			{
-				// The issue date text is passed in both date positions, so the due date parameter
-				// never reaches the service.
-				AV8CodRetorno = AV17IntegracaoFinanceiro.geravalorapagar(AV31NroPenalidadeChr, AV19UsbCod, AV13DatChar10, AV13DatChar10, AV20ValorStr, "2", "BIBLIOTECA");
+				// The issue date text and the due date text are passed in the two date positions.
+				AV8CodRetorno = AV17IntegracaoFinanceiro.geravalorapagar(AV31NroPenalidadeChr, AV19UsbCod, AV13DatChar10, AV46DatVencChar10, AV20ValorStr, "2", "BIBLIOTECA");
 				Gx_msg = context.GetSoapErrMsg();
 				// Adds the service's return code to the message list every time GERAR runs,
 				// whether or not the call failed.
@@ -149,7 +146,7 @@ namespace GeneXus.Programs {
 			// including the fixed sequence number and action text.
 			if ( StringUtil.StrCmp(AV37IaeIndDebugar, "S") == 0 )
 			{
-				GX_msglist.addItem("Valores do retorno:  Código do retorno: "+AV8CodRetorno+" NroSequencia: 1255 Cod Usuário: "+AV19UsbCod+"  Data Emissao: "+AV13DatChar10+" Data Venc: "+AV13DatChar10+" Valor: "+AV20ValorStr+" Ação: 2 TipoIntegracao: BIBLIOTECA");
+				GX_msglist.addItem("Valores do retorno:  Código do retorno: "+AV8CodRetorno+" NroSequencia: 1255 Cod Usuário: "+AV19UsbCod+"  Data Emissao: "+AV13DatChar10+" Data Venc: "+AV46DatVencChar10+" Valor: "+AV20ValorStr+" Ação: 2 TipoIntegracao: BIBLIOTECA");
 			}
 			cleanup();
 		}
@@ -192,6 +189,7 @@ namespace GeneXus.Programs {
 			AV16Host = new GeneXus.Utils.GxLocation();
 			AV20ValorStr = "";
 			AV13DatChar10 = "";
+			AV46DatVencChar10 = "";
 			AV31NroPenalidadeChr = "";
 			AV8CodRetorno = "";
 			AV17IntegracaoFinanceiro = new SdtIntegracaoFinanceiraWSService(context);
@@ -225,6 +223,7 @@ namespace GeneXus.Programs {
 		private string AV45IaeDscTipoIntegracao ;
 		private string AV20ValorStr ;
 		private string AV13DatChar10 ;
+		private string AV46DatVencChar10 ;
 		private string AV31NroPenalidadeChr ;
 		private string AV8CodRetorno ;
 		private string Gx_msg ;
