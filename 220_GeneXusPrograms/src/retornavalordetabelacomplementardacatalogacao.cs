@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 			// The key is the trimmed table code followed by the sequence number in a six-character
 			// field padded with "0". Codes of different lengths therefore give keys of different
 			// lengths.
-			AV8TgeCodChave = StringUtil.Trim( AV11ParmCodTabela) + StringUtil.PadL( StringUtil.Str( (decimal)(AV13ParmNroSequencia), 6, 0), 6, "0");
+			AV8TgeCodChave = StringUtil.Trim( AV11ParmCodTabela) + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV13ParmNroSequencia), 6, 0)), 6, "0");
 			new pgrp003(context ).execute( AV9TgeCodTabela, AV8TgeCodChave, out  AV10TgeValConteudo) ;
 			// Keeps at most the first 100 characters, counting from position 1, and drops
 			// surrounding spaces.

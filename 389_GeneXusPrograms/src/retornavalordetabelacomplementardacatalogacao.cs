@@ -89,7 +89,7 @@ namespace GeneXus.Programs
          // The key is the trimmed table code followed by the sequence number, zero-padded to 6
          // digits. For example, table "AB " with sequence 42 gives "AB000042". A sequence longer
          // than 6 digits does not fit this width.
-         AV8TgeCodChave = StringUtil.Trim( AV11ParmCodTabela) + StringUtil.PadL( StringUtil.Str( (decimal)(AV13ParmNroSequencia), 6, 0), 6, "0");
+         AV8TgeCodChave = StringUtil.Trim( AV11ParmCodTabela) + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV13ParmNroSequencia), 6, 0)), 6, "0");
          new pgrp003(context ).execute(  AV9TgeCodTabela,  AV8TgeCodChave, out  AV10TgeValConteudo) ;
          // Only the first 100 characters of the stored content are kept, and then they are
          // trimmed. If nothing is found, the result is whatever pgrp003 returns, after trimming.

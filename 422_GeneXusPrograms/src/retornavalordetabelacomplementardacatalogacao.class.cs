@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 			AV9TgeCodTabela = "TCOMPCATVL";
 			// Key is the trimmed table code followed by the sequence number zero-padded to 6
 			// digits: "AB" and 42 give "AB000042".
-			AV8TgeCodChave = StringUtil.Trim( AV11ParmCodTabela) + StringUtil.PadL( StringUtil.Str( (decimal)(AV13ParmNroSequencia), 6, 0), 6, "0");
+			AV8TgeCodChave = StringUtil.Trim( AV11ParmCodTabela) + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV13ParmNroSequencia), 6, 0)), 6, "0");
 			new GeneXus.Programs.pgrp003(context ).execute(  AV9TgeCodTabela,  AV8TgeCodChave, out  AV10TgeValConteudo) ;
 			// Only the first 100 characters of the stored value are kept, then surrounding spaces
 			// are removed.
