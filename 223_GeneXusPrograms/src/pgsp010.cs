@@ -122,11 +122,11 @@ namespace GeneXus.Programs {
 			AV11Tamanh = (short)(AV14PosFim-AV15PosIni+1);
 			AV12Difere = (short)(14-AV11Tamanh);
 			AV13UsbCod = StringUtil.Substring( AV13UsbCod, AV15PosIni, AV11Tamanh) + StringUtil.Space( AV12Difere);
-			// Drops the last significant character. Length is counted on the trimmed value, but
-			// the cut starts at position 1 of the untrimmed value.
+			// Drops the last significant character. Length is counted without trailing spaces,
+			// and the cut starts at position 1, so leading spaces are kept.
 			if ( StringUtil.StrCmp(StringUtil.RTrim( AV16IgnUlt), StringUtil.RTrim( "S")) == 0 )
 			{
-				AV11Tamanh = (short)(StringUtil.Len( StringUtil.Trim( AV13UsbCod))-1);
+				AV11Tamanh = (short)(StringUtil.Len( StringUtil.RTrim( AV13UsbCod))-1);
 				AV12Difere = (short)(14-AV11Tamanh);
 				AV13UsbCod = StringUtil.Substring( AV13UsbCod, 1, AV11Tamanh) + StringUtil.Space( AV12Difere);
 			}
