@@ -654,7 +654,7 @@ namespace GeneXus.Programs {
                   // code from the typed value. An empty result is reported as a position-parameter
                   // error.
                   new pgsp068(context ).execute( out  AV19PosIni, out  AV20PosFim, out  AV52UsbTNu, out  AV61IgnDig, out  AV44IndEsp) ;
-                  new pgsp010(context ).execute( ref  AV10UsbCod, ref  AV44IndEsp, ref  AV19PosIni, ref  AV20PosFim, ref  AV22IgnUlt, ref  AV52UsbTNu, ref  AV23UsuCod) ;
+                  new pgsp010(context ).execute( ref  AV10UsbCod, ref  AV44IndEsp, ref  AV19PosIni, ref  AV20PosFim, ref  AV61IgnDig, ref  AV52UsbTNu, ref  AV23UsuCod) ;
                }
                if ( String.CompareOrdinal("", StringUtil.RTrim( AV23UsuCod)) == 0 )
                {
