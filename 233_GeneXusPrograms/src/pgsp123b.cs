@@ -89,12 +89,12 @@ namespace GeneXus.Programs {
          // The arrays must exist before the worker starts, because executePrivate writes into them
          // without allocating them.
          objpgsp123b.initialize();
+         aP0_DicTip=objpgsp123b.AV18DicTip;
+         aP1_DicNroSeq1=objpgsp123b.AV17DicNroSeq1;
          // QueueUserWorkItem returns at once, so the caller does not wait for the rows to be
          // written or for pgsp177 to run. Any exception from the run is raised on the pool thread,
          // not here.
          System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpgsp123b);
-         aP0_DicTip=this.AV18DicTip;
-         aP1_DicNroSeq1=this.AV17DicNroSeq1;
       }
 
       /// <summary>
