@@ -321,7 +321,7 @@ namespace GeneXus.Programs
          AV22DisIndAti[AV31j-1] = "S";
          AV21DisCodSub[AV31j-1] = "8";
          AV26DisNomSub[AV31j-1] = "Ligação de campo e seqüência";
-         AV25DisIndSub[AV31j-1] = "S";
+         AV25DisIndSub[AV31j-1] = "R";
          AV23DisIndRec[AV31j-1] = "S";
          AV24DisIndRes[AV31j-1] = "N";
          AV29DisTipEnti[AV31j-1] = "NU";
