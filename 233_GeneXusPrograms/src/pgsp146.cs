@@ -901,10 +901,10 @@ namespace GeneXus.Programs {
          AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
          AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
          AV22DisIndAti[AV31j-1] = "N";
-         AV21DisCodSub[AV31j-1] = "N";
+         AV21DisCodSub[AV31j-1] = "8";
          AV26DisNomSub[AV31j-1] = "Ligação de campo e seqüência";
          AV25DisIndSub[AV31j-1] = "R";
-         AV23DisIndRec[AV31j-1] = "S";
+         AV23DisIndRec[AV31j-1] = "N";
          AV24DisIndRes[AV31j-1] = "N";
          AV29DisTipEnti[AV31j-1] = "NU";
          AV34DisNroOrdem[AV31j-1] = 7;
