@@ -2006,7 +2006,7 @@ namespace GeneXus.Programs
          AV10DicIndCam[AV30i-1] = "R";
          AV15DicNroOrd[AV30i-1] = AV17DicNroSeq1;
          AV31j = (short)(AV31j+1);
-         AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+         AV28DisNroSeq1 = 1;
          AV20DicTipMat[AV31j-1] = AV18DicTip;
          AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
          AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2136,7 +2136,7 @@ namespace GeneXus.Programs
          AV10DicIndCam[AV30i-1] = "R";
          AV15DicNroOrd[AV30i-1] = AV17DicNroSeq1;
          AV31j = (short)(AV31j+1);
-         AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+         AV28DisNroSeq1 = 1;
          AV20DicTipMat[AV31j-1] = AV18DicTip;
          AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
          AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2264,7 +2264,7 @@ namespace GeneXus.Programs
          AV10DicIndCam[AV30i-1] = "R";
          AV15DicNroOrd[AV30i-1] = AV17DicNroSeq1;
          AV31j = (short)(AV31j+1);
-         AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+         AV28DisNroSeq1 = 1;
          AV20DicTipMat[AV31j-1] = AV18DicTip;
          AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
          AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2393,7 +2393,7 @@ namespace GeneXus.Programs
          AV10DicIndCam[AV30i-1] = "R";
          AV15DicNroOrd[AV30i-1] = AV17DicNroSeq1;
          AV31j = (short)(AV31j+1);
-         AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+         AV28DisNroSeq1 = 1;
          AV20DicTipMat[AV31j-1] = AV18DicTip;
          AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
          AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
