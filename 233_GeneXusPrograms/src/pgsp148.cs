@@ -246,11 +246,10 @@ namespace GeneXus.Programs {
       AddSubfield("6", "Ligação", "N", "NR", "N", 10);
       AddSubfield("8", "Ligação de campo e seqüência", "N", "R", "N", 11);
 
-      // Passing false keeps the subfield sequence running on from the previous heading. 580's
-      // subfields therefore get sequence 12 to 21 after 555's eleven, and 581, 582 and 585 carry
-      // on up to 51. Their order numbers still restart at 1, because those are passed in
-      // explicitly.
-      AddHeading("580", "Ver também - subdivisão geral", "V.também-Subdivisão geral", false);
+      // Passing true restarts the subfield sequence for each heading, so 580, 581, 582 and 585
+      // number their subfields from 1 like the other fields. Their order numbers also restart at
+      // 1, because those are passed in explicitly.
+      AddHeading("580", "Ver também - subdivisão geral", "V.também-Subdivisão geral", true);
       AddSubfield("i", "Instrução", "N", "NR", "S", 1);
       AddSubfield("v", "Subdivisão de forma", "N", "R", "S", 2);
       AddSubfield("w", "Subcampo de controle", "N", "NR", "S", 3);
@@ -262,7 +261,7 @@ namespace GeneXus.Programs {
       AddSubfield("6", "Ligação", "N", "NR", "N", 9);
       AddSubfield("8", "Ligação de campo e seqüência", "N", "R", "N", 10);
 
-      AddHeading("581", "Ver também - subdivisão geográfica", "V.também-Subd. geográfica", false);
+      AddHeading("581", "Ver também - subdivisão geográfica", "V.também-Subd. geográfica", true);
       AddSubfield("i", "Instrução", "N", "NR", "S", 1);
       AddSubfield("v", "Subdivisão de forma", "N", "R", "S", 2);
       AddSubfield("w", "Subcampo de controle", "N", "NR", "S", 3);
@@ -274,7 +273,7 @@ namespace GeneXus.Programs {
       AddSubfield("6", "Ligação", "N", "NR", "N", 9);
       AddSubfield("8", "Ligação de campo e seqüência", "N", "R", "N", 10);
 
-      AddHeading("582", "Ver também - subdivisão cronológica", "V.também-Subd. cronológica", false);
+      AddHeading("582", "Ver também - subdivisão cronológica", "V.também-Subd. cronológica", true);
       AddSubfield("i", "Instrução", "N", "NR", "S", 1);
       AddSubfield("v", "Subdivisão de forma", "N", "R", "S", 2);
       AddSubfield("w", "Subcampo de controle", "N", "NR", "S", 3);
@@ -286,7 +285,7 @@ namespace GeneXus.Programs {
       AddSubfield("6", "Ligação", "N", "NR", "N", 9);
       AddSubfield("8", "Ligação de campo e seqüência", "N", "R", "N", 10);
 
-      AddHeading("585", "Ver também - subdivisão de forma", "V.também-Subd. de forma", false);
+      AddHeading("585", "Ver também - subdivisão de forma", "V.também-Subd. de forma", true);
       AddSubfield("i", "Instrução", "N", "NR", "S", 1);
       AddSubfield("v", "Subdivisão de forma", "S", "R", "S", 2);
       AddSubfield("w", "Subcampo de controle", "N", "NR", "S", 3);
