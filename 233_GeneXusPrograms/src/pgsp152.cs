@@ -134,8 +134,7 @@ namespace GeneXus.Programs {
 			// with no decimals: 7 becomes "  7".
 			Gx_msg = StringUtil.Str( (decimal)(AV17DicNroSeq1), 3, 0);
 			context.StatusMessage( Gx_msg );
-			// Field 700. AV30i starts from its field value, which is 0 on a new instance, so this
-			// row lands at index 0.
+			// Field 700. AV30i starts from 0, which initialize sets, so this row lands at index 0.
 			AV30i = (short)(AV30i+1);
 			// Each field takes the next number after the one passed in. The (short) cast wraps
 			// silently past 32767 in C#'s default unchecked context. Example: a start of 32760
@@ -158,8 +157,8 @@ namespace GeneXus.Programs {
 			// The order value equals the field number, so it follows the sequence in which the
 			// fields are written in this method.
 			AV15DicNroOrd[AV30i-1] = (short)(AV17DicNroSeq1);
-			// Subfields of 700: 28 rows. AV31j starts at 0 on a new instance, so they occupy rows
-			// 1 to 28, at indexes 0 to 27.
+			// Subfields of 700: 28 rows. AV31j starts at 0, which initialize sets, so they occupy
+			// rows 1 to 28, at indexes 0 to 27.
 			AV31j = (short)(AV31j+1);
 			// The subfield sequence restarts at 1 for this field.
 			AV28DisNroSeq1 = 1;
@@ -2039,8 +2038,7 @@ namespace GeneXus.Programs {
 			AV24DisIndRes[AV31j-1] = "N";
 			AV29DisTipEnti[AV31j-1] = "NU";
 			AV34DisNroOrdem[AV31j-1] = 11;
-			// Field 780, numbered start+8. Its 10 subfield rows follow as rows 138 to 147 on a new
-			// instance.
+			// Field 780, numbered start+8. Its 10 subfield rows follow as rows 138 to 147.
 			AV30i = (short)(AV30i+1);
 			AV17DicNroSeq1 = (short)(AV17DicNroSeq1+1);
 			AV20DicTipMat[AV30i-1] = AV18DicTip;
@@ -2052,7 +2050,7 @@ namespace GeneXus.Programs {
 			AV10DicIndCam[AV30i-1] = "R";
 			AV15DicNroOrd[AV30i-1] = (short)(AV17DicNroSeq1);
 			AV31j = (short)(AV31j+1);
-			AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+			AV28DisNroSeq1 = 1;
 			AV20DicTipMat[AV31j-1] = AV18DicTip;
 			AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
 			AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2183,8 +2181,7 @@ namespace GeneXus.Programs {
 			AV24DisIndRes[AV31j-1] = "N";
 			AV29DisTipEnti[AV31j-1] = "NU";
 			AV34DisNroOrdem[AV31j-1] = 10;
-			// Field 781, numbered start+9. Its 10 subfield rows follow as rows 148 to 157 on a new
-			// instance.
+			// Field 781, numbered start+9. Its 10 subfield rows follow as rows 148 to 157.
 			AV30i = (short)(AV30i+1);
 			AV17DicNroSeq1 = (short)(AV17DicNroSeq1+1);
 			AV20DicTipMat[AV30i-1] = AV18DicTip;
@@ -2196,7 +2193,7 @@ namespace GeneXus.Programs {
 			AV10DicIndCam[AV30i-1] = "R";
 			AV15DicNroOrd[AV30i-1] = (short)(AV17DicNroSeq1);
 			AV31j = (short)(AV31j+1);
-			AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+			AV28DisNroSeq1 = 1;
 			AV20DicTipMat[AV31j-1] = AV18DicTip;
 			AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
 			AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2325,8 +2322,7 @@ namespace GeneXus.Programs {
 			AV24DisIndRes[AV31j-1] = "N";
 			AV29DisTipEnti[AV31j-1] = "NU";
 			AV34DisNroOrdem[AV31j-1] = 10;
-			// Field 782, numbered start+10. Its 10 subfield rows follow as rows 158 to 167 on a
-			// new instance.
+			// Field 782, numbered start+10. Its 10 subfield rows follow as rows 158 to 167.
 			AV30i = (short)(AV30i+1);
 			AV17DicNroSeq1 = (short)(AV17DicNroSeq1+1);
 			AV20DicTipMat[AV30i-1] = AV18DicTip;
@@ -2338,7 +2334,7 @@ namespace GeneXus.Programs {
 			AV10DicIndCam[AV30i-1] = "R";
 			AV15DicNroOrd[AV30i-1] = (short)(AV17DicNroSeq1);
 			AV31j = (short)(AV31j+1);
-			AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+			AV28DisNroSeq1 = 1;
 			AV20DicTipMat[AV31j-1] = AV18DicTip;
 			AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
 			AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2467,8 +2463,7 @@ namespace GeneXus.Programs {
 			AV24DisIndRes[AV31j-1] = "N";
 			AV29DisTipEnti[AV31j-1] = "NU";
 			AV34DisNroOrdem[AV31j-1] = 10;
-			// Field 785, numbered start+11. Its 10 subfield rows follow as rows 168 to 177 on a
-			// new instance.
+			// Field 785, numbered start+11. Its 10 subfield rows follow as rows 168 to 177.
 			AV30i = (short)(AV30i+1);
 			AV17DicNroSeq1 = (short)(AV17DicNroSeq1+1);
 			AV20DicTipMat[AV30i-1] = AV18DicTip;
@@ -2480,7 +2475,7 @@ namespace GeneXus.Programs {
 			AV10DicIndCam[AV30i-1] = "R";
 			AV15DicNroOrd[AV30i-1] = (short)(AV17DicNroSeq1);
 			AV31j = (short)(AV31j+1);
-			AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+			AV28DisNroSeq1 = 1;
 			AV20DicTipMat[AV31j-1] = AV18DicTip;
 			AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
 			AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2609,8 +2604,8 @@ namespace GeneXus.Programs {
 			AV24DisIndRes[AV31j-1] = "N";
 			AV29DisTipEnti[AV31j-1] = "NU";
 			AV34DisNroOrdem[AV31j-1] = 10;
-			// Field 788, numbered start+12. Its 6 subfield rows follow as rows 178 to 183 on a new
-			// instance. This is the last field, so after this increment AV17DicNroSeq1 holds the
+			// Field 788, numbered start+12. Its 6 subfield rows follow as rows 178 to 183.
+			// This is the last field, so after this increment AV17DicNroSeq1 holds the
 			// value returned to the caller.
 			AV30i = (short)(AV30i+1);
 			AV17DicNroSeq1 = (short)(AV17DicNroSeq1+1);
@@ -2623,7 +2618,7 @@ namespace GeneXus.Programs {
 			AV10DicIndCam[AV30i-1] = "R";
 			AV15DicNroOrd[AV30i-1] = (short)(AV17DicNroSeq1);
 			AV31j = (short)(AV31j+1);
-			AV28DisNroSeq1 = (short)(AV28DisNroSeq1+1);
+			AV28DisNroSeq1 = 1;
 			AV20DicTipMat[AV31j-1] = AV18DicTip;
 			AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
 			AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
@@ -2700,7 +2695,7 @@ namespace GeneXus.Programs {
 			AV24DisIndRes[AV31j-1] = "N";
 			AV29DisTipEnti[AV31j-1] = "NU";
 			AV34DisNroOrdem[AV31j-1] = 6;
-			// All arrays and both counts go by ref in one call. On a new instance AV30i is 12 and
+			// All arrays and both counts go by ref in one call. AV30i is 12 and
 			// AV31j is 183 at this point. Slots past those counts still hold the defaults set by
 			// initialize: "" for strings, 0 for shorts.
 			new pgsp177(context ).execute(ref  AV20DicTipMat, ref  AV13DicNro, ref  AV9DicIndAti, ref  AV11DicNomCam, ref  AV12DicNomRod, ref  AV14DicNroEti, ref  AV10DicIndCam, ref  AV15DicNroOrd, ref  AV30i, ref  AV16DicNroSeq, ref  AV27DisNroSeq, ref  AV22DisIndAti, ref  AV26DisNomSub, ref  AV21DisCodSub, ref  AV25DisIndSub, ref  AV23DisIndRec, ref  AV24DisIndRes, ref  AV29DisTipEnti, ref  AV34DisNroOrdem, ref  AV31j) ;
@@ -2736,6 +2731,8 @@ namespace GeneXus.Programs {
 		public override void initialize( )
 		{
 			Gx_msg = "";
+			AV30i = 0;
+			AV31j = 0;
 			// Sized 2000, like the subfield arrays, because subfield rows index it with AV31j as
 			// well as field rows with AV30i.
 			AV20DicTipMat = new string [2000] ;
