@@ -151,8 +151,9 @@ namespace GeneXus.Programs {
 				// A subfield's order value always equals its subfield number in this procedure.
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
 			}
-			// Start of the 022 group (l, m, 2). Only this first block sets
-			// AV36DisNroSequenciaSubcampo; the two after it only add 1 to it.
+			// Start of the 022 group (l, m, 2). Only this first lookup sets
+			// AV36DisNroSequenciaSubcampo, whether or not l is added; the two after it only add 1
+			// to it.
 			new pmap092(context ).execute(  AV18DicTip,  "022",  "l", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
 			{
@@ -173,6 +174,11 @@ namespace GeneXus.Programs {
 				AV24DisIndRes[AV31j-1] = "N";
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
 			}
 			new pmap092(context ).execute(  AV18DicTip,  "022",  "m", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
@@ -436,6 +442,11 @@ namespace GeneXus.Programs {
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
 			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+			}
 			new pmap092(context ).execute(  AV18DicTip,  "033",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
 			{
@@ -572,6 +583,11 @@ namespace GeneXus.Programs {
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
 			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+			}
 			new pmap092(context ).execute(  AV18DicTip,  "041",  "k", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
 			{
@@ -679,6 +695,11 @@ namespace GeneXus.Programs {
 				AV24DisIndRes[AV31j-1] = "N";
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
 			}
 			new pmap092(context ).execute(  AV18DicTip,  "082",  "q", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
@@ -853,6 +874,11 @@ namespace GeneXus.Programs {
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
 			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+			}
 			new pmap092(context ).execute(  AV18DicTip,  "084",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
 			{
@@ -889,6 +915,11 @@ namespace GeneXus.Programs {
 				AV24DisIndRes[AV31j-1] = "N";
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
 			}
 			new pmap092(context ).execute(  AV18DicTip,  "100",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
@@ -927,6 +958,11 @@ namespace GeneXus.Programs {
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
 			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+			}
 			new pmap092(context ).execute(  AV18DicTip,  "110",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
 			{
@@ -963,6 +999,11 @@ namespace GeneXus.Programs {
 				AV24DisIndRes[AV31j-1] = "N";
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
 			}
 			new pmap092(context ).execute(  AV18DicTip,  "111",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
@@ -1138,6 +1179,11 @@ namespace GeneXus.Programs {
 				AV24DisIndRes[AV31j-1] = "N";
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
 			}
 			new pmap092(context ).execute(  AV18DicTip,  "600",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
@@ -1528,6 +1574,11 @@ namespace GeneXus.Programs {
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
 			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
+			}
 			new pmap092(context ).execute(  AV18DicTip,  "650",  "0", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
 			{
@@ -1583,6 +1634,11 @@ namespace GeneXus.Programs {
 				AV24DisIndRes[AV31j-1] = "N";
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
 			}
 			new pmap092(context ).execute(  AV18DicTip,  "651",  "g", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
@@ -1688,6 +1744,11 @@ namespace GeneXus.Programs {
 				AV24DisIndRes[AV31j-1] = "N";
 				AV29DisTipEnti[AV31j-1] = "NU";
 				AV34DisNroOrdem[AV31j-1] = (short)(AV28DisNroSeq1);
+			}
+			else
+			{
+				new numerasequenciasubcampo(context ).execute(  AV18DicTip,  AV17DicNroSeq1, out  AV36DisNroSequenciaSubcampo) ;
+				AV36DisNroSequenciaSubcampo = (short)(AV36DisNroSequenciaSubcampo-1);
 			}
 			new pmap092(context ).execute(  AV18DicTip,  "700",  "j", out  AV17DicNroSeq1, out  AV28DisNroSeq1) ;
 			if ( AV28DisNroSeq1 == 0 )
