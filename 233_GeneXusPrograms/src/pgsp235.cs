@@ -466,7 +466,7 @@ namespace GeneXus.Programs
 		   AV16DicNroSeq[AV31j-1] = AV17DicNroSeq1;
 		   AV27DisNroSeq[AV31j-1] = AV28DisNroSeq1;
 		   AV22DisIndAti[AV31j-1] = "N";
-		   AV21DisCodSub[AV31j-1] = "f";
+		   AV21DisCodSub[AV31j-1] = "g";
 		   AV26DisNomSub[AV31j-1] = "Coordenadas - latitude mais ao sul";
 		   AV25DisIndSub[AV31j-1] = "NR";
 		   AV23DisIndRec[AV31j-1] = "S";
