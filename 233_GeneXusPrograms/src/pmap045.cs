@@ -699,7 +699,7 @@ namespace GeneXus.Programs
 			AV23Indic2[AV15i-1] = "7";
 			AV26DesIndic2[AV15i-1] = "Cfe subcampo 2";
 			AV15i = (short)(AV15i+1);
-			AV24NroEtiq[AV15i-1] = "530";
+			AV24NroEtiq[AV15i-1] = "730";
 			AV22Indic1[AV15i-1] = "#";
 			AV25DesIndic1[AV15i-1] = "#";
 			AV23Indic2[AV15i-1] = "7";
