@@ -78,5 +78,28 @@ namespace Tests
             Assert.Contains("para ARAPONGA, cond.pagamento QUINZE DIAS T105", html);
             Assert.NotEqual("0", Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = 23107;", true));
         }
+
+        // Two groups with the second one unticked: 'Gerar pedidos' orders the first group only, and the request of the
+        // unticked group stays without an order.
+        [Fact]
+        public void GenerateLeavesTheRequestOfAnUntickedGroupWithoutAnOrder()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'T105OR'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('T105OR', 'Operador t105 r', 'S', 107, 'T');" +
+                "DELETE FROM T0048 WHERE UndCod = 107; INSERT INTO T0048 (UndCod, UndNomComp) VALUES (107, 'Biblioteca t105 r');" +
+                "DELETE FROM aqt001 WHERE SlcNro IN (23108, 23109); INSERT INTO aqt001 (SlcNro, SlcNroPedi, SlcDatSoli, SlcCodUnid, ForCod, SlcIndTemC, SlcIndSitu, SlcQuantid) " +
+                "VALUES (23108, 0, CURDATE(), 107, 23108, 'S', 'A', 1), (23109, 0, CURDATE(), 107, 23109, 'S', 'A', 2);" +
+                "DELETE FROM Aqt004 WHERE SlcNro IN (23108, 23109); INSERT INTO Aqt004 (SlcNro, SctNro, CdpCod, SctIndSele, SctCodForn, SctPreBrut) " +
+                "VALUES (23108, 1, 107, 'S', 23108, 30.00), (23109, 1, 107, 'S', 23109, 12.50);" +
+                "DELETE FROM Abt022 WHERE ForCod IN (23108, 23109); INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre) VALUES (23108, 'LIVRARIA SABIA', 'SABIA'), (23109, 'LIVRARIA CORRUIRA', 'CORRUIRA');" +
+                "DELETE FROM Aqt003 WHERE CdpCod = 107; INSERT INTO Aqt003 (CdpCod, CdpDes) VALUES (107, 'VINTE DIAS T105');" +
+                "INSERT IGNORE INTO cpt005 (ParCod) VALUES (1);");
+            var cookies = Operator("T105OR");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out html, null, cookies));
+            string ticked = SiteServer.Hidden(html, "vGRDNROSC_0001"), unticked = SiteServer.Hidden(html, "vGRDNROSC_0002");
+            Assert.Equal(200, PageForm.Post("talvinor105.aspx", html, "Gerar pedidos", cookies, out html, "vINDCONFIRMAGERACAO", "S", "vGRDINDSELECAO_0002", "N"));
+            Assert.NotEqual("0", Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = " + ticked + ";", true));
+            Assert.Equal("0", Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = " + unticked + ";", true));
+        }
     }
 }

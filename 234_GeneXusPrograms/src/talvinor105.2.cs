@@ -197,6 +197,7 @@ namespace GeneXus.Programs
          // and at least one row is ticked.
          if ( StringUtil.StrCmp(AV8TemErro, "N") == 0 )
          {
+            short nSeqPedidoGerado = -1;
             nRC_GXsfl_85 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_85"), ",", "."));
             nGXsfl_85_fel_idx = 0;
             while ( nGXsfl_85_fel_idx < nRC_GXsfl_85 )
@@ -318,17 +319,19 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp(AV18GrdIndSelecao, "S") == 0 )
                {
                   new paqp035(context ).execute(  AV23GrdCodFornecedor,  AV24GrdCodCondicaoPagamento,  AV7transp,  Gx_date,  AV29UsuCodUnidDepositaria,  AV10DesObservacoes, out  AV43PedNro) ;
+                  nSeqPedidoGerado = AV17GrdNroSequencia;
                   AssignAttri("", false, "AV43PedNro", StringUtil.LTrimStr( (decimal)(AV43PedNro), 6, 0));
                   Gx_msg = "Gerado pedido de compra nr. " + StringUtil.Trim( StringUtil.Str( (decimal)(AV43PedNro), 6, 0)) + " para " + StringUtil.Trim( AV19GrdNomFornecedor) + ", cond.pagamento " + StringUtil.Trim( AV20GrdDscCondicaoPagamento);
                   AssignAttri("", false, "Gx_msg", Gx_msg);
                   GX_msglist.addItem(Gx_msg);
                }
-               // This runs for every row, ticked or not, and passes the row's request number
-               // together with the current AV43PedNro. Rows after a ticked group leader therefore
-               // get linked to the order just created for that group. Rows before any ticked
-               // leader get whatever value AV43PedNro already holds.
-               new paqp016(context ).execute( ref  AV21GrdNroSC, ref  AV43PedNro) ;
-               AssignAttri("", false, "AV43PedNro", StringUtil.LTrimStr( (decimal)(AV43PedNro), 6, 0));
+               // This runs only for rows of the group whose order was just created, and passes the
+               // row's request number together with that group's AV43PedNro.
+               if ( AV17GrdNroSequencia == nSeqPedidoGerado )
+               {
+                  new paqp016(context ).execute( ref  AV21GrdNroSC, ref  AV43PedNro) ;
+                  AssignAttri("", false, "AV43PedNro", StringUtil.LTrimStr( (decimal)(AV43PedNro), 6, 0));
+               }
             }
             if ( nGXsfl_85_fel_idx == 0 )
             {
