@@ -79,6 +79,26 @@ namespace Tests
             Assert.NotEqual("0", Db.Mysql("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = 23107;", true));
         }
 
+        // An operator of one unit (access other than 'T') types another unit together with a payment condition: the
+        // screen refuses the unit and lists none of its requests.
+        [Fact]
+        public void AnotherUnitIsRefusedAlsoWithAPaymentCondition()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'T105OS'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('T105OS', 'Operador t105 s', 'S', 108, 'U');" +
+                "DELETE FROM T0048 WHERE UndCod IN (108, 109); INSERT INTO T0048 (UndCod, UndNomComp) VALUES (108, 'Biblioteca t105 s'), (109, 'Biblioteca t105 t');" +
+                "DELETE FROM aqt001 WHERE SlcNro = 23110; INSERT INTO aqt001 (SlcNro, SlcNroPedi, SlcDatSoli, SlcCodUnid, ForCod, SlcIndTemC, SlcIndSitu, SlcQuantid) " +
+                "VALUES (23110, 0, CURDATE(), 109, 23110, 'S', 'A', 1);" +
+                "DELETE FROM Aqt004 WHERE SlcNro = 23110; INSERT INTO Aqt004 (SlcNro, SctNro, CdpCod, SctIndSele, SctCodForn, SctPreBrut) VALUES (23110, 1, 108, 'S', 23110, 40.00);" +
+                "DELETE FROM Abt022 WHERE ForCod = 23110; INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre) VALUES (23110, 'LIVRARIA JACANA', 'JACANA');" +
+                "DELETE FROM Aqt003 WHERE CdpCod = 108; INSERT INTO Aqt003 (CdpCod, CdpDes) VALUES (108, 'DEZ DIAS T105');");
+            var cookies = Operator("T105OS");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("talvinor105.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Enter("talvinor105.aspx", html, "vUNDCOD", cookies, out html, "vUNDCOD", "109", "vCDPCOD", "108"));
+            Assert.Contains("Operador sem permiss\u00e3o de acesso a esta unidade deposit\u00e1ria", html);
+            Assert.DoesNotContain("JACANA", html);
+        }
+
         // Two groups with the second one unticked: 'Gerar pedidos' orders the first group only, and the request of the
         // unticked group stays without an order.
         [Fact]

@@ -197,11 +197,11 @@ namespace GeneXus.Programs
 					}
 				}
 			}
-			// This step is not guarded by the "N" test. paqp033 writes AV8TemErro as an out value,
-			// so a nonzero AV9CdpCod overwrites any error from the unit or supplier checks. Keep
+			// This step runs only while AV8TemErro is "N". paqp033 writes AV8TemErro as an out value,
+			// so it is not called after an error from the unit or supplier checks. Keep
 			// this call ahead of the date check and the count, or those steps read a stale error
 			// flag.
-			if ( 0 != AV9CdpCod )
+			if ( StringUtil.StrCmp(AV8TemErro, "N") == 0 && 0 != AV9CdpCod )
 			{
 				new paqp033(context ).execute( AV9CdpCod, out  AV8TemErro, out  Gx_msg) ;
 				AssignAttri("", false, "Gx_msg", Gx_msg);
