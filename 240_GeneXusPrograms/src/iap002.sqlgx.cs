@@ -360,7 +360,7 @@ namespace GeneXus.Programs {
        };
        def= new CursorDef[] {
            new CursorDef("P00S52", "SELECT [RegNroSeq] FROM [IAT002] WITH (UPDLOCK) WHERE [RegNroSeq] = @AV8RegNroSeq ORDER BY [RegNroSeq] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00S52,1,0,true,true )
-          ,new CursorDef("P00S53", "DELETE FROM [IAT002]  WHERE [RegNroSeq] = @RegNroSeq", GxErrorMask.GX_NOMASK,prmP00S53)
+          ,new CursorDef("P00S53", "INSERT INTO [IAT002]([RegNroSeq]) VALUES(@RegNroSeq)", GxErrorMask.GX_NOMASK,prmP00S53)
           ,new CursorDef("P00S54", "SELECT [RetCodEtiq], [RegNroSeq], [RetDes5Con], [RetDes4Con], [RetDes3Con], [RetDes2Con], [RetDes1Con] FROM [IAT0021] WITH (UPDLOCK) WHERE ([RegNroSeq] = @AV8RegNroSeq) and ([RetCodEtiq] = @AV9Etiqueta) ORDER BY [RegNroSeq], [RetCodEtiq]  OPTION (MAXDOP 1)",true, GxErrorMask.GX_NOMASK, true, this,prmP00S54,100,0,true,false )
           ,new CursorDef("P00S55", "UPDATE [IAT0021] SET [RetDes5Con]=@RetDes5Con, [RetDes4Con]=@RetDes4Con, [RetDes3Con]=@RetDes3Con, [RetDes2Con]=@RetDes2Con, [RetDes1Con]=@RetDes1Con  WHERE [RegNroSeq] = @RegNroSeq AND [RetCodEtiq] = @RetCodEtiq", GxErrorMask.GX_NOMASK,prmP00S55)
           ,new CursorDef("P00S56", "INSERT INTO [IAT0021] ([RegNroSeq], [RetCodEtiq], [RetDes1Con], [RetDes2Con], [RetDes3Con], [RetDes4Con], [RetDes5Con]) VALUES (@RegNroSeq, @RetCodEtiq, @RetDes1Con, @RetDes2Con, @RetDes3Con, @RetDes4Con, @RetDes5Con)", GxErrorMask.GX_NOMASK,prmP00S56)
