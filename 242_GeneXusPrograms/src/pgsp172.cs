@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV11TipFuncao, "OBTER") == 0 )
 			{
 				/* Using cursor P00LJ2 */
-				pr_default.execute(0, new Object[] {AV8TrnCod});
+				pr_default.execute(0, new Object[] {AV13UsbCod});
 				while ( (pr_default.getStatus(0) != 101) )
 				{
 					A963UsnDesAnot = P00LJ2_A963UsnDesAnot[0];
@@ -108,7 +108,7 @@ namespace GeneXus.Programs {
 				{
 					AV12IndExiste = "N";
 					/* Using cursor P00LJ3 */
-					pr_default.execute(1, new Object[] {AV8TrnCod});
+					pr_default.execute(1, new Object[] {AV13UsbCod});
 					while ( (pr_default.getStatus(1) != 101) )
 					{
 						A963UsnDesAnot = P00LJ3_A963UsnDesAnot[0];
@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
 					pr_default.close(1);
 					if ( StringUtil.StrCmp(AV12IndExiste, "N") == 0 )
 					{
-						A787UsbCod = AV8TrnCod;
+						A787UsbCod = AV13UsbCod;
 						A964UsnNroSeq = 999;
 						A963UsnDesAnot = AV10ValCampo;
 						/* Using cursor P00LJ5 */
