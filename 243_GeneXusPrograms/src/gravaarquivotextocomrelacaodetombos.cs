@@ -268,7 +268,7 @@ namespace GeneXus.Programs {
                   // Only this exact text prints rows that are not repeats. Any other selection
                   // value writes repeats only, together with the first holder of each repeated
                   // number.
-                  if ( StringUtil.StrCmp(AV33TipSelecao, "TODOS#####") == 0 )
+                  if ( StringUtil.StrCmp(AV33TipSelecao, "TODOS") == 0 )
                   {
                      AV19IndImprime = "S";
                   }

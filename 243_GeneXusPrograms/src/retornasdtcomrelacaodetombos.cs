@@ -191,10 +191,9 @@ namespace GeneXus.Programs {
 						AV46IndRepete = " ";
 						// Lets the next run of equal numbers emit its first occurrence again.
 						AV113IndIncluiuPrimeiroRepetido = false;
-						// Exact comparison, padding included. With any other selection a
-						// non-repeated row is not listed. Repeated rows are listed under every
-						// selection.
-						if ( StringUtil.StrCmp(AV71TipSelecao, "TODOS#####") == 0 )
+						// Only the selection "TODOS", with or without trailing blanks, lists a
+						// non-repeated row. Repeated rows are listed under every selection.
+						if ( StringUtil.StrCmp(AV71TipSelecao, "TODOS") == 0 )
 						{
 							AV43IndImprime = "S";
 						}
