@@ -449,7 +449,7 @@ namespace GeneXus.Programs {
                                                  }
             });
             /* Using cursor P00FT2 */
-            pr_default.execute(0, new Object[] {AV52UndCod, AV10LocCodDe, AV39TidCod01, AV40TidCod02, AV41TidCod03, AV42TidCod04, AV43TidCod05, AV44TidCod06, AV45TidCod07, AV46TidCod08, AV47TidCod09, AV48TidCod10, AV48TidCod10, AV49TidCod11, AV50TidCod12, AV51TodosTipos, AV27CdClaIni01, AV15CdClaFim01, AV28CdClaIni02, AV16CdClaFim02, AV29CdClaIni03, AV17CdClaFim03, AV30CdClaIni04, AV18CdClaFim04, AV31CdClaIni05, AV19CdClaFim05, AV32CdClaIni06, AV20CdClaFim06, AV33CdClaIni07, AV21CdClaFim07, AV34CdClaIni08, AV22CdClaFim08, AV35CdClaIni09, AV23CdClaFim09, AV36CdClaIni10, AV24CdClaFim10, AV37CdClaIni11, AV25CdClaFim11, AV38CdClaIni12, AV26CdClaFim12, AV57DvoNroTombo});
+            pr_default.execute(0, new Object[] {AV52UndCod, AV10LocCodDe, AV39TidCod01, AV40TidCod02, AV41TidCod03, AV42TidCod04, AV43TidCod05, AV44TidCod06, AV45TidCod07, AV46TidCod08, AV47TidCod09, AV48TidCod10, AV49TidCod11, AV50TidCod12, AV51TodosTipos, AV27CdClaIni01, AV15CdClaFim01, AV28CdClaIni02, AV16CdClaFim02, AV29CdClaIni03, AV17CdClaFim03, AV30CdClaIni04, AV18CdClaFim04, AV31CdClaIni05, AV19CdClaFim05, AV32CdClaIni06, AV20CdClaFim06, AV33CdClaIni07, AV21CdClaFim07, AV34CdClaIni08, AV22CdClaFim08, AV35CdClaIni09, AV23CdClaFim09, AV36CdClaIni10, AV24CdClaFim10, AV37CdClaIni11, AV25CdClaFim11, AV38CdClaIni12, AV26CdClaFim12, AV57DvoNroTombo});
             // Status 101 means the cursor has no more rows. Each row is copied out of the
             // one-element output buffers at index 0.
             while ( (pr_default.getStatus(0) != 101) )
