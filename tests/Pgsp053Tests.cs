@@ -21,8 +21,8 @@ namespace Tests
             new pgsp053(new GxContext()).execute(ref origin);
             Assert.Equal("<web-app><servlet><servlet-name>alpha</servlet-name><servlet-class>alpha</servlet-class></servlet>"
                 + "<servlet><servlet-name>beta</servlet-name><servlet-class>beta</servlet-class></servlet>"
-                + "<servlet-mapping><servlet-name>alpha.class</servlet-name><url-pattern>/servlet/alpha.class</url-pattern></servlet-mapping>"
-                + "<servlet-mapping><servlet-name>beta.class</servlet-name><url-pattern>/servlet/beta.class</url-pattern></servlet-mapping></web-app>",
+                + "<servlet-mapping><servlet-name>alpha</servlet-name><url-pattern>/servlet/alpha.class</url-pattern></servlet-mapping>"
+                + "<servlet-mapping><servlet-name>beta</servlet-name><url-pattern>/servlet/beta.class</url-pattern></servlet-mapping></web-app>",
                 System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "web.xml")).Replace("<?xml version=\"1.0\"?>", ""));
         }
     }

@@ -111,11 +111,12 @@ namespace GeneXus.Programs {
          AV9i = 1;
          while ( AV9i <= AV11QtdArquivos )
          {
-            // The mapping reads the listed file name again, not the text taken from the split in
-            // the first loop.
+            // The mapping reads the listed file name again. Its servlet name is the first text of
+            // the split on "." in the first loop, and the url pattern keeps the whole file name.
             AV12NomArquivo = StringUtil.Trim( AV20Vt1NomArquivo[AV9i-1]);
+            new pgsp060(context ).execute(  AV12NomArquivo,  ".", out  AV23VetTextos, out  GXt_int1, out  AV21TemErro, out  Gx_msg) ;
             AV14ArqXml.WriteStartElement("servlet-mapping");
-            AV14ArqXml.WriteElement("servlet-name", AV12NomArquivo);
+            AV14ArqXml.WriteElement("servlet-name", AV23VetTextos[0]);
             AV15NomUrl = "/servlet/" + StringUtil.Trim( AV12NomArquivo);
             AV14ArqXml.WriteElement("url-pattern", AV15NomUrl);
             AV14ArqXml.WriteEndElement();
