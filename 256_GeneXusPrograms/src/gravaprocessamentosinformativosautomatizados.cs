@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 			// The text is a fixed-order concatenation: indicator, formatted processing date, hour
 			// left-padded to two digits (7 becomes "07"), formatted sending date. Readers split it
 			// by position, so the order and widths must stay as they are.
-			AV14TgeValConteudo = AV11EiaIndProcessoEmExecucao + GXt_char1 + StringUtil.PadL( StringUtil.Str( (decimal)(AV10EiaHorProcessamentoAnterior), 2, 0), 2, "0") + GXt_char2;
+			AV14TgeValConteudo = AV11EiaIndProcessoEmExecucao + GXt_char1 + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV10EiaHorProcessamentoAnterior), 2, 0)), 2, "0") + GXt_char2;
 			// Table and key name the single settings entry that holds the notice run state.
 			AV13TgeCodTabela = "AVISOS-AUT";
 			AV12TgeCodChave = "PROCESSAMENTO";

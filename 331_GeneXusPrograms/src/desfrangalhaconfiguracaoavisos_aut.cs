@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
             // link flag. For example, 123, "S", 456, 100, 1000, "S", "M" packs to
             // "123S4561001000SM". The flags are concatenated as given, so an empty or
             // multi-character flag shifts every later position and breaks the unpacking.
-            AV34ParmValConfiguracao = StringUtil.PadL( StringUtil.Str( (decimal)(AV36ParmNroMensagemAvisoAtraso), 3, 0), 3, "0") + AV37ParmTipAvisoVencimento + StringUtil.PadL( StringUtil.Str( (decimal)(AV38ParmNroMensagemAniversariantes), 3, 0), 3, "0") + StringUtil.PadL( StringUtil.Str( (decimal)(AV40ParmQtdMinimaDiasAtraso), 3, 0), 3, "0") + StringUtil.PadL( StringUtil.Str( (decimal)(AV41ParmQtdMaximaDiasAtraso), 4, 0), 4, "0") + AV42ParmIndEnviarMulta + AV43ParmIndIncluirLinkRenovacao;
+            AV34ParmValConfiguracao = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV36ParmNroMensagemAvisoAtraso), 3, 0)), 3, "0") + AV37ParmTipAvisoVencimento + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV38ParmNroMensagemAniversariantes), 3, 0)), 3, "0") + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV40ParmQtdMinimaDiasAtraso), 3, 0)), 3, "0") + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV41ParmQtdMaximaDiasAtraso), 4, 0)), 4, "0") + AV42ParmIndEnviarMulta + AV43ParmIndIncluirLinkRenovacao;
          }
          if ( StringUtil.StrCmp(StringUtil.Lower( AV35ParmTipFuncao), "desfrangalha") == 0 )
          {
