@@ -40,6 +40,10 @@ namespace GeneXus.Programs
             AV24GrdDatBaixa = DateTime.MinValue;
             AV29GrdDscMotivoBaixa = "";
             AV125GrdNomTipoSuporte = "";
+            AV37GrdNomLocalizacao = "";
+            AV64LocCod = 0;
+            AV124GrdValUnitario = 0;
+            AV30GrdDscSituacao = "";
             /* Using cursor H001G4 */
             pr_default.execute(2, new Object[] {AV14DocNro, AV22GrdCodUnidadeDepositaria, AV38GrdNroExemplar});
             // Each cursor loop is a "for first": status 101 marks end of data, and the break keeps
