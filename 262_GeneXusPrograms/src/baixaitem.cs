@@ -111,11 +111,11 @@ namespace GeneXus.Programs
 			// Has to run before queueing, because the worker depends on the pr_default it creates.
 			objbaixaitem.initialize();
 			ThreadPool.QueueUserWorkItem( new WaitCallback( objbaixaitem.executePrivateCatch ));
-			aP0_DocNro=this.A258DocNro;
-			aP1_UndCod=this.A922UndCod;
-			aP2_DoeNroSequ=this.A281DoeNroSequ;
-			aP3_DvoNroVolu=this.A317DvoNroVolu;
-			aP4_DvoNroTomo=this.A316DvoNroTomo;
+			aP0_DocNro=objbaixaitem.A258DocNro;
+			aP1_UndCod=objbaixaitem.A922UndCod;
+			aP2_DoeNroSequ=objbaixaitem.A281DoeNroSequ;
+			aP3_DvoNroVolu=objbaixaitem.A317DvoNroVolu;
+			aP4_DvoNroTomo=objbaixaitem.A316DvoNroTomo;
 		}
 
 		private void executePrivateCatch( Object state )
@@ -127,7 +127,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 
