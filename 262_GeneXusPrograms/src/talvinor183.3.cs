@@ -210,10 +210,10 @@ namespace GeneXus.Programs
                {
                   AV84IndSelecionou = "S";
                }
-               // A row that already shows a collection date fails the whole action, whether or not
-               // it is ticked. If several rows have one, the message names the last such document,
+               // A ticked row that already shows a collection date fails the whole action.
+               // If several rows have one, the message names the last such document,
                // because each one overwrites Gx_msg.
-               if ( DateTime.MinValue != AV73GrdDatRetirada )
+               if ( ( StringUtil.StrCmp(AV61GrdIndSelecao, "S") == 0 ) && ( DateTime.MinValue != AV73GrdDatRetirada ) )
                {
                   AV28TemErro = "S";
                   Gx_msg = "Um item da seleção já foi retirado. Documento: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV62GrdNroDocumento), 6, 0));
