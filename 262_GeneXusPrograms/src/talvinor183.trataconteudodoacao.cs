@@ -119,14 +119,14 @@ namespace GeneXus.Programs
 			objtrataconteudodoacao.AV11GdcDscAnotacoes = aP6_GdcDscAnotacoes;
 			objtrataconteudodoacao.AV13TgeValConteudo = aP7_TgeValConteudo;
 			objtrataconteudodoacao.initialize();
+			aP1_GdcDatCadastramento=objtrataconteudodoacao.AV9GdcDatCadastramento;
+			aP2_GdcCodLeitorInteressado=objtrataconteudodoacao.AV8GdcCodLeitorInteressado;
+			aP3_GdcDatReserva=objtrataconteudodoacao.AV18GdcDatReserva;
+			aP4_GdcIndFoiRetirado=objtrataconteudodoacao.AV19GdcIndFoiRetirado;
+			aP5_GdcDatRetirada=objtrataconteudodoacao.AV10GdcDatRetirada;
+			aP6_GdcDscAnotacoes=objtrataconteudodoacao.AV11GdcDscAnotacoes;
+			aP7_TgeValConteudo=objtrataconteudodoacao.AV13TgeValConteudo;
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objtrataconteudodoacao.executePrivateCatch )) ;
-			aP1_GdcDatCadastramento=this.AV9GdcDatCadastramento;
-			aP2_GdcCodLeitorInteressado=this.AV8GdcCodLeitorInteressado;
-			aP3_GdcDatReserva=this.AV18GdcDatReserva;
-			aP4_GdcIndFoiRetirado=this.AV19GdcIndFoiRetirado;
-			aP5_GdcDatRetirada=this.AV10GdcDatRetirada;
-			aP6_GdcDscAnotacoes=this.AV11GdcDscAnotacoes;
-			aP7_TgeValConteudo=this.AV13TgeValConteudo;
 		}
 
 		private void executePrivateCatch( object stateInfo )
