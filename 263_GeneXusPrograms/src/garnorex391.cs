@@ -408,7 +408,10 @@ namespace GeneXus.Programs {
                   AV27Linha = StringUtil.Trim( A38DviNomArqu);
                }
             }
-            S123 ();
+            if ( ( StringUtil.StrCmp(A37DviTipArqu, "08") == 0 ) || ( StringUtil.StrCmp(A37DviTipArqu, "09") == 0 ) )
+            {
+               S123 ();
+            }
             if ( returnInSub )
             {
                pr_default.close(7);
