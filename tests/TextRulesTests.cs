@@ -28,6 +28,17 @@ namespace Tests
             Assert.Equal(3, termos);
         }
 
+        /// <summary>A field between delimiters keeps the separators it holds, and a line that ends with a closing
+        /// delimiter has no empty field after it (the readers' import lines).</summary>
+        [Fact]
+        public void DelimitedFieldsKeepTheirSeparators()
+        {
+            string[] textos; int qtd;
+            new desfrangalhatextoentreaspasirregular().execute("\"Silva|Ana\"|Recife|\"PE\"", "|", "\"", out textos, out qtd);
+            Assert.Equal(3, qtd);
+            Assert.Equal(new[] { "Silva|Ana", "Recife", "PE" }, new[] { textos[0], textos[1], textos[2] });
+        }
+
         [Fact]
         public void TextRulesOfTheSearchAndCataloguingScreens()
         {

@@ -226,7 +226,7 @@ public class desfrangalhatextoentreaspasirregular : GXProcedure
       GX_I = 1 ;
       while ( GX_I <= 200 )
       {
-         AV13VetTextos[GX_I-1] = "";
+         objdesfrangalhatextoentreaspasirregular.AV13VetTextos[GX_I-1] = "";
          GX_I = (int)(GX_I+1) ;
       }
       objdesfrangalhatextoentreaspasirregular.AV14QtdTextos = 0 ;
@@ -290,7 +290,7 @@ public class desfrangalhatextoentreaspasirregular : GXProcedure
          }
          else
          {
-            if ( StringUtil.StrCmp(AV11CharLido, AV16ChrSeparador) == 0 )
+            if ( ( StringUtil.StrCmp(AV11CharLido, AV16ChrSeparador) == 0 ) && ( StringUtil.StrCmp(AV20Posicao, "INICIO") == 0 ) )
             {
                /* Execute user subroutine: S111 */
                S111 ();
@@ -309,7 +309,10 @@ public class desfrangalhatextoentreaspasirregular : GXProcedure
          AV9i = (int)(AV9i+1) ;
       }
       /* Execute user subroutine: S111 */
-      S111 ();
+      if ( AV9i <= AV8TamCampo + 1 )
+      {
+         S111 ();
+      }
       if ( returnInSub )
       {
          cleanup();

@@ -131,8 +131,7 @@ namespace GeneXus.Programs {
          {
             AV11CharLido = StringUtil.Substring( AV18LinhaEntradaAux, AV9i, 1) ;
             // A delimiter character toggles between INICIO (outside) and FINAL (inside). The
-            // separator test below does not depend on this state, so a separator inside the
-            // delimiters still ends the field.
+            // separator ends a field only outside the delimiters; inside them it is kept as text.
             if ( StringUtil.StrCmp(AV11CharLido, AV23ChrInicioFimCampos) == 0 )
             {
                if ( StringUtil.StrCmp(AV20Posicao, "INICIO") == 0 )
@@ -154,14 +153,14 @@ namespace GeneXus.Programs {
                   }
                   // Together with the increment at the end of the loop, this skips the character
                   // after a closing delimiter, which is taken to be the separator. For example,
-                  // with separator ; and delimiter ", the input "a";"b" yields "a", "b" and then
-                  // "" from the final store, so the count is 3.
+                  // with separator ; and delimiter ", the input "a";"b" yields "a" and "b", and the
+                  // final store below is skipped, so the count is 2.
                   AV9i = (int)(AV9i+1) ;
                }
             }
             else
             {
-               if ( StringUtil.StrCmp(AV11CharLido, AV16ChrSeparador) == 0 )
+               if ( ( StringUtil.StrCmp(AV11CharLido, AV16ChrSeparador) == 0 ) && ( StringUtil.StrCmp(AV20Posicao, "INICIO") == 0 ) )
                {
                   /* Execute user subroutine: S111 */
                   S111 ();
@@ -182,7 +181,10 @@ namespace GeneXus.Programs {
             AV9i = (int)(AV9i+1) ;
          }
          /* Execute user subroutine: S111 */
-         S111 ();
+         if ( AV9i <= AV8TamCampo + 1 )
+         {
+            S111 ();
+         }
          if ( returnInSub )
          {
             cleanup();
