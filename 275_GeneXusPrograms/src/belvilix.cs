@@ -1063,6 +1063,7 @@ namespace GeneXus.Programs {
       protected void E12842( )
       {
          /* Refresh Routine */
+         AV6Axes = new GXBaseCollection<SdtQueryViewerAxes_Axis>( context, "Axis", "Multiacervo");
          AV7Axis = new SdtQueryViewerAxes_Axis(context);
          AV7Axis.gxTpr_Name = "Documento";
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV7Axis", AV7Axis);
