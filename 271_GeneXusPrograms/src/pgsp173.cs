@@ -202,10 +202,11 @@ namespace GeneXus.Programs {
             AV9i = (int)(AV9i+1);
          }
          // The text after the last "=" has no trailing comma, so it is closed here. An empty or
-         // blank tail is skipped, which means a trailing "," is accepted without error.
+         // blank tail after a "," is skipped, which means a trailing "," is accepted without
+         // error; after an "=" it is reported as missing content.
          if ( StringUtil.StrCmp(AV15TemErro, "N") == 0 )
          {
-            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV10ValChar)) )
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV10ValChar)) || ( StringUtil.StrCmp(AV26IndEtapa, "CONTEUDO") == 0 ) )
             {
                S111 ();
                if ( returnInSub )

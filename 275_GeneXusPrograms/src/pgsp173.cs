@@ -213,7 +213,7 @@ namespace GeneXus.Programs
          // error.
          if ( StringUtil.StrCmp(AV15TemErro, "N") == 0 )
          {
-            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV10ValChar)) )
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV10ValChar)) || ( StringUtil.StrCmp(AV26IndEtapa, "CONTEUDO") == 0 ) )
             {
                /* Execute user subroutine: S111 */
                S111 ();

@@ -266,8 +266,8 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp( AV17TemErr, "N" ) == 0 )
 			{
 				// The last value has no closing ',', so it is stored here. A text that ends in '='
-				// with nothing after it is not reported by this step.
-				if ( ! ( StringUtil.StrCmp( "", StringUtil.RTrim( AV12ValCha ) ) == 0 ) )
+				// with nothing after it is reported as missing content, as it is before a ','.
+				if ( ! ( StringUtil.StrCmp( "", StringUtil.RTrim( AV12ValCha ) ) == 0 ) || ( StringUtil.StrCmp( AV29IndEta, "CONTEUDO" ) == 0 ) )
 				{
 					S1161();
 					if ( returnInSub )
