@@ -31,6 +31,22 @@ namespace Tests
             Assert.Matches("name=\"vDSCPAGINATRESDOGRUPO\"[^>]*value=\"_\"", html);
         }
 
+        /// <summary>The same listing with a content filter, the title subfield (245 $a of the general dictionary) holding
+        /// "segundo": of the three documents, the second alone, whose subfield holds it.</summary>
+        [Fact]
+        public void CollectionListingResultWithAContentFilterShowsOnlyTheDocumentsWhoseSubfieldHoldsIt()
+        {
+            Db.Mysql("DELETE FROM MAT001 WHERE DicTipMate = 'GER' AND (DicNroSequ = 9745 OR DicNroEtiq = '245'); INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicIndAtiv) VALUES (9745, 'GER', '245', 'S');" +
+                "DELETE FROM MAT002 WHERE DicTipMate = 'GER' AND DicNroSequ = 9745; INSERT INTO MAT002 (DicNroSequ, DicTipMate, DisNroSequ, DisCodSubc, DisTipEnti, DisIndAtiv) VALUES (9745, 'GER', 1, 'a', 'NU', 'S');" +
+                "DELETE FROM MAT012 WHERE DocNro = 970042 AND CedNroSeqC = 9745; INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdValRecu) " +
+                "VALUES (970042, 0, 0, 9745, 1, 1, 1, 1, 'NU', 'SEGUNDO LS');");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch(Listing.Replace(",N,S,,S,,DATAINSDOC,", ",N,N,245a%3Dsegundo,S,,DATAINSDOC,"), out html, null, Operator()));
+            Assert.Matches("<input type=\"text\" name=\"vQTDDOCTOS\"[^>]*value=\"1\"", html);
+            Assert.Contains(" - Livro LS - 970042", html);
+            Assert.DoesNotContain(" - Livro LS - 970041", html);
+        }
+
         /// <summary>Document 970044 has two copies of unit 974, bought from suppliers 97401 and 97402: its listing with the
         /// copy count alone counts both, and with supplier 97401 chosen the one bought from it.</summary>
         [Fact]

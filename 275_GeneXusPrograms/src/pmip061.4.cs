@@ -111,7 +111,7 @@ namespace GeneXus.Programs
          AV131RegAceito = "S";
          // With all contents selected, the record stays accepted. Otherwise pmip080 overwrites the
          // flag through its out parameter.
-         if ( StringUtil.StrCmp(AV157IndTodosConteudos, "N") != 0 )
+         if ( StringUtil.StrCmp(AV157IndTodosConteudos, "N") == 0 )
          {
             new GeneXus.Programs.pmip080(context).execute(  AV91DocNro,  AV160Vt3NroSeqCampo,  AV161Vt3NroSeqSubcampo,  AV162Vt3TipEntidade,  AV163Vt3ValConteudo,  AV159QtdCampos,  AV164iCampoInicial, out  AV131RegAceito) ;
          }
