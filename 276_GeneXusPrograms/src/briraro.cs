@@ -1206,6 +1206,7 @@ namespace GeneXus.Programs {
          // Name picks the field. Title and Type come from S122, and Type is one of the values S122
          // uses: "Row", "Column", "Data" or "NotShow". QtdDocumentos always has the fixed title
          // "Documentos", unlike the other six.
+         AV6Axes.Clear();
          AV7Axis = new SdtQueryViewerAxes_Axis(context);
          AV7Axis.gxTpr_Name = "TidDes";
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV7Axis", AV7Axis);
