@@ -45,6 +45,24 @@ namespace Tests
             Assert.Equal(0, other);
         }
 
+        /// <summary>The monthly loans by operator count a loan and a return stored on the first day of the period (the
+        /// dates carry no time).</summary>
+        [Fact]
+        public void MonthlyLoansByOperatorCountTheFirstDayOfThePeriod()
+        {
+            Db.Mysql("DELETE FROM EXEMPLARTOMBO WHERE UndCod = 95; INSERT INTO EXEMPLARTOMBO (EptNroSequ, UndCod, EpiCodBibU, EpiDatReti, EptCodUsua, EpiDatDevE, EpiDesDado, EpiNroTomb) " +
+                "VALUES ('9950001', 95, 'ACL1', '2031-03-01', 'OPA', '2031-03-01', 'OPB', '7101');");
+            var context = new GxContext();
+            new gravasessaosdtevolucaomensalemprestimosporoperador(context).execute(95, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
+            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
+            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            Assert.Equal(2, lines.Count);
+            var loan = (SdtSdtAcervoTipoDocumento)lines.Item(1);
+            Assert.Equal("OPA 2031/03 1", loan.gxTpr_Tiddes.Trim() + " " + loan.gxTpr_Idides.Trim() + " " + loan.gxTpr_Qtdexemplares);
+            var back = (SdtSdtAcervoTipoDocumento)lines.Item(2);
+            Assert.Equal("OPB 2031/03 1", back.gxTpr_Tiddes.Trim() + " " + back.gxTpr_Idides.Trim() + " " + back.gxTpr_Qtditens);
+        }
+
         /// <summary>Desk consultations are counted per hour of the period; other log entries and days outside the
         /// period are not.</summary>
         [Fact]

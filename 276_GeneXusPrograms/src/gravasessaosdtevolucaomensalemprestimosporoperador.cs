@@ -86,9 +86,9 @@ namespace GeneXus.Programs
       {
          AV33WebSession.Remove("BI_Multiacervo");
          AV27SdtRolConsultas.Clear();
-         // The range starts at 00:00:01 of the first day, so a date at exactly midnight on that
-         // day falls outside it in the checks below.
-         AV39DthPeriodoInicial = context.localUtil.YMDHMSToT( (int)(DateTimeUtil.Year( AV20ParmDatPeriodoInicial)), (int)(DateTimeUtil.Month( AV20ParmDatPeriodoInicial)), (int)(DateTimeUtil.Day( AV20ParmDatPeriodoInicial)), 0, 0, 1);
+         // The range starts at 00:00:00 of the first day, so a date at exactly midnight on that
+         // day falls inside it in the checks below.
+         AV39DthPeriodoInicial = context.localUtil.YMDHMSToT( (int)(DateTimeUtil.Year( AV20ParmDatPeriodoInicial)), (int)(DateTimeUtil.Month( AV20ParmDatPeriodoInicial)), (int)(DateTimeUtil.Day( AV20ParmDatPeriodoInicial)), 0, 0, 0);
          // Ends at 23:59:59 so the whole final day is included in the range.
          AV37DthPeriodoFinal = context.localUtil.YMDHMSToT( (int)(DateTimeUtil.Year( AV19ParmDatPeriodoFinal)), (int)(DateTimeUtil.Month( AV19ParmDatPeriodoFinal)), (int)(DateTimeUtil.Day( AV19ParmDatPeriodoFinal)), 23, 59, 59);
          AV43DataNula = DateTime.MinValue;
