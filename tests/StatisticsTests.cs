@@ -63,6 +63,26 @@ namespace Tests
             Assert.Equal("OPB 2031/03 1", back.gxTpr_Tiddes.Trim() + " " + back.gxTpr_Idides.Trim() + " " + back.gxTpr_Qtditens);
         }
 
+        /// <summary>The summary of consultations counts a consultation of a document it cannot find apart, not in the
+        /// group of the document consulted before it.</summary>
+        [Fact]
+        public void ConsultationsOfAMissingDocumentAreNotCountedInAnotherGroup()
+        {
+            Db.Mysql("DELETE FROM T0001 WHERE TidCod = 'ACS'; INSERT INTO T0001 (TidCod, TidDes) VALUES ('ACS', 'Folheto AS');" +
+                "DELETE FROM T0008 WHERE DocNro IN (994301, 994302); INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocAnoEdic) VALUES (994301, 'ACS', '591.5', 2019);" +
+                "DELETE FROM T0065 WHERE EtcNroSequ BETWEEN 9943001 AND 9943009; INSERT INTO T0065 (EtcDatCons, EtcNroDocu, EtcCampo1L, EtcNroSequ, VncFamNro) " +
+                "VALUES ('2031-07-02 10:00:00', 994301, '', 9943001, 'AS9943001'), ('2031-07-03 10:00:00', 994302, '', 9943002, 'AS9943002');");
+            var context = new GxContext();
+            new gravasessaosdtresumodasconsultaslayout2(context).execute(new DateTime(2031, 7, 1), new DateTime(2031, 7, 31));
+            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
+            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            Assert.Equal(2, lines.Count);
+            var found = (SdtSdtAcervoTipoDocumento)lines.Item(1);
+            Assert.Equal("Folheto AS 591 2019 1", found.gxTpr_Tiddes.Trim() + " " + found.gxTpr_Acodes.Trim() + " " + found.gxTpr_Sacnom.Trim() + " " + found.gxTpr_Qtddocumentos);
+            var missing = (SdtSdtAcervoTipoDocumento)lines.Item(2);
+            Assert.Equal("  1", missing.gxTpr_Tiddes.Trim() + " " + missing.gxTpr_Acodes.Trim() + " " + missing.gxTpr_Qtddocumentos);
+        }
+
         /// <summary>Desk consultations are counted per hour of the period; other log entries and days outside the
         /// period are not.</summary>
         [Fact]

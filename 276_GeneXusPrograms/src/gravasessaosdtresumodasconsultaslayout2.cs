@@ -96,6 +96,9 @@ namespace GeneXus.Programs {
 				A119EtcNroSequ = P01NL2_A119EtcNroSequ[0];
 				/* Using cursor P01NL3 */
 				pr_default.execute(1, new Object[] {A121EtcNroDocu});
+				AV26TidDes = "";
+				AV27NroClassificacao = "";
+				AV29AnoEdicao = "";
 				// Only the first matching document row is read; the break below ends the loop
 				// after it.
 				while ( (pr_default.getStatus(1) != 101) )
