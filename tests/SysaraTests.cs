@@ -27,5 +27,24 @@ namespace Tests
             Assert.Contains("Código de idioma xqz não cadastrado", html);
             Assert.EndsWith("0por d", Convert.ToString(Db.Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 994201")));
         }
+
+        /// <summary>Saving the field 008 of a serial keeps its positions: nature of contents takes 26-28, the
+        /// conference 30 and the cataloguing source 40.</summary>
+        [Fact]
+        public void Field008ScreenSavesTheSerialPositionsInPlace()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'ACP'; INSERT INTO T0001 (TidCod, TidDes, TidCodMate) VALUES ('ACP', 'Revista AC', 'PER');" +
+                "DELETE FROM T0008 WHERE DocNro = 994202; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (994202, 'ACP', 'Recifes AC');" +
+                "DELETE FROM T0044 WHERE DocNro = 994202; INSERT INTO T0044 (DocNro, CmdCodSist, CmdValComp) VALUES (994202, 'TAG008', '250101c20209999bl mr p   b   0    0por d');");
+            string html;
+            var cookies = Cataloguer();
+            Assert.Equal(200, SiteServer.Fetch("sysara.aspx?994202,popup", out html, null, cookies));
+            Assert.Equal(200, PageForm.Enter("sysara.aspx?994202,popup", html, "vSCRCODIDIOMA", cookies, out html, "vSCRCODIDIOMA", ""));
+            string stored = Convert.ToString(Db.Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 994202"));
+            Assert.Equal(40, stored.Length);
+            Assert.Equal("b  ", stored.Substring(25, 3));
+            Assert.Equal("0", stored.Substring(29, 1));
+            Assert.Equal("#d", stored.Substring(38, 2));
+        }
     }
 }

@@ -198,7 +198,7 @@ namespace GeneXus.Programs {
 				S142 ();
 				if (returnInSub) return;
 			}
-			// The map widths are 4, 2, 1, 1, 1, 1, 1, 1, 1, 1 and 2, which is 16 characters.
+			// The map widths are 4, 2, 1, 1, 2, 1, 1, 1, 1, 1 and 2, which is 17 characters.
 			if ( StringUtil.StrCmp(AV79TidCodMaterialMarc, "MAP") == 0 )
 			{
 				AV81ValChave = AV87ScrIndRelevoMAP;
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
 				if (returnInSub) return;
 				AV81ValChave = AV77ValEntradaIndefinida;
 				AssignAttri("", false, "AV81ValChave", AV81ValChave);
-				AV82ValTamanhoCampo = 1;
+				AV82ValTamanhoCampo = 2;
 				AssignAttri("", false, "AV82ValTamanhoCampo", StringUtil.LTrimStr( (decimal)(AV82ValTamanhoCampo), 4, 0));
 				S142 ();
 				if (returnInSub) return;
@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
 				S142 ();
 				if (returnInSub) return;
 				// This is the only 2-wide entry at the end of the map part. Its width is counted
-				// in the 16 above.
+				// in the 17 above.
 				AV81ValChave = AV94ScrIndCaracteristicasEspeciaisMAP;
 				AssignAttri("", false, "AV81ValChave", AV81ValChave);
 				AV82ValTamanhoCampo = 2;
@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
 				S142 ();
 				if (returnInSub) return;
 			}
-			// The serial widths are twelve entries of 1 and one run of 3, which is 15 characters.
+			// The serial widths are eleven entries of 1 and two runs of 3, which is 17 characters.
 			if ( StringUtil.StrCmp(AV79TidCodMaterialMarc, "PER") == 0 )
 			{
 				AV81ValChave = AV95ScrCodPeriodicidadePER;
@@ -317,7 +317,7 @@ namespace GeneXus.Programs {
 				if (returnInSub) return;
 				AV81ValChave = AV101ScrIndNaturezaConteudoPER;
 				AssignAttri("", false, "AV81ValChave", AV81ValChave);
-				AV82ValTamanhoCampo = 1;
+				AV82ValTamanhoCampo = 3;
 				AssignAttri("", false, "AV82ValTamanhoCampo", StringUtil.LTrimStr( (decimal)(AV82ValTamanhoCampo), 4, 0));
 				S142 ();
 				if (returnInSub) return;
