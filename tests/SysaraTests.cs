@@ -46,5 +46,20 @@ namespace Tests
             Assert.Equal("0", stored.Substring(29, 1));
             Assert.Equal("#d", stored.Substring(38, 2));
         }
+
+        /// <summary>A score whose form of composition is anthems ("an") shows that option and keeps the code when it
+        /// is saved.</summary>
+        [Fact]
+        public void Field008ScreenKeepsTheStandardCodeOfAScore()
+        {
+            Sql("DELETE FROM T0001 WHERE TidCod = 'ACM'; INSERT INTO T0001 (TidCod, TidDes, TidCodMate) VALUES ('ACM', 'Partitura AC', 'MUS');" +
+                "DELETE FROM T0008 WHERE DocNro = 994203; INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti) VALUES (994203, 'ACM', 'Hinos AC');" +
+                "DELETE FROM T0044 WHERE DocNro = 994203; INSERT INTO T0044 (DocNro, CmdCodSist, CmdValComp) VALUES (994203, 'TAG008', '250101s2020    bl ana            n por d');");
+            string html;
+            var cookies = Cataloguer();
+            Assert.Equal(200, SiteServer.Fetch("sysara.aspx?994203,popup", out html, null, cookies));
+            Assert.Equal(200, PageForm.Enter("sysara.aspx?994203,popup", html, "vSCRCODIDIOMA", cookies, out html, "vSCRCODIDIOMA", ""));
+            Assert.Equal("an", Convert.ToString(Db.Scalar("SELECT CmdValComp FROM T0044 WHERE DocNro = 994203")).Substring(18, 2));
+        }
     }
 }

@@ -226,7 +226,7 @@ namespace GeneXus.Programs
 			cmbavScrindprojecaomap.addItem("af", "Estereográfico", 0);
 			cmbavScrindprojecaomap.addItem("ag", "Vertical geral lateral próximo", 0);
 			cmbavScrindprojecaomap.addItem("am", "Estereográfico modificado para o Alasca", 0);
-			cmbavScrindprojecaomap.addItem("a ", "Trimétrico de Chamberlin", 0);
+			cmbavScrindprojecaomap.addItem("an", "Trimétrico de Chamberlin", 0);
 			cmbavScrindprojecaomap.addItem("ap", "Polar estereográfico", 0);
 			cmbavScrindprojecaomap.addItem("au", "Azimutal, tipo específico desconhecido", 0);
 			cmbavScrindprojecaomap.addItem("az", "Azimutal, outro", 0);
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
 			// Form-of-composition codes are two characters wide, with "nn", "uu", "zz" and "||"
 			// for the special cases. A value is found by its code, so labels can repeat without
 			// affecting which option a stored value selects.
-			cmbavScrindformacomposicaomus.addItem("um", "Hinos", 0);
+			cmbavScrindformacomposicaomus.addItem("an", "Hinos", 0);
 			cmbavScrindformacomposicaomus.addItem("bd", "baladas", 0);
 			cmbavScrindformacomposicaomus.addItem("bg", "música bluegrass", 0);
 			cmbavScrindformacomposicaomus.addItem("bl", "Azuis", 0);
@@ -351,14 +351,14 @@ namespace GeneXus.Programs
 			cmbavScrindformacomposicaomus.addItem("mi", "Minuetos", 0);
 			cmbavScrindformacomposicaomus.addItem("mo", "Motetes", 0);
 			cmbavScrindformacomposicaomus.addItem("mp", "Música de filme", 0);
-			cmbavScrindformacomposicaomus.addItem("sr", "marchas", 0);
+			cmbavScrindformacomposicaomus.addItem("mr", "marchas", 0);
 			cmbavScrindformacomposicaomus.addItem("ms", "Massas", 0);
 			cmbavScrindformacomposicaomus.addItem("mu", "Vários formulários", 0);
 			cmbavScrindformacomposicaomus.addItem("mz", "Mazurcas", 0);
 			cmbavScrindformacomposicaomus.addItem("nc", "noturnos", 0);
 			cmbavScrindformacomposicaomus.addItem("nn", "Não aplicável", 0);
 			cmbavScrindformacomposicaomus.addItem("op", "Óperas", 0);
-			cmbavScrindformacomposicaomus.addItem("ou", "Oratórios", 0);
+			cmbavScrindformacomposicaomus.addItem("or", "Oratórios", 0);
 			cmbavScrindformacomposicaomus.addItem("ov", "Aberturas", 0);
 			cmbavScrindformacomposicaomus.addItem("pg", "Música do programa", 0);
 			cmbavScrindformacomposicaomus.addItem("pm", "Música da paixão", 0);
@@ -599,7 +599,7 @@ namespace GeneXus.Programs
 			cmbavScrindtipomaterialvis.addItem("d", "Diorama", 0);
 			cmbavScrindtipomaterialvis.addItem("f", "Tira de filme", 0);
 			cmbavScrindtipomaterialvis.addItem("g", "Jogo", 0);
-			cmbavScrindtipomaterialvis.addItem("e", "Imagem", 0);
+			cmbavScrindtipomaterialvis.addItem("i", "Imagem", 0);
 			cmbavScrindtipomaterialvis.addItem("k", "Gráfico", 0);
 			cmbavScrindtipomaterialvis.addItem("l", "Desenho técnico", 0);
 			cmbavScrindtipomaterialvis.addItem("m", "Filme", 0);
