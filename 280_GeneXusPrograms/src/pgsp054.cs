@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 			this.AV11UsuCod = aP2_UsuCod;
 			this.AV13HstTipOcorrencia = aP3_HstTipOcorrencia;
 			this.AV14HstCodEstacao = aP4_HstCodEstacao;
-			this.AV15VetDesAtualizacao = aP5_VetDesAtualizacao;
+			this.AV15VetDesAtualizacao = new string[] {"", "", "", "", "", "", "", "", ""};
 			initialize();
 			executePrivate();
 			aP0_HstTipEntidade=this.AV12HstTipEntidade;
