@@ -428,7 +428,7 @@ namespace GeneXus.Programs {
          AV31SdtRolTipoDocUsu.Clear();
          AV24TgeCodTabela = "TIPODOCUSU";
          /* Using cursor P01BQ16 */
-         pr_default.execute(14, new Object[] {AV24TgeCodTabela, AV11ParmCodTipoLeitorDe});
+         pr_default.execute(14, new Object[] {AV24TgeCodTabela, "___" + StringUtil.PadR( StringUtil.Trim( AV11ParmCodTipoLeitorDe), 3, " ") + "%"});
          while ( (pr_default.getStatus(14) != 101) )
          {
             A162TgeCodChav = P01BQ16_A162TgeCodChav[0];
@@ -983,7 +983,7 @@ namespace GeneXus.Programs {
           Object[] prmP01BQ16;
           prmP01BQ16 = new Object[] {
           new ParDef("AV24TgeCodTabela",GXType.NChar,10,0) ,
-          new ParDef("AV11ParmCodTipoLeitorDe",GXType.NChar,10,0)
+          new ParDef("AV11ParmCodTipoLeitorDe",GXType.NChar,19,0)
           };
           Object[] prmP01BQ17;
           prmP01BQ17 = new Object[] {
