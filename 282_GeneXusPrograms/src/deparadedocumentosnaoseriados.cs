@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
                   AV15UltimoExemplar = GXt_int2;
                   // This is the next copy number under the target. If pmip058 reports 3, the new
                   // copy becomes 4. The same value is written as DoeNroSequ into every T0074,
-                  // T0079 and T0050 row created for this copy below, and as DvoNroTomb into
+                  // T0079 and T0050 row created for this copy below, and as DoeNroSequ into
                   // Abt019.
                   AV15UltimoExemplar = (short)(AV15UltimoExemplar+1);
                   AV16DoeCampo1Livre = A519DoeCampo1L;
@@ -477,6 +477,7 @@ namespace GeneXus.Programs {
                   if (true) break;
                }
                pr_default.close(14);
+               A5DocNro = AV13SdtItemDocumento.gxTpr_Nrodocumento;
                if ( StringUtil.StrCmp(AV31IndExiste, "N") == 0 )
                {
                   /* Using cursor P01BT17 */
@@ -1416,7 +1417,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("P01BT11", "DELETE FROM [T0079]  WHERE [DocNro] = @DocNro AND [UndCod] = @UndCod AND [DoeNroSequ] = @DoeNroSequ AND [CctCod] = @CctCod", GxErrorMask.GX_NOMASK,prmP01BT11)
              ,new CursorDef("P01BT12", "SELECT [DvoDesVolu], [DocNro], [UndCod], [DoeNroSequ], [DvoAnoEdic], [SupNroSequ], [DvoDatSitu], [DvoAnoPubl], [DvoIndApre], [DvoIndDivu], [DvoInd4], [DvoInd3], [DvoNroDocu], [DvoValUnit], [DvoInd1], [DvoQtdAnos], [DvoTipSitu], [DvoCodUnid], [DvoCodCate], [DvoNroPatr], [DvoIndRote], [SteNroSequ], [DvoInd2], [DvoDatCada], [DvoCampo1L], [DvoIndFasc], [DvoIndSitu], [DvoNroEdic], [DvoTipFasc], [LocCod], [CaeCod], [DvoDatEfet], [DvoQtdReno], [DvoDesMoti], [DvoDatbaix], [DvoNroTomb], [DvoNroTomo], [DvoNroVolu] FROM [T0050] WITH (NOLOCK) WHERE [DocNro] = @DocNro and [UndCod] = @UndCod and [DoeNroSequ] = @DoeNroSequ and [DvoNroVolu] = @AV13SdtItemDocumento__Nroitem and [DvoNroTomo] = @AV13SdtItemDocumento__Nroduplicata ORDER BY [DocNro], [UndCod], [DoeNroSequ], [DvoNroVolu], [DvoNroTomo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP01BT12,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01BT13", "INSERT INTO [T0050] ([DocNro], [UndCod], [DoeNroSequ], [DvoNroVolu], [DvoNroTomo], [DvoNroTomb], [DvoDesVolu], [DvoDatbaix], [DvoDesMoti], [DvoQtdReno], [DvoDatEfet], [CaeCod], [LocCod], [DvoTipFasc], [DvoNroEdic], [DvoAnoEdic], [DvoIndSitu], [DvoIndFasc], [DvoCampo1L], [DvoDatCada], [DvoInd2], [SteNroSequ], [DvoIndRote], [DvoNroPatr], [DvoCodCate], [DvoCodUnid], [DvoTipSitu], [DvoQtdAnos], [DvoInd1], [DvoValUnit], [DvoNroDocu], [DvoInd3], [DvoInd4], [DvoIndDivu], [DvoIndApre], [DvoAnoPubl], [DvoDatSitu], [SupNroSequ]) VALUES (@DocNro, @UndCod, @DoeNroSequ, @DvoNroVolu, @DvoNroTomo, @DvoNroTomb, @DvoDesVolu, @DvoDatbaix, @DvoDesMoti, @DvoQtdReno, @DvoDatEfet, @CaeCod, @LocCod, @DvoTipFasc, @DvoNroEdic, @DvoAnoEdic, @DvoIndSitu, @DvoIndFasc, @DvoCampo1L, @DvoDatCada, @DvoInd2, @SteNroSequ, @DvoIndRote, @DvoNroPatr, @DvoCodCate, @DvoCodUnid, @DvoTipSitu, @DvoQtdAnos, @DvoInd1, @DvoValUnit, @DvoNroDocu, @DvoInd3, @DvoInd4, @DvoIndDivu, @DvoIndApre, @DvoAnoPubl, @DvoDatSitu, @SupNroSequ)", GxErrorMask.GX_NOMASK,prmP01BT13)
-             ,new CursorDef("P01BT14", "UPDATE [Abt019] SET [DvoNroTomb]=@AV15UltimoExemplar, [DoeNroSequ]=@AV8ParmNroDocumentoPara  WHERE [DvoNroTomb] = @DvoNroTomb AND [UndCod] = @UndCod AND [DvoNroVolu] = @DvoNroVolu AND [DvoNroTomo] = @DvoNroTomo", GxErrorMask.GX_NOMASK,prmP01BT14)
+             ,new CursorDef("P01BT14", "UPDATE [Abt019] SET [DoeNroSequ]=@AV15UltimoExemplar, [DocNro]=@AV8ParmNroDocumentoPara  WHERE [DvoNroTomb] = @DvoNroTomb AND [UndCod] = @UndCod AND [DvoNroVolu] = @DvoNroVolu AND [DvoNroTomo] = @DvoNroTomo", GxErrorMask.GX_NOMASK,prmP01BT14)
              ,new CursorDef("P01BT15", "UPDATE [T0076] SET [VncCodOrig]=@AV23CodVinculoPARA  WHERE ([VncCodOrig] = @AV22CodVinculo)", GxErrorMask.GX_NOMASK,prmP01BT15)
              ,new CursorDef("P01BT16", "SELECT TOP 1 [DvoNroVolu], [DocNro], [DitAnoEdic] FROM [T0060] WITH (NOLOCK) WHERE ([DocNro] = @AV8ParmNroDocumentoPara) AND ([DvoNroVolu] = @AV13SdtItemDocumento__Nroitem) ORDER BY [DocNro], [DvoNroVolu], [DitAnoEdic] ",true, GxErrorMask.GX_NOMASK, false, this,prmP01BT16,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01BT17", "SELECT [DocNro], [DitAnoEdic], [DitCampo1L], [DitTipFasc], [DitDatPubl], [DitNroEdic], [DitValExte], [DitNroTomo], [DitNroVolu], [DvoNroVolu] FROM [T0060] WITH (NOLOCK) WHERE [DocNro] = @DocNro and [DvoNroVolu] = @AV13SdtItemDocumento__Nroitem ORDER BY [DocNro], [DvoNroVolu], [DitAnoEdic] ",true, GxErrorMask.GX_NOMASK, false, this,prmP01BT17,100, GxCacheFrequency.OFF ,true,false )
