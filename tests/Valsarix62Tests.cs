@@ -38,6 +38,28 @@ namespace Tests
             Assert.Contains("Tombo j\u00e1 informado", html);
         }
 
+        // A copy returned three days late, its document type charging 0,75 a day: Enter lists the fine 2,25 and the rate 0,75 with their cents.
+        [Fact]
+        public void EnterOnALateCopyListsTheFineWithItsCents()
+        {
+            Sql("DELETE FROM abt021 WHERE CaeCod = 64; INSERT INTO abt021 (CaeCod, CaeNom, CaeIndVesp, CaeCampo1L) VALUES (64, 'Geral MU', 'N', '');" +
+                "DELETE FROM T0001 WHERE TidCod = 'MU62'; INSERT INTO T0001 (TidCod, TidDes, TidValDiaA) VALUES ('MU62', 'Livro MU', 0.75);" +
+                "DELETE FROM T0008 WHERE DocNro = 284641; INSERT INTO T0008 (DocNro, DocDesL1Ti, TidCod) VALUES (284641, 'Iracema MU', 'MU62');" +
+                "DELETE FROM T0050 WHERE DvoNroTomb = 284640; INSERT INTO T0050 (DvoNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, CaeCod, LocCod) VALUES (284640, 284641, 64, 1, 1, 1, 64, 1);" +
+                "DELETE FROM Emt010 WHERE TiuCod = 'MUT'; INSERT INTO Emt010 (TiuCod, TiuDes, TiuTipCalc) VALUES ('MUT', 'Aluno MU', 1);" +
+                "DELETE FROM Emt011 WHERE UsbCod = 'MUL62'; INSERT INTO Emt011 (UsbCod, UsbNom, TiuCod, UsbIndAtiv) VALUES ('MUL62', 'Rita Sales MU', 'MUT', 'S');" +
+                "DELETE FROM Emt012 WHERE EptNroSequ = 2846401; INSERT INTO Emt012 (EptNroSequ, UsbCod) VALUES (2846401, 'MUL62');" +
+                "DELETE FROM Abt019 WHERE EpiNroTomb = 284640; INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiDatReti, EpiDatDevP, EpiIndDevo, EpiTipPraz, EpiTipEmpr) " +
+                "VALUES (2846401, 284640, 284641, 64, 1, 1, 1, DATE_SUB(NOW(), INTERVAL 10 DAY), DATE_SUB(NOW(), INTERVAL 3 DAY), 'N', 'D', 'N');");
+            var cookies = Cataloguer();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("valsarix62.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Enter("valsarix62.aspx", html, "vSCRNROTOMBO", cookies, out html, "vSCRNROTOMBO", "284640"));
+            Assert.Contains("id=\"span_vGRDQTDATRASO_0001\">   3<", html);
+            Assert.Contains("id=\"span_vGRDVALMULTA_0001\">       2,25<", html);
+            Assert.Contains("id=\"span_vGRDVALUNITARIO_0001\">      0,75<", html);
+        }
+
         // The accession number of a copy that is not on loan, typed and entered with Enter: the screen says so.
         [Fact]
         public void EnterOnACopyNotOnLoanSaysItIsNotLent()

@@ -381,8 +381,8 @@ namespace GeneXus.Programs {
             AV20DatDevolucaoPrevista = GXt_dtime1;
             AV19DatDevolucaoEfetiva = GXt_dtime2;
             AV57QtdAtraso = Convert.ToInt16(GXt_int3);
-            AV77ValMulta = Convert.ToInt16(GXt_decimal4);
-            AV78ValUnitario = Convert.ToInt16(GXt_decimal5);
+            AV77ValMulta = GXt_decimal4;
+            AV78ValUnitario = GXt_decimal5;
             // The values garnorex055 may have changed are pushed back to the page, so the screen shows
             // what the calculation used.
             AssignAttri("", false, "AV22DocNro", StringUtil.LTrimStr( (decimal)(AV22DocNro), 6, 0));

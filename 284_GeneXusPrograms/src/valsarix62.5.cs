@@ -663,8 +663,8 @@ namespace GeneXus.Programs
       private short AV73TiuTipCalculoSuspensao ;
       private short AV74UndCod ;
       private short AV76UsuCodUnidDepositaria ;
-      private short AV77ValMulta ;
-      private short AV78ValUnitario ;
+      private decimal AV77ValMulta ;
+      private decimal AV78ValUnitario ;
       private short AV7CaeCod ;
       private int AV80x ;
       private bool AV82IndEnviouParaQuarentena ;
