@@ -212,6 +212,7 @@ namespace GeneXus.Programs {
                      AssignAttri("", false, "Gx_msg", Gx_msg);
                   }
                }
+               AV55NroMulta = 0 ;
                AV48IndDevolvido = "N" ;
                if ( StringUtil.StrCmp(AV69TemErro, "N") == 0 )
                {
@@ -224,6 +225,8 @@ namespace GeneXus.Programs {
                   AssignAttri("", false, "AV27DvoNroVolume", StringUtil.LTrimStr( (decimal)(AV27DvoNroVolume), 6, 0));
                   AssignAttri("", false, "AV26DvoNroTomo", StringUtil.LTrimStr( (decimal)(AV26DvoNroTomo), 2, 0));
                   AssignAttri("", false, "Gx_msg", Gx_msg);
+                  if ( StringUtil.StrCmp(AV69TemErro, "N") == 0 )
+                  {
                   // Quarantine is decided before the return is recorded. Its result later
                   // suppresses the reservation check and chooses the row message.
                   new enviaexemplarparaquarentena(context ).execute(  AV22DocNro,  AV74UndCod,  AV24DoeNroSequencia,  AV27DvoNroVolume,  AV26DvoNroTomo, out  AV82IndEnviouParaQuarentena) ;
@@ -315,6 +318,7 @@ namespace GeneXus.Programs {
                      AssignAttri("", false, "Gx_msg", Gx_msg);
                   }
                   AV48IndDevolvido = "S";
+                  }
                }
                // An item is added for every row, including rejected ones. Those have IndDevolvido
                // "N", and Gx_msg holds the reason that goes into Campolivre.
