@@ -799,6 +799,7 @@ namespace GeneXus.Programs
 			if (returnInSub) return;
 			// Each axis gets a fresh instance. Reusing one object would leave every entry in
 			// AV6Axes pointing at the last axis configured.
+			AV6Axes.Clear();
 			AV7Axis = new SdtQueryViewerAxes_Axis(context);
 			// The names TidDes, IdiDes, AcoDes, SacNom and the three Qtd measures have to match
 			// the fields of the data provider in Queryviewer1_Objectname. Only titles and
