@@ -868,7 +868,8 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Runs START, which performs the access check, before the posted values are read. The
-		/// check therefore uses the unit from the URL or from execute.
+		/// check therefore uses the unit from the URL or from execute; REFRESH repeats it on the
+		/// posted unit.
 		/// </summary>
 		protected void STRUPJL0( )
 		{
@@ -929,6 +930,11 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void E11JL2( )
 		{
+			if ( ( AV23UndCodPenalidade != AV36UsuCodUnidDepositaria ) && ( StringUtil.StrCmp(AV7UsuTipAcesso, "T") != 0 ) )
+			{
+				context.wjLoc = formatLink("quariren049.aspx") + "?" + UrlEncode(StringUtil.RTrim("Operador sem permissão de acesso a unidade depositária"));
+				return  ;
+			}
 			if ( AV30TipSelecaoRegs == 1 )
 			{
 				lblTitulopagina_Caption = "Penalidades \"Em aberto\". Ordem: "+AV20DscOrdem;
@@ -1293,8 +1299,8 @@ namespace GeneXus.Programs {
 						context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV67GrdDscHistoricoDeducao", AV67GrdDscHistoricoDeducao);
 						sendrow_182( ) ;
 						AV42QtdRegistros = (int)(AV42QtdRegistros+1);
-						AV78ValTotalPenalidade = 0;
-						AV81ValTotalSaldo = 0;
+						AV78ValTotalPenalidade = (decimal)(AV78ValTotalPenalidade+A162CrcValRece);
+						AV81ValTotalSaldo = (decimal)(AV81ValTotalSaldo+A163CrcValSald);
 						AV79ValTotalBaixas = (decimal)(AV79ValTotalBaixas+A146CrbValBaix);
 						AV80ValTotalDeducao = (decimal)(AV80ValTotalDeducao+A147CrbValDedu);
 						break;
