@@ -291,9 +291,9 @@ namespace GeneXus.Programs {
                   AV31IndDisp = "S";
                   /* Using cursor P00JG8 */
                   pr_default.execute(6, new Object[] {A16UndCod, A27DvoNroTomb, A5DocNro, A17DoeNroSequ, A22DvoNroVolu, A23DvoNroTomo});
-                  // Every row read marks the volume unavailable. If the row's EpiCodBibU matches
-                  // the reader, the reader already holds a volume of this document.
-                  // AV24EpiDatDevPrev keeps the due date from the last row read.
+                  // Every row with an open loan (EpiIndDevo "N") marks the volume unavailable. If
+                  // that row's EpiCodBibU matches the reader, the reader already holds a volume of
+                  // this document. AV24EpiDatDevPrev keeps the due date from the last such row.
                   while ( (pr_default.getStatus(6) != 101) )
                   {
                      A63EpiNroTomb = P00JG8_A63EpiNroTomb[0];
@@ -301,12 +301,15 @@ namespace GeneXus.Programs {
                      A64EpiCodBibU = P00JG8_A64EpiCodBibU[0];
                      A579EpiDatDevP = P00JG8_A579EpiDatDevP[0];
                      A61EptNroSequ = P00JG8_A61EptNroSequ[0];
-                     if ( StringUtil.StrCmp(AV76Usuario, A64EpiCodBibU) == 0 )
+                     if ( StringUtil.StrCmp(A66EpiIndDevo, "N") == 0 )
                      {
-                        AV41JaTemEmpre = "S";
+                        if ( StringUtil.StrCmp(AV76Usuario, A64EpiCodBibU) == 0 )
+                        {
+                           AV41JaTemEmpre = "S";
+                        }
+                        AV24EpiDatDevPrev = A579EpiDatDevP;
+                        AV31IndDisp = "N";
                      }
-                     AV24EpiDatDevPrev = A579EpiDatDevP;
-                     AV31IndDisp = "N";
                      pr_default.readNext(6);
                   }
                   pr_default.close(6);

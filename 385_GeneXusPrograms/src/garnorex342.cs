@@ -272,8 +272,8 @@ namespace GeneXus.Programs {
                   AV24IndDisp = "S" ;
                   /* Using cursor P00EC8 */
                   pr_default.execute(6, new Object[] {A922UndCod, A315DvoNroTomb, A258DocNro, A281DoeNroSequ, A317DvoNroVolu, A316DvoNroTomo});
-                  // Any loan row for this tome with a due date from 1999-12-31 on marks it as out.
-                  // Rows are not filtered by EpiIndDevo. The last row read, with the lowest
+                  // Any open loan row (EpiIndDevo "N") for this tome with a due date from
+                  // 1999-12-31 on marks it as out. The last such row read, with the lowest
                   // EpiNroTomb, supplies the due date passed to pgsp168.
                   while ( (pr_default.getStatus(6) != 101) )
                   {
@@ -282,14 +282,17 @@ namespace GeneXus.Programs {
                      A355EpiDatDevP = P00EC8_A355EpiDatDevP[0] ;
                      A353EpiCodBibU = P00EC8_A353EpiCodBibU[0] ;
                      A364EptNroSequ = P00EC8_A364EptNroSequ[0] ;
-                     // A loan held by this reader on any volume row of the grouped document blocks
-                     // the reservation further down, even when the copy cannot be reserved.
-                     if ( StringUtil.StrCmp(AV53Usuario, A353EpiCodBibU) == 0 )
+                     if ( StringUtil.StrCmp(A358EpiIndDevo, "N") == 0 )
                      {
-                        AV31JaTemEmpre = "S" ;
+                        // A loan held by this reader on any volume row of the grouped document blocks
+                        // the reservation further down, even when the copy cannot be reserved.
+                        if ( StringUtil.StrCmp(AV53Usuario, A353EpiCodBibU) == 0 )
+                        {
+                           AV31JaTemEmpre = "S" ;
+                        }
+                        AV73EpiDatDevPrev = A355EpiDatDevP;
+                        AV24IndDisp = "N" ;
                      }
-                     AV73EpiDatDevPrev = A355EpiDatDevP;
-                     AV24IndDisp = "N" ;
                      pr_default.readNext(6);
                   }
                   pr_default.close(6);
