@@ -376,6 +376,8 @@ namespace GeneXus.Programs {
          AV153DoeValor = 0;
          if ( StringUtil.StrCmp(StringUtil.Substring( AV471ParmIndTabelasImportar, 3, 1), "S") == 0 )
          {
+            S321 ();
+            if ( returnInSub ) { cleanup(); return; }
             AbreArquivo( "exemplares.txt");
             while ( context.FileIOInstance.dfrnext( ) == 0 )
             {
