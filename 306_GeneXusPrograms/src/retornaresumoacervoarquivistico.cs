@@ -74,6 +74,14 @@ namespace GeneXus.Programs {
 			while ( AV11i <= AV9QtdNumeros )
 			{
 				AV10DocNroAuxiliar = AV8Vt1Nro[AV11i-1];
+				AV25NroOrganizacaoAnterior = 0;
+				AV27DocNroAnterior = 0;
+				AV19DscNivel1 = "";
+				AV20DscNivel2 = "";
+				AV21DscNivel3 = "";
+				AV22DscNivel4 = "";
+				AV23DscNivel5 = "";
+				AV24DscNivel6 = "";
 				AV16DscNivel = "";
 				AV15NroNivel = 0;
 				AV17IndIncluiItemDocumental = "N";
