@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 						{
 							// Only origin codes starting with "D" are renumbered. The characters
 							// after the "D" are read as a number, for example "D000123" gives 123.
-							// The first 'DOC' row in T0037 with DocNro greater than 123 supplies
+							// The 'DOC' row in T0037 with DocNro equal to 123 supplies
 							// the new number from CmdValComp. If no such row exists, 123 is kept,
 							// and the code becomes "D123".
 							if ( ( StringUtil.StrCmp(StringUtil.Substring( AV26VncCodOrigem, 1, 1), "D") == 0 ) )
@@ -408,7 +408,7 @@ namespace GeneXus.Programs
 				} ;
 				def = new CursorDef[] {
 						 new CursorDef("P01IW2", "SELECT [VncNro], [VncNomArqu] FROM [T0076] WITH (UPDLOCK) WHERE [VncNro] = @AV35VncNro ",true, GxErrorMask.GX_NOMASK, false, this,prmP01IW2,1,0,true,true )
-						,new CursorDef("P01IW3", "SELECT TOP 1 [CmdCodSist], [DocNro], [CmdValComp] FROM [T0037] WITH (UPDLOCK) WHERE [CmdCodSist] = 'DOC' and [DocNro] > @AV27DocNro ORDER BY [CmdCodSist], [DocNro]  ",true, GxErrorMask.GX_NOMASK, false, this,prmP01IW3,1,0,true,true )
+						,new CursorDef("P01IW3", "SELECT TOP 1 [CmdCodSist], [DocNro], [CmdValComp] FROM [T0037] WITH (UPDLOCK) WHERE [CmdCodSist] = 'DOC' and [DocNro] = @AV27DocNro ORDER BY [CmdCodSist], [DocNro]  ",true, GxErrorMask.GX_NOMASK, false, this,prmP01IW3,1,0,true,true )
 						,new CursorDef("P01IW4", "INSERT INTO [T0076]([VncNro], [VncCodOrig], [VncValCont], [VncNomVinc], [VncNomArqu], [VncCodExte], [VncIndRese], [VncDatCada], [VncInd1], [VncInd2], [CmdCodSist]) VALUES(@VncNro, @VncCodOrig, @VncValCont, @VncNomVinc, @VncNomArqu, @VncCodExte, @VncIndRese, @VncDatCada, @VncInd1, @VncInd2, 'VNC')", GxErrorMask.GX_NOMASK,prmP01IW4)
 				};
 			}
