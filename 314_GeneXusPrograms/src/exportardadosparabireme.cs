@@ -516,6 +516,7 @@ namespace GeneXus.Programs {
                               AV77CvdValConteudo = "^" + AV81CodSubcampoLilacs + StringUtil.Trim( AV77CvdValConteudo);
                            }
                            AV75IndExisteCampo = false;
+                           AV104IndGerarNovoCampo = false;
                            if ( StringUtil.StrCmp(AV66CodEtiquetaMarc, "500") == 0 || StringUtil.StrCmp(AV66CodEtiquetaMarc, "856") == 0 )
                            {
                               if ( AV103IndPrimeiroSubcampoDoCampo )
