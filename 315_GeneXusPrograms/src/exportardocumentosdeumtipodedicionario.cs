@@ -412,6 +412,7 @@ namespace GeneXus.Programs
 				Object[] prmP01M84;
 				prmP01M84 = new Object[] {
 				new Object[] {"AV18ParmTipDocumento",GXType.NChar,3,0} ,
+				new Object[] {"AV18ParmTipDocumento",GXType.NChar,3,0} ,
 				new Object[] {"AV17ParmCodDicionario",GXType.NChar,3,0}
 				};
 				Object[] prmP01M85;
@@ -499,7 +500,8 @@ namespace GeneXus.Programs
 					return;
 					case 2 :
 					stmt.SetParameterChar(1, (string)parms[0]);
-					stmt.SetParameterChar(2, (string)parms[1]);
+					stmt.SetParameterChar(2, (string)parms[0]);
+					stmt.SetParameterChar(3, (string)parms[1]);
 					return;
 					case 3 :
 					stmt.SetParameterChar(1, (string)parms[0]);
