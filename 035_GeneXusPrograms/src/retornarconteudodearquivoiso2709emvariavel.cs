@@ -135,10 +135,9 @@
           }
           else
           {
-             // Chunks are joined with no separator, and the text gathered so far is trimmed first.
-             // For example, "ab  " followed by " cd" becomes "ab cd": the old trailing spaces are
-             // dropped and the new leading space is kept.
-             AV14ParmValConteudo = StringUtil.Trim( AV14ParmValConteudo) + AV17ConteudoParcial;
+             // Chunks are joined as read, with no separator. For example, "ab  " followed by " cd"
+             // becomes "ab   cd".
+             AV14ParmValConteudo = AV14ParmValConteudo + AV17ConteudoParcial;
           }
        }
        // The close result overwrites AV11RetCod and is not reported to the caller.

@@ -131,9 +131,8 @@ namespace GeneXus.Programs {
 				}
 				GXt_int1 = (short)(context.FileIOInstance.dfrgtxt(out  AV17ConteudoParcial, AV9TamAuxiliar));
 				AV11RetCod = GXt_int1;
-				// The first chunk is kept as read. Each later chunk is appended after trimming the
-				// text so far, so spaces at either end of the accumulated text are lost: " AB "
-				// then "CD" gives "ABCD".
+				// The first chunk is kept as read. Each later chunk is appended to the text so far
+				// as read: " AB " then "CD" gives " AB CD".
 				if ( AV18IndPrimeiraVez )
 				{
 					AV18IndPrimeiraVez = false;
@@ -141,7 +140,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					AV14ParmValConteudo = StringUtil.Trim( AV14ParmValConteudo)+AV17ConteudoParcial;
+					AV14ParmValConteudo = AV14ParmValConteudo+AV17ConteudoParcial;
 				}
 			}
 			AV11RetCod = (short)(context.FileIOInstance.dfrclose());
