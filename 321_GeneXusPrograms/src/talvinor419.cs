@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
       protected void S131( )
       {
          /* 'GRAVALOGRESULTADO' Routine */
-         AV89TgeCodChave = StringUtil.Trim( AV80NomeProcedimento) + ";" + StringUtil.PadL( StringUtil.Str( (decimal)(AV8DocNro), 6, 0), 6, "0");
+         AV89TgeCodChave = StringUtil.Trim( AV80NomeProcedimento) + ";" + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV8DocNro), 6, 0)), 6, "0");
          AV85TgeValConteudo = StringUtil.Trim( StringUtil.Str( (decimal)(AV8DocNro), 6, 0)) + ";" + StringUtil.Trim( AV9DscAcao);
          GXt_char1 = "MUDAR##";
          new pgrp001(context ).execute( ref  GXt_char1, ref  AV87CodTabelaResultado, ref  AV89TgeCodChave, ref  AV85TgeValConteudo) ;
