@@ -995,9 +995,8 @@ namespace GeneXus.Programs
                }
                if ( StringUtil.StrCmp(AV47Config, "PROXTOMBOS") == 0 )
                {
-                  // This call passes 1 as its first argument. S451 passes the default unit
-                  // instead.
-                  new garnorex106(context ).execute(  1, out  AV129DvoNroTomb, "N") ;
+                  // This call passes the default unit as its first argument, as S451 does.
+                  new garnorex106(context ).execute(  AV269UndCodPadr, out  AV129DvoNroTomb, "N") ;
                }
             }
             if ( StringUtil.StrCmp(AV34Campo, "CDCAT") == 0 )
