@@ -585,6 +585,9 @@ namespace GeneXus.Programs
 						// The same flag that marks a new authority is reused here to mark a
 						// document not yet inserted.
 						AV304IndNovaAutoridade = "S";
+						AV247TidCod = "";
+						AV72DocDatInse = DateTime.MinValue;
+						AV339DocIndDivulgar = "";
 					}
 					if ( StringUtil.StrCmp(AV34Campo, "CD-TID") == 0 )
 					{
@@ -947,6 +950,12 @@ namespace GeneXus.Programs
 					{
 						AV344DvoAnoPublicacao = (short)(NumberUtil.Val( AV274Conteudo, "."));
 					}
+					if ( StringUtil.StrCmp(AV34Campo, "NR-CUR") == 0 )
+					{
+						AV321CurCod = (int)(NumberUtil.Val( AV274Conteudo, "."));
+						AV330SdtItemCursosDisciplinas = new SdtSdtTrabalhoComEntidadesContendo3Chaves(context);
+						AV330SdtItemCursosDisciplinas.gxTpr_Numero1 = (long)(AV321CurCod);
+					}
 					if ( StringUtil.StrCmp(AV34Campo, "NR-DIS") == 0 )
 					{
 						AV324DcpNro = (short)(NumberUtil.Val( AV274Conteudo, "."));
@@ -1229,7 +1238,7 @@ namespace GeneXus.Programs
 				AV278SdtItemRelacionamentoEntidadesImportadas.gxTpr_Nro2 = AV327DcpNroNovo;
 				AV278SdtItemRelacionamentoEntidadesImportadas.gxTpr_Nro3 = (decimal)(AV321CurCod);
 				AV279SdtRolRelacionamentoEntidadesImportadas.Add(AV278SdtItemRelacionamentoEntidadesImportadas, 0);
-				pr_default.execute(0, new Object[] {AV326DcpCodAbreviado, AV321CurCod, AV327DcpNroNovo});
+				pr_default.execute(0, new Object[] {AV326DcpCodAbreviado, AV283NumeroConvertido, AV327DcpNroNovo});
 				pr_default.close(0);
 				dsDefault.SmartCacheProvider.SetUpdated("T0070");
 				AV324DcpNro = 0;
@@ -1332,6 +1341,10 @@ namespace GeneXus.Programs
 				{
 					new trataimportacaosituacaodoexemplar(context ).execute(  AV315SteDscSituacao, out  AV317SteNroSequencia) ;
 				}
+				else
+				{
+					AV317SteNroSequencia = 0;
+				}
 				/* Execute user subroutine: S131 */
 				S131 ();
 				if (returnInSub) return;
@@ -1398,6 +1411,8 @@ namespace GeneXus.Programs
 				AV124DvoDatBaix = DateTime.MinValue;
 				AV127DvoDesMoti = "";
 				AV104DoeDatAqui = DateTime.MinValue;
+				AV105DoeDatBaix = DateTime.MinValue;
+				AV109DoeDesMoti = "";
 				AV329DoeCodAssinante = "";
 				AV331SdtRolCursosDisciplinas.Clear();
 			}
