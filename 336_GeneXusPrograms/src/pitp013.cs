@@ -110,6 +110,14 @@ namespace GeneXus.Programs {
          }
          // The output file is opened even when the input failed to open.
          AV161RetSaida = context.FileIOInstance.dfwopen(AV153ParmNomArquivoSaida, "", "", 0, "");
+         if ( AV161RetSaida != 0 )
+         {
+            AV149MsgErro = "Arquivo de saida nao abriu. Código: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV161RetSaida), 4, 0));
+            GX_msglist.addItem(AV149MsgErro);
+            AV160RetEntrada = context.FileIOInstance.dfrclose();
+            cleanup();
+            return;
+         }
          AV205NroDiferenciador = (int)(AV204ParmNroInicialDiferenciador-1);
          AV78DocNro = 0;
          while ( context.FileIOInstance.dfrnext( ) == 0 )
