@@ -406,6 +406,8 @@ namespace GeneXus.Programs {
 							}
 							pr_default.close(1);
 						}
+						AV44DisNroSeqS = 0;
+						AV45DisTipEntE = "";
 						/* Using cursor P01M24 */
 						pr_default.execute(2, new Object[] {AV42DicTipMat, AV41DicNroSeqC, AV126SubCampo});
 						while ( (pr_default.getStatus(2) != 101) )
@@ -1274,6 +1276,7 @@ namespace GeneXus.Programs {
 			AV190DoeNroSequencia = (short)(AV190DoeNroSequencia+1);
 			AV192DvoNroTomo = 0;
 			AV182DitValExtensaoPeriodo = "";
+			AV184DitNroVolume = "";
 			// With no volume subfield, or one reading as 0, volume 1 is used with an empty volume
 			// label. Values other than 1 get their number as the label, e.g. 3 gives "3".
 			if ( 0 == AV183DvoNroVolume )
@@ -2196,8 +2199,8 @@ namespace GeneXus.Programs {
 				 new CursorDef("P01M22", "INSERT INTO T0008 (DocNro, TidCod, DocDatInse, DocIndDivu, RpiNroSequ) VALUES (@DocNro, @TidCod, @DocDatInse, @DocIndDivu, @RpiNroSequI)", GxErrorMask.GX_NOMASK,prmP01M22)
 				,new CursorDef("P01M23", "SELECT DicNroEtiq, TipMatCod, DicIndAtiv, DicNroSequ, DicIndCamp FROM T0001 WHERE (TipMatCod = @TipMatCod) AND (DicNroEtiq = @DicNroEtiq) AND (DicIndAtiv = 'S') ORDER BY TipMatCod, DicNroEtiq ,Dicnrosequ ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M23,100, GxCacheFrequency.OFF ,false,false )
 				,new CursorDef("P01M24", "SELECT DisCodSubc, DicNroSequ, TipMatCod, DisNroSequ, DisTipEnti FROM T0011 WHERE (TipMatCod = @TipMatCod) AND (DicNroSequ = @DicNroSequ) AND (DisCodSubc = @DisCodSubc) ORDER BY TipMatCod, DicNroSequ, DisCodSubc ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M24,100, GxCacheFrequency.OFF ,false,false )
-				,new CursorDef("P01M25", "SELECT CedNroSeqC, CedNroArti, CedNroItem, DocNro, CedVal1Ind, CedNroRepC FROM T0019 WHERE (DocNro = @DocNro) AND (CedNroSeqC = @CedNroSeqC) ORDER BY CedNroSeqC DESC,CedNroRepC DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M25,100, GxCacheFrequency.OFF ,false,false )
-				,new CursorDef("P01M26", "SELECT CatNroSeqC, AtdNro, CatVal1Ind, CatNroRepC FROM T0032 WHERE (AtdNro = @AtdNro) AND (CatNroSeqC = @CatNroSeqC) ORDER BY CatNroSeqC DESC,CatNroRepC DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M26,100, GxCacheFrequency.OFF ,false,false )
+				,new CursorDef("P01M25", "SELECT CedNroSeqC, CedNroArti, CedNroItem, DocNro, CedVal1Ind, CedNroRepC FROM T0019 WHERE (DocNro = @DocNro) AND (CedNroSeqC = @CedNroSeqC) ORDER BY CedNroSeqC,CedNroRepC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M25,100, GxCacheFrequency.OFF ,false,false )
+				,new CursorDef("P01M26", "SELECT CatNroSeqC, AtdNro, CatVal1Ind, CatNroRepC FROM T0032 WHERE (AtdNro = @AtdNro) AND (CatNroSeqC = @CatNroSeqC) ORDER BY CatNroSeqC,CatNroRepC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M26,100, GxCacheFrequency.OFF ,false,false )
 				,new CursorDef("P01M27", "SELECT T1.ScdNroSeqS, T1.CedNroRepC, T1.CedNroSeqC, T1.CedNroArti, T1.CedNroItem, T1.DocNro, T1.ScdTipEnti, T1.ScdNroRepS, T1.ScdNroAgru FROM (T0019 T3 INNER JOIN T0021 T1 ON T1.DocNro = T3.DocNro AND T1.CedNroSeqC = T3.CedNroSeqC AND T1.CedNroRepC = T3.CedNroRepC) WHERE (T1.DocNro = @DocNro) AND (T1.CedNroSeqC = @CedNroSeqC) AND (T1.CedNroRepC = @CedNroRepC) AND (T1.ScdNroSeqS = @ScdNroSeqS) ORDER BY T1.DocNro, T1.CedNroSeqC DESC,T1.ScdNroSeqS DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M27,100, GxCacheFrequency.OFF ,false,false )
 				,new CursorDef("P01M28", "SELECT T1.SatNroSeqS, T1.CatNroRepC, T1.CatNroSeqC, T1.AtdNro, T1.SatCampo1L, T1.SatNroRepS FROM T0035 T1 WHERE (T1.AtdNro = @AtdNro) AND (T1.CatNroSeqC = @CatNroSeqC) AND (T1.CatNroRepC = @CatNroRepC) AND (T1.SatNroSeqS = @SatNroSeqS) ORDER BY T1.AtdNro, T1.CatNroSeqC DESC,T1.CatNroRepC DESC,T1.SatNroSeqS DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M28,100, GxCacheFrequency.OFF ,false,false )
 				,new CursorDef("P01M29", "SELECT DisCodSubc, DicNroSequ, TipMatCod, DisNroSequ FROM T0011 WHERE (TipMatCod = 'AUT') AND (DicNroSequ = @CatNroSeqC) AND (DisCodSubc = @DisCodSubc) ORDER BY TipMatCod, DicNroSequ, DisCodSubc ",true, GxErrorMask.GX_NOMASK, false, this,prmP01M29,100, GxCacheFrequency.OFF ,false,false )
