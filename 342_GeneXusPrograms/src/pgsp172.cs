@@ -128,7 +128,7 @@ pr_default.close(1);
 // both reads look for.
 if ( StringUtil.StrCmp(AV8IndExiste, "N") == 0 )
 {
-A52UsbCod = AV11TrnCod;
+A52UsbCod = AV12UsbCod;
 A59UsnNroSeq = 999;
 A1022UsnDesAnot = AV13ValCampo;
 /* Using cursor P00RG5 */
