@@ -163,8 +163,8 @@ public class CatalogHomePage : GXHttpHandler, IRequiresSessionState
 
 	protected void RenderHtmlHeaders( )
 	{
-		// The header sets a public cache with max-age of 2 seconds for the full page.
-		GxWebStd.gx_html_headers( context, 0, "public", "max-age=2", Form.Meta, Form.Metaequiv, "");
+		// The header sets a private cache with max-age of 2 seconds for the full page.
+		GxWebStd.gx_html_headers( context, 0, "private", "max-age=2", Form.Meta, Form.Metaequiv, "");
 	}
 
 	protected void RenderHtmlOpenForm( )

@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
 
       public override void RenderHtmlHeaders( )
       {
-         GxWebStd.gx_html_headers( context, 0, "public", "max-age=15", Form.Meta, Form.Metaequiv, true);
+         GxWebStd.gx_html_headers( context, 0, "private", "max-age=15", Form.Meta, Form.Metaequiv, true);
       }
 
       public override void RenderHtmlOpenForm( )

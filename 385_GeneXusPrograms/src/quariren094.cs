@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 
 		protected void RenderHtmlHeaders( )
 		{
-         GxWebStd.gx_html_headers( context, 0, "public", "max-age=15", Form.Meta, Form.Metaequiv, "");
+         GxWebStd.gx_html_headers( context, 0, "private", "max-age=15", Form.Meta, Form.Metaequiv, "");
 		}
 
 		protected void RenderHtmlOpenForm( )
