@@ -43,6 +43,24 @@ namespace Tests
             Assert.DoesNotContain("Sonata vva 01", html);
         }
 
+        // An advanced search of two words, the second indexed only for a document of another type: joined by OU it finds
+        // the twelve scores; joined by E it finds nothing, as no score carries both words.
+        [Fact]
+        public void AdvancedAndSearchWhoseSecondWordHasNoDocumentOfTheTypeFindsNothing()
+        {
+            Db.Mysql("UPDATE T0008 SET DocAnoEdic = 2001 WHERE DocNro BETWEEN 978601 AND 978612;" +
+                "DELETE FROM T0033 WHERE PlrTip = 'P' AND PlrNro = 9786003; INSERT INTO T0033 (PlrDes, PlrTip, PlrNro) VALUES ('CANTATAVVA', 'P', 9786003);" +
+                "DELETE FROM MTDPLVXITEMXART WHERE PLRTIP = 'P' AND PLRNRO = 9786003; DELETE FROM T0008 WHERE DocNro = 978631;" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDesTitu, DocAnoEdic) VALUES (978631, 'JQR', 'Cantata vva', 'Cantata vva', 2001);" +
+                "INSERT INTO MTDPLVXITEMXART (PLRNRO, PLRTIP, MTDNRO_ARTI, MTDNRO_ITEM, DOCNRO) VALUES (9786003, 'P', 0, 0, 978631);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("alrimex.aspx?JQP,0,0,0,9999,,P,sonatavva,P,cantatavva,F,OU,A,N,N", out html));
+            Assert.Contains("Lista 1 a 10 de 12 recupera\u00e7\u00f5es.", html);
+            Assert.Equal(200, SiteServer.Fetch("alrimex.aspx?JQP,0,0,0,9999,,P,sonatavva,P,cantatavva,F,E,A,N,N", out html));
+            Assert.Contains("Lista 0 a 0 de 0 recupera\u00e7\u00f5es.", html);
+            Assert.DoesNotContain("Sonata vva 01", html);
+        }
+
         // A new word typed and "Executar consulta" clicked: the search runs again for the new word.
         [Fact]
         public void NewSearchImageSearchesTheWordTyped()

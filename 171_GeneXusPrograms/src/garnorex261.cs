@@ -920,8 +920,9 @@ namespace GeneXus.Programs {
          AV114QtdDocRecu = 0;
          if ( StringUtil.StrCmp(AV84TemErro, "N") == 0 )
          {
-            // Single-expression case: acceptance copies DocAtende of list 1. After compaction the
-            // list holds at most 9999 entries, which fits DocAceito.
+            // Single-expression case: acceptance copies DocAtende of list 1, except for an E whose
+            // second expression had words, which accepts nothing. After compaction the list holds
+            // at most 9999 entries, which fits DocAceito.
             if ( AV71QtdDocSele[1] == 0 )
             {
                GX_I = 1;
@@ -933,7 +934,7 @@ namespace GeneXus.Programs {
                AV23i = 1;
                while ( AV23i <= AV71QtdDocSele[0] )
                {
-                  if ( StringUtil.StrCmp(AV120DocAtende[0][AV23i-1], "S") == 0 )
+                  if ( ( StringUtil.StrCmp(AV120DocAtende[0][AV23i-1], "S") == 0 ) && ( ( AV77QtdPalavE2 == 0 ) || ( StringUtil.StrCmp(AV12booleana, "E") != 0 ) ) )
                   {
                      AV123DocAceito[AV23i-1] = "S";
                   }

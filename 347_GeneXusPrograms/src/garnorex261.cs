@@ -694,7 +694,8 @@ namespace GeneXus.Programs
 				}
 			}
 			AV129QtdDo = 0;
-			// With no second list, the result is simply the surviving entries of the first list.
+			// With no second list, the result is the surviving entries of the first list, except
+			// for an AND whose second expression had words, which accepts nothing.
 			if ( AV79QtdDoc[1] == 0 )
 			{
 				GX_I = 1;
@@ -706,7 +707,7 @@ namespace GeneXus.Programs
 				AV30i = 1;
 				while ( AV30i <= AV79QtdDoc[0] )
 				{
-					if ( StringUtil.StrCmp(StringUtil.RTrim( AV135DocAt[0][AV30i-1]), "S") == 0 )
+					if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV135DocAt[0][AV30i-1]), "S") == 0 ) && ( ( AV85QtdPal == 0 ) || ( StringUtil.StrCmp(StringUtil.RTrim( AV12boolea), "E") != 0 ) ) )
 					{
 						AV138DocAc[AV30i-1] = "S";
 					}

@@ -780,7 +780,8 @@ namespace GeneXus.Programs {
          }
          AV115QtdDocRecu = 0;
          // With no second-expression entries, acceptance is just the first list's flags. This
-         // covers a single-expression search and a second expression that selected nothing.
+         // covers a single-expression search and, under OU or NÃO, a second expression that
+         // selected nothing; under E such a second expression accepts nothing.
          if ( ( StringUtil.StrCmp(AV85TemErro, "N") == 0 ) && ( ( AV72QtdDocSele[1] == 0 ) ) )
          {
             GX_I = 1;
@@ -792,7 +793,7 @@ namespace GeneXus.Programs {
             AV23i = 1;
             while ( AV23i <= AV72QtdDocSele[0] )
             {
-               if ( StringUtil.StrCmp(AV121DocAtende[0][AV23i-1], "S") == 0 )
+               if ( ( StringUtil.StrCmp(AV121DocAtende[0][AV23i-1], "S") == 0 ) && ( ( AV78QtdPalavE2 == 0 ) || ( StringUtil.StrCmp(AV12booleana, "E") != 0 ) ) )
                {
                   AV124DocAceito[AV23i-1] = "S";
                }
