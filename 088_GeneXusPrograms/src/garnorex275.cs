@@ -111,18 +111,18 @@ namespace GeneXus.Programs {
          objpabp275.AV18IndImprimePeriodo = aP10_IndImprimePeriodo;
          objpabp275.context.SetSubmitInitialConfig(context);
          objpabp275.initialize();
+         aP0_NroItem=objpabp275.AV14NroItem;
+         aP1_NroExemplar=objpabp275.AV13NroExemplar;
+         aP2_NroVolume=objpabp275.AV16NroVolume;
+         aP3_NroTomo=objpabp275.AV15NroTomo;
+         aP4_ValExtensao=objpabp275.AV17ValExtensao;
+         aP5_AnoEdicao=objpabp275.AV8AnoEdicao;
+         aP6_NroEdicao=objpabp275.AV12NroEdicao;
+         aP7_IndModoPublicacao=objpabp275.AV11IndModoPublicacao;
+         aP8_IdItem=objpabp275.AV9IdItem;
+         aP9_IndImprimeNroItem=objpabp275.AV10IndImprimeNroItem;
+         aP10_IndImprimePeriodo=objpabp275.AV18IndImprimePeriodo;
          System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpabp275);
-         aP0_NroItem=this.AV14NroItem;
-         aP1_NroExemplar=this.AV13NroExemplar;
-         aP2_NroVolume=this.AV16NroVolume;
-         aP3_NroTomo=this.AV15NroTomo;
-         aP4_ValExtensao=this.AV17ValExtensao;
-         aP5_AnoEdicao=this.AV8AnoEdicao;
-         aP6_NroEdicao=this.AV12NroEdicao;
-         aP7_IndModoPublicacao=this.AV11IndModoPublicacao;
-         aP8_IdItem=this.AV9IdItem;
-         aP9_IndImprimeNroItem=this.AV10IndImprimeNroItem;
-         aP10_IndImprimePeriodo=this.AV18IndImprimePeriodo;
       }
 
       private void executePrivateCatch( Object stateInfo )

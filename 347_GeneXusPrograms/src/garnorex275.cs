@@ -84,17 +84,17 @@ namespace GeneXus.Programs {
 			objpabp275.AV15IdItem = aP8_IdItem;
 			objpabp275.AV17IndImp = aP9_IndImprimeNroItem;
 			objpabp275.initialize();
+			aP0_NroItem=objpabp275.AV16NroIte;
+			aP1_NroExemplar=objpabp275.AV8NroExem;
+			aP2_NroVolume=objpabp275.AV9NroVolu;
+			aP3_NroTomo=objpabp275.AV10NroTom;
+			aP4_ValExtensao=objpabp275.AV11ValExt;
+			aP5_AnoEdicao=objpabp275.AV12AnoEdi;
+			aP6_NroEdicao=objpabp275.AV13NroEdi;
+			aP7_IndModoPublicacao=objpabp275.AV14IndMod;
+			aP8_IdItem=objpabp275.AV15IdItem;
+			aP9_IndImprimeNroItem=objpabp275.AV17IndImp;
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objpabp275.executePrivateCatch));
-			aP0_NroItem=this.AV16NroIte;
-			aP1_NroExemplar=this.AV8NroExem;
-			aP2_NroVolume=this.AV9NroVolu;
-			aP3_NroTomo=this.AV10NroTom;
-			aP4_ValExtensao=this.AV11ValExt;
-			aP5_AnoEdicao=this.AV12AnoEdi;
-			aP6_NroEdicao=this.AV13NroEdi;
-			aP7_IndModoPublicacao=this.AV14IndMod;
-			aP8_IdItem=this.AV15IdItem;
-			aP9_IndImprimeNroItem=this.AV17IndImp;
 		}
 
 		private void executePrivateCatch(Object stateInfo)
