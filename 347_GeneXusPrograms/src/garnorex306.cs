@@ -191,9 +191,9 @@ namespace GeneXus.Programs
                   }
                   else
                   {
-                     // Here the title is used as returned, without the upper-casing and length cut
-                     // applied elsewhere.
-                     AV65VetVal[AV61i-1] = AV82DscTit;
+                     // Without a year prefix the whole 60 characters go to the title, upper-cased
+                     // as for catalogue records.
+                     AV65VetVal[AV61i-1] = StringUtil.Upper( StringUtil.Substring( AV82DscTit, 1, 60));
                   }
                }
             }
