@@ -276,10 +276,13 @@ namespace GeneXus.Programs
 						{
 							// The count starts from the caller's AV39QtdDocRecuperado and
 							// AV36VetDocNro is not cleared. So hits are added after existing
-							// entries, and the array needs room for the final count. The count
+							// entries; hits beyond the array length are not stored. The count
 							// goes up first, so N hits fill slots 0 to N-1.
-							AV39QtdDocRecuperado = (int)(AV39QtdDocRecuperado+1);
-							AV36VetDocNro[AV39QtdDocRecuperado-1] = A5DocNro;
+							if ( AV39QtdDocRecuperado < AV36VetDocNro.Length )
+							{
+								AV39QtdDocRecuperado = (int)(AV39QtdDocRecuperado+1);
+								AV36VetDocNro[AV39QtdDocRecuperado-1] = A5DocNro;
+							}
 						}
 					}
 					pr_default.readNext(0);

@@ -262,10 +262,13 @@ public class garnorex363 : GXProcedure
             }
             if ( StringUtil.StrCmp(StringUtil.RTrim( AV49IndDoc), "S") == 0 )
             {
-               // The count is raised first, so hit n is stored at index n-1. No bound is checked
-               // against the array length.
-               AV48QtdDoc = (int)(AV48QtdDoc+1);
-               AV45VetDoc[AV48QtdDoc-1] = A68DocNro;
+               // The count is raised first, so hit n is stored at index n-1. Hits beyond the
+               // array length are not stored.
+               if ( AV48QtdDoc < AV45VetDoc.Length )
+               {
+                  AV48QtdDoc = (int)(AV48QtdDoc+1);
+                  AV45VetDoc[AV48QtdDoc-1] = A68DocNro;
+               }
             }
             pr_default.readNext(0);
          }
