@@ -277,12 +277,13 @@ namespace GeneXus.Programs
                   new garnorex218(context ).execute(  AV14PlrDes,  AV20PlrTipAux, out  AV24PlrChaves, out  GXt_int2, out  AV26IndEstourou) ;
                   AV25QtdPalavrasDesfrangalhadas = (int)(GXt_int2) ;
                }
-               // A too-broad term sets the error but does not stop the loop; later terms still run
-               // and may overwrite Gx_msg.
+               // A too-broad term sets the error and the message and ends the query.
                if ( StringUtil.StrCmp(AV26IndEstourou, "S") == 0 )
                {
                   Gx_msg = "O termo " + StringUtil.Trim( AV14PlrDes) + " é muito abrangente. Consulta interrompida" ;
                   AV27TemErro = "S" ;
+                  cleanup();
+                  return;
                }
                AV28i = 1 ;
                // Each key starts with a one-character word type followed by a seven-digit number.

@@ -256,12 +256,13 @@ namespace GeneXus.Programs
 							}
 						}
 					}
-					// A term that is too broad only sets the error and the message. Collection
-					// goes on, and a later term with no matches overwrites the message.
+					// A term that is too broad sets the error and the message and ends the query.
 					if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV26IndEst), StringUtil.RTrim( "S")) == 0 ) )
 					{
 						Gx_msg = "O termo " + StringUtil.Trim( AV14PlrDes) + " é muito abrangente. Consulta interrompida";
 						AV27TemErr = "S";
+						cleanup();
+						return;
 					}
 					AV29i = 1;
 					// Copies entries from AV24PlrCha, which holds 4000 slots. Each entry is tagged
