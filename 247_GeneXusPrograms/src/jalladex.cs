@@ -707,6 +707,8 @@ namespace GeneXus.Programs {
             Gx_msg = "Conexão foi encerrada";
             context.wjLoc = formatLink("quariren049.aspx") + "?" + UrlEncode(StringUtil.RTrim(Gx_msg));
          }
+         GXt_char1 = "CORBACKWEB";
+         new pgsp019(context ).execute( ref  GXt_char1, ref  AV27CfgVal) ;
          AV28NomeJa = StringUtil.Substring( AV27CfgVal, 13, 28);
          Form.Jscriptsrc.Add(AV28NomeJa);
       }

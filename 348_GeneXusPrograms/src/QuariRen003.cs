@@ -929,6 +929,8 @@ namespace GeneXus.Programs {
 
 		protected void E13472( )
 		{
+			GXt_char8 = "CORBACKWEB" ;
+			new pgsp019(context ).execute( ref  GXt_char8, ref  AV45CfgVal) ;
 			AV68NomeJa = StringUtil.Substring( AV45CfgVal, 13, 28) ;
 			Form.Jscriptsrc.Add(AV68NomeJa) ;
 			AV96DatAqu = DateTime.MinValue ;
