@@ -192,11 +192,11 @@ namespace GeneXus.Programs {
                   AV65direto = AV65direto + AV69tag + AV66Length + AV67posica;
                   AV32conteu = AV32conteu + StringUtil.Trim( AV70variav);
                   AV69tag = "008" ;
+                  AV87Tag008 = "" ;
                   /* Using cursor P00ZG3 */
                   pr_default.execute(1, new Object[] {A68DocNro});
                   // Only the first control row is taken, truncated to 40 characters. If the
-                  // document has no row, AV87Tag008 keeps the value left by the previous document,
-                  // or "" for the first.
+                  // document has no row, AV87Tag008 stays "".
                   while ( (pr_default.getStatus(1) != 101) )
                   {
                      A289CmdCod = P00ZG3_A289CmdCod[0];
