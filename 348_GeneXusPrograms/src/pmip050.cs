@@ -52,10 +52,10 @@ namespace GeneXus.Programs {
 			objpmip050.AV10Recebe = aP0_Recebe;
 			objpmip050.AV11Retorn = aP1_Retorno;
 			objpmip050.initialize();
+			aP0_Recebe=objpmip050.AV10Recebe;
+			aP1_Retorno=objpmip050.AV11Retorn;
 			// The work runs on a thread-pool thread using a separate instance.
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(objpmip050.executePrivateCatch ));
-			aP0_Recebe=this.AV10Recebe;
-			aP1_Retorno=this.AV11Retorn;
 		}
 
 		private void executePrivateCatch( object stateInfo )
