@@ -378,8 +378,7 @@ namespace GeneXus.Programs {
 				cleanup();
 				if (true) return;
 			}
-			// The count is reset here. It is incremented once for every row read, including the
-			// rows that are not stored.
+			// The count is reset here. It is incremented once for every row that is stored.
 			AV8QtdIten = 0 ;
 			/* Using cursor R00S82 */
 			pr_default.execute(0, new Object[] {A68DocNro, AV29UndCod, AV30LocCod, AV9DatNula, AV58TipFil, AV33DatAqu, AV34DatAqu, AV57IndTod, AV42TpaCod, AV43TpaCod, AV44TpaCod, AV45TpaCod, AV46TpaCod, AV47TpaCod, AV48TpaCod, AV56IndTod, AV49DoeCod, AV50DoeCod, AV51DoeCod, AV52DoeCod, AV53DoeCod, AV54DoeCod, AV55DoeCod, AV67IndTod, AV60CaeCod, AV61CaeCod, AV62CaeCod, AV63CaeCod, AV64CaeCod, AV65CaeCod, AV66CaeCod});
@@ -441,14 +440,14 @@ namespace GeneXus.Programs {
 				n359DitNro = R00S82_n359DitNro[0];
 				A354DitNro = R00S82_A354DitNro[0];
 				n354DitNro = R00S82_n354DitNro[0];
-				// Rows past the cap are still counted but not stored. Because of this, the count
-				// can exceed 9998 while the arrays hold only the first 9998 rows.
-				AV8QtdIten = (int)(AV8QtdIten+1);
-				if ( AV8QtdIten >= 9999 )
+				// Rows past the cap are neither counted nor stored, so the count never exceeds
+				// 9998.
+				if ( AV8QtdIten >= 9998 )
 				{
 					pr_default.readNext(0);
 					continue;
 				}
+				AV8QtdIten = (int)(AV8QtdIten+1);
 				// The garnorex275 call builds the display identifier. IndImp is reset to "N" before
 				// each call because it is passed by ref and would otherwise carry over from the
 				// previous row.
