@@ -151,9 +151,9 @@ namespace GeneXus.Programs
             ((GXWebControl)chkavIndlinhaselecionada).Height = 1;
             ((GXWebControl)chkavIndlinhaselecionada).WebTags = "";
             chkavIndlinhaselecionada.Caption = "";
-            // The checked value is "N", while the grid renders the box with "S" in sendrow_262.
+            // The checked value is "S", matching the value the grid renders the box with in sendrow_262.
             // Changing either value changes which state counts as checked.
-            chkavIndlinhaselecionada.CheckedValue = "N";
+            chkavIndlinhaselecionada.CheckedValue = "S";
             GX_FocusControl = edtavQtddocrecu_Internalname;
             nDonePA = 1;
          }
