@@ -13,24 +13,36 @@ namespace Tests
             SharedRows.LoanRows();
         }
 
-        [Fact]
-        public void ReturnDeskAsksForTheCopyAndReturnsTheLoanOfTheCopyGiven()
+        /// <summary>Operator LNOP1 of unit 93, the unit and its category 93, and document DOC's copy COPY with its title,
+        /// and reader READER, which each return below runs with.</summary>
+        static void DeskRows(int doc, int copy, string title, string reader, string name)
         {
             Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
                 "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
                 "DELETE FROM abt021 WHERE CaeCod = 93", "INSERT INTO abt021(CaeCod, CaeNom, CaeIndVesp) VALUES (93, 'Normal LN', 'N')",
-                "DELETE FROM T0050 WHERE DocNro = 93201", "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, DvoCodUnid) VALUES (93201,93,1,1,0,932001,93,93)",
-                "DELETE FROM T0008 WHERE DocNro = 93201", "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93201,'LNL','LN TITULO DEVOLVIDO')",
-                "DELETE FROM Emt011 WHERE UsbCod = 'LNL9'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('LNL9','Leitor Nove','2099-01-01','S','LNA')",
-                "DELETE FROM Abt019 WHERE EptNroSequ = 93201", "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiCodBibU, EpiIndDevo, EpiDatReti, EpiDatDevP, EpiTipPraz, EpiTipEmpr) " +
+                "DELETE FROM T0050 WHERE DocNro = " + doc, "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, DvoCodUnid) VALUES (" + doc + ",93,1,1,0," + copy + ",93,93)",
+                "DELETE FROM T0008 WHERE DocNro = " + doc, "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (" + doc + ",'LNL','" + title + "')",
+                "DELETE FROM Emt011 WHERE UsbCod = '" + reader + "'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('" + reader + "','" + name + "','2099-01-01','S','LNA')");
+        }
+
+        /// <summary>The return desk's Enter by LNOP1 at unit 93 with the return date given; the copy's number goes on the end.</summary>
+        static string ReturnForm(string date)
+        {
+            return "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=LNOP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" + Uri.EscapeDataString(date) + "&vNROTOMBOEDITADO=";
+        }
+
+        [Fact]
+        public void ReturnDeskAsksForTheCopyAndReturnsTheLoanOfTheCopyGiven()
+        {
+            DeskRows(93201, 932001, "LN TITULO DEVOLVIDO", "LNL9", "Leitor Nove");
+            Sql("DELETE FROM Abt019 WHERE EptNroSequ = 93201", "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiCodBibU, EpiIndDevo, EpiDatReti, EpiDatDevP, EpiTipPraz, EpiTipEmpr) " +
                 "VALUES (93201,932001,93201,93,1,1,0,'LNL9','N',DATE_SUB(NOW(), INTERVAL 3 DAY),DATE_ADD(NOW(), INTERVAL 4 DAY),'D','N')");
             try
             {
                 string body;
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, null, Operator("LNOP1")));
                 Assert.Contains("Devolu\u00e7\u00e3o", body);
-                string form = "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=LNOP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" +
-                    Uri.EscapeDataString(DateTime.Now.AddMinutes(-1).ToString("dd/MM/yyyy HH:mm")) + "&vNROTOMBOEDITADO=";
+                string form = ReturnForm(DateTime.Now.AddMinutes(-1).ToString("dd/MM/yyyy HH:mm"));
                 SiteServer.Fetch("pelsarex.aspx?1", out body, form, Operator("LNOP1"));
                 Assert.Contains("Informe o n\u00famero do tombo", body);
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, form + "932001", Operator("LNOP1")));
@@ -51,13 +63,8 @@ namespace Tests
         [Fact]
         public void RenewalIsStoredThoughAnotherLoanOfTheReaderIsNotFound()
         {
-            Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
-                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
-                "DELETE FROM abt021 WHERE CaeCod = 93", "INSERT INTO abt021(CaeCod, CaeNom, CaeIndVesp) VALUES (93, 'Normal LN', 'N')",
-                "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'LNA',93,2,7,'D',5)",
-                "DELETE FROM T0050 WHERE DocNro = 93203", "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, DvoCodUnid) VALUES (93203,93,1,1,0,932003,93,93)",
-                "DELETE FROM T0008 WHERE DocNro = 93203", "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93203,'LNL','LN TITULO RENOVADO')",
-                "DELETE FROM Emt011 WHERE UsbCod = 'LNL7'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('LNL7','Leitor Sete','2099-01-01','S','LNA')",
+            DeskRows(93203, 932003, "LN TITULO RENOVADO", "LNL7", "Leitor Sete");
+            Sql("DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'LNA',93,2,7,'D',5)",
                 "DELETE FROM T0082 WHERE EtbNro = 93997", "INSERT INTO T0082(EtbNro, UsuCod, EpiNroTomb, EpiIndDevo, EpiDatDevP) VALUES (93997,'LNL7','939997',' ',DATE_ADD(CURDATE(), INTERVAL 5 DAY))",
                 "DELETE FROM T0054 WHERE UsbCod = 'LNL7'", "INSERT INTO T0054(UsbCod, EpiCodBibU, EpiNroTomb, EptNroSequ) VALUES ('LNL7','LNL7',939997,93997)",
                 "DELETE FROM Emt012 WHERE UsbCod = 'LNL7'", "DELETE FROM Abt019 WHERE EpiNroTomb = 932003",
@@ -66,8 +73,7 @@ namespace Tests
             try
             {
                 string body;
-                string form = "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=LNOP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" +
-                    Uri.EscapeDataString(DateTime.Now.AddMinutes(-1).ToString("dd/MM/yyyy HH:mm")) + "&vNROTOMBOEDITADO=932003";
+                string form = ReturnForm(DateTime.Now.AddMinutes(-1).ToString("dd/MM/yyyy HH:mm")) + "932003";
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?2", out body, null, Operator("LNOP1")));
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?2", out body, form, Operator("LNOP1")));
                 Assert.Contains("Devolu\u00e7\u00e3o efetuada com sucesso", body);
@@ -86,13 +92,8 @@ namespace Tests
         [Fact]
         public void ReturnTheDayAfterAHolidayOfTheUnitIsNotLate()
         {
-            Sql("DELETE FROM T0017 WHERE UsuCod = 'LNOP1'", "INSERT INTO T0017(UsuCod, UsuNom, UsuIndPriv, UsuCodUnid, UsuTipAces) VALUES ('LNOP1','Operador LN','S',93,'T')",
-                "DELETE FROM T0048 WHERE UndCod = 93", "INSERT INTO T0048(UndCod, UndNomComp) VALUES (93, 'Biblioteca LN')",
-                "DELETE FROM abt021 WHERE CaeCod = 93", "INSERT INTO abt021(CaeCod, CaeNom, CaeIndVesp) VALUES (93, 'Normal LN', 'N')",
-                "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'LNA',93,2,7,'D',1)",
-                "DELETE FROM T0050 WHERE DocNro = 93202", "INSERT INTO T0050(DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, CaeCod, DvoCodUnid) VALUES (93202,93,1,1,0,932002,93,93)",
-                "DELETE FROM T0008 WHERE DocNro = 93202", "INSERT INTO T0008(DocNro, TidCod, DocDesL1Ti) VALUES (93202,'LNL','LN TITULO DO FERIADO')",
-                "DELETE FROM Emt011 WHERE UsbCod = 'LNL8'", "INSERT INTO Emt011(UsbCod, UsbNom, UsbDatVali, UsbIndAtiv, TiuCod) VALUES ('LNL8','Leitor Oito','2099-01-01','S','LNA')",
+            DeskRows(93202, 932002, "LN TITULO DO FERIADO", "LNL8", "Leitor Oito");
+            Sql("DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'LNA',93,2,7,'D',1)",
                 "DELETE FROM Grt003 WHERE TgeCodTabe = 'FERIADOS' AND TgeCodChav = '09320250507'",
                 "INSERT INTO Grt003(TgeCodTabe, TgeCodChav, TgeValCont) VALUES ('FERIADOS', '09320250507', 'Feriado municipal LN')",
                 "DELETE FROM Abt035 WHERE CrcNroTomb = 932002", "DELETE FROM Abt019 WHERE EptNroSequ = 93202",
@@ -101,8 +102,7 @@ namespace Tests
             try
             {
                 string body;
-                string form = "_EventName=EENTER.&vUNDCOD=93&vUSUCODCORR=LNOP1&vIMPCOMPROVANTEDEVOLUCAO=S&vDATDEVOLUCAOEFETIVA=" +
-                    Uri.EscapeDataString("08/05/2025 10:00") + "&vNROTOMBOEDITADO=932002";
+                string form = ReturnForm("08/05/2025 10:00") + "932002";
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, null, Operator("LNOP1")));
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, form, Operator("LNOP1")));
                 Assert.Contains("Devolu\u00e7\u00e3o efetuada com sucesso", body);

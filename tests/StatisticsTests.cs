@@ -23,6 +23,14 @@ namespace Tests
             seeded = true;
         }
 
+        /// <summary>The statistic's lines, as the procedure left them in the session for the charts.</summary>
+        static GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento> Lines(GxContext context)
+        {
+            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
+            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            return lines;
+        }
+
         /// <summary>The monthly loan statistics by loan type count the copies lent in the period and unit, by month
         /// and kind of loan.</summary>
         [Fact]
@@ -30,8 +38,7 @@ namespace Tests
         {
             var context = new GxContext();
             new gravasessaosdtacervogeralevolucaomensalemprestimos(context).execute(94, new DateTime(2031, 3, 1), new DateTime(2031, 4, 30), "MP");
-            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
-            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            var lines = Lines(context);
             int normal = 0, renewal = 0, other = 0;
             foreach (SdtSdtAcervoTipoDocumento line in lines)
             {
@@ -54,8 +61,7 @@ namespace Tests
                 "VALUES ('9950001', 95, 'ACL1', '2031-03-01', 'OPA', '2031-03-01', 'OPB', '7101');");
             var context = new GxContext();
             new gravasessaosdtevolucaomensalemprestimosporoperador(context).execute(95, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
-            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
-            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            var lines = Lines(context);
             Assert.Equal(2, lines.Count);
             var loan = (SdtSdtAcervoTipoDocumento)lines.Item(1);
             Assert.Equal("OPA 2031/03 1", loan.gxTpr_Tiddes.Trim() + " " + loan.gxTpr_Idides.Trim() + " " + loan.gxTpr_Qtdexemplares);
@@ -74,8 +80,7 @@ namespace Tests
                 "VALUES ('2031-07-02 10:00:00', 994301, '', 9943001, 'AS9943001'), ('2031-07-03 10:00:00', 994302, '', 9943002, 'AS9943002');");
             var context = new GxContext();
             new gravasessaosdtresumodasconsultaslayout2(context).execute(new DateTime(2031, 7, 1), new DateTime(2031, 7, 31));
-            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
-            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            var lines = Lines(context);
             Assert.Equal(2, lines.Count);
             var found = (SdtSdtAcervoTipoDocumento)lines.Item(1);
             Assert.Equal("Folheto AS 591 2019 1", found.gxTpr_Tiddes.Trim() + " " + found.gxTpr_Acodes.Trim() + " " + found.gxTpr_Sacnom.Trim() + " " + found.gxTpr_Qtddocumentos);
@@ -90,8 +95,7 @@ namespace Tests
         {
             var context = new GxContext();
             new gravasessaosdtconsultasnamesaporhorario(context).execute(new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
-            var lines = new GeneXus.Utils.GXBaseCollection<SdtSdtAcervoTipoDocumento>(context, "SdtAcervoTipoDocumento", "Multiacervo");
-            lines.FromJSonString(context.GetSession().Get("BI_Multiacervo"), null);
+            var lines = Lines(context);
             Assert.Equal(24, lines.Count);
             Assert.Equal(2, ((SdtSdtAcervoTipoDocumento)lines.Item(10)).gxTpr_Qtditens);
             Assert.Equal("09:00:00 a 09:59:59", ((SdtSdtAcervoTipoDocumento)lines.Item(10)).gxTpr_Acodes);

@@ -1,4 +1,3 @@
-using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -19,8 +18,7 @@ namespace Tests
             Db.WithoutSetupRow(() =>
             {
                 Db.Mysql("INSERT INTO T0027 (StpCod, StpDatUltU) VALUES (1, '2020-01-01');");
-                var cookies = new CookieContainer();
-                cookies.Add(new Cookie("multiacervoidoperador", "1Z001OP", "/", "localhost"));
+                var cookies = Operators.Operator("Z001OP");
                 string html;
                 Assert.Equal(200, SiteServer.Fetch("talvinor001.aspx?PRINC", out html, null, cookies));
                 Assert.Contains("Existem procedimentos de atualização de versão que precisam ser executados.", html);
@@ -41,8 +39,7 @@ namespace Tests
                 "INSERT INTO T0027 (StpCod, StpDatUltU) VALUES (1, '2024-04-22') ON DUPLICATE KEY UPDATE StpDatUltU = '2024-04-22';");
             try
             {
-                var cookies = new CookieContainer();
-                cookies.Add(new Cookie("multiacervoidoperador", "1Z001OP", "/", "localhost"));
+                var cookies = Operators.Operator("Z001OP");
                 string html;
                 Assert.Equal(200, SiteServer.Fetch("talvinor001.aspx?CONSU", out html, null, cookies));
                 Assert.Contains("href=\"talvinor133.aspx\"", html);
