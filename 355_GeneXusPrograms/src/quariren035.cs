@@ -1995,7 +1995,7 @@ namespace GeneXus.Programs
 				}
 				else if ( nJScriptCode == 5 )
 				{
-					sGXOnClickCode = "gxdisableformnvis();GX_setevent('" + sEventName + "');" ;
+					sGXOnClickCode = "gxdisableformnvis();GX_setevent('" + sEventName + "');gxSubmit();" ;
 				}
 				else if ( nJScriptCode == 0 )
 				{
