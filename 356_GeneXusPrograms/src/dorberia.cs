@@ -259,7 +259,7 @@ namespace GeneXus.Programs
 				StyleString = "";
 				// The status label is the single place where results and errors are surfaced. It
 				// is hidden (visible = 0) until the Enter routine sets it.
-				gx_label_ctrl( lblStatus_Internalname, lblStatus_Visible, 1, 0, lblStatus_Caption, "", "", 0, lblStatus_Jsonclick, "", StyleString, ClassString, "'HLP_DorbeRia.htm'");
+				gx_label_ctrl( lblStatus_Internalname, lblStatus_Visible, 1, 1, lblStatus_Caption, "", "", 0, lblStatus_Jsonclick, "", StyleString, ClassString, "'HLP_DorbeRia.htm'");
 				context.WriteHtmlText( " ") ;
 			}
 			wbLoad = true ;
