@@ -37,5 +37,20 @@ namespace Tests
             Assert.Equal(2, Count("SELECT COUNT(*) FROM T0039 WHERE DocNro IN (950131, 950132) AND AutNro = 95133"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM T0038 WHERE AutNro IN (95131, 95132)"));
         }
+
+        // The author's entity codes in the documents' articles (type AU) move to the author kept with the responsibilities.
+        [Fact]
+        public void AuthorReplacementMovesTheAuthorsEntityCodes()
+        {
+            Sql("DELETE FROM T0038 WHERE AutNro IN (95141, 95142); INSERT INTO T0038 (AutNro, AutNom) VALUES (95141, 'Prado, L.'), (95142, 'Prado, Lucia');" +
+                "DELETE FROM T0068 WHERE DocNro = 950141; INSERT INTO T0068 (DenCodEnti, DvoNroVolu, DocNro, DarNroSequ, DenTipEnti, DenNroSeqE) VALUES (95141, 0, 950141, 1, 'AU', 1), (95141, 0, 950141, 1, 'AS', 2);" +
+                "DELETE FROM T0008 WHERE DocNro = 950141; INSERT INTO T0008 (DocNro) VALUES (950141);");
+            string type = "AU";
+            int from = 95141, to = 95142, count = 0;
+            new garnorex293().execute(ref type, ref from, ref from, ref from, ref from, ref from, ref from, ref from, ref from, ref to, ref count);
+            Assert.Equal(1, count);
+            Assert.Equal(95142, Count("SELECT DenCodEnti FROM T0068 WHERE DocNro = 950141 AND DenTipEnti = 'AU'"));
+            Assert.Equal(95141, Count("SELECT DenCodEnti FROM T0068 WHERE DocNro = 950141 AND DenTipEnti = 'AS'"));
+        }
     }
 }

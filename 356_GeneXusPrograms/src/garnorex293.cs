@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
             A68DocNro = P00782_A68DocNro[0];
             A784DarNro = P00782_A784DarNro[0];
             A786DenNro = P00782_A786DenNro[0];
-            if ( ( A782DenCod != AV8DencodE ) && ( A782DenCod != AV19DenCod ) && ( A782DenCod != AV20DenCod ) && ( A782DenCod != AV21DenCod ) && ( A782DenCod != AV22DenCod ) && ( A782DenCod != AV23DenCod ) && ( A782DenCod != AV25DenCod ) && ( A782DenCod != AV26DenCod ) && ( StringUtil.StrCmp(StringUtil.TrimEnd( A785DenTip), StringUtil.TrimEnd( AV27TipEnt)) == 0 ) )
+            if ( ( ( A782DenCod == AV8DencodE ) || ( A782DenCod == AV19DenCod ) || ( A782DenCod == AV20DenCod ) || ( A782DenCod == AV21DenCod ) || ( A782DenCod == AV22DenCod ) || ( A782DenCod == AV23DenCod ) || ( A782DenCod == AV25DenCod ) || ( A782DenCod == AV26DenCod ) ) && ( StringUtil.StrCmp(StringUtil.TrimEnd( A785DenTip), StringUtil.TrimEnd( AV27TipEnt)) == 0 ) )
             {
                Gx_msg = "Doc." + StringUtil.Trim( StringUtil.Str( (decimal)(A68DocNro), 6, 0)) + ". Fasc." + StringUtil.Trim( StringUtil.Str( (decimal)(A111DvoNro), 6, 0));
                // The new code is written into the row buffer, and the null flag is cleared, so the
