@@ -776,7 +776,7 @@ namespace GeneXus.Programs {
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 25,'',0)\"";
 				ClassString = "Attribute";
 				StyleString = "";
-				gx_single_line_edit2( edtavLpunomde_Internalname, StringUtil.RTrim( AV17LpuNom), 30, 30, 1, 0, edtavLpunomde_Enabled, 0, 0, 1, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( AV17LpuNom, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(25);\"", 0, edtavLpunomde_Jsonclick, "", 0, 1, 1, "'HLP_QuariRen042.htm'");
+				gx_single_line_edit2( edtavLpunomde_Internalname, StringUtil.RTrim( AV17LpuNom), 30, 30, 1, 0, edtavLpunomde_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( AV17LpuNom, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(25);\"", 0, edtavLpunomde_Jsonclick, "", 0, 1, 1, "'HLP_QuariRen042.htm'");
 				WriteHtmlText( "</TD>") ;
 				WriteHtmlText( "</TR>") ;
 				WriteHtmlText( "<TR>") ;
@@ -796,7 +796,7 @@ namespace GeneXus.Programs {
 				TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 27,'',0)\"";
 				ClassString = "Attribute";
 				StyleString = "";
-				gx_single_line_edit2( edtavLpunompara_Internalname, StringUtil.RTrim( AV18LpuNom), 30, 30, 1, 0, edtavLpunompara_Enabled, 0, 0, 1, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( AV18LpuNom, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(27);\"", 0, edtavLpunompara_Jsonclick, "", 0, 1, 1, "'HLP_QuariRen042.htm'");
+				gx_single_line_edit2( edtavLpunompara_Internalname, StringUtil.RTrim( AV18LpuNom), 30, 30, 1, 0, edtavLpunompara_Enabled, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( AV18LpuNom, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(27);\"", 0, edtavLpunompara_Jsonclick, "", 0, 1, 1, "'HLP_QuariRen042.htm'");
 				WriteHtmlText( "</TD>") ;
 				WriteHtmlText( "</TR>") ;
 				WriteHtmlText( "</TBODY>") ;
