@@ -999,6 +999,8 @@ namespace GeneXus.Programs {
                n439SlcQua = H005A6_n439SlcQua[0];
                A936SlcDsc = H005A6_A936SlcDsc[0];
                n936SlcDsc = H005A6_n936SlcDsc[0];
+               AV164DesRo = "Data da SC";
+               AV165ValLi = StringUtil.Format( A427SlcDat, "99/99/9999");
                sendrow_362( ) ;
                AV164DesRo = "Tipo material";
                new paqp032(context ).execute(  A442SlcNro, out  AV173TidCo, out  AV174TidDe) ;
