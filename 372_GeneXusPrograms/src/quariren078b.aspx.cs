@@ -561,6 +561,8 @@ namespace GeneXus.Programs {
                         else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
                         {
                            context.wbHandled = 1;
+                           // OK applies the typed filter from the first record.
+                           Subfile1_nFirstRecordOnPage = 0;
                            if ( ! wbErr )
                            {
                               Rfr0gs = false;
@@ -1286,6 +1288,10 @@ namespace GeneXus.Programs {
       protected void E149L2( )
       {
          /* 'LAST' Routine */
+         if ( StringUtil.StrCmp("", StringUtil.RTrim( AV83DscTit)) != 0 )
+         {
+            E189L2 ();
+         }
          AV103DscFi = StringUtil.Trim( AV104DscIn) + "ZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZ";
          subsubfile1_lastpage( ) ;
       }
