@@ -1968,10 +1968,10 @@ namespace GeneXus.Programs
        Object[] prmH00DZ4;
        // The H00DZ4 parameters are bound in the same order as the values passed in E15DZ2.
        prmH00DZ4 = new Object[] {
-       new Object[] {"AV12TidCod",SqlDbType.Decimal,4,0} ,
-       new Object[] {"AV32DscIniTitulo",SqlDbType.Decimal,94,0} ,
+       new Object[] {"AV12TidCod",SqlDbType.Char,4,0} ,
+       new Object[] {"AV32DscIniTitulo",SqlDbType.VarChar,94,0} ,
        new Object[] {"AV37DocNroIgnorar",SqlDbType.Decimal,6,0} ,
-       new Object[] {"AV31DscFimTitulo",SqlDbType.Decimal,94,0}
+       new Object[] {"AV31DscFimTitulo",SqlDbType.VarChar,94,0}
        };
        // H00DZ4 lists only documents whose type mode is 'S', within the title range, and skips one
        // document number. It is ordered by title, so the next page can resume from the last title
