@@ -408,8 +408,8 @@ namespace GeneXus.Programs {
             chkavIndlinhaselecionada.Height = 1;
             chkavIndlinhaselecionada.WebTags = "";
             chkavIndlinhaselecionada.Caption = "";
-            // The checkbox CheckedValue is set to "N".
-            chkavIndlinhaselecionada.CheckedValue = "N";
+            // The checkbox CheckedValue is set to "S".
+            chkavIndlinhaselecionada.CheckedValue = "S";
             GX_FocusControl = edtavExpressaonovabusca_Internalname;
             nDonePA = 1;
          }
