@@ -58,7 +58,8 @@ namespace GeneXus.Programs
 						// Each of the three fields keeps its own limit, so change them one at a
 						// time.
 						WriteHtmlTextNl( "<textarea cols=80 rows=10 name=\""+edtavRolnrodocumento_Internalname+"\" id=\""+edtavRolnrodocumento_Internalname+"\"  maxlength=\"71680\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\""+";"+"GXOnBlur(53);"+"\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >");
-						WriteHtmlText( StringUtil.RTrim( AV242RolNr)+"</textarea>") ;
+						SendWebValue( StringUtil.RTrim( AV242RolNr)) ;
+						WriteHtmlText( "</textarea>") ;
 					}
 					else
 					{
@@ -118,7 +119,8 @@ namespace GeneXus.Programs
 					if ( edtavRolnrofasciculo_Visible != 0 )
 					{
 						WriteHtmlTextNl( "<textarea cols=80 rows=10 name=\""+edtavRolnrofasciculo_Internalname+"\" id=\""+edtavRolnrofasciculo_Internalname+"\"  maxlength=\"51200\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\""+";"+"GXOnBlur(54);"+"\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >");
-						WriteHtmlText( StringUtil.RTrim( AV243RolNr)+"</textarea>") ;
+						SendWebValue( StringUtil.RTrim( AV243RolNr)) ;
+						WriteHtmlText( "</textarea>") ;
 					}
 					else
 					{
@@ -164,7 +166,8 @@ namespace GeneXus.Programs
 					if ( edtavRolnroartigo_Visible != 0 )
 					{
 						WriteHtmlTextNl( "<textarea cols=80 rows=10 name=\""+edtavRolnroartigo_Internalname+"\" id=\""+edtavRolnroartigo_Internalname+"\"  maxlength=\"71680\""+TempTags+" onchange=\"gxonchange(this)\"  onBlur=\""+";"+"GXOnBlur(55);"+"\" style=\""+StyleString+"\"  class=\""+ClassString+"\" >");
-						WriteHtmlText( StringUtil.RTrim( AV244RolNr)+"</textarea>") ;
+						SendWebValue( StringUtil.RTrim( AV244RolNr)) ;
+						WriteHtmlText( "</textarea>") ;
 					}
 					else
 					{
