@@ -83,15 +83,15 @@ namespace GeneXus.Programs
          objpabp207.context.SetSubmitInitialConfig(context);
          objpabp207.initialize();
          // The worker instance runs on a thread-pool thread, so this method returns before the
-         // work finishes. The values copied back below come from this instance, not from the
-         // worker.
+         // work finishes. The values copied back below come from the worker, so the caller keeps
+         // its key array.
          System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objpabp207);
-         aP0_PlrDes=this.AV11PlrDes;
-         aP1_PlrDesIgnorar=this.AV15PlrDesIgnorar;
-         aP2_PlrTip=this.AV13PlrTip;
-         aP3_PlrChaves=this.AV10PlrChaves;
-         aP4_QtdPalaEnc=this.AV14QtdPalaEnc;
-         aP5_IndEstourou=this.AV9IndEstourou;
+         aP0_PlrDes=objpabp207.AV11PlrDes;
+         aP1_PlrDesIgnorar=objpabp207.AV15PlrDesIgnorar;
+         aP2_PlrTip=objpabp207.AV13PlrTip;
+         aP3_PlrChaves=objpabp207.AV10PlrChaves;
+         aP4_QtdPalaEnc=objpabp207.AV14QtdPalaEnc;
+         aP5_IndEstourou=objpabp207.AV9IndEstourou;
       }
 
       private void executePrivateCatch( Object stateInfo )

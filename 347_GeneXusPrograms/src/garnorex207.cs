@@ -71,13 +71,13 @@ namespace GeneXus.Programs {
          objpabp207.AV14IndEst = aP4_IndEstourou;
          objpabp207.initialize();
          // The copy of the inputs runs on a thread-pool thread. The values copied back below come
-         // from this instance, not from that copy, so they do not hold its results.
+         // from that copy, so the caller keeps its key array.
          ThreadPool.QueueUserWorkItem( new WaitCallback( objpabp207.executePrivateCatch));
-         aP0_PlrDes=this.AV8PlrDes;
-         aP1_PlrTip=this.AV10PlrTip;
-         aP2_PlrChaves=this.AV11PlrCha;
-         aP3_QtdPalaEnc=this.AV12QtdPal;
-         aP4_IndEstourou=this.AV14IndEst;
+         aP0_PlrDes=objpabp207.AV8PlrDes;
+         aP1_PlrTip=objpabp207.AV10PlrTip;
+         aP2_PlrChaves=objpabp207.AV11PlrCha;
+         aP3_QtdPalaEnc=objpabp207.AV12QtdPal;
+         aP4_IndEstourou=objpabp207.AV14IndEst;
       }
 
       private void executePrivateCatch( Object stateInfo )

@@ -93,11 +93,11 @@ namespace GeneXus.Programs {
 			objpabp207.AV13IndEstourou = aP4_IndEstourou;
 			objpabp207.initialize();
 			ThreadPool.QueueUserWorkItem( new WaitCallback(objpabp207.executePrivateCatch));
-			aP0_PlrDes=this.AV8PlrDes;
-			aP1_PlrTip=this.AV9PlrTip;
-			aP2_PlrChaves=this.AV10PlrChaves;
-			aP3_QtdPalaEnc=this.AV11QtdPalaEnc;
-			aP4_IndEstourou=this.AV13IndEstourou;
+			aP0_PlrDes=objpabp207.AV8PlrDes;
+			aP1_PlrTip=objpabp207.AV9PlrTip;
+			aP2_PlrChaves=objpabp207.AV10PlrChaves;
+			aP3_QtdPalaEnc=objpabp207.AV11QtdPalaEnc;
+			aP4_IndEstourou=objpabp207.AV13IndEstourou;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
