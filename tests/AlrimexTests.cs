@@ -92,5 +92,21 @@ namespace Tests
                 "alt=\"Quantidade de vínculos desta entidade: 1. Clique aqui para acesso\"", html);
             Assert.Matches("<a href=\"http://repositorio.example.org/sonata-vva.pdf *\" target=\"_blank\"><img id=\"vIMAGEMPARALINKS_0001\" src=\"link.png\"", html);
         }
+
+        // A search of two words whose first indexes more than a hundred scores: the second word's scores are the
+        // candidates, and the two that carry both words are found.
+        [Fact]
+        public void SearchWhoseFirstWordIndexesOverAHundredScoresFindsTheScoresWithBothWords()
+        {
+            Db.Mysql("DELETE FROM T0033 WHERE PlrTip = 'P' AND PlrNro = 9786005; INSERT INTO T0033 (PlrDes, PlrTip, PlrNro) VALUES ('FUGAVVA', 'P', 9786005);" +
+                "DELETE FROM MTDPLVXITEMXART WHERE PLRTIP = 'P' AND PLRNRO = 9786005; DELETE FROM T0008 WHERE DocNro BETWEEN 978701 AND 978820;" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesL1Ti, DocDesTitu) SELECT 978700 + seq, 'JQP', CONCAT('Fuga vva ', seq), CONCAT('Fuga vva ', seq) FROM seq_1_to_120;" +
+                "INSERT INTO MTDPLVXITEMXART (PLRNRO, PLRTIP, MTDNRO_ARTI, MTDNRO_ITEM, DOCNRO) SELECT 9786005, 'P', 0, 0, 978700 + seq FROM seq_1_to_120;" +
+                "INSERT INTO MTDPLVXITEMXART (PLRNRO, PLRTIP, MTDNRO_ARTI, MTDNRO_ITEM, DOCNRO) VALUES (9786005, 'P', 0, 0, 978601), (9786005, 'P', 0, 0, 978602);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("alrimex.aspx?JQP,0,0,0,9999,,P,fugavva%20sonatavva,,,F,E,S,N,N", out html));
+            Assert.Contains("Lista 1 a 2 de 2 recupera\u00e7\u00f5es.", html);
+            Assert.Contains("Sonata vva 02", html);
+        }
     }
 }

@@ -369,7 +369,7 @@ namespace GeneXus.Programs
                   AV23i = (int)(AV23i+1);
                }
                // No word belonged to the pivot term, so the next term is tried.
-               if ( StringUtil.StrCmp(AV54PodeSair, "N") == 0 )
+               if ( ( StringUtil.StrCmp(AV54PodeSair, "N") == 0 ) && ( AV13QtdDocSele <= 100 ) )
                {
                   AV79NroTermoPesquisa = (short)(AV79NroTermoPesquisa+1);
                }
