@@ -64,6 +64,7 @@ namespace GeneXus.Programs {
                                  ref int[] aP3_Vt1DocNro ,
                                  ref int[] aP4_Vt1NroFasciculo )
       {
+         short[] aP5_Vt1NroArtigo = new short [9999] ;
          execute(ref aP0_TipConsulta, ref aP1_Expressao1, ref aP2_QtdDocumentos, ref aP3_Vt1DocNro, ref aP4_Vt1NroFasciculo, ref aP5_Vt1NroArtigo);
          return AV12Vt1NroArtigo ;
       }

@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 			this.AV11QtdDocumentos = aP2_QtdDocumentos;
 			this.AV12Vt1DocNro = aP3_Vt1DocNro;
 			this.AV14Vt1NroFasciculo = aP4_Vt1NroFasciculo;
-			this.AV13Vt1NroArtigo = aP5_Vt1NroArtigo;
+			this.AV13Vt1NroArtigo = new short [9999] ;
 			initialize();
 			executePrivate();
 			aP0_TipConsulta=this.AV45TipConsulta;
