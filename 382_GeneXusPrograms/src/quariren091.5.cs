@@ -44,6 +44,7 @@ namespace GeneXus.Programs {
             // it later in this pass, so resetting it here keeps one row's hidden state from
             // carrying over to the next.
             bttBtnreservar_Visible = 1;
+            edtavStatusassinatura_Visible = 1;
             AssignProp("", false, bttBtnreservar_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtnreservar_Visible), 5, 0), !bGXsfl_98_Refreshing);
             // The call-number parts are cleared before the lookup. If the procedure leaves an
             // output untouched, the row then shows blank instead of the previous row's value.
