@@ -330,6 +330,7 @@ namespace GeneXus.Programs
 			if ( GridexemplaresContainer.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "</table>") ;
+				context.WriteHtmlText( "</div>") ;
 			}
 			else
 			{
