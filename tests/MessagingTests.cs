@@ -106,6 +106,16 @@ namespace Tests
             }
             finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
         }
+
+        // The WhatsApp messages sent are counted by month, under the year and the month of two digits.
+        [Fact]
+        public void WhatsAppMessagesAreCountedUnderTheMonth()
+        {
+            Db.Run("DELETE FROM Grt003 WHERE TgeCodTabe = 'WHATSAPMSG'");
+            int count;
+            new gravaquantidadedemensagenspormesviawhatsapp().execute("somar", out count);
+            Assert.Equal(DateTime.Today.ToString("yyyyMM"), Convert.ToString(Db.Scalar("SELECT TgeCodChav FROM Grt003 WHERE TgeCodTabe = 'WHATSAPMSG'")));
+        }
     }
 
     /// <summary>

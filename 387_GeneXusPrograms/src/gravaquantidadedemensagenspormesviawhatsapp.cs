@@ -108,7 +108,7 @@ namespace GeneXus.Programs {
       private void executePrivate( )
       {
          AV8Ano = StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0) ;
-         AV9Mes = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0), 2, "0") ;
+         AV9Mes = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0)), 2, "0") ;
          // The key is year followed by the month padded to two digits, e.g. March 2024 gives
          // "202403".
          AV10Data = StringUtil.Trim( AV8Ano) + StringUtil.Trim( AV9Mes) ;
