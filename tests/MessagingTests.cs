@@ -116,6 +116,44 @@ namespace Tests
             new gravaquantidadedemensagenspormesviawhatsapp().execute("somar", out count);
             Assert.Equal(DateTime.Today.ToString("yyyyMM"), Convert.ToString(Db.Scalar("SELECT TgeCodChav FROM Grt003 WHERE TgeCodTabe = 'WHATSAPMSG'")));
         }
+
+        // A template message the WhatsApp service refuses is not counted as sent.
+        [Fact]
+        public void WhatsAppMessageRefusedByTheServiceIsNotCounted()
+        {
+            Db.Run("DELETE FROM Grt003 WHERE TgeCodTabe = 'WHATSAPMSG'");
+            Db.Run("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 14");
+            Db.Run("INSERT INTO IntegracaoKohaErp (IaeTipInte, IaeNomServ, IaeValBase, IaeCodUsua) VALUES (?, ?, ?, ?)",
+                14, "http://mensagens.example/whatsapp/1/message/template", "mensagens.example", "5511900000000");
+            var listener = new HttpListener();
+            int port = new Random().Next(40001, 50000);
+            listener.Prefixes.Add("http://localhost:" + port + "/");
+            listener.Start();
+            string seen = null;
+            var t = new Thread(() =>
+            {
+                var ctx = listener.GetContext();
+                seen = ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath;
+                ctx.Response.StatusCode = 401;
+                byte[] b = Encoding.UTF8.GetBytes("{\"requestError\":{\"serviceException\":{\"text\":\"Invalid login details\"}}}");
+                ctx.Response.OutputStream.Write(b, 0, b.Length);
+                ctx.Response.Close();
+            });
+            t.Start();
+            Environment.SetEnvironmentVariable("HttpClientHost", "http://localhost:" + port);
+            try
+            {
+                var parameters = new GeneXus.Utils.GxSimpleCollection<string>();
+                parameters.Add("Dom Casmurro");
+                new montarequisicaoapiwhatsapptemplate(new GxContext()).execute("5511987654321", "aviso_reserva", parameters);
+                t.Join(10000);
+                Assert.Equal("POST /whatsapp/1/message/template", seen);
+                int count;
+                new gravaquantidadedemensagenspormesviawhatsapp().execute("retornar", out count);
+                Assert.Equal(0, count);
+            }
+            finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
+        }
     }
 
     /// <summary>

@@ -96,8 +96,8 @@ namespace GeneXus.Programs {
             // apart and left without a trailing comma.
             AV22QtdParametros = (short)(AV20RolParametrosTemplate.Count);
             AV23Cont = 0;
-            // The JSON is built by plain concatenation with no escaping, so a quote or backslash
-            // in a phone number, template name or parameter lands in the body as is.
+            // The JSON is built by plain concatenation; only parameters have quotes and backslashes
+            // escaped, so one in a phone number or template name lands in the body as is.
             AV11Body = "{\"messages\": [{\"from\": \""+StringUtil.Trim( AV25NroTelEmissor)+"\", \"to\": \""+StringUtil.Trim( AV26NroTelDestinatario)+"\", \"content\": {\"templateName\": \""+StringUtil.Trim( AV13TemplateName)+"\", \"templateData\": {\"body\": {\"placeholders\": [";
             AV34GXV1 = 1;
             // The collection is 1-based here: GetString is called from 1 up to Count inclusive.
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
             {
                AV21ItemParametrosTemplate = AV20RolParametrosTemplate.GetString(AV34GXV1);
                AV23Cont = (short)(AV23Cont+1);
-               AV11Body = AV11Body+" \""+StringUtil.Trim( AV21ItemParametrosTemplate);
+               AV11Body = AV11Body+" \""+StringUtil.Trim( AV21ItemParametrosTemplate).Replace("\\", "\\\\").Replace("\"", "\\\"");
                // Every item but the last is closed with a quote and comma; the last gets only a
                // quote. With an empty collection the array stays empty, giving "placeholders": [].
                if ( AV23Cont != AV22QtdParametros )
@@ -131,10 +131,14 @@ namespace GeneXus.Programs {
             {
                Gx_msg = "Erro código: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV9HttpClient.ErrCode), 10, 2))+", descrição: "+StringUtil.Trim( AV9HttpClient.ErrDescription);
             }
+            else if ( AV9HttpClient.StatusCode < 200 || AV9HttpClient.StatusCode > 299 )
+            {
+               Gx_msg = "Erro código: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV9HttpClient.StatusCode), 10, 0))+", descrição: "+StringUtil.Trim( AV9HttpClient.ToString());
+            }
             else
             {
-               // The response is parsed only when the transport succeeds; the HTTP status code
-               // itself is never checked, so an error status still counts as a sent message.
+               // The response is parsed only when the transport succeeds and the HTTP status is
+               // in the 2xx range; only then is the message counted as sent.
                AV15HttpClientToString = StringUtil.Trim( AV9HttpClient.ToString());
                AV19ItemRetornoWhatsappTemplate = new SdtSdtRetornoWhatsappTemplate(context);
                AV19ItemRetornoWhatsappTemplate.FromJSonString( AV15HttpClientToString, null);
