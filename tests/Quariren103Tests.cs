@@ -47,5 +47,26 @@ namespace Tests
             Assert.Contains("Suas respostas foram salvas com sucesso.", body);
             Assert.Equal("Mais poesia", Db.Scalar("SELECT EqrValResp FROM T0113 WHERE EqtNroSequ = 9103 AND EqpNroSequ = 1 AND EqvNroSequ = 1"));
         }
+
+        // A free-text question left blank is not saved because a later checkbox question has a box ticked.
+        [Fact]
+        public void SaveRefusesABlankQuestionFollowedByATickedCheckboxQuestion()
+        {
+            Db.Mysql("DELETE FROM T0109 WHERE EqtNroSequ = 9105; DELETE FROM T0111 WHERE EqtNroSequ = 9105; DELETE FROM T0112 WHERE EqtNroSequ = 9105; DELETE FROM T0113 WHERE EqtNroSequ = 9105;" +
+                "INSERT INTO T0109 (EqtNroSequ, EqtDscTitu, EqtDscApre, EqtTipIden, EqtIndStat, EqtDatInic, EqtDatFimP) VALUES (9105, 'Enquete Q105', 'Objetivos Q105', 'A', '2', CURDATE(), CURDATE());" +
+                "INSERT INTO T0111 (EqtNroSequ, EqpNroSequ, EqpDscPerg, EqpTipApre, EqpIndStat) VALUES (9105, 1, 'Que livros faltam Q105?', 'E', 'A'), (9105, 2, 'Que salas usa Q105?', 'C', 'A');" +
+                "INSERT INTO T0112 (EqtNroSequ, EqpNroSequ, EqvNroSequ, EqvDscValo) VALUES (9105, 2, 1, 'Leitura'), (9105, 2, 2, 'Estudo');");
+            var cookies = new System.Net.CookieContainer();
+            string html, body;
+            Assert.Equal(200, SiteServer.Fetch("quariren103.aspx?9105", out html, null, cookies));
+            Assert.Equal(200, SiteServer.Fetch("quariren103.aspx?9105", out body, "_EventName=EENTER.&nRC_GXsfl_29=2" +
+                "&vGRD1TIPAPRESENTACAO_0001=E&vGRD1NROPERGUNTA_0001=1&hsh_29_0001=" + System.Uri.EscapeDataString(SiteServer.Hidden(html, "hsh_29_0001")) +
+                "&nRC_GXsfl_49_0001=1&vGRD2TIPPERGUNTA_00010001=E&vGRD2NROPERGUNTA_00010001=1&vGRD2NRORESPOSTA_00010001=1&vGRD2TIPTEXT_00010001=" +
+                "&vGRD1TIPAPRESENTACAO_0002=C&vGRD1NROPERGUNTA_0002=2&hsh_29_0002=" + System.Uri.EscapeDataString(SiteServer.Hidden(html, "hsh_29_0002")) +
+                "&nRC_GXsfl_49_0002=2&vGRD2TIPPERGUNTA_00010002=C&vGRD2NROPERGUNTA_00010002=2&vGRD2NRORESPOSTA_00010002=1&vGRD2TIPCHECK_00010002=S" +
+                "&vGRD2TIPPERGUNTA_00020002=C&vGRD2NROPERGUNTA_00020002=2&vGRD2NRORESPOSTA_00020002=2", cookies));
+            Assert.Contains("Pergunta   1 não respondida", body);
+            Assert.Equal("0", Db.Scalar("SELECT COUNT(*) FROM T0113 WHERE EqtNroSequ = 9105").ToString());
+        }
     }
 }

@@ -362,20 +362,21 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp(AV8Grd1TipApresentacao, "C") == 0 )
                {
                   AV23x = 1;
+                  bool respondida = (StringUtil.Len( AV20RespostaCheckBox) == 0);
                   // With an empty state string the loop does not run and the flag keeps its
                   // current value.
                   while ( AV23x <= StringUtil.Len( AV20RespostaCheckBox) )
                   {
                      if ( StringUtil.StrCmp(StringUtil.Substring( AV20RespostaCheckBox, AV23x, 1), "S") == 0 )
                      {
-                        AV21TemErro = "N";
+                        respondida = true;
                         if (true) break;
                      }
-                     AV21TemErro = "S";
                      AV23x = (int)(AV23x+1);
                   }
-                  if ( StringUtil.StrCmp(AV21TemErro, "S") == 0 )
+                  if ( ! respondida )
                   {
+                     AV21TemErro = "S";
                      GX_msglist.addItem("Pergunta "+StringUtil.Str( (decimal)(AV7Grd1NroPergunta), 3, 0)+" não respondida");
                   }
                }
