@@ -85,7 +85,7 @@ namespace GeneXus.Programs
         chkavGrd2tipcheck.Name = GXCCtl;
         chkavGrd2tipcheck.WebTags = "";
         chkavGrd2tipcheck.Caption = "";
-        chkavGrd2tipcheck.CheckedValue = "N";
+        chkavGrd2tipcheck.CheckedValue = "S";
         // Any value other than "S", after trailing spaces are trimmed, becomes "N", so the
         // checkbox variable only ever holds "S" or "N".
         AV11Grd2TipCheck = StringUtil.StrCmp(StringUtil.RTrim( AV11Grd2TipCheck), "S")==0 ? "S" : "N";
