@@ -48,6 +48,23 @@ namespace Tests
             Assert.Equal("Mais poesia", Db.Scalar("SELECT EqrValResp FROM T0113 WHERE EqtNroSequ = 9103 AND EqpNroSequ = 1 AND EqvNroSequ = 1"));
         }
 
+        // An open survey is saved from its start date up to its end date; one without an end date has no end.
+        [Fact]
+        public void SurveyIsSavedOnlyWithinItsPeriod()
+        {
+            string html;
+            Db.Mysql("DELETE FROM T0109 WHERE EqtNroSequ = 9104; DELETE FROM T0111 WHERE EqtNroSequ = 9104;" +
+                "INSERT INTO T0109 (EqtNroSequ, EqtDscTitu, EqtDscApre, EqtTipIden, EqtIndStat, EqtDatInic, EqtDatFimP) VALUES (9104, 'Enquete Q104', 'Objetivos Q104', 'A', '2', CURDATE() - INTERVAL 30 DAY, CURDATE() - INTERVAL 1 DAY);" +
+                "INSERT INTO T0111 (EqtNroSequ, EqpNroSequ, EqpDscPerg, EqpTipApre, EqpIndStat) VALUES (9104, 1, 'Que livros faltam Q104?', 'E', 'A');");
+            Assert.Equal(200, SiteServer.Fetch("quariren103.aspx?9104", out html));
+            Assert.Contains("Enquete passou do per\u00edodo final.", html);
+            Assert.Matches("<input [^>]*value=\"Salvar\"[^>]*disabled", html);
+            Db.Mysql("UPDATE T0109 SET EqtDatFimP = NULL WHERE EqtNroSequ = 9104;");
+            Assert.Equal(200, SiteServer.Fetch("quariren103.aspx?9104", out html));
+            Assert.DoesNotContain("Enquete passou do per\u00edodo final.", html);
+            Assert.DoesNotMatch("<input [^>]*value=\"Salvar\"[^>]*disabled", html);
+        }
+
         // A free-text question left blank is not saved because a later checkbox question has a box ticked.
         [Fact]
         public void SaveRefusesABlankQuestionFollowedByATickedCheckboxQuestion()

@@ -332,9 +332,10 @@ namespace GeneXus.Programs {
                CallWebObject( formatLink("quariren005.aspx") + "?" + UrlEncode(StringUtil.RTrim("USUARIO")) + "," + UrlEncode(StringUtil.RTrim("ENQUETE")) + "," + UrlEncode("" +AV19ParmNroEnquete) + "," + UrlEncode("" +0) + "," + UrlEncode("" +0));
                context.wjLocDisableFrm = 1;
             }
-            // A status of "2" enables saving here, so the "2" test further down never succeeds and
-            // the date-range messages below are not reached.
-            if ( StringUtil.StrCmp(A1158EqtIndStat, "2") == 0 )
+            // A status of "2" within the survey period (a survey without an end date has no end)
+            // enables saving here; a status of "2" outside the period reaches the date-range
+            // messages below.
+            if ( ( StringUtil.StrCmp(A1158EqtIndStat, "2") == 0 ) && ( n1157EqtDatFimP || ! ( Gx_date > A1157EqtDatFimP ) ) && ! ( Gx_date < A1156EqtDatInic ) )
             {
                AV16IndEnqueteLiberado = "S";
             }
@@ -352,9 +353,8 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // A null end date is tracked in n1157EqtDatFimP but is not consulted here;
-                     // the comparison uses A1157EqtDatFimP directly.
-                     if ( Gx_date > A1157EqtDatFimP )
+                     // A null end date (n1157EqtDatFimP) never ends the survey.
+                     if ( ! n1157EqtDatFimP && ( Gx_date > A1157EqtDatFimP ) )
                      {
                         GX_msglist.addItem("Enquete passou do período final. Não ocorrerá o salvamento dos dados.");
                      }
