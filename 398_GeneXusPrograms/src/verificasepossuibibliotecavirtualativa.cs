@@ -81,9 +81,9 @@ namespace GeneXus.Programs {
             // Every lookup overwrites all the shared output fields, so after a later lookup runs,
             // only that setting's values remain.
             new retornaconfiguracoesservidor(context ).execute(  5, out  AV8IaeNomAplicacao, out  AV9IaeNomServidor, out  AV10IaeNroPorta, out  AV11IaeIndRequerAutenticacao, out  AV12IaeTipMetodoAutenticacao, out  AV13IaeValBaseUrlDominio, out  AV14IaeIndProtocoloSeguro, out  AV15IaeCodUsuario, out  AV16IaeValSenha, out  AV25IaeIndDebugar, out  AV17IaeCampo1Livre, out  AV18IaeCampo2Livre, out  AV19IaeInd2Livre, out  AV20IaeDscIdentificacao, out  AV21IaeInd3Livre, out  AV22IaeInd4Livre, out  AV23IaeDscEndereco, out  AV24IaeDscTipoIntegracao) ;
-            // Setting 5 counts only when its flag is "S" and its port is 0. Any nonzero port
-            // rejects it, whatever the flag says.
-            if ( ( StringUtil.StrCmp(AV19IaeInd2Livre, "S") == 0 ) && ( 0 == AV10IaeNroPorta ) )
+            // Setting 5 counts only when its flag is "S". The port does not affect the
+            // result.
+            if ( StringUtil.StrCmp(AV19IaeInd2Livre, "S") == 0 )
             {
                AV27ParmIndExiste = true;
             }
