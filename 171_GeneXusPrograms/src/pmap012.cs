@@ -701,13 +701,13 @@ namespace GeneXus.Programs
 				// therefore never marked as a duplicate.
 				if ( AV108CodAnterior == 0 )
 				{
-					AV108CodAnterior = (short)(AV106SdtItemCampos700e.gxTpr_Numero2);
+					AV108CodAnterior = AV106SdtItemCampos700e.gxTpr_Numero2;
 				}
 				else
 				{
 					if ( AV108CodAnterior != AV106SdtItemCampos700e.gxTpr_Numero2 )
 					{
-						AV108CodAnterior = (short)(AV106SdtItemCampos700e.gxTpr_Numero2);
+						AV108CodAnterior = AV106SdtItemCampos700e.gxTpr_Numero2;
 					}
 					else
 					{
@@ -1703,7 +1703,7 @@ namespace GeneXus.Programs
 		private short AV68QtdAutDoct ;
 		private short AV41iAutor ;
 		private short AV40i ;
-		private short AV108CodAnterior ;
+		private long AV108CodAnterior ;
 		private short AV69QtdAutExib ;
 		private short A253FmgNroGrup ;
 		private short AV92Tamanho ;

@@ -683,19 +683,20 @@ namespace GeneXus.Programs {
 				// TabIndExibir "N". For example, codes 5,5,7 at rows 3,9,12 hide row 9. An entity
 				// code of 0 is never hidden, because 0 also means "no previous code".
 				AV107SdtRolCampos700e.Sort("Numero2,[Numero1]");
+				long lngCodAnterior = AV108CodAnterior ;
 				AV145GXV1 = 1 ;
 				while ( AV145GXV1 <= AV107SdtRolCampos700e.Count )
 				{
 					AV106SdtItemCampos700e = ((SdtSdtTrabalhoComEntidadesContendo3Chaves)AV107SdtRolCampos700e.Item(AV145GXV1));
-					if ( AV108CodAnterior == 0 )
+					if ( lngCodAnterior == 0 )
 					{
-						AV108CodAnterior = (short)(AV106SdtItemCampos700e.gxTpr_Numero2) ;
+						lngCodAnterior = AV106SdtItemCampos700e.gxTpr_Numero2 ;
 					}
 					else
 					{
-						if ( AV108CodAnterior != AV106SdtItemCampos700e.gxTpr_Numero2 )
+						if ( lngCodAnterior != AV106SdtItemCampos700e.gxTpr_Numero2 )
 						{
-							AV108CodAnterior = (short)(AV106SdtItemCampos700e.gxTpr_Numero2) ;
+							lngCodAnterior = AV106SdtItemCampos700e.gxTpr_Numero2 ;
 						}
 						else
 						{
