@@ -437,7 +437,7 @@ namespace GeneXus.Programs {
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
 				AV40NomTexto = "Indefinido";
-				AV39TextoTamanho10 = StringUtil.Substring( AV16ParmValCampo008, 15, 1);
+				AV39TextoTamanho10 = StringUtil.Substring( AV16ParmValCampo008, 25, 1);
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
 			}
