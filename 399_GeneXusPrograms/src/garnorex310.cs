@@ -176,10 +176,15 @@ namespace GeneXus.Programs
 					}
 					else
 					{
-						// The birthday is moved into the year of the start date before the window
+						// The birthday is moved into the year of the start date, or into the
+						// following year when it would fall before the start date, before the window
 						// check. For example, with a window of 2024-03-01 to 2024-03-31, a birth
 						// date of 1990-03-15 becomes 2024-03-15 and is accepted.
 						AV88UsbDatAniversario = context.localUtil.YMDToD( DateTimeUtil.Year( AV19DatIniAnivesario), DateTimeUtil.Month( A992UsbDatNasc), DateTimeUtil.Day( A992UsbDatNasc)) ;
+						if ( AV88UsbDatAniversario < AV19DatIniAnivesario )
+						{
+							AV88UsbDatAniversario = context.localUtil.YMDToD( DateTimeUtil.Year( AV19DatIniAnivesario)+1, DateTimeUtil.Month( A992UsbDatNasc), DateTimeUtil.Day( A992UsbDatNasc)) ;
+						}
 						if ( ( AV88UsbDatAniversario >= AV19DatIniAnivesario ) && ( AV88UsbDatAniversario <= AV18DatFimAniversario ) )
 						{
 							AV46IndRegAceito = "S" ;
