@@ -178,5 +178,17 @@ namespace Tests
             new pgsp180().execute(23, out digit);
             Assert.Equal(0, digit);
         }
+
+        /// <summary>A reference part begins with the blank that parts it from the one before; its capitalisation
+        /// (pgsp078, modes 3 and 4) keeps every letter up to its end.</summary>
+        [Fact]
+        public void CapitalisedReferencePartKeepsItsLastLetters()
+        {
+            string text;
+            new pgsp078().execute(" 2. ed. rev.", "4", out text);
+            Assert.Equal(" 2. ed. rev.", text);
+            new pgsp078().execute(" Rio de Janeiro", "3", out text);
+            Assert.Equal(" Rio de Janeiro", text);
+        }
     }
 }

@@ -93,9 +93,9 @@ namespace GeneXus.Programs
 			}
 			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "3") == 0 )
 			{
-				// Rule 3 upper-cases the first word only. The length is taken after trimming, so
-				// leading spaces shift the word boundary.
-				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada)));
+				// Rule 3 upper-cases the first word only. The length ignores only trailing spaces,
+				// so it matches the untrimmed text the characters are read from.
+				AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada)));
 				AV13i = 1;
 				while ( AV13i <= AV11Tam )
 				{
@@ -129,9 +129,9 @@ namespace GeneXus.Programs
 			}
 			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "4") == 0 )
 			{
-				// Rule 4 upper-cases only the first character. The length is the trimmed length
-				// minus one, so trailing blanks are cut and empty input gives -1.
-				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada))-1);
+				// Rule 4 upper-cases only the first character. The length is the length without
+				// trailing blanks minus one, so trailing blanks are cut and empty input gives -1.
+				AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada))-1);
 				AV12PrimeiroCaracter = StringUtil.Substring( AV8TxtEntrada, 1, 1);
 				AV10TxtSaida = StringUtil.Upper( AV12PrimeiroCaracter) + StringUtil.Substring( AV8TxtEntrada, 2, AV11Tam);
 			}

@@ -88,9 +88,9 @@ namespace GeneXus.Programs {
 			}
 			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "3") == 0 )
 			{
-				// The length is taken after Trim, but positions index the untrimmed input. Leading
-				// spaces therefore shift which characters are scanned.
-				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada))) ;
+				// The length ignores only trailing spaces, so it matches the untrimmed input the
+				// positions index.
+				AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada))) ;
 				AV13i = 1 ;
 				while ( AV13i <= AV11Tam )
 				{
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
 			{
 				// The length excludes the first character. For "abc", Tam is 2 and the result is
 				// "A" followed by "bc".
-				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada))-1) ;
+				AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada))-1) ;
 				AV12PrimeiroCaracter = StringUtil.Substring( AV8TxtEntrada, 1, 1) ;
 				AV10TxtSaida = StringUtil.Upper( AV12PrimeiroCaracter) + StringUtil.Substring( AV8TxtEntrada, 2, AV11Tam) ;
 			}

@@ -130,9 +130,9 @@ namespace GeneXus.Programs
 			}
 			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "3") == 0 )
 			{
-				// Mode 3 uppercases only the first word. The length comes from the trimmed text,
-				// but positions index the untrimmed input, so leading blanks shift the result.
-				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada))) ;
+				// Mode 3 uppercases only the first word. The length ignores only trailing blanks,
+				// so it matches the untrimmed input the positions index.
+				AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada))) ;
 				AV13i = 1 ;
 				while ( AV13i <= AV11Tam )
 				{
@@ -168,9 +168,9 @@ namespace GeneXus.Programs
 			}
 			else if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "4") == 0 )
 			{
-				// Mode 4 capitalizes only the first character. The remaining length is the trimmed
-				// length minus 1. For example, "silva" gives "Silva".
-				AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada))-1) ;
+				// Mode 4 capitalizes only the first character. The remaining length is the length
+				// without trailing blanks minus 1. For example, "silva" gives "Silva".
+				AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada))-1) ;
 				AV12PrimeiroCaracter = StringUtil.Substring( AV8TxtEntrada, 1, 1) ;
 				AV10TxtSaida = StringUtil.Upper( AV12PrimeiroCaracter) + StringUtil.Substring( AV8TxtEntrada, 2, AV11Tam) ;
 			}

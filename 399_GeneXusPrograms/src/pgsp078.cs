@@ -105,9 +105,9 @@ namespace GeneXus.Programs
              // def" becomes "ABC def"; a text without inner spaces is upper-cased whole.
              if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "3") == 0 )
              {
-                // The length is taken after trimming, but characters are read from the untrimmed
-                // text, so leading spaces shift what counts as the first word.
-                AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada)));
+                // The length ignores only trailing spaces, so it matches the untrimmed text the
+                // characters are read from.
+                AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada)));
                 AV13i = 1;
                 while ( AV13i <= AV11Tam )
                 {
@@ -143,8 +143,8 @@ namespace GeneXus.Programs
                 if ( StringUtil.StrCmp(AV9FmiTipTratamentoCaixaAlta, "4") == 0 )
                 {
                    // Mode "4" upper-cases the first character only; the length minus one is
-                   // exactly the rest of the trimmed text, e.g. "brasil" becomes "Brasil".
-                   AV11Tam = (short)(StringUtil.Len( StringUtil.Trim( AV8TxtEntrada))-1);
+                   // exactly the rest of the text without trailing spaces, e.g. "brasil" becomes "Brasil".
+                   AV11Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV8TxtEntrada))-1);
                    AV12PrimeiroCaracter = StringUtil.Substring( AV8TxtEntrada, 1, 1);
                    AV10TxtSaida = StringUtil.Upper( AV12PrimeiroCaracter) + StringUtil.Substring( AV8TxtEntrada, 2, AV11Tam);
                 }
