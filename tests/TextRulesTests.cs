@@ -190,5 +190,14 @@ namespace Tests
             new pgsp078().execute(" Rio de Janeiro", "3", out text);
             Assert.Equal(" Rio de Janeiro", text);
         }
+
+        /// <summary>The access date of a reference: two-digit day, short month name and year (preparadescricaoparaacessoem).</summary>
+        [Fact]
+        public void AccessDateHasATwoDigitDay()
+        {
+            string text;
+            new preparadescricaoparaacessoem().execute(new DateTime(2024, 3, 5), out text);
+            Assert.Equal("Acesso em: 05 mar. 2024", text);
+        }
     }
 }

@@ -87,7 +87,7 @@ namespace GeneXus.Programs
 				AV12NomeMes = StringUtil.Substring( AV12NomeMes, 1, 3) + ".";
 			}
 			// The day is left-padded with '0' to width 2. The year is written without padding.
-			AV9ParmDscAcessoEm = "Acesso em: " + StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Day( AV14ParmDatInsercao)), 10, 0), 2, "0") + " " + StringUtil.Trim( AV12NomeMes) + " " + StringUtil.Str( (decimal)(DateTimeUtil.Year( AV14ParmDatInsercao)), 10, 0);
+			AV9ParmDscAcessoEm = "Acesso em: " + StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( AV14ParmDatInsercao)), 10, 0)), 2, "0") + " " + StringUtil.Trim( AV12NomeMes) + " " + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV14ParmDatInsercao)), 10, 0));
 			cleanup();
 		}
 
