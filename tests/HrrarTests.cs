@@ -15,5 +15,15 @@ namespace Tests
             Assert.Contains("Número inválido", html);
             Assert.DoesNotContain("Conexao", html);
         }
+
+        [Fact]
+        public void DirectoryConnectionTestDrawsThePasswordFieldEmptyAfterAPost()
+        {
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hrrar.aspx", out html, "_EventName=EENTER.&_SERVERNAME=localhost&_PORT=99999&_CODUSUARIOCONEXAO=leitor&_SENHAUSUARIOCONEXAO=Senha4821"));
+            Assert.Contains("Número inválido", html);
+            Assert.Contains("type=\"password\"", html);
+            Assert.DoesNotContain("Senha4821", html);
+        }
     }
 }

@@ -640,7 +640,7 @@ namespace GeneXus.Programs {
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 24,'',0)\"" ;
             ClassString = "Attribute" ;
             StyleString = "" ;
-            gx_single_line_edit2( edtavSenhausuarioconexao_Internalname, StringUtil.RTrim( AV102Senha), 40, 40, 1, 0, 1, 0, 0, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( AV102Senha, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(24);\"", 0, edtavSenhausuarioconexao_Jsonclick, "", 0, 1, 1, "'HLP_HRrar.htm'");
+            gx_single_line_edit2( edtavSenhausuarioconexao_Internalname, "", 40, 40, 1, 0, 1, 0, 1, 0, "", "", StyleString, ClassString, "", StringUtil.RTrim( StringUtil.Format( AV102Senha, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), TempTags+" onchange=\"gxonchange(this)\"  onBlur=\";GXOnBlur(24);\"", 0, edtavSenhausuarioconexao_Jsonclick, "", 0, 1, 1, "'HLP_HRrar.htm'");
             WriteHtmlTextNl( "</TD></TR>") ;
             WriteHtmlTextNl( "<TR>") ;
             WriteHtmlTextNl( "<TD></TD>") ;
@@ -1086,7 +1086,7 @@ namespace GeneXus.Programs {
                   {
                      WriteHtmlText( "<span class=\"WarningMessages\">") ;
                   }
-                  WriteHtmlText( context.GX_msglist.getItemText(nIdxMsg)) ;
+                  SendWebValue( context.GX_msglist.getItemText(nIdxMsg)) ;
                   if ( bUseClasses )
                   {
                      WriteHtmlText( "</span>") ;
@@ -1108,7 +1108,7 @@ namespace GeneXus.Programs {
                   {
                      WriteHtmlText( "<span class=\"WarningMessages\">") ;
                   }
-                  WriteHtmlText( context.GX_msglist.getItemText(nIdxMsg)) ;
+                  SendWebValue( context.GX_msglist.getItemText(nIdxMsg)) ;
                   if ( bUseClasses )
                   {
                      WriteHtmlText( "</span>") ;
