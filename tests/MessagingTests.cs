@@ -107,6 +107,32 @@ namespace Tests
             finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
         }
 
+        /// <summary>A message with an ampersand reaches the SMS service whole.</summary>
+        [Fact]
+        public void SmsMessageWithAnAmpersandReachesTheServiceWhole()
+        {
+            var listener = new HttpListener();
+            int port = new Random().Next(40001, 50000);
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            string seen = null;
+            var t = new Thread(() =>
+            {
+                var ctx = listener.GetContext();
+                seen = ctx.Request.QueryString["msg"];
+                ctx.Response.Close();
+            });
+            t.Start();
+            Environment.SetEnvironmentVariable("HttpClientHost", "http://127.0.0.1:" + port);
+            try
+            {
+                new enviasms(new GxContext()).execute("chave", "5511999", "Livros & revistas");
+                t.Join(10000);
+                Assert.Equal("\"Livros & revistas\"", seen);
+            }
+            finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
+        }
+
         // The WhatsApp messages sent are counted by month, under the year and the month of two digits.
         [Fact]
         public void WhatsAppMessagesAreCountedUnderTheMonth()

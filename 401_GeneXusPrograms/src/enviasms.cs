@@ -96,7 +96,7 @@ namespace GeneXus.Programs
 			{
 				// Each value is trimmed at both ends, and the message text is wrapped in double
 				// quotes inside the query string.
-				AV12Url = "https://api.smsdev.com.br/v1/send?key=" + StringUtil.Trim( AV8ParmDscChave) + "&type=9&number=" + StringUtil.Trim( AV9ParmNroTelefone) + "&msg=\"" + StringUtil.Trim( AV10ParmDscConteudo) + "\"";
+				AV12Url = "https://api.smsdev.com.br/v1/send?key=" + Uri.EscapeDataString( StringUtil.Trim( AV8ParmDscChave)) + "&type=9&number=" + Uri.EscapeDataString( StringUtil.Trim( AV9ParmNroTelefone)) + "&msg=\"" + Uri.EscapeDataString( StringUtil.Trim( AV10ParmDscConteudo)) + "\"";
 				AV13HttpClient.Execute("POST", StringUtil.Trim( AV12Url));
 				if ( AV13HttpClient.ErrCode != 0 )
 				{
