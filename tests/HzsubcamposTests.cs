@@ -40,5 +40,19 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("hzsubcampos.aspx?ZQN,260", html, "Atualizar", cookies, out html, "vGRDINDATIVO_0002", "S"));
             Assert.Equal("S", Db.Mysql("SELECT DisIndAtiv FROM MAT002 WHERE DicTipMate = 'ZQN' AND DisNroSequ = 2;", true));
         }
+
+        // A subfield marked obsolete stays so when Atualizar stores the list as drawn.
+        [Fact]
+        public void AtualizarKeepsAnObsoleteSubfieldObsolete()
+        {
+            Sql("DELETE FROM MAT001 WHERE DicTipMate = 'ZQO'; DELETE FROM MAT002 WHERE DicTipMate = 'ZQO';" +
+                "INSERT INTO MAT001 (DicNroSequ, DicTipMate, DicNroEtiq, DicNomCamp) VALUES (963, 'ZQO', '300', 'Descricao fisica ZQ');" +
+                "INSERT INTO MAT002 (DicTipMate, DicNroSequ, DisNroSequ, DisCodSubc, DisNomSubc, DisIndAtiv) VALUES ('ZQO', 963, 1, 'a', 'Extensao ZQ', 'O');");
+            var cookies = PrivilegedOperator.Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("hzsubcampos.aspx?ZQO,300", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("hzsubcampos.aspx?ZQO,300", html, "Atualizar", cookies, out html));
+            Assert.Equal("O", Db.Mysql("SELECT DisIndAtiv FROM MAT002 WHERE DicTipMate = 'ZQO' AND DisNroSequ = 1;", true));
+        }
     }
 }

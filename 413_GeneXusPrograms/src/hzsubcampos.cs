@@ -1967,6 +1967,7 @@ namespace GeneXus.Programs {
                radavGrdindativo.WebTags = "";
                radavGrdindativo.addItem("S", "Sim", 0);
                radavGrdindativo.addItem("N", "Não", 0);
+               radavGrdindativo.addItem("O", "Obsoleto", 0);
             }
             /* ComboBox */
             Subfile1Row.AddColumnProperties("radio", 2, isAjaxCallMode( ), new Object[] {(GXRadio)radavGrdindativo,(string)radavGrdindativo_Internalname,StringUtil.RTrim( AV12GrdIndAtivo),"",(short)-1,(short)1,(short)0,(short)0,StyleString,ClassString,"","",(short)0,radavGrdindativo_Jsonclick,"'"+""+"'"+",false,"+"''",TempTags+" onclick=\"gx.evt.onchange(this, event);\""+((radavGrdindativo.Enabled==0) || (radavGrdindativo.Visible==0) ? " " : " onblur=\"this.value=this.value.toUpperCase();"+";gx.evt.onblur(this,56);\"")});
@@ -2204,6 +2205,7 @@ namespace GeneXus.Programs {
          radavGrdindativo.WebTags = "";
          radavGrdindativo.addItem("S", "Sim", 0);
          radavGrdindativo.addItem("N", "Não", 0);
+         radavGrdindativo.addItem("O", "Obsoleto", 0);
          GXCCtl = "DISINDSUBC_" + sGXsfl_54_idx;
          cmbDisIndSubc.Name = GXCCtl;
          cmbDisIndSubc.WebTags = "";
