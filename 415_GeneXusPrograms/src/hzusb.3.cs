@@ -81,8 +81,8 @@ namespace GeneXus.Programs {
          context.WriteHtmlTextNl( "if (opener.GXISGET) {") ;
          context.WriteHtmlTextNl( "opener.document.MAINFORM._EventName.value += 'EGET.';opener.document.MAINFORM.submit();") ;
          context.WriteHtmlTextNl( "} else {") ;
-         context.WriteHtmlTextNl( "if (opener.GXPARAMETERS[1].Ctrl.type != 'hidden') {") ;
-         context.WriteHtmlTextNl( "gxSetControlFocus(opener.GXPARAMETERS[1]); }") ;
+         context.WriteHtmlTextNl( "if (opener.GXPARAMETERS[0].Ctrl.type != 'hidden') {") ;
+         context.WriteHtmlTextNl( "gxSetControlFocus(opener.GXPARAMETERS[0]); }") ;
          context.WriteHtmlTextNl( "if (typeof(opener.GXPromptCloseHandler) != \"undefined\"){opener.GXPromptCloseHandler();}") ;
          context.WriteHtmlTextNl( "} } self.close();} }") ;
          context.WriteHtmlTextNl( "var GXBadNumMsg = \"O valor não e um número correto.\";") ;
@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 5,'',53)\"";
             ClassString = "BtnEnter";
             StyleString = "";
-            gx_button_ctrl2( 1, bttBtn_previous_Internalname, "<", "", "", StyleString, ClassString, 1, 1, 5, bttBtn_previous_Jsonclick, "E\\'LAST\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( (decimal)(53), 3, 0)+","+StringUtil.Str( (decimal)(nGXsfl_53_idx), 4, 0)+");", "", "'HLP_HZUsb.htm'");
+            gx_button_ctrl2( 1, bttBtn_previous_Internalname, "<", "", "", StyleString, ClassString, 1, 1, 5, bttBtn_previous_Jsonclick, "E\\'PREVIOUS\\'.", TempTags, "GX_setgridevent("+StringUtil.Str( (decimal)(53), 3, 0)+","+StringUtil.Str( (decimal)(nGXsfl_53_idx), 4, 0)+");", "", "'HLP_HZUsb.htm'");
             skipLines( 1) ;
             TempTags = " gxctx=\"_\" onFocus=\"gxonfocus2(this, 6,'',53)\"";
             ClassString = "BtnEnter";

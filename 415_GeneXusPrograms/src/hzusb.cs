@@ -442,6 +442,12 @@ namespace GeneXus.Programs
                            dynload_actions( ) ;
                            E136W2 ();
                         }
+                        else if ( StringUtil.RTrim( sEvt) == "'PREVIOUS'" )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           E206W2 ();
+                        }
                         else if ( StringUtil.RTrim( sEvt) == "REFRESH" )
                         {
                            context.wbHandled = 1;
