@@ -317,6 +317,7 @@ namespace GeneXus.Programs
 					else
 					{
 					   AV199IndCampoIdentificado = "N";
+					   AV200IndDeveGravar = false;
 					}
 					AV60CvdValCont = AV379ValConteudo;
 					AV314ScdCodEnti = "";
