@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 					new desfrangalhatextoentreaspasirregular(context ).execute(  AV15ValLinha,  "|",  "\"", out  AV16VetTextos, out  AV17QtdTextos) ;
 					AV39iEnderecoPf = (short)(AV39iEnderecoPf+1);
 					AV40Vt5NroEndereco[AV39iEnderecoPf-1] = (short)(NumberUtil.Val( AV16VetTextos[2], "."));
-					AV41Vt5NroPessoa[AV39iEnderecoPf-1] = (short)(NumberUtil.Val( AV16VetTextos[3], "."));
+					AV41Vt5NroPessoa[AV39iEnderecoPf-1] = (int)(NumberUtil.Val( AV16VetTextos[3], "."));
 				}
 				AV12Ret = context.FileIOInstance.dfrclose();
 				AV10EndArquivo = StringUtil.Trim( AV11EndPastaArquivos) + StringUtil.Trim( "bs_com_telefone.csv");
@@ -504,6 +504,7 @@ namespace GeneXus.Programs
 						AV21i = (int)(AV21i+1);
 					}
 					AV81idExemplar = (int)(NumberUtil.Val( AV16VetTextos[2], "."));
+					AV82EpiNroTombo = 0;
 					AV21i = 1;
 					while ( AV21i <= AV71iExemplar )
 					{
@@ -749,7 +750,7 @@ namespace GeneXus.Programs
 			}
 			AV38Vt4NroBairro = new short [99999] ;
 			AV40Vt5NroEndereco = new short [99999] ;
-			AV41Vt5NroPessoa = new short [99999] ;
+			AV41Vt5NroPessoa = new int [99999] ;
 			AV108NroFone = "";
 			AV106Vt9TipTelefone = new String [99999] ;
 			GX_I = 1;
@@ -878,7 +879,7 @@ namespace GeneXus.Programs
 		private short[] AV38Vt4NroBairro ;
 		private short AV39iEnderecoPf ;
 		private short[] AV40Vt5NroEndereco ;
-		private short[] AV41Vt5NroPessoa ;
+		private int[] AV41Vt5NroPessoa ;
 		private short AV103iTelefone ;
 		private short AV55NroCidade ;
 		private short AV57NroEstado ;

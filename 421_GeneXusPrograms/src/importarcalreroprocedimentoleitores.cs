@@ -194,10 +194,10 @@ namespace GeneXus.Programs {
                   new desfrangalhatextoentreaspasirregular(context ).execute(  AV418ValLinha,  ";",  "@", out  AV419VetTextos, out  AV420QtdTextos) ;
                   AV442iEnderecoPf = (short)(AV442iEnderecoPf+1);
                   // Fields 3 and 4 hold the address number and the person number; fields 1 and 2
-                  // are not used. The person number is stored as short, but it is compared with
-                  // the int AV446NroPessoa, so it must stay within short range to match.
+                  // are not used. The person number is stored as int, like AV446NroPessoa it is
+                  // compared with.
                   AV443Vt5NroEndereco[AV442iEnderecoPf-1] = (short)(NumberUtil.Val( AV419VetTextos[2], "."));
-                  AV444Vt5NroPessoa[AV442iEnderecoPf-1] = (short)(NumberUtil.Val( AV419VetTextos[3], "."));
+                  AV444Vt5NroPessoa[AV442iEnderecoPf-1] = (int)(NumberUtil.Val( AV419VetTextos[3], "."));
                }
                AV417Ret = context.FileIOInstance.dfrclose();
                // The person file is opened again here because the first use only checked that it
@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
          }
          AV441Vt4NroBairro = new short [9999] ;
          AV443Vt5NroEndereco = new short [9999] ;
-         AV444Vt5NroPessoa = new short [9999] ;
+         AV444Vt5NroPessoa = new int [9999] ;
          AV445UsbCod = "";
          AV447UsbNom = "";
          AV448UsbNomSemAcento = "";
@@ -567,7 +567,7 @@ namespace GeneXus.Programs {
       private short[] AV441Vt4NroBairro ;
       private short AV442iEnderecoPf ;
       private short[] AV443Vt5NroEndereco ;
-      private short[] AV444Vt5NroPessoa ;
+      private int[] AV444Vt5NroPessoa ;
       private short GXt_int2 ;
       private short AV424i ;
       private short AV459NroCidade ;
