@@ -1284,6 +1284,8 @@ namespace GeneXus.Programs {
 					AV522EpiTipEmprestimo = "";
 					new garnorex372(context ).execute(  AV518EpiNroSequencia, out  AV134DocNro, out  AV442UndCod, out  AV523DoeNroSequencia, out  AV524DvoNroVolume, out  AV181DvoNroTomo, out  AV405TemErro, out  Gx_msg) ;
 					AV525EpiCodUnidadeMovimentacao = AV442UndCod;
+					AV526EpiCodBibUsuario = "";
+					AV201EpiDatRetirada = DateTime.MinValue;
 					pr_default.execute(2, new Object[] {AV202EptNroSequencia});
 					while ( (pr_default.getStatus(2) != 101) )
 					{
