@@ -774,6 +774,14 @@ namespace GeneXus.Programs
 			{
 				AV79IdiCod = "ESP";
 			}
+			else if ( StringUtil.StrCmp(StringUtil.Lower( AV32CvdValConteudo), "inglês") == 0 )
+			{
+				AV79IdiCod = "ING";
+			}
+			else if ( StringUtil.StrCmp(StringUtil.Lower( AV32CvdValConteudo), "alemão") == 0 )
+			{
+				AV79IdiCod = "ALE";
+			}
 			else
 			{
 				AV79IdiCod = "POR";
