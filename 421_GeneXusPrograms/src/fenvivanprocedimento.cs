@@ -1198,6 +1198,7 @@ namespace GeneXus.Programs {
                }
                // Article authors follow the same rule as book authors: the first goes to sequence
                // 45, the rest to sequence 143 with increasing repetitions.
+               AV473IndJaTemCampo700 = "N";
                AV439IndJaTemCampo100 = "N";
                AV490GXV5 = 1;
                while ( AV490GXV5 <= AV437SdtRolTemporarioGeral.Count )
@@ -1226,7 +1227,15 @@ namespace GeneXus.Programs {
                      else
                      {
                         AV70DicNroSequencia = 143;
-                        AV42CedNroRepC = (short)(AV42CedNroRepC+1);
+                        if ( StringUtil.StrCmp(AV473IndJaTemCampo700, "N") == 0 )
+                        {
+                           AV473IndJaTemCampo700 = "S";
+                           AV42CedNroRepC = 1;
+                        }
+                        else
+                        {
+                           AV42CedNroRepC = (short)(AV42CedNroRepC+1);
+                        }
                      }
                      /* Execute user subroutine: S131 */
                      S131 ();
@@ -1455,7 +1464,7 @@ namespace GeneXus.Programs {
             A864TidCodArti = AV470TidCodArtigosDicionarioMarc;
             A874TidQtdDias = 0;
             A878TidValConf = AV331TidValConfigEtqLombada;
-            A867TidCodNive = "m";
+            A867TidCodNive = AV428TidCodNivelBibliografico;
             A866TidCodMate = "";
             A871TidIndModo = AV327TidIndModoPublicacao;
             A1058TidTipAcer = "B";
