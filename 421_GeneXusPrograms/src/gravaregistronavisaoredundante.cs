@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 			objgravaregistronavisaoredundantesubmitobj.AV14DinValConteudo = aP6_DinValConteudo;
 			objgravaregistronavisaoredundantesubmitobj.initialize();
 			// The copy runs on a pool thread and this call returns at once. Errors from it reach
-			// only the event log and that thread.
+			// only the event log and the copy's own context.
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(objgravaregistronavisaoredundantesubmitobj.executePrivateCatch ));
 		}
 
@@ -82,7 +82,13 @@ namespace GeneXus.Programs {
 			catch ( Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
+				context.Gx_err = 1;
+				Gx_emsg = ex.Message;
+				CloseOpenCursors();
+				if ( IsMain )
+				{
+					context.CloseConnections();
+				}
 			}
 		}
 

@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
+				((gravaregistronavisaoredundante)stateInfo).context.CloseConnections();
 			}
 		}
 
