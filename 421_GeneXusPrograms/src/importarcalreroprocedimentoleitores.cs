@@ -130,8 +130,8 @@ namespace GeneXus.Programs {
                   // fields as they were set by the previous line or by initialize.
                   new desfrangalhatextoentreaspasirregular(context ).execute(  AV418ValLinha,  ";",  "@", out  AV419VetTextos, out  AV420QtdTextos) ;
                   // The counters are short and the arrays hold 999 states or 9999 rows for the
-                  // other files. A file with more data lines than that runs past the array and
-                  // throws.
+                  // other files. A state, city or neighbourhood file with more data lines than that
+                  // runs past the array and throws; the address tables grow as needed.
                   AV422iEstado = (short)(AV422iEstado+1);
                   // The id goes through a (short) cast, so an id must fit in -32768..32767.
                   // Substring is 1-based: "SP;São Paulo" keeps only the first two characters of
@@ -176,6 +176,16 @@ namespace GeneXus.Programs {
                   AV417Ret = context.FileIOInstance.dfrgtxt( out  AV418ValLinha, 2000);
                   new desfrangalhatextoentreaspasirregular(context ).execute(  AV418ValLinha,  ";",  "@", out  AV419VetTextos, out  AV420QtdTextos) ;
                   AV434iEndereco = (short)(AV434iEndereco+1);
+                  if ( AV434iEndereco > AV435Vt4NroEndereco.Length )
+                  {
+                     Array.Resize( ref AV435Vt4NroEndereco, AV435Vt4NroEndereco.Length*2);
+                     Array.Resize( ref AV436Vt4TipLogradouro, AV436Vt4TipLogradouro.Length*2);
+                     Array.Resize( ref AV437Vt4NomLogradouro, AV437Vt4NomLogradouro.Length*2);
+                     Array.Resize( ref AV438Vt4NroEstabelecimento, AV438Vt4NroEstabelecimento.Length*2);
+                     Array.Resize( ref AV439Vt4DscComplemento, AV439Vt4DscComplemento.Length*2);
+                     Array.Resize( ref AV440Vt4NroCep, AV440Vt4NroCep.Length*2);
+                     Array.Resize( ref AV441Vt4NroBairro, AV441Vt4NroBairro.Length*2);
+                  }
                   AV435Vt4NroEndereco[AV434iEndereco-1] = (short)(NumberUtil.Val( AV419VetTextos[0], "."));
                   AV436Vt4TipLogradouro[AV434iEndereco-1] = StringUtil.Substring( AV419VetTextos[1], 1, 20);
                   AV437Vt4NomLogradouro[AV434iEndereco-1] = StringUtil.Substring( AV419VetTextos[2], 1, 30);
@@ -193,6 +203,11 @@ namespace GeneXus.Programs {
                   AV417Ret = context.FileIOInstance.dfrgtxt( out  AV418ValLinha, 2000);
                   new desfrangalhatextoentreaspasirregular(context ).execute(  AV418ValLinha,  ";",  "@", out  AV419VetTextos, out  AV420QtdTextos) ;
                   AV442iEnderecoPf = (short)(AV442iEnderecoPf+1);
+                  if ( AV442iEnderecoPf > AV443Vt5NroEndereco.Length )
+                  {
+                     Array.Resize( ref AV443Vt5NroEndereco, AV443Vt5NroEndereco.Length*2);
+                     Array.Resize( ref AV444Vt5NroPessoa, AV444Vt5NroPessoa.Length*2);
+                  }
                   // Fields 3 and 4 hold the address number and the person number; fields 1 and 2
                   // are not used. The person number is stored as int, like AV446NroPessoa it is
                   // compared with.
@@ -431,7 +446,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Presets every text slot to empty so that lookups and unread fields never see null. The
-      /// table sizes set here are the row limits for each CSV.
+      /// table sizes set here are the row limits for each CSV, except the address tables, which
+      /// grow as needed.
       /// </summary>
       public override void initialize( )
       {
