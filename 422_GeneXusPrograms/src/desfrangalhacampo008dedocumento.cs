@@ -409,11 +409,11 @@ namespace GeneXus.Programs {
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
 				AV40NomTexto = "Forma do documento";
-				AV39TextoTamanho10 = StringUtil.Substring( AV16ParmValCampo008, 30, 2);
+				AV39TextoTamanho10 = StringUtil.Substring( AV16ParmValCampo008, 30, 1);
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
 				AV40NomTexto = "Indefinido";
-				AV39TextoTamanho10 = StringUtil.Substring( AV16ParmValCampo008, 32, 3);
+				AV39TextoTamanho10 = StringUtil.Substring( AV16ParmValCampo008, 31, 3);
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
 				AV40NomTexto = "Tipo de material";
