@@ -143,6 +143,19 @@ namespace Tests
             Assert.Equal("Apagou exemplar 1 unid.95", Db.Scalar("SELECT HstDscLog FROM GST019 WHERE HstCodEnti = '9501' AND HstCodUsua = 'T93OP1'"));
         }
 
+        // A copy listed in a course's bibliography (T0074), with no volume rows (T0072): 'Apagar exemplar' ends and the
+        // entry goes with the copy.
+        [Fact]
+        public void DeleteCopyListedInACourseBibliographyEnds()
+        {
+            CopyWithLinks();
+            Db.Run("DELETE FROM T0072 WHERE DocNro = '9501'");
+            Db.Run("INSERT INTO T0074 (DocNro, UndCod, DoeNroSequ, CurCod, DcpNro, DceTipBibl) VALUES (9501, 95, 1, 5, 1, 'B')");
+            string html = PostBack("timt093.aspx?9501,95,1,1,1", Operator(), "_EventName", "E'APAGA EXEMPLAR'.");
+            Assert.Contains("talvinor178", html);
+            Assert.Equal(0L, Count("SELECT COUNT(*) FROM T0074 WHERE DocNro = 9501"));
+        }
+
         // With a loan of the copy's item not yet returned the deletion is refused with the item's number, and
         // nothing of the copy is touched.
         [Fact]

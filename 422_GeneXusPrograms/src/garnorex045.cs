@@ -89,9 +89,8 @@ namespace GeneXus.Programs {
             pr_default.execute(0, new Object[] {AV20DocNro, AV14UndCod, AV15DoeNroSequencia});
             while ( (pr_default.getStatus(0) != 101) )
             {
-               // P00242 is a LEFT JOIN, so a copy with no T0072 row still returns one row, with
-               // volume, tomo and tomb coalesced to 0. In that case garnorex046 is still called, with
-               // volume 0 and tomo 0.
+               // P00242 is an INNER JOIN, so a copy with no T0072 row returns no row and
+               // garnorex046 is not called for it.
                A17DoeNroSequ = P00242_A17DoeNroSequ[0];
                A16UndCod = P00242_A16UndCod[0];
                A5DocNro = P00242_A5DocNro[0];
@@ -350,7 +349,7 @@ namespace GeneXus.Programs {
           // All three SELECTs lock the rows they read with FOR UPDATE, which keeps them stable
           // until the commit in cleanup.
           def= new CursorDef[] {
-              new CursorDef("P00242", "SELECT T1.DoeNroSequ, T1.UndCod, T1.DocNro, COALESCE( T2.DvoNroTomb, 0) AS DvoNroTomb, COALESCE( T2.DvoNroTomo, 0) AS DvoNroTomo, COALESCE( T2.DvoNroVolu, 0) AS DvoNroVolu FROM (T0074 T1 LEFT JOIN T0072 T2 ON T2.UndCod = T1.UndCod AND T2.DocNro = T1.DocNro AND T2.DvoNroSequ = T1.DoeNroSequ) WHERE T1.DocNro = @AV20DocNro and T1.UndCod = @AV14UndCod and T1.DoeNroSequ = @AV15DoeNroSequencia ORDER BY T1.DocNro, T1.UndCod, T1.DoeNroSequ  FOR UPDATE OF T2",true, GxErrorMask.GX_NOMASK, false, this,prmP00242,1, GxCacheFrequency.OFF ,true,false )
+              new CursorDef("P00242", "SELECT T1.DoeNroSequ, T1.UndCod, T1.DocNro, COALESCE( T2.DvoNroTomb, 0) AS DvoNroTomb, COALESCE( T2.DvoNroTomo, 0) AS DvoNroTomo, COALESCE( T2.DvoNroVolu, 0) AS DvoNroVolu FROM (T0074 T1 INNER JOIN T0072 T2 ON T2.UndCod = T1.UndCod AND T2.DocNro = T1.DocNro AND T2.DvoNroSequ = T1.DoeNroSequ) WHERE T1.DocNro = @AV20DocNro and T1.UndCod = @AV14UndCod and T1.DoeNroSequ = @AV15DoeNroSequencia ORDER BY T1.DocNro, T1.UndCod, T1.DoeNroSequ  FOR UPDATE OF T2",true, GxErrorMask.GX_NOMASK, false, this,prmP00242,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00243", "SELECT DoeNroSequ, UndCod, DocNro, DoeDesObse, DoeNroAssi FROM T0074 WHERE DocNro = @AV20DocNro and UndCod = @AV14UndCod and DoeNroSequ = @AV15DoeNroSequencia ORDER BY DocNro, UndCod, DoeNroSequ  FOR UPDATE OF T0074",true, GxErrorMask.GX_NOMASK, false, this,prmP00243,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00244", "DELETE FROM T0074  WHERE DocNro = @DocNro AND UndCod = @UndCod AND DoeNroSequ = @DoeNroSequ", GxErrorMask.GX_NOMASK,prmP00244)
              ,new CursorDef("P00245", "DELETE FROM T0079  WHERE DocNro = @DocNro AND UndCod = @UndCod AND DeoNroSequ = @DoeNroSequ", GxErrorMask.GX_NOMASK,prmP00245)
