@@ -83,10 +83,10 @@ namespace GeneXus.Programs {
          objpabp138.context.SetSubmitInitialConfig(context);
          objpabp138.initialize();
          Submit( executePrivateCatch,objpabp138);
-         aP0_AssNro=this.A207AssNro;
-         aP1_AexNroExer=this.A208AexNroExer;
-         aP2_AsfNroSequ=this.A270AsfNroSequ;
-         aP3_AsfTipFasc=this.A271AsfTipFasc;
+         aP0_AssNro=objpabp138.A207AssNro;
+         aP1_AexNroExer=objpabp138.A208AexNroExer;
+         aP2_AsfNroSequ=objpabp138.A270AsfNroSequ;
+         aP3_AsfTipFasc=objpabp138.A271AsfTipFasc;
       }
 
       private void executePrivateCatch( object stateInfo )
