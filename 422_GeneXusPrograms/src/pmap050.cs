@@ -99,9 +99,9 @@ namespace GeneXus.Programs {
             /* Using cursor P00SN2 */
             pr_default.execute(0, new Object[] {AV14AtdNro});
             pr_default.close(0);
-            // Marks MAT016 as updated in the smart cache so cached reads of it are not reused
+            // Marks MAT036 as updated in the smart cache so cached reads of it are not reused
             // after the delete.
-            dsDefault.SmartCacheProvider.SetUpdated("MAT016") ;
+            dsDefault.SmartCacheProvider.SetUpdated("MAT036") ;
             /* End optimized DELETE. */
          }
          /* Using cursor P00SN3 */
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
                   /* Using cursor P00SN7 */
                   pr_default.execute(5, new Object[] {A255AtdNro, A84PlrNro});
                   pr_default.close(5);
-                  dsDefault.SmartCacheProvider.SetUpdated("MAT016") ;
+                  dsDefault.SmartCacheProvider.SetUpdated("MAT036") ;
                   // Status 1 after the insert is reported through Gx_err and the GXM_noupdate
                   // message instead of stopping the run.
                   if ( (pr_default.getStatus(5) == 1) )
@@ -481,7 +481,7 @@ namespace GeneXus.Programs {
           def= new CursorDef[] {
               new CursorDef("P00SN2", "DELETE FROM MAT036 WHERE AtdNro = :AtdNro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SN2, 0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00SN3", "SELECT SatValSubc, SatNroSeqS, CatNroSeqC, AtdNro, CatNroRepC, SatNroRepS FROM MAT016 WHERE AtdNro = :AV14AtdNro ORDER BY AtdNro, CatNroSeqC, CatNroRepC, SatNroSeqS, SatNroRepS ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SN3,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P00SN4", "SELECT T3.DicNroSequ, T1.DisNroSequ, T3.DicTipMate, T1.DisNomSubc, T1.DisIndRecu, T3.DicNroEtiq, T1.DisTipEnti FROM ((MAT012 T1 INNER JOIN MAT010 T2 ON T2.DisNroSequ = T1.DisNroSequ) INNER JOIN MAT008 T3 ON T3.DicNroSequ = T2.DicNroSequ) WHERE (T3.CatNroSeqC = :CatNroSeqC) AND (T2.SatNroSeqS = :SatNroSeqS) ORDER BY T2.CatNroSeqC, T2.SatNroSeqS, T2.DicNroSequ, T2.DisNroSequ ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SN4,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P00SN4", "SELECT T3.DicNroSequ, T1.DisNroSequ, T3.DicTipMate, T1.DisNomSubc, T1.DisIndRecu, T3.DicNroEtiq, T1.DisTipEnti FROM ((MAT012 T1 INNER JOIN MAT010 T2 ON T2.DisNroSequ = T1.DisNroSequ) INNER JOIN MAT008 T3 ON T3.DicNroSequ = T2.DicNroSequ) WHERE (T2.CatNroSeqC = :CatNroSeqC) AND (T2.SatNroSeqS = :SatNroSeqS) ORDER BY T2.CatNroSeqC, T2.SatNroSeqS, T2.DicNroSequ, T2.DisNroSequ ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SN4,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00SN5", "SELECT PlrTip, PlrDes, PlrNro FROM MAT006 WHERE (PlrDes = :PlrDes) AND (PlrTip = :PlrTip) ORDER BY PlrDes, PlrTip ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SN5,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00SN6", "SELECT PlrNro, AtdNro FROM MAT036 WHERE AtdNro = :AtdNro and PlrNro = :PlrNro ORDER BY AtdNro, PlrNro ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SN6,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00SN7", "INSERT INTO MAT036(AtdNro, PlrNro) VALUES(:AtdNro, :PlrNro)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SN7, 0, GxCacheFrequency.OFF ,true,false )
