@@ -104,9 +104,9 @@ namespace GeneXus.Programs {
 				{
 					AV42DscSubtitulo = "";
 				}
-				// Both parts are trimmed and joined with no separator, so "Dom" and "Casmurro"
-				// give "DomCasmurro".
-				AV43DscTituloSubtitulo = StringUtil.Trim( AV18DocDesL1Titulo) + StringUtil.Trim( AV42DscSubtitulo);
+				// Both parts are trimmed and joined with a single space, so "Dom" and "Casmurro"
+				// give "Dom Casmurro".
+				AV43DscTituloSubtitulo = StringUtil.Trim( StringUtil.Trim( AV18DocDesL1Titulo) + " " + StringUtil.Trim( AV42DscSubtitulo));
 				if ( StringUtil.StrCmp(AV33TipOrdenacaoTitulo, "Indicador") == 0 )
 				{
 					new garnorex016(context ).execute(  AV43DscTituloSubtitulo,  100, out  AV19DocDesTituloSemAcento) ;
