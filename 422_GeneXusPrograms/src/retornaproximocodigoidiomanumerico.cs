@@ -103,7 +103,7 @@ public class retornaproximocodigoidiomanumerico : GXProcedure
       AV12CodIdiomaNumerico = (short)(NumberUtil.Val( AV11IdiCodAuxiliar, ".")+1);
       // The number is formatted to width three and left-padded with "0", so the result keeps the
       // three-character code format.
-      AV11IdiCodAuxiliar = StringUtil.PadL( StringUtil.Str( (decimal)(AV12CodIdiomaNumerico), 3, 0), 3, "0");
+      AV11IdiCodAuxiliar = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV12CodIdiomaNumerico), 3, 0)), 3, "0");
       AV8ParmCodIdioma = AV11IdiCodAuxiliar;
       cleanup();
    }
