@@ -384,6 +384,10 @@ namespace GeneXus.Programs
                   AV192GXV1 = (int)(AV192GXV1+1);
                }
                /* End For_28556_1 */
+               if ( AV49DocNro == 0 )
+               {
+                  continue;
+               }
                AV166NroIdTitulo = (long)(NumberUtil.Val( AV144VetTextos[3], "."));
                /* Execute user subroutine: 'PEGA_TITULO_AREACONHECIMENTO' */
                S191 ();
@@ -1206,7 +1210,6 @@ namespace GeneXus.Programs
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV32CvdValCont)) )
                {
                   AV39DicNroSequencia = 84;
-                  AV22CedNroRepC = 1;
                   AV40DisNroSequenciaSubcampo = 3;
                   AV109ScdNroAgru = 1;
                   AV110ScdNroRepS = 1;
@@ -1295,7 +1298,6 @@ namespace GeneXus.Programs
                   AV75FunDesAbre = StringUtil.Substring( AV76FunNom, 1, 12);
                   AV77FunTipRela = "S";
                   new trataimportacaofuncaoautoria(context ).execute(  AV76FunNom,  AV75FunDesAbre,  AV77FunTipRela, out  AV74FunCod) ;
-                  AV22CedNroRepC = 1;
                   AV40DisNroSequenciaSubcampo = 5;
                   AV109ScdNroAgru = 1;
                   AV110ScdNroRepS = 1;
@@ -1521,7 +1523,7 @@ namespace GeneXus.Programs
                   AV39DicNroSequencia = 85;
                }
                AV32CvdValCont = StringUtil.Trim( AV144VetTextos[3]);
-               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV32CvdValCont)) )
+               if ( ( AV49DocNro > 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV32CvdValCont)) )
                {
                   new retornamaiorrepeticaodocampo(context ).execute( ref  AV49DocNro, ref  AV21CedNroItem, ref  AV20CedNroArtigo,  AV39DicNroSequencia, out  AV22CedNroRepC) ;
                   AV22CedNroRepC = (short)(AV22CedNroRepC+1);
