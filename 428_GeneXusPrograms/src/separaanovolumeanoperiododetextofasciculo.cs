@@ -124,6 +124,7 @@ namespace GeneXus.Programs {
 				if ( StringUtil.Like( AV18TextoEmMinusculo, StringUtil.PadR( "%n.", 150, "%"), ' ') )
 				{
 					AV16TextoAuxiliar = StringUtil.StringReplace( AV16TextoAuxiliar, "n.", "");
+					AV16TextoAuxiliar = StringUtil.StringReplace( AV16TextoAuxiliar, "N.", "");
 					// If several pieces match the same marker, the last one wins. Issue number
 					// keeps at most 12 characters; volume and year keep 5.
 					AV11DitNroEdicao = StringUtil.Substring( StringUtil.Trim( AV16TextoAuxiliar), 1, 12);
@@ -138,6 +139,7 @@ namespace GeneXus.Programs {
 						AV16TextoAuxiliar = StringUtil.StringReplace( AV16TextoAuxiliar, "vol.", "");
 						AV16TextoAuxiliar = StringUtil.StringReplace( AV16TextoAuxiliar, "Vol.", "");
 						AV16TextoAuxiliar = StringUtil.StringReplace( AV16TextoAuxiliar, "volume", "");
+						AV16TextoAuxiliar = StringUtil.StringReplace( AV16TextoAuxiliar, "Volume", "");
 						AV9DitNroVolume = StringUtil.Substring( StringUtil.Trim( AV16TextoAuxiliar), 1, 5);
 					}
 					else
