@@ -468,6 +468,7 @@ namespace GeneXus.Programs
 							AV110ScdNroRepS = 1;
 							AV32CvdValCont = "";
 							AV111ScdTipEnti = "ED";
+							AV108ScdCodEnti = "";
 							AV174GXV2 = 1;
 							// The scan stops at the first publisher map entry whose export number
 							// equals column 13.
