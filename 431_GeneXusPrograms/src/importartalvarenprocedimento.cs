@@ -456,6 +456,7 @@ namespace GeneXus.Programs
 						AV356ScdNroRepS = 1;
 						AV72CvdValCont = "";
 						AV358ScdTipEnti = "ED";
+						AV354ScdCodEnti = "";
 						AV507GXV2 = 1;
 						// The first matching source number wins. The map holds only publishers
 						// that had a non-empty name and were read while the publisher flag was
@@ -470,8 +471,11 @@ namespace GeneXus.Programs
 							}
 							AV507GXV2 = (int)(AV507GXV2+1);
 						}
-						S111( ) ;
-						if (returnInSub) { cleanup(); return; }
+						if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV354ScdCodEnti)) )
+						{
+							S111( ) ;
+							if (returnInSub) { cleanup(); return; }
+						}
 					}
 					AV480IndGravouColecao = "N";
 					// Column 6 holds the source collection number. The name goes to sequence 84 as
@@ -480,7 +484,7 @@ namespace GeneXus.Programs
 					AV479CodEntidade = (int)(NumberUtil.Val( StringUtil.Trim( AV451VetTextos[6]), "."));
 					if ( AV479CodEntidade > 0 )
 					{
-						AV480IndGravouColecao = "S";
+						AV19AtdNro = 0;
 						AV508GXV3 = 1;
 						while ( AV508GXV3 <= AV375SdtRolRelacionamentoColecao.Count )
 						{
@@ -492,27 +496,31 @@ namespace GeneXus.Programs
 							}
 							AV508GXV3 = (int)(AV508GXV3+1);
 						}
-						new pmap089(context ).execute(  AV19AtdNro, out  AV500NomAutoridade, out  AV59CodCampoPrincipal) ;
-						AV88DicNroSequencia = 84;
-						AV48CedNroRepC = 1;
-						AV90DisNroSequenciaSubcampo = 1;
-						AV355ScdNroAgru = 1;
-						AV356ScdNroRepS = 1;
-						AV72CvdValCont = StringUtil.Trim( AV500NomAutoridade);
-						AV358ScdTipEnti = "NU";
-						AV354ScdCodEnti = "";
-						S111( ) ;
-						if (returnInSub) { cleanup(); return; }
-						AV88DicNroSequencia = 169;
-						AV48CedNroRepC = 1;
-						AV90DisNroSequenciaSubcampo = 1;
-						AV355ScdNroAgru = 1;
-						AV356ScdNroRepS = 1;
-						AV72CvdValCont = "";
-						AV358ScdTipEnti = "AT";
-						AV354ScdCodEnti = StringUtil.Trim( StringUtil.Str( (decimal)(AV19AtdNro), 6, 0));
-						S111( ) ;
-						if (returnInSub) { cleanup(); return; }
+						if ( AV19AtdNro > 0 )
+						{
+							AV480IndGravouColecao = "S";
+							new pmap089(context ).execute(  AV19AtdNro, out  AV500NomAutoridade, out  AV59CodCampoPrincipal) ;
+							AV88DicNroSequencia = 84;
+							AV48CedNroRepC = 1;
+							AV90DisNroSequenciaSubcampo = 1;
+							AV355ScdNroAgru = 1;
+							AV356ScdNroRepS = 1;
+							AV72CvdValCont = StringUtil.Trim( AV500NomAutoridade);
+							AV358ScdTipEnti = "NU";
+							AV354ScdCodEnti = "";
+							S111( ) ;
+							if (returnInSub) { cleanup(); return; }
+							AV88DicNroSequencia = 169;
+							AV48CedNroRepC = 1;
+							AV90DisNroSequenciaSubcampo = 1;
+							AV355ScdNroAgru = 1;
+							AV356ScdNroRepS = 1;
+							AV72CvdValCont = "";
+							AV358ScdTipEnti = "AT";
+							AV354ScdCodEnti = StringUtil.Trim( StringUtil.Str( (decimal)(AV19AtdNro), 6, 0));
+							S111( ) ;
+							if (returnInSub) { cleanup(); return; }
+						}
 					}
 					// Column 4 set to "0" counts as empty. A non-empty value is written twice: to
 					// sequence 84 subfield 3 and to sequence 169 subfield 15.
@@ -545,6 +553,7 @@ namespace GeneXus.Programs
 					AV479CodEntidade = (int)(NumberUtil.Val( StringUtil.Trim( AV451VetTextos[3]), "."));
 					if ( AV479CodEntidade > 0 )
 					{
+						AV19AtdNro = 0;
 						AV509GXV4 = 1;
 						while ( AV509GXV4 <= AV380SdtRolRelacionamentoSerie.Count )
 						{
@@ -556,44 +565,47 @@ namespace GeneXus.Programs
 							}
 							AV509GXV4 = (int)(AV509GXV4+1);
 						}
-						new pmap089(context ).execute(  AV19AtdNro, out  AV500NomAutoridade, out  AV59CodCampoPrincipal) ;
-						AV88DicNroSequencia = 84;
-						// When a collection was written for this title, it took repetition 1 under
-						// both sequences 84 and 169. The series therefore moves to repetition 2 so
-						// that both are kept. Without a collection, the series takes repetition 1.
-						if ( StringUtil.StrCmp(AV480IndGravouColecao, "S") == 0 )
+						if ( AV19AtdNro > 0 )
 						{
-							AV48CedNroRepC = 2;
+							new pmap089(context ).execute(  AV19AtdNro, out  AV500NomAutoridade, out  AV59CodCampoPrincipal) ;
+							AV88DicNroSequencia = 84;
+							// When a collection was written for this title, it took repetition 1 under
+							// both sequences 84 and 169. The series therefore moves to repetition 2 so
+							// that both are kept. Without a collection, the series takes repetition 1.
+							if ( StringUtil.StrCmp(AV480IndGravouColecao, "S") == 0 )
+							{
+								AV48CedNroRepC = 2;
+							}
+							else
+							{
+								AV48CedNroRepC = 1;
+							}
+							AV90DisNroSequenciaSubcampo = 1;
+							AV355ScdNroAgru = 1;
+							AV356ScdNroRepS = 1;
+							AV72CvdValCont = AV500NomAutoridade;
+							AV358ScdTipEnti = "NU";
+							AV354ScdCodEnti = "";
+							S111( ) ;
+							if (returnInSub) { cleanup(); return; }
+							AV88DicNroSequencia = 169;
+							if ( StringUtil.StrCmp(AV480IndGravouColecao, "S") == 0 )
+							{
+								AV48CedNroRepC = 2;
+							}
+							else
+							{
+								AV48CedNroRepC = 1;
+							}
+							AV90DisNroSequenciaSubcampo = 1;
+							AV355ScdNroAgru = 1;
+							AV356ScdNroRepS = 1;
+							AV72CvdValCont = "";
+							AV358ScdTipEnti = "AT";
+							AV354ScdCodEnti = StringUtil.Trim( StringUtil.Str( (decimal)(AV19AtdNro), 6, 0));
+							S111( ) ;
+							if (returnInSub) { cleanup(); return; }
 						}
-						else
-						{
-							AV48CedNroRepC = 1;
-						}
-						AV90DisNroSequenciaSubcampo = 1;
-						AV355ScdNroAgru = 1;
-						AV356ScdNroRepS = 1;
-						AV72CvdValCont = AV500NomAutoridade;
-						AV358ScdTipEnti = "NU";
-						AV354ScdCodEnti = "";
-						S111( ) ;
-						if (returnInSub) { cleanup(); return; }
-						AV88DicNroSequencia = 169;
-						if ( StringUtil.StrCmp(AV480IndGravouColecao, "S") == 0 )
-						{
-							AV48CedNroRepC = 2;
-						}
-						else
-						{
-							AV48CedNroRepC = 1;
-						}
-						AV90DisNroSequenciaSubcampo = 1;
-						AV355ScdNroAgru = 1;
-						AV356ScdNroRepS = 1;
-						AV72CvdValCont = "";
-						AV358ScdTipEnti = "AT";
-						AV354ScdCodEnti = StringUtil.Trim( StringUtil.Str( (decimal)(AV19AtdNro), 6, 0));
-						S111( ) ;
-						if (returnInSub) { cleanup(); return; }
 					}
 					AV498DscTitulo = StringUtil.Trim( AV451VetTextos[7]);
 					AV497DscArtigo = StringUtil.Trim( AV451VetTextos[20]);
