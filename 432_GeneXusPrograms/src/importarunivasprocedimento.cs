@@ -595,6 +595,7 @@ namespace GeneXus.Programs {
                   AV341ScdNroAgru = 1;
                   AV342ScdNroRepS = 1;
                   AV70CvdValCont = "";
+                  AV340ScdCodEnti = "";
                   AV462GXV1 = 1;
                   // Linear search: the first entry with this source number supplies the entity
                   // code. It is written as text without padding, for example 42 gives "42".
@@ -649,6 +650,7 @@ namespace GeneXus.Programs {
                   AV341ScdNroAgru = 1;
                   AV342ScdNroRepS = 1;
                   AV70CvdValCont = "";
+                  AV340ScdCodEnti = "";
                   AV463GXV2 = 1;
                   while ( AV463GXV2 <= AV356SdtRolRelacionamentoAssuntos.Count )
                   {
@@ -1056,7 +1058,7 @@ namespace GeneXus.Programs {
          A19TpaCod = AV396TpaCod;
          A523DoeDatBaix = DateTime.MinValue;
          A528DoeDesMoti = "";
-         A403DoeValor = 0;
+         A403DoeValor = AV146DoeValor;
          A527DoeDesMoed = "";
          A529DoeDesObse = "";
          A18ForCod = 0;
