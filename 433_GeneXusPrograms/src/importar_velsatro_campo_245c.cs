@@ -357,6 +357,7 @@ namespace GeneXus.Programs {
       {
          /* 'INSERE RESPONSABILIDADE' Routine */
          AV43IndJaExiste = false;
+         short nroResponsabilidade = 0;
          AV57GXV3 = 1;
          while ( AV57GXV3 <= AV34SdtRolResponsabilidades.Count )
          {
@@ -367,7 +368,7 @@ namespace GeneXus.Programs {
             {
                // A role already in the list reuses its number, so all authors with that role are
                // grouped under one role text.
-               AV36NroSequenciaResponsabilidade = (short)(AV35SdtItemResponsabilidades.gxTpr_Valnumero);
+               nroResponsabilidade = (short)(AV35SdtItemResponsabilidades.gxTpr_Valnumero);
                AV43IndJaExiste = true;
                if (true) break;
             }
@@ -379,10 +380,11 @@ namespace GeneXus.Programs {
             // AV36NroSequenciaResponsabilidade, which is 0 after a reset or 1 after a field 45
             // row.
             AV36NroSequenciaResponsabilidade = (short)(AV36NroSequenciaResponsabilidade+1);
+            nroResponsabilidade = AV36NroSequenciaResponsabilidade;
          }
          AV35SdtItemResponsabilidades = new SdtSdtTemporarioGeral(context);
          AV35SdtItemResponsabilidades.gxTpr_Valchave = AV41NomeFuncaoAutoria;
-         AV35SdtItemResponsabilidades.gxTpr_Valnumero = (int)(AV36NroSequenciaResponsabilidade);
+         AV35SdtItemResponsabilidades.gxTpr_Valnumero = (int)(nroResponsabilidade);
          AV35SdtItemResponsabilidades.gxTpr_Valdemaisdados = AV40NomAutoridade;
          AV44NroSequenciaGeral = (short)(AV44NroSequenciaGeral+1);
          AV35SdtItemResponsabilidades.gxTpr_Valcampolivre = StringUtil.PadL( StringUtil.Str( (decimal)(AV44NroSequenciaGeral), 4, 0), 4, "0");
