@@ -1197,7 +1197,7 @@ namespace GeneXus.Programs
 					}
 					AV195CodEspecificacaoFasciculo = (int)(NumberUtil.Val( AV150VetTextos[2], "."));
 					AV249GXV7 = 1;
-					while ( AV249GXV7 <= AV199SdtRolEspecificacaoFasciculo.Count )
+					while ( ( AV48DocNro > 0 ) && ( AV249GXV7 <= AV199SdtRolEspecificacaoFasciculo.Count ) )
 					{
 						AV198SdtItemEspecificacaoFasciculo = ((SdtSdtTrabalhoGenericoCampoLongo)AV199SdtRolEspecificacaoFasciculo.Item(AV249GXV7));
 						// The key is formatted exactly as in fascdesc.txt (Str with width 6, then
