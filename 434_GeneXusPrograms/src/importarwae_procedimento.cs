@@ -565,6 +565,8 @@ namespace GeneXus.Programs {
 							AV110ScdNroRepS = 1;
 							AV32CvdValCont = "";
 							AV111ScdTipEnti = "ED";
+							AV108ScdCodEnti = "";
+							AV148CodMunicipio = 0;
 							AV175GXV3 = 1;
 							while ( AV175GXV3 <= AV126SdtRolRelacionamentoEditoras.Count )
 							{
@@ -583,8 +585,11 @@ namespace GeneXus.Programs {
 								}
 								AV175GXV3 = (int)(AV175GXV3+1);
 							}
-							S111 ();
-							if (returnInSub) { cleanup(); return; }
+							if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV108ScdCodEnti)) )
+							{
+								S111 ();
+								if (returnInSub) { cleanup(); return; }
+							}
 							if ( AV148CodMunicipio > 0 )
 							{
 								AV176GXV4 = 1;
@@ -1192,7 +1197,7 @@ namespace GeneXus.Programs {
 				A22DvoNroVolu = AV63DvoNroVolu;
 				A23DvoNroTomo = AV62DvoNroTomo;
 				A542DvoDatbaix = AV54DvoDatBaix;
-				A543DvoDesMoti = "";
+				A543DvoDesMoti = AV57DvoDesMoti;
 				A544DvoDesVolu = AV58DvoDesVolume;
 				A27DvoNroTomb = AV61DvoNroTombo;
 				A548DvoQtdReno = 0;
