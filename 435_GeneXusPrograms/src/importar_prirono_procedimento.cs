@@ -979,8 +979,8 @@ namespace GeneXus.Programs {
 					// sequence and column 3 the tombo.
 					AV85DvoNroPatrimonio = StringUtil.Trim( AV208VetTextos[0]);
 					AV229NroDocumentoOriginal = (int)(NumberUtil.Val( AV208VetTextos[1], "."));
-					// When the source title id is not in the map, AV63DocNro stays 0. Nothing
-					// below filters on that, so the copy rows are written under document number 0.
+					// When the source title id is not in the map, AV63DocNro stays 0 and the
+					// row is not accepted, so no copy rows are written for it.
 					AV63DocNro = 0;
 					AV239GXV3 = 1;
 					while ( AV239GXV3 <= AV181SdtRolRelacionamentoDocumentos.Count )
@@ -1000,7 +1000,7 @@ namespace GeneXus.Programs {
 					AV44DatChar10 = StringUtil.Substring( AV208VetTextos[17], 1, 10);
 					AV44DatChar10 = StringUtil.StringReplace( AV44DatChar10, "-", "");
 					new pgsp069(context ).execute(  AV44DatChar10, out  AV81DvoDatEfetivoRecebimento) ;
-					AV109IndAceitarRegistro = true;
+					AV109IndAceitarRegistro = ( AV63DocNro != 0 );
 					if ( AV109IndAceitarRegistro )
 					{
 						// A sequence of 0 in the source is stored as 1.
