@@ -88,15 +88,15 @@ public class garnorex257 : GXProcedure
       objpabp257.AV13DvoDes = aP5_DvoDesVolume;
       objpabp257.initialize();
       // The query runs on a thread-pool worker, so this call returns before the lookup has
-      // finished. The values copied back below are taken from this instance, not from the worker's
-      // object.
+      // finished. The values copied back below are taken from the worker's object, and may not
+      // yet hold the result.
       System.Threading.ThreadPool.QueueUserWorkItem( objpabp257.executePrivateCatch);
-      aP0_DocNro=this.AV8DocNro;
-      aP1_UndCod=this.AV9UndCod;
-      aP2_DoeNroSequencia=this.AV10DoeNro;
-      aP3_DvoNroVolume=this.AV11DvoNro;
-      aP4_DvoNroTomo=this.AV12DvoNro;
-      aP5_DvoDesVolume=this.AV13DvoDes;
+      aP0_DocNro=objpabp257.AV8DocNro;
+      aP1_UndCod=objpabp257.AV9UndCod;
+      aP2_DoeNroSequencia=objpabp257.AV10DoeNro;
+      aP3_DvoNroVolume=objpabp257.AV11DvoNro;
+      aP4_DvoNroTomo=objpabp257.AV12DvoNro;
+      aP5_DvoDesVolume=objpabp257.AV13DvoDes;
    }
 
    private void executePrivateCatch( object stateInfo )
