@@ -165,32 +165,32 @@ namespace GeneXus.Programs {
          objpabp278.AV167VetVa = aP22_VetValOrdem;
          objpabp278.initialize();
          // The copy runs on a thread-pool thread, so the ref parameters are filled right away from
-         // this instance's fields, not from the copy's results, and the output arrays are still
+         // the copy's fields, before its run has finished, and the output arrays are still
          // being written after this method returns.
          ThreadPool.QueueUserWorkItem( new WaitCallback( objpabp278.executePrivateCatch ));
-         aP0_DatAquisIni=this.AV8DatAqui;
-         aP1_DatAquisFim=this.AV9DatAqui;
-         aP2_DocNroIni=this.AV10DocNro;
-         aP3_DocNroFim=this.AV11DocNro;
-         aP4_UndCod=this.AV165UndCo;
-         aP5_NroTomIni=this.AV159NroTo;
-         aP6_NroTomFim=this.AV160NroTo;
-         aP7_CodAssuIni=this.AV68CodAss;
-         aP8_CodAssuFim=this.AV69CodAss;
-         aP9_CodAutoIni=this.AV153CodAu;
-         aP10_CodAutoFim=this.AV152CodAu;
-         aP11_TidCod=this.AV158TidCo;
-         aP12_IndNovoReg=this.AV157IndNo;
-         aP13_Baixados=this.AV131Baixa;
-         aP14_IndOrdemSaida=this.AV166IndOr;
-         aP15_IndEstilo=this.AV156IndEs;
-         aP16_QtdTombos=this.AV154QtdTo;
-         aP17_VetDocNro=this.AV161VetDo;
-         aP18_VetUndCod=this.AV164VetUn;
-         aP19_VetDoeNroSequencia=this.AV162VetDo;
-         aP20_VetNroItem=this.AV163VetNr;
-         aP21_VetNroDuplicata=this.AV168VetNr;
-         aP22_VetValOrdem=this.AV167VetVa;
+         aP0_DatAquisIni=objpabp278.AV8DatAqui;
+         aP1_DatAquisFim=objpabp278.AV9DatAqui;
+         aP2_DocNroIni=objpabp278.AV10DocNro;
+         aP3_DocNroFim=objpabp278.AV11DocNro;
+         aP4_UndCod=objpabp278.AV165UndCo;
+         aP5_NroTomIni=objpabp278.AV159NroTo;
+         aP6_NroTomFim=objpabp278.AV160NroTo;
+         aP7_CodAssuIni=objpabp278.AV68CodAss;
+         aP8_CodAssuFim=objpabp278.AV69CodAss;
+         aP9_CodAutoIni=objpabp278.AV153CodAu;
+         aP10_CodAutoFim=objpabp278.AV152CodAu;
+         aP11_TidCod=objpabp278.AV158TidCo;
+         aP12_IndNovoReg=objpabp278.AV157IndNo;
+         aP13_Baixados=objpabp278.AV131Baixa;
+         aP14_IndOrdemSaida=objpabp278.AV166IndOr;
+         aP15_IndEstilo=objpabp278.AV156IndEs;
+         aP16_QtdTombos=objpabp278.AV154QtdTo;
+         aP17_VetDocNro=objpabp278.AV161VetDo;
+         aP18_VetUndCod=objpabp278.AV164VetUn;
+         aP19_VetDoeNroSequencia=objpabp278.AV162VetDo;
+         aP20_VetNroItem=objpabp278.AV163VetNr;
+         aP21_VetNroDuplicata=objpabp278.AV168VetNr;
+         aP22_VetValOrdem=objpabp278.AV167VetVa;
       }
 
       /// <summary>
