@@ -537,12 +537,12 @@ namespace GeneXus.Programs {
                 ((short[]) buf[3])[0] = rslt.getShort(4);
                 ((short[]) buf[4])[0] = rslt.getShort(5);
                 ((short[]) buf[5])[0] = rslt.getShort(6);
-                ((int[]) buf[6])[0] = rslt.getInt(7);
-                ((String[]) buf[7])[0] = rslt.getString(8, 30);
-                ((bool[]) buf[8])[0] = rslt.wasNull(8);
-                ((String[]) buf[9])[0] = rslt.getString(9, 2);
-                ((bool[]) buf[10])[0] = rslt.wasNull(9);
-                ((short[]) buf[11])[0] = rslt.getShort(10);
+                ((int[]) buf[6])[0] = rslt.getShort(6);
+                ((String[]) buf[7])[0] = rslt.getString(7, 30);
+                ((bool[]) buf[8])[0] = rslt.wasNull(7);
+                ((String[]) buf[9])[0] = rslt.getString(8, 2);
+                ((bool[]) buf[10])[0] = rslt.wasNull(8);
+                ((short[]) buf[11])[0] = rslt.getShort(9);
                 return;
              case 4 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
