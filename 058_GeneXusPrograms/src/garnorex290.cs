@@ -315,8 +315,8 @@ namespace GeneXus.Programs {
 					// stay equal to that size. With 4998 tombos recorded, the next one goes into
 					// slot 4998, the last slot, and the one after that takes the else branch. By
 					// then statement 2 has already written the current item under the destination
-					// keys, but statement 3 has not run for it. cleanup then commits that state
-					// together with every earlier item.
+					// keys, but statement 3 has not run for it, so that copy is removed again and the
+					// item stays only at the source. cleanup then commits every earlier item.
 					if ( AV38QtdTombos < 4999 )
 					{
 						AV38QtdTombos = (int)(AV38QtdTombos+1);
@@ -325,6 +325,11 @@ namespace GeneXus.Programs {
 					else
 					{
 						AV27IndEstouroTombos = "S";
+						if ( context.Gx_err == 0 )
+						{
+							pr_default.execute(3, new Object[] {AV16DocNroDestino, AV46UndCodPara, AV19DoeNroSequenciaDestino, A22DvoNroVolu, A23DvoNroTomo});
+							pr_default.close(3);
+						}
 						pr_default.close(1);
 						cleanup();
 						if (true) return;

@@ -302,10 +302,15 @@ namespace GeneXus.Programs {
                else
                {
                   // When the cap is reached, the overflow flag is set to "S" and the procedure
-                  // returns. This happens after the target insert of the current row and before
-                  // its source delete, its linked-record adjustment and the remaining stages.
-                  // Cleanup then commits.
+                  // returns. The target copy of the current row is removed first, so the row stays
+                  // only at the source, and its linked-record adjustment and the remaining stages
+                  // are skipped. Cleanup then commits.
                   AV29IndEst = "S";
+                  if ( context.Gx_err == 0 )
+                  {
+                     pr_default.execute(2, new Object[] {AV33DocNro, AV14UndCod, AV34DoeNro, A111DvoNro, A182DvoNro});
+                     pr_default.close(2);
+                  }
                   pr_default.close(0);
                   cleanup();
                   if (true) return;
@@ -596,9 +601,9 @@ namespace GeneXus.Programs {
             pr_default.close(11);
             context.CommitDataStores("GarnoRex290");
          }
-         // The flag is reset because the first batched loop may have left it as "S". This loop,
-         // unlike the item loop, always runs at least once.
-         AV30PodeSa = "N";
+         // The flag is reset because the first batched loop may have left it as "S". Like the item
+         // loop, this loop is skipped when source and target are the same.
+         AV30PodeSa = ((AV21DocNro==AV33DocNro) && (AV13UndCod==AV14UndCod) && (AV9DoeNroS==AV34DoeNro)) ? "S" : "N";
          // This is the same nine-row pass scheme as the item loop. Each row is copied to the
          // target and deleted from the source, and there is a commit after each pass.
          while ( StringUtil.RTrim( AV30PodeSa) == "N" )
@@ -670,7 +675,7 @@ namespace GeneXus.Programs {
             }
          }
          // The flag is reset for the last batched stage.
-         AV30PodeSa = "N";
+         AV30PodeSa = ((AV21DocNro==AV33DocNro) && (AV13UndCod==AV14UndCod) && (AV9DoeNroS==AV34DoeNro)) ? "S" : "N";
          // In this stage a commit is made after each row rather than once per pass. The ninth row
          // of a pass breaks out before its commit, so that row is committed with the next pass or
          // by cleanup.
