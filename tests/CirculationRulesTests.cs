@@ -108,6 +108,16 @@ namespace Tests
             Assert.Equal(29.50m, multa);
         }
 
+        // A loan's accession moved to another copy takes the copy's document, unit and sequence with it.
+        [Fact]
+        public void LoanItemFollowsItsAccessionToTheTargetCopy()
+        {
+            Db.Mysql("DELETE FROM Abt019 WHERE EptNroSequ = 9700291; INSERT INTO Abt019 (EptNroSequ, EpiNroTomb, UndCod, DocNro, DoeNroSequ) VALUES (9700291, 970291, 97, 970001, 1);");
+            long loan = 9700291; int tombo = 970291, doc = 970002; short und = 98, seq = 2;
+            new garnorex291().execute(ref loan, ref tombo, ref doc, ref und, ref seq);
+            Assert.Equal("970002\t98\t2", Db.Mysql("SELECT DocNro, UndCod, DoeNroSequ FROM Abt019 WHERE EptNroSequ = 9700291;", true).Trim());
+        }
+
         [Fact]
         public void LoanCheckAndReturnOfACopy()
         {

@@ -209,13 +209,11 @@ namespace GeneXus.Programs
 			// flag, DoeNro and its flag) must match the slots that getResults fills for cursor 0.
 			// Cursor 1 reads nothing, so its buffer list is empty.
 			pr_default = new DataStoreProvider(context, new garnorex291__default(),
-			    new Object[][][] {
-			        new Object[][] {
+			    new Object[][] {
 			        new Object[] {
 			        P00762_A190EpiNro, P00762_A189EptNro, P00762_A68DocNro, P00762_n68DocNro, P00762_A109UndCod, P00762_n109UndCod, P00762_A110DoeNro, P00762_n110DoeNro
 			        }
 			        , new Object[] {
-			        }
 			        }
 			    }
 			);
