@@ -109,12 +109,12 @@ namespace GeneXus.Programs
 			// returns without waiting for it. Errors from that thread are logged by
 			// executePrivateCatch.
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objpgsp054.executePrivateCatch ));
-			aP0_HstTipEntidade=this.AV12HstTipEntidade;
-			aP1_HstCodEntidade=this.AV10HstCodEntidade;
-			aP2_UsuCod=this.AV11UsuCod;
-			aP3_HstTipOcorrencia=this.AV13HstTipOcorrencia;
-			aP4_HstCodEstacao=this.AV14HstCodEstacao;
-			aP5_VetDesAtualizacao=this.AV15VetDesAtualizacao;
+			aP0_HstTipEntidade=objpgsp054.AV12HstTipEntidade;
+			aP1_HstCodEntidade=objpgsp054.AV10HstCodEntidade;
+			aP2_UsuCod=objpgsp054.AV11UsuCod;
+			aP3_HstTipOcorrencia=objpgsp054.AV13HstTipOcorrencia;
+			aP4_HstCodEstacao=objpgsp054.AV14HstCodEstacao;
+			aP5_VetDesAtualizacao=objpgsp054.AV15VetDesAtualizacao;
 		}
 
 		/// <summary>
@@ -211,8 +211,8 @@ namespace GeneXus.Programs
 			/* Using cursor P001S5 */
 			pr_default.execute(3, new Object[] {A476HstNroSequ, A477HstTipEnti, A470HstCodEnti, A472HstCodUsua, A473HstDatOcor, A474HstHorOcor, A471HstCodEsta, A475HstIndExpo, A478HstTipOcor});
 			pr_default.close(3);
-			// A status of 1 means the insert hit an existing key. The message is queued, and the
-			// flag triggers the counter resync below.
+			// A status of 1 means the insert hit an existing key. The message is queued, the
+			// entry's lines are not written, and the flag triggers the counter resync below.
 			if ( (pr_default.getStatus(3) == 1) )
 			{
 				context.Gx_err = 1;
@@ -229,7 +229,7 @@ namespace GeneXus.Programs
 			AV16i = 1;
 			// Exactly nine description slots are read, so the array must hold at least nine
 			// elements. Blank or whitespace-only slots are skipped.
-			while ( AV16i <= 9 )
+			while ( ( AV16i <= 9 ) && ( StringUtil.StrCmp(AV18IndDuplicou, "N") == 0 ) )
 			{
 				if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV15VetDesAtualizacao[AV16i-1])) )
 				{

@@ -95,14 +95,14 @@ namespace GeneXus.Programs {
 			objpgsp054.context.SetSubmitInitialConfig(context);
 			objpgsp054.initialize();
 			ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objpgsp054);
-			// Copies back this instance's values, not those of the queued instance, so the caller
-			// sees its own inputs.
-			aP0_HstTipEntidade=this.AV12HstTipEntidade;
-			aP1_HstCodEntidade=this.AV10HstCodEntidade;
-			aP2_UsuCod=this.AV11UsuCod;
-			aP3_HstTipOcorrencia=this.AV13HstTipOcorrencia;
-			aP4_HstCodEstacao=this.AV14HstCodEstacao;
-			aP5_HstDscLog=this.AV15HstDscLog;
+			// Copies back the queued instance's values, which still hold the caller's inputs
+			// unless its run has already changed them.
+			aP0_HstTipEntidade=objpgsp054.AV12HstTipEntidade;
+			aP1_HstCodEntidade=objpgsp054.AV10HstCodEntidade;
+			aP2_UsuCod=objpgsp054.AV11UsuCod;
+			aP3_HstTipOcorrencia=objpgsp054.AV13HstTipOcorrencia;
+			aP4_HstCodEstacao=objpgsp054.AV14HstCodEstacao;
+			aP5_HstDscLog=objpgsp054.AV15HstDscLog;
 		}
 
 		private void executePrivateCatch(object stateInfo)

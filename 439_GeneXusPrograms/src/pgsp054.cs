@@ -90,12 +90,12 @@ namespace GeneXus.Programs {
 			objpgsp054.AV23VetDes = aP5_VetDesAtualizacao;
 			objpgsp054.initialize();
 			ThreadPool.QueueUserWorkItem( new WaitCallback( objpgsp054.executePrivateCatch ));
-			aP0_HstTipEntidade=this.AV20HstTip;
-			aP1_HstCodEntidade=this.AV18HstCod;
-			aP2_UsuCod=this.AV19UsuCod;
-			aP3_HstTipOcorrencia=this.AV21HstTip;
-			aP4_HstCodEstacao=this.AV22HstCod;
-			aP5_VetDesAtualizacao=this.AV23VetDes;
+			aP0_HstTipEntidade=objpgsp054.AV20HstTip;
+			aP1_HstCodEntidade=objpgsp054.AV18HstCod;
+			aP2_UsuCod=objpgsp054.AV19UsuCod;
+			aP3_HstTipOcorrencia=objpgsp054.AV21HstTip;
+			aP4_HstCodEstacao=objpgsp054.AV22HstCod;
+			aP5_VetDesAtualizacao=objpgsp054.AV23VetDes;
 		}
 
 		/// <summary>
@@ -202,8 +202,8 @@ namespace GeneXus.Programs {
 			n115HstCod = false;
 			pr_default.execute(3, new Object[] {A589HstNro, n116HstTip, A116HstTip, n114HstCod, A114HstCod, n585HstCod, A585HstCod, n586HstDat, A586HstDat, n587HstHor, A587HstHor, n115HstCod, A115HstCod, n588HstInd, A588HstInd, n257HstTip, A257HstTip});
 			pr_default.close(3);
-			// A status of 1 means the HstNro already exists. The user is warned, the entry is
-			// dropped, and the repair below runs after the detail lines.
+			// A status of 1 means the HstNro already exists. The user is warned, the entry and its
+			// detail lines are dropped, and the repair below runs.
 			if ( (pr_default.getStatus(3) == 1) )
 			{
 				context.Gx_err = 1;
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
 			AV24i = 1;
 			// Exactly nine slots are read from the array, so the caller must pass at least nine
 			// elements.
-			while ( AV24i <= 9 )
+			while ( ( AV24i <= 9 ) && ( StringUtil.RTrim( AV26IndDup) == "N" ) )
 			{
 				// Blank slots are skipped, but HdeNro keeps the slot position. Lines 1 and 3 are
 				// stored as HdeNro 1 and 3, and no row is written for 2.
@@ -249,7 +249,7 @@ namespace GeneXus.Programs {
 				AV24i = (short)(AV24i+1);
 			}
 			// This runs only when the entry's number was taken. AV17HstNro is replaced by the
-			// HstNro of the last row read below, and that value is written as the counter into the
+			// HstNro of the first row read below, and that value is written as the counter into the
 			// first row by HstNro descending.
 			if ( StringUtil.RTrim( AV26IndDup) == "S" )
 			{
@@ -261,7 +261,8 @@ namespace GeneXus.Programs {
 					n115HstCod = P00CW7_n115HstCod[0];
 					A589HstNro = P00CW7_A589HstNro[0];
 					AV17HstNro = A589HstNro;
-					pr_default.readNext(5);
+					// Only the top row is used, because it holds the highest number.
+					break;
 				}
 				pr_default.close(5);
 				/* Using cursor P00CW8 */

@@ -81,15 +81,15 @@ namespace GeneXus.Programs {
 			objpgsp054.AV15HstDscLog = aP5_HstDscLog;
 			objpgsp054.context.SetSubmitInitialConfig(context);
 			objpgsp054.initialize();
-			// The queued object holds its own copies of the inputs, so nothing it changes flows
-			// back to this caller.
+			// The values copied back are read from the queued object right after it is queued,
+			// so they are the caller's inputs unless its run has already changed them.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpgsp054);
-			aP0_HstTipEntidade=this.AV12HstTipEntidade;
-			aP1_HstCodEntidade=this.AV10HstCodEntidade;
-			aP2_UsuCod=this.AV11UsuCod;
-			aP3_HstTipOcorrencia=this.AV13HstTipOcorrencia;
-			aP4_HstCodEstacao=this.AV14HstCodEstacao;
-			aP5_HstDscLog=this.AV15HstDscLog;
+			aP0_HstTipEntidade=objpgsp054.AV12HstTipEntidade;
+			aP1_HstCodEntidade=objpgsp054.AV10HstCodEntidade;
+			aP2_UsuCod=objpgsp054.AV11UsuCod;
+			aP3_HstTipOcorrencia=objpgsp054.AV13HstTipOcorrencia;
+			aP4_HstCodEstacao=objpgsp054.AV14HstCodEstacao;
+			aP5_HstDscLog=objpgsp054.AV15HstDscLog;
 		}
 
 		void executePrivateCatch( object stateInfo )
