@@ -439,8 +439,12 @@ namespace GeneXus.Programs {
 					A190EpiNro = R00RD3_A190EpiNro[0];
 					A189EptNro = R00RD3_A189EptNro[0];
 					AV28QtdMov = (int)(AV28QtdMov+1);
-					// AV29VetNro holds 9999 entries; the 10000th movement row for one holding
-					// would raise IndexOutOfRangeException, and nothing here guards the count.
+					// AV29VetNro starts with 9999 entries and is doubled whenever a holding has
+					// more movement rows than it can hold.
+					if ( AV28QtdMov > AV29VetNro.Length )
+					{
+						Array.Resize(ref AV29VetNro, AV29VetNro.Length*2);
+					}
 					AV29VetNro[AV28QtdMov-1] = A189EptNro;
 					pr_default.readNext(1);
 				}
@@ -618,8 +622,8 @@ namespace GeneXus.Programs {
 			R00RD3_A189EptNro = new long[1] ;
 			A190EpiNro = 0;
 			A189EptNro = 0;
-			// The size limits how many movements a single holding can have; see the check in
-			// S1153.
+			// Initial size for the movements of a single holding; S1153 enlarges it when
+			// needed.
 			AV29VetNro = new long[9999] ;
 			AV30iMovim = 0;
 			AV31EptNro = 0;
@@ -628,7 +632,7 @@ namespace GeneXus.Programs {
 				new Object[][] {
 					new Object[] {
 					R00RD2_A110DoeNro, R00RD2_A68DocNro, R00RD2_A20TidCod, R00RD2_n20TidCod, R00RD2_A333DoeCod, R00RD2_n333DoeCod, R00RD2_A73DocCodA, R00RD2_n73DocCodA, R00RD2_A306LocCod, R00RD2_n306LocCod,
-					R00RD2_A109UndCod, R00RD2_A78DocDesL, R00RD2_n78DocDesL
+					R00RD2_A109UndCod, R00RD2_n109UndCod, R00RD2_A78DocDesL, R00RD2_n78DocDesL
 					}
 					, new Object[] {
 					R00RD3_A190EpiNro, R00RD3_A189EptNro
