@@ -178,7 +178,7 @@ public class pgsp019__default : DataStoreHelperBase, IDataStoreHelper
 		{
 			case 0 :
 			((string[]) buf[0])[0] = rslt.getString(1, 5);
-			((string[]) buf[1])[0] = rslt.getString(2, 6);
+			((string[]) buf[1])[0] = rslt.getString(2, 7);
 			((bool[]) buf[2])[0] = rslt.wasNull(2);
 			return;
 		}
