@@ -111,20 +111,20 @@ namespace GeneXus.Programs
 			objrimr015.initialize();
 			// The copy runs on a pool thread and this method returns at once. Values the queued
 			// run writes never reach the caller.
+			aP0_UsbCod=objrimr015.AV2UsbCod;
+			aP1_TiuCod=objrimr015.AV3TiuCod;
+			aP2_DatEmisIni=objrimr015.AV4DatEmis;
+			aP3_DatEmisFim=objrimr015.AV5DatEmis;
+			aP4_DthBaixaIni=objrimr015.AV6DthBaix;
+			aP5_DthBaixaFim=objrimr015.AV7DthBaix;
+			aP6_TipReceita=objrimr015.AV8TipRece;
+			aP7_TipSelecaoRegs=objrimr015.AV9TipSele;
+			aP8_TipOrdem=objrimr015.AV10TipOrd;
+			aP9_DesOrdem=objrimr015.AV11DesOrd;
+			aP10_UndCodPenalidade=objrimr015.AV12UndCod;
+			aP11_UndCodBaixa=objrimr015.AV13UndCod;
+			aP12_DesVariavel=objrimr015.AV14DesVar;
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objrimr015.executePrivateCatch));
-			aP0_UsbCod=this.AV2UsbCod;
-			aP1_TiuCod=this.AV3TiuCod;
-			aP2_DatEmisIni=this.AV4DatEmis;
-			aP3_DatEmisFim=this.AV5DatEmis;
-			aP4_DthBaixaIni=this.AV6DthBaix;
-			aP5_DthBaixaFim=this.AV7DthBaix;
-			aP6_TipReceita=this.AV8TipRece;
-			aP7_TipSelecaoRegs=this.AV9TipSele;
-			aP8_TipOrdem=this.AV10TipOrd;
-			aP9_DesOrdem=this.AV11DesOrd;
-			aP10_UndCodPenalidade=this.AV12UndCod;
-			aP11_UndCodBaixa=this.AV13UndCod;
-			aP12_DesVariavel=this.AV14DesVar;
 		}
 
 		private void executePrivateCatch( object stateInfo )
