@@ -129,6 +129,22 @@ namespace Tests
             Assert.Equal("20240315080509", text);
         }
 
+        // A list of unit numbers keeps its numbers only: a blank after a comma, two commas in a row or a list with no
+        // digits add no unit 0, so an empty list stays the "all units" case.
+        [Fact]
+        public void NumberListStoresOnlyItsRunsOfDigits()
+        {
+            string list = "3, 7,,9";
+            int[] numbers = new int[999];
+            int count = 0;
+            new pgsp048().execute(ref list, ref numbers, ref count);
+            Assert.Equal(3, count);
+            Assert.Equal(new[] { 3, 7, 9 }, new[] { numbers[0], numbers[1], numbers[2] });
+            list = " , ";
+            new pgsp048().execute(ref list, ref numbers, ref count);
+            Assert.Equal(0, count);
+        }
+
         // Date-times as text for ordering keys and file names: fixed width, so text order is time order.
 
         [Fact]

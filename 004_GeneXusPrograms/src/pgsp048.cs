@@ -115,11 +115,11 @@ namespace GeneXus.Programs {
             else
             {
                // At most 999 numbers are stored; separators after that are ignored.
-               if ( AV14QtdNumeros < 999 )
+               if ( ( AV14QtdNumeros < 999 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV10ValChar)) )
                {
                   AV14QtdNumeros = (int)(AV14QtdNumeros+1);
-                  // Each non-digit stores a number, so adjacent separators or a leading separator
-                  // store 0. For example "1,,2" gives 1, 0, 2 and a count of 3.
+                  // A non-digit after digits stores a number, so adjacent separators or a leading
+                  // separator store nothing. For example "1,,2" gives 1, 2 and a count of 2.
                   AV13VetNumero[AV14QtdNumeros-1] = (int)(NumberUtil.Val( AV10ValChar, "."));
                   AV10ValChar = "";
                }

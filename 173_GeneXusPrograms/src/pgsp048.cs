@@ -117,9 +117,9 @@ public class pgsp048 : GXProcedure
          }
          else
          {
-            // Every non-digit stores the pending text, so two separators in a row, or a leading
-            // one, still add an entry. After 999 entries, further numbers are dropped.
-            if ( AV14QtdNumeros < 999 )
+            // A non-digit stores the pending digits, if any, so two separators in a row, or a
+            // leading one, add no entry. After 999 entries, further numbers are dropped.
+            if ( ( AV14QtdNumeros < 999 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV10ValChar)) )
             {
                AV14QtdNumeros = (int)(AV14QtdNumeros+1) ;
                AV13VetNumero[AV14QtdNumeros-1] = (int)(NumberUtil.Val( AV10ValChar, ".")) ;

@@ -133,10 +133,10 @@ namespace GeneXus.Programs {
             }
             else
             {
-               // Each separator stores the digits gathered so far, even when there are none, so
-               // consecutive separators produce zero entries; "1,,2" gives 1, 0, 2. At 999 entries
-               // further numbers are dropped silently, and the pending digits keep accumulating.
-               if ( AV14QtdNumeros < 999 )
+               // Each separator stores the digits gathered so far, if any, so consecutive
+               // separators produce no entry; "1,,2" gives 1, 2. At 999 entries further numbers
+               // are dropped silently, and the pending digits keep accumulating.
+               if ( ( AV14QtdNumeros < 999 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( AV10ValChar)) )
                {
                   AV14QtdNumeros = (int)(AV14QtdNumeros+1) ;
                   AV13VetNumero[AV14QtdNumeros-1] = (int)(NumberUtil.Val( AV10ValChar, ".")) ;

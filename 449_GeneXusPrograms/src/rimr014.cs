@@ -809,8 +809,8 @@ public class pgsp048 : GXProcedure
 		while ( AV11i <= AV10TamCam )
 		{
 			// Each character from 0 to 9 extends the current number, and any other character ends
-			// it. For example, "12;345" gives VetNum = {12, 345} and QtdNum = 2, while "7,,8" also
-			// stores an entry for the empty run between the two commas.
+			// it. For example, "12;345" gives VetNum = {12, 345} and QtdNum = 2, and "7,,8" stores
+			// no entry for the empty run between the two commas.
 			AV13CharLi = StringUtil.Substring( AV14RolNum, AV11i, 1);
 			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV13CharLi), "0") >= 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( AV13CharLi), "9") <= 0 ) )
 			{
@@ -820,7 +820,7 @@ public class pgsp048 : GXProcedure
 			{
 				// Numbers beyond the 999th are dropped without any error, because the array has
 				// exactly 999 slots and the index is QtdNum-1.
-				if ( AV16QtdNum < 999 )
+				if ( AV16QtdNum < 999 && StringUtil.StrCmp("", StringUtil.RTrim( AV12ValCha)) != 0 )
 				{
 					AV16QtdNum = (int)(AV16QtdNum+1);
 					AV15VetNum[AV16QtdNum-1] = (int)(NumberUtil.Val( AV12ValCha, "."));

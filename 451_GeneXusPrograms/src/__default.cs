@@ -876,10 +876,10 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// Every non-digit character stores an entry, even when no digits came before
-					// it. So "1,,2" stores three entries. At 999 entries further values are
+					// A non-digit character stores an entry only when digits came before it. So
+					// "1,,2" stores two entries. At 999 entries further values are
 					// dropped and the buffer is not cleared.
-					if ( AV16QtdNum < 999 )
+					if ( AV16QtdNum < 999 && StringUtil.StrCmp("", StringUtil.RTrim( AV12ValCha)) != 0 )
 					{
 						AV16QtdNum = (int)(AV16QtdNum+1);
 						AV15VetNum[AV16QtdNum-1] = (int)((NumberUtil.Val( AV12ValCha, ".")));
