@@ -241,6 +241,10 @@ namespace GeneXus.Programs
 			Grid1Row.AddColumnProperties("div_end", -1, isAjaxCallMode( ), new Object[] {"left","top","div"});
 			/* Div Control */
 			Grid1Row.AddColumnProperties("div_end", -1, isAjaxCallMode( ), new Object[] {"left","top","div"});
+			/* Div Control */
+			Grid1Row.AddColumnProperties("div_end", -1, isAjaxCallMode( ), new Object[] {"left","top","div"});
+			/* Div Control */
+			Grid1Row.AddColumnProperties("div_end", -1, isAjaxCallMode( ), new Object[] {"left","top","div"});
 			// Called once all columns are added; columns added after this would not belong to this
 			// row.
 			SendGridRow( ) ;
