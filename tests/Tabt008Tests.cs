@@ -22,5 +22,22 @@ namespace Tests
             Assert.Contains("Registro inclu\u00eddo com sucesso", html);
             Assert.Equal("0\tDi\u00e1rio\tNULL", Db.Mysql("SELECT COUNT(*) FROM T0008 WHERE DocNro = 97802; SELECT DocDesTitu, IFNULL(IdiCod, 'NULL') FROM T0008 WHERE DocNro = 97803;", true).Replace("\n", "\t"));
         }
+
+        // A document whose title another user changed after it was read is not stored over that change; read again,
+        // it is.
+        [Fact]
+        public void DocumentChangedByAnotherUserIsNotOverwritten()
+        {
+            Sql("DELETE FROM T0008 WHERE DocNro = 97811; DELETE FROM T0001 WHERE TidCod = 'TBM';" +
+                "INSERT INTO T0001 (TidCod, TidDes, TidIndModo) VALUES ('TBM', 'Folheto', 'N');" +
+                "INSERT INTO T0008 (DocNro, TidCod, DocDesTitu) VALUES (97811, 'TBM', 'Cordel revisto');");
+            string html;
+            string post = "_EventName=EENTER.&Mode=UPD&vMODE=UPD&DOCNRO=97811&Z5DocNro=97811&Z1TidCod=TBM&TIDCOD=TBM&DOCDESTITU=Cordel novo&Z12DocDesTitu=";
+            Assert.Equal(200, SiteServer.Fetch("tabt008.aspx", out html, post + "Cordel antigo"));
+            Assert.Contains("foi alterado por outro usu\u00e1rio", html);
+            Assert.Equal("Cordel revisto", Db.Mysql("SELECT DocDesTitu FROM T0008 WHERE DocNro = 97811;", true).Trim());
+            Assert.Equal(200, SiteServer.Fetch("tabt008.aspx", out html, post + "Cordel revisto"));
+            Assert.Equal("Cordel novo", Db.Mysql("SELECT DocDesTitu FROM T0008 WHERE DocNro = 97811;", true).Trim());
+        }
     }
 }

@@ -55,11 +55,9 @@ namespace GeneXus.Programs
 					{
 						Gx_longc = true;
 					}
-					// The last group's fields are compared here, but its flag is never set; this
-					// block runs only when no earlier group found a difference and one of AcoNro,
-					// SacNro or RpiNroSequ differs. When an earlier group sets Gx_longc, no field
-					// log is written and no "was changed" message is added.
-					if ( ! Gx_longc && (Z7AcoNro != T00052_A7AcoNro[0] || Z8SacNro != T00052_A8SacNro[0] || Z1319RpiNroSequ != T00052_A1319RpiNroSequ[0] ) )
+					// The last group's fields are compared here; this block runs when an earlier
+					// group found a difference or one of AcoNro, SacNro or RpiNroSequ differs.
+					if ( Gx_longc || (Z7AcoNro != T00052_A7AcoNro[0] || Z8SacNro != T00052_A8SacNro[0] || Z1319RpiNroSequ != T00052_A1319RpiNroSequ[0] ) )
 					{
 						// Each differing field is logged with its old and current value, so the
 						// log names every field that changed, not just the first one found.
