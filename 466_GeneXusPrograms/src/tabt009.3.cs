@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
                RcdFound5 = 1;
             }
          }
-         pr_default.close(5);
+         pr_default.close(20);
       }
 
       /// <summary>
@@ -202,7 +202,7 @@ namespace GeneXus.Programs {
                RcdFound5 = 1;
             }
          }
-         pr_default.close(4);
+         pr_default.close(21);
       }
 
       /// <summary>
