@@ -197,11 +197,11 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// This closes cursor 1, while the scan reads cursor 55.
+		/// This closes cursor 55, which the scan reads.
 		/// </summary>
 		protected void ScanEnd0C6( )
 		{
-			pr_default.close(1);
+			pr_default.close(55);
 		}
 
 		#endregion
