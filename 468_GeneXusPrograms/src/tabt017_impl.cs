@@ -372,6 +372,9 @@ public partial class tabt017 : GXHttpHandler, System.Web.SessionState.IRequiresS
       T000J7_A884TiuDes = new string[] {""} ;
       T000J7_A889TiuQtdMaxD = new int[1] ;
       T000J8_A883TiuCod = new string[] {""} ;
+      T000J5_A883TiuCod = new string[] {""} ;
+      T000J5_A884TiuDes = new string[] {""} ;
+      T000J5_A889TiuQtdMaxD = new int[1] ;
       T000J6_A883TiuCod = new string[] {""} ;
       T000J6_A884TiuDes = new string[] {""} ;
       T000J6_A889TiuQtdMaxD = new int[1] ;
