@@ -296,6 +296,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0K13( )
       {
+         pr_default.close(27);
       }
 
       protected void AfterConfirm0K13( )
