@@ -245,6 +245,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0M14( )
       {
+         pr_default.close(22);
       }
 
       protected void AfterConfirm0M14( )
