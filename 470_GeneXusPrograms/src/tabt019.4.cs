@@ -221,8 +221,8 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0M15( )
 		{
-			// Closes cursor 1, not cursor 36 that ScanStart0M15 and ScanNext0M15 read from.
-			pr_default.close(1);
+			// Closes cursor 36 that ScanStart0M15 and ScanNext0M15 read from.
+			pr_default.close(36);
 		}
 
 		protected void AfterConfirm0M15( )
