@@ -159,6 +159,12 @@ namespace GeneXus.Programs {
 			T000M13_A883TiuCod = new string[] {""} ;
 			T000M14_A884TiuDes = new string[] {""} ;
 			T000M15_A364EptNroSequ = new long[1] ;
+			T000M8_A364EptNroSequ = new long[1] ;
+			T000M8_A362EptDatReti = new DateTime[] {DateTime.MinValue} ;
+			T000M8_A361EptCodUsua = new string[] {""} ;
+			T000M8_A363EptHorReti = new string[] {""} ;
+			T000M8_A365EptTipEmpr = new string[] {""} ;
+			T000M8_A787UsbCod = new string[] {""} ;
 			T000M9_A364EptNroSequ = new long[1] ;
 			T000M9_A362EptDatReti = new DateTime[] {DateTime.MinValue} ;
 			T000M9_A361EptCodUsua = new string[] {""} ;
