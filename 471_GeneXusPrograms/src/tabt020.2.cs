@@ -482,7 +482,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0N16( )
 		{
-			pr_default.close(1);
+			pr_default.close(37);
 		}
 
 		protected void AfterConfirm0N16( )
