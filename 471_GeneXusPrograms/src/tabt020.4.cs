@@ -203,7 +203,7 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbResIndAvis_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(cmbResIndAvis.Enabled), 5, 0)));
 			cmbResIndCanc.Enabled = (int)(context.localUtil.CToN( cgiGet( "RESINDCANC_"+sGXsfl_49_idx+"Enabled"), ",", "."));
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbResIndCanc_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(cmbResIndCanc.Enabled), 5, 0)));
-			imgprompt_863_Link = cgiGet( "PROMPT_787_"+sGXsfl_49_idx+"Link");
+			imgprompt_787_Link = cgiGet( "PROMPT_787_"+sGXsfl_49_idx+"Link");
 			// A bad numeric entry does not stop the read. The message is queued, AnyError and
 			// wbErr are set, focus goes to the control, and the value becomes 0. The rest of the
 			// row is still read, so one post can report several fields.
