@@ -112,6 +112,13 @@ namespace GeneXus.Programs {
          T000N7_A871TidIndModo = new string[] {""} ;
          T000N9_A871TidIndModo = new string[] {""} ;
          T000N10_A258DocNro = new int[1] ;
+         T000N5_A258DocNro = new int[1] ;
+         T000N5_A242DocDesL1Ti = new string[] {""} ;
+         T000N5_A240DocDesEqui = new string[] {""} ;
+         T000N5_A256DocNomL1Au = new string[] {""} ;
+         T000N5_A254DocNomCong = new string[] {""} ;
+         T000N5_A264DocQtdVolu = new short[1] ;
+         T000N5_A863TidCod = new string[] {""} ;
          T000N6_A258DocNro = new int[1] ;
          T000N6_A242DocDesL1Ti = new string[] {""} ;
          T000N6_A240DocDesEqui = new string[] {""} ;
