@@ -25,5 +25,15 @@ namespace Tests
             Assert.Contains("Registro inclu\u00eddo com sucesso", html);
             Assert.Equal("0\t3.00\t7\tTBM1", Db.Mysql("SELECT COUNT(*) FROM Abt035 WHERE CrcNroSeq = 970352; SELECT CrcValRece, CrcTipRece, UsbCod FROM Abt035 WHERE CrcNroSeq = 970353;", true).Replace("\n", "\t"));
         }
+
+        // The patron lookup of the page answers only a call that carries the session's ajax key.
+        [Fact]
+        public void PatronLookupWithoutTheAjaxKeyIsRefused()
+        {
+            Sql("DELETE FROM Emt011 WHERE UsbCod = 'TBM2'; INSERT INTO Emt011 (UsbCod, UsbNom, UsbIndAtiv, TiuCod) VALUES ('TBM2', 'Irene Paiva', 'S', 'TBP');");
+            string html;
+            Assert.Equal(403, SiteServer.Fetch("tabt035.aspx?gxajaxExecAct_gxLoad_7,TBM2", out html));
+            Assert.DoesNotContain("Irene Paiva", html);
+        }
     }
 }

@@ -457,6 +457,11 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
 			{
 				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
 				dyncall( GetNextPar( )) ;
 				return  ;
 			}
@@ -467,6 +472,11 @@ namespace GeneXus.Programs {
 				A52UsbCod = GetNextPar( );
 				AssignAttri("", false, "A52UsbCod", A52UsbCod);
 				setAjaxCallMode();
+				if ( ! IsValidAjaxCall( true) )
+				{
+					GxWebError = 1;
+					return  ;
+				}
 				gxLoad_7 ( A52UsbCod) ;
 				return  ;
 			}
