@@ -128,8 +128,8 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0X6( )
 		{
-			// This closes cursor 1, not cursor 49, which ScanStart0X6 and ScanNext0X6 read from.
-			pr_default.close(1);
+			// This closes cursor 49, which ScanStart0X6 and ScanNext0X6 read from.
+			pr_default.close(49);
 		}
 
 		protected void AfterConfirm0X6( )
