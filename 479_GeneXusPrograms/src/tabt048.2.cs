@@ -52,11 +52,11 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// This closes cursor 5 rather than cursor 38, which the scan opened.
+		/// This closes cursor 38, which the scan opened.
 		/// </summary>
 		protected void ScanEnd0G34( )
 		{
-			pr_default.close(5);
+			pr_default.close(38);
 		}
 
 		protected void AfterConfirm0G34( )
@@ -649,11 +649,11 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// This closes cursor 1 rather than cursor 48, which the scan opened.
+		/// This closes cursor 48, which the scan opened.
 		/// </summary>
 		protected void ScanEnd0G35( )
 		{
-			pr_default.close(1);
+			pr_default.close(48);
 		}
 
 		protected void AfterConfirm0G35( )
