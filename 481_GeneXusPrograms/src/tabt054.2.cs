@@ -179,6 +179,11 @@ namespace GeneXus.Programs
          T001A6_A924UndIndTomb = new string[] {""} ;
          T001A6_A921UndCampo1L = new string[] {""} ;
          T001A7_A922UndCod = new short[1] ;
+         T001A4_A922UndCod = new short[1] ;
+         T001A4_A925UndNomComp = new string[] {""} ;
+         T001A4_A926UndNomSigl = new string[] {""} ;
+         T001A4_A924UndIndTomb = new string[] {""} ;
+         T001A4_A921UndCampo1L = new string[] {""} ;
          T001A5_A922UndCod = new short[1] ;
          T001A5_A925UndNomComp = new string[] {""} ;
          T001A5_A926UndNomSigl = new string[] {""} ;
