@@ -405,8 +405,8 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1A40( )
       {
-         // This closes cursor 1, not the scan cursor 23 that ScanStart opened.
-         pr_default.close(1);
+         // This closes the scan cursor 23 that ScanStart opened.
+         pr_default.close(23);
       }
 
       protected void AfterConfirm1A40( )
