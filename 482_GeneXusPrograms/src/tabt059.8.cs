@@ -148,6 +148,12 @@ namespace GeneXus.Programs
 			T000915_A643PerDesLong = new string[] {""} ;
 			T000916_A684PrdDes = new string[] {""} ;
 			T000917_A258DocNro = new int[1] ;
+			T00098_A258DocNro = new int[1] ;
+			T00098_A234DocCodAssu = new string[] {""} ;
+			T00098_A264DocQtdVolu = new short[1] ;
+			T00098_A863TidCod = new string[] {""} ;
+			T00098_A652PerNro = new int[1] ;
+			T00098_n652PerNro = new bool[] {false} ;
 			T00099_A258DocNro = new int[1] ;
 			T00099_A234DocCodAssu = new string[] {""} ;
 			T00099_A264DocQtdVolu = new short[1] ;
