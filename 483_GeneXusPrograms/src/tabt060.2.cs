@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
                   // This branch is reached only when nRcdExists_41 or nRcdDeleted_41 is nonzero.
                   if ( RcdFound41 != 0 )
                   {
-                     if ( nRcdDeleted_41 == 0 )
+                     if ( nRcdDeleted_41 != 0 )
                      {
                         Gx_mode = "DLT";
                         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
