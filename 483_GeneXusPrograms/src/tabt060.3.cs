@@ -464,6 +464,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1E45( )
       {
+         pr_default.close(28);
       }
 
       protected void AfterConfirm1E45( )
