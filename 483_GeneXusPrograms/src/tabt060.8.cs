@@ -174,6 +174,12 @@ namespace GeneXus.Programs {
          T001E18_A258DocNro = new int[1] ;
          T001E18_A922UndCod = new short[1] ;
          T001E18_A281DoeNroSequ = new short[1] ;
+         T001E7_A281DoeNroSequ = new short[1] ;
+         T001E7_A280DoeNroAssi = new int[1] ;
+         T001E7_A258DocNro = new int[1] ;
+         T001E7_A922UndCod = new short[1] ;
+         T001E7_A433ForCod = new int[1] ;
+         T001E7_n433ForCod = new bool[] {false} ;
          T001E8_A281DoeNroSequ = new short[1] ;
          T001E8_A280DoeNroAssi = new int[1] ;
          T001E8_A258DocNro = new int[1] ;
