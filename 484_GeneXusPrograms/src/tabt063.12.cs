@@ -181,6 +181,10 @@ namespace GeneXus.Programs
 			// T000813 and T000820 read the same four document columns as the T000812 entry in the
 			// provider list. Their positions there differ, so they are separate statements and not
 			// interchangeable.
+			T000812_A258DocNro = new int[1] ;
+			T000812_A234DocCodAssu = new string[] {""} ;
+			T000812_A264DocQtdVolu = new short[1] ;
+			T000812_A863TidCod = new string[] {""} ;
 			T000813_A258DocNro = new int[1] ;
 			T000813_A234DocCodAssu = new string[] {""} ;
 			T000813_A264DocQtdVolu = new short[1] ;
