@@ -322,11 +322,11 @@ namespace GeneXus.Programs {
          }
 
          /// <summary>
-         /// Closes cursor 5, not cursor 54, which the scan opened.
+         /// Closes cursor 54, which the scan opened.
          /// </summary>
          protected void ScanEnd0845( )
          {
-            pr_default.close(5);
+            pr_default.close(54);
          }
 
          protected void AfterConfirm0845( )
