@@ -583,7 +583,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0841( )
       {
-         pr_default.close(1);
+         pr_default.close(68);
       }
 
       protected void AfterConfirm0841( )
