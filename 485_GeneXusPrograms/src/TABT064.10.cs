@@ -160,6 +160,10 @@ namespace GeneXus.Programs {
             T001H16_A868TidDes = new string[] {""} ;
             T001H16_A872TidIndNroT = new string[] {""} ;
             T001H17_A258DocNro = new int[1] ;
+            T001H12_A258DocNro = new int[1] ;
+            T001H12_A234DocCodAssu = new string[] {""} ;
+            T001H12_A264DocQtdVolu = new short[1] ;
+            T001H12_A863TidCod = new string[] {""} ;
             T001H13_A258DocNro = new int[1] ;
             T001H13_A234DocCodAssu = new string[] {""} ;
             T001H13_A264DocQtdVolu = new short[1] ;
