@@ -260,7 +260,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1H45( )
 		{
-			pr_default.close(5);
+			pr_default.close(52);
 		}
 
 		protected void AfterConfirm1H45( )
