@@ -72,5 +72,18 @@ namespace Tests
             Assert.Equal("Cartografia historica VCB", Db.Mysql("SELECT CONCAT(DocCodAssu, ' ', TidCod) FROM T0008 WHERE DocNro = 97064;", true).Trim());
             Assert.Contains("Volume dois ilustrado", html);
         }
+
+        [Fact]
+        public void ChangedCopyThatWasDeletedMeanwhileIsReportedAndNothingIsStored()
+        {
+            SeedVolume();
+            string html, page = "tabt064.aspx?97064,764,1,2,1";
+            Assert.Equal(200, SiteServer.Fetch(page, out html));
+            Db.Mysql("DELETE FROM T0050 WHERE DocNro = 97064; DELETE FROM T0049 WHERE DocNro = 97064;");
+            Assert.Equal(200, SiteServer.Fetch(page, out html, PostOf(html, "_EventName", "EENTER.", "nIsMod_45_0001", "1",
+                "DOEDESOBSE_0001", "Exemplar de reserva", "DOCCODASSU", "Cartografia antiga")));
+            Assert.Contains("O registro foi exclu", html);
+            Assert.Equal("Cartografia", Db.Mysql("SELECT DocCodAssu FROM T0008 WHERE DocNro = 97064;", true));
+        }
     }
 }

@@ -84,9 +84,9 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // A row flagged as deleted whose key is no longer found raises an error. This
-                     // applies whatever nRcdExists_45 holds.
-                     if ( nRcdDeleted_45 != 0 )
+                     // A stored row not flagged as deleted whose key is no longer found raises an
+                     // error. A deleted row whose key is already gone needs no action.
+                     if ( nRcdDeleted_45 == 0 )
                      {
                         GX_msglist.addItem(context.GetMessage( "GXM_recdeleted"), 1, "");
                         AnyError = 1;
