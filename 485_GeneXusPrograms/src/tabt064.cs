@@ -531,12 +531,13 @@ namespace GeneXus.Programs
          pr_default.execute(16, new Object[] {A258DocNro});
          if ( (pr_default.getStatus(16) != 101) )
          {
-            while ( (pr_default.getStatus(16) != 101) && ( ( T001H18_A258DocNro[0] == A258DocNro ) ) )
+            while ( (pr_default.getStatus(16) != 101) && ( ( T001H18_A258DocNro[0] < A258DocNro ) ) )
             {
                pr_default.readNext(16);
             }
-            if ( (pr_default.getStatus(16) != 101) && ( ( T001H18_A258DocNro[0] == A258DocNro ) ) )
+            if ( (pr_default.getStatus(16) != 101) && ( ( T001H18_A258DocNro[0] > A258DocNro ) ) )
             {
+               A258DocNro = T001H18_A258DocNro[0];
                RcdFound5 = 1;
             }
          }
@@ -551,12 +552,13 @@ namespace GeneXus.Programs
          pr_default.execute(17, new Object[] {A258DocNro});
          if ( (pr_default.getStatus(17) != 101) )
          {
-            while ( (pr_default.getStatus(17) != 101) && ( ( T001H19_A258DocNro[0] == A258DocNro ) ) )
+            while ( (pr_default.getStatus(17) != 101) && ( ( T001H19_A258DocNro[0] > A258DocNro ) ) )
             {
                pr_default.readNext(17);
             }
-            if ( (pr_default.getStatus(17) != 101) && ( ( T001H19_A258DocNro[0] == A258DocNro ) ) )
+            if ( (pr_default.getStatus(17) != 101) && ( ( T001H19_A258DocNro[0] < A258DocNro ) ) )
             {
+               A258DocNro = T001H19_A258DocNro[0];
                RcdFound5 = 1;
             }
          }
