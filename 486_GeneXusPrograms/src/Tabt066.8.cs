@@ -147,6 +147,17 @@ namespace GeneXus.Programs {
          T001N18_A281DoeNroSequ = new short[1] ;
          T001N18_A317DvoNroVolu = new int[1] ;
          T001N18_A316DvoNroTomo = new short[1] ;
+         T001N5_A310DvoDesVolu = new string[] {""} ;
+         T001N5_A316DvoNroTomo = new short[1] ;
+         T001N5_A315DvoNroTomb = new int[1] ;
+         T001N5_A306DvoDatbaix = new DateTime[] {DateTime.MinValue} ;
+         T001N5_A309DvoDesMoti = new string[] {""} ;
+         T001N5_A318DvoQtdReno = new short[1] ;
+         T001N5_A258DocNro = new int[1] ;
+         T001N5_A922UndCod = new short[1] ;
+         T001N5_A281DoeNroSequ = new short[1] ;
+         T001N5_A317DvoNroVolu = new int[1] ;
+         T001N5_A509LocCod = new short[1] ;
          T001N6_A310DvoDesVolu = new string[] {""} ;
          T001N6_A316DvoNroTomo = new short[1] ;
          T001N6_A315DvoNroTomb = new int[1] ;
