@@ -191,7 +191,7 @@ namespace GeneXus.Programs
 					RcdFound41 = 1;
 				}
 			}
-			pr_default.close(4);
+			pr_default.close(17);
 		}
 
 		protected void move_previous( )
@@ -222,7 +222,7 @@ namespace GeneXus.Programs
 					RcdFound41 = 1;
 				}
 			}
-			pr_default.close(3);
+			pr_default.close(18);
 		}
 
 		protected void btn_enter( )
