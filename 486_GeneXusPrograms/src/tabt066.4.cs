@@ -588,6 +588,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd1N41( )
       {
+         pr_default.close(30);
       }
 
       protected void AfterConfirm1N41( )
