@@ -102,8 +102,8 @@ namespace GeneXus.Programs
             edtVpcNroSeq_Enabled = 1;
             context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtVpcNroSeq_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtVpcNroSeq_Enabled), 5, 0)));
          }
-         // The check uses sMode48, the saved mode, not Gx_mode, so a temporary switch to display
-         // by getByPrimaryKey1N48 still locks the fields.
+         // The check uses sMode48, the mode saved before getByPrimaryKey1N48's temporary switch
+         // to display, so a stored row read in update mode stays editable.
          if ( StringUtil.StrCmp(sMode48, "DSP") == 0 || StringUtil.StrCmp(sMode48, "DLT") == 0 )
          {
             DisableAttributes1N48( ) ;
@@ -508,7 +508,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd1N48( )
       {
-         pr_default.close(1);
+         pr_default.close(38);
       }
 
       protected void AfterConfirm1N48( )
