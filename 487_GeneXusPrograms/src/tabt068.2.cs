@@ -460,8 +460,8 @@ namespace GeneXus.Programs
 
       protected void ScanEnd1P50( )
       {
-         // Closes cursor 1, not cursor 22 which is the one used by ScanStart1P50 and ScanNext1P50.
-         pr_default.close(1);
+         // Closes cursor 22, the one used by ScanStart1P50 and ScanNext1P50.
+         pr_default.close(22);
       }
 
       protected void AfterConfirm1P50( )
