@@ -92,6 +92,11 @@ namespace GeneXus.Programs {
          T001P9_A281DoeNroSequ = new short[1] ;
          T001P9_A317DvoNroVolu = new int[1] ;
          T001P9_A316DvoNroTomo = new short[1] ;
+         T001P4_A316DvoNroTomo = new short[1] ;
+         T001P4_A258DocNro = new int[1] ;
+         T001P4_A922UndCod = new short[1] ;
+         T001P4_A281DoeNroSequ = new short[1] ;
+         T001P4_A317DvoNroVolu = new int[1] ;
          T001P5_A316DvoNroTomo = new short[1] ;
          T001P5_A258DocNro = new int[1] ;
          T001P5_A922UndCod = new short[1] ;
