@@ -81,6 +81,8 @@ namespace GeneXus.Programs {
          // is fetched. String buffers start as {""} so element 0 is never null before the first
          // fetch. The element type (int, short or string) must match the column the cursor
          // returns.
+         T000A4_A258DocNro = new int[1] ;
+         T000A4_A252DocNomApli = new string[] {""} ;
          T000A6_A258DocNro = new int[1] ;
          T000A6_A252DocNomApli = new string[] {""} ;
          T000A7_A258DocNro = new int[1] ;
