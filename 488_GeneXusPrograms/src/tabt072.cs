@@ -305,7 +305,7 @@ namespace GeneXus.Programs
 		}
 		protected void ScanEnd0A53( )
 		{
-			pr_default.close(1);
+			pr_default.close(31);
 		}
 		protected void AfterConfirm0A53( )
 		{
