@@ -606,8 +606,8 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1L63( )
 		{
-			// Closes cursor 1, not the scan cursor 29 opened by ScanStart1L63.
-			pr_default.close(1);
+			// Closes the scan cursor 29 opened by ScanStart1L63.
+			pr_default.close(29);
 		}
 
 		protected void AfterConfirm1L63( )
