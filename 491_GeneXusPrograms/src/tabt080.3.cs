@@ -61,10 +61,9 @@ namespace GeneXus.Programs {
          httpAjaxContext.ajax_rsp_assign_prop("", false, edtDcpCodAbre_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDcpCodAbre_Enabled), 5, 0)));
          edtDcpNom_Enabled = (int)(context.localUtil.CToN( cgiGet( "DCPNOM_"+sGXsfl_35_idx+"Enabled"), ",", "."));
          httpAjaxContext.ajax_rsp_assign_prop("", false, edtDcpNom_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDcpNom_Enabled), 5, 0)));
-         // Both prompt links are written into the same field, so only the PROMPT_186 link is kept
-         // after this.
-         imgprompt_258_Link = cgiGet( "PROMPT_169_"+sGXsfl_35_idx+"Link");
-         imgprompt_258_Link = cgiGet( "PROMPT_186_"+sGXsfl_35_idx+"Link");
+         // Each prompt link is kept in its own field.
+         imgprompt_169_Link = cgiGet( "PROMPT_169_"+sGXsfl_35_idx+"Link");
+         imgprompt_186_Link = cgiGet( "PROMPT_186_"+sGXsfl_35_idx+"Link");
          // The deleted counter must lie between 0 and 9999; outside that range the row is flagged
          // and the value is reset to 0 rather than cast.
          if ( ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_63_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_63_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
