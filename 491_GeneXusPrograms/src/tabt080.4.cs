@@ -295,6 +295,9 @@ namespace GeneXus.Programs {
          T001L13_A258DocNro = new int[1] ;
          T001L13_A922UndCod = new short[1] ;
          T001L13_A281DoeNroSequ = new short[1] ;
+         T001L6_A281DoeNroSequ = new short[1] ;
+         T001L6_A258DocNro = new int[1] ;
+         T001L6_A922UndCod = new short[1] ;
          T001L7_A281DoeNroSequ = new short[1] ;
          T001L7_A258DocNro = new int[1] ;
          T001L7_A922UndCod = new short[1] ;
