@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2069( )
 		{
-			pr_default.close(1);
+			pr_default.close(18);
 		}
 
 		protected void AfterConfirm2069( )
