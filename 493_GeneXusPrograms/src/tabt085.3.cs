@@ -87,6 +87,21 @@ namespace GeneXus.Programs {
          // These statements only read back EtbNro. Their result tells whether a matching key
          // exists, or gives the neighbouring key when moving between records.
          T00207_A372EtbNro = new int[1] ;
+         T00204_A372EtbNro = new int[1] ;
+         T00204_A371EtbExpBusc = new string[] {""} ;
+         T00204_n371EtbExpBusc = new bool[] {false} ;
+         T00204_A373EtbQtdPerB = new int[1] ;
+         T00204_n373EtbQtdPerB = new bool[] {false} ;
+         T00204_A374EtbQtdPerE = new int[1] ;
+         T00204_n374EtbQtdPerE = new bool[] {false} ;
+         T00204_A375EtbQtdPerM = new int[1] ;
+         T00204_n375EtbQtdPerM = new bool[] {false} ;
+         T00204_A376EtbQtdTotB = new int[1] ;
+         T00204_n376EtbQtdTotB = new bool[] {false} ;
+         T00204_A377EtbQtdTotE = new int[1] ;
+         T00204_n377EtbQtdTotE = new bool[] {false} ;
+         T00204_A378EtbQtdTotM = new int[1] ;
+         T00204_n378EtbQtdTotM = new bool[] {false} ;
          T00205_A372EtbNro = new int[1] ;
          T00205_A371EtbExpBusc = new string[] {""} ;
          T00205_n371EtbExpBusc = new bool[] {false} ;
