@@ -357,6 +357,7 @@ public partial class tabt085 : GXHttpHandler, IRequiresSessionState
 
    protected void ScanEnd2068( )
    {
+      pr_default.close(12);
    }
 
    protected void AfterConfirm2068( )
