@@ -210,7 +210,7 @@ namespace GeneXus.Programs
          isValidOutput.Add(StringUtil.RTrim( Z482IdiDes));
          isValidOutput.Add(StringUtil.RTrim( Z868TidDes));
          isValidOutput.Add(StringUtil.RTrim( Z518LpuNom));
-         isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( Z823SlcValTota, 10, 2, ".", "")));
+         isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( Z823SlcValTota, 10, 2, ",", "")));
          isValidOutput.Add(StringUtil.RTrim( Z780SetDes));
          // Button enabled states and the message list close the array. The client expects them in
          // this order, after all field values.
