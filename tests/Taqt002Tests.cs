@@ -50,5 +50,22 @@ namespace Tests
             Assert.Equal(200, PageForm.Post("taqt002.aspx", html, "Confirmar", cookies, out html, "SLCNRO_0003", "970025"));
             Assert.Equal("970023\t970024\t970025", Db.Mysql("SELECT SlcNro FROM aqt0021 WHERE PedNro = 97023 ORDER BY SlcNro;", true).Replace("\n", "\t"));
         }
+
+        // A request typed into a blank row and marked in its delete cell before Confirmar is left out; the other
+        // typed request is linked.
+        [Fact]
+        public void RequestTypedAndMarkedDeletedBeforeConfirmIsLeftOut()
+        {
+            Sql("DELETE FROM aqt0021 WHERE PedNro = 97026; DELETE FROM aqt002 WHERE PedNro = 97026; DELETE FROM aqt001 WHERE SlcNro IN (970026, 970027);" +
+                "DELETE FROM Abt022 WHERE ForCod = 97026;" +
+                "INSERT INTO Abt022 (ForCod, ForNomAbre, ForNomComp) VALUES (97026, 'Livraria Jacana', 'Livraria Jacana Ltda');" +
+                "INSERT INTO aqt002 (PedNro, PedDat, PedCodForn, PedCampo1L, PedValTota) VALUES (97026, '2026-05-06', 97026, 'ENCOMENDADO', 0);" +
+                "INSERT INTO aqt001 (SlcNro, SlcDesL1Ti, SlcIndSitu, SlcQuantid, SlcValUnit, ForCod) VALUES (970026, 'Serras do Leste', 'A', 1, 10.00, 97026), (970027, 'Lagoas do Norte', 'A', 1, 15.00, 97026);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("taqt002.aspx?97026", out html));
+            Assert.Equal(200, PageForm.Post("taqt002.aspx", html, "Confirmar", null, out html, "SLCNRO_0001", "970026", "vNRCDDELETED_74_0001", "1", "SLCNRO_0002", "970027"));
+            Assert.DoesNotContain("O registro foi exclu", html);
+            Assert.Equal("970027", Db.Mysql("SELECT SlcNro FROM aqt0021 WHERE PedNro = 97026;", true));
+        }
     }
 }

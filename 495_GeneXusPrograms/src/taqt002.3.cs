@@ -76,10 +76,9 @@ namespace GeneXus.Programs
 						}
 						else
 						{
-							// A row marked for deletion whose stored row is gone raises an error;
-							// a modified row whose stored row is gone is skipped without a
-							// message.
-							if ( nRcdDeleted_74 != 0 )
+							// A row marked for deletion whose stored row is gone needs no action;
+							// any other row whose stored row is gone raises an error.
+							if ( nRcdDeleted_74 == 0 )
 							{
 								GX_msglist.addItem(context.GetMessage( "GXM_recdeleted"), 1, "");
 								AnyError = 1;
