@@ -424,7 +424,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2574( )
 		{
-			pr_default.close(1);
+			pr_default.close(29);
 		}
 
 		protected void AfterConfirm2574( )
