@@ -57,7 +57,8 @@ namespace GeneXus.Programs
 			/* HttpClient Execute Method */
 			AV9HttpClient.Host = "library.example";
 			AV9HttpClient.BaseURL = "user_session/";
-			AV9HttpClient.Secure = 0;
+			AV9HttpClient.Secure = 1;
+			AV9HttpClient.Port = 443;
 			AV9HttpClient.AddVariable("token", "YOUR_TOKEN_HERE");
 			AV9HttpClient.AddVariable("login", "1234567890");
 			AV9HttpClient.Execute("POST", "authentication_gateway");
