@@ -140,6 +140,22 @@ namespace GeneXus.Programs
          T002X7_A664PexCampo5 = new long[1] ;
          // Some statements read only the key column, so their buffer set has a single PexCod slot.
          T002X8_A665PexCod = new short[1] ;
+         T002X5_A665PexCod = new short[1] ;
+         T002X5_A667PexCodIni = new String[] {""} ;
+         T002X5_A666PexCodFim = new String[] {""} ;
+         T002X5_A670PexDatIniC = new DateTime[] {DateTime.MinValue} ;
+         T002X5_A668PexDatFimC = new DateTime[] {DateTime.MinValue} ;
+         T002X5_A671PexDatIniN = new DateTime[] {DateTime.MinValue} ;
+         T002X5_A669PexDatFimN = new DateTime[] {DateTime.MinValue} ;
+         T002X5_A675PexNroRegI = new long[1] ;
+         T002X5_A674PexNroRegF = new long[1] ;
+         T002X5_A672PexDirSaid = new String[] {""} ;
+         T002X5_A673PexNomArqS = new String[] {""} ;
+         T002X5_A660PexCampo1 = new DateTime[] {DateTime.MinValue} ;
+         T002X5_A661PexCampo2 = new DateTime[] {DateTime.MinValue} ;
+         T002X5_A662PexCampo3 = new String[] {""} ;
+         T002X5_A663PexCampo4 = new long[1] ;
+         T002X5_A664PexCampo5 = new long[1] ;
          T002X6_A665PexCod = new short[1] ;
          T002X6_A667PexCodIni = new String[] {""} ;
          T002X6_A666PexCodFim = new String[] {""} ;
