@@ -520,7 +520,7 @@ namespace GeneXus.Programs
                RcdFound103 = 1;
             }
          }
-         pr_default.close(4);
+         pr_default.close(7);
       }
 
       /// <summary>
@@ -544,7 +544,7 @@ namespace GeneXus.Programs
                RcdFound103 = 1;
             }
          }
-         pr_default.close(3);
+         pr_default.close(8);
       }
    }
 
