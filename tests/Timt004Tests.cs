@@ -43,5 +43,20 @@ namespace Tests
             Post("timt004.aspx?X", "_EventName=EENTER.&FORNOMCOMP=Papelaria+Nova+cad&FORNOMABRE=Nova&FORNROCNPJ=52998224725");
             Assert.Equal("52998224725", Convert.ToString(Db.Scalar("SELECT ForNroCnpj FROM Abt022 WHERE ForNomComp = 'Papelaria Nova cad' AND ForCod > 8701")));
         }
+
+        // Eliminar deletes the supplier and moves on to the supplier of the next code.
+        [Fact]
+        public void DeleteMovesOnToTheNextSupplier()
+        {
+            Db.Run("DELETE FROM Abt022 WHERE ForCod IN (?, ?)", 8790, 8791);
+            Db.Run("INSERT INTO Abt022 (ForCod, ForNomComp, ForNomAbre, ForNroCnpj, ForIndEnvi) VALUES (?, ?, ?, 0, 'N'), (?, ?, ?, 0, 'N')",
+                8790, "Livraria Beta cad", "Beta", 8791, "Livraria Gama cad", "Gama");
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt004.aspx?X,8790", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt004.aspx?X,8790", html, "Eliminar", cookies, out html));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM Abt022 WHERE ForCod = ?", 8790)));
+            Assert.Matches("<input type=\"text\" name=\"FORNOMCOMP\"[^>]*value=\"Livraria Gama cad", html);
+        }
     }
 }
