@@ -10,7 +10,8 @@ namespace GeneXus.Programs
 	/// Procedure that writes a fixed author-mark table into two parallel arrays owned by the
 	/// caller. Slot i of the first array holds a three-digit code, and slot i of the second holds
 	/// the abbreviated surname that goes with it. No table is read. Rows 0 to 728 cover names under
-	/// A and rows 729 to 999 the start of B. Nothing here allocates, resizes or clears the arrays.
+	/// A and rows 729 to 999 the start of B. Apart from the name array that executeUdp creates,
+	/// nothing here allocates, resizes or clears the arrays.
 	/// </summary>
 	public class garnorex299a : GXProcedure
 	{
@@ -71,7 +72,7 @@ namespace GeneXus.Programs
 		public string[] executeUdp( ref string[] aP0_VetCodAutor )
 		{
 			this.AV9VetCodAutor = aP0_VetCodAutor;
-			this.AV10VetNomAbreviado = aP1_VetNomAbreviado;
+			this.AV10VetNomAbreviado = new string[aP0_VetCodAutor.Length];
 			initialize();
 			executePrivate();
 			aP0_VetCodAutor=this.AV9VetCodAutor;
@@ -100,8 +101,8 @@ namespace GeneXus.Programs
 			// The new instance is passed as the state object, so executePrivateCatch runs the fill
 			// on it and not on this instance.
 			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpabp299a);
-			aP0_VetCodAutor=this.AV9VetCodAutor;
-			aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+			aP0_VetCodAutor=objpabp299a.AV9VetCodAutor;
+			aP1_VetNomAbreviado=objpabp299a.AV10VetNomAbreviado;
 		}
 
 		/// <summary>
