@@ -78,6 +78,7 @@ namespace GeneXus.Programs {
 
       public string[] executeUdp( ref string[] aP0_VetCodAutor )
       {
+         aP1_VetNomAbreviado = new string[1000];
          execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
          return AV10VetNomAbreviado ;
       }
@@ -107,8 +108,8 @@ namespace GeneXus.Programs {
          // be only partly filled, and the filling runs at the same time as whatever the caller
          // does next. The state object is the new instance, which executePrivateCatch casts back.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpabp299b);
-         aP0_VetCodAutor=this.AV9VetCodAutor;
-         aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+         aP0_VetCodAutor=objpabp299b.AV9VetCodAutor;
+         aP1_VetNomAbreviado=objpabp299b.AV10VetNomAbreviado;
       }
 
       /// <summary>
@@ -257,11 +258,11 @@ namespace GeneXus.Programs {
          AV10VetNomAbreviado[48] = "Berge" ;
          AV9VetCodAutor[49] = "496" ;
          AV10VetNomAbreviado[49] = "Berger" ;
-         AV9VetCodAutor[50] = "498" ;
+         AV9VetCodAutor[50] = "497" ;
          AV10VetNomAbreviado[50] = "Bergi" ;
-         AV9VetCodAutor[51] = "499" ;
+         AV9VetCodAutor[51] = "498" ;
          AV10VetNomAbreviado[51] = "Bergm" ;
-         AV9VetCodAutor[52] = "497" ;
+         AV9VetCodAutor[52] = "499" ;
          AV10VetNomAbreviado[52] = "Berh" ;
          AV9VetCodAutor[53] = "511" ;
          AV10VetNomAbreviado[53] = "Beri" ;
