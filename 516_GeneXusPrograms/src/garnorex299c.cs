@@ -72,6 +72,7 @@ namespace GeneXus.Programs
 
 		public String[] executeUdp( ref String[] aP0_VetCodAutor )
 		{
+			aP1_VetNomAbreviado = new String[aP0_VetCodAutor.Length];
 			execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
 			return AV10VetNomAbreviado ;
 		}
@@ -101,8 +102,8 @@ namespace GeneXus.Programs
 			// The work item's state is the job instance, which executePrivateCatch casts back. The
 			// callback is wrapped by PropagateCulture before it is handed to the thread pool.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpabp299c);
-			aP0_VetCodAutor=this.AV9VetCodAutor;
-			aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+			aP0_VetCodAutor=objpabp299c.AV9VetCodAutor;
+			aP1_VetNomAbreviado=objpabp299c.AV10VetNomAbreviado;
 		}
 
 		/// <summary>
