@@ -51,6 +51,7 @@ namespace GeneXus.Programs {
 		}
 		public String[] executeUdp( ref String[] aP0_VetCodAutor )
 		{
+			aP1_VetNomAbreviado = new String[CutterTable.GetLength(0)];
 			execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
 			return AV10VetNomAbreviado ;
 		}
@@ -77,8 +78,8 @@ namespace GeneXus.Programs {
 			// fields, not this one's. PropagateCulture wraps the callback so the pool thread runs
 			// with the submitting thread's culture.
 			ThreadPool.QueueUserWorkItem (PropagateCulture(new WaitCallback(executePrivateCatch)), objpabp299d);
-			aP0_VetCodAutor=this.AV9VetCodAutor;
-			aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+			aP0_VetCodAutor=objpabp299d.AV9VetCodAutor;
+			aP1_VetNomAbreviado=objpabp299d.AV10VetNomAbreviado;
 		}
 		/// <summary>
 		/// Entry point on the pool thread. Any exception is written to the event log under "Design"
