@@ -70,6 +70,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public String[] executeUdp( ref String[] aP0_VetCodAutor )
       {
+         this.aP1_VetNomAbreviado = new String[1000];
          execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
          return AV10VetNomAbreviado ;
       }
@@ -98,8 +99,8 @@ namespace GeneXus.Programs {
          // The queued callback is executePrivateCatch, with the new instance as its state. It is
          // that instance's executePrivate that runs, not this one's.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpabp299e);
-         aP0_VetCodAutor=this.AV9VetCodAutor;
-         aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+         aP0_VetCodAutor=objpabp299e.AV9VetCodAutor;
+         aP1_VetNomAbreviado=objpabp299e.AV10VetNomAbreviado;
       }
 
       /// <summary>
