@@ -73,6 +73,7 @@ namespace GeneXus.Programs
 
 		public string[] executeUdp( ref string[] aP0_VetCodAutor )
 		{
+			aP1_VetNomAbreviado = new string[aP0_VetCodAutor.Length];
 			execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
 			return AV10VetNomAbreviado ;
 		}
@@ -97,8 +98,8 @@ namespace GeneXus.Programs
 			// worker writes into the same array objects the caller passed, and nothing here
 			// signals when it has finished.
 			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),(Object) objpabp299f);
-			aP0_VetCodAutor=this.AV9VetCodAutor;
-			aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+			aP0_VetCodAutor=objpabp299f.AV9VetCodAutor;
+			aP1_VetNomAbreviado=objpabp299f.AV10VetNomAbreviado;
 		}
 
 		/// <summary>
