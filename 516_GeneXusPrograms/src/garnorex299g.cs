@@ -66,6 +66,7 @@ namespace GeneXus.Programs {
 
       public String[] executeUdp( ref String[] aP0_VetCodAutor )
       {
+         String[] aP1_VetNomAbreviado = new String[1000];
          execute( ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
          return AV10VetNomAbreviado ;
       }
@@ -93,8 +94,8 @@ namespace GeneXus.Programs {
          // PropagateCulture wraps the callback so the worker thread uses the submitting thread's
          // culture rather than the pool thread's default.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )), objpabp299g) ;
-         aP0_VetCodAutor=this.AV9VetCodAutor;
-         aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+         aP0_VetCodAutor=objpabp299g.AV9VetCodAutor;
+         aP1_VetNomAbreviado=objpabp299g.AV10VetNomAbreviado;
       }
 
       /// <summary>
