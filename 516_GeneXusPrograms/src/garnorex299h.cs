@@ -81,6 +81,7 @@ public class garnorex299h : GXProcedure
    /// </summary>
    public String[] executeUdp( ref String[] aP0_VetCodAutor )
    {
+      aP1_VetNomAbreviado = new String[aP0_VetCodAutor.Length];
       execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
       return AV10VetNomAbreviado ;
    }
@@ -106,8 +107,8 @@ public class garnorex299h : GXProcedure
       objpabp299h.initialize();
       // Queues the run and returns at once. No completion signal is exposed here.
       ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpabp299h);
-      aP0_VetCodAutor=this.AV9VetCodAutor;
-      aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+      aP0_VetCodAutor=objpabp299h.AV9VetCodAutor;
+      aP1_VetNomAbreviado=objpabp299h.AV10VetNomAbreviado;
    }
 
    /// <summary>
