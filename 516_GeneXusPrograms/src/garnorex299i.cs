@@ -61,10 +61,11 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Takes the code array by reference and returns the name array. The second argument is
 		/// this instance's aP1_VetNomAbreviado field, so the array in that field is the one written
-		/// and returned. It has to meet the same rule of non-null with at least 1000 slots.
+		/// and returned. That field is given a new array of 1000 slots before each run.
 		/// </summary>
 		public string[] executeUdp( ref string[] aP0_VetCodAutor )
 		{
+			aP1_VetNomAbreviado = new string[1000];
 			execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
 			return AV10VetNomAbreviado ;
 		}
@@ -90,8 +91,8 @@ namespace GeneXus.Programs
 			// same reason as in execute.
 			objpabp299i.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objpabp299i);
-			aP0_VetCodAutor=this.AV9VetCodAutor;
-			aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+			aP0_VetCodAutor=objpabp299i.AV9VetCodAutor;
+			aP1_VetNomAbreviado=objpabp299i.AV10VetNomAbreviado;
 		}
 
 		/// <summary>
