@@ -74,6 +74,7 @@ namespace GeneXus.Programs {
 
       public string[] executeUdp( ref string[] aP0_VetCodAutor )
       {
+         this.aP1_VetNomAbreviado = new string[aP0_VetCodAutor.Length];
          execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
          return AV10VetNomAbreviado ;
       }
@@ -101,8 +102,8 @@ namespace GeneXus.Programs {
          // PropagateCulture wraps the callback so the worker runs under the caller's culture. The
          // new instance travels as the state object and is cast back in executePrivateCatch.
          System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpabp299j);
-         aP0_VetCodAutor=this.AV9VetCodAutor;
-         aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+         aP0_VetCodAutor=objpabp299j.AV9VetCodAutor;
+         aP1_VetNomAbreviado=objpabp299j.AV10VetNomAbreviado;
       }
 
       /// <summary>
