@@ -64,6 +64,7 @@ namespace GeneXus.Programs
 
 		public string[] executeUdp( ref string[] aP0_VetCodAutor )
 		{
+			aP1_VetNomAbreviado = new string[aP0_VetCodAutor.Length];
 			execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
 			return AV10VetNomAbreviado ;
 		}
@@ -95,8 +96,8 @@ namespace GeneXus.Programs
 			// executePrivate on that instance and not on this one. The method returns as soon as
 			// the work is queued.
 			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),objpabp299k);
-			aP0_VetCodAutor=this.AV9VetCodAutor;
-			aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+			aP0_VetCodAutor=objpabp299k.AV9VetCodAutor;
+			aP1_VetNomAbreviado=objpabp299k.AV10VetNomAbreviado;
 		}
 
 		/// <summary>
