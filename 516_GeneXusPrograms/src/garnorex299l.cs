@@ -65,6 +65,7 @@ namespace GeneXus.Programs {
 
       public string[] executeUdp( ref string[] aP0_VetCodAutor )
       {
+         aP1_VetNomAbreviado = new string[aP0_VetCodAutor.Length];
          execute(ref aP0_VetCodAutor, ref aP1_VetNomAbreviado);
          return AV10VetNomAbreviado ;
       }
@@ -87,8 +88,8 @@ namespace GeneXus.Programs {
          // The fill runs on a thread-pool thread with the new instance as its state, so this call
          // does not wait for the table to be written.
          System.Threading.ThreadPool.QueueUserWorkItem( GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), (object)objpabp299l);
-         aP0_VetCodAutor=this.AV9VetCodAutor;
-         aP1_VetNomAbreviado=this.AV10VetNomAbreviado;
+         aP0_VetCodAutor=objpabp299l.AV9VetCodAutor;
+         aP1_VetNomAbreviado=objpabp299l.AV10VetNomAbreviado;
       }
 
       /// <summary>
