@@ -36,7 +36,7 @@ namespace Tests
         }
 
         // The flags a type is saved with (waiver, update, self-registration, e-mail) show again when it is opened, also with a
-        // one-digit category, which the stored settings text carries blank-padded ahead of them.
+        // one-digit category, which the stored settings text carries zero-padded to three digits ahead of them.
         [Fact]
         public void ReaderTypeScreenShowsTheSettingsTheTypeWasSavedWith()
         {
@@ -49,6 +49,17 @@ namespace Tests
             Assert.Matches("<select name=\"vSCRINDPODEATUALIZARVIAWS\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"N\" selected", html);
             Assert.Matches("<select name=\"vSCRINDDISPONIVELPARAAUTOCADASTRO\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"N\" selected", html);
             Assert.Matches("<select name=\"vSCRINDOPCAOEMAIL\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"A\" selected", html);
+        }
+
+        // The reader category a type is saved with shows again when it is opened.
+        [Fact]
+        public void ReaderTypeScreenShowsTheCategoryTheTypeWasSavedWith()
+        {
+            Db.Run("DELETE FROM Emt010 WHERE TiuCod = ?", "CDK");
+            Post("timt012.aspx", "_EventName=EENTER.&TIUCOD=CDK&TIUDES=Leitor+convidado+cad&TIUQTDRENO=2&vSCRNROCATEGORIALEITOR=7");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt012.aspx?CDK", out html, null, Operator()));
+            Assert.Matches("<input type=\"text\" name=\"vSCRNROCATEGORIALEITOR\"[^>]*value=\"7\"", html);
         }
     }
 }

@@ -490,7 +490,7 @@ namespace GeneXus.Programs
 			// the category number zero-padded to at least three digits, then each flag appended in
 			// order. Example: category 7 with flags "S","N","S","N","S" gives "007SNSNS". Changing
 			// the order or padding changes how the stored value reads back.
-			A957TiuDesCamp = StringUtil.PadL( StringUtil.Str( (decimal)(AV10ScrNroCategoriaLeitor), 10, 0), 3, "0")+AV9ScrIndDispensaAutenticacao+AV28ScrIndPodeAtualizarViaWs+AV32ScrIndDisponivelParaAutocadastro+AV33ScrIndOpcaoEmail;
+			A957TiuDesCamp = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(AV10ScrNroCategoriaLeitor), 10, 0), 3, "0")+AV9ScrIndDispensaAutenticacao+AV28ScrIndPodeAtualizarViaWs+AV32ScrIndDisponivelParaAutocadastro+AV33ScrIndOpcaoEmail;
 			AssignAttri("", false, "A957TiuDesCamp", A957TiuDesCamp);
 		}
 
