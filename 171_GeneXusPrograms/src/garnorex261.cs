@@ -550,14 +550,22 @@ namespace GeneXus.Programs {
                   // number 1234.
                   AV130NroPalavraChr3 = StringUtil.PadL( StringUtil.Str( (decimal)(AV172NumeroAuxTamanho3), 3, 0), 3, "0");
                   AV173ValChaveTermoRoteador = StringUtil.Substring( AV176SdtItemTermosRecuperados.gxTpr_Conteudo, 1, 8);
-                  AV34IndPlrNro = (int)(AV34IndPlrNro+1);
-                  if ( AV23i == 1 )
+                  if ( AV34IndPlrNro >= 19999 )
                   {
-                     AV58PlrChaveE1[AV34IndPlrNro-1] = AV130NroPalavraChr3+AV173ValChaveTermoRoteador;
+                     AV84TemErro = "S";
+                     Gx_msg = "Pesquisa interrompida por ser muito abrangente. Reconstrua sua expressão para ser mais seletiva.";
                   }
-                  if ( AV23i == 2 )
+                  else
                   {
-                     AV59PlrChaveE2[AV34IndPlrNro-1] = AV130NroPalavraChr3+AV173ValChaveTermoRoteador;
+                     AV34IndPlrNro = (int)(AV34IndPlrNro+1);
+                     if ( AV23i == 1 )
+                     {
+                        AV58PlrChaveE1[AV34IndPlrNro-1] = AV130NroPalavraChr3+AV173ValChaveTermoRoteador;
+                     }
+                     if ( AV23i == 2 )
+                     {
+                        AV59PlrChaveE2[AV34IndPlrNro-1] = AV130NroPalavraChr3+AV173ValChaveTermoRoteador;
+                     }
                   }
                   AV185GXV1 = (int)(AV185GXV1+1);
                }

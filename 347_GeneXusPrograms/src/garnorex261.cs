@@ -359,6 +359,12 @@ namespace GeneXus.Programs
 								AV40IndPlr = 1;
 								while ( AV40IndPlr <= AV83QtdPal )
 								{
+									if ( AV41IndPlr >= 19999 )
+									{
+										AV96TemErr = "S";
+										Gx_msg = "Pesquisa interrompida por ser muito abrangente. Reconstrua sua expressão para ser mais seletiva.";
+										break;
+									}
 									AV41IndPlr = (int)(AV41IndPlr+1);
 									if ( AV30i == 1 )
 									{

@@ -440,14 +440,22 @@ namespace GeneXus.Programs {
                         {
                            // This counter is not reset per word, so the keys of all words of one
                            // expression share AV59PlrChaveE1 or AV60PlrChaveE2 in word order.
-                           AV34IndPlrNro = (int)(AV34IndPlrNro+1);
-                           if ( AV23i == 1 )
+                           if ( AV34IndPlrNro >= 19999 )
                            {
-                              AV59PlrChaveE1[AV34IndPlrNro-1] = AV131NroPalavraChr3+AV61PlrChaves[AV33IndPlrChav-1];
+                              AV85TemErro = "S";
+                              Gx_msg = "Pesquisa interrompida por ser muito abrangente. Reconstrua sua expressão para ser mais seletiva.";
                            }
-                           if ( AV23i == 2 )
+                           else
                            {
-                              AV60PlrChaveE2[AV34IndPlrNro-1] = AV131NroPalavraChr3+AV61PlrChaves[AV33IndPlrChav-1];
+                              AV34IndPlrNro = (int)(AV34IndPlrNro+1);
+                              if ( AV23i == 1 )
+                              {
+                                 AV59PlrChaveE1[AV34IndPlrNro-1] = AV131NroPalavraChr3+AV61PlrChaves[AV33IndPlrChav-1];
+                              }
+                              if ( AV23i == 2 )
+                              {
+                                 AV60PlrChaveE2[AV34IndPlrNro-1] = AV131NroPalavraChr3+AV61PlrChaves[AV33IndPlrChav-1];
+                              }
                            }
                            AV19Encontrou = "S";
                            AV33IndPlrChav = (short)(AV33IndPlrChav+1);
