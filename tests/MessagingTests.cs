@@ -29,6 +29,41 @@ namespace Tests
             return code;
         }
 
+        /// <summary>
+        /// Runs call with the host setting pointed at a local listener that takes one request, answers it with answer
+        /// (if given) and returns what read took from it.
+        /// </summary>
+        static string OneRequest(Action call, Func<HttpListenerRequest, string> read, Action<HttpListenerResponse> answer = null)
+        {
+            var listener = new HttpListener();
+            int port = new Random().Next(40001, 50000);
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            string seen = null;
+            var t = new Thread(() =>
+            {
+                var ctx = listener.GetContext();
+                seen = read(ctx.Request);
+                if (answer != null) answer(ctx.Response);
+                ctx.Response.Close();
+            });
+            t.Start();
+            Environment.SetEnvironmentVariable("HttpClientHost", "http://127.0.0.1:" + port);
+            try
+            {
+                call();
+                t.Join(10000);
+                return seen;
+            }
+            finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
+        }
+
+        static void Write(HttpListenerResponse response, string text)
+        {
+            byte[] b = Encoding.UTF8.GetBytes(text);
+            response.OutputStream.Write(b, 0, b.Length);
+        }
+
         // Mobile numbers for the WhatsApp API: digits, no trunk zeros, country code 55 before a national number.
 
         [Fact]
@@ -82,55 +117,18 @@ namespace Tests
         [Fact]
         public void SmsProcedurePostsItsQueryToTheListener()
         {
-            var listener = new HttpListener();
-            int port = new Random().Next(40001, 50000);
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            string seen = null;
-            var t = new Thread(() =>
-            {
-                var ctx = listener.GetContext();
-                seen = ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath + " " + ctx.Request.QueryString["number"] + " " + ctx.Request.QueryString["msg"];
-                byte[] b = Encoding.UTF8.GetBytes("{\"situacao\":\"OK\"}");
-                ctx.Response.OutputStream.Write(b, 0, b.Length);
-                ctx.Response.Close();
-            });
-            t.Start();
-            Environment.SetEnvironmentVariable("HttpClientHost", "http://127.0.0.1:" + port);
-            try
-            {
-                var context = new GxContext();
-                new enviasms(context).execute("chave", " 5511999 ", "Livro disponível");
-                t.Join(10000);
-                Assert.Equal("POST /v1/send 5511999 \"Livro disponível\"", seen);
-            }
-            finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
+            string seen = OneRequest(() => new enviasms(new GxContext()).execute("chave", " 5511999 ", "Livro disponível"),
+                r => r.HttpMethod + " " + r.Url.AbsolutePath + " " + r.QueryString["number"] + " " + r.QueryString["msg"],
+                r => Write(r, "{\"situacao\":\"OK\"}"));
+            Assert.Equal("POST /v1/send 5511999 \"Livro disponível\"", seen);
         }
 
         /// <summary>A message with an ampersand reaches the SMS service whole.</summary>
         [Fact]
         public void SmsMessageWithAnAmpersandReachesTheServiceWhole()
         {
-            var listener = new HttpListener();
-            int port = new Random().Next(40001, 50000);
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            string seen = null;
-            var t = new Thread(() =>
-            {
-                var ctx = listener.GetContext();
-                seen = ctx.Request.QueryString["msg"];
-                ctx.Response.Close();
-            });
-            t.Start();
-            Environment.SetEnvironmentVariable("HttpClientHost", "http://127.0.0.1:" + port);
-            try
-            {
-                new enviasms(new GxContext()).execute("chave", "5511999", "Livros & revistas");
-                t.Join(10000);
-                Assert.Equal("\"Livros & revistas\"", seen);
-            }
-            finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
+            string seen = OneRequest(() => new enviasms(new GxContext()).execute("chave", "5511999", "Livros & revistas"), r => r.QueryString["msg"]);
+            Assert.Equal("\"Livros & revistas\"", seen);
         }
 
         // The WhatsApp messages sent are counted by month, under the year and the month of two digits.
@@ -151,34 +149,15 @@ namespace Tests
             Db.Run("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 14");
             Db.Run("INSERT INTO IntegracaoKohaErp (IaeTipInte, IaeNomServ, IaeValBase, IaeCodUsua) VALUES (?, ?, ?, ?)",
                 14, "http://mensagens.example/whatsapp/1/message/template", "mensagens.example", "5511900000000");
-            var listener = new HttpListener();
-            int port = new Random().Next(40001, 50000);
-            listener.Prefixes.Add("http://localhost:" + port + "/");
-            listener.Start();
-            string seen = null;
-            var t = new Thread(() =>
-            {
-                var ctx = listener.GetContext();
-                seen = ctx.Request.HttpMethod + " " + ctx.Request.Url.AbsolutePath;
-                ctx.Response.StatusCode = 401;
-                byte[] b = Encoding.UTF8.GetBytes("{\"requestError\":{\"serviceException\":{\"text\":\"Invalid login details\"}}}");
-                ctx.Response.OutputStream.Write(b, 0, b.Length);
-                ctx.Response.Close();
-            });
-            t.Start();
-            Environment.SetEnvironmentVariable("HttpClientHost", "http://localhost:" + port);
-            try
-            {
-                var parameters = new GeneXus.Utils.GxSimpleCollection<string>();
-                parameters.Add("Dom Casmurro");
-                new montarequisicaoapiwhatsapptemplate(new GxContext()).execute("5511987654321", "aviso_reserva", parameters);
-                t.Join(10000);
-                Assert.Equal("POST /whatsapp/1/message/template", seen);
-                int count;
-                new gravaquantidadedemensagenspormesviawhatsapp().execute("retornar", out count);
-                Assert.Equal(0, count);
-            }
-            finally { Environment.SetEnvironmentVariable("HttpClientHost", null); listener.Close(); }
+            var parameters = new GeneXus.Utils.GxSimpleCollection<string>();
+            parameters.Add("Dom Casmurro");
+            string seen = OneRequest(() => new montarequisicaoapiwhatsapptemplate(new GxContext()).execute("5511987654321", "aviso_reserva", parameters),
+                r => r.HttpMethod + " " + r.Url.AbsolutePath,
+                r => { r.StatusCode = 401; Write(r, "{\"requestError\":{\"serviceException\":{\"text\":\"Invalid login details\"}}}"); });
+            Assert.Equal("POST /whatsapp/1/message/template", seen);
+            int count;
+            new gravaquantidadedemensagenspormesviawhatsapp().execute("retornar", out count);
+            Assert.Equal(0, count);
         }
     }
 
