@@ -1245,9 +1245,7 @@ namespace GeneXus.Programs
 							// "talvinor088?L" becomes "talvinor088" + ".aspx" + "?L", giving
 							// "talvinor088.aspx?l" after lowering. Entries without a "?" get the
 							// extension appended at the end.
-							string sPrgEnt = StringUtil.RTrim( AV37TabPrg[AV22iRotin-1][AV21iProgr-1]);
-							int nPosQry = sPrgEnt.IndexOf( '?');
-							AV28PrgCod = ( nPosQry < 0 ) ? sPrgEnt + StringUtil.Trim( AV64DscExt) : sPrgEnt.Substring( 0, nPosQry) + StringUtil.Trim( AV64DscExt) + sPrgEnt.Substring( nPosQry);
+							AV28PrgCod = PrgLink( AV37TabPrg[AV22iRotin-1][AV21iProgr-1], AV64DscExt);
 							// The whole link is lowercased, so query arguments such as "?CONSU"
 							// reach the page as "?consu". E120D2 uppercases the menu type again
 							// before comparing it.
@@ -1325,6 +1323,18 @@ namespace GeneXus.Programs
 		/// before any AV39TabRot or AV37TabPrg assignment, because those index with AV22iRotin-1
 		/// and AV17iCol-1. With AV22iRotin still 0 the index would be -1.
 		/// </summary>
+		/// <summary>A menu option's link: the program name up to the "?", then the page extension, then the query part.</summary>
+		internal static String PrgLink( String sPrg, String sExt )
+		{
+			String sName = StringUtil.Trim( sPrg);
+			int nPos = sName.IndexOf( '?');
+			if ( nPos < 0 )
+			{
+				return sName + StringUtil.Trim( sExt);
+			}
+			return sName.Substring( 0, nPos) + StringUtil.Trim( sExt) + sName.Substring( nPos);
+		}
+
 		protected void S112( )
 		{
 			AV22iRotin = (short)(AV22iRotin+1);

@@ -1225,7 +1225,7 @@ namespace GeneXus.Programs
 						if ( String.CompareOrdinal(AV35TabInd[AV22iRotin-1][AV21iProgr-1].TrimEnd(' '), "S") == 0 )
 						{
 							AV53NomOpc = AV38TabPrg[AV22iRotin-1][AV21iProgr-1];
-							AV28PrgCod = PrgLink( AV37TabPrg[AV22iRotin-1][AV21iProgr-1]);
+							AV28PrgCod = talvinor001.PrgLink( AV37TabPrg[AV22iRotin-1][AV21iProgr-1], AV64DscExt);
 							AV28PrgCod = StringUtil.Lower( AV28PrgCod);
 							edtavNomopcao_Link = AV28PrgCod;
 							sendrow_302( ) ;
@@ -1363,17 +1363,6 @@ namespace GeneXus.Programs
 			{
 				GX_msglist.addItem("Efetue o login");
 			}
-		}
-
-		private String PrgLink( String sPrg )
-		{
-			String sName = StringUtil.Trim( sPrg);
-			int nPos = sName.IndexOf( '?');
-			if ( nPos < 0 )
-			{
-				return sName + StringUtil.Trim( AV64DscExt);
-			}
-			return sName.Substring( 0, nPos) + StringUtil.Trim( AV64DscExt) + sName.Substring( nPos);
 		}
 
 		protected void S112( )
