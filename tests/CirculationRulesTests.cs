@@ -43,7 +43,7 @@ namespace Tests
             string code, pode, nome, tipo, msg;
             try
             {
-                Sql("DELETE FROM GST017 WHERE CfgCod = 'LIMITMULTA'", "INSERT INTO GST017(CfgCod, CfgValCont) VALUES ('LIMITMULTA','6,00')");
+                Db.Setting("LIMITMULTA", "6,00");
                 code = "LNL1";
                 new pmip049(Context()).execute(ref code, out pode, out nome, out tipo, out msg);
                 Assert.Equal("N", pode);
@@ -59,8 +59,7 @@ namespace Tests
             }
             finally
             {
-                Sql("DELETE FROM GST017 WHERE CfgCod = 'LIMITMULTA'");
-                if (saved != null && saved != DBNull.Value) Db.Run("INSERT INTO GST017(CfgCod, CfgValCont) VALUES ('LIMITMULTA', ?)", saved);
+                Db.Setting("LIMITMULTA", saved);
             }
         }
 

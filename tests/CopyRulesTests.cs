@@ -197,8 +197,8 @@ namespace Tests
         {
             object saved = Db.Scalar("SELECT CfgValCont FROM GST017 WHERE CfgCod = 'OPCCATALOG'");
             Sql("DELETE FROM T0050 WHERE UndCod = 95; INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb) VALUES " +
-                "(995001, 95, 1, 1, 0, 8800001), (995002, 95, 1, 1, 0, 8800001);" +
-                "DELETE FROM GST017 WHERE CfgCod = 'OPCCATALOG'; INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('OPCCATALOG', 'NNNN');");
+                "(995001, 95, 1, 1, 0, 8800001), (995002, 95, 1, 1, 0, 8800001);");
+            Db.Setting("OPCCATALOG", "NNNN");
             try
             {
                 var ctx = new GxContext();
@@ -222,7 +222,7 @@ namespace Tests
             }
             finally
             {
-                Sql("DELETE FROM GST017 WHERE CfgCod = 'OPCCATALOG';" + (saved == null || saved is DBNull ? "" : "INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('OPCCATALOG', '" + saved + "');"));
+                Db.Setting("OPCCATALOG", saved);
             }
         }
 

@@ -24,6 +24,13 @@ namespace Tests
 
         public static void Run(string sql, params object[] args) { Scalar(sql, args); }
 
+        /// <summary>Sets the setting (GST017) code to value, or removes it where value is null.</summary>
+        public static void Setting(string code, object value)
+        {
+            Run("DELETE FROM GST017 WHERE CfgCod = ?", code);
+            if (value != null) Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES (?, ?)", code, value);
+        }
+
         /// <summary>
         /// Runs a script through the mysql client on the tests' database (GX_DB, else catalog); fails on an error.
         /// Returns what it printed, as tab-separated rows (no headers, trimmed) when rows is set.

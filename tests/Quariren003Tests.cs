@@ -51,8 +51,8 @@ namespace Tests
             object temps = Db.Scalar("SELECT CfgValCont FROM GST017 WHERE CfgCod = 'PATH-TEMPS'"), iso = Db.Scalar("SELECT CfgValCont FROM GST017 WHERE CfgCod = 'PATH-I2709'");
             try
             {
-                Sql("DELETE FROM GST017 WHERE CfgCod IN ('PATH-TEMPS', 'PATH-I2709')");
-                Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('PATH-TEMPS', ?), ('PATH-I2709', ?)", dir, dir);
+                Db.Setting("PATH-TEMPS", dir);
+                Db.Setting("PATH-I2709", dir);
                 const string page = "quariren003.aspx?95113,N,M";
                 var cookies = new System.Net.CookieContainer();
                 string html;
@@ -65,9 +65,8 @@ namespace Tests
             }
             finally
             {
-                Sql("DELETE FROM GST017 WHERE CfgCod IN ('PATH-TEMPS', 'PATH-I2709')");
-                if (temps != null && temps != DBNull.Value) Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('PATH-TEMPS', ?)", temps);
-                if (iso != null && iso != DBNull.Value) Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES ('PATH-I2709', ?)", iso);
+                Db.Setting("PATH-TEMPS", temps);
+                Db.Setting("PATH-I2709", iso);
             }
         }
     }

@@ -16,12 +16,6 @@ namespace Tests
         {
             SharedRows.QuiterioReaders();
         }
-    
-        static void Setting(string code, string value)
-        {
-            Db.Run("DELETE FROM GST017 WHERE CfgCod = ?", code);
-            if (value != null) Db.Run("INSERT INTO GST017 (CfgCod, CfgValCont) VALUES (?, ?)", code, value);
-        }
 
         [Fact]
         public void ReaderByCpfNeedsExactlyOneReader()
@@ -90,15 +84,15 @@ namespace Tests
         public void ReaderClassificationSettingSplitsIntoFieldAndSubfield()
         {
             string campo, subcampo;
-            Setting("CLASLEITOR", "Cor / Etnia");
+            Db.Setting("CLASLEITOR", "Cor / Etnia");
             new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
             Assert.Equal("Cor", campo);
             Assert.Equal("Etnia", subcampo);
-            Setting("CLASLEITOR", "Turma");
+            Db.Setting("CLASLEITOR", "Turma");
             new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
             Assert.Equal("Turma", campo);
             Assert.Equal("", subcampo);
-            Setting("CLASLEITOR", null);
+            Db.Setting("CLASLEITOR", null);
             new retornaconfiguracaoclasleitor(new GxContext()).execute(out campo, out subcampo);
             Assert.Equal("", campo);
             Assert.Equal("", subcampo);

@@ -35,8 +35,8 @@ namespace Tests
             Assert.Equal("Aluno especial cad", Convert.ToString(Db.Scalar("SELECT TiuDes FROM Emt010 WHERE TiuCod = 'CDW'")));
         }
 
-        // The flags a type is saved with (waiver, update, self-registration, e-mail) show again when it is opened, also with a
-        // one-digit category, which the stored settings text carries zero-padded to three digits ahead of them.
+        // The flags a type is saved with (waiver, update, self-registration, e-mail) and its one-digit category, which the
+        // stored settings text carries zero-padded to three digits ahead of them, show again when it is opened.
         [Fact]
         public void ReaderTypeScreenShowsTheSettingsTheTypeWasSavedWith()
         {
@@ -49,16 +49,6 @@ namespace Tests
             Assert.Matches("<select name=\"vSCRINDPODEATUALIZARVIAWS\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"N\" selected", html);
             Assert.Matches("<select name=\"vSCRINDDISPONIVELPARAAUTOCADASTRO\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"N\" selected", html);
             Assert.Matches("<select name=\"vSCRINDOPCAOEMAIL\"[^>]*>(<option[^>]*>[^<]*</option>)*<option value=\"A\" selected", html);
-        }
-
-        // The reader category a type is saved with shows again when it is opened.
-        [Fact]
-        public void ReaderTypeScreenShowsTheCategoryTheTypeWasSavedWith()
-        {
-            Db.Run("DELETE FROM Emt010 WHERE TiuCod = ?", "CDK");
-            Post("timt012.aspx", "_EventName=EENTER.&TIUCOD=CDK&TIUDES=Leitor+convidado+cad&TIUQTDRENO=2&vSCRNROCATEGORIALEITOR=7");
-            string html;
-            Assert.Equal(200, SiteServer.Fetch("timt012.aspx?CDK", out html, null, Operator()));
             Assert.Matches("<input type=\"text\" name=\"vSCRNROCATEGORIALEITOR\"[^>]*value=\"7\"", html);
         }
     }
