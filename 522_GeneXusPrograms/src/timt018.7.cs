@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
          }
          ((GeneXus.WebControls.GXWebControl)(cmbDicIndCamp)).Name = "DICINDCAMP";
          ((GeneXus.WebControls.GXWebControl)(cmbDicIndCamp)).WebTags = "";
-         ((GeneXus.WebControls.GXWebListControl)(cmbDicIndCamp)).addItem("R ", "Sim", 0);
+         ((GeneXus.WebControls.GXWebListControl)(cmbDicIndCamp)).addItem("R", "Sim", 0);
          ((GeneXus.WebControls.GXWebListControl)(cmbDicIndCamp)).addItem("NR", "Não", 0);
          if ( ((GeneXus.WebControls.GXWebListControl)(cmbDicIndCamp)).ItemCount > 0 )
          {
