@@ -41,5 +41,20 @@ namespace Tests
                 "DISNROSEQU_0001", "1", "DISCODSUBC_0001", "a", "DISNOMSUBC_0001", "Subtitulo cad", "DISNROORDE_0001", "1");
             Assert.Equal("Titulo uniforme cad", Convert.ToString(Db.Scalar("SELECT DicNomRotu FROM MAT001 WHERE DicTipMate = 'CDB' AND DicNroSequ = 871")));
         }
+
+        // ">" shows the field of the next sequence of the dictionary, and "<" there shows the first field again.
+        [Fact]
+        public void NextAndPreviousMoveBetweenTheFields()
+        {
+            Db.Mysql("INSERT INTO MAT001 (DicTipMate, DicNroSequ, DicNroEtiq, DicNroOrde, DicIndCamp, DicNomRotu, DicIndAtiv, DicNomCamp, DicValIndi) " +
+                "VALUES ('CDB', 872, '250', 4, 'R', 'Edicao cad', 'S', 'Edicao cad', '10');");
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt018.aspx?CDB,871", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt018.aspx?CDB,871", html, ">", cookies, out html));
+            Assert.Contains("Edicao cad", html);
+            Assert.Equal(200, PageForm.Post("timt018.aspx?CDB,871", html, "<", cookies, out html));
+            Assert.Contains("Titulo principal cad", html);
+        }
     }
 }

@@ -335,8 +335,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( StringUtil.StrCmp(T00368_A198DicTipMate[0], A198DicTipMate) == 0 ) && ( T00368_A199DicNroSequ[0] == A199DicNroSequ ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A198DicTipMate = T00368_A198DicTipMate[0];
+					A199DicNroSequ = T00368_A199DicNroSequ[0];
 					RcdFound106 = 1;
 				}
 			}
@@ -354,8 +356,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( StringUtil.StrCmp(T00369_A198DicTipMate[0], A198DicTipMate) == 0 ) && ( T00369_A199DicNroSequ[0] == A199DicNroSequ ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					A198DicTipMate = T00369_A198DicTipMate[0];
+					A199DicNroSequ = T00369_A199DicNroSequ[0];
 					RcdFound106 = 1;
 				}
 			}
