@@ -448,8 +448,12 @@ namespace GeneXus.Programs
                pr_default.readNext(6);
             }
             // RcdFound111 stays 0 when the end of the table is reached.
-            if ( (pr_default.getStatus(6) != 101) && ( T003K8_A207AssNro[0] == A207AssNro ) && ( StringUtil.StrCmp(T003K8_A208AexNroExer[0], A208AexNroExer) == 0 ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A207AssNro = T003K8_A207AssNro[0];
+               AssignAttri("", false, "A207AssNro", StringUtil.LTrimStr( (decimal)(A207AssNro), 5, 0));
+               A208AexNroExer = T003K8_A208AexNroExer[0];
+               AssignAttri("", false, "A208AexNroExer", A208AexNroExer);
                RcdFound111 = 1;
             }
          }
@@ -470,8 +474,12 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T003K9_A207AssNro[0] == A207AssNro ) && ( StringUtil.StrCmp(T003K9_A208AexNroExer[0], A208AexNroExer) == 0 ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A207AssNro = T003K9_A207AssNro[0];
+               AssignAttri("", false, "A207AssNro", StringUtil.LTrimStr( (decimal)(A207AssNro), 5, 0));
+               A208AexNroExer = T003K9_A208AexNroExer[0];
+               AssignAttri("", false, "A208AexNroExer", A208AexNroExer);
                RcdFound111 = 1;
             }
          }
