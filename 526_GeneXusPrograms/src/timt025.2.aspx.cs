@@ -116,6 +116,9 @@ namespace GeneXus.Programs {
          T003M8_A871TidIndModo = new string[] {""} ;
          T003M8_A863TidCod = new string[] {""} ;
          T003M9_A258DocNro = new int[1] ;
+         T003M5_A258DocNro = new int[1] ;
+         T003M5_A242DocDesL1Ti = new string[] {""} ;
+         T003M5_A863TidCod = new string[] {""} ;
          T003M6_A258DocNro = new int[1] ;
          T003M6_A242DocDesL1Ti = new string[] {""} ;
          T003M6_A863TidCod = new string[] {""} ;
@@ -398,8 +401,8 @@ namespace GeneXus.Programs {
          A1012ResIndOrig = "O";
          // Origin counts as present rather than null, to match the "O" default set just above.
          n1012ResIndOrig = false;
-         A723ResDatSoli = Gx_date;
          Gx_date = DateTimeUtil.Today( ) ;
+         A723ResDatSoli = Gx_date;
       }
    }
 }
