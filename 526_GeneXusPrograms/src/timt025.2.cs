@@ -68,10 +68,10 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // The line is flagged deleted but its key is no longer in the table. There is
-                     // nothing to delete, so this is reported as an error instead of being skipped
+                     // The line is not flagged deleted but its key is no longer in the table. It was
+                     // removed elsewhere, so this is reported as an error instead of being skipped
                      // silently.
-                     if ( nRcdDeleted_16 != 0 )
+                     if ( nRcdDeleted_16 == 0 )
                      {
                         GX_msglist.addItem(context.GetMessage( "GXM_recdeleted"), 1, "");
                         AnyError = 1;
