@@ -155,9 +155,9 @@ namespace GeneXus.Programs {
                   Gx_longc = true;
                }
                // This second group of fields is only compared when every field in the first group
-               // matched. Only a mismatch here adds the "record was changed" message and sets
+               // matched. A mismatch in either group adds the "record was changed" message and sets
                // AnyError.
-               if ( ! Gx_longc && ( ( Z724ResDatVali != T003M2_A724ResDatVali[0] ) || ( Z728ResNroTomo != T003M2_A728ResNroTomo[0] ) || ( StringUtil.StrCmp(Z721ResCampo1L, T003M2_A721ResCampo1L[0]) != 0 ) || ( Z722ResCodUnid != T003M2_A722ResCodUnid[0] ) || ( StringUtil.StrCmp(Z787UsbCod, T003M2_A787UsbCod[0]) != 0 ) ) )
+               if ( Gx_longc || ( ( Z724ResDatVali != T003M2_A724ResDatVali[0] ) || ( Z728ResNroTomo != T003M2_A728ResNroTomo[0] ) || ( StringUtil.StrCmp(Z721ResCampo1L, T003M2_A721ResCampo1L[0]) != 0 ) || ( Z722ResCodUnid != T003M2_A722ResCodUnid[0] ) || ( StringUtil.StrCmp(Z787UsbCod, T003M2_A787UsbCod[0]) != 0 ) ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   Object[]  {"Abt020"}), "RecordWasChanged", 1, "");
                   AnyError = 1;
