@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			edtSetCod_Enabled = (int)(context.localUtil.CToN( cgiGet( "SETCOD_"+sGXsfl_49_idx+"Enabled"), ",", "."));
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtSetCod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSetCod_Enabled), 5, 0)));
 			imgprompt_729_Link = cgiGet( "PROMPT_729_"+sGXsfl_49_idx+"Link");
-			imgprompt_729_Link = cgiGet( "PROMPT_787_"+sGXsfl_49_idx+"Link");
+			imgprompt_787_Link = cgiGet( "PROMPT_787_"+sGXsfl_49_idx+"Link");
 			// Sequence must be within 0..999999, matching the six-digit format used when echoing
 			// it. A value outside the range is reported and replaced by 0 rather than truncated
 			// into the int.
