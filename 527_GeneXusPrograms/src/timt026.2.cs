@@ -76,8 +76,8 @@ namespace GeneXus.Programs {
          else
          {
             // The first ScanNext3I112 that finds no row ends the loop, so the cursor sits past the
-            // last row. The record shown is whatever key getByPrimaryKey reads afterwards, not a
-            // row fetched here.
+            // last row. The key of the last row found is kept, and getByPrimaryKey reads that
+            // record afterwards.
             while ( RcdFound112 != 0 )
             {
                ScanNext3I112( ) ;
@@ -499,6 +499,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(16) != 101) )
          {
             RcdFound112 = 1;
+            A671AssNro = T003I18_A671AssNro[0];
          }
       }
 
@@ -510,6 +511,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(16) != 101) )
          {
             RcdFound112 = 1;
+            A671AssNro = T003I18_A671AssNro[0];
          }
       }
 
