@@ -76,6 +76,19 @@ namespace Tests
             Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT ParEmpIniP FROM cpt005 WHERE ParCod = 1")));
         }
 
+        // Enter with the broad-search flag as stored logs no change of it; changing it logs the old and new values.
+        [Fact]
+        public void ParametersScreenLogsTheBroadSearchFlagOnlyWhenChanged()
+        {
+            Db.Run("UPDATE cpt005 SET ParInd10 = 'S' WHERE ParCod = 1");
+            Db.Run("DELETE FROM GST019 WHERE HstCodUsua = 'T32OP1'");
+            Assert.Contains("Registro alterado com sucesso", PostEnter());
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM GST019 WHERE HstCodUsua = 'T32OP1' AND HstDscLog LIKE 'Alterou pesquisa%'")));
+            PostEnter("PARIND10", "N");
+            Assert.Equal("Alterou pesquisa abrangente: S para N", Db.Scalar("SELECT HstDscLog FROM GST019 WHERE HstCodUsua = 'T32OP1' AND HstDscLog LIKE 'Alterou pesquisa%'"));
+            Db.Run("UPDATE cpt005 SET ParInd10 = NULL WHERE ParCod = 1");
+        }
+
         static string Name()
         {
             return Convert.ToString(Db.Scalar("SELECT ParNomRepo FROM cpt005 WHERE ParCod = 1")).TrimEnd();

@@ -150,10 +150,6 @@ namespace GeneXus.Programs {
          nIsDirty_3 = 0;
          Gx_BScreen = 1;
          standaloneModal( ) ;
-         // Every validation pass writes an audit entry for the broad-search flag, whether or not
-         // A1298ParInd10 differs from O1298ParInd10, and it runs before the flag checks, so a save
-         // that then fails validation still leaves a log line.
-         new gravalog(context ).execute(  AV26HstTipEntidade,  AV29HstCodEntidade,  0,  AV8UsuCodCorr,  "UPD",  "Alterou pesquisa abrangente: "+O1298ParInd10+" para "+A1298ParInd10) ;
          // Each yes/no flag must be exactly "S" or "N", case-sensitive; an empty or lower-case
          // value fails, sets AnyError and moves focus to its check box. All three checks run, so
          // several messages can appear at once and the last failing one keeps the focus.
@@ -177,6 +173,12 @@ namespace GeneXus.Programs {
             AnyError = 1;
             GX_FocusControl = chkParIndFeri_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+         }
+         // An audit entry for the broad-search flag is written only when validation passed and
+         // A1298ParInd10 differs from Z1298ParInd10, the value the record was read with.
+         if ( ( AnyError == 0 ) && ( StringUtil.StrCmp(A1298ParInd10, Z1298ParInd10) != 0 ) )
+         {
+            new gravalog(context ).execute(  AV26HstTipEntidade,  AV29HstCodEntidade,  0,  AV8UsuCodCorr,  "UPD",  "Alterou pesquisa abrangente: "+Z1298ParInd10+" para "+A1298ParInd10) ;
          }
       }
 
