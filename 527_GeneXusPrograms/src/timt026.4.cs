@@ -296,7 +296,7 @@ public partial class timt026 : GXDataArea
 			context.WriteHtmlTextNl( "function HZUsb(P0, P1,isMod)") ;
 			context.WriteHtmlTextNl( "{") ;
 			GXCCtl = "PROMPT_70_" + sGXsfl_22_idx;
-			context.WriteHtmlTextNl( "if (!gxCheckControlConds('GXCCtl', '_', 22, [19],isMod)) {return;}") ;
+			context.WriteHtmlTextNl( "if (!gxCheckControlConds('PROMPT_70', '_', 22, [19],isMod)) {return;}") ;
 			context.WriteHtmlTextNl( "GXPARAMETERS[0] = {Ctrl:P0,isKey:false};");
 			context.WriteHtmlTextNl( "GXPARAMETERS[1] = {Ctrl:P1,isKey:false};");
 			// An already open pop-up window is reused and only brought to the front. A new window

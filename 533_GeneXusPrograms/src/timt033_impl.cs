@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
             base.WriteHtmlTextNl( "function HZCatEmp(P0,isMod)") ;
             base.WriteHtmlTextNl( "{") ;
             GXCCtl = "PROMPT_145_" + sGXsfl_31_idx ;
-            base.WriteHtmlTextNl( "if (!gxCheckControlConds('GXCCtl', '_', 31, [23],isMod)) {return;}") ;
+            base.WriteHtmlTextNl( "if (!gxCheckControlConds('PROMPT_145', '_', 31, [23],isMod)) {return;}") ;
             base.WriteHtmlTextNl( "GXPARAMETERS[0] = {Ctrl:P0,isKey:false};") ;
             // An existing pop-up that is still open is reused and only brought to the front, so
             // repeated clicks do not open extra windows.
