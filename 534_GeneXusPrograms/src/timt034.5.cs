@@ -530,12 +530,14 @@ namespace GeneXus.Programs
 			{
 				// Rows carrying the current key are skipped so that browsing moves past the record
 				// now shown.
-				while ( (pr_default.getStatus(23) != 101) && ( ( T003Y25_A147SlcNro[0] == A147SlcNro ) ) )
+				while ( (pr_default.getStatus(23) != 101) && ( ( T003Y25_A147SlcNro[0] <= A147SlcNro ) ) )
 				{
 					pr_default.readNext(23);
 				}
-				if ( (pr_default.getStatus(23) != 101) && ( ( T003Y25_A147SlcNro[0] == A147SlcNro ) ) )
+				if ( (pr_default.getStatus(23) != 101) && ( ( T003Y25_A147SlcNro[0] > A147SlcNro ) ) )
 				{
+					A147SlcNro = T003Y25_A147SlcNro[0];
+					AssignAttri("", false, "A147SlcNro", StringUtil.LTrim( A147SlcNro.ToString()));
 					RcdFound122 = 1;
 				}
 			}
@@ -549,12 +551,14 @@ namespace GeneXus.Programs
 			pr_default.execute(24, new Object[] {A147SlcNro});
 			if ( (pr_default.getStatus(24) != 101) )
 			{
-				while ( (pr_default.getStatus(24) != 101) && ( ( T003Y26_A147SlcNro[0] == A147SlcNro ) ) )
+				while ( (pr_default.getStatus(24) != 101) && ( ( T003Y26_A147SlcNro[0] >= A147SlcNro ) ) )
 				{
 					pr_default.readNext(24);
 				}
-				if ( (pr_default.getStatus(24) != 101) && ( ( T003Y26_A147SlcNro[0] == A147SlcNro ) ) )
+				if ( (pr_default.getStatus(24) != 101) && ( ( T003Y26_A147SlcNro[0] < A147SlcNro ) ) )
 				{
+					A147SlcNro = T003Y26_A147SlcNro[0];
+					AssignAttri("", false, "A147SlcNro", StringUtil.LTrim( A147SlcNro.ToString()));
 					RcdFound122 = 1;
 				}
 			}
