@@ -324,8 +324,8 @@ namespace GeneXus.Programs
 				new CursorDef("T003Y22", "SELECT [CurNom] FROM [T0069] WITH (NOLOCK) WHERE [CurCod] = @CurCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YR22,1,GxCacheFrequency.OFF,true,true ),
 				new CursorDef("T003Y23", "SELECT [DcpNom] FROM [T0070] WITH (NOLOCK) WHERE [CurCod] = @CurCod AND [DcpNro] = @DcpNro ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YR23,1,GxCacheFrequency.OFF,true,true ),
 				new CursorDef("T003Y24", "SELECT [SlcNro] FROM [aqt001] WITH (NOLOCK) WHERE [SlcNro] = @SlcNro  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP00YR24,1,GxCacheFrequency.OFF,true,true ),
-				new CursorDef("T003Y25", "SELECT TOP 1 [SlcNro] FROM [aqt001] WITH (NOLOCK) WHERE [SlcNro] = @SlcNro ORDER BY [SlcNro]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP00YR25,1,GxCacheFrequency.OFF,true,true ),
-				new CursorDef("T003Y26", "SELECT TOP 1 [SlcNro] FROM [aqt001] WITH (NOLOCK) WHERE [SlcNro] = @SlcNro ORDER BY [SlcNro] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP00YR26,1,GxCacheFrequency.OFF,true,true ),
+				new CursorDef("T003Y25", "SELECT TOP 1 [SlcNro] FROM [aqt001] WITH (NOLOCK) WHERE [SlcNro] > @SlcNro ORDER BY [SlcNro]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP00YR25,1,GxCacheFrequency.OFF,true,true ),
+				new CursorDef("T003Y26", "SELECT TOP 1 [SlcNro] FROM [aqt001] WITH (NOLOCK) WHERE [SlcNro] < @SlcNro ORDER BY [SlcNro] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP00YR26,1,GxCacheFrequency.OFF,true,true ),
 				new CursorDef("T003Y27", "INSERT INTO [aqt001]([SlcNro], [SlcDatSoli], [SlcDatPreR], [SlcDesL1Ti], [SlcNomL1Au], [SlcCodAssu], [SlcCodAuto], [SlcQtdVolu], [SlcDesLocP], [SlcValUnit], [SlcQuantid], [SlcNroPedi], [SlcNroDocu], [SlcDatRece], [SlcNomSoli], [SlcCodUnid], [SlcIndSitu], [SlcIndTemC], [SlcCampo1L], [SlcCodLeit], [SlcTipBibl], [ForCod], [EdiNro], [IdiCod], [TidCod], [LpuCod], [CctCod], [SetCod], [AcoNro], [SacNro], [CurCod], [DcpNro]) VALUES(@SlcNro, @SlcDatSoli, @SlcDatPreR, @SlcDesL1Ti, @SlcNomL1Au, @SlcCodAssu, @SlcCodAuto, @SlcQtdVolu, @SlcDesLocP, @SlcValUnit, @SlcQuantid, @SlcNroPedi, @SlcNroDocu, @SlcDatRece, @SlcNomSoli, @SlcCodUnid, @SlcIndSitu, @SlcIndTemC, @SlcCampo1L, @SlcCodLeit, @SlcTipBibl, @ForCod, @EdiNro, @IdiCod, @TidCod, @LpuCod, @CctCod, @SetCod, @AcoNro, @SacNro, @CurCod, @DcpNro)", GxErrorMask.GX_NOMASK,prmP00YR27)
 				,new CursorDef("T003Y28", "UPDATE [aqt001] SET [SlcDatSoli]=@SlcDatSoli, [SlcDatPreR]=@SlcDatPreR, [SlcDesL1Ti]=@SlcDesL1Ti, [SlcNomL1Au]=@SlcNomL1Au, [SlcCodAssu]=@SlcCodAssu, [SlcCodAuto]=@SlcCodAuto, [SlcQtdVolu]=@SlcQtdVolu, [SlcDesLocP]=@SlcDesLocP, [SlcValUnit]=@SlcValUnit, [SlcQuantid]=@SlcQuantid, [SlcNroPedi]=@SlcNroPedi, [SlcNroDocu]=@SlcNroDocu, [SlcDatRece]=@SlcDatRece, [SlcNomSoli]=@SlcNomSoli, [SlcCodUnid]=@SlcCodUnid, [SlcIndSitu]=@SlcIndSitu, [SlcIndTemC]=@SlcIndTemC, [SlcCampo1L]=@SlcCampo1L, [SlcCodLeit]=@SlcCodLeit, [SlcTipBibl]=@SlcTipBibl, [ForCod]=@ForCod, [EdiNro]=@EdiNro, [IdiCod]=@IdiCod, [TidCod]=@TidCod, [LpuCod]=@LpuCod, [CctCod]=@CctCod, [SetCod]=@SetCod, [AcoNro]=@AcoNro, [SacNro]=@SacNro, [CurCod]=@CurCod, [DcpNro]=@DcpNro  WHERE [SlcNro] = @SlcNro", GxErrorMask.GX_NOMASK,prmP00YR28)
 				,new CursorDef("T003Y29", "DELETE FROM [aqt001]  WHERE [SlcNro] = @SlcNro", GxErrorMask.GX_NOMASK,prmP00YR29)
@@ -587,8 +587,8 @@ namespace GeneXus.Programs
 			case 21 :
 				((String[]) buf[0])[0] = rslt.getString(1, 80);
 				return;
-			// Cases 22 to 24 return only the key, so only the existence of a row at that SlcNro is
-			// read.
+			// Cases 22 to 24 return only the key: case 22 reads whether a row exists at that SlcNro,
+			// and cases 23 and 24 read the next higher and next lower key.
 			case 22 :
 				((int[]) buf[0])[0] = rslt.getInt(1);
 				return;
