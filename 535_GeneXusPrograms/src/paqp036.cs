@@ -105,6 +105,7 @@ namespace GeneXus.Programs
 				// This is the default message and is replaced only when the order row is found, so
 				// an unknown order ends with this text.
 				Gx_msg = "Pedido de compra não encontrado" ;
+				AV10TemErro = "S" ;
 				/* Using cursor P00472 */
 				pr_default.execute(0, new Object[] {AV8PedNro});
 				// Status 101 means no more rows. The break below stops after the first row, so
@@ -113,6 +114,7 @@ namespace GeneXus.Programs
 				{
 					A150PedNro = P00472_A150PedNro[0] ;
 					A777PedIndCanc = P00472_A777PedIndCanc[0] ;
+					AV10TemErro = "N" ;
 					// For an already cancelled order the error flag is set, no requests are
 					// collected and the re-evaluation loop below has nothing to do.
 					if ( StringUtil.StrCmp(A777PedIndCanc, "S") == 0 )
