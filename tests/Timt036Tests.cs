@@ -39,6 +39,19 @@ namespace Tests
             Assert.Contains("Pedido já está cancelado", html);
         }
 
+        // Cancelling an order that is not stored is refused and logs no cancellation.
+        [Fact]
+        public void PurchaseOrderCancelOfAnUnknownOrderLogsNothing()
+        {
+            OperatorRights("S");
+            Db.Run("DELETE FROM aqt002 WHERE PedNro = 8360");
+            Db.Run("DELETE FROM GST019 WHERE HstCodEnti = '8360'");
+            string html;
+            SiteServer.Fetch("timt036.aspx", out html, "_EventName=E'CANCELAR'.&PEDNRO=8360&Mode=UPD", Operator());
+            Assert.Contains("Pedido de compra não encontrado", html);
+            Assert.Equal(0L, System.Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM GST019 WHERE HstCodEnti = '8360'")));
+        }
+
         // A request's payment condition is its selected quotation's; with none selected it is 0.
         [Fact]
         public void RequestPaymentConditionComesFromItsSelectedQuotation()

@@ -346,9 +346,12 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(AV11TemErro, "N") == 0 )
 			{
 				new paqp036(context ).execute(  A150PedNro, out  AV11TemErro, out  Gx_msg) ;
-				// The audit entry is written after paqp036 whatever it returned in AV11TemErro,
+				// The audit entry is written after paqp036 only when it returned "N" in AV11TemErro,
 				// and it carries the user code from the START access check.
-				new gravalog(context ).execute(  AV12HstTipEntidade,  "",  A150PedNro,  AV8UsuCodCorr,  "UPD",  "Cancelou pedido.") ;
+				if ( StringUtil.StrCmp(AV11TemErro, "N") == 0 )
+				{
+					new gravalog(context ).execute(  AV12HstTipEntidade,  "",  A150PedNro,  AV8UsuCodCorr,  "UPD",  "Cancelou pedido.") ;
+				}
 				// Shows the message from paqp036 to the user, whether it reports success or an
 				// error.
 				GX_msglist.addItem(Gx_msg);
