@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
        edtSlcDatPreR_Enabled = (int)(context.localUtil.CToN( cgiGet( "SLCDATPRER_"+sGXsfl_126_idx+"Enabled"), ",", "."));
        edtSlcQuantid_Enabled = (int)(context.localUtil.CToN( cgiGet( "SLCQUANTID_"+sGXsfl_126_idx+"Enabled"), ",", "."));
        edtSlcValUnit_Enabled = (int)(context.localUtil.CToN( cgiGet( "SLCVALUNIT_"+sGXsfl_126_idx+"Enabled"), ",", "."));
-       imgprompt_152_Link = cgiGet( "PROMPT_147_"+sGXsfl_126_idx+"Link");
+       imgprompt_147_Link = cgiGet( "PROMPT_147_"+sGXsfl_126_idx+"Link");
        if ( ( ( context.localUtil.CToN( cgiGet(edtSlcNro_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet(edtSlcNro_Internalname), ",", ".") > Convert.ToDecimal( 999999 )) ) )
        {
           GXCCtl = "SLCNRO_" + sGXsfl_126_idx;
