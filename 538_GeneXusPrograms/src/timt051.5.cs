@@ -103,6 +103,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd3N5( )
       {
+         pr_default.close(35);
       }
 
       protected void AfterConfirm3N5( )
