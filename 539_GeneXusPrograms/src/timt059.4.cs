@@ -496,8 +496,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( ( T004315_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T004315_A5DocNro[0] == A5DocNro ) && ( T004315_A16UndCod[0] == A16UndCod ) ) )
+            if ( (pr_default.getStatus(13) != 101) && ! ( ( T004315_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T004315_A5DocNro[0] == A5DocNro ) && ( T004315_A16UndCod[0] == A16UndCod ) ) )
             {
+               A17DoeNroSequ = T004315_A17DoeNroSequ[0];
+               A5DocNro = T004315_A5DocNro[0];
+               A16UndCod = T004315_A16UndCod[0];
                RcdFound6 = 1;
             }
          }
@@ -516,8 +519,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(14);
             }
-            if ( (pr_default.getStatus(14) != 101) && ( ( T004316_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T004316_A5DocNro[0] == A5DocNro ) && ( T004316_A16UndCod[0] == A16UndCod ) ) )
+            if ( (pr_default.getStatus(14) != 101) && ! ( ( T004316_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T004316_A5DocNro[0] == A5DocNro ) && ( T004316_A16UndCod[0] == A16UndCod ) ) )
             {
+               A17DoeNroSequ = T004316_A17DoeNroSequ[0];
+               A5DocNro = T004316_A5DocNro[0];
+               A16UndCod = T004316_A16UndCod[0];
                RcdFound6 = 1;
             }
          }
