@@ -144,10 +144,16 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            // Sets the found flag only when the landed row still equals the current key. When the
-            // loop has moved past it, the flag stays 0 and the caller reports nothing to browse.
-            if ( (pr_default.getStatus(12) != 101) && ( T004414_A5DocNro[0] == A5DocNro ) && ( T004414_A16UndCod[0] == A16UndCod ) && ( T004414_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T004414_A22DvoNroVolu[0] == A22DvoNroVolu ) && ( T004414_A23DvoNroTomo[0] == A23DvoNroTomo ) )
+            // Sets the found flag and takes the key of the landed row when the loop has moved past
+            // the current key. At the end of the cursor the flag stays 0 and the caller reports
+            // nothing to browse.
+            if ( (pr_default.getStatus(12) != 101) )
             {
+               A5DocNro = T004414_A5DocNro[0];
+               A16UndCod = T004414_A16UndCod[0];
+               A17DoeNroSequ = T004414_A17DoeNroSequ[0];
+               A22DvoNroVolu = T004414_A22DvoNroVolu[0];
+               A23DvoNroTomo = T004414_A23DvoNroTomo[0];
                RcdFound7 = 1;
             }
          }
@@ -168,8 +174,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T004415_A5DocNro[0] == A5DocNro ) && ( T004415_A16UndCod[0] == A16UndCod ) && ( T004415_A17DoeNroSequ[0] == A17DoeNroSequ ) && ( T004415_A22DvoNroVolu[0] == A22DvoNroVolu ) && ( T004415_A23DvoNroTomo[0] == A23DvoNroTomo ) )
+            if ( (pr_default.getStatus(13) != 101) )
             {
+               A5DocNro = T004415_A5DocNro[0];
+               A16UndCod = T004415_A16UndCod[0];
+               A17DoeNroSequ = T004415_A17DoeNroSequ[0];
+               A22DvoNroVolu = T004415_A22DvoNroVolu[0];
+               A23DvoNroTomo = T004415_A23DvoNroTomo[0];
                RcdFound7 = 1;
             }
          }
