@@ -61,9 +61,20 @@ namespace GeneXus.Programs {
          {
             A22DvoNroVolu = (int)(context.localUtil.CToN( cgiGet( edtDvoNroVolu_Internalname), ",", ".")) ;
          }
-         // Unlike the volume number, the tome number has no range check and is cast straight to
-         // short.
-         A23DvoNroTomo = (short)(context.localUtil.CToN( cgiGet( edtDvoNroTomo_Internalname), ",", "."));
+         // The tome number is checked against the short range before it is cast to short.
+         if ( ( ( context.localUtil.CToN( cgiGet( edtDvoNroTomo_Internalname), ",", ".") < Convert.ToDecimal( short.MinValue )) ) || ( ( context.localUtil.CToN( cgiGet( edtDvoNroTomo_Internalname), ",", ".") > Convert.ToDecimal( short.MaxValue )) ) )
+         {
+            GXCCtl = "DVONROTOMO_" + sGXsfl_138_idx;
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);
+            AnyError = 1;
+            GX_FocusControl = edtDvoNroTomo_Internalname;
+            wbErr = true;
+            A23DvoNroTomo = 0;
+         }
+         else
+         {
+            A23DvoNroTomo = (short)(context.localUtil.CToN( cgiGet( edtDvoNroTomo_Internalname), ",", "."));
+         }
          AV24ImgEdtItem = cgiGet( edtavImgedtitem_Internalname);
          A487DitNroVolu = cgiGet( edtDitNroVolu_Internalname);
          A486DitNroTomo = cgiGet( edtDitNroTomo_Internalname);
