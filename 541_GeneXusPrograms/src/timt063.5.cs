@@ -423,10 +423,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(17);
             }
-            // This test repeats the loop condition. Right after the loop it can hold only if the
-            // cursor row did not change, so RcdFound6 becomes 1 only in that case.
-            if ( (pr_default.getStatus(17) != 101) && ( T003A19_A5DocNro[0] == A5DocNro ) && ( T003A19_A16UndCod[0] == A16UndCod ) && ( T003A19_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+            // Any row left after the loop has a different key, so it becomes the current record.
+            if ( (pr_default.getStatus(17) != 101) )
             {
+               A5DocNro = T003A19_A5DocNro[0];
+               A16UndCod = T003A19_A16UndCod[0];
+               A17DoeNroSequ = T003A19_A17DoeNroSequ[0];
                RcdFound6 = 1;
             }
          }
@@ -444,8 +446,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(18);
             }
-            if ( (pr_default.getStatus(18) != 101) && ( T003A20_A5DocNro[0] == A5DocNro ) && ( T003A20_A16UndCod[0] == A16UndCod ) && ( T003A20_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+            if ( (pr_default.getStatus(18) != 101) )
             {
+               A5DocNro = T003A20_A5DocNro[0];
+               A16UndCod = T003A20_A16UndCod[0];
+               A17DoeNroSequ = T003A20_A17DoeNroSequ[0];
                RcdFound6 = 1;
             }
          }
