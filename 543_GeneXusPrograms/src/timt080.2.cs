@@ -1147,7 +1147,7 @@ if ( (pr_default.getStatus(10) != 101) )
 
 {
 
-while ( (pr_default.getStatus(10) != 101) && ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] == A16UndCod ) && ( T003D12_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+while ( (pr_default.getStatus(10) != 101) && ( ( T003D12_A5DocNro[0] < A5DocNro ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] < A16UndCod ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] == A16UndCod ) && ( T003D12_A17DoeNroSequ[0] <= A17DoeNroSequ ) ) )
 
 {
 
@@ -1155,9 +1155,21 @@ pr_default.readNext(10);
 
 }
 
-if ( (pr_default.getStatus(10) != 101) && ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] == A16UndCod ) && ( T003D12_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+if ( (pr_default.getStatus(10) != 101) && ( ( T003D12_A5DocNro[0] > A5DocNro ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] > A16UndCod ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] == A16UndCod ) && ( T003D12_A17DoeNroSequ[0] > A17DoeNroSequ ) ) )
 
 {
+
+A5DocNro = T003D12_A5DocNro[0];
+
+AssignAttri("", false, "A5DocNro", StringUtil.LTrimStr( (decimal)(A5DocNro), 6, 0));
+
+A16UndCod = T003D12_A16UndCod[0];
+
+AssignAttri("", false, "A16UndCod", StringUtil.LTrimStr( (decimal)(A16UndCod), 3, 0));
+
+A17DoeNroSequ = T003D12_A17DoeNroSequ[0];
+
+AssignAttri("", false, "A17DoeNroSequ", StringUtil.LTrimStr( (decimal)(A17DoeNroSequ), 4, 0));
 
 RcdFound6 = 1;
 
@@ -1181,7 +1193,7 @@ if ( (pr_default.getStatus(11) != 101) )
 
 {
 
-while ( (pr_default.getStatus(11) != 101) && ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] == A16UndCod ) && ( T003D13_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+while ( (pr_default.getStatus(11) != 101) && ( ( T003D13_A5DocNro[0] > A5DocNro ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] > A16UndCod ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] == A16UndCod ) && ( T003D13_A17DoeNroSequ[0] >= A17DoeNroSequ ) ) )
 
 {
 
@@ -1189,9 +1201,21 @@ pr_default.readNext(11);
 
 }
 
-if ( (pr_default.getStatus(11) != 101) && ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] == A16UndCod ) && ( T003D13_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+if ( (pr_default.getStatus(11) != 101) && ( ( T003D13_A5DocNro[0] < A5DocNro ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] < A16UndCod ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] == A16UndCod ) && ( T003D13_A17DoeNroSequ[0] < A17DoeNroSequ ) ) )
 
 {
+
+A5DocNro = T003D13_A5DocNro[0];
+
+AssignAttri("", false, "A5DocNro", StringUtil.LTrimStr( (decimal)(A5DocNro), 6, 0));
+
+A16UndCod = T003D13_A16UndCod[0];
+
+AssignAttri("", false, "A16UndCod", StringUtil.LTrimStr( (decimal)(A16UndCod), 3, 0));
+
+A17DoeNroSequ = T003D13_A17DoeNroSequ[0];
+
+AssignAttri("", false, "A17DoeNroSequ", StringUtil.LTrimStr( (decimal)(A17DoeNroSequ), 4, 0));
 
 RcdFound6 = 1;
 
