@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd4353( )
       {
-         pr_default.close(1);
+         pr_default.close(37);
       }
 
       protected void AfterConfirm4353( )
