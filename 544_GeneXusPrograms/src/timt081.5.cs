@@ -87,6 +87,8 @@ namespace GeneXus.Programs {
          T004312_A258DocNro = new int[1] ;
          T004312_A252DocNomApli = new string[] {""} ;
          T004313_A258DocNro = new int[1] ;
+         T004310_A258DocNro = new int[1] ;
+         T004310_A252DocNomApli = new string[] {""} ;
          T004311_A258DocNro = new int[1] ;
          T004311_A252DocNomApli = new string[] {""} ;
          sMode5 = "";
