@@ -66,5 +66,21 @@ namespace Tests
             Assert.Contains("Registro alterado com sucesso", html);
             Assert.Equal("Assunto revisto", Db.Mysql("SELECT SgiCampoLi FROM T0086 WHERE SgiNroSequ = 8245021", true));
         }
+
+        // A new suggestion typed with a reader code that names no reader is refused on "Aplicar Mudanças" and
+        // nothing is stored.
+        [Fact]
+        public void SuggestionOfAReaderNotStoredIsRefused()
+        {
+            Db.Mysql("DELETE FROM Emt011 WHERE UsbCod = 'T82L9'; DELETE FROM T0086 WHERE SgiNroSequ = 8245031;");
+            var cookies = Operators.Operator("T82OP1");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt082.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt082.aspx", html, "Aplicar Mudan\u00e7as", cookies, out html,
+                "SGINROSEQU", "8245031", "SGICODLEIT", "T82L9", "SGICAMPOLI", "Assunto t82 nove"));
+            Assert.Equal(200, PageForm.Post("timt082.aspx", html, "Aplicar Mudan\u00e7as", cookies, out html));
+            Assert.Contains("Não existe 'Leitor'.", html);
+            Assert.Equal(0L, System.Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0086 WHERE SgiNroSequ = 8245031")));
+        }
 }
 }

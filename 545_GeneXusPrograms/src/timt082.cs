@@ -940,8 +940,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Looks up the reader name from the reader code. The cursor is read without a status
-		/// check, so when no reader row exists the name comes from the buffer as it stands.
+		/// Looks up the reader name from the reader code. A non-empty code with no matching reader
+		/// row is reported as an error.
 		/// </summary>
 		protected void CheckExtendedTable5E148( )
 		{
@@ -950,6 +950,15 @@ namespace GeneXus.Programs
 			Gx_BScreen = 0;
 			/* Using cursor T005E4 */
 			pr_default.execute(2, new Object[] {n922SgiCod, A922SgiCod});
+			if ( (pr_default.getStatus(2) == 101) )
+			{
+				if ( StringUtil.StrCmp(StringUtil.RTrim( A922SgiCod), "") != 0 )
+				{
+					GX_msglist.addItem("Não existe 'Leitor'.", "ForeignKeyNotFound", 1);
+					AnyError = 1;
+					GX_FocusControl = edtSgiCodLeit_Internalname;
+				}
+			}
 			A923SgiNom = T005E4_A923SgiNom[0];
 			n923SgiNom = T005E4_n923SgiNom[0];
 			pr_default.close(2);
