@@ -270,9 +270,9 @@ namespace GeneXus.Programs {
             prmT00498 = new Object[] {
             new Object[] {"SgiNroSequ",GXType.Int32,7,0}
             };
-            // The next-record and previous-record cursors (T00499 and T004910) still filter on
-            // SgiNroSequ = the given value. Because of that they can only find the same key again,
-            // never a neighbouring one.
+            // The next-record and previous-record cursors (T00499 and T004910) filter on
+            // SgiNroSequ greater than or less than the given value. Because of that they find the
+            // neighbouring key, not the same one again.
             Object[] prmT00499;
             prmT00499 = new Object[] {
             new Object[] {"SgiNroSequ",GXType.Int32,7,0}
@@ -359,8 +359,8 @@ namespace GeneXus.Programs {
                ,new CursorDef("T00496", "SELECT COALESCE( UsbNom, '') AS SgiNomLeit FROM Emt011 WHERE UsbCod = :SgiCodLeit ",true, GxErrorMask.GX_NOMASK , false, this,prmT00496,1,GxCacheFrequency.OFF ,true,true )
                ,new CursorDef("T00497", "SELECT /*+ FIRST_ROWS(1) */ T2.UsbCod, TM1.SgiNroSequ, TM1.SgiCodLeit, TM1.SgiDthInse, TM1.SgiNroDocu, TM1.SgiNroItem, TM1.SgiNroArti, TM1.SgiIndSitu, TM1.SgiCampoLi, COALESCE( T2.UsbNom, '') AS SgiNomLeit FROM (T0086 TM1 LEFT JOIN Emt011 T2 ON T2.UsbCod = TM1.SgiCodLeit) WHERE TM1.SgiNroSequ = :SgiNroSequ ORDER BY TM1.SgiNroSequ ",true, GxErrorMask.GX_NOMASK , false, this,prmT00497,1,GxCacheFrequency.OFF ,true,true )
                ,new CursorDef("T00498", "SELECT /*+ FIRST_ROWS(1) */ SgiNroSequ FROM T0086 WHERE SgiNroSequ = :SgiNroSequ ",true, GxErrorMask.GX_NOMASK , false, this,prmT00498,1,GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("T00499", "SELECT * FROM (SELECT /*+ FIRST_ROWS(1) */ SgiNroSequ FROM T0086 WHERE SgiNroSequ = :SgiNroSequ ORDER BY SgiNroSequ) WHERE rownum <= 1 ",true, GxErrorMask.GX_NOMASK , false, this,prmT00499,1,GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("T004910", "SELECT * FROM (SELECT /*+ FIRST_ROWS(1) */ SgiNroSequ FROM T0086 WHERE SgiNroSequ = :SgiNroSequ ORDER BY SgiNroSequ DESC) WHERE rownum <= 1 ",true, GxErrorMask.GX_NOMASK , false, this,prmT004910,1,GxCacheFrequency.OFF ,true,true )
+               ,new CursorDef("T00499", "SELECT * FROM (SELECT /*+ FIRST_ROWS(1) */ SgiNroSequ FROM T0086 WHERE ( SgiNroSequ > :SgiNroSequ) ORDER BY SgiNroSequ) WHERE rownum <= 1 ",true, GxErrorMask.GX_NOMASK , false, this,prmT00499,1,GxCacheFrequency.OFF ,true,true )
+               ,new CursorDef("T004910", "SELECT * FROM (SELECT /*+ FIRST_ROWS(1) */ SgiNroSequ FROM T0086 WHERE ( SgiNroSequ < :SgiNroSequ) ORDER BY SgiNroSequ DESC) WHERE rownum <= 1 ",true, GxErrorMask.GX_NOMASK , false, this,prmT004910,1,GxCacheFrequency.OFF ,true,true )
                ,new CursorDef("T004911", "INSERT INTO T0086(SgiNroSequ, SgiCodLeit, SgiDthInse, SgiNroDocu, SgiNroItem, SgiNroArti, SgiIndSitu, SgiCampoLi) VALUES(:SgiNroSequ, :SgiCodLeit, :SgiDthInse, :SgiNroDocu, :SgiNroItem, :SgiNroArti, :SgiIndSitu, :SgiCampoLi)", GxErrorMask.GX_NOMASK,prmT004911)
                ,new CursorDef("T004912", "UPDATE T0086 SET SgiCodLeit=:SgiCodLeit, SgiDthInse=:SgiDthInse, SgiNroDocu=:SgiNroDocu, SgiNroItem=:SgiNroItem, SgiNroArti=:SgiNroArti, SgiIndSitu=:SgiIndSitu, SgiCampoLi=:SgiCampoLi  WHERE SgiNroSequ = :SgiNroSequ", GxErrorMask.GX_NOMASK,prmT004912)
                ,new CursorDef("T004913", "DELETE FROM T0086  WHERE SgiNroSequ = :SgiNroSequ", GxErrorMask.GX_NOMASK,prmT004913)
