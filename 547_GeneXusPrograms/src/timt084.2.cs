@@ -659,8 +659,8 @@ public partial class timt084 : GXDataArea
    }
 
    /// <summary>
-   /// Skips rows that still carry the current key. RcdFound82 ends as 1 only if a row with that
-   /// same key remains afterwards.
+   /// Skips rows that still carry the current key. RcdFound82 ends as 1 only if a row with a
+   /// different key remains afterwards.
    /// </summary>
    protected void move_next( )
    {
@@ -673,8 +673,9 @@ public partial class timt084 : GXDataArea
          {
             pr_default.readNext(7);
          }
-         if ( (pr_default.getStatus(7) != 101) && ( StringUtil.StrCmp(T005G9_A21UsuCod[0], A21UsuCod) == 0 ) )
+         if ( (pr_default.getStatus(7) != 101) && ( StringUtil.StrCmp(T005G9_A21UsuCod[0], A21UsuCod) != 0 ) )
          {
+            A21UsuCod = T005G9_A21UsuCod[0];
             RcdFound82 = 1;
          }
       }
@@ -695,8 +696,9 @@ public partial class timt084 : GXDataArea
          {
             pr_default.readNext(8);
          }
-         if ( (pr_default.getStatus(8) != 101) && ( StringUtil.StrCmp(T005G10_A21UsuCod[0], A21UsuCod) == 0 ) )
+         if ( (pr_default.getStatus(8) != 101) && ( StringUtil.StrCmp(T005G10_A21UsuCod[0], A21UsuCod) != 0 ) )
          {
+            A21UsuCod = T005G10_A21UsuCod[0];
             RcdFound82 = 1;
          }
       }
