@@ -447,8 +447,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T004C11_A16UndCod[0] == A16UndCod ) && ( StringUtil.StrCmp(T004C11_A51TiuCod[0], A51TiuCod) == 0 ) )
+				if ( (pr_default.getStatus(9) != 101) && ( ( T004C11_A16UndCod[0] != A16UndCod ) || ( StringUtil.StrCmp(T004C11_A51TiuCod[0], A51TiuCod) != 0 ) ) )
 				{
+					A16UndCod = T004C11_A16UndCod[0];
+					A51TiuCod = T004C11_A51TiuCod[0];
 					RcdFound128 = 1;
 				}
 			}
@@ -469,8 +471,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T004C12_A16UndCod[0] == A16UndCod ) && ( StringUtil.StrCmp(T004C12_A51TiuCod[0], A51TiuCod) == 0 ) )
+				if ( (pr_default.getStatus(10) != 101) && ( ( T004C12_A16UndCod[0] != A16UndCod ) || ( StringUtil.StrCmp(T004C12_A51TiuCod[0], A51TiuCod) != 0 ) ) )
 				{
+					A16UndCod = T004C12_A16UndCod[0];
+					A51TiuCod = T004C12_A51TiuCod[0];
 					RcdFound128 = 1;
 				}
 			}
@@ -571,9 +575,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Deleting is allowed only for the record last fetched. After success the same key is read
-		/// again, which leaves the screen empty and ready to insert. After failure the mode returns
-		/// to UPD.
+		/// Deleting is allowed only for the record last fetched. After success the next record, to
+		/// which the delete moved, is read; with none left the screen is empty and ready to insert.
+		/// After failure the mode returns to UPD.
 		/// </summary>
 		protected void btn_delete( )
 		{
