@@ -102,6 +102,10 @@ namespace GeneXus.Programs
 				// stays on this page.
 				this.EndLevel4C129( ) ;
 			}
+			else if ( ( nIsMod_129 != 0 ) || ( nIsDirty_129 != 0 ) )
+			{
+				this.EndLevel4C129( ) ;
+			}
 			this.CloseExtendedTableCursors4C129( ) ;
 		}
 
