@@ -508,10 +508,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(4);
             }
-            // This test can only succeed if the loop stopped on a row with an equal key, which it
-            // never does. As written, RcdFound130 stays 0 here.
-            if ( (pr_default.getStatus(4) != 101) && ( ( T004D6_A16UndCod[0] == A16UndCod ) ) )
+            // A row with a greater key becomes the current record.
+            if ( (pr_default.getStatus(4) != 101) && ( ( T004D6_A16UndCod[0] > A16UndCod ) ) )
             {
+               A16UndCod = T004D6_A16UndCod[0];
+               AssignAttri("", false, "A16UndCod", StringUtil.LTrimStr( (decimal)(A16UndCod), 3, 0));
                RcdFound130 = 1;
             }
          }
@@ -530,8 +531,10 @@ namespace GeneXus.Programs
                pr_default.readNext(5);
             }
             // The same pattern as move_next, using cursor 5.
-            if ( (pr_default.getStatus(5) != 101) && ( ( T004D7_A16UndCod[0] == A16UndCod ) ) )
+            if ( (pr_default.getStatus(5) != 101) && ( ( T004D7_A16UndCod[0] < A16UndCod ) ) )
             {
+               A16UndCod = T004D7_A16UndCod[0];
+               AssignAttri("", false, "A16UndCod", StringUtil.LTrimStr( (decimal)(A16UndCod), 3, 0));
                RcdFound130 = 1;
             }
          }
@@ -637,8 +640,9 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Deleting requires that the key has not changed since the record was read. After a
-      /// successful delete, getByPrimaryKey runs again and finds nothing, which clears the form.
-      /// After a failure, the form returns to UPD.
+      /// successful delete, getByPrimaryKey reads the next unit, to which the delete moved, or
+      /// finds nothing when none follows, which clears the form. After a failure, the form returns
+      /// to UPD.
       /// </summary>
       protected void btn_delete( )
       {
