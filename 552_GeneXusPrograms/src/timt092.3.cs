@@ -540,7 +540,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Advances the cursor past every row whose key equals the current one. A row is reported
 		/// as found only if a different key follows. The cursor's ordering is defined by T003W6;
-		/// this method only sets RcdFound121 and does not load the row.
+		/// this method sets RcdFound121 and the key but does not load the row.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -553,8 +553,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(4);
 				}
-				if ( (pr_default.getStatus(4) != 101) && ( ( T003W6_A290IaeTipInte[0] == A290IaeTipInte ) ) )
+				if ( (pr_default.getStatus(4) != 101) && ( ( T003W6_A290IaeTipInte[0] != A290IaeTipInte ) ) )
 				{
+					A290IaeTipInte = T003W6_A290IaeTipInte[0];
 					RcdFound121 = 1;
 				}
 			}
@@ -575,8 +576,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( ( T003W7_A290IaeTipInte[0] == A290IaeTipInte ) ) )
+				if ( (pr_default.getStatus(5) != 101) && ( ( T003W7_A290IaeTipInte[0] != A290IaeTipInte ) ) )
 				{
+					A290IaeTipInte = T003W7_A290IaeTipInte[0];
 					RcdFound121 = 1;
 				}
 			}
