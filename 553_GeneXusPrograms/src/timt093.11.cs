@@ -179,15 +179,15 @@ namespace GeneXus.Programs
 				A1144DvoCodCate = A24CaeCod;
 				n1144DvoCodCate = false;
 			}
-			// Only the outputs of the later call, which passes the current location twice, are
-			// still set when the permission check at 187 reads them.
+			// The later call, which passes the current location twice, runs only when the earlier
+			// call found no error, so an error from the earlier call is kept for the check below.
 			if ( StringUtil.StrCmp(AV35IndVincLocal, "S") == 0 )
 			{
 				new verificarelacionamentooperadorlocal(context ).execute(  AV60UsuCodCorr,  A25LocCod,  AV38LocCodAnt, out  AV28IndErroLocal, out  AV40Mensagem) ;
 				AssignAttri("", false, "AV28IndErroLocal", AV28IndErroLocal);
 				AssignAttri("", false, "AV40Mensagem", AV40Mensagem);
 			}
-			if ( StringUtil.StrCmp(AV35IndVincLocal, "S") == 0 )
+			if ( ( StringUtil.StrCmp(AV35IndVincLocal, "S") == 0 ) && ( StringUtil.StrCmp(AV28IndErroLocal, "S") != 0 ) )
 			{
 				new verificarelacionamentooperadorlocal(context ).execute(  AV60UsuCodCorr,  A25LocCod,  A25LocCod, out  AV28IndErroLocal, out  AV40Mensagem) ;
 				AssignAttri("", false, "AV28IndErroLocal", AV28IndErroLocal);
