@@ -55,10 +55,10 @@ namespace GeneXus.Programs {
          edtDvoCodCate_Enabled = (int)(context.localUtil.CToN( cgiGet( "DVOCODCATE_"+sGXsfl_107_idx+"Enabled"), ",", "."));
          edtDvoNroTomo_Enabled = (int)(context.localUtil.CToN( cgiGet( "DVONROTOMO_"+sGXsfl_107_idx+"Enabled"), ",", "."));
          edtDvoNroTomo_Visible = (int)(context.localUtil.CToN( cgiGet( "DVONROTOMO_"+sGXsfl_107_idx+"Visible"), ",", "."));
-         imgprompt_18_Link = cgiGet( "PROMPT_1340_"+sGXsfl_107_idx+"Link");
-         imgprompt_18_Link = cgiGet( "PROMPT_24_"+sGXsfl_107_idx+"Link");
-         imgprompt_18_Link = cgiGet( "PROMPT_25_"+sGXsfl_107_idx+"Link");
-         imgprompt_18_Link = cgiGet( "PROMPT_26_"+sGXsfl_107_idx+"Link");
+         imgprompt_1340_Link = cgiGet( "PROMPT_1340_"+sGXsfl_107_idx+"Link");
+         imgprompt_24_Link = cgiGet( "PROMPT_24_"+sGXsfl_107_idx+"Link");
+         imgprompt_25_Link = cgiGet( "PROMPT_25_"+sGXsfl_107_idx+"Link");
+         imgprompt_26_Link = cgiGet( "PROMPT_26_"+sGXsfl_107_idx+"Link");
          // Fields without a range check are converted as posted; only the ones below that have
          // bounds raise a message on bad input.
          A22DvoNroVolu = (int)(context.localUtil.CToN( cgiGet( edtDvoNroVolu_Internalname), ",", "."));
