@@ -335,14 +335,14 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Keeps the Z copies, which are the values before editing. JID 41 or 0 takes them from the
-		/// cursor row in insert mode, otherwise from the current values. JID -41 also copies the
+		/// cursor row when not inserting, otherwise from the current values. JID -41 also copies the
 		/// key and the lookup descriptions.
 		/// </summary>
 		protected void ZM5J6( short GX_JID )
 		{
 			if ( ( GX_JID == 41 ) || ( GX_JID == 0 ) )
 			{
-				if ( IsIns( )  )
+				if ( ! IsIns( )  )
 				{
 					Z20DoeDatAqui = T005J10_A20DoeDatAqui[0];
 					Z523DoeDatBaix = T005J10_A523DoeDatBaix[0];
