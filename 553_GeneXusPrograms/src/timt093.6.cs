@@ -296,8 +296,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(17);
 				}
-				if ( (pr_default.getStatus(17) != 101) && ( T005J19_A5DocNro[0] == A5DocNro ) && ( T005J19_A16UndCod[0] == A16UndCod ) && ( T005J19_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+				if ( (pr_default.getStatus(17) != 101) && ( ( T005J19_A5DocNro[0] != A5DocNro ) || ( T005J19_A16UndCod[0] != A16UndCod ) || ( T005J19_A17DoeNroSequ[0] != A17DoeNroSequ ) ) )
 				{
+					A5DocNro = T005J19_A5DocNro[0];
+					A16UndCod = T005J19_A16UndCod[0];
+					A17DoeNroSequ = T005J19_A17DoeNroSequ[0];
 					RcdFound6 = 1;
 				}
 			}
@@ -315,8 +318,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(18);
 				}
-				if ( (pr_default.getStatus(18) != 101) && ( T005J20_A5DocNro[0] == A5DocNro ) && ( T005J20_A16UndCod[0] == A16UndCod ) && ( T005J20_A17DoeNroSequ[0] == A17DoeNroSequ ) )
+				if ( (pr_default.getStatus(18) != 101) && ( ( T005J20_A5DocNro[0] != A5DocNro ) || ( T005J20_A16UndCod[0] != A16UndCod ) || ( T005J20_A17DoeNroSequ[0] != A17DoeNroSequ ) ) )
 				{
+					A5DocNro = T005J20_A5DocNro[0];
+					A16UndCod = T005J20_A16UndCod[0];
+					A17DoeNroSequ = T005J20_A17DoeNroSequ[0];
 					RcdFound6 = 1;
 				}
 			}
