@@ -30,6 +30,25 @@ namespace Tests
             Assert.Equal("ALUNO\nPROFESSOR", Db.Mysql("SELECT EqdCodEnti FROM T0114 WHERE EqtNroSequ = 55701 ORDER BY EqdCodEnti;", true));
         }
 
+        // Eliminar deletes the survey shown and the screen goes on to the next survey.
+        [Fact]
+        public void DeletedSurveyGivesWayToTheNextOne()
+        {
+            Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'T105OP'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('T105OP', 'Operador t105', 'S');" +
+                "DELETE FROM T0114 WHERE EqtNroSequ IN (55711, 55712); DELETE FROM T0109 WHERE EqtNroSequ BETWEEN 55711 AND 55712;" +
+                "INSERT INTO T0109 (EqtNroSequ, EqtDatCria, EqtDscTitu, EqtDatInic, EqtIndStat, EqtTipIden, EqtTipDisp, EqtQtdResp, EqtTipPart, UsuCod) " +
+                "VALUES (55711, '2026-02-01', 'Horario da biblioteca t105', '2026-02-10', '2', 'O', 'T', 0, 'P', 'T105OP'), " +
+                "(55712, '2026-02-01', 'Acervo de periodicos t105', '2026-02-10', '2', 'O', 'T', 0, 'P', 'T105OP');");
+            var cookies = new CookieContainer();
+            cookies.Add(new Cookie("multiacervoidoperador", "1T105OP", "/", "localhost"));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt105.aspx?55711", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt105.aspx?55711", html, "Eliminar", cookies, out html));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0109 WHERE EqtNroSequ = 55711")));
+            Assert.Contains("value=\"Acervo de periodicos t105\"", html);
+            Db.Run("DELETE FROM T0109 WHERE EqtNroSequ = 55712");
+        }
+
         // A new survey takes the number above the highest one.
         [Fact]
         public void NextSurveyNumberIsAboveTheHighest()

@@ -404,6 +404,7 @@ namespace GeneXus.Programs {
             }
             if ( (pr_default.getStatus(8) != 101) && ( ( T005V10_A307EqtNroSequ[0] != A307EqtNroSequ ) ) )
             {
+               A307EqtNroSequ = T005V10_A307EqtNroSequ[0];
                RcdFound168 = 1;
             }
          }
@@ -424,6 +425,7 @@ namespace GeneXus.Programs {
             }
             if ( (pr_default.getStatus(9) != 101) && ( ( T005V11_A307EqtNroSequ[0] != A307EqtNroSequ ) ) )
             {
+               A307EqtNroSequ = T005V11_A307EqtNroSequ[0];
                RcdFound168 = 1;
             }
          }
@@ -548,8 +550,8 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
          // After a failed delete the screen stays in update mode on the same record. After a
-         // successful delete, the record is read again; it is now missing, so the fields are
-         // cleared.
+         // successful delete, the next survey, to which the delete moved, is read; with none left
+         // the fields are cleared.
          if ( AnyError != 0 )
          {
             Gx_mode = "UPD";
