@@ -420,7 +420,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd4I110( )
       {
-         pr_default.close(1);
+         pr_default.close(19);
       }
 
       protected void AfterConfirm4I110( )
