@@ -151,6 +151,16 @@ namespace GeneXus.Programs
 			// statement that fills them must return just those two columns.
 			T004I7_A203DicTipMate = new string[] {""} ;
 			T004I7_A202DicNroSequ = new short[1] ;
+			T004I4_A203DicTipMate = new string[] {""} ;
+			T004I4_A202DicNroSequ = new short[1] ;
+			T004I4_A196DicIndAtiv = new string[] {""} ;
+			T004I4_A199DicNomRotu = new string[] {""} ;
+			T004I4_A198DicNomCamp = new string[] {""} ;
+			T004I4_A200DicNroEtiq = new string[] {""} ;
+			T004I4_A197DicIndCamp = new string[] {""} ;
+			T004I4_A201DicNroOrde = new short[1] ;
+			T004I4_A204DicValIndi = new string[] {""} ;
+			T004I4_A195DicCampo1L = new string[] {""} ;
 			T004I5_A203DicTipMate = new string[] {""} ;
 			T004I5_A202DicNroSequ = new short[1] ;
 			T004I5_A196DicIndAtiv = new string[] {""} ;
