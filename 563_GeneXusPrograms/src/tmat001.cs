@@ -363,6 +363,7 @@ namespace GeneXus.Programs {
 			}
 		}
 		protected void ScanEnd4I109() {
+			pr_default.close(13);
 		}
 		protected void AfterConfirm4I109() {
 			/* After Confirm Rules */
