@@ -55,6 +55,24 @@ namespace Tests
                 Db.Mysql("SELECT ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdCodEnti, ScdCampo1L FROM MAT012 WHERE DocNro = 88602 AND CedNroArti = 245;", true));
         }
 
+        // A stored subfield that Get shows can be typed into, and Confirmar stores it changed.
+        [Fact]
+        public void StoredSubfieldChangedAfterGetIsStored()
+        {
+            Db.Run("DELETE FROM MAT012 WHERE DocNro = 88604");
+            Db.Run("DELETE FROM MAT011 WHERE DocNro = 88604");
+            Db.Run("DELETE FROM T0008 WHERE DocNro = 88604");
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88604, 'Helena mib')");
+            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88604, 1, 245, 1, 1, '1', 'Helena mib')");
+            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
+                   "VALUES (88604, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Helena mib', 'a')");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88604", "CEDNROITEM", "1",
+                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            Assert.Equal(200, PageForm.Post("tmat002.aspx", html, "Confirmar", null, out html, "SCDCODENTI_0001", "Helena revista mib"));
+            Assert.Equal("Helena revista mib", Db.Mysql("SELECT ScdCodEnti FROM MAT012 WHERE DocNro = 88604;", true).Trim());
+        }
+
         // A stored subfield marked by 1 typed in its delete cell is removed on Confirmar; the other subfield stays.
         [Fact]
         public void SubfieldRowMarkedInItsDeleteCellIsRemoved()

@@ -71,9 +71,9 @@ namespace GeneXus.Programs
 				Gx_mode = sMode135;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			// Only display and delete modes leave the row fields enabled, and every other mode
-			// disables them.
-			if ( ! ( IsDsp() || IsDlt() ) )
+			// Display and delete modes disable the row fields, and every other mode leaves them
+			// enabled.
+			if ( IsDsp() || IsDlt() )
 			{
 				DisableAttributes4I135( ) ;
 			}
