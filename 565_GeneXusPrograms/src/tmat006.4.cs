@@ -129,6 +129,25 @@ namespace GeneXus.Programs
 				""
 			};
 			this.T004N7_A417FmgNroGrup = new short[1];
+			this.T004N4_A419FmgTipMate = new string[] {
+				""
+			};
+			this.T004N4_A417FmgNroGrup = new short[1];
+			this.T004N4_A418FmgTipCont = new string[] {
+				""
+			};
+			this.T004N4_A420FmgValCons = new string[] {
+				""
+			};
+			this.T004N4_A422FmgValPref = new string[] {
+				""
+			};
+			this.T004N4_A423FmgValSufi = new string[] {
+				""
+			};
+			this.T004N4_A421FmgValPont = new string[] {
+				""
+			};
 			this.T004N5_A419FmgTipMate = new string[] {
 				""
 			};
