@@ -191,6 +191,12 @@ namespace GeneXus.Programs {
 			T004Q9_A63AtdNro = new int[1] ;
 			T004Q9_A90CatNroSeqC = new short[1] ;
 			T004Q9_A89CatNroRepC = new short[1] ;
+			T004Q4_A90CatNroSeqC = new short[1] ;
+			T004Q4_A89CatNroRepC = new short[1] ;
+			T004Q4_A91CatVal1Ind = new string[] {""} ;
+			T004Q4_A92CatVal2Ind = new string[] {""} ;
+			T004Q4_A88CatCampo1L = new string[] {""} ;
+			T004Q4_A63AtdNro = new int[1] ;
 			T004Q5_A90CatNroSeqC = new short[1] ;
 			T004Q5_A89CatNroRepC = new short[1] ;
 			T004Q5_A91CatVal1Ind = new string[] {""} ;
