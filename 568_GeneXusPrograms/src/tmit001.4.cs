@@ -505,9 +505,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Reads from the current key and skips rows with the same key. RcdFound68 becomes 1 only
-		/// if a row stays equal to A449SlcNro after the loop; as written, that condition can only
-		/// hold when the loop has stopped, so the flag stays 0.
+		/// Reads from the current key and skips rows with a key not above it. RcdFound68 becomes 1
+		/// and A449SlcNro takes the new key when a row with a greater key remains after the loop.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -516,12 +515,13 @@ namespace GeneXus.Programs
 			pr_default.execute(14, new Object[] {A449SlcNro});
 			if ( (pr_default.getStatus(14) != 101) )
 			{
-				while ( (pr_default.getStatus(14) != 101) && ( ( T004E16_A449SlcNro[0] == A449SlcNro ) ) )
+				while ( (pr_default.getStatus(14) != 101) && ( ( T004E16_A449SlcNro[0] <= A449SlcNro ) ) )
 				{
 					pr_default.readNext(14);
 				}
-				if ( (pr_default.getStatus(14) != 101) && ( ( T004E16_A449SlcNro[0] == A449SlcNro ) ) )
+				if ( (pr_default.getStatus(14) != 101) && ( ( T004E16_A449SlcNro[0] > A449SlcNro ) ) )
 				{
+					A449SlcNro = T004E16_A449SlcNro[0];
 					RcdFound68 = 1;
 				}
 			}
@@ -535,12 +535,13 @@ namespace GeneXus.Programs
 			pr_default.execute(15, new Object[] {A449SlcNro});
 			if ( (pr_default.getStatus(15) != 101) )
 			{
-				while ( (pr_default.getStatus(15) != 101) && ( ( T004E17_A449SlcNro[0] == A449SlcNro ) ) )
+				while ( (pr_default.getStatus(15) != 101) && ( ( T004E17_A449SlcNro[0] >= A449SlcNro ) ) )
 				{
 					pr_default.readNext(15);
 				}
-				if ( (pr_default.getStatus(15) != 101) && ( ( T004E17_A449SlcNro[0] == A449SlcNro ) ) )
+				if ( (pr_default.getStatus(15) != 101) && ( ( T004E17_A449SlcNro[0] < A449SlcNro ) ) )
 				{
+					A449SlcNro = T004E17_A449SlcNro[0];
 					RcdFound68 = 1;
 				}
 			}
