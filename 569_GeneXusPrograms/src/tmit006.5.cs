@@ -333,8 +333,9 @@ namespace GeneXus.Programs
          new ParDef("@EdiNro",GXType.Int32,9,0)
          };
          Object[] prmT004P7;
-         // The first-key query has no WHERE clause, so it takes no parameters.
+         // The previous-key query filters on keys below the current one, so it takes the key.
          prmT004P7 = new Object[] {
+         new ParDef("@EdiNro",GXType.Int32,9,0)
          };
          Object[] prmT004P2;
          prmT004P2 = new Object[] {
@@ -407,7 +408,7 @@ namespace GeneXus.Programs
              ,new CursorDef("T004P4", "SELECT TM1.[EdiNro], TM1.[EdiNomSemA], TM1.[EdiNomCida], TM1.[EdiDesEnde], TM1.[EdiNomBair], TM1.[EdiCodUF], TM1.[EdiNomAbre], TM1.[EdiNomComp], TM1.[EdiNroCEP], TM1.[EdiNroFone], TM1.[EdiNom1Con], TM1.[EdiNro1Fon], TM1.[EdiCodEMai], TM1.[EdiDesUrl], TM1.[EdiDatAtua] FROM [TIT0020] TM1 WITH (NOLOCK) WHERE TM1.[EdiNro] = @EdiNro ORDER BY TM1.[EdiNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004P4,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T004P5", "SELECT [EdiNro] FROM [TIT0020] WITH (NOLOCK) WHERE [EdiNro] = @EdiNro  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004P5,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T004P6", "SELECT TOP 1 [EdiNro] FROM [TIT0020] WITH (NOLOCK) WHERE ( [EdiNro] > @EdiNro) ORDER BY [EdiNro]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004P6,1, GxCacheFrequency.OFF ,true,true )
-             ,new CursorDef("T004P7", "SELECT TOP 1 [EdiNro] FROM [TIT0020] WITH (NOLOCK) ORDER BY [EdiNro]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004P7,1, GxCacheFrequency.OFF ,true,true )
+             ,new CursorDef("T004P7", "SELECT TOP 1 [EdiNro] FROM [TIT0020] WITH (NOLOCK) WHERE ( [EdiNro] < @EdiNro) ORDER BY [EdiNro] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004P7,1, GxCacheFrequency.OFF ,true,true )
              ,new CursorDef("T004P8", "INSERT INTO [TIT0020]([EdiNomSemA], [EdiNomCida], [EdiDesEnde], [EdiNomBair], [EdiCodUF], [EdiNomAbre], [EdiNomComp], [EdiNroCEP], [EdiNroFone], [EdiNom1Con], [EdiNro1Fon], [EdiCodEMai], [EdiDesUrl], [EdiDatAtua]) VALUES(@EdiNomSemA, @EdiNomCida, @EdiDesEnde, @EdiNomBair, @EdiCodUF, @EdiNomAbre, @EdiNomComp, @EdiNroCEP, @EdiNroFone, @EdiNom1Con, @EdiNro1Fon, @EdiCodEMai, @EdiDesUrl, @EdiDatAtua); SELECT SCOPE_IDENTITY()",GxErrorMask.GX_NOMASK,prmT004P8)
              ,new CursorDef("T004P9", "UPDATE [TIT0020] SET [EdiNomSemA]=@EdiNomSemA, [EdiNomCida]=@EdiNomCida, [EdiDesEnde]=@EdiDesEnde, [EdiNomBair]=@EdiNomBair, [EdiCodUF]=@EdiCodUF, [EdiNomAbre]=@EdiNomAbre, [EdiNomComp]=@EdiNomComp, [EdiNroCEP]=@EdiNroCEP, [EdiNroFone]=@EdiNroFone, [EdiNom1Con]=@EdiNom1Con, [EdiNro1Fon]=@EdiNro1Fon, [EdiCodEMai]=@EdiCodEMai, [EdiDesUrl]=@EdiDesUrl, [EdiDatAtua]=@EdiDatAtua  WHERE [EdiNro] = @EdiNro",GxErrorMask.GX_NOMASK,prmT004P9)
              ,new CursorDef("T004P10", "DELETE FROM [TIT0020]  WHERE [EdiNro] = @EdiNro",GxErrorMask.GX_NOMASK,prmT004P10)
