@@ -215,6 +215,8 @@ namespace GeneXus.Programs
             // there is no record to browse.
             if ( (pr_default.getStatus(4) != 101) && ( T004P6_A43EdiNro[0] != A43EdiNro ) )
             {
+               A43EdiNro = T004P6_A43EdiNro[0];
+               AssignAttri("", false, "A43EdiNro", StringUtil.LTrimStr( (decimal)(A43EdiNro), 5, 0));
                RcdFound143 = 1;
             }
          }
@@ -236,6 +238,8 @@ namespace GeneXus.Programs
             }
             if ( (pr_default.getStatus(5) != 101) && ( T004P7_A43EdiNro[0] != A43EdiNro ) )
             {
+               A43EdiNro = T004P7_A43EdiNro[0];
+               AssignAttri("", false, "A43EdiNro", StringUtil.LTrimStr( (decimal)(A43EdiNro), 5, 0));
                RcdFound143 = 1;
             }
          }
