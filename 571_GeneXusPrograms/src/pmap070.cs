@@ -312,9 +312,9 @@ namespace GeneXus.Programs {
                A43EdiNro = P004C6_A43EdiNro[0];
                A558EdiNomAbre = P004C6_A558EdiNomAbre[0];
                A561EdiNomComp = P004C6_A561EdiNomComp[0];
-               // The full name and the abbreviated name are joined with no separator between them.
+               // The full name and the abbreviated name are joined with a space between them.
                // Both are indexed as one text.
-               AV47TextoAux = A561EdiNomComp+A558EdiNomAbre;
+               AV47TextoAux = A561EdiNomComp+" "+A558EdiNomAbre;
                S125 ();
                if ( returnInSub )
                {
