@@ -41,6 +41,21 @@ namespace Tests
             Assert.DoesNotContain("Folheto raro mib", html);
         }
 
+        // Eliminar on a shown type deletes it and shows the type of the next code.
+        [Fact]
+        public void DeletingATypeShowsTheNextType()
+        {
+            Db.Run("DELETE FROM T0001 WHERE TidCod IN ('DLA', 'DLB')");
+            Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('DLA', 'Folheto velho dl', 'N', 'N', 'S'), ('DLB', 'Cartaz novo dl', 'N', 'N', 'S')");
+            var cookies = Operator("MIBOP1");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?DLA", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("tmit010.aspx?DLA", html, "Eliminar", cookies, out html));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0001 WHERE TidCod = 'DLA'")));
+            Assert.Matches("<input type=\"text\" name=\"TIDCOD\"[^>]*value=\"DLB\"", html);
+            Assert.Matches("<input type=\"text\" name=\"TIDDES\"[^>]*value=\"Cartaz novo dl\"", html);
+        }
+
         // Document types (tmit010, in the zenretia003 frame): Enter on a shown type saves it once; the answer tells
         // of the update alone (no "changed by another user" from a second run) and the display settings are packed
         // into TidCampo2L.
