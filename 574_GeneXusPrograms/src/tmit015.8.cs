@@ -275,8 +275,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( StringUtil.StrCmp(T004712_A52UsbCod[0], A52UsbCod) == 0 ) )
+				if ( (pr_default.getStatus(10) != 101) && ( StringUtil.StrCmp(T004712_A52UsbCod[0], A52UsbCod) > 0 ) )
 				{
+					A52UsbCod = T004712_A52UsbCod[0];
+					AssignAttri("", false, "A52UsbCod", A52UsbCod);
 					RcdFound19 = 1;
 				}
 			}
@@ -295,8 +297,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( StringUtil.StrCmp(T004713_A52UsbCod[0], A52UsbCod) == 0 ) )
+				if ( (pr_default.getStatus(11) != 101) && ( StringUtil.StrCmp(T004713_A52UsbCod[0], A52UsbCod) < 0 ) )
 				{
+					A52UsbCod = T004713_A52UsbCod[0];
+					AssignAttri("", false, "A52UsbCod", A52UsbCod);
 					RcdFound19 = 1;
 				}
 			}
