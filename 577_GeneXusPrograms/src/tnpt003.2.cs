@@ -549,7 +549,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1F142( )
 		{
-			pr_default.close(1);
+			pr_default.close(23);
 		}
 
 		protected void AfterConfirm1F142( )
