@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
                RcdFound140 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(12);
       }
 
       /// <summary>
@@ -556,7 +556,7 @@ namespace GeneXus.Programs {
                RcdFound140 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(13);
       }
 
       /// <summary>
