@@ -677,6 +677,7 @@ public partial class tpet004 : GeneXus.Http.GXHttpHandler, IRequiresSessionState
 
 	protected void ScanEnd56113( )
 	{
+		pr_default.close(16);
 	}
 
 	protected void AfterConfirm56113( )
