@@ -485,11 +485,11 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The scan runs on cursor 22, but cursor 1 is the one closed here.
+      /// The scan runs on cursor 22, which is the one closed here.
       /// </summary>
       protected void ScanEnd56115( )
       {
-         pr_default.close(1);
+         pr_default.close(22);
       }
 
       protected void AfterConfirm56115( )
