@@ -115,6 +115,13 @@ namespace GeneXus.Programs
 			T00568_A57AssNro = new int[1] ;
 			T00569_A57AssNro = new int[1] ;
 			T00569_A11AexNroExer = new String[] {""} ;
+			T00564_A11AexNroExer = new String[] {""} ;
+			T00564_A8AexDatInic = new DateTime[] {DateTime.MinValue} ;
+			T00564_A7AexDatFimR = new DateTime[] {DateTime.MinValue} ;
+			T00564_A6AexDatAssi = new DateTime[] {DateTime.MinValue} ;
+			T00564_A13AexQtdParc = new short[1] ;
+			T00564_A14AexValTota = new decimal[1] ;
+			T00564_A57AssNro = new int[1] ;
 			T00565_A11AexNroExer = new String[] {""} ;
 			T00565_A8AexDatInic = new DateTime[] {DateTime.MinValue} ;
 			T00565_A7AexDatFimR = new DateTime[] {DateTime.MinValue} ;
