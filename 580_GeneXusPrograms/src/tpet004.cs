@@ -473,7 +473,7 @@ namespace GeneXus.Programs
                RcdFound113 = 1;
             }
          }
-         pr_default.close(3);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -499,7 +499,7 @@ namespace GeneXus.Programs
                RcdFound113 = 1;
             }
          }
-         pr_default.close(2);
+         pr_default.close(9);
       }
 
       protected void btn_enter( )
