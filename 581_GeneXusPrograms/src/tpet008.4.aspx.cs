@@ -164,6 +164,13 @@ namespace GeneXus.Programs {
          T00578_n683PrdCod = new bool[] {false} ;
          T00579_A57AssNro = new int[1] ;
          T00579_A11AexNroExer = new string[] {""} ;
+         T00574_A11AexNroExer = new string[] {""} ;
+         T00574_A8AexDatInic = new DateTime[] {DateTime.MinValue} ;
+         T00574_A7AexDatFimR = new DateTime[] {DateTime.MinValue} ;
+         T00574_A13AexQtdParc = new short[1] ;
+         T00574_A14AexValTota = new decimal[1] ;
+         T00574_A12AexQtdMese = new short[1] ;
+         T00574_A57AssNro = new int[1] ;
          // These buffers appear later in the cursor list than the T00576 to T00578 buffers above.
          // Allocation order does not matter, only their position in the list passed to pr_default.
          T00575_A11AexNroExer = new string[] {""} ;
