@@ -34,6 +34,23 @@ namespace Tests
             Assert.Equal("1\tJaneiro t8\t50\n2\tFev. t8\t52", Db.Mysql("SELECT AsfNroSequ, AsfDesPeri, AsfNroEdic FROM pet008 WHERE AssNro = 58101 ORDER BY AsfNroSequ;", true));
         }
 
+        // A subscription with three exercises: Next (>) from the middle one shows the following exercise, Previous (<)
+        // the one before.
+        [Fact]
+        public void NextAndPreviousMoveToTheNeighbouringExercises()
+        {
+            Db.Mysql("DELETE FROM pet0031 WHERE AssNro = 58102; DELETE FROM pet003 WHERE AssNro = 58102;" +
+                "INSERT INTO pet003 (AssNro, PerNro, AssDatInic, AssIndCanc) VALUES (58102, 88301, '2025-01-01', 'N');" +
+                "INSERT INTO pet0031 (AssNro, AexNroExer, AexDatInic, AexDatFimR, AexQtdParc, AexValTota, AexQtdMese) VALUES " +
+                "(58102, '2025', '2025-01-01', '2025-12-31', 10, 100.00, 12), (58102, '2026', '2026-01-01', '2026-12-31', 12, 480.00, 12), " +
+                "(58102, '2027', '2027-01-01', '2027-12-31', 6, 300.00, 12);");
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tpet008.aspx", out html, Form("_EventName", "ENEXT.", "Mode", "UPD", "ASSNRO", "58102", "AEXNROEXER", "2026")));
+            Assert.Equal("2027 6", Hidden(html, "AEXNROEXER") + " " + Hidden(html, "AEXQTDPARC"));
+            Assert.Equal(200, SiteServer.Fetch("tpet008.aspx", out html, Form("_EventName", "EPREVIOUS.", "Mode", "UPD", "ASSNRO", "58102", "AEXNROEXER", "2026")));
+            Assert.Equal("2025 10", Hidden(html, "AEXNROEXER") + " " + Hidden(html, "AEXQTDPARC"));
+        }
+
         // Issues of an exercise (tpet008): Get shows an exercise with its periodical and its issues.
         [Fact]
         public void ExerciseIssuesScreenShowsTheExerciseWithItsIssues()

@@ -485,12 +485,14 @@ namespace GeneXus.Programs
 			pr_default.execute(8, new Object[] {A11AexNroExer, A57AssNro});
 			if ( (pr_default.getStatus(8) != 101) )
 			{
-				while ( (pr_default.getStatus(8) != 101) && ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005710_A57AssNro[0] == A57AssNro ) )
+				while ( (pr_default.getStatus(8) != 101) && ( ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) < 0 ) || ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005710_A57AssNro[0] <= A57AssNro ) ) )
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005710_A57AssNro[0] == A57AssNro ) )
+				if ( (pr_default.getStatus(8) != 101) && ( ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) > 0 ) || ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005710_A57AssNro[0] > A57AssNro ) ) )
 				{
+					A11AexNroExer = T005710_A11AexNroExer[0];
+					A57AssNro = T005710_A57AssNro[0];
 					RcdFound113 = 1;
 				}
 			}
@@ -504,12 +506,14 @@ namespace GeneXus.Programs
 			pr_default.execute(9, new Object[] {A11AexNroExer, A57AssNro});
 			if ( (pr_default.getStatus(9) != 101) )
 			{
-				while ( (pr_default.getStatus(9) != 101) && ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005711_A57AssNro[0] == A57AssNro ) )
+				while ( (pr_default.getStatus(9) != 101) && ( ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) > 0 ) || ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005711_A57AssNro[0] >= A57AssNro ) ) )
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005711_A57AssNro[0] == A57AssNro ) )
+				if ( (pr_default.getStatus(9) != 101) && ( ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) < 0 ) || ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005711_A57AssNro[0] < A57AssNro ) ) )
 				{
+					A11AexNroExer = T005711_A11AexNroExer[0];
+					A57AssNro = T005711_A57AssNro[0];
 					RcdFound113 = 1;
 				}
 			}
