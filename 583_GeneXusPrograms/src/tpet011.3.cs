@@ -313,6 +313,8 @@ namespace GeneXus.Programs
 			T005B10_n683PrdCod = new bool[] {false} ;
 			T005B11_A684PrdDes = new String[] {""} ;
 			T005B12_A57AssNro = new int[1] ;
+			T005B5_A57AssNro = new int[1] ;
+			T005B5_A652PerNro = new int[1] ;
 			T005B6_A57AssNro = new int[1] ;
 			T005B6_A652PerNro = new int[1] ;
 			T005B13_A57AssNro = new int[1] ;
