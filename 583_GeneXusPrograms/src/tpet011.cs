@@ -197,6 +197,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5B116( )
 		{
+			pr_default.close(24);
 		}
 
 		protected void AfterConfirm5B116( )
@@ -703,7 +704,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5B145( )
 		{
-			pr_default.close(1);
+			pr_default.close(32);
 		}
 
 		protected void AfterConfirm5B145( )
