@@ -474,7 +474,7 @@ namespace GeneXus.Programs
                RcdFound113 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(12);
       }
 
       protected void move_previous( )
@@ -501,7 +501,7 @@ namespace GeneXus.Programs
                RcdFound113 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(13);
       }
 
       /// <summary>
