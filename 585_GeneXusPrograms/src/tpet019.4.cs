@@ -138,11 +138,17 @@ namespace GeneXus.Programs {
          }
 
         /// <summary>
-        /// Full initialisation does the same as clearing the non-key fields, because this form has
-        /// no other state to reset.
+        /// Full initialisation clears the issue's own key (typed in an insert) and its Z copies, then
+        /// clears the non-key fields. The subscription and exercise come from the caller and stay.
         /// </summary>
         protected void InitAll5D145( )
         {
+            A270AsfNroSequ = 0;
+            AssignAttri("", false, "A270AsfNroSequ", StringUtil.LTrimStr( (decimal)(A270AsfNroSequ), 3, 0));
+            A271AsfTipFasc = "";
+            AssignAttri("", false, "A271AsfTipFasc", A271AsfTipFasc);
+            Z270AsfNroSequ = 0;
+            Z271AsfTipFasc = "";
             InitializeNonKey5D145( ) ;
          }
 
