@@ -361,6 +361,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd55116()
 		{
+			pr_default.close(24);
 		}
 
 		protected void AfterConfirm55116()
