@@ -122,6 +122,8 @@ namespace GeneXus.Programs {
          T005510_n683PrdCod = new bool[] {false} ;
          T005511_A684PrdDes = new string[] {""} ;
          T005512_A57AssNro = new int[1] ;
+         T00555_A57AssNro = new int[1] ;
+         T00555_A652PerNro = new int[1] ;
          T00556_A57AssNro = new int[1] ;
          T00556_A652PerNro = new int[1] ;
          T005513_A57AssNro = new int[1] ;
