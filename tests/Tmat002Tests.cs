@@ -8,29 +8,29 @@ namespace Tests
     /// </summary>
     public class Tmat002Tests
     {
-        static bool seeded;
-
-        /// <summary>Field 245 of item 1 of document 88601 with its subfield a.</summary>
-        public Tmat002Tests()
+        /// <summary>
+        /// Stores field 245 of item 1 of document <paramref name="doc"/> with <paramref name="content"/> and the subfields
+        /// given as "sequence, 'entity code', 'subfield'", and answers the page that Get draws for that field.
+        /// </summary>
+        static string FieldOpenedByGet(int doc, string content, params string[] subfields)
         {
-            if (seeded) return;
-            Db.Run("DELETE FROM MAT012 WHERE DocNro = 88601");
-            Db.Run("DELETE FROM MAT011 WHERE DocNro = 88601");
-            Db.Run("DELETE FROM T0008 WHERE DocNro = 88601");
-            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88601, 'Documento de campos mib')");
-            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88601, 1, 245, 1, 1, '1', 'Conteudo do campo mib')");
-            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
-                   "VALUES (88601, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Dom Casmurro mib', 'a')");
-            seeded = true;
+            foreach (string table in new[] { "MAT012", "MAT011", "T0008" })
+                Db.Run("DELETE FROM " + table + " WHERE DocNro = " + doc);
+            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (" + doc + ", 'Documento de campos mib')");
+            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (" + doc + ", 1, 245, 1, 1, '1', '" + content + "')");
+            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroRepS, ScdTipEnti, ScdNroSeqS, ScdCodEnti, ScdCampo1L) VALUES " +
+                   string.Join(", ", System.Array.ConvertAll(subfields, s => "(" + doc + ", 1, 245, 1, 1, 1, 1, 'NU', " + s + ")")));
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", doc.ToString(), "CEDNROITEM", "1",
+                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            return html;
         }
 
         // Field content (tmat002): Get shows a document's field with the subfields stored for it.
         [Fact]
         public void FieldContentScreenShowsTheFieldWithItsSubfields()
         {
-            string html;
-            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88601", "CEDNROITEM", "1",
-                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            string html = FieldOpenedByGet(88601, "Conteudo do campo mib", "1, 'Dom Casmurro mib', 'a'");
             Assert.Contains("Conteudo do campo mib", html);
             Assert.Contains("Dom Casmurro mib", html);
         }
@@ -59,16 +59,7 @@ namespace Tests
         [Fact]
         public void StoredSubfieldChangedAfterGetIsStored()
         {
-            Db.Run("DELETE FROM MAT012 WHERE DocNro = 88604");
-            Db.Run("DELETE FROM MAT011 WHERE DocNro = 88604");
-            Db.Run("DELETE FROM T0008 WHERE DocNro = 88604");
-            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88604, 'Helena mib')");
-            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88604, 1, 245, 1, 1, '1', 'Helena mib')");
-            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
-                   "VALUES (88604, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Helena mib', 'a')");
-            string html;
-            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88604", "CEDNROITEM", "1",
-                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            string html = FieldOpenedByGet(88604, "Helena mib", "1, 'Helena mib', 'a'");
             Assert.Equal(200, PageForm.Post("tmat002.aspx", html, "Confirmar", null, out html, "SCDCODENTI_0001", "Helena revista mib"));
             Assert.Equal("Helena revista mib", Db.Mysql("SELECT ScdCodEnti FROM MAT012 WHERE DocNro = 88604;", true).Trim());
         }
@@ -77,16 +68,7 @@ namespace Tests
         [Fact]
         public void SubfieldRowMarkedInItsDeleteCellIsRemoved()
         {
-            Db.Run("DELETE FROM MAT012 WHERE DocNro = 88603");
-            Db.Run("DELETE FROM MAT011 WHERE DocNro = 88603");
-            Db.Run("DELETE FROM T0008 WHERE DocNro = 88603");
-            Db.Run("INSERT INTO T0008 (DocNro, DocDesL1Ti) VALUES (88603, 'Quincas Borba mib')");
-            Db.Run("INSERT INTO MAT011 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, CedVal1Ind, CedCampo1L) VALUES (88603, 1, 245, 1, 1, '1', 'Quincas mib')");
-            Db.Run("INSERT INTO MAT012 (DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, ScdNroSeqS, ScdNroRepS, ScdTipEnti, ScdCodEnti, ScdCampo1L) " +
-                   "VALUES (88603, 1, 245, 1, 1, 1, 1, 1, 'NU', 'Quincas Borba mib', 'a'), (88603, 1, 245, 1, 1, 1, 2, 1, 'NU', 'Romance mib', 'b')");
-            string html;
-            Assert.Equal(200, SiteServer.Fetch("tmat002.aspx", out html, Form("_EventName", "EGET.", "Mode", "INS", "DOCNRO", "88603", "CEDNROITEM", "1",
-                                                                              "CEDNROARTI", "245", "CEDNROSEQC", "1", "CEDNROREPC", "1")));
+            string html = FieldOpenedByGet(88603, "Quincas mib", "1, 'Quincas Borba mib', 'a'", "2, 'Romance mib', 'b'");
             Assert.Equal(200, PageForm.Post("tmat002.aspx", html, "Confirmar", null, out html, "vNRCDDELETED_135_0002", "1"));
             Assert.Equal("a", Db.Mysql("SELECT ScdCampo1L FROM MAT012 WHERE DocNro = 88603;", true).Trim());
         }
