@@ -1147,7 +1147,7 @@ if ( (pr_default.getStatus(10) != 101) )
 
 {
 
-while ( (pr_default.getStatus(10) != 101) && ( ( T003D12_A5DocNro[0] < A5DocNro ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] < A16UndCod ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] == A16UndCod ) && ( T003D12_A17DoeNroSequ[0] <= A17DoeNroSequ ) ) )
+while ( (pr_default.getStatus(10) != 101) && ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] == A16UndCod ) && ( T003D12_A17DoeNroSequ[0] == A17DoeNroSequ ) )
 
 {
 
@@ -1155,7 +1155,7 @@ pr_default.readNext(10);
 
 }
 
-if ( (pr_default.getStatus(10) != 101) && ( ( T003D12_A5DocNro[0] > A5DocNro ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] > A16UndCod ) || ( T003D12_A5DocNro[0] == A5DocNro ) && ( T003D12_A16UndCod[0] == A16UndCod ) && ( T003D12_A17DoeNroSequ[0] > A17DoeNroSequ ) ) )
+if ( (pr_default.getStatus(10) != 101) )
 
 {
 
@@ -1193,7 +1193,7 @@ if ( (pr_default.getStatus(11) != 101) )
 
 {
 
-while ( (pr_default.getStatus(11) != 101) && ( ( T003D13_A5DocNro[0] > A5DocNro ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] > A16UndCod ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] == A16UndCod ) && ( T003D13_A17DoeNroSequ[0] >= A17DoeNroSequ ) ) )
+while ( (pr_default.getStatus(11) != 101) && ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] == A16UndCod ) && ( T003D13_A17DoeNroSequ[0] == A17DoeNroSequ ) )
 
 {
 
@@ -1201,7 +1201,7 @@ pr_default.readNext(11);
 
 }
 
-if ( (pr_default.getStatus(11) != 101) && ( ( T003D13_A5DocNro[0] < A5DocNro ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] < A16UndCod ) || ( T003D13_A5DocNro[0] == A5DocNro ) && ( T003D13_A16UndCod[0] == A16UndCod ) && ( T003D13_A17DoeNroSequ[0] < A17DoeNroSequ ) ) )
+if ( (pr_default.getStatus(11) != 101) )
 
 {
 
