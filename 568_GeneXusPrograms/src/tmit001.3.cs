@@ -450,24 +450,7 @@ namespace GeneXus.Programs {
 			edtSlcNro_Enabled = 0;
 			cmbSlcIndSitu.Enabled = 0;
 			edtSlcNomSoli_Enabled = 0;
-			imgprompt_Usbcodsugestao_Link = (StringUtil.StrCmp(Gx_mode, "DSP")==0) ? "" : "javascript:HZUsb('"+JsEscape( StringUtil.RTrim( AV39Origem))+"',document.forms[0]._USBCODSUGESTAO);";
-		}
-
-		private static string JsEscape( string s )
-		{
-			System.Text.StringBuilder sb = new System.Text.StringBuilder();
-			foreach ( char c in (s ?? "") )
-			{
-				if ( ( ( c >= 'a' ) && ( c <= 'z' ) ) || ( ( c >= 'A' ) && ( c <= 'Z' ) ) || ( ( c >= '0' ) && ( c <= '9' ) ) || ( c == ' ' ) )
-				{
-					sb.Append(c);
-				}
-				else
-				{
-					sb.Append("\\u" + ((int)c).ToString("x4"));
-				}
-			}
-			return sb.ToString();
+			imgprompt_Usbcodsugestao_Link = (StringUtil.StrCmp(Gx_mode, "DSP")==0) ? "" : "javascript:HZUsb('"+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV39Origem))+"',document.forms[0]._USBCODSUGESTAO);";
 		}
 	}
 }

@@ -67,7 +67,7 @@ namespace GeneXus.Utils
         public static string ValueEncode(string s) { return (s ?? "").Replace("%", "%25").Replace(",", "%2C"); }
         public static string ValueDecode(string s) { return (s ?? "").Replace("%2C", ",").Replace("%25", "%"); }
 
-        /// <summary>A JavaScript string literal's contents for s.</summary>
+        /// <summary>A JavaScript string literal's contents for s; '%' is escaped too, as a javascript: link decodes it.</summary>
         public static string EncodeJSConstant(string s)
         {
             var sb = new StringBuilder();
@@ -81,6 +81,7 @@ namespace GeneXus.Utils
                     case '\n': sb.Append("\\n"); break;
                     case '\r': sb.Append("\\r"); break;
                     case '<': sb.Append("\\x3C"); break;
+                    case '%': sb.Append("\\x25"); break;
                     default: sb.Append(c); break;
                 }
             }
