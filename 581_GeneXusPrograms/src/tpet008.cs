@@ -485,11 +485,11 @@ namespace GeneXus.Programs
 			pr_default.execute(8, new Object[] {A11AexNroExer, A57AssNro});
 			if ( (pr_default.getStatus(8) != 101) )
 			{
-				while ( (pr_default.getStatus(8) != 101) && ( ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) < 0 ) || ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005710_A57AssNro[0] <= A57AssNro ) ) )
+				while ( (pr_default.getStatus(8) != 101) && ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005710_A57AssNro[0] == A57AssNro ) )
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) > 0 ) || ( StringUtil.StrCmp(T005710_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005710_A57AssNro[0] > A57AssNro ) ) )
+				if ( (pr_default.getStatus(8) != 101) )
 				{
 					A11AexNroExer = T005710_A11AexNroExer[0];
 					A57AssNro = T005710_A57AssNro[0];
@@ -506,11 +506,11 @@ namespace GeneXus.Programs
 			pr_default.execute(9, new Object[] {A11AexNroExer, A57AssNro});
 			if ( (pr_default.getStatus(9) != 101) )
 			{
-				while ( (pr_default.getStatus(9) != 101) && ( ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) > 0 ) || ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005711_A57AssNro[0] >= A57AssNro ) ) )
+				while ( (pr_default.getStatus(9) != 101) && ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005711_A57AssNro[0] == A57AssNro ) )
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) < 0 ) || ( StringUtil.StrCmp(T005711_A11AexNroExer[0], A11AexNroExer) == 0 ) && ( T005711_A57AssNro[0] < A57AssNro ) ) )
+				if ( (pr_default.getStatus(9) != 101) )
 				{
 					A11AexNroExer = T005711_A11AexNroExer[0];
 					A57AssNro = T005711_A57AssNro[0];
