@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the program: MariaDB (db/start-db.sh) and 588's web server serving build/site at http://localhost:PORT/.
+# Starts the program: MariaDB (db/start-db.sh) and the web server (Sylara.WebServer) serving build/site at http://localhost:PORT/.
 # Settings: PORT (default 8080); the database settings of db/start-db.sh and web/web.config.
 set -e
 cd "$(dirname "$0")"

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The object builder (161_EldeRen) works in its current directory, so every build runs as a
+    // The object builder (EldeRen) works in its current directory, so every build runs as a
     // child process in a folder of its own that the test fills with sources and spec files.
     public class EldeRenTests : IDisposable
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Dates between .NET and java.util (162_EldeRenOffice, GxConvert).</summary>
+    /// <summary>Dates between .NET and java.util (EldeRenOffice, GxConvert).</summary>
     public class GxConvertTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using static Tests.TempFiles;
 
 namespace Tests
 {
-    /// <summary>The image editor (098_IgImageEditor): resizing, cropping, rotating and formats.</summary>
+    /// <summary>The image editor (IgImageEditor): resizing, cropping, rotating and formats.</summary>
     public class ImageEditorTests
     {
         [Fact]

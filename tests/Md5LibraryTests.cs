@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The MD5 library (102_Md5Library).</summary>
+    /// <summary>The MD5 library (Md5Library).</summary>
     public class Md5LibraryTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The program's start for the tests: 588's web server (build/Tests/Sylara.WebServer.exe) serving build/site
+    /// The program's start for the tests: the web server (build/Tests/Sylara.WebServer.exe) serving build/site
     /// on a free localhost port, started once and ended when the test run ends; and what the tests do with its pages:
     /// fetch one, read its fields, post its form back.
     /// </summary>

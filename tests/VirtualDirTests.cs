@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The virtual directory tool (587_VirtualDir): a directory added to the file IISMANAGER_FILE names.</summary>
+    /// <summary>The virtual directory tool (VirtualDir): a directory added to the file IISMANAGER_FILE names.</summary>
     public class VirtualDirTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "vdir-" + Guid.NewGuid().ToString("N"));

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>588's web server through the start.</summary>
+    /// <summary>The web server (Sylara.WebServer) through the start.</summary>
     public class WebServerTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using static Tests.TempFiles;
 namespace Tests
 {
     /// <summary>
-    /// The compile-and-run tool (163_ZenveLia): a source file compiled and run, a compile error reported.
+    /// The compile-and-run tool (ZenveLia): a source file compiled and run, a compile error reported.
     /// </summary>
     public class ZenveLiaTests
     {

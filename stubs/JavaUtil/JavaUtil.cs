@@ -1,5 +1,5 @@
 // Stand-in for java.util (no package serving java.util for .NET is to be had here): only the
-// members of Date, Calendar and GregorianCalendar that 162_EldeRenOffice calls. As in Java, a
+// members of Date, Calendar and GregorianCalendar that EldeRenOffice calls. As in Java, a
 // Date's fields are in local time, its year counts from 1900 and its months from 0, and the
 // Date setters roll over out-of-range values; a Calendar that is not lenient rejects them.
 using System;
