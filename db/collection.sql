@@ -5,7 +5,7 @@
 ALTER TABLE T0048 ADD COLUMN IF NOT EXISTS UndInd3 CHAR(1);
 -- The units and locations screen (tabt054) reads and writes UndIndTomb.
 ALTER TABLE T0048 ADD COLUMN IF NOT EXISTS UndIndTomb CHAR(1);
--- caltatec (folder 551): the depositary unit's columns its cursors read and write that T0048 lacks.
+-- caltatec: the depositary unit's columns its cursors read and write that T0048 lacks.
 ALTER TABLE T0048 ADD COLUMN IF NOT EXISTS UndInd2 CHAR(1);
 ALTER TABLE T0048 ADD COLUMN IF NOT EXISTS UndInd4 CHAR(1);
 ALTER TABLE T0048 ADD COLUMN IF NOT EXISTS UndInd5 CHAR(1);

@@ -23,8 +23,8 @@ ALTER TABLE T0032 DROP PRIMARY KEY, MODIFY DenCodEnti INT NULL, MODIFY PchNro IN
 -- Readers (tmit015): the links of the collection under their long name (the count of a reader's links reads
 -- AcervoVinculo with the long column names).
 CREATE OR REPLACE VIEW AcervoVinculo AS SELECT VncNro, VncCodOrig AS VncCodOrigem, VncDatCada AS VncDatCadastramento FROM T0076;
--- quariren052 (folder 363, a copy's issues by month): its cursors read Docto and DitemPublica, the names its SQL
--- gives to what its neighbour quariren051 (folder 362) reads through joins. Docto: a document (T0008) with its
+-- quariren052 (a copy's issues by month): its cursors read Docto and DitemPublica, the names its SQL
+-- gives to what its neighbour quariren051 reads through joins. Docto: a document (T0008) with its
 -- type's publication mode (T0001). DitemPublica: the issues of a document (T0060) with the copy volume (T0050)
 -- of each, its unit and copy sequence.
 CREATE OR REPLACE VIEW Docto AS

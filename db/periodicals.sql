@@ -9,7 +9,7 @@ ALTER TABLE pet004 ADD COLUMN IF NOT EXISTS AspDatVenc DATE, ADD COLUMN IF NOT E
   ADD COLUMN IF NOT EXISTS AspValPago DECIMAL(10,2), ADD COLUMN IF NOT EXISTS AspValAcre DECIMAL(10,2),
   ADD COLUMN IF NOT EXISTS AspValDesc DECIMAL(10,2), ADD COLUMN IF NOT EXISTS AspDesNota CHAR(50),
   ADD COLUMN IF NOT EXISTS AspCampo1L CHAR(1), ADD COLUMN IF NOT EXISTS AspCampo2L CHAR(1);
--- The circulation route of a subscription (timt026, and tpet011/tpet022 of folders 583/586): one row per layout and
+-- The circulation route of a subscription (timt026, tpet011 and tpet022): one row per layout and
 -- sequence number of the subscription.
 ALTER TABLE Pet022 DROP PRIMARY KEY, MODIFY AssNro INT NOT NULL DEFAULT 0, MODIFY RciCodLayo CHAR(1) NOT NULL DEFAULT '',
   MODIFY RciNroSequ SMALLINT NOT NULL DEFAULT 0, ADD PRIMARY KEY (AssNro, RciCodLayo, RciNroSequ);

@@ -3,7 +3,7 @@
 -- under the name the customer-service registration reads them by (USUARIO).
 -- quariren005 orders the configuration rows by code, year, month and cfgTem.
 ALTER TABLE MMI_Configuracoes ADD COLUMN IF NOT EXISTS cfgTem VARCHAR(255);
--- A server's settings (T0097): the indicator the server settings procedures of folder 387 read
+-- A server's settings (T0097): the indicator the server settings procedures read
 -- (retornaconfiguracoesservidor, pgsp040).
 ALTER TABLE T0097 ADD COLUMN IF NOT EXISTS IaeIndRequ CHAR(1);
 -- The parameters screen (tabt004) reads and writes every column of cpt005.

@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The penalty payment service (aimp049, folder 014) called through the start, with its rows in MariaDB.
+    /// The penalty payment service (aimp049) called through the start, with its rows in MariaDB.
     /// </summary>
     public class Aimp049Tests
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The search result list alrimex (folder 378) through the start.</summary>
+    /// <summary>The search result list alrimex through the start.</summary>
     public class AlrimexTests
     {
         public AlrimexTests()

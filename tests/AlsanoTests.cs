@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The lookup of MARC authorities (alsano, folder 407) through the start, with its rows in MariaDB.
+    /// The lookup of MARC authorities (alsano) through the start, with its rows in MariaDB.
     /// </summary>
     public class AlsanoTests
     {

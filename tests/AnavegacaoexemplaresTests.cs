@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The copies navigation (anavegacaoexemplares, folder 034) through the start.</summary>
+    /// <summary>The copies navigation (anavegacaoexemplares) through the start.</summary>
     public class AnavegacaoexemplaresTests
     {
         [Fact]

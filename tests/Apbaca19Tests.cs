@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The loan payment service (apbaca19, folder 044) through the start: the description it gives of itself.
+    /// The loan payment service (apbaca19) through the start: the description it gives of itself.
     /// </summary>
     public class Apbaca19Tests
     {

@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The service that records a reader's biometrics (apregistrabiometria, folder 049) through the start, with its
+    /// The service that records a reader's biometrics (apregistrabiometria) through the start, with its
     /// rows in MariaDB.
     /// </summary>
     public class ApregistrabiometriaTests

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The catalogue search service (aservidorz3950, folder 089) through the start.</summary>
+    /// <summary>The catalogue search service (aservidorz3950) through the start.</summary>
     public class Aservidorz3950Tests
     {
         [Fact]

@@ -6,7 +6,7 @@ using static Tests.SharedRows;
 namespace Tests
 {
     /// <summary>
-    /// The MARC record entry screen (belroto, folder 190) through the start, with its rows in MariaDB.
+    /// The MARC record entry screen (belroto) through the start, with its rows in MariaDB.
     /// </summary>
     public class BelrotoTests
     {

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The search result page (belrovio, folder 171) through the start.</summary>
+    /// <summary>The search result page (belrovio) through the start.</summary>
     public class BelrovioTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The result of the collection listing for the viewer (belvilix, folder 275) through the start, with its rows in
+    /// The result of the collection listing for the viewer (belvilix) through the start, with its rows in
     /// MariaDB.
     /// </summary>
     public class BelvilixTests

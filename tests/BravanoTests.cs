@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The penalties list of the day (bravano, folder 410) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The penalties list of the day (bravano) through the start, with its rows in MariaDB.</summary>
     public class BravanoTests
     {
         // Two penalties of reader BRV1 emitted today: 94101 not settled (the empty date), 94102 settled.

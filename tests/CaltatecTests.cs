@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The depositary units screen that counts the units the licence releases (caltatec, folder 551) through the start,
+    /// The depositary units screen that counts the units the licence releases (caltatec) through the start,
     /// with its rows in MariaDB.
     /// </summary>
     public class CaltatecTests

@@ -7,7 +7,7 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The catalogue home page (CatalogHomePage, folder 346) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The catalogue home page (CatalogHomePage) through the start, with its rows in MariaDB.</summary>
     public class CatalogHomePageTests
     {
         static bool seeded;

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The fines and settlements list (cyvevio, folder 290) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The fines and settlements list (cyvevio) through the start, with its rows in MariaDB.</summary>
     public class CyvevioTests
     {
         // Fine 95201 of reader CYV1, settled at 10:30 on 12/05/2033; the settled list of that day shows the settlement's time.

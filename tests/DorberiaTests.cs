@@ -5,7 +5,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The change of an author in every document (dorberia, folder 356) through the start, with its rows in MariaDB.
+    /// The change of an author in every document (dorberia) through the start, with its rows in MariaDB.
     /// </summary>
     public class DorberiaTests
     {

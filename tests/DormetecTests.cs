@@ -6,7 +6,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The collection of a course's discipline (dormetec, folder 280) through the start, with its rows in MariaDB.
+    /// The collection of a course's discipline (dormetec) through the start, with its rows in MariaDB.
     /// </summary>
     public class DormetecTests
     {

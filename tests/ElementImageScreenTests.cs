@@ -4,7 +4,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The visual panel of the institutional repository (ElementImageScreen, folder 462) through the start, with its
+    /// The visual panel of the institutional repository (ElementImageScreen) through the start, with its
     /// rows in MariaDB.
     /// </summary>
     public class ElementImageScreenTests

@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// A document's specification page with its comments (elneria, folder 353) through the start, with its rows in
+    /// A document's specification page with its comments (elneria) through the start, with its rows in
     /// MariaDB.
     /// </summary>
     public class ElneriaTests

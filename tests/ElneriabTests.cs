@@ -3,7 +3,7 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>A document's record (elneriab, folder 354) through the start, with its rows in MariaDB.</summary>
+    /// <summary>A document's record (elneriab) through the start, with its rows in MariaDB.</summary>
     public class ElneriabTests
     {
         public ElneriabTests()

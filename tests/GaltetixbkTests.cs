@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The readers' frame (galtetixbk, folder 396) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The readers' frame (galtetixbk) through the start, with its rows in MariaDB.</summary>
     public class GaltetixbkTests
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The prompt of authors' codes (galvanor, folder 408) through the start, with its rows in MariaDB.
+    /// The prompt of authors' codes (galvanor) through the start, with its rows in MariaDB.
     /// </summary>
     public class GalvanorTests
     {

@@ -3,7 +3,7 @@ using static Tests.SharedRows;
 
 namespace Tests
 {
-    /// <summary>The authority's page (garrania, folder 191) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The authority's page (garrania) through the start, with its rows in MariaDB.</summary>
     public class GarraniaTests
     {
         [Fact]

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The prompt of authorities (gx03r0, folder 146) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The prompt of authorities (gx03r0) through the start, with its rows in MariaDB.</summary>
     public class Gx03r0Tests
     {
         static bool seeded;

@@ -6,7 +6,7 @@ using static Tests.SharedRows;
 namespace Tests
 {
     /// <summary>
-    /// The metadata rebuild screen (habw088, folder 167) through the start, with its rows in MariaDB.
+    /// The metadata rebuild screen (habw088) through the start, with its rows in MariaDB.
     /// </summary>
     public class Habw088Tests
     {

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The document indexing example (hged02, folder 172) through the start.</summary>
+    /// <summary>The document indexing example (hged02) through the start.</summary>
     public class Hged02Tests
     {
         [Fact]

@@ -4,7 +4,7 @@ using static Tests.UnitsOperator;
 
 namespace Tests
 {
-    /// <summary>The articles of an issue (hlartigo, folder 337) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The articles of an issue (hlartigo) through the start, with its rows in MariaDB.</summary>
     public class HlartigoTests
     {
         static bool seeded;

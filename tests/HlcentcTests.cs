@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The prompt of the cost centres (hlcentc, folder 338) through the start, with its rows in MariaDB.
+    /// The prompt of the cost centres (hlcentc) through the start, with its rows in MariaDB.
     /// </summary>
     public class HlcentcTests
     {

@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The prompt of the fields of a material dictionary (hldicioc, folder 339) through the start, with its rows in
+    /// The prompt of the fields of a material dictionary (hldicioc) through the start, with its rows in
     /// MariaDB.
     /// </summary>
     public class HldiciocTests

@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The prompt of the periodicals (hlperiod, folder 340) through the start, with its rows in MariaDB.
+    /// The prompt of the periodicals (hlperiod) through the start, with its rows in MariaDB.
     /// </summary>
     public class HlperiodTests
     {

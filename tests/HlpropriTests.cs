@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The prompt of the copies' owners (hlpropri, folder 341) through the start, with its rows in MariaDB.
+    /// The prompt of the copies' owners (hlpropri) through the start, with its rows in MariaDB.
     /// </summary>
     public class HlpropriTests
     {

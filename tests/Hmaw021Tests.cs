@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The import of records typed in (hmaw021, folder 343) through the start: its text area posted as a browser posts it.
+    /// The import of records typed in (hmaw021) through the start: its text area posted as a browser posts it.
     /// </summary>
     public class Hmaw021Tests
     {

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The directory (LDAP) connection test (hrrar, folder 400) through the start.</summary>
+    /// <summary>The directory (LDAP) connection test (hrrar) through the start.</summary>
     public class HrrarTests
     {
         [Fact]

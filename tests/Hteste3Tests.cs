@@ -3,7 +3,7 @@ using static Tests.SignedInOperator;
 
 namespace Tests
 {
-    /// <summary>The test page hteste3 (folder 402) through the start.</summary>
+    /// <summary>The test page hteste3 through the start.</summary>
     public class Hteste3Tests
     {
         // Test page hteste3: its start message and default fields; Enter looks up the community of the unit's element.

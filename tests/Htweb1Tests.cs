@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The general web test page (htweb1, folder 405) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The general web test page (htweb1) through the start, with its rows in MariaDB.</summary>
     public class Htweb1Tests
     {
         [Fact]

@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The prompt of a dictionary field's subfields (hzsubcampos, folder 413) through the start, with its rows in
+    /// The prompt of a dictionary field's subfields (hzsubcampos) through the start, with its rows in
     /// MariaDB.
     /// </summary>
     public class HzsubcamposTests

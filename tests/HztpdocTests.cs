@@ -3,7 +3,7 @@ using static Tests.SignedInOperator;
 
 namespace Tests
 {
-    /// <summary>The document types list (hztpdoc, folder 414) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The document types list (hztpdoc) through the start, with its rows in MariaDB.</summary>
     public class HztpdocTests
     {
         public HztpdocTests()

@@ -3,7 +3,7 @@ using static Tests.SignedInOperator;
 
 namespace Tests
 {
-    /// <summary>The readers list (hzusb, folder 415) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The readers list (hzusb) through the start, with its rows in MariaDB.</summary>
     public class HzusbTests
     {
         static bool seeded;

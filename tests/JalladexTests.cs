@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>A thesaurus term's page (jalladex, folder 247) through the start, with its rows in MariaDB.</summary>
+    /// <summary>A thesaurus term's page (jalladex) through the start, with its rows in MariaDB.</summary>
     public class JalladexTests
     {
         static bool seeded;

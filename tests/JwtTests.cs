@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The token library (GeneXusJWT, folder 105): tokens created, verified and refused.</summary>
+    /// <summary>The token library (GeneXusJWT): tokens created, verified and refused.</summary>
     public class JwtTests
     {
         static SdtJWTOptions Options(string secret, SdtRevocationList revoked, string jti)
@@ -19,7 +19,7 @@ namespace Tests
             return options;
         }
 
-        /// <summary>A token made by 105's creator is verified by it, with its claims, header and id readable.</summary>
+        /// <summary>A token made by the token creator is verified by it, with its claims, header and id readable.</summary>
         [Fact]
         public void TokenCreatedThenVerified()
         {
@@ -60,7 +60,7 @@ namespace Tests
             Assert.True(creator.doverify(token, claims, Options(secret, revoked, jti)));
         }
 
-        /// <summary>105's token wrappers: a secret too short for its algorithm is the creator's error, not an exception.</summary>
+        /// <summary>The token wrappers: a secret too short for its algorithm is the creator's error, not an exception.</summary>
         [Fact]
         public void TokenSecretTooShortIsAnError()
         {

@@ -3,7 +3,7 @@ using static Tests.RightsOperator;
 
 namespace Tests
 {
-    /// <summary>The authorities screen (lanrevex, folder 566) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The authorities screen (lanrevex) through the start, with its rows in MariaDB.</summary>
     public class LanrevexTests
     {
         // Authorities (lanrevex): the authority on the URL comes with its heading, field and sort value.

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The reader card report (lorlaria, folder 076) through the start, and the procedure that draws each card
+    /// The reader card report (lorlaria) through the start, and the procedure that draws each card
     /// (rabr085).
     /// </summary>
     public class LorlariaTests

@@ -5,7 +5,7 @@ using static Tests.SharedRows;
 namespace Tests
 {
     /// <summary>
-    /// The MARC entry screen of a document's fields (melrilor, folder 189) through the start, with its rows in MariaDB.
+    /// The MARC entry screen of a document's fields (melrilor) through the start, with its rows in MariaDB.
     /// </summary>
     public class MelrilorTests
     {

@@ -5,7 +5,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The alphabetical catalogue of authorities (mimero, folder 246) through the start, with its rows in MariaDB.
+    /// The alphabetical catalogue of authorities (mimero) through the start, with its rows in MariaDB.
     /// </summary>
     public class MimeroTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The offline event replicator (folder 104): its events answered one by one, and its service through the start.
+    /// The offline event replicator: its events answered one by one, and its service through the start.
     /// </summary>
     public class OfflineEventReplicatorTests
     {

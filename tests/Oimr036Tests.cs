@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The readers' label report (oimr036, folder 452), run by itself and through the start, on rows stored in MariaDB.
+    /// The readers' label report (oimr036), run by itself and through the start, on rows stored in MariaDB.
     /// </summary>
     public class Oimr036Tests
     {

@@ -5,7 +5,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The return desk (pelsarex, folder 220) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The return desk (pelsarex) through the start, with its rows in MariaDB.</summary>
     public class PelsarexTests
     {
         public PelsarexTests()

@@ -4,7 +4,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The issues list of a periodical's copy (pelvavia, folder 409) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The issues list of a periodical's copy (pelvavia) through the start, with its rows in MariaDB.</summary>
     public class PelvaviaTests
     {
         // A periodical (document 94100, type with no accession numbers) with one subscription copy (unit 941, sequence 1)

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The procedure that writes a folder's deployment descriptor (pgsp053, folder 255): web.xml for its class files.
+    /// The procedure that writes a folder's deployment descriptor (pgsp053): web.xml for its class files.
     /// </summary>
     public class Pgsp053Tests
     {

@@ -5,7 +5,7 @@ using static Tests.DocumentsOnLoan;
 namespace Tests
 {
     /// <summary>
-    /// The result of the collection listing (pridera, folder 196) through the start, with its rows in MariaDB.
+    /// The result of the collection listing (pridera) through the start, with its rows in MariaDB.
     /// </summary>
     public class PrideraTests
     {

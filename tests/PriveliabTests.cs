@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The catalogue search pages (priveliab, folder 345, and quariren078b, folder 372) through the start, with its
+    /// The catalogue search pages (priveliab and quariren078b) through the start, with its
     /// rows in MariaDB.
     /// </summary>
     public class PriveliabTests

@@ -8,7 +8,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The export of the listed documents (quariren003, folder 348) through the start, with its rows in MariaDB.
+    /// The export of the listed documents (quariren003) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren003Tests
     {

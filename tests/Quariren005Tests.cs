@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The reader login (quariren005, folder 350) through the start, with its readers in MariaDB.</summary>
+    /// <summary>The reader login (quariren005) through the start, with its readers in MariaDB.</summary>
     public class Quariren005Tests
     {
         public Quariren005Tests()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The readers search (quariren018, folder 352) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The readers search (quariren018) through the start, with its rows in MariaDB.</summary>
     public class Quariren018Tests
     {
         public Quariren018Tests()

@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The authors' actions menu (quariren035, folder 355) through the start, with its rows in MariaDB.
+    /// The authors' actions menu (quariren035) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren035Tests
     {

@@ -5,7 +5,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The change of a place of publication in every document (quariren042, folder 358) through the start, with its
+    /// The change of a place of publication in every document (quariren042) through the start, with its
     /// rows in MariaDB.
     /// </summary>
     public class Quariren042Tests

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The operator's password change (quariren050, folder 361) through the start.</summary>
+    /// <summary>The operator's password change (quariren050) through the start.</summary>
     public class Quariren050Tests
     {
         [Fact]

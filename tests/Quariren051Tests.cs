@@ -4,7 +4,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The daily collection register of a periodical (quariren051, folder 362) through the start, with its rows in MariaDB.
+    /// The daily collection register of a periodical (quariren051) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren051Tests
     {

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>A copy's issues by month (quariren052, folder 363) through the start, with its rows in MariaDB.</summary>
+    /// <summary>A copy's issues by month (quariren052) through the start, with its rows in MariaDB.</summary>
     public class Quariren052Tests
     {
         // A copy with two issues of one year: the year's row shows each issue in the month of its publication.

@@ -5,7 +5,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// A quotation's page for its supplier (quariren059, folder 365) through the start, with its rows in MariaDB.
+    /// A quotation's page for its supplier (quariren059) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren059Tests
     {

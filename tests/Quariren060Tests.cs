@@ -3,7 +3,7 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The notes of an item (quariren060, folder 366) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The notes of an item (quariren060) through the start, with its rows in MariaDB.</summary>
     public class Quariren060Tests
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The collection by place (quariren065, folder 368) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The collection by place (quariren065) through the start, with its rows in MariaDB.</summary>
     public class Quariren065Tests
     {
         // Two units with their locations: the place list offers each location of each unit, and Ok with one location

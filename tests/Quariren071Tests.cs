@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The MARC panel of a document (quariren071, folder 384) through the start, with its rows in MariaDB.
+    /// The MARC panel of a document (quariren071) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren071Tests
     {

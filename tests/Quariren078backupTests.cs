@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The collection listing for readers (quariren078backup, folder 373) through the start, with its rows in MariaDB.
+    /// The collection listing for readers (quariren078backup) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren078backupTests
     {

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The about page (quariren084, folder 376) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The about page (quariren084) through the start, with its rows in MariaDB.</summary>
     public class Quariren084Tests
     {
         /// <summary>

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The search result (quariren091, folder 382) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The search result (quariren091) through the start, with its rows in MariaDB.</summary>
     public class Quariren091Tests
     {
         const string Search = "quariren091.aspx?000,0,0,0,9999,,P,xq91inexistente,N,,T,,S,S,T,S,N";

@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// A document's specification (quariren092, folder 383) through the start, with its rows in MariaDB.
+    /// A document's specification (quariren092) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren092Tests
     {

@@ -5,7 +5,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The document's details and services (quariren093, folder 384) through the start, with its rows in MariaDB and
+    /// The document's details and services (quariren093) through the start, with its rows in MariaDB and
     /// its reader login (quariren094) as W0062.
     /// </summary>
     public class Quariren093Tests

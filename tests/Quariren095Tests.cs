@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The copies of a document by unit (quariren095, folder 386) through the start, with its rows in MariaDB.
+    /// The copies of a document by unit (quariren095) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren095Tests
     {

@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The reservations queue of a document (quariren097, folder 384) through the start, with its rows in MariaDB.
+    /// The reservations queue of a document (quariren097) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren097Tests
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The answers to a survey (quariren103, folder 390) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The answers to a survey (quariren103) through the start, with its rows in MariaDB.</summary>
     public class Quariren103Tests
     {
         /// <summary>Survey 9103, open and anonymous, with one free-text question; no answer stored yet.</summary>

@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The social network links of a document (quariren106, folder 384) through the start, with its rows in MariaDB.
+    /// The social network links of a document (quariren106) through the start, with its rows in MariaDB.
     /// </summary>
     public class Quariren106Tests
     {

@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The lists of search results (quariren086, zaldavan and alrimex, folders 377, 347 and 378) through the start.
+    /// The lists of search results (quariren086, zaldavan and alrimex) through the start.
     /// </summary>
     public class SearchResultListsTests
     {

@@ -6,7 +6,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The field 008 screen of a document (sysara, folder 278) through the start, with its rows in MariaDB.
+    /// The field 008 screen of a document (sysara) through the start, with its rows in MariaDB.
     /// </summary>
     public class SysaraTests
     {

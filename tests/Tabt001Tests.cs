@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The document types screen (tabt001, folder 463) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The document types screen (tabt001) through the start, with its rows in MariaDB.</summary>
     public class Tabt001Tests
     {
         [Fact]

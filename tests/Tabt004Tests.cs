@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The parameters screen (tabt004, folder 464) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The parameters screen (tabt004) through the start, with its rows in MariaDB.</summary>
     public class Tabt004Tests
     {
         [Fact]

@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The documents screen (tabt008, folder 465) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The documents screen (tabt008) through the start, with its rows in MariaDB.</summary>
     public class Tabt008Tests
     {
         [Fact]

@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The document screen (tabt009, folder 466) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The document screen (tabt009) through the start, with its rows in MariaDB.</summary>
     public class Tabt009Tests
     {
         // A document added from the page names its place of publication and its periodical: a place that does not

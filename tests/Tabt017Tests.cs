@@ -6,7 +6,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The loan rules of a reader type (tabt017, folder 468) through the start, with its rows in MariaDB.
+    /// The loan rules of a reader type (tabt017) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tabt017Tests
     {

@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The readers screen (tabt018, folder 469) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The readers screen (tabt018) through the start, with its rows in MariaDB.</summary>
     public class Tabt018Tests
     {
     

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The loans screen (tabt019, folder 470) through the start.</summary>
+    /// <summary>The loans screen (tabt019) through the start.</summary>
     public class Tabt019Tests
     {
         [Fact]

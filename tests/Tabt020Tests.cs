@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The reservations of a document (tabt020, folder 471) through the start, with its rows in MariaDB.
+    /// The reservations of a document (tabt020) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tabt020Tests
     {

@@ -3,7 +3,7 @@ using static Tests.ConnectorSql;
 
 namespace Tests
 {
-    /// <summary>The transactions screen (tabt027, folder 472) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The transactions screen (tabt027) through the start, with its rows in MariaDB.</summary>
     public class Tabt027Tests
     {
     

@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The data of a document (tabt032, folder 473) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The data of a document (tabt032) through the start, with its rows in MariaDB.</summary>
     public class Tabt032Tests
     {
         [Fact]

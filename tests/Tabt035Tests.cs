@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The penalties screen (tabt035, folder 475) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The penalties screen (tabt035) through the start, with its rows in MariaDB.</summary>
     public class Tabt035Tests
     {
         [Fact]

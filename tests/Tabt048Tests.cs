@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The title notes of a document (tabt048, folder 479) through the start, with its rows in MariaDB.
+    /// The title notes of a document (tabt048) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tabt048Tests
     {

@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The second documents screen (tabt051, folder 480) through the start, with its rows in MariaDB.
+    /// The second documents screen (tabt051) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tabt051Tests
     {

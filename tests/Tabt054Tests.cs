@@ -6,7 +6,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The depositary units screen with their locations (tabt054, folder 481) through the start, with its rows in
+    /// The depositary units screen with their locations (tabt054) through the start, with its rows in
     /// MariaDB.
     /// </summary>
     public class Tabt054Tests

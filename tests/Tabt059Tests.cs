@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The copies of a document (tabt059, folder 482) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The copies of a document (tabt059) through the start, with its rows in MariaDB.</summary>
     public class Tabt059Tests
     {
         [Fact]

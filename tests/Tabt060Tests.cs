@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The issues of a copy (tabt060, folder 483) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The issues of a copy (tabt060) through the start, with its rows in MariaDB.</summary>
     public class Tabt060Tests
     {
         // A copy with two issues of two loan categories: one issue changed and a new one added in the same Confirm

@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The copies and volumes screen (tabt063, folder 484) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The copies and volumes screen (tabt063) through the start, with its rows in MariaDB.</summary>
     public class Tabt063Tests
     {
         // A volume's description typed in its row of the copy's grid of volumes is stored.

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The volumes' complement of a copy (tabt064, folder 485) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The volumes' complement of a copy (tabt064) through the start, with its rows in MariaDB.</summary>
     public class Tabt064Tests
     {
         /// <summary>A document of type VCA with its copy (unit 764, sequence 1) and the copy's volume 2, tome 1.</summary>

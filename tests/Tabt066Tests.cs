@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The keywords of a volume (tabt066, folder 486) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The keywords of a volume (tabt066) through the start, with its rows in MariaDB.</summary>
     public class Tabt066Tests
     {
         const string Volume = "DocNro = 94066 AND UndCod = 661 AND DoeNroSequ = 1 AND DvoNroVolu = 3";

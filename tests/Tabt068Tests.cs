@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The links of an issue (tabt068, folder 487) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The links of an issue (tabt068) through the start, with its rows in MariaDB.</summary>
     public class Tabt068Tests
     {
         [Fact]

@@ -5,7 +5,7 @@ using static Tests.EnterPost;
 namespace Tests
 {
     /// <summary>
-    /// The links of a document's items (tabt072, folder 488) through the start, with its rows in MariaDB.
+    /// The links of a document's items (tabt072) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tabt072Tests
     {

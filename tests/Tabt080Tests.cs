@@ -4,7 +4,7 @@ using static Tests.EnterPost;
 
 namespace Tests
 {
-    /// <summary>The subjects of a copy (tabt080, folder 491) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The subjects of a copy (tabt080) through the start, with its rows in MariaDB.</summary>
     public class Tabt080Tests
     {
         static void SeedCopy()

@@ -5,7 +5,7 @@ using static Tests.PrivilegedOperator;
 namespace Tests
 {
     /// <summary>
-    /// The search expressions screen (tabt085, folder 493) through the start, with its rows in MariaDB.
+    /// The search expressions screen (tabt085) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tabt085Tests
     {

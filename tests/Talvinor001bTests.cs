@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The operators' menu (talvinor001b, folder 186) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The operators' menu (talvinor001b) through the start, with its rows in MariaDB.</summary>
     public class Talvinor001bTests
     {
         // The menu's images name their events only in their scripts: with no upgrade pending (version 16.1, the last

@@ -5,7 +5,7 @@ using static Tests.SharedRows;
 namespace Tests
 {
     /// <summary>
-    /// The document's header screen (talvinor003, folder 188) through the start, with its rows in MariaDB.
+    /// The document's header screen (talvinor003) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor003Tests
     {

@@ -4,7 +4,7 @@ using static Tests.SharedRows;
 namespace Tests
 {
     /// <summary>
-    /// The subfield of an authority's field (talvinor010b, folder 192) through the start, with its rows in MariaDB.
+    /// The subfield of an authority's field (talvinor010b) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor010bTests
     {

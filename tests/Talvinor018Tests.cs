@@ -4,7 +4,7 @@ using static Tests.SharedRows;
 namespace Tests
 {
     /// <summary>
-    /// The collection listing screen (talvinor018, folder 195) through the start, with its rows in MariaDB.
+    /// The collection listing screen (talvinor018) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor018Tests
     {

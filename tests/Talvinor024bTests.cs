@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The documents that cite an entity (talvinor024b, folder 199) through the start, with its rows in MariaDB.
+    /// The documents that cite an entity (talvinor024b) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor024bTests
     {

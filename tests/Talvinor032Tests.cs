@@ -7,7 +7,7 @@ using static Tests.DocumentsOnLoan;
 namespace Tests
 {
     /// <summary>
-    /// The label parameters screen (talvinor032, folder 201) through the start, and the copies its labels are printed
+    /// The label parameters screen (talvinor032) through the start, and the copies its labels are printed
     /// for, with their rows in MariaDB.
     /// </summary>
     public class Talvinor032Tests

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The links of a record (talvinor045b, folder 208) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The links of a record (talvinor045b) through the start, with its rows in MariaDB.</summary>
     public class Talvinor045bTests
     {
         static string Link(string html) { return Regex.Match(html, "name=\"_VINCULO_0001\" value=\"([^\"]*)\"").Groups[1].Value; }

@@ -4,7 +4,7 @@ using static Tests.Unit7Operator;
 namespace Tests
 {
     /// <summary>
-    /// The inquiry of a copy by its accession number (talvinor051, folder 209) through the start, with its rows in
+    /// The inquiry of a copy by its accession number (talvinor051) through the start, with its rows in
     /// MariaDB.
     /// </summary>
     public class Talvinor051Tests

@@ -5,7 +5,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The loan desk by reader (talvinor066b, folder 215) through the start, with its rows in MariaDB.
+    /// The loan desk by reader (talvinor066b) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor066bTests
     {

@@ -4,7 +4,7 @@ using static Tests.DocumentsOnLoan;
 
 namespace Tests
 {
-    /// <summary>The loan desk (talvinor067, folder 216) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The loan desk (talvinor067) through the start, with its rows in MariaDB.</summary>
     public class Talvinor067Tests
     {
         public Talvinor067Tests()

@@ -6,7 +6,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The overdue notices screen (talvinor077b, folder 223) through the start, with its rows in MariaDB.
+    /// The overdue notices screen (talvinor077b) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor077bTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The general log screen (talvinor085, folder 225) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The general log screen (talvinor085) through the start, with its rows in MariaDB.</summary>
     public class Talvinor085Tests
     {
         static CookieContainer Operator()

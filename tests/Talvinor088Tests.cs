@@ -5,7 +5,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The purchase requests list (talvinor088, folder 227) through the start, with its rows in MariaDB.
+    /// The purchase requests list (talvinor088) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor088Tests
     {

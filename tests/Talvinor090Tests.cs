@@ -4,7 +4,7 @@ using static Tests.ConnectorSql;
 namespace Tests
 {
     /// <summary>
-    /// The copies of a purchase request screen (talvinor090, folder 228) through the start, with its rows in MariaDB.
+    /// The copies of a purchase request screen (talvinor090) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor090Tests
     {

@@ -5,7 +5,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The new copies of a purchase screen (talvinor092, folder 229) through the start, with its rows in MariaDB.
+    /// The new copies of a purchase screen (talvinor092) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor092Tests
     {

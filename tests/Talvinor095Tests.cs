@@ -5,7 +5,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The quotations of a purchase request (talvinor095, folder 231) through the start, with its rows in MariaDB.
+    /// The quotations of a purchase request (talvinor095) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor095Tests
     {

@@ -6,7 +6,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The purchase orders screen (talvinor105, folder 234) through the start, with its rows in MariaDB.
+    /// The purchase orders screen (talvinor105) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor105Tests
     {

@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The penalties list (talvinor120, folder 238) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The penalties list (talvinor120) through the start, with its rows in MariaDB.</summary>
     public class Talvinor120Tests
     {
         /// <summary>Patrons PNLA (Ana) and PNLB (Bruno); Ana's penalty 912001 of 2026-03-10 open, 912002 of 2026-03-11 written off, Bruno's 912003 open.</summary>

@@ -5,7 +5,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The settings of the finance service (talvinor129, folder 241) through the start, with its rows in MariaDB.
+    /// The settings of the finance service (talvinor129) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor129Tests
     {

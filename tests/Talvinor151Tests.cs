@@ -6,7 +6,7 @@ using static Tests.UnitsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The operator's units screen (talvinor151, folder 250) through the start, with its rows in MariaDB.
+    /// The operator's units screen (talvinor151) through the start, with its rows in MariaDB.
     /// </summary>
     public class Talvinor151Tests
     {

@@ -3,7 +3,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The copies screen (talvinor178, folder 259) through the start.</summary>
+    /// <summary>The copies screen (talvinor178) through the start.</summary>
     public class Talvinor178Tests
     {
         /// <summary>The copies screen works on the session's current document; with none it sends the operator to the

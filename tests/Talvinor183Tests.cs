@@ -3,7 +3,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The donations management screen (talvinor183, folder 262) through the start.</summary>
+    /// <summary>The donations management screen (talvinor183) through the start.</summary>
     public class Talvinor183Tests
     {
         /// <summary>The donations management screen is switched off: its start sends the operator to the notice page

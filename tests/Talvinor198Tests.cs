@@ -4,7 +4,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The readers list (talvinor198, folder 267) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The readers list (talvinor198) through the start, with its rows in MariaDB.</summary>
     public class Talvinor198Tests
     {
         /// <summary>The readers list searched by reader type shows the readers of that type.</summary>

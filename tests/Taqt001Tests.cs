@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The purchase requests screen (taqt001, folder 494) through the start, with its rows in MariaDB.
+    /// The purchase requests screen (taqt001) through the start, with its rows in MariaDB.
     /// </summary>
     public class Taqt001Tests
     {

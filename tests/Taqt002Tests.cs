@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The purchase orders screen (taqt002, folder 495) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The purchase orders screen (taqt002) through the start, with its rows in MariaDB.</summary>
     public class Taqt002Tests
     {
         [Fact]

@@ -4,7 +4,7 @@ using static Tests.ClientSql;
 namespace Tests
 {
     /// <summary>
-    /// The language setting screen (telbeza007, folder 176) through the start, with its rows in MariaDB.
+    /// The language setting screen (telbeza007) through the start, with its rows in MariaDB.
     /// </summary>
     public class Telbeza007Tests
     {

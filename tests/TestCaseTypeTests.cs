@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The test case type of folder 166 (gxtest) written to XML and read back.</summary>
+    /// <summary>The test case type (gxtest) written to XML and read back.</summary>
     public class TestCaseTypeTests
     {
         /// <summary>A test case of 166 with an item, written to XML and read back, keeps its values.</summary>

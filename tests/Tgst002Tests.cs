@@ -3,7 +3,7 @@ using static Tests.ClientSql;
 
 namespace Tests
 {
-    /// <summary>The operators screen (tgst002, folder 500) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The operators screen (tgst002) through the start, with its rows in MariaDB.</summary>
     public class Tgst002Tests
     {
         [Fact]

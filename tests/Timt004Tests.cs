@@ -4,7 +4,7 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The suppliers screen (timt004, folder 514) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The suppliers screen (timt004) through the start, with its rows in MariaDB.</summary>
     public class Timt004Tests
     {
         static bool seeded;

@@ -4,7 +4,7 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The loan categories screen (timt009, folder 518) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The loan categories screen (timt009) through the start, with its rows in MariaDB.</summary>
     public class Timt009Tests
     {
         static bool seeded;

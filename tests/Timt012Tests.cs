@@ -4,7 +4,7 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The reader types screen (timt012, folder 519) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The reader types screen (timt012) through the start, with its rows in MariaDB.</summary>
     public class Timt012Tests
     {
         public Timt012Tests()

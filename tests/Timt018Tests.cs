@@ -5,7 +5,7 @@ using static Tests.PrivilegedOperator;
 namespace Tests
 {
     /// <summary>
-    /// The MARC field dictionary screen (timt018, folder 522) through the start, with its rows in MariaDB.
+    /// The MARC field dictionary screen (timt018) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt018Tests
     {

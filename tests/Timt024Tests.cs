@@ -5,7 +5,7 @@ using static Tests.PrivilegedOperator;
 namespace Tests
 {
     /// <summary>
-    /// The installments of a subscription's exercise (timt024, folder 525) through the start, with its rows in MariaDB.
+    /// The installments of a subscription's exercise (timt024) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt024Tests
     {

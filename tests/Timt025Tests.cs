@@ -4,7 +4,7 @@ using static Tests.PrivilegedOperator;
 namespace Tests
 {
     /// <summary>
-    /// The reservations of a document (timt025, folder 526) through the start, with its rows in MariaDB.
+    /// The reservations of a document (timt025) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt025Tests
     {

@@ -5,7 +5,7 @@ using static Tests.PrivilegedOperator;
 namespace Tests
 {
     /// <summary>
-    /// The circulation route of a subscription (timt026, folder 527) through the start, with its rows in MariaDB.
+    /// The circulation route of a subscription (timt026) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt026Tests
     {

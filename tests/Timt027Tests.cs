@@ -4,7 +4,7 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The receipts of a reader (timt027, folder 528) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The receipts of a reader (timt027) through the start, with its rows in MariaDB.</summary>
     public class Timt027Tests
     {
         static bool seeded;

@@ -4,7 +4,7 @@ using static Tests.PrivilegedOperator;
 
 namespace Tests
 {
-    /// <summary>The operators screen (timt030, folder 531) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The operators screen (timt030) through the start, with its rows in MariaDB.</summary>
     public class Timt030Tests
     {
         public Timt030Tests()

@@ -4,7 +4,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The reader types screen with their loan rules (timt033, folder 533) through the start, with its rows in MariaDB.
+    /// The reader types screen with their loan rules (timt033) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt033Tests
     {

@@ -6,7 +6,7 @@ using static Tests.SharedRows;
 namespace Tests
 {
     /// <summary>
-    /// The purchase requests screen (timt034, folder 534) through the start, with its rows in MariaDB.
+    /// The purchase requests screen (timt034) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt034Tests
     {

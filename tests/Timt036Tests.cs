@@ -6,7 +6,7 @@ using static Tests.SharedRows;
 
 namespace Tests
 {
-    /// <summary>The purchase orders screen (timt036, folder 535) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The purchase orders screen (timt036) through the start, with its rows in MariaDB.</summary>
     public class Timt036Tests
     {
         // Purchase orders (timt036): 'get' reads the order with its supplier, payment condition and the

@@ -4,7 +4,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The cancellation reasons screen (timt038, folder 536) through the start, with its rows in MariaDB.
+    /// The cancellation reasons screen (timt038) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt038Tests
     {

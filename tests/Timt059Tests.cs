@@ -5,7 +5,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The subscriptions of a document in a unit (timt059, folder 539) through the start, with its rows in MariaDB.
+    /// The subscriptions of a document in a unit (timt059) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt059Tests
     {

@@ -4,7 +4,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The volumes of a periodical's copy (timt060, folder 540) through the start, with its rows in MariaDB.
+    /// The volumes of a periodical's copy (timt060) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt060Tests
     {

@@ -6,7 +6,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The copy screen with its volumes (timt063, folder 541) through the start, with its rows in MariaDB.
+    /// The copy screen with its volumes (timt063) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt063Tests
     {

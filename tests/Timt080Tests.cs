@@ -5,7 +5,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The courses and disciplines of a copy (timt080, folder 543) through the start, with its rows in MariaDB.
+    /// The courses and disciplines of a copy (timt080) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt080Tests
     {

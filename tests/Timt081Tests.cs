@@ -5,7 +5,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The links of a document's item (timt081, folder 544) through the start, with its rows in MariaDB.
+    /// The links of a document's item (timt081) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt081Tests
     {

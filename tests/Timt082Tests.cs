@@ -4,7 +4,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The readers' indexing suggestions screen (timt082, folder 545) through the start, with its rows in MariaDB.
+    /// The readers' indexing suggestions screen (timt082) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt082Tests
     {

@@ -4,7 +4,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The operators and their units screen (timt084, folder 547) through the start, with its rows in MariaDB.
+    /// The operators and their units screen (timt084) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt084Tests
     {

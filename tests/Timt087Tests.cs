@@ -5,7 +5,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The loan settings of a unit per reader type (timt087, folder 549) through the start, with its rows in MariaDB.
+    /// The loan settings of a unit per reader type (timt087) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt087Tests
     {

@@ -6,7 +6,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The settings of an integration (timt092, folder 552) through the start, with its rows in MariaDB.
+    /// The settings of an integration (timt092) through the start, with its rows in MariaDB.
     /// </summary>
     public class Timt092Tests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The copy screen (timt093, folder 553) through the start, with its rows in MariaDB: the copy with its items, and its
+    /// The copy screen (timt093) through the start, with its rows in MariaDB: the copy with its items, and its
     /// 'Apagar exemplar' button, which ends in garnorex045.
     /// </summary>
     public class Timt093Tests

@@ -8,7 +8,7 @@ using static Tests.RightsOperator;
 namespace Tests
 {
     /// <summary>
-    /// The surveys screen (timt105, folder 557) through the start, with its rows in MariaDB, and the number a new
+    /// The surveys screen (timt105) through the start, with its rows in MariaDB, and the number a new
     /// survey takes.
     /// </summary>
     public class Timt105Tests

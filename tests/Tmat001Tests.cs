@@ -5,7 +5,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The field dictionary screen (tmat001, folder 563) through the start, with its rows in MariaDB.
+    /// The field dictionary screen (tmat001) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tmat001Tests
     {

@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The content of a document's field (tmat002, folder 564) through the start, with its rows in MariaDB.
+    /// The content of a document's field (tmat002) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tmat002Tests
     {

@@ -6,7 +6,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The presentation format screen (tmat006, folder 565) through the start, with its rows in MariaDB, and the
+    /// The presentation format screen (tmat006) through the start, with its rows in MariaDB, and the
     /// numbering of its groups and items.
     /// </summary>
     public class Tmat006Tests

@@ -3,7 +3,7 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The fields of an authority (tmat008, folder 567) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The fields of an authority (tmat008) through the start, with its rows in MariaDB.</summary>
     public class Tmat008Tests
     {
         // An authority's fields (tmat008): Get shows the field of the typed key with its free text and its subfields.

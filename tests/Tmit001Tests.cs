@@ -5,7 +5,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The readers' purchase suggestions screen (tmit001, folder 568) through the start, with its rows in MariaDB.
+    /// The readers' purchase suggestions screen (tmit001) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tmit001Tests
     {

@@ -3,7 +3,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The publishers screen (tmit006, folder 569) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The publishers screen (tmit006) through the start, with its rows in MariaDB.</summary>
     public class Tmit006Tests
     {
         public Tmit006Tests()

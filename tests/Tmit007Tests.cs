@@ -3,7 +3,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The periodicals screen (tmit007, folder 570) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The periodicals screen (tmit007) through the start, with its rows in MariaDB.</summary>
     public class Tmit007Tests
     {
         public Tmit007Tests()

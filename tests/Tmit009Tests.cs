@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The keywords screen (tmit009, folder 572) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The keywords screen (tmit009) through the start, with its rows in MariaDB.</summary>
     public class Tmit009Tests
     {
         static bool seeded;

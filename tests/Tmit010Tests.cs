@@ -6,7 +6,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The document types screen (tmit010, folder 573) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The document types screen (tmit010) through the start, with its rows in MariaDB.</summary>
     public class Tmit010Tests
     {
         static bool seeded;

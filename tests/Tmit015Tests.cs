@@ -4,7 +4,7 @@ using static Tests.Operators;
 
 namespace Tests
 {
-    /// <summary>The readers screen (tmit015, folder 574) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The readers screen (tmit015) through the start, with its rows in MariaDB.</summary>
     public class Tmit015Tests
     {
         public Tmit015Tests()

@@ -3,7 +3,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The readers' self-registration (tmit016, folder 575) through the start, with its rows in MariaDB.
+    /// The readers' self-registration (tmit016) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tmit016Tests
     {

@@ -5,7 +5,7 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The articles of a volume (tnpt003, folder 577) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The articles of a volume (tnpt003) through the start, with its rows in MariaDB.</summary>
     public class Tnpt003Tests
     {
         static bool seeded;

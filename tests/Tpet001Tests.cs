@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The periodicals screen in its older form (tpet001, folder 578) through the start, with its rows in MariaDB.
+    /// The periodicals screen in its older form (tpet001) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tpet001Tests
     {

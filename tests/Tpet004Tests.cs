@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The payments of a subscription's exercise (tpet004, folder 580) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The payments of a subscription's exercise (tpet004) through the start, with its rows in MariaDB.</summary>
     public class Tpet004Tests
     {
         public Tpet004Tests()

@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The issues of a subscription's exercise (tpet008, folder 581) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The issues of a subscription's exercise (tpet008) through the start, with its rows in MariaDB.</summary>
     public class Tpet008Tests
     {
         public Tpet008Tests()

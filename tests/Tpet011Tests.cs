@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 
 namespace Tests
 {
-    /// <summary>The circulation route of a subscription by reader (tpet011, folder 583) through the start, with its rows in MariaDB.</summary>
+    /// <summary>The circulation route of a subscription by reader (tpet011) through the start, with its rows in MariaDB.</summary>
     public class Tpet011Tests
     {
         public Tpet011Tests()

@@ -4,7 +4,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The exercises of a subscription (tpet017, folder 584) through the start, with its rows in MariaDB.
+    /// The exercises of a subscription (tpet017) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tpet017Tests
     {

@@ -4,7 +4,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The issues received of a subscription (tpet019, folder 585) through the start, with its rows in MariaDB.
+    /// The issues received of a subscription (tpet019) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tpet019Tests
     {

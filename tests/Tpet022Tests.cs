@@ -5,7 +5,7 @@ using static Tests.SiteServer;
 namespace Tests
 {
     /// <summary>
-    /// The circulation route of a subscription (tpet022, folder 586) through the start, with its rows in MariaDB.
+    /// The circulation route of a subscription (tpet022) through the start, with its rows in MariaDB.
     /// </summary>
     public class Tpet022Tests
     {

@@ -6,7 +6,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The return of several copies at once (valsarix62, folder 284) through the start, with its rows in MariaDB.
+    /// The return of several copies at once (valsarix62) through the start, with its rows in MariaDB.
     /// </summary>
     public class Valsarix62Tests
     {

@@ -6,7 +6,7 @@ using static Tests.Operators;
 namespace Tests
 {
     /// <summary>
-    /// The listing of movements between libraries (valsarix73, folder 286) through the start, with its rows in MariaDB.
+    /// The listing of movements between libraries (valsarix73) through the start, with its rows in MariaDB.
     /// </summary>
     public class Valsarix73Tests
     {

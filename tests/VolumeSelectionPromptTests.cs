@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The volume prompt of a copy (VolumeSelectionPrompt, folder 181) through the start.</summary>
+    /// <summary>The volume prompt of a copy (VolumeSelectionPrompt) through the start.</summary>
     public class VolumeSelectionPromptTests
     {
         // The volume prompt for a copy: its key shown read-only, its date picker scripts (the form's script list) linked.
