@@ -7,7 +7,7 @@ namespace GeneXus.Utils
 {
     /// <summary>
     /// Date functions. The empty date is DateTime.MinValue: it stays empty through arithmetic and formats as blanks.
-    /// Date format codes (DToC/CToD/VCDate): 1 month-day-year, 4 year-month-day, any other day-month-year (the
+    /// Date format codes (DToC/CToD/VCDate): 1 month-day-year, any other (4 too) day-month-year (the
     /// application's order).
     /// </summary>
     public static class DateTimeUtil

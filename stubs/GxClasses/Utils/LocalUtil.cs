@@ -98,7 +98,7 @@ namespace GeneXus.Utils
         /// </summary>
         static string Order(int fmt) { return fmt == 1 ? "MDY" : "DMY"; }
 
-        /// <summary>The date as text in the format's order with sep between parts ("" order for the empty date: blanks).</summary>
+        /// <summary>The date as text in the format's order with sep between parts (blanks for the empty date).</summary>
         public string DToC(DateTime d, int fmt, string sep)
         {
             string o = Order(fmt);
