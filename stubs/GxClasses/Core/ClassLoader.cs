@@ -15,8 +15,7 @@ namespace GeneXus.Metadata
         /// <summary>Finds a type by name in the named assembly (loaded or next to this one), else in any loaded assembly.</summary>
         public static Type FindType(string assemblyName, string className)
         {
-            string ns = "GeneXus.Programs.";
-            string full = className.Contains(".") ? className : ns + className;
+            string full = className.Contains(".") ? className : "GeneXus.Programs." + className;
             foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type t = a.GetType(full, false, true);
@@ -42,8 +41,7 @@ namespace GeneXus.Metadata
 
         public static object GetInstance(string assemblyName, string className, object[] args)
         {
-            Type t = FindType(assemblyName, className);
-            return Activator.CreateInstance(t, args ?? new object[0]);
+            return Activator.CreateInstance(FindType(assemblyName, className), args ?? new object[0]);
         }
 
         public static object Execute(object instance, string method, object[] parms)

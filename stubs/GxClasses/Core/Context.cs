@@ -135,8 +135,7 @@ namespace GeneXus.Application
         /// <summary>A new context with the same settings and its own data stores.</summary>
         public IGxContext UtlClone()
         {
-            var c = new GxContext { theme = theme, language = language, HttpContext = HttpContext };
-            return c;
+            return new GxContext { theme = theme, language = language, HttpContext = HttpContext };
         }
 
         /// <summary>Progress text of a procedure run as a command: written to standard output.</summary>

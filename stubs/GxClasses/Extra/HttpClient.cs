@@ -58,8 +58,7 @@ namespace GeneXus.Http.Client
             if (path.EndsWith("/") && rest.StartsWith("/")) rest = rest.Substring(1);
             else if (!path.EndsWith("/") && rest.Length > 0 && !rest.StartsWith("/")) rest = "/" + rest;
             var b = new UriBuilder(Secure != 0 ? "https" : "http", Host.Trim(), Port > 0 ? Port : (Secure != 0 ? 443 : 80));
-            string full = b.Uri.GetLeftPart(UriPartial.Authority) + path + rest;
-            return Redirect(new Uri(full)).ToString();
+            return Redirect(new Uri(b.Uri.GetLeftPart(UriPartial.Authority) + path + rest)).ToString();
         }
 
         static Uri Redirect(Uri uri)

@@ -297,8 +297,7 @@ namespace GeneXus.Http
         /// <summary>The page's variables as it last set them (GXState), for its script.</summary>
         public void SendState()
         {
-            string json = context.httpAjaxContext.getJSONResponse();
-            GxWebStd.gx_hidden_field(context, "GXState", json);
+            GxWebStd.gx_hidden_field(context, "GXState", context.httpAjaxContext.getJSONResponse());
         }
         public void SendSecurityToken(string prefix) { GxWebStd.gx_hidden_field(context, prefix + "AJAX_SECURITY_TOKEN", SecurityToken()); }
         public void ValidateSpaRequest() { }
@@ -347,8 +346,7 @@ namespace GeneXus.Http
         {
             Type t = caller.Assembly.GetType(nameSpace + "." + name, false, true) ?? caller.Assembly.GetType(name, false, true);
             if (t == null) return null;
-            GXWebComponent c = (GXWebComponent)Activator.CreateInstance(t, parms ?? new object[0]);
-            return c;
+            return (GXWebComponent)Activator.CreateInstance(t, parms ?? new object[0]);
         }
 
         /// <summary>A page handed to its master page through a handler-typed reference (timt030): the master page takes it.</summary>
