@@ -171,7 +171,7 @@ namespace GeneXus.Utils
         }
 
         public static string Format(decimal value, string picture) { return new LocalUtil().Format(value, picture); }
-        public static string Format(long value, string picture) { return new LocalUtil().Format((decimal)value, picture); }
+        public static string Format(long value, string picture) { return new LocalUtil().Format(value, picture); }
         public static string Format(DateTime value, string picture) { return new LocalUtil().Format(value, picture); }
     }
 
