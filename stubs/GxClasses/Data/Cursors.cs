@@ -84,11 +84,12 @@ namespace GeneXus.Data.NTier.ADO
         /// <summary>Status the generated code tests: 1 duplicate key, 103 locked, 500 foreign key.</summary>
         public static int StatusOf(MySqlException e)
         {
-            switch (e.Number)
+            switch (e.ErrorCode)
             {
-                case 1062: case 1586: return 1;
-                case 1205: case 1213: case 3572: return 103;
-                case 1451: case 1452: return 500;
+                case MySqlErrorCode.DuplicateKeyEntry: case MySqlErrorCode.DuplicateEntryWithKeyName: return 1;
+                // 3572 (a NOWAIT lock refused) has no member of its own in MySqlErrorCode.
+                case MySqlErrorCode.LockWaitTimeout: case MySqlErrorCode.LockDeadlock: case (MySqlErrorCode)3572: return 103;
+                case MySqlErrorCode.RowIsReferenced2: case MySqlErrorCode.NoReferencedRow2: return 500;
                 default: return -1;
             }
         }
@@ -113,7 +114,7 @@ namespace GeneXus.Data.NTier.ADO
 
         internal void Fail(MySqlException e)
         {
-            if (e.Number == 1146) { missing = e; Status = -1146; return; }
+            if (e.ErrorCode == MySqlErrorCode.NoSuchTable) { missing = e; Status = -1146; return; }
             int st = StatusOf(e);
             if (st < 0) throw e;
             Status = st;

@@ -168,7 +168,7 @@ namespace GeneXus.Data.ADO
                     store.ErrCode = e.Number;
                     int status = NTier.ADO.Cursor.StatusOf(e);
                     bool masked = (status == 1 && ErrorMask.Has(GxErrorMask.GX_MASKDUPKEY))
-                        || ErrorMask.Has(GxErrorMask.GX_MASKOBJEXIST) && (e.Number == 1050 || e.Number == 1061 || e.Number == 1060);
+                        || ErrorMask.Has(GxErrorMask.GX_MASKOBJEXIST) && (e.ErrorCode == MySqlErrorCode.TableExists || e.ErrorCode == MySqlErrorCode.DuplicateKeyName || e.ErrorCode == MySqlErrorCode.DuplicateFieldName);
                     if (!masked) throw;
                 }
             }
