@@ -196,9 +196,9 @@ namespace GeneXus.Utils
         }
 
         public static void gx_table_start(IGxContext context, string name, string internalName, string a3, string cssClass, int border,
-            string a6, string a7, int cellpadding, int cellspacing, string style, string a11, int visible)
+            string a6, string a7, int cellpadding, int cellspacing, string style, string a11, int hidden)
         {
-            gx_table_start(context, name, internalName, a3, cssClass, border, a6, a7, cellpadding, cellspacing, style, a11, "", visible);
+            gx_table_start(context, name, internalName, a3, cssClass, border, a6, a7, cellpadding, cellspacing, style, a11, "", hidden);
         }
         public static void gx_table_start(IGxContext context, string name, string internalName, string a3, string cssClass, int border,
             string a6, string a7, int cellpadding, int cellspacing, string style, string a11, string a12, int hidden)
