@@ -158,8 +158,8 @@ namespace GeneXus.Utils
     public class GxDelimitedFile
     {
         readonly string basePath;
-        StreamReader reader; string rfdel, rsdel; string line; int linePos;
-        StreamWriter writer; string wfdel, wsdel; bool fieldWritten;
+        StreamReader reader; string readFieldDelimiter, readTextDelimiter; string line; int linePos;
+        StreamWriter writer; string writeFieldDelimiter, writeTextDelimiter; bool fieldWritten;
 
         public GxDelimitedFile() : this("") { }
         public GxDelimitedFile(string basePath) { this.basePath = basePath ?? ""; }
@@ -169,7 +169,7 @@ namespace GeneXus.Utils
             dfrclose();
             try { reader = new StreamReader(GxPaths.Full(basePath, file), GxPaths.Encoding(encoding)); }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException) { return -1; }
-            rfdel = fieldDelimiter ?? ""; rsdel = textDelimiter ?? ""; line = null;
+            readFieldDelimiter = fieldDelimiter ?? ""; readTextDelimiter = textDelimiter ?? ""; line = null;
             return 0;
         }
 
@@ -185,12 +185,12 @@ namespace GeneXus.Utils
         {
             value = "";
             if (line == null || linePos > line.Length) return -1;
-            int end = rfdel.Length == 0 ? line.Length : line.IndexOf(rfdel, linePos, StringComparison.Ordinal);
+            int end = readFieldDelimiter.Length == 0 ? line.Length : line.IndexOf(readFieldDelimiter, linePos, StringComparison.Ordinal);
             if (end < 0) end = line.Length;
             string field = line.Substring(linePos, end - linePos);
-            linePos = end + Math.Max(rfdel.Length, 1);
-            if (rsdel.Length > 0 && field.StartsWith(rsdel) && field.EndsWith(rsdel) && field.Length >= 2 * rsdel.Length)
-                field = field.Substring(rsdel.Length, field.Length - 2 * rsdel.Length);
+            linePos = end + Math.Max(readFieldDelimiter.Length, 1);
+            if (readTextDelimiter.Length > 0 && field.StartsWith(readTextDelimiter) && field.EndsWith(readTextDelimiter) && field.Length >= 2 * readTextDelimiter.Length)
+                field = field.Substring(readTextDelimiter.Length, field.Length - 2 * readTextDelimiter.Length);
             value = length > 0 && field.Length > length ? field.Substring(0, length) : field;
             return 0;
         }
@@ -207,7 +207,7 @@ namespace GeneXus.Utils
             dfwclose();
             try { writer = new StreamWriter(GxPaths.Full(basePath, file), append != 0, GxPaths.Encoding(encoding)); }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException) { return -1; }
-            wfdel = fieldDelimiter ?? ""; wsdel = textDelimiter ?? ""; fieldWritten = false;
+            writeFieldDelimiter = fieldDelimiter ?? ""; writeTextDelimiter = textDelimiter ?? ""; fieldWritten = false;
             return 0;
         }
 
@@ -216,8 +216,8 @@ namespace GeneXus.Utils
             if (writer == null) return -1;
             text = text ?? "";
             if (length > 0) text = text.Length > length ? text.Substring(0, length) : text.PadRight(length);
-            if (fieldWritten) writer.Write(wfdel);
-            writer.Write(wsdel + text + wsdel);
+            if (fieldWritten) writer.Write(writeFieldDelimiter);
+            writer.Write(writeTextDelimiter + text + writeTextDelimiter);
             fieldWritten = true;
             return 0;
         }
