@@ -27,8 +27,8 @@ namespace Tests
             GXBaseCollection<SdtSynchronizationEventResultList_SynchronizationEventResultListItem> res;
             new offlineeventreplicator(ctx).execute(eventos, info, out res);
             Assert.Equal(2, res.Count);
-            var r1 = (SdtSynchronizationEventResultList_SynchronizationEventResultListItem)res.Item(1);
-            var r2 = (SdtSynchronizationEventResultList_SynchronizationEventResultListItem)res.Item(2);
+            var r1 = res.Item(1);
+            var r2 = res.Item(2);
             Assert.Equal("a1", r1.gxTpr_Eventid);
             Assert.Equal(2, r1.gxTpr_Eventstatus);
             Assert.Contains("LeitoresOffline", r1.gxTpr_Eventerrors);

@@ -63,9 +63,9 @@ namespace Tests
             new gravasessaosdtevolucaomensalemprestimosporoperador(context).execute(95, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
             var lines = Lines(context);
             Assert.Equal(2, lines.Count);
-            var loan = (SdtSdtAcervoTipoDocumento)lines.Item(1);
+            var loan = lines.Item(1);
             Assert.Equal("OPA 2031/03 1", loan.gxTpr_Tiddes.Trim() + " " + loan.gxTpr_Idides.Trim() + " " + loan.gxTpr_Qtdexemplares);
-            var back = (SdtSdtAcervoTipoDocumento)lines.Item(2);
+            var back = lines.Item(2);
             Assert.Equal("OPB 2031/03 1", back.gxTpr_Tiddes.Trim() + " " + back.gxTpr_Idides.Trim() + " " + back.gxTpr_Qtditens);
         }
 
@@ -82,9 +82,9 @@ namespace Tests
             new gravasessaosdtresumodasconsultaslayout2(context).execute(new DateTime(2031, 7, 1), new DateTime(2031, 7, 31));
             var lines = Lines(context);
             Assert.Equal(2, lines.Count);
-            var found = (SdtSdtAcervoTipoDocumento)lines.Item(1);
+            var found = lines.Item(1);
             Assert.Equal("Folheto AS 591 2019 1", found.gxTpr_Tiddes.Trim() + " " + found.gxTpr_Acodes.Trim() + " " + found.gxTpr_Sacnom.Trim() + " " + found.gxTpr_Qtddocumentos);
-            var missing = (SdtSdtAcervoTipoDocumento)lines.Item(2);
+            var missing = lines.Item(2);
             Assert.Equal("  1", missing.gxTpr_Tiddes.Trim() + " " + missing.gxTpr_Acodes.Trim() + " " + missing.gxTpr_Qtddocumentos);
         }
 

@@ -27,7 +27,7 @@ namespace Tests
             Assert.True(back.gxTpr_Status);
             Assert.Equal(1234, back.gxTpr_Elapsedtime);
             Assert.Equal(1, back.gxTpr_Items.Count);
-            var b = (SdtItem)back.gxTpr_Items.Item(1);
+            var b = back.gxTpr_Items.Item(1);
             Assert.Equal("step <1>", b.gxTpr_Name);
             Assert.Equal("ok", b.gxTpr_Expected);
             Assert.Equal(7, b.gxTpr_Linenumber);
