@@ -77,7 +77,7 @@ namespace Tests
             return Db.Mysql(sql, true);
         }
 
-        /// <summary>First column of the first row of a query, as text.</summary>
+        /// <summary>The value of a query of one value, as text: what Query gives (every row, tab-separated).</summary>
         public static string Scalar(string sql)
         {
             return Db.Mysql(sql, true);

@@ -129,7 +129,7 @@ namespace Tests
         }
     }
 
-    /// <summary>An operator with every right, stored anew at each sign-in with no rights or units of its own.</summary>
+    /// <summary>An operator with every right, stored anew at each sign-in with no rights of its own (its units, T0088, are left as they are).</summary>
     static class NewOperator
     {
         public static CookieContainer Operator()

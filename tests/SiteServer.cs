@@ -148,8 +148,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// Posts an event the way the page's form does: every input and selected option of a first GET (the
-        /// signed hash among them) goes back with the same session; a field given in extra replaces its form value.
+        /// Posts an event the way the page's form does: the hidden and text inputs and selected options of a first GET
+        /// (the signed hash among them) go back with the same session; a field given in extra replaces its form value.
         /// </summary>
         public static string PostForm(string page, string eventName, string extra, CookieContainer cookies)
         {
