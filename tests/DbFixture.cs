@@ -65,7 +65,7 @@ namespace Tests
     /// <summary>Statements run through the mysql client on the tests' database (Db.Mysql).</summary>
     static class ClientSql
     {
-        /// <summary>Runs SQL on the application's database with the mysql client; returns what it printed.</summary>
+        /// <summary>Runs SQL on the tests' database with the mysql client; returns what it printed.</summary>
         public static string Sql(string sql)
         {
             return Db.Mysql(sql);
