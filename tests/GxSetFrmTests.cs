@@ -108,15 +108,15 @@ namespace Tests
         [Fact]
         public void PrinterSetupWritesGxprnIni()
         {
-            string dir = TempDir();
-            File.WriteAllText(Path.Combine(dir, "GXPRN.INI"), "[Default]\r\nPrinter=Gone Printer\r\nOrientation=2\r\n\r\n[Label]\r\nCopies=3\r\n");
+            string folder = TempDir();
+            File.WriteAllText(Path.Combine(folder, "GXPRN.INI"), "[Default]\r\nPrinter=Gone Printer\r\nOrientation=2\r\n\r\n[Label]\r\nCopies=3\r\n");
             // CodeBase: the built program beside its libraries, not the runner's shadow copy.
             string exe = new Uri(typeof(GxSetFrm).Assembly.CodeBase).LocalPath;
             bool mono = Type.GetType("Mono.Runtime") != null;
             var psi = new ProcessStartInfo(mono ? "mono" : exe)
             {
                 Arguments = mono ? "\"" + exe + "\"" : "",
-                WorkingDirectory = dir, UseShellExecute = false, RedirectStandardError = true,
+                WorkingDirectory = folder, UseShellExecute = false, RedirectStandardError = true,
             };
             // No display: nobody can answer the set-up window, so the completed file is written without it.
             psi.EnvironmentVariables.Remove("DISPLAY");
@@ -126,7 +126,7 @@ namespace Tests
                 Assert.True(p.WaitForExit(60000));
                 Assert.True(p.ExitCode == 0, err);
             }
-            var ini = GeneXus.Configuration.PrinterSettings.Load(Path.Combine(dir, "GXPRN.INI"));
+            var ini = GeneXus.Configuration.PrinterSettings.Load(Path.Combine(folder, "GXPRN.INI"));
             Assert.Equal("PDF", ini.Get("Default", "Printer"));
             Assert.Equal("2", ini.Get("Default", "Orientation"));
             Assert.Equal("16838", ini.Get("Default", "PaperLength"));
