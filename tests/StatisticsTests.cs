@@ -97,10 +97,10 @@ namespace Tests
             new gravasessaosdtconsultasnamesaporhorario(context).execute(new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
             var lines = Lines(context);
             Assert.Equal(24, lines.Count);
-            Assert.Equal(2, ((SdtSdtAcervoTipoDocumento)lines.Item(10)).gxTpr_Qtditens);
-            Assert.Equal("09:00:00 a 09:59:59", ((SdtSdtAcervoTipoDocumento)lines.Item(10)).gxTpr_Acodes);
-            Assert.Equal(1, ((SdtSdtAcervoTipoDocumento)lines.Item(15)).gxTpr_Qtditens);
-            Assert.Equal(0, ((SdtSdtAcervoTipoDocumento)lines.Item(1)).gxTpr_Qtditens);
+            Assert.Equal(2, lines.Item(10).gxTpr_Qtditens);
+            Assert.Equal("09:00:00 a 09:59:59", lines.Item(10).gxTpr_Acodes);
+            Assert.Equal(1, lines.Item(15).gxTpr_Qtditens);
+            Assert.Equal(0, lines.Item(1).gxTpr_Qtditens);
         }
     }
 }

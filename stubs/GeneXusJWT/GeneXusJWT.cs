@@ -1,5 +1,5 @@
 // Stand-in for the outside token library that 105_GeneXusProgramsgenexusjwt wraps (served by no registry):
-// only the members 105's files call. Tokens are created and verified for real by System.IdentityModel.Tokens.Jwt.
+// only the members the token wrappers call. Tokens are created and verified for real by System.IdentityModel.Tokens.Jwt.
 // Dates are text "yyyy/MM/dd HH:mm:ss" in UTC. Only the HS algorithms sign here: no member that loads an RSA key
 // or certificate is called by the program, so RS256/RS512 report an error.
 using System;

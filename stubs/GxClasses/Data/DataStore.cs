@@ -180,7 +180,7 @@ namespace GeneXus.Data.ADO
 
 namespace GeneXus.Data
 {
-    // The older direct command type that folder 410's screens use (bravano, garnorex095): a statement with positional
+    // The older direct command type that bravano and garnorex095 use: a statement with positional
     // '?' parameters run on a data store's MariaDB connection, its rows read through an IDataReader.
     using GeneXus.Data.ADO;
     using GeneXus.Data.NTier.ADO;

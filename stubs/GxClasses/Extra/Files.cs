@@ -140,7 +140,7 @@ namespace GeneXus.Utils
             return p;
         }
 
-        /// <summary>The form with a second argument (folder 286's valsarix73 passes null): the URL the one-argument form gives.</summary>
+        /// <summary>The form with a second argument (valsarix73 passes null): the URL the one-argument form gives.</summary>
         public static string PathToUrl(string path, object unused)
         {
             return PathToUrl(path);

@@ -71,14 +71,14 @@ namespace GeneXus.Application
         void DoAjaxRefresh();
         void AddUnicodeString(string s);
         /// <summary>
-        /// Where the current request came in, for the service descriptions (WSDL) of folders 014 and 044 that
+        /// Where the current request came in, for the service descriptions (WSDL) of aimp049 and apbaca19, which
         /// write their own address: scheme, host, port and the application's path.
         /// </summary>
         int GetHttpSecure();
         string GetServerName();
         int GetServerPort();
         string GetScriptPath();
-        /// <summary>The raw answers of the older screens' ajax grid calls (folder 280's dormetec).</summary>
+        /// <summary>The raw answers of the older screens' ajax grid calls (dormetec).</summary>
         void PreparePrimitiveContent();
     }
 
