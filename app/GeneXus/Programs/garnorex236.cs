@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Returns what a patron still owes in penalties (amount minus what was paid, over every penalty) and whether a suspension runs until today or later.
+   /// Returns what a patron still owes in penalties (amount minus what was paid, summed over the penalties not fully paid) and whether a suspension runs until today or later.
    /// </summary>
    public class garnorex236 : GXProcedure
    {
