@@ -188,16 +188,16 @@ namespace GeneXus.Programs
                 stmt.SetParameter(4, (short)parms[3]);
                 return;
              case 4 :
-                short g = 0;
+                short sIdx = 0;
                 if ( (short)parms[0] == 0 )
                 {
-                   g = (short)(g + 1);
-                   stmt.SetParameter((int)g, (int)parms[2]);
+                   sIdx = (short)(sIdx + 1);
+                   stmt.SetParameter(sIdx, (int)parms[2]);
                 }
                 if ( (short)parms[1] == 0 )
                 {
-                   g = (short)(g + 1);
-                   stmt.SetParameter((int)g, (short)parms[3]);
+                   sIdx = (short)(sIdx + 1);
+                   stmt.SetParameter(sIdx, (short)parms[3]);
                 }
                 return;
              case 5 :
