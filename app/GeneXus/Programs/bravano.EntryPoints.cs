@@ -396,7 +396,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV26TemErr, "N") == 0 )
          {
             new pmip046(context ).execute( ref  AV34UsuCod) ;
-            string indSuspenso = new pgsp049(context ).executeUdp( ref  AV34UsuCod, ref  AV46SenhaD, ref  AV26TemErr, ref  Gx_msg) ;
+            new pgsp049(context ).executeUdp( ref  AV34UsuCod, ref  AV46SenhaD, ref  AV26TemErr, ref  Gx_msg) ;
          }
          if ( StringUtil.StrCmp(AV26TemErr, "N") == 0 )
          {
