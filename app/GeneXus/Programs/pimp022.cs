@@ -75,8 +75,8 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(AV11TipNavegacao, "ULTIMO") == 0 )
 				{
-					AV9UndCod = 32767;
-					AV10DoeNroSequencia = 32767;
+					AV9UndCod = short.MaxValue;
+					AV10DoeNroSequencia = short.MaxValue;
 				}
 				/* Using cursor P00C23 */
 				pr_default.execute(1, new Object[] {AV8DocNro, AV9UndCod, AV10DoeNroSequencia});
