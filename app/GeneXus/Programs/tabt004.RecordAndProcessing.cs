@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
          Gx_mode = sMode3;
       }
 
-      /// <summary>What refers to the record keeps it from being deleted.</summary>
+      /// <summary>Nothing refers to the parameters record, so nothing keeps it from being deleted.</summary>
       protected void OnDeleteControls033( )
       {
       }
