@@ -1732,7 +1732,7 @@ namespace GeneXus.Programs {
       {
          Gx_BScreen = 1;
          standaloneModal( ) ;
-         /* Using cursor T00054 */
+         /* Using cursor T00134 */
          pr_default.execute(2, new Object[] {A1TidCod});
          // Status 101 means the cursor found no row. The document type is mandatory, so an
          // unknown code is always an error.
@@ -1752,7 +1752,7 @@ namespace GeneXus.Programs {
          A945TidIndModo = T00134_A945TidIndModo[0];
          AssignAttri("", false, "A945TidIndModo", A945TidIndModo);
          pr_default.close(2);
-         /* Using cursor T00055 */
+         /* Using cursor T00135 */
          pr_default.execute(3, new Object[] {n2IdiCod, A2IdiCod});
          // The language key is nullable. A blank or all-space code is not an error, so only a
          // non-empty unknown code is rejected.
@@ -1769,7 +1769,7 @@ namespace GeneXus.Programs {
          A668IdiDes = T00135_A668IdiDes[0];
          AssignAttri("", false, "A668IdiDes", A668IdiDes);
          pr_default.close(3);
-         /* Using cursor T00056 */
+         /* Using cursor T00136 */
          pr_default.execute(4, new Object[] {n9PerNro, A9PerNro});
          // A periodical number of 0 means none was given, so only a non-zero unknown number is
          // an error.
@@ -1796,7 +1796,7 @@ namespace GeneXus.Programs {
             GX_FocusControl = edtDocDatInse_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
-         /* Using cursor T00057 */
+         /* Using cursor T00137 */
          pr_default.execute(5, new Object[] {n7AcoNro, A7AcoNro});
          if ( (pr_default.getStatus(5) == 101) )
          {
@@ -1813,7 +1813,7 @@ namespace GeneXus.Programs {
          A192AcoDes = T00137_A192AcoDes[0];
          AssignAttri("", false, "A192AcoDes", A192AcoDes);
          pr_default.close(5);
-         /* Using cursor T00058 */
+         /* Using cursor T00138 */
          pr_default.execute(6, new Object[] {n7AcoNro, A7AcoNro, n8SacNro, A8SacNro});
          if ( (pr_default.getStatus(6) == 101) )
          {
