@@ -7,7 +7,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Cursor of the operator's units list: H009Q2 the units linked to the operator with the
-   /// movement indicator and the unit's short name.
+   /// movement indicator and the unit's full name.
    /// </summary>
    public class talvinor151__default : DataStoreHelperBase, IDataStoreHelper
    {
