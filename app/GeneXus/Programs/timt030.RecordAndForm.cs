@@ -184,7 +184,7 @@ namespace GeneXus.Programs {
          pr_default.close(6);
       }
 
-      /// <summary>An operator named by the equipment, transactions, profiles, rights, fields, units, programs or places tables is kept.</summary>
+      /// <summary>An operator named by the surveys, transactions, profiles, rights, complements, units, programs or places tables is kept.</summary>
       protected void OnDeleteControls3Q80( )
       {
          standaloneModal( ) ;
@@ -329,11 +329,11 @@ namespace GeneXus.Programs {
       protected void SendCloseFormHiddens( )
       {
          send_integrity_footer_hashes( ) ;
-         string[] zn = new string[] {"Z124UsuCod", "Z1039UsuNom", "Z1026UsuCodSexo", "Z1036UsuIndPriv", "Z1028UsuDesSenh", "Z1033UsuIndEmpr", "Z1037UsuIndRela", "Z1032UsuIndBase", "Z1034UsuIndFunc", "Z1038UsuIndSoli", "Z1040UsuTipAces", "Z1029UsuInd2", "Z1030UsuInd3", "Z1031UsuInd4", "Z1025UsuCampo1L", "Z164UsuCodUsua", "Z1035UsuIndGera", "Z1193UsuIndIncl", "Z1194UsuIndEdic", "Z1195UsuIndElim", "Z1258UsuNroFone", "Z1259UsuNroCelu", "Z1260UsuEndEmai", "Z1261UsuNomSupe", "O1039UsuNom", "O1260UsuEndEmai", "O1036UsuIndPriv", "O1029UsuInd2", "O1040UsuTipAces", "O164UsuCodUsua"};
-         string[] zv = new string[] {Z124UsuCod, Z1039UsuNom, Z1026UsuCodSexo, Z1036UsuIndPriv, Z1028UsuDesSenh, Z1033UsuIndEmpr, Z1037UsuIndRela, Z1032UsuIndBase, Z1034UsuIndFunc, Z1038UsuIndSoli, Z1040UsuTipAces, Z1029UsuInd2, Z1030UsuInd3, Z1031UsuInd4, Z1025UsuCampo1L, Z164UsuCodUsua, Z1035UsuIndGera, Z1193UsuIndIncl, Z1194UsuIndEdic, Z1195UsuIndElim, Z1258UsuNroFone, Z1259UsuNroCelu, Z1260UsuEndEmai, Z1261UsuNomSupe, O1039UsuNom, O1260UsuEndEmai, O1036UsuIndPriv, O1029UsuInd2, O1040UsuTipAces, O164UsuCodUsua};
-         for ( int i = 0 ; i < zn.Length ; i++ )
+         string[] loadedNames = new string[] {"Z124UsuCod", "Z1039UsuNom", "Z1026UsuCodSexo", "Z1036UsuIndPriv", "Z1028UsuDesSenh", "Z1033UsuIndEmpr", "Z1037UsuIndRela", "Z1032UsuIndBase", "Z1034UsuIndFunc", "Z1038UsuIndSoli", "Z1040UsuTipAces", "Z1029UsuInd2", "Z1030UsuInd3", "Z1031UsuInd4", "Z1025UsuCampo1L", "Z164UsuCodUsua", "Z1035UsuIndGera", "Z1193UsuIndIncl", "Z1194UsuIndEdic", "Z1195UsuIndElim", "Z1258UsuNroFone", "Z1259UsuNroCelu", "Z1260UsuEndEmai", "Z1261UsuNomSupe", "O1039UsuNom", "O1260UsuEndEmai", "O1036UsuIndPriv", "O1029UsuInd2", "O1040UsuTipAces", "O164UsuCodUsua"};
+         string[] loadedValues = new string[] {Z124UsuCod, Z1039UsuNom, Z1026UsuCodSexo, Z1036UsuIndPriv, Z1028UsuDesSenh, Z1033UsuIndEmpr, Z1037UsuIndRela, Z1032UsuIndBase, Z1034UsuIndFunc, Z1038UsuIndSoli, Z1040UsuTipAces, Z1029UsuInd2, Z1030UsuInd3, Z1031UsuInd4, Z1025UsuCampo1L, Z164UsuCodUsua, Z1035UsuIndGera, Z1193UsuIndIncl, Z1194UsuIndEdic, Z1195UsuIndElim, Z1258UsuNroFone, Z1259UsuNroCelu, Z1260UsuEndEmai, Z1261UsuNomSupe, O1039UsuNom, O1260UsuEndEmai, O1036UsuIndPriv, O1029UsuInd2, O1040UsuTipAces, O164UsuCodUsua};
+         for ( int i = 0 ; i < loadedNames.Length ; i++ )
          {
-            GxWebStd.gx_hidden_field( context, zn[i], StringUtil.RTrim( zv[i]));
+            GxWebStd.gx_hidden_field( context, loadedNames[i], StringUtil.RTrim( loadedValues[i]));
          }
          GxWebStd.gx_hidden_field( context, "Z1027UsuCodUnid", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z1027UsuCodUnid), 3, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
@@ -345,11 +345,11 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "vTGECODCHAVE", StringUtil.RTrim( AV26TgeCodChave));
          GxWebStd.gx_hidden_field( context, "vGXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vUSUCODCORR", StringUtil.RTrim( AV8UsuCodCorr));
-         string[] hn = new string[] {"USUCODSEXO", "USUINDSOLI", "USUDESSENH", "USUINDEMPR", "USUINDRELA", "USUINDBASE", "USUINDFUNC", "USUCAMPO1L", "USUINDINCL", "USUINDEDIC", "USUINDELIM"};
-         string[] hv = new string[] {A1026UsuCodSexo, A1038UsuIndSoli, A1028UsuDesSenh, A1033UsuIndEmpr, A1037UsuIndRela, A1032UsuIndBase, A1034UsuIndFunc, A1025UsuCampo1L, A1193UsuIndIncl, A1194UsuIndEdic, A1195UsuIndElim};
-         for ( int i = 0 ; i < hn.Length ; i++ )
+         string[] hiddenNames = new string[] {"USUCODSEXO", "USUINDSOLI", "USUDESSENH", "USUINDEMPR", "USUINDRELA", "USUINDBASE", "USUINDFUNC", "USUCAMPO1L", "USUINDINCL", "USUINDEDIC", "USUINDELIM"};
+         string[] hiddenValues = new string[] {A1026UsuCodSexo, A1038UsuIndSoli, A1028UsuDesSenh, A1033UsuIndEmpr, A1037UsuIndRela, A1032UsuIndBase, A1034UsuIndFunc, A1025UsuCampo1L, A1193UsuIndIncl, A1194UsuIndEdic, A1195UsuIndElim};
+         for ( int i = 0 ; i < hiddenNames.Length ; i++ )
          {
-            GxWebStd.gx_hidden_field( context, hn[i], StringUtil.RTrim( hv[i]));
+            GxWebStd.gx_hidden_field( context, hiddenNames[i], StringUtil.RTrim( hiddenValues[i]));
          }
          GxWebStd.gx_hidden_field( context, "USUCODUNID", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1027UsuCodUnid), 3, 0, ",", "")));
       }
