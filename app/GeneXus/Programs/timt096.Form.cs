@@ -34,7 +34,7 @@ namespace GeneXus.Programs
          nRcdDeleted_161 = (short)(context.localUtil.CToN( cgiGet( "nRcdDeleted_161_"+sGXsfl_71_idx), ",", "."));
          nRcdExists_161 = (short)(context.localUtil.CToN( cgiGet( "nRcdExists_161_"+sGXsfl_71_idx), ",", "."));
          nIsMod_161 = (short)(context.localUtil.CToN( cgiGet( "nIsMod_161_"+sGXsfl_71_idx), ",", "."));
-         // A row left blank that was never stored counts as modified only when something was typed in it.
+         // A row that was never stored counts as modified once its field code is typed in.
          if ( nRcdExists_161 == 0 && nIsMod_161 == 0 && ! String.IsNullOrEmpty(StringUtil.RTrim( A297RicCodCamp)) )
          {
             nIsMod_161 = 1;
