@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The cursors of rabr133 (084's copy: the items of a document's copies with their location, category,
+   /// The cursors of rabr133 (the items of a document's copies with their location, category,
    /// acquisition and edition): P008U2 reads the items (T0050) of the document with their category (abt021),
    /// location (T0052), copy (T0049), edition data (T0060) and unit (T0048), within the units asked, at the
    /// location asked (0 takes any), leaving out written-off items unless asked, and the lost and withdrawn items
