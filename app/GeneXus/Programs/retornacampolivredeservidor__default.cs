@@ -24,9 +24,9 @@ namespace GeneXus.Programs
       {
          if ( def == null )
          {
-            Object[] prm0 = new Object[] {new ParDef("IaeTipInte",GXType.Int16,3,0)};
+            Object[] prmP00W42 = new Object[] {new ParDef("IaeTipInte",GXType.Int16,3,0)};
             def = new CursorDef[] {
-                new CursorDef("P00W42", "SELECT IaeCampo1L FROM IntegracaoKohaErp WHERE IaeTipInte = @IaeTipInte ORDER BY IaeTipInte",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prm0,1, GxCacheFrequency.OFF ,false,true )
+                new CursorDef("P00W42", "SELECT IaeCampo1L FROM IntegracaoKohaErp WHERE IaeTipInte = @IaeTipInte ORDER BY IaeTipInte",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W42,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }

@@ -97,9 +97,9 @@ namespace GeneXus.Programs
 		{
 			if ( def == null )
 			{
-				Object[] prm = new Object[] {new ParDef("RdoNroSequ",GXType.Int32,8,0) ,new ParDef("RdiNroSequ",GXType.Int16,4,0)};
+				Object[] prmP005M2 = new Object[] {new ParDef("RdoNroSequ",GXType.Int32,8,0) ,new ParDef("RdiNroSequ",GXType.Int16,4,0)};
 				def= new CursorDef[] {
-					new CursorDef("P005M2", "SELECT RicValCont FROM T0101 WHERE RdoNroSequ = @RdoNroSequ AND RdiNroSequ = @RdiNroSequ AND RicCodCamp = 'QTD-EXEMPL'", false, GxErrorMask.GX_NOMASK, false, this,prm,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P005M2", "SELECT RicValCont FROM T0101 WHERE RdoNroSequ = @RdoNroSequ AND RdiNroSequ = @RdiNroSequ AND RicCodCamp = 'QTD-EXEMPL'", false, GxErrorMask.GX_NOMASK, false, this,prmP005M2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
