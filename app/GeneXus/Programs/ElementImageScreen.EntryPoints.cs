@@ -386,8 +386,8 @@ namespace GeneXus.Programs
       private string SecurityHash ;
       private string StyleString ;
       private string TempTags ;
-      private string TitleCode ;
-      private string TitleUnitCode ;
+      private string DocumentTypeCode ;
+      private string ReaderTypeCode ;
       private bool bGXsfl_49_Refreshing ;
       private string bodyStyle ;
       private string cmbavScrtipconsulta_Internalname ;

@@ -60,13 +60,13 @@ namespace GeneXus.Programs
             // searches are not limited by unit.
             if (!string.IsNullOrEmpty(StringUtil.RTrim(AV62UsbCod)))
             {
-                new GetTitleUnitCode(context).execute(AV62UsbCod, out TitleUnitCode);
+                new GetReaderTypeCode(context).execute(AV62UsbCod, out ReaderTypeCode);
             }
             else
             {
-                TitleUnitCode = "";
+                ReaderTypeCode = "";
             }
-            AssignAttri("", false, "AV54TiuCod", TitleUnitCode);
+            AssignAttri("", false, "AV54TiuCod", ReaderTypeCode);
         }
 
         /// <summary>
@@ -194,8 +194,8 @@ namespace GeneXus.Programs
                 }
                 // Fixed filter values: title code "000", no periodicals, copies not required, unit
                 // and location 0, order "A" and collection type "*".
-                TitleCode = "000";
-                AssignAttri("", false, "AV50TidCod", TitleCode);
+                DocumentTypeCode = "000";
+                AssignAttri("", false, "AV50TidCod", DocumentTypeCode);
                 AV17IncluiPeriodico = "N";
                 AV19IndDeveTerExemplar = "N";
                 UnitCode = 0;
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
                 AV51TidTipAcervo = "*";
                 // The built search (garnorex325) takes the older form, without the collection type, the repository
                 // filter (AV52TipoFiltroRI, AV28RolColecoes) and the view: it is not narrowed to the element's collections.
-                new garnorex325(context).execute(ref TitleCode, ref AV17IncluiPeriodico, ref AV19IndDeveTerExemplar, ref AV44ScrTipConsulta, ref AV45ScrValExpressao, ref TitleUnitCode, ref UnitCode, ref LocationCode, ref AV53TipOrdenacao, out AV56VetDocNro, out AV58VetNroFasciculo, out AV57VetNroArtigo, out AV26QtdDocRecu, ref AV48TemErro, ref Gx_msg);
+                new garnorex325(context).execute(ref DocumentTypeCode, ref AV17IncluiPeriodico, ref AV19IndDeveTerExemplar, ref AV44ScrTipConsulta, ref AV45ScrValExpressao, ref ReaderTypeCode, ref UnitCode, ref LocationCode, ref AV53TipOrdenacao, out AV56VetDocNro, out AV58VetNroFasciculo, out AV57VetNroArtigo, out AV26QtdDocRecu, ref AV48TemErro, ref Gx_msg);
                 AssignAttri("", false, "AV26QtdDocRecu", StringUtil.LTrimStr((decimal)AV26QtdDocRecu, 5, 0));
                 AssignAttri("", false, "Gx_msg", Gx_msg);
                 RebuildRetrievedDocuments();

@@ -287,8 +287,8 @@ public partial class ElementImageScreen : GXDataArea, System.Web.SessionState.IR
       AV49TemLiberacao = "";
       AV62UsbCod = "";
       AV63UsbNom = "";
-      TitleUnitCode = "";
-      TitleCode = "";
+      ReaderTypeCode = "";
+      DocumentTypeCode = "";
       AV46SdtItemElementoRepositorioInstitucional = new SdtSdtElementosRepositorioInstitucional(context);
       GXt_char1 = "";
       AV48TemErro = "";

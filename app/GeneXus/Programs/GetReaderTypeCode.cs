@@ -9,9 +9,9 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The reader type (Emt011.TiuCod) of a reader, by the reader's code; empty when the reader is not registered.
    /// </summary>
-   public class GetTitleUnitCode : GXProcedure
+   public class GetReaderTypeCode : GXProcedure
    {
-      public GetTitleUnitCode( )
+      public GetReaderTypeCode( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
          IsMain = true;
       }
 
-      public GetTitleUnitCode( IGxContext context )
+      public GetReaderTypeCode( IGxContext context )
       {
          this.context = context;
          IsMain = false;
