@@ -199,8 +199,8 @@ namespace IgImageEditor
                 // The rectangle must lie inside the image, or Clone throws and the message is
                 // stored as the last error.
                 Rectangle cloneRect = new Rectangle(x, y, width, height);
-                System.Drawing.Bitmap cropedImage = _image.Clone(cloneRect, _image.PixelFormat);
-                Save(cropedImage, outputFile);
+                System.Drawing.Bitmap croppedImage = _image.Clone(cloneRect, _image.PixelFormat);
+                Save(croppedImage, outputFile);
 
             }
             catch (Exception ex)
@@ -411,7 +411,7 @@ namespace IgImageEditor
 
 					doc.LoadXml(images);
 
-				XmlNodeList XmlData = doc.GetElementsByTagName("IgImageEditorMergeData"); 
+				XmlNodeList mergeEntries = doc.GetElementsByTagName("IgImageEditorMergeData"); 
 
 					Bitmap img;	
 					string path;
@@ -420,7 +420,7 @@ namespace IgImageEditor
 					// Each IgImageEditorMergeData element must hold path, x and y children. A
 					// missing child or a non-integer coordinate throws, and the error is recorded.
 					// Images are drawn in document order, so later entries cover earlier ones.
-					foreach(XmlElement e in XmlData)
+					foreach(XmlElement e in mergeEntries)
 					{
 						path = e.GetElementsByTagName("path")[0].InnerText;
 						x = int.Parse(e.GetElementsByTagName("x")[0].InnerText);
