@@ -641,11 +641,9 @@ namespace IgImageEditor
 
 		private void Save(Bitmap image,ImageCodecInfo codec, long quality, string outputFile)
         {
-			EncoderParameter encParm;
 			EncoderParameters encParms = new EncoderParameters(1);
 			// The quality value is sent to every codec. JPEG reads it on a 0 to 100 scale.
-			encParm = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
-			encParms.Param[0] = encParm;
+			encParms.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
 
 
 			image.Save(outputFile,codec,encParms );       
