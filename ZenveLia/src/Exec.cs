@@ -19,71 +19,71 @@ namespace ZenveLia
                 return -1;
             }
 
-            CSharpCodeProvider tProvider = new CSharpCodeProvider();
-            ICodeCompiler tCompiler = tProvider.CreateCompiler();
-            CompilerParameters tParameters = new CompilerParameters();
+            CSharpCodeProvider provider = new CSharpCodeProvider();
+            ICodeCompiler compiler = provider.CreateCompiler();
+            CompilerParameters parameters = new CompilerParameters();
 
-            tParameters.GenerateExecutable = true;
+            parameters.GenerateExecutable = true;
             // The compiled program runs in this process, so its exit code comes from the invoked
             // entry point.
-            tParameters.GenerateInMemory = true;
-            tParameters.ReferencedAssemblies.Add("System.dll");
-            int cParams;
-            int nArgs = 0;
+            parameters.GenerateInMemory = true;
+            parameters.ReferencedAssemblies.Add("System.dll");
+            int i;
+            int programArgCount = 0;
 
             // Index 0 is the source file; every other token is either a program argument or
             // appended to the compiler options with a leading space.
-            for (cParams = 1; cParams < args.Length; cParams++)
+            for (i = 1; i < args.Length; i++)
             {
-                if (args[cParams].StartsWith("-arg:"))
+                if (args[i].StartsWith("-arg:"))
                 {
-                    nArgs++;
+                    programArgCount++;
                 }
                 else
                 {
-                    tParameters.CompilerOptions += " " + args[cParams];
+                    parameters.CompilerOptions += " " + args[i];
                 }
             }
 
-            string [] arg = null;
-            if (nArgs > 0)
+            string [] programArgs = null;
+            if (programArgCount > 0)
             {
-                int nArg;
-                nArg = 0;
-                arg = new string[nArgs];
+                int nextProgramArg;
+                nextProgramArg = 0;
+                programArgs = new string[programArgCount];
 
                 // A second pass fills the array sized by the first count, keeping the arguments in
                 // command-line order.
-                for (cParams = 1; cParams < args.Length; cParams++)
+                for (i = 1; i < args.Length; i++)
                 {
-                    if (args[cParams].StartsWith("-arg:"))
+                    if (args[i].StartsWith("-arg:"))
                     {
                         // Strips the five-character "-arg:" prefix, so "-arg:foo" passes "foo" and
                         // "-arg:" passes an empty string.
-                        arg[nArg++] = args[cParams].Substring(5, args[cParams].Length - 5);
+                        programArgs[nextProgramArg++] = args[i].Substring(5, args[i].Length - 5);
                     }
                 }
             }
 			try
 			{
-				CompilerResults tResults = tCompiler.CompileAssemblyFromFile(tParameters, args[0]);
+				CompilerResults compilation = compiler.CompileAssemblyFromFile(parameters, args[0]);
 
-				if (tResults.Errors.Count > 0)
+				if (compilation.Errors.Count > 0)
 				{
-					foreach (CompilerError cError in tResults.Errors)
+					foreach (CompilerError error in compilation.Errors)
 					{
-						Console.WriteLine(cError.FileName + " - Line:" + cError.Line + " - " + cError.ErrorText);
+						Console.WriteLine(error.FileName + " - Line:" + error.Line + " - " + error.ErrorText);
 					}
 					return -1;
 				}
 
-				MethodInfo method = tResults.CompiledAssembly.EntryPoint;
+				MethodInfo method = compilation.CompiledAssembly.EntryPoint;
 				object result = null;
 				if (method.GetParameters().Length > 0)
 				{
 					// A Main(string[] args) entry point always gets an array, never null, even
 					// when no -arg: values were given.
-					result = method.Invoke(null, new object[] { arg ?? new string[0] });
+					result = method.Invoke(null, new object[] { programArgs ?? new string[0] });
 				}
 				else
 				{
