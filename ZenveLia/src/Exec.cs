@@ -19,8 +19,7 @@ namespace ZenveLia
                 return -1;
             }
 
-            CSharpCodeProvider provider = new CSharpCodeProvider();
-            ICodeCompiler compiler = provider.CreateCompiler();
+            ICodeCompiler compiler = new CSharpCodeProvider().CreateCompiler();
             CompilerParameters parameters = new CompilerParameters();
 
             parameters.GenerateExecutable = true;
