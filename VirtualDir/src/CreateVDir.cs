@@ -56,12 +56,11 @@ namespace VirtualDir
 				if (virDirName.EndsWith("/"))
 					virDirName = virDirName.Substring(0,virDirName.Length - 1);
 
-				string tmp = virDirName;
-				// The first argument must be "site/dir". Without a slash, arr[1] throws and the
+				// The first argument must be "site/dir". Without a slash, segments[1] throws and the
 				// outer catch reports a parameter error. Segments after the second are ignored.
-				string[] arr = tmp.Split(new char[] {'/'});				 
-				webName = arr[0];
-				virDirName = arr[1];
+				string[] segments = virDirName.Split(new char[] {'/'});				 
+				webName = segments[0];
+				virDirName = segments[1];
 
 				path = args[1];
 				if (path.EndsWith(@"\"))
