@@ -22,7 +22,8 @@ namespace EldeRen.Office.ExcelPoi
 				Calendar gregorianCalendar = new GregorianCalendar();
 				bool lenient = gregorianCalendar.isLenient();
 				// Strict mode is switched on temporarily so that out-of-range fields are not
-				// rolled over into a different date, then the caller's setting is restored.
+				// rolled over into a different date, then the calendar's own setting is restored
+				// (the calendar is made here, so no caller's setting is involved).
 				gregorianCalendar.setLenient(false);
 				gregorianCalendar.clear();
 				// The calendar counts months from zero, so March (3) is passed as 2.
