@@ -4,7 +4,8 @@ using System.Security;
 internal partial class Module
 {
 		/// <summary>
-		/// Every extern here has a native body in this mixed-mode assembly.
+		/// Every extern here had its native body in the native half of the mixed-mode assembly,
+		/// which is not part of this build (see NativeDeclarations.cs).
 		/// SuppressUnmanagedCodeSecurity skips the security stack walk on each call, and
 		/// PreserveSig passes return values back unchanged.
 		/// </summary>
