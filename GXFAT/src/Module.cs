@@ -340,8 +340,8 @@ internal partial class Module
 			// A CString holds a pointer to its characters, and the 16-byte CStringData header sits
 			// just before them. For example, characters at 0x1010 mean the header is at 0x1000.
 			// Reading the pointer through int assumes 32-bit pointers.
-			ATL.CStringData* ptr = (ATL.CStringData*)(*(int*)strSrc - 16);
-			*(int*)s = (int)((byte*)Module.ot(ptr) + 16);
+			ATL.CStringData* header = (ATL.CStringData*)(*(int*)strSrc - 16);
+			*(int*)s = (int)((byte*)Module.ot(header) + 16);
 			return s;
 		}
 

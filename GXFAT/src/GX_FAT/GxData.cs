@@ -4,7 +4,7 @@ namespace GX_FAT
 {
 		public class GxData
 		{
-			private unsafe CGXSingleton* pSingleton;
+			private unsafe CGXSingleton* singleton;
 
 			/// <summary>
 			/// Builds the shared native object and then starts the database layer, in that order,
@@ -13,14 +13,14 @@ namespace GX_FAT
 			public unsafe GxData()
 			{
 				{
-					CGXSingleton* s = (CGXSingleton*)Module.@new(676u);
+					CGXSingleton* block = (CGXSingleton*)Module.@new(676u);
 					bool constructed = false;
 					CGXSingleton* result;
 					try
 					{
-						if (s != null)
+						if (block != null)
 						{
-							result = Module.SingletonConstruct(s);
+							result = Module.SingletonConstruct(block);
 						}
 						else
 						{
@@ -31,13 +31,13 @@ namespace GX_FAT
 					finally
 					{
 						// If SingletonConstruct throws, the raw block from @new is released here;
-						// once construction succeeds, ownership moves to pSingleton.
+						// once construction succeeds, ownership moves to singleton.
 						if (!constructed)
 						{
-							Module.delete(s);
+							Module.delete(block);
 						}
 					}
-					this.pSingleton = result;
+					this.singleton = result;
 				}
 				Module.GX_DB_Init(null);
 			}
