@@ -49,15 +49,15 @@ namespace Sylara.WebServer
                 if (args[i][0] == '/' || args[i][0] == '-')
                 {
                     // We found a switch
-                    int argument = args[i].IndexOf(':');
-                    if (argument == -1)
+                    int colon = args[i].IndexOf(':');
+                    if (colon == -1)
                     {
                         // There's no value for the switch
-                        string tmpParam = args[i].Substring(1);
+                        string switchName = args[i].Substring(1);
                         // The help switch is matched case-insensitively, but "?" must match
                         // exactly, and neither is stored in Options.
-                        if (String.Compare(tmpParam, "help", StringComparison.OrdinalIgnoreCase) == 0 ||
-                            tmpParam.Equals("?"))
+                        if (String.Compare(switchName, "help", StringComparison.OrdinalIgnoreCase) == 0 ||
+                            switchName.Equals("?"))
                         {
                             showHelp = true;
                         }
@@ -65,13 +65,13 @@ namespace Sylara.WebServer
                         {
                             // A later switch with the same name overwrites an earlier one, so the
                             // last occurrence wins.
-                            options[tmpParam] = String.Empty;
+                            options[switchName] = String.Empty;
                         }
                     }
                     else
                     {
                         // We found a switch with a name/value pair
-                        options[args[i].Substring(1, argument - 1)] = args[i].Substring(argument + 1);
+                        options[args[i].Substring(1, colon - 1)] = args[i].Substring(colon + 1);
                     }
                 }
             }

@@ -228,10 +228,10 @@ namespace Sylara.WebServer
                 int j = i > -1 ? queryPath.IndexOf('/', i) : 0;
                 if (i > -1 && j > -1 && j > i)
                 {
-                    string checkpath1 = queryPath.Substring(0, j);
-                    if (File.Exists(GetFilePathTranslated(checkpath1)))
+                    string filePath = queryPath.Substring(0, j);
+                    if (File.Exists(GetFilePathTranslated(filePath)))
                     {
-                        queryPath = checkpath1;
+                        queryPath = filePath;
                         break;
                     }
                 }
@@ -280,8 +280,8 @@ namespace Sylara.WebServer
                 int j = i > -1 ? queryPath.IndexOf('/', i) : 0;
                 if (i > -1 && j > -1)
                 {
-                    string checkpath1 = queryPath.Substring(0, j);
-                    if (File.Exists(GetFilePathTranslated(checkpath1)))
+                    string filePath = queryPath.Substring(0, j);
+                    if (File.Exists(GetFilePathTranslated(filePath)))
                     {
                         // The returned path info keeps its leading slash, for example "/extra".
                         return queryPath.Substring(j);
