@@ -164,8 +164,7 @@ namespace Sylara.WebServer
 
         public override int ReadEntityBody(byte[] buffer, int size)
         {
-            int bytes_read = context.Request.InputStream.Read(buffer, 0, size);
-            return bytes_read;
+            return context.Request.InputStream.Read(buffer, 0, size);
         }
 
         public override string GetUnknownRequestHeader(string name)
