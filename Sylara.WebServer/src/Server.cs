@@ -137,7 +137,7 @@ namespace Sylara.WebServer
         /// </summary>
         public void Start()
         {
-            CreateWebServer();
+            CopyAssemblyToBin();
 
             shutdownInProgress = false;
             // Each failure discards the host so the next iteration creates a fresh domain and
@@ -161,7 +161,7 @@ namespace Sylara.WebServer
                 catch (Exception ex)
                 {
                     DropHost();
-                    ThrowError(ex);
+                    RaiseError(ex);
                     Thread.Sleep(5000);
                 }
             }
@@ -184,7 +184,7 @@ namespace Sylara.WebServer
                 finally
                 {
                     host = null;
-                    RemoveWebServer();
+                    DeleteAssemblyFromBin();
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace Sylara.WebServer
             host = null;
         }
 
-        private void CreateWebServer()
+        private void CopyAssemblyToBin()
         {
             // ApplicationHost loads the Host type from the application's bin folder, so this
             // assembly is copied there before any host is created.
@@ -224,7 +224,7 @@ namespace Sylara.WebServer
             }
         }
 
-        private void RemoveWebServer()
+        private void DeleteAssemblyFromBin()
         {
             try
             {
@@ -235,7 +235,7 @@ namespace Sylara.WebServer
             }
         }
 
-        private void ThrowError(Exception ex)
+        private void RaiseError(Exception ex)
         {
             if (Error != null)
             {
