@@ -71,7 +71,7 @@ namespace Sylara.WebServer
         /// </summary>
         /// <param name="prefix">A prefix (mask) of network address that the server will listen at.</param>
         /// <param name="port">A port that the server will use.</param>
-        /// <param name="virtualPath">A virtual path to map wish to.</param>
+        /// <param name="virtualPath">The virtual path the application is mapped to.</param>
         /// <param name="physicalPath">A physical path that the server will process requests for.</param>
         /// <param name="defaultDocuments">A list of default HTML documents.</param>
         /// <param name="restrictedDirs">A list of restricted HTML directories.</param>
@@ -90,7 +90,7 @@ namespace Sylara.WebServer
         /// </summary>
         /// <param name="prefix">A prefix (mask) of network address that the server will listen at.</param>
         /// <param name="port">A port that the server will use.</param>
-        /// <param name="virtualPath">A virtual path to map wish to.</param>
+        /// <param name="virtualPath">The virtual path the application is mapped to.</param>
         /// <param name="physicalPath">A physical path that the server will process requests for.</param>
         /// <param name="defaultDocuments">A list of default HTML documents.</param>
         /// <param name="restrictedDirs">A list of restricted HTML directories.</param>

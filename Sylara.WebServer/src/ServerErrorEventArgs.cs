@@ -3,7 +3,7 @@ using System;
 namespace Sylara.WebServer
 {
     /// <summary>
-    /// Thrown when a server encounters an error.
+    /// Carries the exception that the server reports through its Error event.
     /// </summary>
     [Serializable]
     public class ServerErrorEventArgs : EventArgs
