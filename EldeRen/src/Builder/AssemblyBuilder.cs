@@ -123,7 +123,7 @@ namespace EldeRen.Builder
 				}//switch
 			}//while		
 			srInfo.Close();
-		}//loadInfo
+		}//loadBuildInfo
 
 
 		/// <summary>
@@ -478,7 +478,7 @@ namespace EldeRen.Builder
 				sourceReferencesChecked[item.Name] = ret;
 			
 			return ret;
-		}//needToBuild
+		}//NeedBuild
 
 
 
