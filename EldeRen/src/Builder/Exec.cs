@@ -32,8 +32,8 @@ namespace EldeRen.Builder
 				sTarget = sTarget.Substring(0, sTarget.LastIndexOf('.'));
 
 			// override generator and trace value (set it to web or java generators by default)
-			short generatorNo = (short)(Directory.GetCurrentDirectory().ToLower().EndsWith("\\web") ? (short)SpecificationFileParser.generator.JavaWeb :
-				(short)SpecificationFileParser.generator.Java);
+			short generatorNo = Directory.GetCurrentDirectory().ToLower().EndsWith("\\web") ? (short)SpecificationFileParser.generator.JavaWeb :
+				(short)SpecificationFileParser.generator.Java;
 			short traceLevel = (short)SpecificationFileParser.traceLevel.Warning;
 		
 			// The "trace" and "consoleTrace" variables must hold numbers that fit a short. They
