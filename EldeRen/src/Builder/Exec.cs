@@ -25,11 +25,11 @@ namespace EldeRen.Builder
 			}		
 			
 			ListDictionary variables = new ListDictionary();
-			string sTarget = args[1];
+			string target = args[1];
 
 			// Get the main target name:
-			if (sTarget.ToLower().EndsWith(".mak") || sTarget.ToLower().EndsWith(".java"))
-				sTarget = sTarget.Substring(0, sTarget.LastIndexOf('.'));
+			if (target.ToLower().EndsWith(".mak") || target.ToLower().EndsWith(".java"))
+				target = target.Substring(0, target.LastIndexOf('.'));
 
 			// override generator and trace value (set it to web or java generators by default)
 			short generatorNo = Directory.GetCurrentDirectory().ToLower().EndsWith("\\web") ? (short)SpecificationFileParser.generator.JavaWeb :
@@ -67,9 +67,9 @@ namespace EldeRen.Builder
 					variables.Add("-classpath", "-classpath " + variables["-CP"]);
 			}
 		
-			Console.WriteLine("Target: " + sTarget + " - Generator: " + generatorNo + " - Trace: " + traceLevel);
+			Console.WriteLine("Target: " + target + " - Generator: " + generatorNo + " - Trace: " + traceLevel);
 			bool isReorg = false;
-			if (sTarget.ToLower().Equals("reorganization"))
+			if (target.ToLower().Equals("reorganization"))
 				// Si es reorganización siempre hay que generar toda la información
 				isReorg = true;
 		
@@ -78,10 +78,10 @@ namespace EldeRen.Builder
 			try
 			{
 				// "developermenu" builds every object. Any other target builds only itself.
-				if (sTarget.ToLower().Equals("developermenu"))
+				if (target.ToLower().Equals("developermenu"))
 					success = javaBuilder.BuildAll("exe");
 				else
-					success = javaBuilder.Build(sTarget, "exe");
+					success = javaBuilder.Build(target, "exe");
 			}
 			catch (Exception ex)
 			{
