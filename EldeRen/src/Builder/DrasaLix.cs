@@ -190,7 +190,7 @@ namespace EldeRen.Builder
 
 			// Runtime items are built through the AssemblyBuilder, with 15 as the generator
 			// number.
-			AssemblyBuilder ptfBuilder = new AssemblyBuilder( vars, 15, trace, false);
+			AssemblyBuilder runtimeBuilder = new AssemblyBuilder( vars, 15, trace, false);
 			string target, source;
 			foreach (ItemToBuild item in coll)
 			{
@@ -206,7 +206,7 @@ namespace EldeRen.Builder
 						type = "exe";
 					else
 						type = "library";
-					success &= ptfBuilder.Build( extracObjName(source), type );
+					success &= runtimeBuilder.Build( extractObjName(source), type );
 				}
 				catch (Exception e)
 				{
@@ -220,18 +220,18 @@ namespace EldeRen.Builder
 		/// <summary>
 		/// Strips the folder and the last extension, so "bin\\a.b.dll" gives "a.b".
 		/// </summary>
-		private string extracObjName( string name)
+		private string extractObjName( string name)
 		{
 			string res;
-			int pos = name.LastIndexOf("\\");
-			if ( pos >=  0 )
-				res = name.Substring( pos + 1);
+			int lastSlash = name.LastIndexOf("\\");
+			if ( lastSlash >=  0 )
+				res = name.Substring( lastSlash + 1);
 			else
 				res = name;
 
-			int pos2 = res.LastIndexOf('.');
-			if (pos2 >= 0)
-				res = res.Substring( 0, pos2);
+			int lastDot = res.LastIndexOf('.');
+			if (lastDot >= 0)
+				res = res.Substring( 0, lastDot);
 
 			return ( res );
 		}
@@ -287,18 +287,18 @@ namespace EldeRen.Builder
 
 			// The resource is built from the file name alone, so the source must sit in the
 			// working directory.
-			string resourceName= Path.GetFileName( fileName);
+			string sourceFile= Path.GetFileName( fileName);
 
-			string resourcename = ResourceBuilder.Build(resourceName, Path.GetFileNameWithoutExtension(resourceName) + ".resources");
+			string resourcesFile = ResourceBuilder.Build(sourceFile, Path.GetFileNameWithoutExtension(sourceFile) + ".resources");
 
-			Utils.ExecuteAndWait( getenv("csc"),"/res:" + resourcename + 
+			Utils.ExecuteAndWait( getenv("csc"),"/res:" + resourcesFile + 
 				" /t:library /out:" + target, ".");
 
 			try
 			{
 				// The intermediate .resources file is removed on a best-effort basis; a failed
 				// delete is ignored.
-				File.Delete( resourcename );
+				File.Delete( resourcesFile );
 			}
 			catch
 			{
@@ -342,11 +342,11 @@ namespace EldeRen.Builder
 		/// </summary>
 		public void LoadVariables( string[] args )
 		{
-			foreach ( string var in args )
+			foreach ( string argument in args )
 			{
 				int pos;
-				if ( (pos = var.IndexOf("=") ) != -1 )
-					vars.Add( var.Substring( 0, pos),var.Substring( pos+1, var.Length - pos -1));
+				if ( (pos = argument.IndexOf("=") ) != -1 )
+					vars.Add( argument.Substring( 0, pos),argument.Substring( pos+1, argument.Length - pos -1));
 			}
 		}
 	}
