@@ -124,8 +124,7 @@ namespace EldeRen.Builder
 
 			if (trace > 0)
 			{
-				TimeSpan span = ( end - start );
-				Console.WriteLine("End building " + mainsourcefile + ". Elapsed time: " + span.ToString() );
+				Console.WriteLine("End building " + mainsourcefile + ". Elapsed time: " + ( end - start ).ToString() );
 			}
 
 			if (success)
