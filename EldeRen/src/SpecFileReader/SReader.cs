@@ -54,38 +54,38 @@ namespace EldeRen.SpecFileReader
 
 		public ArrayList Parse()
 		{
-			ArrayList pred = new ArrayList();
+			ArrayList predicates = new ArrayList();
 			Tokenizer tknz = new Tokenizer();
-			ArrayList nltk = new ArrayList();
+			ArrayList lines = new ArrayList();
 
-			nltk = tknz.Split(spcList);
+			lines = tknz.Split(spcList);
 
 			// One top-level item is parsed per line, starting at the first token. parseItem moves
 			// n forward when a list or function continues on later lines.
-			for(int n=0;n<nltk.Count;n++)
+			for(int n=0;n<lines.Count;n++)
 			{
 				int m=0;
-				if(((StringCollection) nltk[n]).Count>0)
+				if(((StringCollection) lines[n]).Count>0)
 				{
-					pred.Add(parseItem(nltk,ref n,ref m));
+					predicates.Add(parseItem(lines,ref n,ref m));
 				}
 				
 			}
 		
-			return pred;
+			return predicates;
 		}
 		//Parse Individual Lexemes
-		private object parseItem(ArrayList nltk,ref int n,ref int i)
+		private object parseItem(ArrayList lines,ref int n,ref int i)
 		{
-			StringCollection sc = (StringCollection) nltk[n];
+			StringCollection sc = (StringCollection) lines[n];
 			if(sc[i].Length==0)
 				return "";
 			// A token that starts with a letter must not be the last on its line, because the next
 			// token is read to test for "(".
 			if(sc[i]=="[")
-				return parseList(nltk,ref n,ref i);
+				return parseList(lines,ref n,ref i);
 			else if(Char.IsLetter(sc[i][0]) && (sc[i+1][0] == '('))
-				return parseFunction(nltk,ref n,ref i);
+				return parseFunction(lines,ref n,ref i);
 			else
 				return parseAtom(sc[i]);
 		}
@@ -101,24 +101,24 @@ namespace EldeRen.SpecFileReader
 			str=str.Trim();
 			return str;
 		}
-		private object parseList(ArrayList nltk,ref int n,ref int i)
+		private object parseList(ArrayList lines,ref int n,ref int i)
 		{
 			ArrayList al = new ArrayList();
-			StringCollection sc = (StringCollection) nltk[n];
+			StringCollection sc = (StringCollection) lines[n];
 			// Index 0 keeps the "[" token, and consumers skip it.
 			al.Add(sc[i]);
 			i++;
-			while(n < nltk.Count)
+			while(n < lines.Count)
 			{
-				sc = (StringCollection) nltk[n];
+				sc = (StringCollection) lines[n];
 				// Commas are skipped and nested items consume their own tokens. The search runs
 				// across lines until "]" and stops on it, so the caller's i++ moves past it.
 				while(i < sc.Count && sc[i][0]!=']')
 				{
 					if(sc[i][0]!=',')
 					{
-						al.Add(parseItem(nltk,ref n,ref i));
-						sc = (StringCollection) nltk[n];
+						al.Add(parseItem(lines,ref n,ref i));
+						sc = (StringCollection) lines[n];
 					}
 					i++;
 				}
@@ -131,24 +131,24 @@ namespace EldeRen.SpecFileReader
 			return al;
 		}
 		
-		private object parseFunction(ArrayList nltk,ref int n,ref int i)
+		private object parseFunction(ArrayList lines,ref int n,ref int i)
 		{
 			ArrayList al = new ArrayList();
-			StringCollection sc = (StringCollection) nltk[n];
+			StringCollection sc = (StringCollection) lines[n];
 			// Index 0 joins the name with the "(" token. For example, "ij_object_dependency" and
 			// "(" give "ij_object_dependency(".
 			al.Add(sc[i] + sc[i+1]);
 			i=i+2;
 
-			while(n < nltk.Count)
+			while(n < lines.Count)
 			{
-				sc = (StringCollection) nltk[n];
+				sc = (StringCollection) lines[n];
 				while(i < sc.Count && sc[i][0]!=')')
 				{
 					if(sc[i][0]!=',')
 					{
-						al.Add(parseItem(nltk,ref n,ref i));
-						sc = (StringCollection) nltk[n];
+						al.Add(parseItem(lines,ref n,ref i));
+						sc = (StringCollection) lines[n];
 					}
 					i++;
 				}
