@@ -55,10 +55,7 @@ namespace EldeRen.SpecFileReader
 		public ArrayList Parse()
 		{
 			ArrayList predicates = new ArrayList();
-			Tokenizer tknz = new Tokenizer();
-			ArrayList lines = new ArrayList();
-
-			lines = tknz.Split(spcList);
+			ArrayList lines = new Tokenizer().Split(spcList);
 
 			// One top-level item is parsed per line, starting at the first token. parseItem moves
 			// n forward when a list or function continues on later lines.
