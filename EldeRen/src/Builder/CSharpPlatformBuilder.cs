@@ -29,9 +29,8 @@ namespace EldeRen.Builder
 			// Generates an rsp in order to solve command line limitations to sources included.
 			buildRSP( target, sourcesToInclude);
 
-			string objName = target.Name;
 			string output = null;
-			if ( compile ( objName, out output) != 0 ) return( false );
+			if ( compile ( target.Name, out output) != 0 ) return( false );
 			return ( true );
 
 		}
