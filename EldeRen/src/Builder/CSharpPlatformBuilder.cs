@@ -63,12 +63,12 @@ namespace EldeRen.Builder
 
 			foreach ( CalledObject so in sourcesToInclude ) 
 			{	
-				string SourceName = so.SourceName.Trim();
-				if ( SourceName.Length > 0 )
+				string sourceName = so.SourceName.Trim();
+				if ( sourceName.Length > 0 )
 				{					
 					string subClassName = so.ClassName;
 					ObjectCalledInfo info= (ObjectCalledInfo)objCalledInfo[subClassName];
-					sw.WriteLine ( SourceName );				
+					sw.WriteLine ( sourceName );				
 				}
 			}
 			sw.Close();
