@@ -111,7 +111,7 @@ namespace EldeRen.Builder {
         /// A stored float does not match here and gives 0.0.
         /// </summary>
         public static double GetDouble(CultureInfo culture, string name) {
-            double r = (double) 0.0;
+            double r = 0.0;
             SR sys = GetLoader();
             if( sys != null) {
                 object obj = sys.resources.GetObject(name, culture);
