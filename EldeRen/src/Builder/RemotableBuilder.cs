@@ -23,15 +23,15 @@ namespace EldeRen.Builder
 		/// Entry point for a remote build agent. Only the compiler name is preset, and the build
 		/// itself runs through a fresh AssemblyBuilder. Returns false when that build fails.
 		/// </summary>
-		public bool Build( short genNro, string objName, string buildType, short traceLevel)
+		public bool Build( short generatorNo, string objName, string buildType, short traceLevel)
 		{
-			ListDictionary lis = new ListDictionary();
-			lis.Add("csc","csc.exe");
+			ListDictionary variables = new ListDictionary();
+			variables.Add("csc","csc.exe");
 			Console.WriteLine("=============================================================");
 			Console.WriteLine("Build:" + objName + "              " + DateTime.Now  );
 			Console.WriteLine("- - - - - - - - - - - - - - - - - - - - - - - - - - - - - - -");
-			AssemblyBuilder aBuilder = new AssemblyBuilder( lis, genNro, traceLevel, false);
-			return ( aBuilder.Build( objName, buildType ));
+			AssemblyBuilder builder = new AssemblyBuilder( variables, generatorNo, traceLevel, false);
+			return ( builder.Build( objName, buildType ));
 		}
 	}
 }
