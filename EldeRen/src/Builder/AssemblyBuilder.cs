@@ -146,7 +146,6 @@ namespace EldeRen.Builder
 			// objectNames field used by the builds.
 			ObjectNamesStore objectNames = new ObjectNamesStore(modelNo, generatorNo);
 			ArrayList     objNames;
-			String		obj;
 
 			// Load all names that can be generated
 			objectNames.loadAllGXPCommon();
@@ -161,11 +160,10 @@ namespace EldeRen.Builder
 			// Build all
 			foreach(String name in objNames)
 			{
-				obj = name;
 				// Blank names are skipped. The first failed build stops the loop and returns
 				// false, and the developer menu is only built when every other build succeeded.
-				if (obj.Trim().Length > 0)
-					if (!Build(obj, targetType))
+				if (name.Trim().Length > 0)
+					if (!Build(name, targetType))
 						return false;
 			}
 
