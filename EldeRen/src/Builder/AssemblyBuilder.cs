@@ -794,17 +794,17 @@ namespace EldeRen.Builder
 
 					// Classes with no letter mapping produce an empty string, and their calls are
 					// ignored.
-					string extRefLiteral = classLetter((string)pred[3], false, isWebGenerator);
-					if (extRefLiteral.Length != 0)
+					string calledClassLetter = classLetter((string)pred[3], false, isWebGenerator);
+					if (calledClassLetter.Length != 0)
 					{
 						string itemName;
 
 						// Main objects take the main-class letter in place of the first character
 						// of the stored name.
 						if (mains.IsMainObjectByClassId((string)pred[3], (string)pred[4]))
-							itemName = classLetter((string)pred[3], true, isWebGenerator) + objNames.FindName(extRefLiteral, (string)pred[4]).Substring(1);
+							itemName = classLetter((string)pred[3], true, isWebGenerator) + objNames.FindName(calledClassLetter, (string)pred[4]).Substring(1);
 						else
-							itemName = objNames.FindName(extRefLiteral, (string)pred[4]);
+							itemName = objNames.FindName(calledClassLetter, (string)pred[4]);
 
 						if (isBusinessComponentReference((string)pred[3]))
 						{
@@ -1074,9 +1074,9 @@ namespace EldeRen.Builder
 			Msg(1, "** Build plan for " + name + " =======================", 0, 4);
 			Msg(1, "Sources: ", 0, 2);
 
-			foreach (CalledObject pack in sourcesToInclude)
+			foreach (CalledObject source in sourcesToInclude)
 			{
-				Msg(1, pack.SourceName, 0, 0);
+				Msg(1, source.SourceName, 0, 0);
 			}
 
 			Msg(1, "** End build plan for " + name + " ===================", -6, 0);
