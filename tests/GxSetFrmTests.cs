@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The printer set-up program (101, GxSetFrm): its Main runs in a folder of GXPRN.INI on a thread of its own,
+    /// The printer set-up program (GxSetFrm): its Main runs in a folder of GXPRN.INI on a thread of its own,
     /// on the X display the tests find (DISPLAY) or start (Xvfb), and the test answers the window it opens.
     /// </summary>
     public class GxSetFrmTests : IDisposable

@@ -1,4 +1,4 @@
-// Stand-in for the outside token library that 105_GeneXusProgramsgenexusjwt wraps (served by no registry):
+// Stand-in for the outside token library that app/GeneXus/Programs/genexusjwt wraps (served by no registry):
 // only the members the token wrappers call. Tokens are created and verified for real by System.IdentityModel.Tokens.Jwt.
 // Dates are text "yyyy/MM/dd HH:mm:ss" in UTC. Only the HS algorithms sign here: no member that loads an RSA key
 // or certificate is called by the program, so RS256/RS512 report an error.
@@ -32,7 +32,7 @@ namespace SecurityAPICommons.Keys
 
 namespace GeneXus.Programs.securityapicommons
 {
-	// The key wrappers of the security commons module; 105 reads only their ExternalInstance.
+	// The key wrappers of the security commons module; the token wrappers read only their ExternalInstance.
 	public class SdtPrivateKey
 	{
 		public Object ExternalInstance { get; set; } = new SecurityAPICommons.Keys.PrivateKeyManager();
