@@ -193,11 +193,11 @@ namespace GeneXus.Programs {
                forbiddenHiddens.Add("PerDesRedu", StringUtil.RTrim( context.localUtil.Format( A797PerDesRedu, "")));
                forbiddenHiddens.Add("PerCodIndi", StringUtil.RTrim( context.localUtil.Format( A788PerCodIndi, "")));
                hsh = cgiGet( "hsh");
-               // The hash check runs only when the key changed from its saved value or the mode is
-               // insert, so an unchanged key in update or delete mode skips it; the salt and every
-               // formatted field must match what was hashed when the page was rendered, or valid
-               // posts are rejected.
-               if ( ( ( A9PerNro != Z9PerNro ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
+               // The hash check runs when the key is the one the page was rendered with, or the mode
+               // is insert; it is skipped only when the key changed, as the hidden fields may then hold
+               // the values loaded for the new key; the salt and every formatted field must match what
+               // was hashed when the page was rendered, or valid posts are rejected.
+               if ( ( ( A9PerNro == Z9PerNro ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
                {
                   // On a failed check the response becomes a plain 403 page, AnyError is set and
                   // processing stops before standaloneNotModal runs, so no event is handled for
