@@ -13,9 +13,10 @@ namespace GeneXus.Http
     /// <summary>
     /// A page as an ASP.NET handler. ProcessRequest joins the page's context to the request, runs the page
     /// (webExecute: parameters, startup, posted values, events, rendering) and sends what it wrote: the HTML,
-    /// the JSON of an ajax call, or the redirect the page asked for through context.wjLoc.
+    /// the JSON of an ajax call, or the redirect the page asked for through context.wjLoc. Every page has the
+    /// user's HTTP session.
     /// </summary>
-    public partial class GXHttpHandler : IHttpHandler
+    public partial class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
     {
         public IGxContext context;
         public bool IsMain;
