@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         AV8TxtCookie = context.GetCookie( "multiacervoidoperador") ;
+         AV8TxtCookie = context.GetSession().Get( "multiacervoidoperador") ;
          AV10IndStatus = StringUtil.Substring( AV8TxtCookie, 1, 1) ;
          if ( StringUtil.StrCmp(AV10IndStatus, "1") == 0 )
          {

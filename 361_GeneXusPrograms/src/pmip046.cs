@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
 
       void executePrivate()
       {
-         AV9TxtCook = context.GetCookie( "eltarixidoperador") ;
+         AV9TxtCook = context.GetSession().Get( "eltarixidoperador") ;
          AV16IndSta = StringUtil.Substring( AV9TxtCook, 1, 1) ;
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV16IndSta), StringUtil.RTrim( "1")) == 0 )
          {

@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
 
 		private void executePrivate( )
 		{
-			AV9TxtCook = context.GetCookie( "multiacervoidoperador");
+			AV9TxtCook = context.GetSession().Get( "multiacervoidoperador");
 			AV16IndSta = StringUtil.Substring( AV9TxtCook, 1, 1);
 			if ( StringUtil.StrCmp(StringUtil.RTrim( AV16IndSta), "1") == 0 )
 			{

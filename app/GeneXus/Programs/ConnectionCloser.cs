@@ -7,8 +7,8 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Ends the connection of this browser on logout: after pmip040 has cleared the reader cookie, the
-	/// operator cookie "multiacervoidoperador" is set to "0" (no operator signed in), the state pmip046 reads
-	/// as no operator.
+	/// session's "multiacervoidoperador" (and the cookie of that name) is set to "0" (no operator signed in),
+	/// the state pmip046 reads as no operator.
 	/// </summary>
 	public class ConnectionCloser : GXProcedure
 	{
@@ -29,6 +29,7 @@ namespace GeneXus.Programs
 		{
 			initialize();
 			AV9Ret = context.SetCookie( "multiacervoidoperador", "0", "", DateTime.MinValue, "", 0);
+			context.GetSession().Set( "multiacervoidoperador", "0");
 			cleanup();
 		}
 

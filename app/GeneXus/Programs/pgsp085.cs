@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Ends the operator login of this browser: the operator cookie is set back to "00" (status 0, no operator), as pmip040 does for the reader cookie.
+   /// Ends the operator login of this browser: the session's operator (and the operator cookie) is set back to "00" (status 0, no operator), as pmip040 does for the reader cookie.
    /// </summary>
    public class pgsp085 : GXProcedure
    {
@@ -41,6 +41,7 @@ namespace GeneXus.Programs {
       {
          AV9TxtCook = "00";
          AV10Ret = context.SetCookie( "multiacervoidoperador", AV9TxtCook, "", DateTime.MinValue, "", 0);
+         context.GetSession().Set( "multiacervoidoperador", AV9TxtCook);
          cleanup();
       }
 

@@ -7,8 +7,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Signs an operator in for this browser: the operator cookie "multiacervoidoperador" gets "1" and the
-	/// six-character operator code, the form pmip046 reads back.
+	/// Signs an operator in for this browser: "1" and the six-character operator code are kept in the session
+	/// under "multiacervoidoperador", where pmip046 reads them back (the cookie of that name gets them too, but
+	/// no reader takes the operator from it).
 	/// </summary>
 	public class pmip045 : GXProcedure
 	{
@@ -30,6 +31,7 @@ namespace GeneXus.Programs
 			initialize();
 			AV8TxtCookie = "1" + StringUtil.PadR( aP0_UsuCod, 6, " ");
 			AV9Ret = context.SetCookie( "multiacervoidoperador", AV8TxtCookie, "", DateTime.MinValue, "", 0);
+			context.GetSession().Set( "multiacervoidoperador", AV8TxtCookie);
 			cleanup();
 		}
 

@@ -6,8 +6,8 @@ using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Signs the operator out of this browser: the operator cookie "multiacervoidoperador" (set by pmip045, read
-	/// by pmip046) becomes "0", no operator.
+	/// Signs the operator out of this browser: the session's "multiacervoidoperador" (set by pmip045, read by
+	/// pmip046) becomes "0", no operator, and so does the cookie of that name.
 	/// </summary>
 	public class pmip048 : GXProcedure
 	{
@@ -28,6 +28,7 @@ namespace GeneXus.Programs
 		{
 			initialize();
 			AV9Ret = context.SetCookie( "multiacervoidoperador", "0", "", DateTime.MinValue, "", 0);
+			context.GetSession().Set( "multiacervoidoperador", "0");
 			cleanup();
 		}
 
