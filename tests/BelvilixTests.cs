@@ -17,8 +17,7 @@ namespace Tests
                 "DELETE FROM T0008 WHERE DocNro BETWEEN 994101 AND 994109; DELETE FROM DocumentosSessao WHERE DocNro BETWEEN 994101 AND 994109;" +
                 "INSERT INTO T0008 (DocNro, TidCod, DocCodAssu, DocDesTitu, DocNomAuto) VALUES (994101, 'ACX', '500.1', 'CORAIS', 'SILVA'), " +
                 "(994102, 'ACX', '512', 'ALGAS', 'SOUZA'), (994103, 'ACX', '600', 'ROCHAS', 'LIMA');");
-            var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1ACOP02", "/", "localhost"));
+            var cookies = Operators.Operator("ACOP02");
             Sql("DELETE FROM T0017 WHERE UsuCod = 'ACOP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('ACOP02', 'Operador AC', 'S');");
             string html;
             Assert.Equal(200, SiteServer.Fetch("belvilix.aspx?S,,,S,,S,,N,500-512,S,,S,0,S,0,S,,S,,S,,S,,S,,N,S,,S,,DOCUMENTO%23,DOCUMENTO,X,994101,994109", out html, null, cookies));

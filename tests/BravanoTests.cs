@@ -21,9 +21,7 @@ namespace Tests
 
         static CookieContainer Operator()
         {
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1BRVOP1", "/", "localhost"));
-            return cookies;
+            return Operators.Operator("BRVOP1");
         }
 
         static string Today { get { return DateTime.Today.ToString("dd/MM/yyyy"); } }

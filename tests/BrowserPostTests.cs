@@ -64,9 +64,7 @@ namespace Tests
         static CookieContainer Operator(string code)
         {
             Db.Mysql("DELETE FROM T0017 WHERE UsuCod = '" + code + "'; INSERT INTO T0017 (UsuCod, UsuIndPriv, UsuTipAces) VALUES ('" + code + "', 'S', 'T');");
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1" + code, "/", "localhost"));
-            return cookies;
+            return Operators.Operator(code);
         }
 
         // Title notes (tabt048): a responsibility typed into a blank row of a note is saved with the note's stored one;

@@ -23,8 +23,7 @@ namespace Tests
             Db.Mysql("DELETE FROM T0048 WHERE UndCod = 953; DELETE FROM T0017 WHERE UsuCod = 'UNDOP1';" +
                 "INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces) VALUES ('UNDOP1', 'Operador caltatec', 'S', 'T');" +
                 "INSERT INTO T0048 (UndCod, UndNomComp, UndNomSigl, UndIndTomb) VALUES (953, 'Biblioteca Setorial c551', 'BSW', 'N');");
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1UNDOP1", "/", "localhost"));
+            var cookies = Operators.Operator("UNDOP1");
             string html;
             Assert.Equal(200, SiteServer.Fetch("caltatec.aspx?953", out html, null, cookies));
             Assert.Matches("<input type=\"text\" name=\"UNDNOMCOMP\"[^>]*value=\"Biblioteca Setorial c551", html);

@@ -5,18 +5,41 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Operators signed in to the screens: the cookie the screens read carries the operator's code.</summary>
+    /// <summary>Operators signed in to the screens the way a user signs in: the session the screens read carries the operator's code.</summary>
     static class Operators
     {
-        /// <summary>The operator of that code signed in (no row is stored for it).</summary>
+        /// <summary>
+        /// A browser in which the operator of that code is signed in: the reader linked to the operator (T0017's UsuCodUsua,
+        /// reader code "OP" and the operator's) reaches the home page with the reader's cookie, and the home page signs the
+        /// operator in for the session. T0017 is then left as it was (a row stored only for the link is removed again, so an
+        /// operator no row named stays one without rights), and the browser keeps its session but not the reader's cookie.
+        /// </summary>
         public static CookieContainer Operator(string code)
         {
+            string reader = "OP" + code;
+            bool stored = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0017 WHERE UsuCod = ?", code)) > 0;
+            object link = Db.Scalar("SELECT UsuCodUsua FROM T0017 WHERE UsuCod = ?", code);
+            if (stored) Db.Run("UPDATE T0017 SET UsuCodUsua = ? WHERE UsuCod = ?", reader, code);
+            else Db.Run("INSERT INTO T0017 (UsuCod, UsuCodUsua) VALUES (?, ?)", code, reader);
+            var browser = new CookieContainer();
+            browser.Add(new Cookie("multiacervoiduser", reader.Length.ToString("00") + reader, "/", "localhost"));
+            string html;
+            try
+            {
+                Assert.Equal(200, SiteServer.Fetch("", out html, null, browser));
+            }
+            finally
+            {
+                if (stored) Db.Run("UPDATE T0017 SET UsuCodUsua = ? WHERE UsuCod = ?", link ?? DBNull.Value, code);
+                else Db.Run("DELETE FROM T0017 WHERE UsuCod = ?", code);
+            }
             var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1" + code, "/", "localhost"));
+            foreach (Cookie c in browser.GetCookies(new Uri(SiteServer.Url)))
+                if (c.Name != "multiacervoiduser") cookies.Add(new Uri(SiteServer.Url), c);
             return cookies;
         }
 
-        /// <summary>A privileged operator (every right), logged in by the cookie the screens read.</summary>
+        /// <summary>A privileged operator (every right), signed in as a user signs in.</summary>
         public static CookieContainer Cataloguer()
         {
             Db.Mysql("DELETE FROM T0017 WHERE UsuCod = 'ACOP02'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('ACOP02', 'Operador AC', 'S');");

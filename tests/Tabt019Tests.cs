@@ -9,9 +9,8 @@ namespace Tests
         public void LoanScreenSendsAwayEveryOperatorButTheAllowedOne()
         {
             // The start routine lets in only the operator named in the screen; the operator code of the
-            // session cookie is six characters long, so the seven-letter name is never matched.
-            var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1EXEMPLO", "/", "localhost"));
+            // session is six characters long, so the seven-letter name is never matched.
+            var cookies = Operators.Operator("EXEMPLO");
             var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(SiteServer.Url + "tabt019.aspx?97019");
             request.AllowAutoRedirect = false;
             request.CookieContainer = cookies;

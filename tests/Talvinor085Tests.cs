@@ -12,9 +12,7 @@ namespace Tests
             Db.Run("DELETE FROM GST002 WHERE UsuCod = 'OPL085'; DELETE FROM T0017 WHERE UsuCod = 'OPL085'");
             Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('OPL085', 'Operador do log', 'N')");
             Db.Run("INSERT INTO GST002 (UsuCod, DirCod, UspIndAces) VALUES ('OPL085', 'DIR0001', 'S')");
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1OPL085", "/", "localhost"));
-            return cookies;
+            return Operators.Operator("OPL085");
         }
 
         // The screen opens on today with both filters at "Todos" ('ALL' and 'T'): today's log rows are listed,

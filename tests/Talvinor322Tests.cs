@@ -13,9 +13,7 @@ namespace Tests
                 "(1, 'Q3', 'S', 'Titulo Q322 principal', 'Titulo', 1, '245'), (2, 'Q3', 'N', 'Assunto Q322 inativo', 'Assunto', 2, '650');" +
                 "INSERT INTO MrtTbl_DicSubcampo (DicTipMate, DicNroSequ, DisNroSequ, DisIndAtiv, DisNomSubc, DisNroOrde, DisCodSubc) VALUES ('Q3', 1, 1, 'S', 'Titulo proprio', 1, 'a');" +
                 "DELETE FROM T0017 WHERE UsuCod = 'Q3OP1'; INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv) VALUES ('Q3OP1', 'Operador Q3', 'S');");
-            var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1Q3OP1", "/", "localhost"));
-            return cookies;
+            return Operators.Operator("Q3OP1");
         }
 
         [Fact]

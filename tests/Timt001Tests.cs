@@ -23,8 +23,7 @@ namespace Tests
                 "INSERT INTO imt001 (PexCod, PexCodIni, PexCodFim, PexDatIniC, PexDatFimC, PexNroRegI, PexNroRegF, PexDirSaid, PexNomArqS, PexCampo3, PexCampo4, PexCampo5) " +
                 "VALUES (5, 'A0001', 'Z9999', '2026-01-01', '2026-12-31', 1, 500, '/tmp/cartoes', 'cart.txt', 'Lote t001', 0, 0);" +
                 "DELETE FROM T0017 WHERE UsuCod = 'T001OP'; INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('T001OP', 'S');");
-            var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1T001OP", "/", "localhost"));
+            var cookies = Operators.Operator("T001OP");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt001.aspx?5", out html, null, cookies));
             // The page's fields go back as a browser sends them, the end of the registration period typed as 31/02/2026.

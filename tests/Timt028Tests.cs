@@ -37,9 +37,7 @@ namespace Tests
         /// <summary>A new browser session of the operator.</summary>
         static CookieContainer Operator()
         {
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1T28OP1", "/", "localhost"));
-            return cookies;
+            return Operators.Operator("T28OP1");
         }
 
         /// <summary>The fields the page draws as a browser sends them back: hidden and enabled inputs with their values.</summary>

@@ -24,9 +24,7 @@ namespace Tests
 
         static System.Net.CookieContainer Operator()
         {
-            var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1T32OP1", "/", "localhost"));
-            return cookies;
+            return Operators.Operator("T32OP1");
         }
 
         /// <summary>Posts Enter the way the page does after a GET: its hidden values and enabled fields go back with the given ones.</summary>

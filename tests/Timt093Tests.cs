@@ -15,9 +15,7 @@ namespace Tests
             Db.Run("DELETE FROM T0088 WHERE UsuCod = 'T93OP1'");
             Db.Run("DELETE FROM T0017 WHERE UsuCod = 'T93OP1'");
             Db.Run("INSERT INTO T0017 (UsuCod, UsuNom, UsuIndPriv, UsuTipAces) VALUES ('T93OP1', 'Operador T93', 'S', ?)", access);
-            var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1T93OP1", "/", "localhost"));
-            return cookies;
+            return Operators.Operator("T93OP1");
         }
 
         /// <summary>Posts an event the way the page does after a GET: its hidden values, text fields and lists go back

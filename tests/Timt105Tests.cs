@@ -22,8 +22,7 @@ namespace Tests
                 "INSERT INTO T0109 (EqtNroSequ, EqtDatCria, EqtDscTitu, EqtDatInic, EqtIndStat, EqtTipIden, EqtTipDisp, EqtQtdResp, EqtTipPart, UsuCod) " +
                 "VALUES (55701, '2026-02-01', 'Uso da biblioteca t105', '2026-02-10', '2', 'O', 'T', 0, 'P', 'T105OP');" +
                 "INSERT INTO T0114 (EqtNroSequ, EqdCodEnti) VALUES (55701, 'ALUNO');");
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1T105OP", "/", "localhost"));
+            var cookies = Operators.Operator("T105OP");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt105.aspx?55701", out html, null, cookies));
             Assert.Equal(200, PageForm.Post("timt105.aspx?55701", html, "Confirmar", cookies, out html, "EQDCODENTI_0002", "professor"));
@@ -39,8 +38,7 @@ namespace Tests
                 "INSERT INTO T0109 (EqtNroSequ, EqtDatCria, EqtDscTitu, EqtDatInic, EqtIndStat, EqtTipIden, EqtTipDisp, EqtQtdResp, EqtTipPart, UsuCod) " +
                 "VALUES (55711, '2026-02-01', 'Horario da biblioteca t105', '2026-02-10', '2', 'O', 'T', 0, 'P', 'T105OP'), " +
                 "(55712, '2026-02-01', 'Acervo de periodicos t105', '2026-02-10', '2', 'O', 'T', 0, 'P', 'T105OP');");
-            var cookies = new CookieContainer();
-            cookies.Add(new Cookie("multiacervoidoperador", "1T105OP", "/", "localhost"));
+            var cookies = Operators.Operator("T105OP");
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt105.aspx?55711", out html, null, cookies));
             Assert.Equal(200, PageForm.Post("timt105.aspx?55711", html, "Eliminar", cookies, out html));

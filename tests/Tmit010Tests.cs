@@ -66,8 +66,7 @@ namespace Tests
             Db.Run("INSERT INTO T0001 (TidCod, TidDes, TidIndForm, TidIndNroT, TidIndModo) VALUES ('FRX', 'Mapa antigo fr', 'N', 'N', 'S')");
             Db.Run("DELETE FROM T0017 WHERE UsuCod = 'FROP1'");
             Db.Run("INSERT INTO T0017 (UsuCod, UsuIndPriv) VALUES ('FROP1', 'S')");
-            var cookies = new System.Net.CookieContainer();
-            cookies.Add(new System.Net.Cookie("multiacervoidoperador", "1FROP1", "/", "localhost"));
+            var cookies = Operators.Operator("FROP1");
             string html;
             Assert.Equal(200, SiteServer.Fetch("tmit010.aspx?FRX", out html, null, cookies));
             var form = new StringBuilder("_EventName=EENTER.&TIDCOD=FRX&TIDDES=Mapa%20novo%20fr&vTIDINDEXIBIRURL=S&vTIDTIPCOLUNACHAMADA=A");
