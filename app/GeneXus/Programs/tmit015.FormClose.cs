@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z995UsbDatUltI", context.localUtil.DToC( Z995UsbDatUltI, 0, "/"));
          GxWebStd.gx_hidden_field( context, "Z1008UsbNomFoto", StringUtil.RTrim( Z1008UsbNomFoto));
          GxWebStd.gx_hidden_field( context, "Z1003UsbEndElet", StringUtil.RTrim( Z1003UsbEndElet));
-         GxWebStd.gx_hidden_field( context, "Z1000UsbDesSenh", StringUtil.RTrim( Z1000UsbDesSenh));
+         GxWebStd.gx_hidden_field( context, "Z1000UsbDesSenh", "");
          GxWebStd.gx_hidden_field( context, "Z994UsbDatSusp", context.localUtil.DToC( Z994UsbDatSusp, 0, "/"));
          GxWebStd.gx_hidden_field( context, "Z53SetCod", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z53SetCod), 6, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z993UsbDatReno", context.localUtil.DToC( Z993UsbDatReno, 0, "/"));
@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z1002UsbDscOrga", StringUtil.RTrim( Z1002UsbDscOrga));
          GxWebStd.gx_hidden_field( context, "Z58UsbNroCPF", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z58UsbNroCPF), 15, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z1016UsbNroPIS", StringUtil.RTrim( Z1016UsbNroPIS));
-         GxWebStd.gx_hidden_field( context, "Z1020UsbValSenh", StringUtil.RTrim( Z1020UsbValSenh));
+         GxWebStd.gx_hidden_field( context, "Z1020UsbValSenh", "");
          GxWebStd.gx_hidden_field( context, "Z1095UsbNomPai", StringUtil.RTrim( Z1095UsbNomPai));
          GxWebStd.gx_hidden_field( context, "Z1096UsbNomMae", StringUtil.RTrim( Z1096UsbNomMae));
          GxWebStd.gx_hidden_field( context, "Z1097UsbNomConj", StringUtil.RTrim( Z1097UsbNomConj));
@@ -174,8 +174,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "vUSUCODCORR", StringUtil.RTrim( AV75UsuCodCorr));
          GxWebStd.gx_hidden_field( context, "USBVERCART", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1021UsbVerCart), 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "USBNRODIGV", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1012UsbNroDigV), 1, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "USBDESSENH", StringUtil.RTrim( A1000UsbDesSenh));
-         GxWebStd.gx_hidden_field( context, "USBVALSENH", StringUtil.RTrim( A1020UsbValSenh));
+         GxWebStd.gx_hidden_field( context, "USBDESSENH", "");
+         GxWebStd.gx_hidden_field( context, "USBVALSENH", "");
          GxWebStd.gx_hidden_field( context, "USBNROUNID", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1108UsbNroUnid), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "USBCAMPO1L", StringUtil.RTrim( A989UsbCampo1L));
       }

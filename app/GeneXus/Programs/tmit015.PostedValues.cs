@@ -192,8 +192,19 @@ namespace GeneXus.Programs {
                // is refused.
                A1021UsbVerCart = (short)(context.localUtil.CToN( cgiGet( "USBVERCART"), ",", "."));
                A1012UsbNroDigV = (short)(context.localUtil.CToN( cgiGet( "USBNRODIGV"), ",", "."));
-               A1000UsbDesSenh = cgiGet( "USBDESSENH");
-               A1020UsbValSenh = cgiGet( "USBVALSENH");
+               // The passwords are not sent to the page: they come from the stored reader the page
+               // drew (blank for a new one), so a save keeps them as stored. The hash below still
+               // covers them, so a page drawn before they changed is refused.
+               /* Using cursor T00473 */
+               pr_default.execute(1, new Object[] {Z52UsbCod});
+               if ( (pr_default.getStatus(1) != 101) )
+               {
+                  Z1000UsbDesSenh = T00473_A1000UsbDesSenh[0];
+                  Z1020UsbValSenh = T00473_A1020UsbValSenh[0];
+               }
+               pr_default.close(1);
+               A1000UsbDesSenh = Z1000UsbDesSenh;
+               A1020UsbValSenh = Z1020UsbValSenh;
                A1108UsbNroUnid = (short)(context.localUtil.CToN( cgiGet( "USBNROUNID"), ",", "."));
                n1108UsbNroUnid = ((0==A1108UsbNroUnid) ? true : false);
                A989UsbCampo1L = cgiGet( "USBCAMPO1L");

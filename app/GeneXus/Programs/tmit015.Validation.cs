@@ -68,7 +68,7 @@ namespace GeneXus.Programs{
          AssignAttri("", false, "A995UsbDatUltI", context.localUtil.Format(A995UsbDatUltI, "99/99/9999"));
          AssignAttri("", false, "A1008UsbNomFoto", StringUtil.RTrim( A1008UsbNomFoto));
          AssignAttri("", false, "A1003UsbEndElet", StringUtil.RTrim( A1003UsbEndElet));
-         AssignAttri("", false, "A1000UsbDesSenh", StringUtil.RTrim( A1000UsbDesSenh));
+         AssignAttri("", false, "A1000UsbDesSenh", "");
          AssignAttri("", false, "A994UsbDatSusp", context.localUtil.Format(A994UsbDatSusp, "99/99/9999"));
          AssignAttri("", false, "A53SetCod", StringUtil.LTrim( StringUtil.NToC( (decimal)(A53SetCod), 6, 0, ".", "")));
          AssignAttri("", false, "A993UsbDatReno", context.localUtil.Format(A993UsbDatReno, "99/99/9999"));
@@ -78,7 +78,7 @@ namespace GeneXus.Programs{
          AssignAttri("", false, "A1002UsbDscOrga", StringUtil.RTrim( A1002UsbDscOrga));
          AssignAttri("", false, "A58UsbNroCPF", StringUtil.LTrim( StringUtil.NToC( (decimal)(A58UsbNroCPF), 15, 0, ".", "")));
          AssignAttri("", false, "A1016UsbNroPIS", StringUtil.RTrim( A1016UsbNroPIS));
-         AssignAttri("", false, "A1020UsbValSenh", StringUtil.RTrim( A1020UsbValSenh));
+         AssignAttri("", false, "A1020UsbValSenh", "");
          AssignAttri("", false, "A54LtrNro", StringUtil.LTrim( StringUtil.NToC( (decimal)(A54LtrNro), 5, 0, ".", "")));
          AssignAttri("", false, "A55SltNro", StringUtil.LTrim( StringUtil.NToC( (decimal)(A55SltNro), 4, 0, ".", "")));
          AssignAttri("", false, "A1095UsbNomPai", StringUtil.RTrim( A1095UsbNomPai));
@@ -120,7 +120,7 @@ namespace GeneXus.Programs{
          GxWebStd.gx_hidden_field( context, "Z995UsbDatUltI", context.localUtil.Format(Z995UsbDatUltI, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "Z1008UsbNomFoto", StringUtil.RTrim( Z1008UsbNomFoto));
          GxWebStd.gx_hidden_field( context, "Z1003UsbEndElet", StringUtil.RTrim( Z1003UsbEndElet));
-         GxWebStd.gx_hidden_field( context, "Z1000UsbDesSenh", StringUtil.RTrim( Z1000UsbDesSenh));
+         GxWebStd.gx_hidden_field( context, "Z1000UsbDesSenh", "");
          GxWebStd.gx_hidden_field( context, "Z994UsbDatSusp", context.localUtil.Format(Z994UsbDatSusp, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "Z53SetCod", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z53SetCod), 6, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z993UsbDatReno", context.localUtil.Format(Z993UsbDatReno, "99/99/9999"));
@@ -130,7 +130,7 @@ namespace GeneXus.Programs{
          GxWebStd.gx_hidden_field( context, "Z1002UsbDscOrga", StringUtil.RTrim( Z1002UsbDscOrga));
          GxWebStd.gx_hidden_field( context, "Z58UsbNroCPF", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z58UsbNroCPF), 15, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z1016UsbNroPIS", StringUtil.RTrim( Z1016UsbNroPIS));
-         GxWebStd.gx_hidden_field( context, "Z1020UsbValSenh", StringUtil.RTrim( Z1020UsbValSenh));
+         GxWebStd.gx_hidden_field( context, "Z1020UsbValSenh", "");
          GxWebStd.gx_hidden_field( context, "Z54LtrNro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z54LtrNro), 5, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z55SltNro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z55SltNro), 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z1095UsbNomPai", StringUtil.RTrim( Z1095UsbNomPai));
