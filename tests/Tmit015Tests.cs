@@ -50,11 +50,12 @@ namespace Tests
             Db.Run("DELETE FROM Emt011 WHERE UsbCod = 'MIBPW1'");
             Db.Run("INSERT INTO Emt011 (UsbCod, UsbNom, UsbNomSemA, UsbIndAtiv, UsbIndSexo, UsbNroCPF, SetCod, UsbDesSenh, UsbValSenh, TiuCod) " +
                 "VALUES ('MIBPW1', 'Leitor Senha MIB', 'LEITOR SENHA MIB', 'S', 'M', 52998224725, 1, 'pw6789', 'valsenha-mib-42', 'MIBTIPO')");
+            var cookies = Operator("MIBOP1");
             string html;
-            Assert.Equal(200, SiteServer.Fetch("tmit015.aspx?MIBPW1", out html, null, Operator("MIBOP1")));
+            Assert.Equal(200, SiteServer.Fetch("tmit015.aspx?MIBPW1", out html, null, cookies));
             Assert.DoesNotContain("pw6789", html);
             Assert.DoesNotContain("valsenha-mib-42", html);
-            html = PostBack("tmit015.aspx?MIBPW1", Operator("MIBOP1"), "_EventName", "EENTER.", "USBNOM", "Leitor Senha Renomeado");
+            html = PostBack("tmit015.aspx?MIBPW1", cookies, "_EventName", "EENTER.", "USBNOM", "Leitor Senha Renomeado");
             Assert.Equal("Leitor Senha Renomeado", Db.Scalar("SELECT UsbNom FROM Emt011 WHERE UsbCod = 'MIBPW1'"));
             Assert.Equal("pw6789", Db.Scalar("SELECT UsbDesSenh FROM Emt011 WHERE UsbCod = 'MIBPW1'"));
             Assert.Equal("valsenha-mib-42", Db.Scalar("SELECT UsbValSenh FROM Emt011 WHERE UsbCod = 'MIBPW1'"));
