@@ -243,7 +243,6 @@ namespace GeneXus.Programs {
 					new converteletraparametrizadaparamaiusculo(context ).execute(  1, ref  AV10ValTermo) ;
 					AV19IndConverteu = true;
 				}
-				AV11PrimTermo = "N" ;
 			}
 			if ( AV19IndConverteu == false )
 			{
@@ -299,10 +298,11 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV11PrimTermo, "S") == 0 )
 			{
 				AV9TxtFormatado = AV10ValTermo ;
+				AV11PrimTermo = "N" ;
 			}
 			else
 			{
-				// Trim removes the leading space left by the first append, so the words end up
+				// Trim removes the trailing space left by an empty term, so the words end up
 				// joined by single spaces.
 				AV9TxtFormatado = StringUtil.Trim( AV9TxtFormatado) + " " + AV10ValTermo ;
 			}
