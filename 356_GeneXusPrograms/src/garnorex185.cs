@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
          // their original case.
          AV10NomAut = StringUtil.Upper( GXt_char1);
          /* Using cursor P004B3 */
-         pr_default.execute(1, new Object[] {n77DocNomA, AV10NomAut, A68DocNro});
+         pr_default.execute(1, new Object[] {A77DocNomA, AV10NomAut, A68DocNro});
          pr_default.close(1);
          cleanup();
       }
