@@ -480,6 +480,8 @@ namespace GeneXus.Programs {
                      }
                      pr_default.close(2);
                   }
+                  AV44DisNroSeqS = 0;
+                  AV45DisTipEntE = "";
                   /* Using cursor P00V95 */
                   pr_default.execute(3, new Object[] {AV176TidCodDicionarioMarc, AV41DicNroSeqC, AV126SubCampo});
                   while ( (pr_default.getStatus(3) != 101) )
