@@ -42,6 +42,22 @@ namespace Tests
             Assert.Contains("(ANA PAULA) Tj", pdf);
         }
 
+        /// <summary>Run as a function, the card report takes its layout as the last argument and draws the reader with it.</summary>
+        [Fact]
+        public void ReaderCardReportRunAsAFunctionDrawsTheLayoutGiven()
+        {
+            string tipIni = "ALU", tipFim = "ALU", usrIni = "97000009", usrFim = "97000009", indDat = "S", indImp = "S";
+            DateTime datIni = new DateTime(2000, 1, 1), datFim = new DateTime(2030, 12, 31);
+            long posIni = 1, posFim = 1;
+            short linEtq = 0, linTxt = 0, colEtq = 0, qtdLin = 1;
+            System.IO.File.Delete("lorlaria.pdf");
+            string layout = new lorlaria().executeUdp(ref tipIni, ref tipFim, ref usrIni, ref usrFim, ref datIni, ref datFim, ref posIni, ref posFim,
+                ref linEtq, ref linTxt, ref colEtq, ref indDat, ref qtdLin, ref indImp, "FRE-VE");
+            Assert.Equal("FRE-VE", layout);
+            Assert.Contains("(ANA PAULA) Tj", System.IO.File.ReadAllText("lorlaria.pdf", Encoding.GetEncoding("iso-8859-1")));
+            System.IO.File.Delete("lorlaria.pdf");
+        }
+
         /// <summary>The card report (rabr085) draws the reader it finds on the report its caller opened; the PDF holds the stored row.</summary>
         [Fact]
         public void CardReportWritesTheStoredReaderToThePdf()

@@ -90,7 +90,8 @@ namespace GeneXus.Programs {
                                ref short aP6_TipReceita ,
                                ref string aP7_TipOrdem ,
                                ref short aP8_UndCodPenalidade ,
-                               ref short aP9_UndCodBaixas )
+                               ref short aP9_UndCodBaixas ,
+                               string aP10_TrnCod )
      {
         this.AV12UsbCod = aP0_UsbCod;
         this.AV13TiuCod = aP1_TiuCod;

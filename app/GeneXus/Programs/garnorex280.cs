@@ -88,7 +88,8 @@ namespace GeneXus.Programs
                                 ref short aP6_TipReceita ,
                                 ref string aP7_TipOrdem ,
                                 ref short aP8_UndCodPenalidade ,
-                                ref short aP9_UndCodBaixas )
+                                ref short aP9_UndCodBaixas ,
+                                string aP10_TrnCod )
       {
          // The work-table code passed in is returned, so callers can read back the rows written
          // under it.

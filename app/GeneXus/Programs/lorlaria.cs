@@ -149,7 +149,8 @@ namespace GeneXus.Programs
 								  ref short aP10_ColEtqSalt ,
 								  ref string aP11_IndDatCada ,
 								  ref short aP12_QtdLinCart ,
-								  ref string aP13_IndImpBibl )
+								  ref string aP13_IndImpBibl ,
+								  string aP14_Layout )
 		{
 			this.AV41TipUsrIni = aP0_TipUsrIni;
 			this.AV40TipUsrFim = aP1_TipUsrFim;

@@ -120,7 +120,8 @@ namespace GeneXus.Programs {
                                ref string[] aP15_DisIndRec ,
                                ref string[] aP16_DisIndRes ,
                                ref string[] aP17_DisTipEnti ,
-                               ref short[] aP18_DisNroOrdem )
+                               ref short[] aP18_DisNroOrdem ,
+                               short aP19_j )
       {
          execute(ref aP0_DicTipMat, ref aP1_DicNro, ref aP2_DicIndAti, ref aP3_DicNomCam, ref aP4_DicNomRod, ref aP5_DicNroEti, ref aP6_DicIndCam, ref aP7_DicNroOrd, ref aP8_i, ref aP9_DicNroSeq, ref aP10_DisNroSeq, ref aP11_DisIndAti, ref aP12_DisNomSub, ref aP13_DisCodSub, ref aP14_DisIndSub, ref aP15_DisIndRec, ref aP16_DisIndRes, ref aP17_DisTipEnti, ref aP18_DisNroOrdem, ref aP19_j);
          // This returns only the final j; the other ref arrays are still updated through execute.

@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 			aP0_Caminho=this.AV8Caminho;
 		}
 
-		public string executeUdp( )
+		public string executeUdp( string aP0_Caminho )
 		{
 			execute(ref aP0_Caminho);
 			return AV8Caminho ;
