@@ -384,15 +384,15 @@ namespace GeneXus.Programs {
             pr_default.readNext(16);
          }
          pr_default.close(16);
-         // Runs with the target code only, ahead of the loop that writes T0099 rows under that
-         // code.
+         // Runs here with the target code, ahead of the loop that writes T0099 rows under that
+         // code; the loop runs it again with the old code to delete the row it copied.
          pr_default.execute(19, new Object[] {AV16UsbCodPara});
          pr_default.close(19);
          dsDefault.SmartCacheProvider.SetUpdated("T0099");
          /* Using cursor P00FX22 */
          pr_default.execute(20, new Object[] {AV15UsbCodDe});
          // Donation records keep the same A294RdoNroSequ and only change the patron code. The
-         // original is then deleted by that sequence number alone, without a patron code.
+         // original is then deleted by its own key, the old patron code.
          while ( (pr_default.getStatus(20) != 101) )
          {
             A1087RdoInd1 = P00FX22_A1087RdoInd1[0];
@@ -434,8 +434,8 @@ namespace GeneXus.Programs {
             A52UsbCod = W52UsbCod;
             A1087RdoInd1 = W1087RdoInd1;
             n1087RdoInd1 = false;
-            pr_default.execute(22, new Object[] {A294RdoNroSequ});
-            pr_default.close(22);
+            pr_default.execute(19, new Object[] {A52UsbCod});
+            pr_default.close(19);
             dsDefault.SmartCacheProvider.SetUpdated("T0099");
             A52UsbCod = W52UsbCod;
             pr_default.readNext(20);

@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 				new Object[]{"DseNroSequ",GeneXus.Data.GXType.Byte,4,0}
 				};
 				 // Clears any donation-history rows already stored under the new code before the
-				 // copy.
+				 // copy, and the old code's row once it is copied.
 				 Object[] prmP00FX21;
 				 prmP00FX21 = new Object[] {
 				new Object[]{"AV16UsbCodPara",GeneXus.Data.GXType.NChar,14,0}
