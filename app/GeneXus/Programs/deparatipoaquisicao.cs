@@ -349,7 +349,7 @@ namespace GeneXus.Programs
 				// TidCod, UndCod and TpaCod are all fixed by the WHERE clause, so the rows
 				// effectively come out in DoeNroSequ order.
 				def= new CursorDef[] {
-					new CursorDef("P016M2", "SELECT T1.UndCod, T1.TidCod, T1.TpaCod, T2.DoeDesMoed, T1.DocNro, T1.DoeNroSequ FROM ([T0046] T1 WITH (NOLOCK) INNER JOIN [T0015] T2 WITH (NOLOCK) ON T2.UndCod = T1.UndCod AND T2.DoeNroSequ = T1.DoeNroSequ) WHERE (T1.TpaCod = @AV29TpaCodDe) AND (T1.TidCod = @AV28TidCodFiltro) AND (T1.UndCod = @AV32UndCodFiltro) ORDER BY T1.TidCod, T1.UndCod, T1.TpaCod, T1.DoeNroSequ ",true, GxErrorMask.GX_NOMASK, false, this,prmP016M2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P016M2", "SELECT T1.UndCod, T2.TidCod, T1.TpaCod, T1.DoeDesMoed, T1.DocNro, T1.DoeNroSequ FROM ([T0049] T1 WITH (NOLOCK) INNER JOIN [T0008] T2 WITH (NOLOCK) ON T2.DocNro = T1.DocNro) WHERE (T1.TpaCod = @AV29TpaCodDe) AND (T2.TidCod = @AV28TidCodFiltro) AND (T1.UndCod = @AV32UndCodFiltro) ORDER BY T2.TidCod, T1.UndCod, T1.TpaCod, T1.DoeNroSequ ",true, GxErrorMask.GX_NOMASK, false, this,prmP016M2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P016M3", "UPDATE [T0049] SET [TpaCod]=@AV30TpaCodPara  WHERE [DocNro] = @AV8DocNro and [UndCod] = @AV31UndCod and [DoeNroSequ] = @AV11DoeNroSequencia", GxErrorMask.GX_NOMASK,prmP016M3)
 					,new CursorDef("P016M4", "DELETE FROM [T0006]  WHERE [TpaCod] = @AV29TpaCodDe", GxErrorMask.GX_NOMASK,prmP016M4)
 				};
