@@ -47,5 +47,23 @@ namespace Tests
             Assert.Equal("Periodicos seriado", Db.Scalar("SELECT CvdValCont FROM MAT005 WHERE CvdNro = 990002"));
             Assert.Equal("9402", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DocNro) FROM T0074 WHERE DocNro IN (9401, 9402) AND CurCod = 5")));
         }
+
+        // The two files of item 1 of serial document 9411 both move to 9412, each under a link number of its own.
+        [Fact]
+        public void DeparaDocumentosSeriadosMovesEveryFileOfAnItem()
+        {
+            foreach (string t in new[] { "T0049", "T0050", "T0015", "T0062" })
+                Db.Run("DELETE FROM " + t + " WHERE DocNro IN (9411, 9412)");
+            Db.Run("INSERT INTO T0015 (DocNro, DocAnoEdic) VALUES (9411, 2001), (9412, 2002)");
+            Db.Run("INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, DoeNroAssi, DoeCodAssi, DoeIndNovo, DoeQtdReno) VALUES (9411, 94, 1, 18, 'ASN', 'N', 0)");
+            Db.Run("INSERT INTO T0062 (DocNro, DviNroItem, DviNroVinc, DviNomArqu, DviDesVinc) VALUES (9411, 1, 1, 'capa.pdf', 'Capa'), (9411, 1, 2, 'sumario.pdf', 'Sumario')");
+
+            new GeneXus.Programs.deparadedocumentosseriados(new GeneXus.Application.GxContext()).execute(9412, "9411");
+
+            Assert.Equal("capa.pdf,sumario.pdf", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(RTRIM(DviNomArqu) ORDER BY DviNomArqu) FROM T0062 WHERE DocNro = 9412 AND DviNroItem = 1")));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0062 WHERE DocNro = 9411")));
+            foreach (string t in new[] { "T0049", "T0050", "T0015", "T0062" })
+                Db.Run("DELETE FROM " + t + " WHERE DocNro IN (9411, 9412)");
+        }
     }
 }

@@ -524,9 +524,10 @@ namespace GeneXus.Programs {
                   pr_default.close(15);
                }
                GXt_int3 = 0;
-               // One link number is obtained per item, before the attachment loop. Every T0062 row
-               // copied in this pass receives that same DviNroVinc and keeps its own DviNroItem.
-               // GXt_int3 is zeroed first because garnorex180 receives it by reference.
+               // One link number is obtained per item, before the attachment loop, and again for
+               // each T0062 row copied in this pass, under the row's own DviNroItem, so no two rows
+               // of an item share one. GXt_int3 is zeroed first because garnorex180 receives it
+               // by reference.
                new garnorex180(context ).execute( ref  AV8ParmNroDocumentoPara, ref  GXt_int3, ref  AV30ProximoNroVinculo) ;
                /* Using cursor P01BT19 */
                pr_default.execute(17, new Object[] {A5DocNro});
@@ -549,6 +550,8 @@ namespace GeneXus.Programs {
                   W36DviNroVinc = A36DviNroVinc;
                   W38DviNomArqu = A38DviNomArqu;
                   A5DocNro = AV8ParmNroDocumentoPara;
+                  GXt_int3 = A35DviNroItem;
+                  new garnorex180(context ).execute( ref  AV8ParmNroDocumentoPara, ref  GXt_int3, ref  AV30ProximoNroVinculo) ;
                   A36DviNroVinc = AV30ProximoNroVinculo;
                   A38DviNomArqu = AV21DviNomArquivo;
                   /* Using cursor P01BT20 */

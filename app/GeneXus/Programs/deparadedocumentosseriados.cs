@@ -612,9 +612,9 @@ namespace GeneXus.Programs {
                   // GXt_int2 is scratch shared with the call at the end of the procedure. It is
                   // reset to 0 here because garnorex180 takes it by ref.
                   GXt_int2 = 0;
-                  // One new link number is obtained per copy of the source. Every file moved in
-                  // the loop below receives that same number; only the item number from the source
-                  // row tells the files apart.
+                  // A new link number is obtained per copy of the source, and again for each file
+                  // moved in the loop below, under that file's item, so no two files of an item
+                  // share one.
                   new garnorex180(context ).execute( ref  AV8ParmNroDocumentoPara, ref  GXt_int2, ref  AV30ProximoNroVinculo) ;
                   // Files are selected by document only, not by unit and sequence. Since this sits
                   // inside the per-copy loop, the files of the source document are visited once
@@ -636,6 +636,8 @@ namespace GeneXus.Programs {
                      W36DviNroVinc = A36DviNroVinc;
                      W38DviNomArqu = A38DviNomArqu;
                      A5DocNro = AV8ParmNroDocumentoPara;
+                     GXt_int2 = A35DviNroItem;
+                     new garnorex180(context ).execute( ref  AV8ParmNroDocumentoPara, ref  GXt_int2, ref  AV30ProximoNroVinculo) ;
                      // The source file name, type, description and item number are kept; only the
                      // document and link number change.
                      A36DviNroVinc = AV30ProximoNroVinculo;
