@@ -81,10 +81,18 @@ namespace GeneXus.Programs {
 
 		void executePrivate( )
 		{
-			// Deletes only rows matching both document and item, so an item of 0 removes just rows
-			// stored with item 0. This must precede the cache stamp below.
-			pr_default.execute(0, new Object[] {AV13DocNro, AV8DviNroItem});
-			pr_default.close(0);
+			// Deletes the rows of the given item, or, with item 0, every row of the document. This
+			// must precede the cache stamp below.
+			if ( AV8DviNroItem == 0 )
+			{
+				pr_default.execute(1, new Object[] {AV13DocNro});
+				pr_default.close(1);
+			}
+			else
+			{
+				pr_default.execute(0, new Object[] {AV13DocNro, AV8DviNroItem});
+				pr_default.close(0);
+			}
 			// Marks cached T0062 reads as stale so they do not keep returning the deleted links.
 			dsDefault.SmartCacheProvider.SetUpdated("T0062") ;
 			AV16HstTipEntidade = "D";
@@ -134,6 +142,8 @@ namespace GeneXus.Programs {
 				new Object[][] {
 				    new Object[] {
 				    }
+				    , new Object[] {
+				    }
 				}
 			);
 			/* GeneXus formulas. */
@@ -149,6 +159,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			return new Cursor[] {
 				 new UpdateCursor(def[0])
+				,new UpdateCursor(def[1])
 			};
 		}
 
@@ -162,8 +173,13 @@ namespace GeneXus.Programs {
 				new Object[] {"AV13DocNro",GeneXus.Data.GXType.Int32,6,0} ,
 				new Object[] {"AV8DviNroItem",GeneXus.Data.GXType.Int32,6,0}
 				} ;
+				 Object[] prmP01NK3 ;
+				 prmP01NK3 = new Object[] {
+				new Object[] {"AV13DocNro",GeneXus.Data.GXType.Int32,6,0}
+				} ;
 				def= new CursorDef[] {
 					new CursorDef("P01NK2", "DELETE FROM T0062  WHERE DocNro = :AV13DocNro and DviNroItem = :AV8DviNroItem", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01NK2)
+					,new CursorDef("P01NK3", "DELETE FROM T0062  WHERE DocNro = :AV13DocNro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01NK3)
 				 };
 			 }
 		}
@@ -184,6 +200,11 @@ namespace GeneXus.Programs {
 				// Order must match :AV13DocNro then :AV8DviNroItem in the statement.
 				stmt.SetParameter(1, (int)parms[0]);
 				stmt.SetParameter(2, (int)parms[1]);
+				return;
+			}
+			if ( cursorEnum == 1 )
+			{
+				stmt.SetParameter(1, (int)parms[0]);
 				return;
 			}
 		}
