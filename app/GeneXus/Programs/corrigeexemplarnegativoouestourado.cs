@@ -124,8 +124,8 @@ namespace GeneXus.Programs {
             pr_default.execute(0, new Object[] {AV13DocNro});
             while ( (pr_default.getStatus(0) != 101) )
             {
-               // The fields are copied out of the fetch buffers so the update can write them,
-               // unchanged, onto the row at the new copy number.
+               // The fields are copied out of the fetch buffers so the insert can write them,
+               // unchanged, into a row at the new copy number.
                A1190DoeInd1 = P01UW2_A1190DoeInd1[0];
                A17DoeNroSequ = P01UW2_A17DoeNroSequ[0];
                A1192DoeInd3 = P01UW2_A1192DoeInd3[0];
@@ -150,14 +150,14 @@ namespace GeneXus.Programs {
                A20DoeDatAqui = P01UW2_A20DoeDatAqui[0];
                A16UndCod = P01UW2_A16UndCod[0];
                A5DocNro = P01UW2_A5DocNro[0];
-               // The update binds A1190DoeInd1 under the name @AV14DoeInd1. Passing the value
+               // The insert binds A1190DoeInd1 under the name @AV14DoeInd1. Passing the value
                // through AV14DoeInd1 and back leaves DoeInd1 exactly as it was read.
                AV14DoeInd1 = A1190DoeInd1;
                W17DoeNroSequ = A17DoeNroSequ;
                W1190DoeInd1 = A1190DoeInd1;
-               // The key field is switched to the new copy number before the update because cursor
-               // 1 and cursor 2 both bind A17DoeNroSequ as @parm1. The update therefore writes
-               // this row's other columns onto the row keyed by DocNro, UndCod and the new number,
+               // The key field is switched to the new copy number before the insert because cursor
+               // 1 and cursor 2 both bind A17DoeNroSequ as @parm1. The insert therefore writes
+               // this row's other columns into a row keyed by DocNro, UndCod and the new number,
                // while W17DoeNroSequ keeps the original number for the delete.
                A17DoeNroSequ = AV8ParmNroNovoExemplar;
                A1190DoeInd1 = AV14DoeInd1;
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
                // This marks T0049 as changed in the smart cache after each write, so cached reads
                // of it are not reused.
                dsDefault.SmartCacheProvider.SetUpdated("T0049") ;
-               // A status of 1 from the update cursor becomes the GXM_noupdate message in Gx_err
+               // A status of 1 from the insert cursor becomes the GXM_noupdate message in Gx_err
                // and Gx_emsg. Either way, the loop then runs the delete and the count.
                if ( (pr_default.getStatus(1) == 1) )
                {
@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
                pr_default.execute(2, new Object[] {A5DocNro, A16UndCod, A17DoeNroSequ});
                pr_default.close(2);
                dsDefault.SmartCacheProvider.SetUpdated("T0049") ;
-               // This counts every copy row read for the document, whatever status the update
+               // This counts every copy row read for the document, whatever status the insert
                // returned. Volume rows and label codes are not part of this total.
                AV15QtdExemplares = (int)(AV15QtdExemplares+1);
                // readNext moves to the next row. A status of 101 from the select cursor ends the
@@ -252,10 +252,10 @@ namespace GeneXus.Programs {
                W17DoeNroSequ = A17DoeNroSequ;
                W1128DvoInd1 = A1128DvoInd1;
                // Clearing the null flag means DvoInd1 is always written as a non-null value, even
-               // when it was read as null. The flag stays cleared through the update and after the
+               // when it was read as null. The flag stays cleared through the insert and after the
                // key is restored.
                n1128DvoInd1 = false;
-               // This is the same key switch as for copies. The volume update binds the new copy
+               // This is the same key switch as for copies. The volume insert binds the new copy
                // number as @parm1, with DvoNroVolu and DvoNroTomo unchanged, and W17DoeNroSequ
                // keeps the original number for the delete.
                A17DoeNroSequ = AV8ParmNroNovoExemplar;
@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
                /* Using cursor P01UW6 */
                pr_default.execute(4, new Object[] {A5DocNro, A16UndCod, A17DoeNroSequ, A22DvoNroVolu, A23DvoNroTomo, A27DvoNroTomb, A544DvoDesVolu, A542DvoDatbaix, A543DvoDesMoti, A548DvoQtdReno, A28DvoDatEfet, A24CaeCod, A25LocCod, A549DvoTipFasc, A547DvoNroEdic, A540DvoAnoEdic, A546DvoIndSitu, A545DvoIndFasc, A541DvoCampo1L, A30DvoDatCada, n1137DvoInd2, A1137DvoInd2, n26SteNroSequ, A26SteNroSequ, A29DvoIndRote, n32DvoNroPatr, A32DvoNroPatr, n1144DvoCodCate, A1144DvoCodCate, n33DvoCodUnid, A33DvoCodUnid, n34DvoTipSitu, A34DvoTipSitu, n31DvoQtdAnos, A31DvoQtdAnos, n1128DvoInd1, A1128DvoInd1, n1143DvoValUnit, A1143DvoValUnit, A1233DvoNroDocu, A1234DvoInd3, A1235DvoInd4, A1236DvoIndDivu, A1237DvoIndApre, A1238DvoAnoPubl, A1316DvoDatSitu, n1340SupNroSequ, A1340SupNroSequ});
                pr_default.close(4);
-               // This marks T0050 as changed in the smart cache after the volume update, as is
+               // This marks T0050 as changed in the smart cache after the volume insert, as is
                // done again after the delete.
                dsDefault.SmartCacheProvider.SetUpdated("T0050") ;
                if ( (pr_default.getStatus(4) == 1) )
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
 
       public override void cleanup( )
       {
-         // This is the only commit in the procedure. Every update and delete of the whole run
+         // This is the only commit in the procedure. Every write of the whole run
          // stays in one open unit of work until here, and so do the UPDLOCK row locks taken by the
          // selects. An exception thrown earlier propagates out of executePrivate before cleanup
          // runs, so this commit is skipped.
@@ -541,7 +541,7 @@ namespace GeneXus.Programs {
       private short A16UndCod ;
       /// <summary>
       /// The W fields hold the original copy number and indicators, while the A fields carry the
-      /// values the update binds.
+      /// values the insert binds.
       /// </summary>
       private short W17DoeNroSequ ;
       private short A1340SupNroSequ ;
@@ -730,7 +730,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          // The positions here are the numbers passed to pr_default.execute: 0 copy select, 1 copy
-         // update, 2 copy delete, 3 volume select, 4 volume update, 5 volume delete, 6 label-code
+         // insert, 2 copy delete, 3 volume select, 4 volume insert, 5 volume delete, 6 label-code
          // select, 7 label-code update. Inserting or reordering an entry shifts every call.
          return new Cursor[] {
           new ForEachCursor(def[0])
@@ -864,14 +864,14 @@ namespace GeneXus.Programs {
           };
           // The selects take UPDLOCK, so the rows they read stay locked for update until the
           // commit in cleanup. OPTIMIZE FOR UNKNOWN keeps the plan from being tuned to the first
-          // values bound. None of the update texts sets DoeNroSequ. The move comes only from
-          // binding @parm1 to the new number in the update and to the old one in the delete.
+          // values bound. The move comes from binding @parm1 to the new number in the insert and
+          // to the old one in the delete.
           def= new CursorDef[] {
               new CursorDef("P01UW2", "SELECT CAST([DoeInd1] AS NChar(1)) AS DoeInd1, [DoeNroSequ], CAST([DoeInd3] AS NChar(1)) AS DoeInd3, CAST([DoeInd2] AS NChar(1)) AS DoeInd2, [DoeNroAssi], CAST([DoeCodAssi] AS NChar(60)) AS DoeCodAssi, CAST([DoeCampo1L] AS NChar(80)) AS DoeCampo1L, CAST([DoeIndNovo] AS NChar(1)) AS DoeIndNovo, [DoeQtdReno], CAST([DoeCodCent] AS NChar(60)) AS DoeCodCent, CAST([DoeCodProp] AS NChar(60)) AS DoeCodProp, [DoeDatVali], [DoeDatLimi], [ForCod], [DoeDesObse], [DoeDesMoed], [DoeValor], [DoeDesMoti], [DoeDatBaix], [TpaCod], [DoeDatAqui], [UndCod], [DocNro] FROM [T0049] WITH (UPDLOCK) WHERE [DocNro] = @AV13DocNro ORDER BY [DocNro], [UndCod]  OPTION (OPTIMIZE FOR (@AV13DocNro UNKNOWN)) ",true, GxErrorMask.GX_NOMASK, false, this,prmP01UW2,1, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("P01UW3", "UPDATE [T0049] SET [DoeDatAqui]=@DoeDatAqui, [TpaCod]=@TpaCod, [DoeDatBaix]=@DoeDatBaix, [DoeDesMoti]=@DoeDesMoti, [DoeValor]=@DoeValor, [DoeDesMoed]=@DoeDesMoed, [DoeDesObse]=@DoeDesObse, [ForCod]=@ForCod, [DoeDatLimi]=@DoeDatLimi, [DoeDatVali]=@DoeDatVali, [DoeCodProp]=@DoeCodProp, [DoeCodCent]=@DoeCodCent, [DoeQtdReno]=@DoeQtdReno, [DoeIndNovo]=@DoeIndNovo, [DoeCampo1L]=@DoeCampo1L, [DoeCodAssi]=@DoeCodAssi, [DoeNroAssi]=@DoeNroAssi, [DoeInd1]=@AV14DoeInd1, [DoeInd2]=@DoeInd2, [DoeInd3]=@DoeInd3  WHERE [DocNro] = @DocNro AND [UndCod] = @UndCod AND [DoeNroSequ] = @parm1", GxErrorMask.GX_NOMASK,prmP01UW3)
+             ,new CursorDef("P01UW3", "INSERT INTO [T0049] ([DocNro], [UndCod], [DoeNroSequ], [DoeDatAqui], [TpaCod], [DoeDatBaix], [DoeDesMoti], [DoeValor], [DoeDesMoed], [DoeDesObse], [ForCod], [DoeDatLimi], [DoeDatVali], [DoeCodProp], [DoeCodCent], [DoeQtdReno], [DoeIndNovo], [DoeCampo1L], [DoeCodAssi], [DoeNroAssi], [DoeInd1], [DoeInd2], [DoeInd3]) VALUES (@DocNro, @UndCod, @parm1, @DoeDatAqui, @TpaCod, @DoeDatBaix, @DoeDesMoti, @DoeValor, @DoeDesMoed, @DoeDesObse, @ForCod, @DoeDatLimi, @DoeDatVali, @DoeCodProp, @DoeCodCent, @DoeQtdReno, @DoeIndNovo, @DoeCampo1L, @DoeCodAssi, @DoeNroAssi, @AV14DoeInd1, @DoeInd2, @DoeInd3)", GxErrorMask.GX_NOMASK,prmP01UW3)
              ,new CursorDef("P01UW4", "DELETE FROM [T0049]  WHERE [DocNro] = @DocNro AND [UndCod] = @UndCod AND [DoeNroSequ] = @parm1", GxErrorMask.GX_NOMASK,prmP01UW4)
              ,new CursorDef("P01UW5", "SELECT CAST([DvoDesVolu] AS NChar(80)) AS DvoDesVolu, CAST([DvoInd1] AS NChar(1)) AS DvoInd1, [DoeNroSequ], [SupNroSequ], [DvoDatSitu], [DvoAnoPubl], CAST([DvoIndApre] AS NChar(1)) AS DvoIndApre, CAST([DvoIndDivu] AS NChar(1)) AS DvoIndDivu, CAST([DvoInd4] AS NChar(1)) AS DvoInd4, CAST([DvoInd3] AS NChar(1)) AS DvoInd3, CAST([DvoNroDocu] AS NChar(255)) AS DvoNroDocu, [DvoValUnit], [DvoQtdAnos], [DvoTipSitu], [DvoCodUnid], [DvoCodCate], CAST([DvoNroPatr] AS NChar(13)) AS DvoNroPatr, CAST([DvoIndRote] AS NChar(3)) AS DvoIndRote, [SteNroSequ], [DvoInd2], [DvoDatCada], CAST([DvoCampo1L] AS NChar(80)) AS DvoCampo1L, CAST([DvoIndFasc] AS NChar(1)) AS DvoIndFasc, [DvoIndSitu], CAST([DvoAnoEdic] AS NChar(4)) AS DvoAnoEdic, [DvoNroEdic], CAST([DvoTipFasc] AS NChar(2)) AS DvoTipFasc, [LocCod], [CaeCod], [DvoDatEfet], [DvoQtdReno], CAST([DvoDesMoti] AS NChar(80)) AS DvoDesMoti, [DvoDatbaix], [DvoNroTomb], [DvoNroTomo], [DvoNroVolu], [UndCod], [DocNro] FROM [T0050] WITH (UPDLOCK) WHERE [DocNro] = @AV13DocNro ORDER BY [DocNro], [UndCod], [DoeNroSequ], [DvoNroVolu], [DvoNroTomo]  OPTION (OPTIMIZE FOR (@AV13DocNro UNKNOWN)) ",true, GxErrorMask.GX_NOMASK, false, this,prmP01UW5,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P01UW6", "UPDATE [T0050] SET [DvoDesVolu]=@DvoDesVolu, [DvoDatbaix]=@DvoDatbaix, [DvoDesMoti]=@DvoDesMoti, [DvoQtdReno]=@DvoQtdReno, [DvoDatEfet]=@DvoDatEfet, [CaeCod]=@CaeCod, [LocCod]=@LocCod, [DvoTipFasc]=@DvoTipFasc, [DvoNroEdic]=@DvoNroEdic, [DvoAnoEdic]=@DvoAnoEdic, [DvoIndSitu]=@DvoIndSitu, [DvoIndFasc]=@DvoIndFasc, [DvoCampo1L]=@DvoCampo1L, [DvoDatCada]=@DvoDatCada, [DvoInd2]=@DvoInd2, [SteNroSequ]=@SteNroSequ, [DvoIndRote]=@DvoIndRote, [DvoNroPatr]=@DvoNroPatr, [DvoCodCate]=@DvoCodCate, [DvoCodUnid]=@DvoCodUnid, [DvoTipSitu]=@DvoTipSitu, [DvoQtdAnos]=@DvoQtdAnos, [DvoInd1]=@DvoInd1, [DvoValUnit]=@DvoValUnit, [DvoNroDocu]=@DvoNroDocu, [DvoInd3]=@DvoInd3, [DvoInd4]=@DvoInd4, [DvoIndDivu]=@DvoIndDivu, [DvoIndApre]=@DvoIndApre, [DvoAnoPubl]=@DvoAnoPubl, [DvoDatSitu]=@DvoDatSitu, [SupNroSequ]=@SupNroSequ  WHERE [DocNro] = @DocNro AND [UndCod] = @UndCod AND [DoeNroSequ] = @parm1 AND [DvoNroVolu] = @DvoNroVolu AND [DvoNroTomo] = @DvoNroTomo", GxErrorMask.GX_NOMASK,prmP01UW6)
+             ,new CursorDef("P01UW6", "INSERT INTO [T0050] ([DocNro], [UndCod], [DoeNroSequ], [DvoNroVolu], [DvoNroTomo], [DvoNroTomb], [DvoDesVolu], [DvoDatbaix], [DvoDesMoti], [DvoQtdReno], [DvoDatEfet], [CaeCod], [LocCod], [DvoTipFasc], [DvoNroEdic], [DvoAnoEdic], [DvoIndSitu], [DvoIndFasc], [DvoCampo1L], [DvoDatCada], [DvoInd2], [SteNroSequ], [DvoIndRote], [DvoNroPatr], [DvoCodCate], [DvoCodUnid], [DvoTipSitu], [DvoQtdAnos], [DvoInd1], [DvoValUnit], [DvoNroDocu], [DvoInd3], [DvoInd4], [DvoIndDivu], [DvoIndApre], [DvoAnoPubl], [DvoDatSitu], [SupNroSequ]) VALUES (@DocNro, @UndCod, @parm1, @DvoNroVolu, @DvoNroTomo, @DvoNroTomb, @DvoDesVolu, @DvoDatbaix, @DvoDesMoti, @DvoQtdReno, @DvoDatEfet, @CaeCod, @LocCod, @DvoTipFasc, @DvoNroEdic, @DvoAnoEdic, @DvoIndSitu, @DvoIndFasc, @DvoCampo1L, @DvoDatCada, @DvoInd2, @SteNroSequ, @DvoIndRote, @DvoNroPatr, @DvoCodCate, @DvoCodUnid, @DvoTipSitu, @DvoQtdAnos, @DvoInd1, @DvoValUnit, @DvoNroDocu, @DvoInd3, @DvoInd4, @DvoIndDivu, @DvoIndApre, @DvoAnoPubl, @DvoDatSitu, @SupNroSequ)", GxErrorMask.GX_NOMASK,prmP01UW6)
              ,new CursorDef("P01UW7", "DELETE FROM [T0050]  WHERE [DocNro] = @DocNro AND [UndCod] = @UndCod AND [DoeNroSequ] = @parm1 AND [DvoNroVolu] = @DvoNroVolu AND [DvoNroTomo] = @DvoNroTomo", GxErrorMask.GX_NOMASK,prmP01UW7)
              ,new CursorDef("P01UW8", "SELECT [CpeValRecu], [CpeNomCamp], [CpeTipEnti], [CpeValCont], [CpeCodEnti] FROM [T0120] WITH (UPDLOCK) WHERE [CpeTipEnti] = @AV18CpeTipEntidade AND [CpeNomCamp] = @AV21CpeNomCampo AND [CpeValRecu] >= @AV25ChaveRecuperacaoInicial AND [CpeValRecu] <= @AV26ChaveRecuperacaoFinal ORDER BY [CpeTipEnti], [CpeNomCamp], [CpeValRecu]  OPTION (OPTIMIZE FOR (@AV18CpeTipEntidade UNKNOWN,@AV21CpeNomCampo UNKNOWN,@AV25ChaveRecuperacaoInicial UNKNOWN,@AV26ChaveRecuperacaoFinal UNKNOWN)) ",true, GxErrorMask.GX_NOMASK, false, this,prmP01UW8,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01UW9", "UPDATE [T0120] SET [CpeValRecu]=@CpeValRecu, [CpeValCont]=@CpeValCont  WHERE [CpeTipEnti] = @CpeTipEnti AND [CpeCodEnti] = @CpeCodEnti AND [CpeNomCamp] = @CpeNomCamp", GxErrorMask.GX_NOMASK,prmP01UW9)
