@@ -104,8 +104,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// For each document number, this moves the copy rows in T0049, then the volume rows in
-      /// T0050, to the new copy number. It then sets copy 1 in that document's TOMBO-ETIQUETA codes
-      /// in T0120. Finally it reports the two counts.
+      /// T0050, to the new copy number. It then sets that number in the document's TOMBO-ETIQUETA
+      /// codes in T0120. Finally it reports the two counts.
       /// </summary>
       private void executePrivate( )
       {
@@ -313,10 +313,10 @@ namespace GeneXus.Programs {
                AV36QtdCodEmprestimo = (short)(AV36QtdCodEmprestimo+1);
                AV35CodItem = A332CpeValRecu;
                new desfrangalhacodigoitemparatabelagenerica(context ).execute(  AV35CodItem, out  AV30NroDocumento, out  AV29CodUnidade, out  AV32NroExemplar, out  AV33NroItem, out  AV31NroDuplicata) ;
-               // Every matching label code is rebuilt with copy number 1, not with the new copy
-               // number passed in. The document, unit, item and duplicate parts come back from the
-               // split and are passed on unchanged.
-               AV32NroExemplar = 1;
+               // Every matching label code is rebuilt with the new copy number passed in, the
+               // number its copy now has. The document, unit, item and duplicate parts come back
+               // from the split and are passed on unchanged.
+               AV32NroExemplar = AV8ParmNroNovoExemplar;
                GXt_char1 = AV35CodItem;
                new formacodigoitemparatabelagenerica(context ).execute(  AV30NroDocumento,  AV29CodUnidade,  AV32NroExemplar,  AV33NroItem,  AV31NroDuplicata, out  GXt_char1) ;
                AV35CodItem = GXt_char1;
