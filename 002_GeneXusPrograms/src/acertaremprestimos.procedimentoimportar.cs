@@ -84,9 +84,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				 GXUtil.SaveToEventLog("Design", e);
-				// The error is logged before rethrowing so it is recorded even when nothing on the
-				// pool thread catches it.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

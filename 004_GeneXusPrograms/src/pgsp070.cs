@@ -72,8 +72,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Logs the exception to the event log before rethrowing it; the rethrow happens on the pool
-      /// thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -84,7 +84,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e ;
          }
       }
 

@@ -128,10 +128,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The failure is logged before it is rethrown, since nothing on the pool thread
-				// waits for it.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 

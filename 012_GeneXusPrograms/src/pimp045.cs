@@ -162,7 +162,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-            throw(e);
          }
       }
 

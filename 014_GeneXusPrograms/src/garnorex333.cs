@@ -134,8 +134,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Errors on the pool thread are logged before rethrowing, since no caller waits on the
-      /// result.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -146,7 +146,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

@@ -114,9 +114,9 @@ public class desfrangalhacampolivredeunidadedepositaria : GXProcedure
       }
       catch ( Exception e )
       {
-         // The failure is written to the event log before it is rethrown on the pool thread.
+         // The exception is written to the event log and not rethrown, since an exception
+         // left unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 
@@ -253,9 +253,9 @@ public class retornasituacaotodososleitores : GXProcedure
       }
       catch ( Exception e )
       {
-         // The failure is written to the event log before it is rethrown on the pool thread.
+         // The exception is written to the event log and not rethrown, since an exception
+         // left unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 

@@ -64,8 +64,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the exception to the event log and rethrows it on the pool thread. An unhandled
-      /// exception there is not returned to the caller of executeSubmit.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -76,7 +76,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

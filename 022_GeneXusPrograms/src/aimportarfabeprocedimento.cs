@@ -111,8 +111,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Worker-thread wrapper. It records any exception in the event log under "Design" and then
-      /// lets it propagate on that thread.
+      /// Worker-thread wrapper. The exception is written to the event log and not rethrown, since
+      /// an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -123,7 +123,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -114,7 +114,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure under "Design" and rethrows it on the worker thread.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -125,7 +126,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -71,7 +71,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Failures on the background thread are logged to the event log before being thrown again.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -82,7 +83,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

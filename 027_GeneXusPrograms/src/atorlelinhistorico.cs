@@ -69,9 +69,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The failure is logged and then rethrown, so it still ends the worker thread.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -66,7 +66,6 @@ public class atorlelinprocedimento : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Design", e);
-         throw e;
       }
    }
 

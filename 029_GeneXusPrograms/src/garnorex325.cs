@@ -150,7 +150,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Exceptions from the background run are written to the event log before being rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -161,7 +162,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -147,9 +147,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrowing with "throw e" resets the stack trace; the event log entry above keeps
-            // the original.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -99,7 +99,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs background failures to the event log and then rethrows them.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -110,7 +111,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 
@@ -249,7 +249,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -129,7 +129,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -100,7 +100,6 @@
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw e;
        }
     }
 

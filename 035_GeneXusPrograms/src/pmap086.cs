@@ -102,7 +102,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure to the event log, then rethrows it.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -113,7 +114,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -88,8 +88,9 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( Object stateInfo )
       {
-         // Exceptions are logged under "Design" and rethrown. Cleanup is not reached, so nothing
-         // is committed.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process. Cleanup is not reached, so
+         // nothing is committed.
          try
          {
             ((apabp104)stateInfo).executePrivate();
@@ -97,7 +98,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -62,7 +62,6 @@ try
 catch ( Exception e )
 {
 GXUtil.SaveToEventLog("Design", e);
-throw e;
 }
 }
 

@@ -75,7 +75,6 @@ public class garnorex016 : GeneXus.Procedure.GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw ;
       }
    }
 

@@ -94,9 +94,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Errors on the pool thread are written to the event log, then rethrown.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

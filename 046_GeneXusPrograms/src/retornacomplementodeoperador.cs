@@ -81,8 +81,8 @@ namespace GeneXus.Programs {
 			objretornacomplementodeoperador.AV10ParmTipComplemento = aP1_ParmTipComplemento;
 			objretornacomplementodeoperador.AV11ParmValConteudo = "" ;
 			objretornacomplementodeoperador.initialize();
-			// The query runs on a thread-pool thread in a separate instance; exceptions are logged
-			// under "Design" and rethrown there.
+			// The query runs on a thread-pool thread in a separate instance. A failure of the
+			// queued run is written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objretornacomplementodeoperador.executePrivateCatch));
 			aP2_ParmValConteudo=this.AV11ParmValConteudo;
 		}
@@ -96,7 +96,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

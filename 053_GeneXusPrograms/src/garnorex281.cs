@@ -153,8 +153,8 @@ namespace GeneXus.Programs
          objpabp281.context.SetSubmitInitialConfig(context);
          objpabp281.initialize();
          // A new instance carries the inputs and runs on a thread-pool thread, so this call
-         // returns before the work is done. Errors there are logged and rethrown on that thread,
-         // not raised to the caller.
+         // returns before the work is done. A failure of the queued run is written to the event
+         // log and not rethrown.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpabp281);
          aP0_UsbCod=this.AV25UsbCod;
          aP1_TiuCod=this.AV19TiuCod;
@@ -181,10 +181,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The exception is logged before being rethrown, so a failure on a worker thread still
-            // leaves a trace.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

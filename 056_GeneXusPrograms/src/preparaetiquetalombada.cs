@@ -151,8 +151,9 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// This runs on a thread-pool thread. Exceptions are logged to the event log before being
-		/// rethrown, because a thread-pool thread has no caller to receive them.
+		/// This runs on a thread-pool thread. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -163,7 +164,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

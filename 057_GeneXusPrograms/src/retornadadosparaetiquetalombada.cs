@@ -104,7 +104,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Errors on the worker thread are written to the event log and then rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -115,7 +116,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -128,8 +128,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions are logged to the event log under "Design" and then rethrown, so the failure
-		/// is recorded before it leaves the worker thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -140,7 +140,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

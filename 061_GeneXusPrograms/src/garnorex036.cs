@@ -115,9 +115,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Logs before rethrowing. The exception then ends the pool thread, and no caller
-				// waits on it.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

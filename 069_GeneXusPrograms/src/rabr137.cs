@@ -259,8 +259,9 @@ namespace GeneXus.Programs {
 			}
 
 		/// <summary>
-		/// This is the thread-pool entry point. A failure is logged to the event log under "Design"
-		/// and then thrown again.
+		/// This is the thread-pool entry point. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -271,7 +272,6 @@ namespace GeneXus.Programs {
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			throw e ;
 		}
 		}
 

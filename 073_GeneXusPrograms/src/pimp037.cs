@@ -128,8 +128,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The exception is logged before it is rethrown, since an unhandled exception on a
-		/// thread-pool thread ends the process.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -140,7 +140,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -124,7 +124,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Thread-pool entry point that logs the exception to the event log and then rethrows it.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -135,7 +136,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

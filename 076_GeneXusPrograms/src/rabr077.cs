@@ -217,7 +217,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs the failure under "Design" before rethrowing it.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -228,7 +229,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 			finally
 			{

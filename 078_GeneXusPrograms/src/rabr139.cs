@@ -105,10 +105,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The failure is written to the event log before being rethrown, because this runs on
-            // a thread-pool thread with no caller waiting for it.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -125,7 +125,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Records any failure in the event log under "Design" before rethrowing it.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -136,7 +137,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

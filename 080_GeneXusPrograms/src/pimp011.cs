@@ -129,8 +129,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Runs a submitted instance. Any exception is written to the event log before being thrown
-		/// again on the pool thread.
+		/// Runs a submitted instance. The exception is written to the event log and not rethrown,
+		/// since an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -141,7 +141,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -375,8 +375,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs on the pool thread. Any exception is written to the event log under "Design" and then
-      /// rethrown.
+      /// Runs on the pool thread. The exception is written to the event log and not rethrown, since
+      /// an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -387,7 +387,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

@@ -95,9 +95,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				// The error is logged first and then thrown again, so it still reaches the pool
-				// thread.
-				throw e ;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

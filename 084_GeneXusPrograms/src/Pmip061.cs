@@ -367,10 +367,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logs under the "Design" source before rethrowing. On a pool thread no caller is
-				// waiting on this call, so this log may be the only place the error is recorded.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 	}

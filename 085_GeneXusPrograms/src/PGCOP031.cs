@@ -145,10 +145,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The error is logged before it is rethrown, since nothing waits on the pool
-				// thread to see it.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 
@@ -361,7 +360,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 
@@ -636,7 +634,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -79,7 +79,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Failures on the worker thread are written to the event log and then rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -90,7 +91,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -257,7 +257,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

@@ -246,9 +246,8 @@ namespace GeneXus.Programs {
 		}
 
       /// <summary>
-      /// Exceptions from the background run are written to the event log under "Design" and
-      /// rethrown. A rethrow from a thread-pool callback is unhandled, and .NET then ends the
-      /// process.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
 		{
@@ -259,7 +258,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
               GXUtil.SaveToEventLog("Design", e);
-              throw;
 			}
 		}
 

@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
 
       void executePrivateCatch( object stateInfo )
       {
-         // The exception is logged and then rethrown. Unhandled on a thread-pool thread, it ends
-         // the process, so the log entry is the record left behind.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          try
          {
             ((corrigefuncionamentocamposerie490e830)stateInfo).executePrivate();
@@ -74,7 +74,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw ;
          }
       }
 

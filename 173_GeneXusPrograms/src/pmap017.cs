@@ -103,8 +103,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions from the background run go to the event log under "Design" and are then
-		/// thrown again.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch(object stateInfo)
 		{
@@ -115,7 +115,6 @@ namespace GeneXus.Programs {
 			catch (System.Exception excep)
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", excep);
-				throw excep;
 			}
 		}
 

@@ -56,8 +56,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions from the background run go to the event log under "Design" before being
-		/// rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -68,7 +68,6 @@ namespace GeneXus.Programs {
 			catch ( System.Exception exc )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", exc);
-				throw exc;
 			}
 		}
 

@@ -58,10 +58,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The error is written to the event log under "Design" and then rethrown, so it is not
-            // swallowed.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -56,7 +56,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs any failure to the event log before rethrowing it on the pool thread.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -67,7 +68,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -43,8 +43,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// This runs on a thread-pool thread in a new instance with its own context. Exceptions
-		/// there are written to the "Design" event log and then rethrown.
+		/// This runs on a thread-pool thread in a new instance with its own context. A failure
+		/// of the queued run is written to the event log and not rethrown.
 		/// </summary>
 		public void executeSubmit( )
 		{
@@ -64,7 +64,6 @@ namespace GeneXus.Programs {
 			catch ( System.Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 
@@ -510,7 +509,6 @@ namespace GeneXus.Programs {
 			catch ( System.Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 

@@ -77,8 +77,7 @@ namespace GeneXus.Programs {
 			objpupg56 = new pupg56();
 			objpupg56.context.SetSubmitInitialConfig(context);
 			objpupg56.initialize();
-			// Runs a fresh instance on a thread-pool thread. executePrivateCatch writes any
-			// exception to the event log before rethrowing it.
+			// A failure of the queued run is written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback(executePrivateCatch)), objpupg56) ;
 		}
 
@@ -91,7 +90,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -70,9 +70,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged before the rethrow. On a pool thread, the rethrow ends
-				// the process.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -47,8 +47,8 @@ namespace GeneXus.Programs {
 			objpupg61 = new pupg61();
 			objpupg61.context.SetSubmitInitialConfig(context);
 			objpupg61.initialize();
-			// Runs on a pool thread with a separate instance and context. A failure is logged and
-			// then rethrown.
+			// Runs on a pool thread with a separate instance and context. A failure of the queued
+			// run is written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpupg61);
 		}
 
@@ -61,7 +61,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw ;
 			}
 		}
 

@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
          objpupg62.context.SetSubmitInitialConfig(context);
          objpupg62.initialize();
          // This runs on a thread pool thread with a fresh instance whose context takes the submit
-         // settings. A failure there is written to the event log and then rethrown.
+         // settings. A failure of the queued run is written to the event log and not rethrown.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )), objpupg62) ;
       }
 
@@ -58,7 +58,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -51,8 +51,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure and rethrows. On a thread-pool thread the rethrown exception is
-      /// unhandled, which ends the process under .NET Framework.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -63,7 +63,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

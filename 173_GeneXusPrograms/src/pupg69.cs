@@ -73,10 +73,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the error under "Design" before rethrowing, because nothing on the thread-pool
-            // thread waits for this call.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw e;
          }
       }
 

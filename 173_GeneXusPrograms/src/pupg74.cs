@@ -66,8 +66,8 @@ namespace GeneXus.Programs
          objpupg74 = new pupg74();
          objpupg74.context.SetSubmitInitialConfig(context);
          objpupg74.initialize();
-         // The work runs on a pool thread in a fresh instance. An exception there is logged and
-         // rethrown, and an unhandled exception on a pool thread ends the process.
+         // The work runs on a pool thread in a fresh instance. A failure of the queued run is
+         // written to the event log and not rethrown.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpupg74);
       }
 
@@ -80,7 +80,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -63,7 +63,6 @@ public class pupg86 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 

@@ -80,7 +80,6 @@ public class retornatipodedocumento : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 

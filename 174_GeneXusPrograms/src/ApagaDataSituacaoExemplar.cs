@@ -84,7 +84,6 @@ public class apagadatasituacaoexemplar : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e ;
       }
    }
 

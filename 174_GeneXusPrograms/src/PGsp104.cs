@@ -66,7 +66,6 @@ public class pgsp104 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e ;
       }
    }
 

@@ -79,7 +79,6 @@ public class pimp027 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e ;
       }
    }
 

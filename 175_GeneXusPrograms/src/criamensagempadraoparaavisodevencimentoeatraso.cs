@@ -67,9 +67,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The error is logged and then rethrown, so it still reaches the thread pool.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -64,10 +64,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the failure before rethrowing it, so the thread-pool error still leaves a
-            // trace.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

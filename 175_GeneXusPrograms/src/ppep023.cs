@@ -55,10 +55,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // An exception is logged before it is rethrown, since nothing waits on the thread-pool
-            // call to see it.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

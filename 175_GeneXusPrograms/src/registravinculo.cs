@@ -99,9 +99,9 @@ namespace GeneXus.Programs {
 
 			catch ( Exception e )
 			{
-				// The exception is logged and rethrown on a pool thread, where nothing catches it.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

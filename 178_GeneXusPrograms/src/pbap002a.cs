@@ -76,8 +76,8 @@ public class pbap002a : GXProcedure {
    }
 
    /// <summary>
-   /// The exception is logged before it is rethrown. On a thread-pool thread, the rethrow is not
-   /// caught by any caller.
+   /// The exception is written to the event log and not rethrown, since an exception left
+   /// unhandled on a pool thread would end the whole process.
    /// </summary>
    private void executePrivateCatch( object stateInfo )
    {
@@ -88,7 +88,6 @@ public class pbap002a : GXProcedure {
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Design", e);
-         throw e;
       }
    }
 

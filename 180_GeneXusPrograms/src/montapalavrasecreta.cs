@@ -65,8 +65,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Logs the exception to the event log and rethrows it on the pool thread. No caller is
-      /// waiting at that point to catch it.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -77,7 +77,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

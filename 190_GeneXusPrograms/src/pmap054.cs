@@ -68,9 +68,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged before rethrowing, because no caller waits on a pool thread.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw e;
          }
       }
 

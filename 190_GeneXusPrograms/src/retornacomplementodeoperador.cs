@@ -86,10 +86,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logged before rethrowing so a failure on the pool thread still leaves a trace in the
-            // event log.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

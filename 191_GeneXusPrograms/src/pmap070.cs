@@ -105,8 +105,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Wraps executePrivate for thread-pool use and writes any exception to the event log under
-		/// "Multiacervo" before rethrowing it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -117,7 +117,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

@@ -117,7 +117,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

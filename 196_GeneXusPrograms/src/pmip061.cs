@@ -364,9 +364,8 @@ namespace GeneXus.Programs {
 				// The exception is logged to the event log under the "Design" source before it
 				// leaves the callback.
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrowing means the exception is not handled on the pool thread. In .NET, an
-				// unhandled exception on a pool thread ends the process.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 	}

@@ -153,10 +153,9 @@ namespace GeneXus.Programs
             }
             catch ( Exception e )
             {
-                // The exception is logged before it is rethrown, because on a pool thread the
-                // rethrow reaches no caller that could handle it.
+                // The exception is written to the event log and not rethrown, since an
+                // exception left unhandled on a pool thread would end the whole process.
                 GXUtil.SaveToEventLog("Multiacervo", e);
-                throw e;
             }
         }
 

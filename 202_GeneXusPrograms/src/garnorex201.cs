@@ -123,7 +123,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions are written to the event log under "Multiacervo" before being rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -134,7 +135,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

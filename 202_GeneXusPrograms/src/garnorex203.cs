@@ -113,8 +113,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions from the background run are written to the event log under "Multiacervo" before
-      /// being thrown again.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -125,7 +125,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

@@ -210,10 +210,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logs under "Multiacervo" and rethrows, so the failure still surfaces on the pool
-				// thread.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Multiacervo",e);
-				throw e;
 			}
 		}
 

@@ -90,7 +90,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Errors on the pool thread are logged under "Multiacervo" and then rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -101,7 +102,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

@@ -75,8 +75,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception under "Design" and rethrows it on the pool thread, where nothing else
-		/// catches it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -87,7 +87,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -67,7 +67,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Exceptions on the worker thread are written to the event log before being rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -78,7 +79,6 @@ namespace GeneXus.Programs
 			catch ( Exception e)
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exception is logged and then rethrown. On a thread pool thread, a rethrown exception
-      /// is left unhandled.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -72,7 +72,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

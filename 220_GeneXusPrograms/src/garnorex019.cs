@@ -116,8 +116,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( object stateInfo )
       {
-         // The exception is logged and then rethrown. On a thread-pool thread a rethrown exception
-         // is unhandled.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          try
          {
             ((garnorex019)stateInfo).executePrivate();
@@ -125,7 +125,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

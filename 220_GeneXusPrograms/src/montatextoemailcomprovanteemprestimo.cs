@@ -77,8 +77,8 @@ namespace GeneXus.Programs {
 			objmontatextoemailcomprovanteemprestimo.AV46DscTextoEmail = "" ;
 			objmontatextoemailcomprovanteemprestimo.context.SetSubmitInitialConfig(context);
 			objmontatextoemailcomprovanteemprestimo.initialize();
-			// Runs the copy on a thread-pool thread with the caller's culture. Errors are logged
-			// and then rethrown on that thread.
+			// Runs the copy on a thread-pool thread with the caller's culture. A failure of the
+			// queued run is written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objmontatextoemailcomprovanteemprestimo);
 			aP2_SdtRolMensagem=this.AV58SdtRolMensagem;
 			aP3_DscTextoEmail=this.AV46DscTextoEmail;
@@ -93,8 +93,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrows after logging so the failure is not swallowed.
-				throw;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

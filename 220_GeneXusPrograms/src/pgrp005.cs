@@ -80,10 +80,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logs the exception and then rethrows it, so a failure still ends the worker
-				// thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -212,8 +212,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception to the event log before rethrowing, since it is raised on a pool
-		/// thread rather than in the caller.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -224,7 +224,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				 throw e ;
 			}
 		}
 

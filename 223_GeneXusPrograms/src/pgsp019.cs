@@ -72,7 +72,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Eltarix", e);
-				throw;
 			}
 		}
 

@@ -130,8 +130,8 @@ namespace GeneXus.Programs {
          objpgsp039.AV23CodRet = aP15_CodRetorno;
          objpgsp039.AV42DscErr = aP16_DscErroRetorno;
          objpgsp039.initialize();
-         // The queued work item owns objpgsp039; any exception it throws is logged and rethrown on
-         // the pool thread, not returned to the caller.
+         // The queued work item owns objpgsp039. A failure of the queued run is written to the
+         // event log and not rethrown.
          ThreadPool.QueueUserWorkItem(new WaitCallback(objpgsp039.executePrivateCatch));
          aP0_EndDestino=this.AV24EndDes;
          aP1_NomDestino=this.AV25NomDes;
@@ -161,10 +161,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs before rethrowing so a failure on a pool thread leaves a trace even though no
-            // caller can catch it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

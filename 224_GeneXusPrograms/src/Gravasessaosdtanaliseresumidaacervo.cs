@@ -129,8 +129,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// A failure of the background run is written to the event log under "Design" and rethrown on
-      /// the pool thread, not to the caller of executeSubmit.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -141,7 +141,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -90,9 +90,9 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Entry point for the queued run. It logs any exception under "Design" and then rethrows
-		/// it. An exception left unhandled on a thread-pool thread ends the process under the
-		/// default .NET policy.
+		/// Entry point for the queued run. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -102,10 +102,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logging happens before the rethrow, so the exception is recorded even though the
-				// worker thread ends with it.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

@@ -84,8 +84,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Runs on a pool thread. Any exception is written to the event log under "Design" and then
-		/// thrown again.
+		/// Runs on a pool thread. The exception is written to the event log and not rethrown, since
+		/// an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -96,7 +96,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -58,10 +58,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the error before rethrowing it, so the failure is recorded even when nothing
-            // observes the worker thread.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

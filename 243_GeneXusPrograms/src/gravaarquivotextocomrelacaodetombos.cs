@@ -131,8 +131,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs on a pool thread, where no caller can catch the exception. It is written to the event
-      /// log first, then rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -143,7 +143,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

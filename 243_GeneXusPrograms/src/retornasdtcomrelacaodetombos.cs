@@ -124,9 +124,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged under "Design", then rethrown on the pool thread, where
-				// nothing above this catches it.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

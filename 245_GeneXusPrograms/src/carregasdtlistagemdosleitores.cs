@@ -83,8 +83,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Logs the failure under "Design" and rethrows it, so the error stays visible on the worker
-      /// thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -95,7 +95,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

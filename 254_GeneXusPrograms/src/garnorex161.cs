@@ -341,8 +341,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. The exception is written to the event log before it is rethrown,
-      /// because nothing else on this thread reports it.
+      /// Thread-pool entry point. The exception is written to the event log and not rethrown,
+      /// since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -353,7 +353,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -76,9 +76,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is logged and then rethrown on a thread-pool thread. In .NET Framework
-            // an unhandled exception there ends the process.
-            throw;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -75,10 +75,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Exceptions on the background path are logged and then rethrown on the pool
-				// thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

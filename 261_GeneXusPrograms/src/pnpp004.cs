@@ -97,7 +97,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs a failure of the background run to the event log under "Design", then rethrows it.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -108,7 +109,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -79,10 +79,9 @@ public class pimp069 : GXProcedure
       }
       catch ( Exception e )
       {
-         // The failure is logged before it is rethrown because the caller of executeSubmit has
-         // already returned.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog( "Design", e);
-         throw e ;
       }
    }
 

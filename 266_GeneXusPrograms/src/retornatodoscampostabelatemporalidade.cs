@@ -179,8 +179,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Thread-pool entry point. The exception is logged and then rethrown, so the failure is
-		/// recorded and is not swallowed.
+		/// Thread-pool entry point. The exception is written to the event log and not rethrown,
+		/// since an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -191,7 +191,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

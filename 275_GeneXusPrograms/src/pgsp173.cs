@@ -132,7 +132,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Logs any exception from the background run and then rethrows it.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -143,7 +144,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -93,9 +93,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logs the exception and rethrows it, so the pool thread still fails.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

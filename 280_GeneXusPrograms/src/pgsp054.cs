@@ -118,8 +118,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Thread-pool entry point: the exception is written to the event log before it is
-		/// rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -130,7 +130,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

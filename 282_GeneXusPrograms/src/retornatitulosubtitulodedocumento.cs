@@ -68,7 +68,6 @@ namespace GeneXus.Programs
        catch (Exception e)
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw e;
        }
     }
 
@@ -254,7 +253,6 @@ namespace GeneXus.Programs
        catch (Exception e)
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw e;
        }
     }
 

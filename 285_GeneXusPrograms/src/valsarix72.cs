@@ -135,9 +135,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( object stateInfo )
       {
-         // Failures are written to the event log under "Design" and then rethrown. On a
-         // thread-pool thread, an unhandled exception ends the process under the default .NET
-         // policy.
+         // The exception is written to the event log and not rethrown, since an exception
+         // left unhandled on a pool thread would end the whole process.
          try
          {
             ((efetuaemprestimoentrebibliotecas)stateInfo).executePrivate();
@@ -145,7 +144,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

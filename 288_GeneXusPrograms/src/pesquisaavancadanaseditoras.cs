@@ -75,7 +75,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Writes the failure to the event log before rethrowing it.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -86,7 +87,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -165,8 +165,8 @@ namespace GeneXus.Programs {
      }
 
      /// <summary>
-     /// Logs a failure to the event log before rethrowing, because nothing waits for the
-     /// thread-pool work item.
+     /// The exception is written to the event log and not rethrown, since an exception
+     /// left unhandled on a pool thread would end the whole process.
      /// </summary>
      private void executePrivateCatch( object stateInfo )
      {
@@ -177,7 +177,6 @@ namespace GeneXus.Programs {
         catch ( Exception e )
         {
            GXUtil.SaveToEventLog("Design", e);
-           throw;
         }
      }
 

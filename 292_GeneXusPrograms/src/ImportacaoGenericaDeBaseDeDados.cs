@@ -133,7 +133,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs any exception to the event log under "Design" and rethrows it.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -144,7 +145,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

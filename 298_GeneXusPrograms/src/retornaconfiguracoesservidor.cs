@@ -217,8 +217,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool callback. The exception is logged before it is rethrown because an unhandled
-		/// exception on a pool thread reaches no caller.
+		/// Thread-pool callback. The exception is written to the event log and not rethrown, since
+		/// an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -234,7 +234,6 @@ namespace GeneXus.Programs {
 			catch (Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex ;
 			}
 		}
 

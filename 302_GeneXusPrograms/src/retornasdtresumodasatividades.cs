@@ -74,8 +74,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Failures on the pool thread are logged to the event log and rethrown there, where no
-      /// caller can catch them.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -86,7 +86,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -90,10 +90,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logged before rethrowing because an exception on the pool thread never reaches the
-            // caller, which has already returned.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

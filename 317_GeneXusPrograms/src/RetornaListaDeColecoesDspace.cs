@@ -75,9 +75,9 @@ namespace GeneXus.Programs {
 			}
 			catch (System.Exception e)
 			{
-				// The exception is logged, then rethrown on the thread-pool thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

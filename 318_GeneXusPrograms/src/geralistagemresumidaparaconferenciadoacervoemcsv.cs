@@ -104,9 +104,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The failure is logged and then rethrown, so it still ends the worker thread's call.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

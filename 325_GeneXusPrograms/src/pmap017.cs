@@ -62,10 +62,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logs the exception to the event log under "Design", then rethrows it. Because
-				// this is `throw e`, the stack trace restarts at this line.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e );
-				throw e ;
 			}
 		}
 

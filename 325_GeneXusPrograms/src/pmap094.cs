@@ -114,10 +114,9 @@ namespace GeneXus.Programs
       }
       catch ( Exception e )
       {
-         // The exception is logged before being rethrown, since a thread-pool callback has no
-         // caller to receive it.
+         // The exception is written to the event log and not rethrown, since an exception
+         // left unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 

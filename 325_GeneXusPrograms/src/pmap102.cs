@@ -67,8 +67,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Worker-thread body. Any exception is saved to the event log under "Design" and then
-		/// rethrown.
+		/// Worker-thread body. The exception is written to the event log and not rethrown,
+		/// since an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -79,7 +79,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

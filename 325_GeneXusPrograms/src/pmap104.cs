@@ -64,8 +64,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The exception is logged to the "Design" event log and rethrown. On a pool thread an
-		/// unhandled exception ends the process.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -76,7 +76,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -103,8 +103,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// An exception on the worker thread is written to the event log under "Design" and then
-      /// rethrown. No caller is waiting to catch it.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -115,7 +115,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

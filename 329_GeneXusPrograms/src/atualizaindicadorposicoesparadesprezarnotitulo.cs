@@ -113,8 +113,8 @@ public class atualizaindicadorposicoesparadesprezarnotitulo : GXProcedure
 
 			GXUtil.SaveToEventLog( "Design", e);
 
-			// Logged, then rethrown so the failure is not hidden.
-			throw ;
+			// The exception is written to the event log and not rethrown, since an
+			// exception left unhandled on a pool thread would end the whole process.
 
 		}
 

@@ -139,8 +139,8 @@ namespace GeneXus.Programs
     }
 
     /// <summary>
-    /// Errors are logged to the event log and rethrown. The rethrow happens on a pool thread with
-    /// no caller to catch it.
+    /// The exception is written to the event log and not rethrown, since an exception left
+    /// unhandled on a pool thread would end the whole process.
     /// </summary>
     private void executePrivateCatch( Object stateInfo )
     {
@@ -151,7 +151,6 @@ namespace GeneXus.Programs
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
     }
 

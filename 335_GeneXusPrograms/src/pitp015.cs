@@ -156,8 +156,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs to the event log and rethrows. On a thread-pool thread the rethrown exception is
-		/// unhandled, which ends the .NET process.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -168,7 +168,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

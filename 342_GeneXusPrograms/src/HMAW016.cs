@@ -78,9 +78,8 @@ public class importavinculosredemultiacervo : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         // The exception is logged and then rethrown, so the failure still reaches the thread
-         // pool.
-         throw;
+         // The exception is written to the event log and not rethrown, since an exception
+         // left unhandled on a pool thread would end the whole process.
       }
    }
 

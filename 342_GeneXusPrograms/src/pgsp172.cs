@@ -77,7 +77,6 @@ try
 catch ( Exception e )
 {
 GXUtil.SaveToEventLog("Design", e);
-throw;
 }
 }
 

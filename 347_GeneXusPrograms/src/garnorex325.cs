@@ -147,7 +147,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Logs any failure of a queued run to the event log, then rethrows on the pool thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -158,7 +159,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

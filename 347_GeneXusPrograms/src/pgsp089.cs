@@ -102,9 +102,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            // Rethrowing keeps the failure visible to the thread pool after it has been written to
-            // the event log.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -123,8 +123,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. A failure is written to the event log under "Multiacervo" before
-      /// being rethrown.
+      /// Thread-pool entry point. The exception is written to the event log and not rethrown,
+      /// since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -135,7 +135,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

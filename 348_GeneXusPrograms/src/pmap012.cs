@@ -184,8 +184,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. Failures are written to the event log under "Multiacervo" and
-      /// rethrown.
+      /// Thread-pool entry point. The exception is written to the event log and not rethrown,
+      /// since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -196,7 +196,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

@@ -346,8 +346,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs the failure under the application's event-log name and then rethrows it on the pool
-		/// thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch(object stateInfo)
 		{
@@ -358,7 +358,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

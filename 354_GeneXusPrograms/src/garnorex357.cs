@@ -112,10 +112,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is written to the event log before it is rethrown, because an
-            // exception on a pool thread has no caller to catch it.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

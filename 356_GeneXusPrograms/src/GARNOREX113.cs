@@ -73,8 +73,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            // The exception is logged and rethrown on a pool thread, where no caller can catch it.
-            throw ;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

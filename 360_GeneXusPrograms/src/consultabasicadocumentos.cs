@@ -100,9 +100,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Logged first because an exception on a thread-pool thread has no caller to receive
-            // it.
-            throw ;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
       private void executePrivate( )

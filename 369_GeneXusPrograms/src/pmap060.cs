@@ -82,7 +82,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( Object stateInfo )
       {
-         // Errors from the thread-pool run are written to the event log before being rethrown.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          try
          {
             ((pmap060)stateInfo).executePrivate();
@@ -90,7 +91,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -248,8 +248,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. Failures are written to the event log under "Design" and
-      /// rethrown.
+      /// Thread-pool entry point. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -260,7 +261,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e;
          }
       }
 

@@ -103,7 +103,8 @@ namespace GeneXus.Programs {
 			objpabp367.AV13Vt1NroArtigo = aP5_Vt1NroArtigo;
 			objpabp367.initialize();
 			// The work runs on a thread pool thread with a fresh instance that opens its own
-			// context. Exceptions there are written to the event log and rethrown.
+			// context. A failure of the queued run is written to the event log and not
+			// rethrown.
 			ThreadPool.QueueUserWorkItem( new WaitCallback(objpabp367.executePrivateCatch));
 			aP0_TipConsulta=this.AV45TipConsulta;
 			aP1_Expressao1=this.AV10Expressao1;
@@ -122,7 +123,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

@@ -193,10 +193,9 @@ namespace GeneXus.Programs {
 			}
 			catch (Exception e)
 			{
-				// The exception is logged before rethrow because on a pool thread it would
-				// otherwise be lost to the caller.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -97,9 +97,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is logged before being rethrown on the pool thread, where no caller
-            // observes it.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

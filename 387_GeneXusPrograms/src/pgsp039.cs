@@ -174,8 +174,8 @@ namespace GeneXus.Programs {
          objpgsp039.context.SetSubmitInitialConfig(context);
          objpgsp039.initialize();
          // The copied instance runs executePrivate on a thread-pool thread, and this call returns
-         // without waiting for it. Exceptions there are logged and then rethrown on that worker
-         // thread.
+         // without waiting for it. A failure of the queued run is written to the event log and
+         // not rethrown.
          System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),(Object)(objpgsp039));
          aP0_EndDestino=this.AV17EndDestino;
          aP1_NomDestino=this.AV18NomDestino;
@@ -206,7 +206,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e ;
          }
       }
 

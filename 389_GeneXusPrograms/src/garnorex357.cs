@@ -113,7 +113,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw ;
          }
       }
 

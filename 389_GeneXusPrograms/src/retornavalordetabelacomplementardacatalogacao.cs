@@ -72,7 +72,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw ;
          }
       }
 

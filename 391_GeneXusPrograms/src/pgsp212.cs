@@ -67,7 +67,6 @@ namespace GeneXus.Programs {
             ((pgsp212)stateInfo).executePrivate();
          } catch (Exception e) {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

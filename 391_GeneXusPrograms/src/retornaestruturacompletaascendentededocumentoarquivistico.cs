@@ -75,10 +75,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception exception )
          {
-            // The failure is logged before being rethrown, because it happens on a pool thread
-            // away from the caller.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", exception);
-            throw exception;
          }
       }
 

@@ -96,8 +96,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// The exception is logged to the event log and then rethrown, so an error on the worker
-		/// thread is not swallowed.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -108,7 +108,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design",e);
-				throw ;
 			}
 		}
 

@@ -281,8 +281,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs to the "Design" event log and then rethrows, so a failure on the pool thread is
-		/// both recorded and propagated.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -293,7 +293,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

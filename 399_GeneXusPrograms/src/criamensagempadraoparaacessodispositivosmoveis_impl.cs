@@ -43,8 +43,8 @@ namespace GeneXus.Programs {
          objcriamensagempadraoparaacessodispositivosmoveis = new criamensagempadraoparaacessodispositivosmoveis();
          objcriamensagempadraoparaacessodispositivosmoveis.context.SetSubmitInitialConfig(context);
          objcriamensagempadraoparaacessodispositivosmoveis.initialize();
-         // Work is queued on a pool thread with this procedure's settings; errors there go to the
-         // event log and are rethrown.
+         // Work is queued on a pool thread with this procedure's settings. A failure of the
+         // queued run is written to the event log and not rethrown.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objcriamensagempadraoparaacessodispositivosmoveis);
       }
 
@@ -57,7 +57,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

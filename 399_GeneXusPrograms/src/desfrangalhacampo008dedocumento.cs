@@ -87,8 +87,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs to the event log before rethrowing, so a failure on the worker thread leaves a
-		/// trace even though no caller waits on it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -99,7 +99,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -161,8 +161,8 @@ namespace GeneXus.Programs
         }
 
         /// <summary>
-        /// A failure on the pool thread is written to the event log under "Design" and then thrown
-        /// again.
+        /// The exception is written to the event log and not rethrown, since an exception left
+        /// unhandled on a pool thread would end the whole process.
         /// </summary>
         private void executePrivateCatch(object stateInfo)
         {
@@ -173,7 +173,6 @@ namespace GeneXus.Programs
             catch (Exception e)
             {
                 GXUtil.SaveToEventLog("Design", e);
-                throw e;
             }
         }
 

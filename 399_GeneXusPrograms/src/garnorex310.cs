@@ -104,9 +104,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Logging comes first because the rethrown exception has no caller to reach on the
-				// pool thread.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 		void executePrivate( )

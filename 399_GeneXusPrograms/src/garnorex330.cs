@@ -57,8 +57,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Exceptions are written to the event log under "Design" and then rethrown on the pool
-		/// thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -69,7 +69,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -111,8 +111,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Worker body for executeSubmit. A failure is written to the event log first and then
-      /// rethrown, so it is recorded even though no caller is waiting on the thread.
+      /// Worker body for executeSubmit. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -123,7 +124,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

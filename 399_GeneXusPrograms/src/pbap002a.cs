@@ -84,9 +84,8 @@ public class pbap002a : GXProcedure {
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			// The exception is logged first because it is raised on a pool thread, where the
-			// submitting caller cannot catch it.
-			throw e;
+			// The exception is written to the event log and not rethrown, since an exception
+			// left unhandled on a pool thread would end the whole process.
 		}
 	}
 

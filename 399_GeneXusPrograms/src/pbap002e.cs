@@ -33,10 +33,9 @@ try{
 ((pbap002e)stateInfo).executePrivate();
 }
 catch(Exception e){
-// The exception is logged and then rethrown. On a pool thread an unhandled exception ends the
-// process. "throw e" also resets the stack trace.
+// The exception is written to the event log and not rethrown, since an exception left
+// unhandled on a pool thread would end the whole process.
 GXUtil.SaveToEventLog("Design", e);
-throw e;
 }
 }void executePrivate( )
 {

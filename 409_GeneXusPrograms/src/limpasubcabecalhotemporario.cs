@@ -64,8 +64,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exception is logged before it is rethrown, so the failure is recorded even though no
-      /// caller observes it.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -76,7 +76,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -54,8 +54,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The list is built on a separate instance queued to the thread pool. Errors there are
-		/// logged to the event log and rethrown on the pool thread.
+		/// The list is built on a separate instance queued to the thread pool. A failure of the
+		/// queued run is written to the event log and not rethrown.
 		/// </summary>
 		public void executeSubmit( out IGxCollection aP0_SdtRolPeriodicidades )
 		{
@@ -76,7 +76,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Runs the import on a thread-pool thread with a new instance and returns at once.
-		/// Exceptions there are written to the event log and rethrown on that thread.
+		/// A failure of the queued run is written to the event log and not rethrown.
 		/// </summary>
 		public void executeSubmit( string aP0_EndPastaArquivos ,
 								   string aP1_ValEncoding )
@@ -83,7 +83,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

@@ -74,8 +74,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Logged and then rethrown, so the failure still surfaces on the worker thread.
-				throw;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

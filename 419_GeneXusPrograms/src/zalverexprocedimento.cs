@@ -107,7 +107,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Failures on the background thread are written to the event log and then rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -118,7 +119,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

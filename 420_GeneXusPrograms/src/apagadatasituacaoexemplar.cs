@@ -79,8 +79,7 @@ namespace GeneXus.Programs {
 			objapagadatasituacaoexemplar.AV13ParmNroDuplicata = aP4_ParmNroDuplicata;
 			objapagadatasituacaoexemplar.context.SetSubmitInitialConfig(context);
 			objapagadatasituacaoexemplar.initialize();
-			// Fire and forget: nothing is returned, and an exception raised on the worker thread
-			// is logged to the event log and then rethrown.
+			// A failure of the queued run is written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objapagadatasituacaoexemplar);
 		}
 
@@ -93,7 +92,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -90,10 +90,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The exception is written to the event log before being rethrown on the worker
-				// thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -91,9 +91,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				// Rethrowing on a pool thread ends the process under .NET Framework 4.5. The event
-				// log entry is written first.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 
@@ -366,7 +365,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 
@@ -487,7 +485,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

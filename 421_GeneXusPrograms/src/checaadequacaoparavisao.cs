@@ -89,7 +89,6 @@ public checaadequacaoparavisao( )
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -62,8 +62,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure to the event log, then rethrows. An unhandled exception on a pool thread
-      /// ends the process, so it is not swallowed here.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -74,7 +74,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -176,10 +176,11 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The error is logged and then thrown again. On a thread-pool thread, a thrown
-				// exception is not returned to the caller of executeSubmit.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process. On a
+				// thread-pool thread, a thrown exception is not returned to the caller of
+				// executeSubmit.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

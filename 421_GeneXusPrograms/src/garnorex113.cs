@@ -87,7 +87,6 @@ namespace GeneXus.Programs {
 			catch ( Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 

@@ -78,7 +78,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions are written to the event log before they propagate out of the pool thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -89,7 +90,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e ;
          }
       }
 

@@ -89,9 +89,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrowing with "throw e" resets the stack trace, so the event log entry holds
-				// the original trace.
-				throw e ;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

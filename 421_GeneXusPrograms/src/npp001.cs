@@ -97,7 +97,6 @@ public pnpp001( )
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -90,7 +90,6 @@ namespace GeneXus.Programs {
 			catch ( Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 

@@ -125,8 +125,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions from the background run are written to the event log under "Design" before
-      /// being rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -137,7 +137,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e;
          }
       }
 

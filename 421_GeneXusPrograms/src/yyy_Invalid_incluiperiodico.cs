@@ -74,8 +74,8 @@ namespace GeneXus.Programs
 			objincluiperiodico.AV14PerQtdDiasTolerancia = aP3_PerQtdDiasTolerancia;
 			objincluiperiodico.AV9PerNro = 0 ;
 			objincluiperiodico.initialize();
-			// The work runs on a pool thread; the error is logged to the event log before it is
-			// rethrown.
+			// The work runs on a pool thread. A failure of the queued run is written to the
+			// event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objincluiperiodico.executePrivateCatch ));
 			aP4_PerNro=this.AV9PerNro;
 		}
@@ -89,7 +89,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

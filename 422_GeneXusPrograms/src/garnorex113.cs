@@ -87,9 +87,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrows after logging, so a failure in a submitted run still ends that thread with
-            // the exception.
-            throw;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

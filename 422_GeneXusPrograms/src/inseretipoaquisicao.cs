@@ -75,7 +75,6 @@ public class inseretipoaquisicao : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Design", e);
-         throw e;
       }
    }
 

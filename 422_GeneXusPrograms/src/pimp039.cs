@@ -77,9 +77,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            // The exception is logged before rethrowing because a thread-pool callback has no
-            // caller to report to.
-            throw e ;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

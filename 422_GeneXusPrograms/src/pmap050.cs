@@ -70,8 +70,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions on the background thread are written to the event log before being thrown
-      /// again.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -82,7 +82,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -73,7 +73,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

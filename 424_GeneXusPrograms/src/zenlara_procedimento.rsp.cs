@@ -81,7 +81,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs a failure from the background run before rethrowing it on the worker thread.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -92,7 +93,6 @@ namespace GeneXus.Programs
 			catch ( Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 

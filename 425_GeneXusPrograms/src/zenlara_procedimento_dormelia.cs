@@ -81,10 +81,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logs the exception before rethrowing it, since no caller waits on the queued
-				// work.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

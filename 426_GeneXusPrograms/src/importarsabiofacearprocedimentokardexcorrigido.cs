@@ -83,8 +83,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exception is logged and rethrown on the pool thread. There it is unhandled, which by
-      /// default ends the process.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -95,7 +95,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

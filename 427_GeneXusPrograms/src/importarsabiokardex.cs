@@ -66,8 +66,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// An exception from the background run is written to the event log under "Design" and then
-      /// rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -78,7 +78,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

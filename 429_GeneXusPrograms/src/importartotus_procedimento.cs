@@ -103,8 +103,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception to the event log and rethrows it. An unhandled exception on a thread
-		/// pool thread ends the process.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -115,7 +115,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -68,7 +68,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions are written to the event log and then rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -79,7 +80,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

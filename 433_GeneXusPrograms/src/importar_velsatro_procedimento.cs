@@ -112,8 +112,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The exception is logged before it is rethrown, because on a pool thread nothing above
-		/// this method catches it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -124,7 +124,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

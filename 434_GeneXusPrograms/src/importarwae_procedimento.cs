@@ -107,8 +107,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs any exception from the background run to the event log and then rethrows it on the
-		/// worker thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch(object stateInfo)
 		{
@@ -119,7 +119,6 @@ namespace GeneXus.Programs {
 			catch (Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -103,9 +103,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            // Rethrowing on a thread-pool thread is unhandled, so the exception is written to the
-            // event log first.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -173,8 +173,7 @@ namespace GeneXus.Programs
 			objpabp279.AV168VetNr = aP21_VetNroDuplicata;
 			objpabp279.AV167VetVa = aP22_VetValOrdem;
 			objpabp279.initialize();
-			// Exceptions on the worker are logged then rethrown, which on a thread-pool thread
-			// ends the process.
+			// A failure of the queued run is written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(objpabp279.executePrivateCatch ));
 			aP0_DatAquisIni=this.AV8DatAqui;
 			aP1_DatAquisFim=this.AV9DatAqui;
@@ -210,7 +209,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw;
 			}
 		}
 

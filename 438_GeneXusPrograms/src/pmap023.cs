@@ -104,8 +104,8 @@ public class pmap023 : GXProcedure
    }
 
    /// <summary>
-   /// Thread-pool entry point. The exception is logged and then rethrown. Since .NET 2.0, an
-   /// unhandled exception on a thread-pool thread ends the process.
+   /// Thread-pool entry point. The exception is written to the event log and not rethrown,
+   /// since an exception left unhandled on a pool thread would end the whole process.
    /// </summary>
    void executePrivateCatch( object stateInfo )
    {
@@ -116,7 +116,6 @@ public class pmap023 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Multiacervo",  e);
-         throw ;
       }
    }
 

@@ -135,9 +135,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This is the entry point for the queued run. Any exception is written to the event log
-      /// before it is rethrown. Because it is rethrown inside a thread-pool callback, it is
-      /// unhandled there.
+      /// This is the entry point for the queued run. The exception is written to the event log
+      /// and not rethrown, since an exception left unhandled on a pool thread would end the
+      /// whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -148,7 +148,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Multiacervo", e);
-            throw e ;
          }
       }
 

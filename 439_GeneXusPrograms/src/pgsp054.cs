@@ -99,8 +99,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Failures on the pool thread are written to the event log before being rethrown, since no
-		/// caller is waiting to catch them.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -111,7 +111,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw;
 			}
 		}
 

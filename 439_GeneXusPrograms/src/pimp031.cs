@@ -53,7 +53,6 @@ namespace GeneXus.Programs {
 				executePrivate();
 			} catch (Exception e) {
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

@@ -251,10 +251,9 @@ namespace GeneXus.Programs {
             }
             catch ( Exception e )
             {
-                // Failures on the background thread are written to the event log before being
-                // rethrown, because no caller waits on this thread.
+                // The exception is written to the event log and not rethrown, since an
+                // exception left unhandled on a pool thread would end the whole process.
                 GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
             }
         }
 

@@ -80,8 +80,8 @@ namespace GeneXus.Programs
             objraqr003.Gx_page = aP6_Gx_page;
             objraqr003.Gx_out = aP7_Gx_out;
             objraqr003.initialize();
-            // The call returns at once. Exceptions from the worker are logged by
-            // executePrivateCatch and then rethrown on the pool thread.
+            // The call returns at once. A failure of the queued run is written to the
+            // event log and not rethrown.
             System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objraqr003.executePrivateCatch));
             aP0_DatIni = this.AV24DatIni;
             aP1_DatFim = this.AV25DatFim;
@@ -101,10 +101,9 @@ namespace GeneXus.Programs
             }
             catch(Exception e)
             {
-                // Logs the exception before rethrowing. `throw e` resets the stack trace to this
-                // point.
+                // The exception is written to the event log and not rethrown, since an exception
+                // left unhandled on a pool thread would end the whole process.
                 GXUtil.SaveToEventLog("Multiacervo", e);
-                throw e;
             }
         }
 

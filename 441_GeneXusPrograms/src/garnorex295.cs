@@ -186,8 +186,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Any exception is logged to the event log and then rethrown on the pool thread, where no
-		/// caller can catch it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -198,7 +198,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw;
 			}
 		}
 

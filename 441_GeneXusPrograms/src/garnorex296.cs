@@ -177,8 +177,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. Failures are written to the event log under "Multiacervo" and
-      /// then rethrown, because nothing on that thread would otherwise report them.
+      /// Thread-pool entry point. The exception is written to the event log and not rethrown,
+      /// since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -189,7 +189,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

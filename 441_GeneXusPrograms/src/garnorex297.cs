@@ -173,8 +173,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Entry point for the thread pool. A failure is written to the event log and then rethrown
-      /// on that thread.
+      /// Entry point for the thread pool. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -185,7 +186,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

@@ -178,8 +178,7 @@ namespace GeneXus.Programs {
 			objrabr137.Gx_page = aP19_Gx_page;
 			objrabr137.Gx_out = aP20_Gx_out;
 			objrabr137.initialize();
-			// Exceptions raised on the worker thread are logged by executePrivateCatch and then
-			// rethrown there. They are not passed back to this caller.
+			// A failure of the queued run is written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objrabr137.executePrivateCatch));
 			aP0_UsbCodSele=this.AV18UsbCod;
 			aP1_UndCod=this.AV37UndCod;
@@ -213,9 +212,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				// Rethrowing on a thread-pool thread ends the process under the default .NET
-				// unhandled-exception policy, so the event-log entry may be the only trace left.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -125,8 +125,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. It logs the failure to the event log before rethrowing, because
-      /// otherwise nothing on this background thread would record the error.
+      /// Thread-pool entry point. The exception is written to the event log and not rethrown,
+      /// since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -137,7 +137,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo",e);
-            throw ;
          }
       }
 

@@ -67,7 +67,6 @@ public class pgsp019 : GXProcedure
 		catch ( Exception e)
 		{
 			GXUtil.SaveToEventLog("Multiacervo", e);
-			throw;
 		}
 	}
 

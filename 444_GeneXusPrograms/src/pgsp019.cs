@@ -63,7 +63,6 @@ namespace GeneXus.Programs
       executePrivate();
       } catch ( Exception e ) {
       GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-      throw;
       }
     }
 

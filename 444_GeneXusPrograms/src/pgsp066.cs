@@ -73,7 +73,6 @@ namespace GeneXus.Programs
       executePrivate();
       } catch ( Exception e ) {
       GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-      throw;
       }
     }
 

@@ -64,8 +64,8 @@ namespace GeneXus.Programs
     }
 
     /// <summary>
-    /// A failure on the pool thread is written to the event log under "Multiacervo" and then
-    /// rethrown.
+    /// The exception is written to the event log and not rethrown, since an exception left
+    /// unhandled on a pool thread would end the whole process.
     /// </summary>
     private void executePrivateCatch( object stateInfo )
     {
@@ -73,7 +73,6 @@ namespace GeneXus.Programs
       executePrivate();
       } catch ( Exception e ) {
       GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-      throw;
       }
     }
 
@@ -238,7 +237,6 @@ namespace GeneXus.Programs
       executePrivate();
       } catch ( Exception e ) {
       GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-      throw;
       }
     }
 

@@ -131,13 +131,14 @@ namespace GeneXus.Programs {
       {
          try
          {
-            // Runs on a pool thread. Exceptions are logged and then rethrown.
+            // Runs on a pool thread. The exception is written to the event log and not
+            // rethrown, since an exception left unhandled on a pool thread would end the
+            // whole process.
             this.executePrivate();
          }
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

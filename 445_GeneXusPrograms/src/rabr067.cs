@@ -163,8 +163,8 @@ public class rabr067 : GXProcedure
    }
 
    /// <summary>
-   /// Runs the report on a pool thread. The failure is written to the event log and then rethrown,
-   /// because the pool thread has no caller to report it to.
+   /// Runs the report on a pool thread. The exception is written to the event log and not
+   /// rethrown, since an exception left unhandled on a pool thread would end the whole process.
    /// </summary>
    void executePrivateCatch( object stateInfo )
    {
@@ -175,7 +175,6 @@ public class rabr067 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Multiacervo", e);
-         throw;
       }
    }
 

@@ -91,7 +91,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Any failure on the worker thread is written to the event log before it is rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -102,7 +103,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

@@ -159,8 +159,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Entry point for the thread pool. The exception is written to the event log before it is
-		/// rethrown, because otherwise nothing would record it.
+		/// Entry point for the thread pool. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo)
 		{
@@ -171,7 +172,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw;
 			}
 		}
 

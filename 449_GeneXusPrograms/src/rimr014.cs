@@ -110,10 +110,9 @@ public class rimr014 : GXProcedure
 		}
 		catch ( Exception e )
 		{
-			// Background failures are written to the event log under "Multiacervo" and then
-			// rethrown on the pool thread.
+			// The exception is written to the event log and not rethrown, since an
+			// exception left unhandled on a pool thread would end the whole process.
 			GXUtil.SaveToEventLog( "Multiacervo", e);
-			throw;
 		}
 	}
 
@@ -788,7 +787,6 @@ public class pgsp048 : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog( "Multiacervo", e);
-			throw;
 		}
 	}
 

@@ -105,10 +105,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The error is written to the event log first because nothing waits on this thread to
-            // receive it.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw  e ;
          }
       }
 

@@ -160,9 +160,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            // The exception is logged to the event log before being rethrown; on a pool thread the
-            // rethrow is not seen by the caller of executeSubmit.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

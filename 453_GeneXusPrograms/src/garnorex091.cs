@@ -91,10 +91,9 @@ namespace GeneXus.Programs{
          }
          catch ( Exception e )
          {
-            // Rethrowing on a thread-pool thread leaves the exception unhandled, which ends the
-            // process under the .NET Framework's default policy.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

@@ -76,8 +76,8 @@ namespace GeneXus.Programs {
          objrabr017.Gx_line = aP7_Gx_line;
          objrabr017.initialize();
          // The report runs on a thread-pool thread using a fresh instance that has its own
-         // context, so this call returns before the report has finished. Errors from that run
-         // surface through executePrivateCatch.
+         // context, so this call returns before the report has finished. A failure of that
+         // run is written to the event log by executePrivateCatch and not rethrown.
          System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objrabr017.executePrivateCatch ));
          aP0_DatConsIni=this.AV9DatCons;
          aP1_DatConsFim=this.AV10DatCon;
@@ -97,10 +97,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged to the event log before it is rethrown, because nothing
-            // waits on a thread-pool work item to observe it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

@@ -123,7 +123,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. The exception is logged and then rethrown.
+      /// Thread-pool entry point. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -134,7 +136,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

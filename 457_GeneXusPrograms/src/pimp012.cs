@@ -88,10 +88,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The failure is logged under "Multiacervo" before it is rethrown, so an error on
-				// the pool thread leaves a record.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

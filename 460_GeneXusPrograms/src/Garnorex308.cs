@@ -78,8 +78,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point: a failure is written to the event log under "Eltarix" and then
-      /// rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -90,7 +90,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw;
          }
       }
 

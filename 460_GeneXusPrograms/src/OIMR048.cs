@@ -137,9 +137,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo",e);
-				// Rethrowing with "throw e" resets the stack trace after the event-log entry is
-				// written.
-				throw e ;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

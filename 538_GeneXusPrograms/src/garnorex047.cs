@@ -491,8 +491,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Runs on the thread pool, where no caller can catch the exception. It is written to the
-		/// event log before being rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -503,7 +503,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

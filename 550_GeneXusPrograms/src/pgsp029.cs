@@ -81,7 +81,6 @@ public class pgsp029 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 

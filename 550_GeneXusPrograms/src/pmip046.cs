@@ -65,7 +65,6 @@ public class pmip046 : GXProcedure
       catch ( Exception e13 )
       {
          GXUtil.SaveToEventLog("Design", e13);
-         throw;
       }
    }
 

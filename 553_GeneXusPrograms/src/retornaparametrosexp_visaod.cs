@@ -95,10 +95,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logged before rethrowing because an exception on a pool thread would otherwise leave
-            // no trace.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw ;
          }
       }
 

@@ -99,10 +99,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs before rethrowing, because an exception on a pool thread is otherwise lost with
-            // no trace.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

@@ -80,9 +80,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Logs the error and then rethrows it, so the failure is still raised on the pool
-				// thread.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

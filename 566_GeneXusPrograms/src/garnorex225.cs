@@ -97,10 +97,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The error is logged before being rethrown because an exception on a pool thread
-				// has no caller to receive it. The rethrow with "throw e" resets the stack trace.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Multiacervo", (Exception) e);
-				throw e;
 			}
 		}
 

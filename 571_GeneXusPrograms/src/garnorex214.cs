@@ -104,9 +104,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged before it is rethrown, so a failure on the pool thread
-				// is recorded even though no caller waits for it.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -114,8 +114,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Any failure in the background run is written to the event log before it is rethrown, since
-      /// no caller is waiting to see it.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -126,7 +126,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e ;
          }
       }
 

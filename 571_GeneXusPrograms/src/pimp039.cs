@@ -65,9 +65,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the error and rethrows it, so the failure still surfaces on the worker thread.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 
@@ -195,7 +195,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 
@@ -309,7 +308,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 
@@ -671,7 +669,6 @@ public class garnorex109 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e ;
       }
    }
 

@@ -89,8 +89,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( object stateInfo )
       {
-         // An exception on the pool thread has no caller to receive it. It is written to the event
-         // log under "Design" first, and then rethrown.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          try
          {
             ((pmap070)stateInfo).executePrivate();
@@ -98,7 +98,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -187,8 +187,9 @@ namespace GeneXus.Programs
         }
 
         /// <summary>
-        /// This is the entry point for the pool thread. The exception is logged to the event log
-        /// and then thrown again, so the failure still reaches the thread.
+        /// This is the entry point for the pool thread. The exception is written to the event
+        /// log and not rethrown, since an exception left unhandled on a pool thread would end
+        /// the whole process.
         /// </summary>
         private void executePrivateCatch( object stateInfo )
         {
@@ -199,7 +200,6 @@ namespace GeneXus.Programs
             catch ( Exception e )
             {
                 GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-                throw e;
             }
         }
 

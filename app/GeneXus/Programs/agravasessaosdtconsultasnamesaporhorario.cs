@@ -72,9 +72,9 @@ public class agravasessaosdtconsultasnamesaporhorario : GXProcedure
       }
       catch ( Exception e )
       {
-         // The error is logged and then rethrown, so it is not swallowed on the worker thread.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 

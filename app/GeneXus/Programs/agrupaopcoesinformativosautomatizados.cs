@@ -119,10 +119,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( System.Exception e)
 			{
-				// The failure is written to the event log under "Design" and then thrown again on
-				// the worker thread.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design",e);
-				throw e;
 			}
 		}
 

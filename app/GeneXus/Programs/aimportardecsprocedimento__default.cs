@@ -261,10 +261,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logs the exception before rethrowing it, so a failure on the pool thread still
-				// leaves a record.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

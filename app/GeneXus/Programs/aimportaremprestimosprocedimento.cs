@@ -45,8 +45,8 @@ namespace GeneXus.Programs {
 			objaimportaremprestimosprocedimento.AV29ParmEndCompetoArquivo = aP0_ParmEndCompetoArquivo;
 			objaimportaremprestimosprocedimento.context.SetSubmitInitialConfig(context);
 			objaimportaremprestimosprocedimento.initialize();
-			// The copy runs on a pool thread with its own context. Failures there are written to
-			// the event log and rethrown.
+			// The copy runs on a pool thread with its own context. A failure of the queued run
+			// is written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objaimportaremprestimosprocedimento);
 		}
 
@@ -59,7 +59,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

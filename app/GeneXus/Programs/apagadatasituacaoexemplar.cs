@@ -52,9 +52,8 @@ namespace GeneXus.Programs {
 				((apagadatasituacaoexemplar)stateInfo).executePrivate();
 			} catch (Exception e) {
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrown after logging; on a pool thread an unhandled exception can end the
-				// process.
-				throw;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

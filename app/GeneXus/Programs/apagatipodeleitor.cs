@@ -73,7 +73,6 @@ namespace GeneXus.Programs {
 				// The caller has already returned, so the event log is the only record of the
 				// failure.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

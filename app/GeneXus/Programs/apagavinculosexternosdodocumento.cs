@@ -61,8 +61,8 @@ namespace GeneXus.Programs {
 			objapagavinculosexternosdodocumento.AV14UsuCod = aP2_UsuCod;
 			objapagavinculosexternosdodocumento.context.SetSubmitInitialConfig(context);
 			objapagavinculosexternosdodocumento.initialize();
-			// Runs on a pool thread with a separate instance; a failure is written to the event
-			// log and rethrown there, not to this caller.
+			// Runs on a pool thread with a separate instance. A failure of the queued run is
+			// written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objapagavinculosexternosdodocumento);
 		}
 
@@ -75,7 +75,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

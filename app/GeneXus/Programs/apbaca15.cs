@@ -58,10 +58,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The failure is logged first, because nothing on the submitting side catches an
-            // exception thrown on the pool thread.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -293,10 +293,9 @@ namespace GeneXus.Programs
 			}
 			catch (Exception ex)
 			{
-				// A failure is written to the event log under "Design" before being rethrown on
-				// the pool thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 		private void executePrivate()

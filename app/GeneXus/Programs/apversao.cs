@@ -71,9 +71,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrowing on a thread-pool thread leaves the exception unhandled, which ends the
-            // process.
-            throw ;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

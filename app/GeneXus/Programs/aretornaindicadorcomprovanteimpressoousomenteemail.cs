@@ -74,10 +74,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The error is logged before being rethrown, so it is recorded even if nothing catches
-            // it on the worker thread.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

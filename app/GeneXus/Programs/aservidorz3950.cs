@@ -89,10 +89,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The exception is logged before it is rethrown, so a failure on the pool thread
-            // leaves an event-log entry.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

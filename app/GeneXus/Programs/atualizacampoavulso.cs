@@ -56,8 +56,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions from the background run are written to the event log and then rethrown on the
-		/// pool thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -68,7 +68,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -78,7 +78,6 @@ namespace GeneXus.Programs {
             ((checapermissaoacessoadocumento)stateInfo).executePrivate();
          } catch (Exception e) {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -74,7 +74,6 @@ namespace GeneXus.Programs {
 			catch( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

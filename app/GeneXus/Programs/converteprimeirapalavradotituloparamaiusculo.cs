@@ -103,7 +103,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs a failure from the pool thread to the event log under "Design", then rethrows it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -114,7 +115,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e ;
 			}
 		}
 

@@ -73,9 +73,8 @@ namespace GeneXus.Programs {
 			catch (Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrowing on a pool thread is not caught by the caller; the event log entry is
-				// the only trace left.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -81,8 +81,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Any exception is written to the event log under "Design" and then rethrown on the pool
-      /// thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -93,7 +93,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

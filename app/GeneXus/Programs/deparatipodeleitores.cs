@@ -76,8 +76,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the exception and rethrows it. On a thread-pool thread, an unhandled exception ends
-      /// the process.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -88,7 +88,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

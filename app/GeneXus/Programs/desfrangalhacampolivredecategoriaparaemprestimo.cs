@@ -121,8 +121,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions are written to the event log and then rethrown, so a background failure is
-		/// still recorded.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -133,7 +133,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

@@ -134,9 +134,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the exception before rethrowing it. The rethrow happens on a pool thread.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw e ;
          }
       }
 

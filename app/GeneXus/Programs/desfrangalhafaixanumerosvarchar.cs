@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 			objdesfrangalhafaixanumerosvarchar.AV14QtdNumeros = 0 ;
 			objdesfrangalhafaixanumerosvarchar.context.SetSubmitInitialConfig(context);
 			objdesfrangalhafaixanumerosvarchar.initialize();
-			// The run uses a new instance, and its errors are logged before being rethrown.
+			// A failure of the queued run is written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)), objdesfrangalhafaixanumerosvarchar);
 			aP1_Vt1tNumero=this.AV13Vt1tNumero;
 			aP2_QtdNumeros=this.AV14QtdNumeros;
@@ -71,7 +71,6 @@ namespace GeneXus.Programs
 			catch (Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

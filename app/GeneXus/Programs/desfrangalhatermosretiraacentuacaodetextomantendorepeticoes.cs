@@ -103,9 +103,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is logged first and then rethrown. On a thread-pool thread, an
-            // unhandled rethrow ends the process.
-            throw ;
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
          }
       }
 
@@ -356,7 +355,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 
@@ -651,7 +649,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -59,8 +59,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// An exception on the pool thread is written to the event log under "Design" before it is
-		/// rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch(Object stateInfo){
 			try {
@@ -68,7 +68,6 @@ namespace GeneXus.Programs {
 				stateInfoAsdpsearch.executePrivate();
 			} catch (Exception ex) {
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 

@@ -95,8 +95,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Runs the delete on a thread-pool thread with its own instance and context; exceptions
-		/// there are logged to the event log and then rethrown.
+		/// Runs the delete on a thread-pool thread with its own instance and context. A failure
+		/// of the queued run is written to the event log and not rethrown.
 		/// </summary>
 		public void executeSubmit( String aP0_ParmValIdentificacaoItem )
 		{
@@ -117,7 +117,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw(e);
 			}
 		}
 
@@ -327,7 +326,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw(e);
 			}
 		}
 

@@ -89,10 +89,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The error is logged before it is rethrown because nothing on the pool thread
-				// catches it after this point.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

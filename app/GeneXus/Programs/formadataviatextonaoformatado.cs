@@ -73,7 +73,6 @@ public class formadataviatextonaoformatado : GXProcedure
        catch ( Exception e )
        {
              GXUtil.SaveToEventLog("Design", e);
-             throw e;
        }
     }
 

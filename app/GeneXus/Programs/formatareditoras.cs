@@ -22,7 +22,6 @@ namespace GeneXus.Programs
 			catch ( Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ex;
 			}
 		}
 

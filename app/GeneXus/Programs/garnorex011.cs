@@ -129,10 +129,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The failure is logged before rethrowing, since the caller of executeSubmit is
-				// not waiting on this thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

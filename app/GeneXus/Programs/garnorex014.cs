@@ -134,8 +134,9 @@ namespace GeneXus.Programs {
         }
 
         /// <summary>
-        /// This is the thread-pool entry point. It writes the failure to the event log and then
-        /// rethrows it.
+        /// This is the thread-pool entry point. The exception is written to the event log and
+        /// not rethrown, since an exception left unhandled on a pool thread would end the whole
+        /// process.
         /// </summary>
         private void executePrivateCatch( object stateInfo )
         {
@@ -146,7 +147,6 @@ namespace GeneXus.Programs {
             catch ( Exception e )
             {
                 GXUtil.SaveToEventLog( "Design", e);
-                throw e ;
             }
         }
 

@@ -72,7 +72,6 @@ public class garnorex016 : GXProcedure
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw ;
        }
     }
 

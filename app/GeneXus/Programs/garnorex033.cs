@@ -106,9 +106,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // Logs before rethrowing, since a pool thread has no caller to receive the exception.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

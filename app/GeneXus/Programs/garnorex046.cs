@@ -124,10 +124,9 @@ public class garnorex046 : GXProcedure
       }
       catch ( Exception e )
       {
-         // The exception is logged before being rethrown, because on a pool thread the rethrow
-         // itself has no caller to report it to.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 

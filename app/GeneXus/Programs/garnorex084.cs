@@ -94,7 +94,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -135,8 +135,8 @@ namespace GeneXus.Programs {
          catch ( Exception E )
          {
             GXUtil.SaveToEventLog("Design", E);
-            // Logs the failure to the event log, then rethrows it on the pool thread.
-            throw ( E );
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -73,7 +73,6 @@ namespace GeneXus.Programs {
          catch ( Exception E )
          {
             GXUtil.SaveToEventLog("Design", E);
-            throw ( E );
          }
       }
 

@@ -85,9 +85,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Eltarix", e);
-				// The failure is logged before rethrowing; with a thread-pool callback the rethrow
-				// has no caller to catch it.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

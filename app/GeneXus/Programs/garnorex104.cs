@@ -112,8 +112,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Logs any failure to the event log before rethrowing; on a pool thread the rethrow is
-      /// unobserved by the submitter.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -124,8 +124,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            // Rethrowing the caught variable resets the stack trace to this frame.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -59,8 +59,8 @@ namespace GeneXus.Programs {
 			objpabp111.A5DocNro = aP0_DocNro;
 			objpabp111.context.SetSubmitInitialConfig(context);
 			objpabp111.initialize();
-			// This runs on a pool thread with a separate instance and context. The caller returns
-			// at once, and any error is logged and rethrown on that thread.
+			// This runs on a pool thread with a separate instance and context. A failure of the
+			// queued run is written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objpabp111);
 			aP0_DocNro=this.A5DocNro;
 		}
@@ -74,7 +74,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

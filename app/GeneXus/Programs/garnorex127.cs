@@ -158,8 +158,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Writes the exception to the event log under "Design" before rethrowing it on the pool
-		/// thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -170,7 +170,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -84,7 +84,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Multiacervo",e);
-				throw;
 			}
 		}
 

@@ -113,10 +113,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged under the "Design" source before being rethrown. The failure
-            // is recorded even though the submitting caller has already returned.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

@@ -121,10 +121,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged before rethrowing because on a pool thread nothing else
-            // observes it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw e;
          }
       }
 

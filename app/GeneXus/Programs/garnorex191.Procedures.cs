@@ -153,8 +153,8 @@ public class garnorex191 : GXProcedure
 	}
 
 	/// <summary>
-	/// Logs to the event log under "Multiacervo", then rethrows so the failure still reaches the
-	/// thread.
+	/// The exception is written to the event log and not rethrown, since an exception left
+	/// unhandled on a pool thread would end the whole process.
 	/// </summary>
 	private void executePrivateCatch( Object stateInfo )
 	{
@@ -165,7 +165,6 @@ public class garnorex191 : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Multiacervo", e);
-			throw;
 		}
 	}
 
@@ -484,7 +483,6 @@ public class garnorex192 : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Multiacervo", e);
-			throw;
 		}
 	}
 
@@ -742,7 +740,6 @@ public class garnorex185 : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Multiacervo", e);
-			throw;
 		}
 	}
 

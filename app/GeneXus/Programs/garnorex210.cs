@@ -88,8 +88,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged to the event log before it is rethrown.
-            GXUtil.SaveToEventLog( "Multiacervo", e); throw (e);
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
+            GXUtil.SaveToEventLog( "Multiacervo", e);
          }
       }
 

@@ -110,8 +110,8 @@ namespace GeneXus.Programs {
         }
 
         /// <summary>
-        /// Thread-pool callback: logs any failure to the event log under "Design" before rethrowing
-        /// it.
+        /// The exception is written to the event log and not rethrown, since an exception left
+        /// unhandled on a pool thread would end the whole process.
         /// </summary>
         private void executePrivateCatch( object stateInfo )
         {
@@ -122,7 +122,6 @@ namespace GeneXus.Programs {
             catch ( Exception e )
             {
                 GXUtil.SaveToEventLog("Design", e);
-                throw e;
             }
         }
 

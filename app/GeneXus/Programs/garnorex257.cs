@@ -107,9 +107,9 @@ public class garnorex257 : GXProcedure
       }
       catch ( Exception e )
       {
-         // The error is logged to the event log under the application name and then rethrown.
+         // The exception is written to the event log and not rethrown, since an exception
+         // left unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Multiacervo", e);
-         throw e;
       }
    }
 

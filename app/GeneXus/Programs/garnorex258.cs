@@ -58,9 +58,9 @@ public class garnorex258 : GXProcedure {
 		}
 		catch ( Exception ex )
 		{
-			// The error is logged under "Multiacervo" and then rethrown on the thread-pool thread.
+			// The exception is written to the event log and not rethrown, since an exception left
+			// unhandled on a pool thread would end the whole process.
 			GXUtil.SaveToEventLog("Multiacervo", ex);
-			throw;
 		}
 	}
 

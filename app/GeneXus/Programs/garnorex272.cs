@@ -98,7 +98,6 @@ private void executePrivateCatch( object stateInfo )
    catch ( Exception e )
    {
       GXUtil.SaveToEventLog("Multiacervo", e);
-      throw e;
    }
 }
 

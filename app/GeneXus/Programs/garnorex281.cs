@@ -193,8 +193,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs the exception before rethrowing it, so a failure on the background thread still
-		/// leaves a trace in the event log.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo)
 		{
@@ -205,7 +205,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -112,10 +112,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Errors are logged under "Multiacervo" and then rethrown, so the exception is not
-				// swallowed.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw;
 			}
 		}
 

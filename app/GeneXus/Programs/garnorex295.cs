@@ -249,8 +249,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool callback for executeSubmit. A failure is written to the event log under
-      /// "Design" and then rethrown.
+      /// Thread-pool callback for executeSubmit. The exception is written to the event log
+      /// and not rethrown, since an exception left unhandled on a pool thread would end the
+      /// whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -261,7 +262,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

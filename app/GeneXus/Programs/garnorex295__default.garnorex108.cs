@@ -245,9 +245,8 @@ public class garnorex108 : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			// The exception is logged and rethrown on the pool thread, where nothing here catches
-			// it.
-			throw e;
+			// The exception is written to the event log and not rethrown, since an exception left
+			// unhandled on a pool thread would end the whole process.
 		}
 	}
 

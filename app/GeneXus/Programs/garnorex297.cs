@@ -231,8 +231,7 @@ namespace GeneXus.Programs
 			objpabp297.AV25VetEpiNroTombo = aP18_VetEpiNroTombo;
 			objpabp297.AV12VetValOrdem = aP19_VetValOrdem;
 			objpabp297.initialize();
-			// Exceptions from the worker go through executePrivateCatch, which logs them before
-			// rethrowing.
+			// A failure of the queued run is written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(objpabp297.executePrivateCatch));
 			aP0_UsbCodSele=this.AV20UsbCodSele;
 			aP1_UndCod=this.AV11UndCod;
@@ -268,7 +267,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

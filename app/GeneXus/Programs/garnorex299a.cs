@@ -106,9 +106,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Entry point on the pool thread. The exception is written to the event log under "Design"
-		/// before it is rethrown. An exception left unhandled on a thread-pool thread ends the
-		/// process in the .NET Framework.
+		/// Entry point on the pool thread. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -119,7 +119,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -114,9 +114,9 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Entry point on the pool thread. It runs executePrivate on the instance passed as state,
-      /// not on this one, so the fields it fills are the ones set in executeSubmit. The state must
-      /// be a garnorex299b; anything else fails the cast, and that exception is logged and rethrown
-      /// like any other.
+      /// not on this one, so the fields it fills are the ones set in executeSubmit. The exception
+      /// is written to the event log and not rethrown, since an exception left unhandled on a pool
+      /// thread would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -126,14 +126,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is written to the event log under "Design" before the rethrow. No
-            // caller is waiting on this thread to receive it, so the log entry is where it is
-            // recorded.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            // "throw;" keeps the original stack trace. On a pool thread nothing above this point
-            // catches the exception. Under the default .NET Framework policy, an unhandled
-            // exception on a pool thread ends the process.
-            throw ;
          }
       }
 

@@ -107,9 +107,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Runs on a thread-pool thread for executeSubmit. Any failure in the fill is written to
-		/// the event log under "Design" before it is rethrown, so a background failure leaves a
-		/// record even though no caller is waiting on it.
+		/// Runs on a thread-pool thread for executeSubmit. The exception is written to the event
+		/// log and not rethrown, since an exception left unhandled on a pool thread would end
+		/// the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -120,7 +120,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -82,8 +82,9 @@ namespace GeneXus.Programs {
 			aP1_VetNomAbreviado=objpabp299d.AV10VetNomAbreviado;
 		}
 		/// <summary>
-		/// Entry point on the pool thread. Any exception is written to the event log under "Design"
-		/// before being rethrown, because nothing in this class catches it again on that thread.
+		/// Entry point on the pool thread. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -94,7 +95,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

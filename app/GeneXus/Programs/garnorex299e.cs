@@ -104,9 +104,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This wrapper is used only on the thread-pool path, where no caller waits on the thread.
-      /// The exception is written to the event log under "Design" before it is rethrown, so the
-      /// failure is recorded on this thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -117,7 +116,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

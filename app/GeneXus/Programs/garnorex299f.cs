@@ -115,10 +115,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				// The rethrow leaves the exception unhandled on a thread-pool thread, and in .NET
-				// that ends the process. The event-log entry under "Design" is written first so
-				// the failure is recorded.
-				throw ;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -108,11 +108,9 @@ namespace GeneXus.Programs {
          try {
             stateInfoPrivate.executePrivate();
          } catch (Exception ex) {
-            // The exception is written to the event log under the "Design" source before it is
-            // thrown again, so a failure on the pool thread leaves a record even though no caller
-            // is waiting to catch it.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", ex);
-            throw ex;
          }
       }
 

@@ -123,10 +123,9 @@ public class garnorex299h : GXProcedure
       }
       catch ( Exception e )
       {
-         // Records the failure in the event log under "Design" before rethrowing. On a pool thread
-         // no caller frame sits above this to catch the rethrow.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Design", e);
-         throw e ;
       }
    }
 

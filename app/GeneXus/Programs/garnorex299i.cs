@@ -107,10 +107,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logged before rethrowing because no caller is waiting on this thread to catch
-				// the exception.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -118,11 +118,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged before the rethrow because it escapes on a pool thread,
-            // where no caller of executeSubmit can catch it. `throw;` keeps the original stack
-            // trace.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -111,12 +111,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The exception is logged before it is rethrown. Nothing in this class catches it
-				// on the pool thread, and .NET treats an exception that escapes a thread-pool
-				// callback as unhandled and ends the process. The event-log entry is written
-				// before that happens.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

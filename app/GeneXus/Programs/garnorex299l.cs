@@ -104,10 +104,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is written to the event log before it is rethrown, because nothing
-            // waits on the work item to receive it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

@@ -85,10 +85,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The error is logged before it is rethrown, since on a pool thread nothing else
-            // receives it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

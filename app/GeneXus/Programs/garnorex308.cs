@@ -77,8 +77,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// An exception on the pool thread is written to the event log under "Multiacervo" and then
-      /// rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -89,7 +89,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

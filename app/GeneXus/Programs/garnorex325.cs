@@ -204,8 +204,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Entry point for the queued run; the exception is logged and then rethrown on the worker
-      /// thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -216,7 +216,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -53,7 +53,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Runs the logging on a thread-pool thread with its own new instance and context, so the
-      /// caller does not wait; errors are written to the event log and rethrown on that thread.
+      /// caller does not wait. A failure of the queued run is written to the event log and not
+      /// rethrown.
       /// </summary>
       public void executeSubmit( string aP0_EtbExpBuscaParm ,
                                  int aP1_QtdDocRecuperado )
@@ -76,7 +77,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

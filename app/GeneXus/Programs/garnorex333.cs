@@ -219,9 +219,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Logged to the event log and then rethrown, so an exception on the pool thread is not
-            // swallowed.
-            throw;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

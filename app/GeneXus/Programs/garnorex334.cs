@@ -53,8 +53,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs the work on a pool thread. Any exception is written to the event log before it is
-      /// rethrown.
+      /// Runs the work on a pool thread. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -65,7 +66,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

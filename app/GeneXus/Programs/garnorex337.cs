@@ -91,9 +91,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Multiacervo", e);
-            // Rethrowing on a thread pool thread ends the process under .NET Framework; the event
-            // log entry is the only record left.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
          finally
          {

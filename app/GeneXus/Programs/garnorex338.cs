@@ -55,7 +55,6 @@ namespace GeneXus.Programs {
 				executePrivate();
 			} catch (Exception e) {
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

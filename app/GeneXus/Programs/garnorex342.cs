@@ -94,8 +94,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions from the queued run are written to the event log under "Design" and then
-      /// rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -106,7 +106,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

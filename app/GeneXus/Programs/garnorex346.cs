@@ -78,9 +78,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				// Rethrowing this way resets the stack trace. The exception is saved to the event
-				// log first so the original trace is not lost.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -107,7 +107,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo",e);
-				throw;
 			}
 		}
 

@@ -100,10 +100,9 @@ public class garnorex363 : GXProcedure
          }
          catch ( Exception e )
          {
-            // Logs the failure before rethrowing, because an exception on a pool thread is not
-            // seen by the caller.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

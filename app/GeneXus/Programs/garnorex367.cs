@@ -82,8 +82,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions from the background run are written to the event log and then rethrown on the
-      /// worker thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -94,7 +94,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

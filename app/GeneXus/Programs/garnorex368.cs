@@ -85,7 +85,6 @@ public class garnorex368 : GXProcedure
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw ;
        }
     }
 

@@ -91,7 +91,6 @@ public class garnorex369 : GXProcedure
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw ;
        }
     }
 

@@ -103,8 +103,7 @@ namespace GeneXus.Programs
 			objpabp372.AV16Mensagem = "" ;
 			objpabp372.context.SetSubmitInitialConfig(context);
 			objpabp372.initialize();
-			// executePrivateCatch logs the exception and rethrows it on a thread-pool thread,
-			// where no caller can catch it.
+			// A failure of the queued run is written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)),(Object)(objpabp372));
 			// The work item runs on a separate instance, so these outputs are the caller's own
 			// fields and not the looked-up values, which are never copied back.
@@ -126,7 +125,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

@@ -64,7 +64,6 @@ namespace GeneXus.Programs {
 			catch ( System.Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 
@@ -330,7 +329,6 @@ namespace GeneXus.Programs {
 			catch ( System.Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 
@@ -600,7 +598,6 @@ namespace GeneXus.Programs {
 			catch ( System.Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

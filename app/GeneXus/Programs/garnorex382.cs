@@ -77,9 +77,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            // After logging, the exception is rethrown on the pool thread, where nothing here
-            // catches it.
-            throw;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

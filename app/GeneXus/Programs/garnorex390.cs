@@ -118,10 +118,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Exceptions are logged and then rethrown on the pool thread, where no caller can
-				// catch them.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -52,8 +52,8 @@ namespace GeneXus.Programs {
 			objgravacodigofontecatalogadoraemnovaautoridade.AV21ParmNroAutoridade = aP0_ParmNroAutoridade;
 			objgravacodigofontecatalogadoraemnovaautoridade.context.SetSubmitInitialConfig(context);
 			objgravacodigofontecatalogadoraemnovaautoridade.initialize();
-			// Runs on a pool thread and returns at once. A failure is logged under "Design" and
-			// rethrown on that thread, not to this caller.
+			// Runs on a pool thread and returns at once. A failure of the queued run is written
+			// to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgravacodigofontecatalogadoraemnovaautoridade);
 		}
 
@@ -66,7 +66,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

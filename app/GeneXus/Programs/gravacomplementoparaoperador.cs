@@ -91,8 +91,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrown after logging; on a pool thread an unhandled exception can end the process.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -62,7 +62,6 @@ public class gravaindicadormodificacaoemdocumento : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 
@@ -246,7 +245,6 @@ public class desfrangalhatextoentreaspasirregular : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 
@@ -440,7 +438,6 @@ public class gravacomplementoparaoperador : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 
@@ -739,7 +736,6 @@ public class pmip046 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 

@@ -72,9 +72,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				// Logged first so the failure is recorded even though the rethrow happens on a
-				// pool thread.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -70,10 +70,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Pool-thread failures are written to the event log before the exception
-				// propagates.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -72,9 +72,9 @@ namespace GeneXus.Programs {
 			}
 			catch (Exception e)
 			{
-				// The failure is logged before it is rethrown on the worker thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -97,9 +97,8 @@ namespace GeneXus.Programs
          catch ( Exception ex )
          {
             GXUtil.SaveToEventLog( "Design", ex );
-            // The error is logged and then rethrown on the pool thread, so the caller never sees
-            // it.
-            throw ;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -57,9 +57,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the failure to the event log before rethrowing it on the worker thread.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

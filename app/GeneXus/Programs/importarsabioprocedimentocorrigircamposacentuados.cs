@@ -71,8 +71,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// An exception from the background run is written to the event log and then rethrown on
-		/// the pool thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -83,7 +83,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

@@ -67,10 +67,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The error is logged and then rethrown; an unhandled exception on a thread-pool
-				// thread ends the process.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

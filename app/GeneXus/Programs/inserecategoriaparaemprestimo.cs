@@ -70,8 +70,8 @@ namespace GeneXus.Programs {
 			objinserecategoriaparaemprestimo.AV18CaeCod = 0 ;
 			objinserecategoriaparaemprestimo.context.SetSubmitInitialConfig(context);
 			objinserecategoriaparaemprestimo.initialize();
-			// The queued object owns a fresh context configured from this one; exceptions there
-			// are logged and rethrown on the pool thread, not seen by the caller.
+			// The queued object owns a fresh context configured from this one. A failure of the
+			// queued run is written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)), (object)(objinserecategoriaparaemprestimo));
 			aP1_CaeCod=this.AV18CaeCod;
 		}
@@ -85,7 +85,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

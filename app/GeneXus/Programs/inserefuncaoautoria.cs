@@ -86,7 +86,6 @@ namespace GeneXus.Programs {
 			catch ( Exception exceptionInfo )
 			{
 				GXUtil.SaveToEventLog("Design", exceptionInfo);
-				throw exceptionInfo;
 			}
 		}
 

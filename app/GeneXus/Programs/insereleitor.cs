@@ -191,10 +191,9 @@ namespace GeneXus.Programs {
 			try {
 				((insereleitor)stateInfo).executePrivate();
 			} catch(Exception e) {
-				// Failures on the submitted thread are written to the event log under "Design"
-				// before they propagate.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -100,8 +100,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs in the background on the submitted copy. Errors are written to the event log and then
-      /// rethrown.
+      /// Runs in the background on the submitted copy. The exception is written to the event log
+      /// and not rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -112,7 +113,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

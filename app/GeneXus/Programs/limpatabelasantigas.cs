@@ -61,8 +61,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the exception before rethrowing, because nothing on the submitting side can catch an
-      /// exception raised on the pool thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -73,7 +73,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -52,9 +52,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged before it is rethrown. On a thread-pool thread an
-				// unhandled exception ends the process.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -123,9 +123,9 @@ namespace GeneXus.Programs
       }
       catch (Exception ex)
       {
-        // The exception is logged before it is raised again on the worker thread.
+        // The exception is written to the event log and not rethrown, since an exception
+        // left unhandled on a pool thread would end the whole process.
         GXUtil.SaveToEventLog("Design", ex);
-        throw ex;
       }
     }
 

@@ -135,10 +135,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // Failures in the background run are written to the event log under "Design" and then
-            // rethrown on the worker thread.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -70,7 +70,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Worker-thread wrapper. Any exception is written to the event log and then rethrown.
+      /// Worker-thread wrapper. The exception is written to the event log and not rethrown,
+      /// since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -81,7 +82,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

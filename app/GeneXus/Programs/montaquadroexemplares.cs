@@ -153,10 +153,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// A failure in the background run is logged under "Design" and then rethrown on
-				// the worker thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -52,8 +52,8 @@ namespace GeneXus.Programs {
          objmontarequisicaoapiwhatsapptemplate.AV20RolParametrosTemplate = aP2_RolParametrosTemplate;
          objmontarequisicaoapiwhatsapptemplate.context.SetSubmitInitialConfig(context);
          objmontarequisicaoapiwhatsapptemplate.initialize();
-         // The copy runs on a pool thread. Errors are logged and rethrown there, so the caller
-         // never sees the result or the exception.
+         // The copy runs on a pool thread. A failure of the queued run is written to the event
+         // log and not rethrown.
          System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objmontarequisicaoapiwhatsapptemplate);
       }
 
@@ -66,7 +66,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

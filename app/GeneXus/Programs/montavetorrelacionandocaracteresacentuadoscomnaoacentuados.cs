@@ -90,10 +90,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The failure is logged before it is rethrown. Because it uses "throw e", the
-				// original stack trace is replaced.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

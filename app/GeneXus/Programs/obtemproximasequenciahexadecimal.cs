@@ -90,9 +90,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the error and then rethrows, so the thread pool still sees the failure.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw ;
          }
       }
 

@@ -73,8 +73,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs the exception to the event log and then rethrows it on the thread-pool thread,
-		/// outside any caller's try block.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -85,7 +85,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

@@ -106,7 +106,6 @@ private void executePrivateCatch( object stateInfo )
    catch ( Exception e )
    {
       GXUtil.SaveToEventLog("Multiacervo", e);
-      throw e;
    }
 }
 

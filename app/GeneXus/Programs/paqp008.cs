@@ -103,7 +103,8 @@ public void executeSubmit( ref int aP0_EdiNro ,
 
 private void executePrivateCatch( object stateInfo )
 {
-   // Failures are written to the event log under the "Multiacervo" source before being rethrown.
+   // The exception is written to the event log and not rethrown, since an exception left
+   // unhandled on a pool thread would end the whole process.
    try
    {
       executePrivate();
@@ -111,7 +112,6 @@ private void executePrivateCatch( object stateInfo )
    catch ( Exception e )
    {
       GXUtil.SaveToEventLog("Multiacervo", e);
-      throw e;
    }
 }
 

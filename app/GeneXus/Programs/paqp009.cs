@@ -231,8 +231,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				// Logged and rethrown, so the exception remains unhandled on the pool thread.
-				throw;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

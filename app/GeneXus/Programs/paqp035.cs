@@ -108,8 +108,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Runs on a thread-pool thread; the exception goes to the event log under "Design" before
-      /// being rethrown there.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -120,7 +120,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

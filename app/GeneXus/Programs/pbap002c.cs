@@ -60,7 +60,8 @@ public class pbap002c : GXProcedure
    }
 
    /// <summary>
-   /// Any failure is written to the event log under "Design" before it is rethrown.
+   /// The exception is written to the event log and not rethrown, since an exception left
+   /// unhandled on a pool thread would end the whole process.
    /// </summary>
    private void executePrivateCatch( Object stateInfo )
    {
@@ -71,7 +72,6 @@ public class pbap002c : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Design", e);
-         throw e;
       }
    }
 

@@ -64,7 +64,8 @@ public class pbap002e : GXProcedure
    }
 
    /// <summary>
-   /// Failures in the background run are written to the event log before being rethrown.
+   /// The exception is written to the event log and not rethrown, since an exception left
+   /// unhandled on a pool thread would end the whole process.
    /// </summary>
    private void executePrivateCatch( object stateInfo )
    {
@@ -75,7 +76,6 @@ public class pbap002e : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Design", e);
-         throw;
       }
    }
 

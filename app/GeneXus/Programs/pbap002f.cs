@@ -62,8 +62,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( object stateInfo )
       {
-         // Exceptions are written to the event log before rethrowing, because nothing waits on a
-         // pool thread to catch them.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          try
          {
             ((pbap002f)stateInfo).executePrivate();
@@ -71,7 +71,6 @@ namespace GeneXus.Programs {
          catch (Exception e)
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -94,10 +94,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the exception and then rethrows it on a thread-pool thread, where nothing
-            // catches it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw e;
          }
       }
 

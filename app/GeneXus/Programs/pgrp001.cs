@@ -84,7 +84,6 @@ public class pgrp001 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Multiacervo", e);
-         throw e;
       }
    }
 

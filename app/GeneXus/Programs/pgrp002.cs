@@ -228,8 +228,8 @@ namespace GeneXus.Programs {
           }
 
           /// <summary>
-          /// Runs on the pool thread. Failures are written to the event log under "Design" before
-          /// the exception is thrown again.
+          /// Runs on the pool thread. The exception is written to the event log and not rethrown,
+          /// since an exception left unhandled on a pool thread would end the whole process.
           /// </summary>
           private void executePrivateCatch( object stateInfo)
           {
@@ -240,7 +240,6 @@ namespace GeneXus.Programs {
                catch ( Exception e )
                {
                     GXUtil.SaveToEventLog("Design", e);
-                    throw e;
                }
           }
 

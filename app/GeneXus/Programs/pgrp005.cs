@@ -94,8 +94,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exception is logged and then rethrown; on a thread-pool thread nothing above catches
-      /// it, and in .NET Framework that ends the process.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -106,7 +106,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

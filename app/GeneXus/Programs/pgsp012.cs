@@ -83,7 +83,6 @@ public class pgsp012 : GeneXus.Procedure.GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw ;
       }
    }
 

@@ -56,7 +56,6 @@ public class pgsp014 : GeneXus.Procedure.GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw ;
       }
    }
 

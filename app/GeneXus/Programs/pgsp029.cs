@@ -90,7 +90,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e ;
          }
       }
 

@@ -81,9 +81,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is rethrown after logging. On a pool thread this surfaces as an
-            // unhandled exception and is not returned to the caller.
-            throw;
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -169,8 +169,7 @@ namespace GeneXus.Programs {
          objpgsp039.AV40IndFormatoTexto = aP17_IndFormatoTexto;
          objpgsp039.context.SetSubmitInitialConfig(context);
          objpgsp039.initialize();
-         // Exceptions raised on the worker thread are logged and rethrown inside
-         // executePrivateCatch; the caller has already returned by then and never sees them.
+         // A failure of the queued run is written to the event log and not rethrown.
          System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch)),objpgsp039);
          aP0_EndDestino=this.AV17EndDestino;
          aP1_NomDestino=this.AV18NomDestino;
@@ -201,7 +200,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -101,7 +101,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs to the event log and rethrows the same exception.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -112,7 +113,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

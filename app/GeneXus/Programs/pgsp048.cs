@@ -90,7 +90,6 @@ public class pgsp048 : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 

@@ -114,7 +114,6 @@ namespace GeneXus.Programs {
 			catch (Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -94,7 +94,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception and rethrows it.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -105,7 +106,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 

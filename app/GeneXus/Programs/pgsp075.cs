@@ -71,7 +71,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Logs the failure and rethrows it so a background run still reports the error.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -82,7 +83,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

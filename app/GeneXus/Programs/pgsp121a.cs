@@ -103,9 +103,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is written to the event log first and then rethrown. On a thread-pool
-            // thread, .NET treats an unhandled exception as fatal to the process.
-            throw;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

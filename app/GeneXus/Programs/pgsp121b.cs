@@ -87,8 +87,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception under "Design", then rethrows with a bare throw so the original stack
-		/// trace is kept. Nothing else in this class catches it on the pool thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -99,7 +99,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -96,8 +96,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Wraps the queued run. An exception is written to the event log under "Design" before it
-      /// leaves the worker thread, because nothing on the submitting side waits to observe it.
+      /// Wraps the queued run. The exception is written to the event log and not rethrown, since
+      /// an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -108,8 +108,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrows with the original stack trace preserved, after logging.
-            throw;
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
          }
       }
 

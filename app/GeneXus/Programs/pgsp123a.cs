@@ -88,10 +88,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// On the pool thread no caller is waiting, so the exception is written to the
-				// event log under "Design" before it is rethrown.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -109,10 +109,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The thread that queued the work has already returned, so this event log entry is the
-            // only record of the failure before it is rethrown.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -102,8 +102,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Runs on the pool thread with no caller waiting. Any exception is logged under "Design"
-		/// before it is rethrown, so the failure reaches the event log.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -114,7 +114,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -101,9 +101,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Worker-thread entry. The exception is written to the event log under "Design" before the
-		/// rethrow. The rethrow happens on a pool thread with no caller above it, and in .NET an
-		/// unhandled exception on a pool thread ends the process.
+		/// Worker-thread entry. The exception is written to the event log and not rethrown, since
+		/// an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -114,7 +113,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

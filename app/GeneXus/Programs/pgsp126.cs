@@ -102,8 +102,9 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// This is the pool-thread entry. stateInfo is the queued instance, so the run uses that
-      /// instance's fields and context, not this one's. A failure is written to the event log under
-      /// "Design" and then rethrown.
+      /// instance's fields and context, not this one's. The exception is written to the event log
+      /// and not rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -114,7 +115,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

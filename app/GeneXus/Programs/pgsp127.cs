@@ -86,10 +86,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool callback. Any exception is written to the event log under "Design" and
-		/// rethrown. Throw without an operand keeps the original stack trace. Under the .NET
-		/// Framework default policy, an unhandled exception on a thread-pool thread ends the
-		/// process.
+		/// Thread-pool callback. The exception is written to the event log and not rethrown,
+		/// since an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -100,7 +98,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -86,8 +86,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// A failure in the queued run is written to the event log under "Design" and then thrown
-      /// again on the pool thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -98,7 +98,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -80,7 +80,9 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool entry point. Failures are logged under "Design" and then rethrown.
+		/// Thread-pool entry point. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the
+		/// whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -91,7 +93,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 
 		}

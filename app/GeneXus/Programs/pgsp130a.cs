@@ -91,8 +91,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Thread-pool wrapper. The exception is logged under "Design" and then rethrown with its
-		/// original stack trace.
+		/// Thread-pool wrapper. The exception is written to the event log and not rethrown, since
+		/// an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -103,7 +103,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -84,8 +84,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception under "Design" before rethrowing. No caller is waiting on this pool
-		/// thread, so the log entry is the record of the failure.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -96,7 +96,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -141,11 +141,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The background run has no caller to report to, so the exception is written to the
-            // event log first.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            // The rethrow leaves the exception unhandled on the pool thread.
-            throw;
          }
       }
 

@@ -97,8 +97,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure under "Design" and rethrows. On a thread-pool thread the rethrown
-      /// exception is unhandled, and under .NET that ends the process.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -109,7 +109,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

@@ -134,8 +134,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Body of the background run. A failure is written to the event log under "Design" and then
-      /// rethrown, so it is both recorded and propagated.
+      /// Body of the background run. The exception is written to the event log and not rethrown,
+      /// since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -146,7 +146,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -93,9 +93,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Entry point for the queued worker. A failure is written to the event log under "Design"
-		/// and then rethrown on the worker thread, where the caller of executeSubmit cannot catch
-		/// it.
+		/// Entry point for the queued worker. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -106,7 +106,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

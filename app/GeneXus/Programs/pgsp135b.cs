@@ -105,10 +105,8 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// An exception that leaves a thread pool callback is unhandled and ends the
-				// process under the .NET Framework. The event log entry written just before may be
-				// the only trace of the failure.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

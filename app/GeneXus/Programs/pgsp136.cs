@@ -127,10 +127,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The failure is written to the event log under "Design" before it is rethrown, so a
-            // record exists even though the submitting call has already returned.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

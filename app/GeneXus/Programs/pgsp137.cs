@@ -105,8 +105,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This is the thread-pool entry point. Any exception from the run is written to the event
-      /// log under "Design" and then thrown again on the pool thread.
+      /// This is the thread-pool entry point. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -117,7 +118,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -87,8 +87,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure, then rethrows so it is not swallowed. An exception left unhandled on a
-      /// thread-pool thread ends the process.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -99,7 +99,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -90,8 +90,9 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Runs on a thread-pool thread and works on the instance passed as state, not on this. Any
-      /// exception is written to the event log under "Design" before it is rethrown.
+      /// Runs on a thread-pool thread and works on the instance passed as state, not on this. The
+      /// exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -102,10 +103,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // No caller frame exists above this on a pool thread, so the rethrown exception goes
-            // unhandled. Under the .NET Framework's default policy an unhandled exception on a
-            // pool thread ends the process.
-            throw e ;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -81,9 +81,9 @@ namespace GeneXus.Programs {
       try{
          ((pgsp148)(stateInfo)).executePrivate();
       } catch ( Exception e ) {
-         // The exception is written to the event log under "Design" before it is rethrown on the
-         // pool thread.
-         GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);throw e;
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
+         GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
       }
    }
 

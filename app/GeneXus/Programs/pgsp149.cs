@@ -87,10 +87,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Failures on the pool thread have no waiting caller, so they are written to the
-				// event log under "Design" before being rethrown.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;   
 			}
 		}
 

@@ -87,10 +87,9 @@ namespace GeneXus.Programs
 			}
 			catch  (Exception e)
 			{
-				// The exception is logged under "Design" before it is rethrown, so a failure on
-				// the pool thread leaves a record even though no caller is waiting for it.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -114,10 +114,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The exception is logged under the "Design" category before the rethrow, so the
-				// failure is recorded even though no caller is waiting on the work item.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

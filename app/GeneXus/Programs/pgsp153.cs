@@ -84,8 +84,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool entry point. Any failure is logged to the event log under "Design" and then
-		/// rethrown.
+		/// Thread-pool entry point. The exception is written to the event log and not rethrown,
+		/// since an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch(Object stateInfo)
 		{
@@ -96,7 +96,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 

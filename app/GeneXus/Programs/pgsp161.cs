@@ -72,8 +72,8 @@ namespace GeneXus.Programs
             catch (Exception e)
             {
                 GXUtil.SaveToEventLog("Design", e);
-                // Logged, then rethrown so the failure is not swallowed.
-                throw;
+                // The exception is written to the event log and not rethrown, since an
+                // exception left unhandled on a pool thread would end the whole process.
             }
         }
 

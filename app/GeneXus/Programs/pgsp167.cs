@@ -77,8 +77,8 @@ namespace GeneXus.Programs {
          objpgsp167.context.SetSubmitInitialConfig(context);
          objpgsp167.initialize();
          // The work runs on a thread pool thread in a separate instance with its own copied
-         // context configuration. Failures are written to the event log and rethrown on that
-         // thread.
+         // context configuration. A failure of the queued run is written to the event log
+         // and not rethrown.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpgsp167);
          aP2_QtdDias=this.AV15QtdDias;
       }
@@ -92,7 +92,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

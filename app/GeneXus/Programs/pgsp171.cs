@@ -61,7 +61,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Multiacervo",e);
-				throw;
 			}
 		}
 

@@ -201,8 +201,8 @@ namespace GeneXus.Programs {
       }
 
 		/// <summary>
-		/// The exception is logged to the event log under "Design" and then rethrown on the pool
-		/// thread.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -212,10 +212,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logging happens first so the error is recorded even though nothing on the
-				// submitting thread observes the exception.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -68,7 +68,6 @@ namespace GeneXus.Programs {
          catch ( System.Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

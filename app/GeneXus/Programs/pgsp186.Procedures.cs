@@ -67,7 +67,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Multiacervo",e);
-				throw e;
 			}
 		}
 
@@ -251,7 +250,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Multiacervo",e);
-				throw e;
 			}
 		}
 
@@ -403,7 +401,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Multiacervo",e);
-				throw e;
 			}
 		}
 
@@ -578,7 +575,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Multiacervo",e);
-				throw e;
 			}
 		}
 

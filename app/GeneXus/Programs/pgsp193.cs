@@ -90,7 +90,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw e;
          }
       }
 
@@ -403,7 +402,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw e;
          }
       }
 
@@ -501,7 +499,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw e;
          }
       }
 

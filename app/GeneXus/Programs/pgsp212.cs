@@ -61,7 +61,6 @@
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw e;
        }
     }
 

@@ -134,9 +134,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged before rethrowing, so the failure is recorded even
-				// though nothing awaits the pool thread.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -112,10 +112,8 @@ namespace GeneXus.Programs
 			catch (Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// The event-log entry is the record of the failure. Rethrowing on a thread-pool
-				// thread leaves the exception unhandled, which .NET by default treats as fatal to
-				// the process.
-				throw;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -89,10 +89,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged under "Design" and rethrown. On a thread-pool thread an
-            // unhandled exception ends the process.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

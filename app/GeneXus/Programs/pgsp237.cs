@@ -107,11 +107,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The exception is logged under "Design" before it leaves the worker thread. throw;
-            // rethrows the same exception object, so the logged stack trace and the rethrown one
-            // match.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

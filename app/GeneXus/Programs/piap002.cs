@@ -89,10 +89,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the error before it propagates on the pool thread, where no caller is waiting
-            // on it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

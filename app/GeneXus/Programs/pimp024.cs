@@ -80,8 +80,8 @@ public class pimp024 : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			// Logged first, since a rethrow from a thread-pool callback has no caller to catch it.
-			throw;
+			// The exception is written to the event log and not rethrown, since an exception left
+			// unhandled on a pool thread would end the whole process.
 		}
 	}
 

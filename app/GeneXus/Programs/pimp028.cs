@@ -79,8 +79,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the exception under "Design" and rethrows it, so the thread-pool thread still sees
-      /// the failure.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -91,7 +91,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -114,7 +114,6 @@ namespace GeneXus.Programs
             catch (Exception e)
             {
                 GXUtil.SaveToEventLog("Multiacervo", e);
-                throw e;
             }
         }
 

@@ -221,8 +221,8 @@ namespace GeneXus.Programs {
 		objpimp044.AV28Leitor = aP26_Leitor_Numero_Cpf_C15;
 		objpimp044.AV29Codigo = 0 ;
 		objpimp044.initialize();
-		// The work runs on a pool thread against a separate instance with its own context. Any
-		// exception there is logged and rethrown on that thread, not seen by this caller.
+		// The work runs on a pool thread against a separate instance with its own context. A
+		// failure of the queued run is written to the event log and not rethrown.
 		ThreadPool.QueueUserWorkItem(objpimp044.executePrivateCatch);
 		aP27_Codigo_Retorno=this.AV29Codigo;
 	}
@@ -235,9 +235,9 @@ namespace GeneXus.Programs {
 		}
 		catch ( Exception e )
 		{
-			// Logged first because the rethrow happens on a pool thread that no caller awaits.
+			// The exception is written to the event log and not rethrown, since an exception
+			// left unhandled on a pool thread would end the whole process.
 			GXUtil.SaveToEventLog("Eltarix", e);
-			throw e;
 		}
 	}
 

@@ -192,8 +192,8 @@ namespace GeneXus.Programs {
          objpimp056.AV33Codigo = "" ;
          objpimp056.initialize();
          // Runs asynchronously on a thread pool thread, using a separate instance that owns a
-         // fresh context. Failures there are logged to the event log and rethrown on the pool
-         // thread, not in this caller.
+         // fresh context. A failure of the queued run is written to the event log and not
+         // rethrown.
          ThreadPool.QueueUserWorkItem( new WaitCallback( objpimp056.executePrivateCatch ));
          aP31_Codigo_Retorno_C16=this.AV33Codigo;
       }
@@ -210,7 +210,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

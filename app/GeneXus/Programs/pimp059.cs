@@ -72,8 +72,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Entry point for the thread-pool run. Exceptions are logged to the event log and thrown
-      /// again.
+      /// Entry point for the thread-pool run. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole
+      /// process.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -84,7 +85,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

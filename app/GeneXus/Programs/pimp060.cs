@@ -370,8 +370,9 @@ namespace GeneXus.Programs {
     }
 
     /// <summary>
-    /// Entry point for the thread-pool worker. Any exception is written to the event log under
-    /// "Design" and then rethrown.
+    /// Entry point for the thread-pool worker. The exception is written to the event log and
+    /// not rethrown, since an exception left unhandled on a pool thread would end the whole
+    /// process.
     /// </summary>
     private void executePrivateCatch(object stateInfo)
     {
@@ -382,7 +383,6 @@ namespace GeneXus.Programs {
       catch ( Exception e )
       {
         GXUtil.SaveToEventLog("Design", e);
-        throw e ;
       }
     }
 

@@ -62,10 +62,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logged before rethrowing, because a pool thread has no caller to receive the
-            // exception.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -149,7 +149,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				 throw e;
 			}
 		}
 

@@ -108,10 +108,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The error is logged and rethrown on the pool thread. The caller of executeSubmit
-				// has already returned and does not see it.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

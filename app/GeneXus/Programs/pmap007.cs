@@ -102,8 +102,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// This is the entry point for thread-pool work. The error is logged before it is rethrown,
-		/// because the submitting thread does not see it.
+		/// This is the entry point for thread-pool work. The exception is written to the event log
+		/// and not rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -114,7 +115,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e ;
 			}
 		}
 

@@ -282,8 +282,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Entry point on the thread pool. Exceptions are written to the event log and then
-		/// rethrown, so the worker thread still fails.
+		/// Entry point on the thread pool. The exception is written to the event log and
+		/// not rethrown, since an exception left unhandled on a pool thread would end the
+		/// whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -294,7 +295,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -60,7 +60,9 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Runs on a thread-pool thread. Failures are logged under "Design" and then thrown again.
+		/// Runs on a thread-pool thread. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -71,7 +73,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -99,8 +99,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Any exception on the background thread is logged to the event log under "Design" and
-		/// then rethrown.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -111,7 +111,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -90,10 +90,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // Exceptions on a pool thread have no caller to catch them, so they are logged under
-            // "Design" before being rethrown.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -58,7 +58,8 @@ public void executeSubmit( )
 }
 
 /// <summary>
-/// Errors on the worker thread are logged to the event log under "Design" before being rethrown.
+/// The exception is written to the event log and not rethrown, since an exception left unhandled
+/// on a pool thread would end the whole process.
 /// </summary>
 void executePrivateCatch( object stateInfo )
 {
@@ -69,7 +70,6 @@ void executePrivateCatch( object stateInfo )
    catch ( Exception e )
    {
       GXUtil.SaveToEventLog( "Design", e);
-      throw e ;
    }
 }
 

@@ -86,10 +86,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Exceptions on the worker are written to the event log under "Design" and then
-				// rethrown.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

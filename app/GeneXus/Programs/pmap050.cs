@@ -85,10 +85,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // Logs the error before rethrowing it, because an exception on a pool thread has no
-            // caller to report to.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog( "Design", e);
-            throw e ;
          }
       }
 

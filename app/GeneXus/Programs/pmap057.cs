@@ -83,7 +83,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// The exception is logged under "Design" and then rethrown from the pool thread.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -94,7 +95,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 		void executePrivate( )

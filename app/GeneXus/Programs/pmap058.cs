@@ -63,9 +63,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures in the background run are logged before being rethrown.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

@@ -89,9 +89,9 @@ public class pmap070 : GXProcedure
       }
       catch ( Exception e )
       {
-         // Exceptions on the background thread are written to the event log and then rethrown.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 

@@ -61,10 +61,9 @@ namespace GeneXus.Programs
 			}
 			catch (Exception e)
 			{
-				// Logs under "Design" before rethrowing, since a pool thread has no caller to
-				// report to.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -113,10 +113,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The error is logged before the rethrow because on a pool thread there is no caller
-            // to receive it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

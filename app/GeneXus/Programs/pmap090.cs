@@ -98,10 +98,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The error is written to the event log before it is rethrown, so it is recorded
-				// even if the pool thread has no handler.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

@@ -95,7 +95,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Multiacervo", e);
-            throw ;
          }
       }
 

@@ -139,7 +139,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw ;
          }
       }
 

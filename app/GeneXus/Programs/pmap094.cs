@@ -70,9 +70,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				// Rethrowing with "throw e" resets the stack trace; on a thread-pool thread an
-				// unhandled exception ends the process.
-				throw e;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -64,9 +64,8 @@ namespace GeneXus.Programs {
 			catch ( Exception exceptionInfo )
 			{
 				GXUtil.SaveToEventLog("Design", exceptionInfo);
-				// The exception is logged first because nothing on the pool thread would otherwise
-				// record it.
-				throw exceptionInfo;
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -65,10 +65,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // A failure on the pool thread is logged under "Design" and then thrown again on that
-            // thread. The submitter is not told.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -50,7 +50,6 @@ using GeneXus.Utils;
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

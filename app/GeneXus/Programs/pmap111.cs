@@ -58,8 +58,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// An exception on the pool thread is logged under "Design" and then rethrown on that thread.
-      /// It never reaches the caller of executeSubmit.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -70,7 +70,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -91,9 +91,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logged here because no caller observes an exception raised on the pool thread.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -76,8 +76,9 @@ namespace GeneXus.Programs {
 				catch ( Exception e )
 				{
 					GXUtil.SaveToEventLog("Design", e);
-					// The exception is logged, then rethrown on the thread-pool thread.
-					throw;
+					// The exception is written to the event log and not rethrown, since
+					// an exception left unhandled on a pool thread would end the whole
+					// process.
 				}
 			}
 

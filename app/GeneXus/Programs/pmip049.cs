@@ -99,8 +99,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure to the event log and rethrows, so the exception still propagates out of
-      /// the thread-pool work item.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -111,7 +111,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

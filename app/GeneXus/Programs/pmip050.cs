@@ -66,9 +66,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Writes the error to the event log before rethrowing it.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

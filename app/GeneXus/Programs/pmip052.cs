@@ -76,8 +76,7 @@ namespace GeneXus.Programs {
          objpmip052.AV27DseCod = aP3_DseCodAutoridade;
          objpmip052.AV28TipFun = aP4_TipFuncao;
          objpmip052.initialize();
-         // Exceptions on the worker are logged in executePrivateCatch and then rethrown on that
-         // thread.
+         // A failure of the queued run is written to the event log and not rethrown.
          System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( objpmip052.executePrivateCatch ));
          aP0_UsbCod=this.AV25UsbCod;
          aP1_DseNroSequencia=this.AV29DseNro;
@@ -95,7 +94,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw;
          }
       }
 

@@ -175,8 +175,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exception is logged and then rethrown, so a failure on the worker thread is not
-      /// swallowed.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -187,7 +187,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

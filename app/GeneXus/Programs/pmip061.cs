@@ -365,10 +365,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // On a pool thread no caller is waiting to catch the exception, so it is written to
-            // the event log under "Design" first. It is then rethrown on that same worker thread.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
    }

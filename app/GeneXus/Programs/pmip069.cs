@@ -174,8 +174,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The exception is written to the event log before it is rethrown, so the failure is
-		/// recorded even though nothing on the pool thread observes it.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -186,7 +186,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -81,7 +81,6 @@ public class pmip077 : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			throw e;
 		}
 	}
 

@@ -83,7 +83,6 @@ namespace GeneXus.Programs
 			catch ( Exception ex )
 			{
 				GXUtil.SaveToEventLog("Design", ex);
-				throw ;
 			}
 		}
 

@@ -78,9 +78,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The error is logged, then rethrown on the pool thread, where no caller can catch it.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -263,7 +263,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the failure under "Design", then rethrows it with its original stack.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -274,7 +275,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

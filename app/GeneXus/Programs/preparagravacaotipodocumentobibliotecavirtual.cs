@@ -54,10 +54,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The failure is logged before being rethrown, since no caller waits on the queued
-            // work.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -68,8 +68,7 @@ namespace GeneXus.Programs
 			objpreparatextosexplicativossobreumareserva.AV9ParmMsgParaTela = "" ;
 			objpreparatextosexplicativossobreumareserva.context.SetSubmitInitialConfig(context);
 			objpreparatextosexplicativossobreumareserva.initialize();
-			// The copy runs on a thread-pool thread with this culture. executePrivateCatch logs
-			// and rethrows, so a failure there is unhandled on that thread.
+			// A failure of the queued run is written to the event log and not rethrown.
 			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpreparatextosexplicativossobreumareserva);
 			aP2_ParmMsgParaLinhas=this.AV8ParmMsgParaLinhas;
 			aP3_ParmMsgParaTela=this.AV9ParmMsgParaTela;
@@ -84,7 +83,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

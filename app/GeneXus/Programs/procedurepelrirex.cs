@@ -48,7 +48,6 @@ namespace GeneXus.Programs
 			catch (Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

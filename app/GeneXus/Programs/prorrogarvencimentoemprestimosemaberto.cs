@@ -108,10 +108,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures on the pool thread are written to the event log before being raised again,
-            // since no caller waits for them.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -59,8 +59,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Multiacervo", e);
-				// Unlike ateste2, the exception is logged and then rethrown.
-				throw;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -76,10 +76,9 @@ namespace GeneXus.Programs {
 			}
 			catch (Exception ex)
 			{
-				// Logged first because no caller waits on the pool thread to receive the rethrown
-				// exception.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", ex);
-				throw;
 			}
 		}
 

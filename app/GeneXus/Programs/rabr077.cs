@@ -162,8 +162,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs any failure before rethrowing, since an exception on a pool thread has no caller to
-		/// report it to.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -174,7 +174,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw e;
 			}
 		}
 

@@ -222,8 +222,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool wrapper. It logs the exception to the event log and rethrows it on the pool
-		/// thread, so the submitting caller never observes the failure.
+		/// Thread-pool wrapper. The exception is written to the event log and not rethrown, since
+		/// an exception left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -234,7 +234,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e)
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -134,8 +134,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs any failure of the background run before rethrowing it. On a pool thread nobody else
-      /// observes the exception.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -146,7 +146,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw;
          }
       }
 

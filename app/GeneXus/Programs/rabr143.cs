@@ -191,8 +191,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Runs on a thread-pool thread. The submitter has already returned, so the failure is
-		/// written to the event log before being rethrown.
+		/// Runs on a thread-pool thread. The exception is written to the event log and not
+		/// rethrown, since an exception left unhandled on a pool thread would end the whole
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -203,7 +204,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -237,9 +237,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Entry point for the thread pool. The exception is written to the event log under
-      /// "Multiacervo" and then rethrown. On a thread-pool thread, an unhandled exception ends the
-      /// process, so the log entry may be the only trace left.
+      /// Entry point for the thread pool. The exception is written to the event log and not
+      /// rethrown, since an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -250,7 +249,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw ;
          }
       }
 

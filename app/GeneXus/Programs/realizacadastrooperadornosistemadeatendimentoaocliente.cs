@@ -66,7 +66,8 @@ public class realizacadastrooperadornosistemadeatendimentoaocliente : GXProcedur
    }
 
    /// <summary>
-   /// Logs any exception and then rethrows it on the worker thread.
+   /// The exception is written to the event log and not rethrown, since an exception left
+   /// unhandled on a pool thread would end the whole process.
    /// </summary>
    private void executePrivateCatch( object stateInfo )
    {
@@ -77,7 +78,6 @@ public class realizacadastrooperadornosistemadeatendimentoaocliente : GXProcedur
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 

@@ -81,10 +81,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures on the pool thread are logged under "Design" before being rethrown, so they
-            // are recorded even if nothing observes the rethrow.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

@@ -66,9 +66,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The error is logged and then rethrown to the worker thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -79,10 +79,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The failure is logged and then rethrown, so an error in the queued work is not
-            // swallowed.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

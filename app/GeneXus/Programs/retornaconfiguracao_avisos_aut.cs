@@ -61,9 +61,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // A failure on the pool thread is logged before it is rethrown.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

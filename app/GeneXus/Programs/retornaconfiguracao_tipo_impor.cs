@@ -71,9 +71,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logs the error, then rethrows it with its original stack trace.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

@@ -76,10 +76,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The error is logged before rethrowing so it is recorded even if nothing on the pool
-            // thread catches it.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 
@@ -193,7 +192,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

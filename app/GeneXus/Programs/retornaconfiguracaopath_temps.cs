@@ -64,9 +64,8 @@ namespace GeneXus.Programs {
          {
             GXUtil.SaveToEventLog("Design", e);
 
-            // Rethrowing on a thread-pool thread has no caller to catch it, so the exception is
-            // logged first.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

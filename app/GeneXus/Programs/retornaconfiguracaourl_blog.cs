@@ -62,9 +62,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Errors from the background run are written to the event log, then rethrown.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

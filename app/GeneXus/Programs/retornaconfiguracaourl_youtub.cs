@@ -68,8 +68,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog(  "Design", e);
-				// After logging, the exception is rethrown rather than swallowed.
-				throw;
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 			}
 		}
 

@@ -212,8 +212,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Thread-pool entry point: the error is written to the event log first, because the
-		/// exception is then rethrown on a pool thread where the caller cannot catch it.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -224,7 +224,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

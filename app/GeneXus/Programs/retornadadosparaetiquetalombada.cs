@@ -101,8 +101,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs the failure under "Design" and then rethrows with "throw;", which keeps the
-		/// original stack trace.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -113,7 +113,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

@@ -115,10 +115,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The exception is logged before it is rethrown, so it is recorded even if nothing
-				// on the pool thread handles it.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

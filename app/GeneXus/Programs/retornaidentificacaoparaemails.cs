@@ -89,7 +89,8 @@ namespace GeneXus.Programs
     }
 
     /// <summary>
-    /// Failures are written to the event log and rethrown on the worker thread.
+    /// The exception is written to the event log and not rethrown, since an exception
+    /// left unhandled on a pool thread would end the whole process.
     /// </summary>
     private void executePrivateCatch( object stateInfo )
     {
@@ -100,7 +101,6 @@ namespace GeneXus.Programs
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog( "Design", e);
-          throw;
        }
     }
 

@@ -79,8 +79,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The exception is logged before it is rethrown so failures on the pool thread are
-		/// recorded.
+		/// The exception is written to the event log and not rethrown, since an exception
+		/// left unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -91,7 +91,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -74,7 +74,6 @@ public class retornaindicadornumeracaosequencialleitores : GXProcedure
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw ;
        }
     }
 

@@ -62,8 +62,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The query runs on a separate instance queued to the thread pool. A failure there is
-		/// written to the event log and rethrown on that pool thread.
+		/// The query runs on a separate instance queued to the thread pool. A failure of the
+		/// queued run is written to the event log and not rethrown.
 		/// </summary>
 		public void executeSubmit( int aP0_DocNro ,
 								   out string aP1_TidIndNroTombo )
@@ -86,7 +86,6 @@ namespace GeneXus.Programs
 		  catch ( Exception e )
 		  {
 			 GXUtil.SaveToEventLog("Design", e);
-			 throw e;
 		  }
 	   }
 

@@ -83,7 +83,6 @@ public class retornanomearquivo : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 

@@ -69,8 +69,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Logged and rethrown, so the failure is not swallowed on the pool thread.
-            throw;
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
          }
       }
 

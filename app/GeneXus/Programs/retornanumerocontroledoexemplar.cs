@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
          objretornanumerocontroledoexemplar.AV15ParmNroControle = "" ;
          objretornanumerocontroledoexemplar.context.SetSubmitInitialConfig(context);
          objretornanumerocontroledoexemplar.initialize();
-         // The new instance runs on a pool thread with the caller's culture; any exception is
-         // written to the event log and rethrown there, not to this caller.
+         // The new instance runs on a pool thread with the caller's culture. A failure of the
+         // queued run is written to the event log and not rethrown.
          System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objretornanumerocontroledoexemplar);
          aP1_ParmNroControle=this.AV15ParmNroControle;
       }
@@ -75,7 +75,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -144,8 +144,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Failures of a background run are written to the event log under "Design" and then
-      /// rethrown.
+      /// The exception is written to the event log and not rethrown, since an exception
+      /// left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -156,7 +156,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

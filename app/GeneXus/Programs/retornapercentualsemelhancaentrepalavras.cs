@@ -103,7 +103,6 @@ namespace GeneXus.Programs {
 				((retornapercentualsemelhancaentrepalavras)stateInfo).executePrivate();
 			} catch (Exception e) {
 			GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -61,8 +61,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The work runs on a separate instance queued to the thread pool. Errors there are logged
-		/// to the event log and rethrown on the pool thread.
+		/// The work runs on a separate instance queued to the thread pool. A failure of the queued
+		/// run is written to the event log and not rethrown.
 		/// </summary>
 		public void executeSubmit( int aP0_ParmNroDocumento ,
 								   out string aP1_ParmCodPeriodicidade )
@@ -85,7 +85,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -68,7 +68,6 @@ try
 catch ( Exception e )
 {
 GXUtil.SaveToEventLog("Design", e);
-throw;
 }
 }
 

@@ -77,7 +77,6 @@ public class retornaproximocodigoidiomanumerico : GXProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog( "Design", e);
-         throw e;
       }
    }
 

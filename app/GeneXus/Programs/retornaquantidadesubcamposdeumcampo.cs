@@ -84,7 +84,8 @@ namespace GeneXus.Programs {
 			objretornaquantidadesubcamposdeumcampo.AV8ParmQtdSubcampos = 0 ;
 			objretornaquantidadesubcamposdeumcampo.context.SetSubmitInitialConfig(context);
 			objretornaquantidadesubcamposdeumcampo.initialize();
-			// Runs on a pool thread. Failures are logged under "Design" and rethrown there.
+			// Runs on a pool thread. A failure of the queued run is written to the event
+			// log and not rethrown.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objretornaquantidadesubcamposdeumcampo);
 			aP5_ParmQtdSubcampos=this.AV8ParmQtdSubcampos;
 		}
@@ -98,7 +99,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

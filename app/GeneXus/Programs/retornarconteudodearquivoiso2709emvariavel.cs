@@ -77,7 +77,6 @@
        catch ( Exception e )
        {
           GXUtil.SaveToEventLog("Design", e);
-          throw e;
        }
     }
 

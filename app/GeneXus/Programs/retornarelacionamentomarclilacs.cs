@@ -139,8 +139,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Any exception from the background build is written to the event log under "Design" and
-		/// then rethrown on the worker thread, where no caller waits to catch it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -151,7 +151,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 

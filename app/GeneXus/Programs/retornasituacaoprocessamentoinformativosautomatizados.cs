@@ -58,10 +58,9 @@ namespace GeneXus.Programs
 			try {
 				((retornasituacaoprocessamentoinformativosautomatizados)stateInfo).executePrivate();
 			} catch (Exception e){
-				// Logged before rethrowing, because nothing waits on the pool thread to see the
-				// exception.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

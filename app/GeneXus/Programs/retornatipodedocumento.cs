@@ -75,9 +75,8 @@ namespace GeneXus.Programs{
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is logged before it is rethrown, because rethrowing with "throw e"
-            // loses the original stack trace.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

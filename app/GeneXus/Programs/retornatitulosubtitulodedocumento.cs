@@ -82,9 +82,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception ex )
 			{
-				// The error is written to the event log under "Design" before it is rethrown.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", ex );
-				throw ex ;
 			}
 		}
 

@@ -74,8 +74,8 @@ namespace GeneXus.Programs {
             ((retornatitulosubtitulodedocumentovarchar)stateInfo).executePrivate();
          } catch (Exception e) {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is logged before being rethrown.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -81,9 +81,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The error is logged and then rethrown on the pool thread.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 
@@ -220,7 +220,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 
@@ -407,7 +406,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 

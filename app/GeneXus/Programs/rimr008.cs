@@ -136,9 +136,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo", e);
-            // Rethrowing with "throw e" resets the stack trace, so the event log entry is the
-            // place to look for where the failure started.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

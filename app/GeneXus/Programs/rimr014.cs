@@ -133,9 +133,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrowing on a pool thread leaves the exception unhandled there, after it has been
-            // logged.
-            throw;
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
          }
       }
 

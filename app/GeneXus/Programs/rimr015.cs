@@ -135,10 +135,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logs under "Multiacervo" before rethrowing, because no caller on the pool thread
-				// sees the exception.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Multiacervo", e);
-				throw;
 			}
 		}
 

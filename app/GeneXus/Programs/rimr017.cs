@@ -128,8 +128,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs the failure to the event log and rethrows, so a failing background run is recorded
-      /// even though nothing waits on the thread.
+      /// The exception is written to the event log and not rethrown, since an exception left
+      /// unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -140,7 +140,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

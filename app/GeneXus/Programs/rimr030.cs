@@ -139,9 +139,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Eltarix", e);
-            // Rethrowing on a pool thread leaves no caller to catch it, so the exception ends up
-            // unhandled after it has been written to the event log.
-            throw e;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
 
       }

@@ -112,10 +112,9 @@ namespace GeneXus.Programs{
 			}
 			catch ( Exception e )
 			{
-				// On a pool thread no caller sees the exception, so it is written to the event log
-				// before being rethrown.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -119,10 +119,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // A failure on the pool thread has no caller to catch it, so it is logged here before
-            // being rethrown.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Eltarix", e);
-            throw;
          }
       }
 

@@ -212,10 +212,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logged before the rethrow, because a failure on a pool thread has no caller to
-            // receive it.
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -55,9 +55,9 @@ namespace GeneXus.Programs
 			}
 			catch(Exception e)
 			{
-				// Background failures are written to the event log before being rethrown.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GeneXus.Utils.GXUtil.SaveToEventLog("Multiacervo",e);
-				throw e;
 			}
 		}
 

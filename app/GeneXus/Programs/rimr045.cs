@@ -106,10 +106,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Background runs have no caller to catch the exception, so it is logged before being
-            // rethrown on the pool thread.
+            // The exception is written to the event log and not rethrown, since an exception left
+            // unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Multiacervo", e);
-            throw e;
          }
       }
 

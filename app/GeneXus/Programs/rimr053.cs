@@ -497,10 +497,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logged first because no caller waits on the pool thread to see the exception. It
-				// is then rethrown on that thread, out of reach of whoever called executeSubmit.
+				// The exception is written to the event log and not rethrown, since an exception
+				// left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

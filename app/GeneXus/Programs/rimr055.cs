@@ -83,9 +83,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            // The error goes to the event log before rethrowing because no caller waits on this
-            // pool thread.
-            throw;
+            // The exception is written to the event log and not rethrown, since an exception
+            // left unhandled on a pool thread would end the whole process.
          }
       }
 

@@ -109,10 +109,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-				// The submitter has already returned and cannot catch this, so the exception is
-				// written to the event log before it is rethrown.
+				// The exception is written to the event log and not rethrown, since an
+				// exception left unhandled on a pool thread would end the whole process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
          }
       }
 

@@ -150,7 +150,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs the failure, then rethrows it on the pool thread, where nothing above catches it.
+		/// The exception is written to the event log and not rethrown, since an exception left
+		/// unhandled on a pool thread would end the whole process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -161,7 +162,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

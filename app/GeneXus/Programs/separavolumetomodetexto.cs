@@ -73,9 +73,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The error is logged before rethrowing because it occurs on a pool thread.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -340,8 +340,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs on the pool thread. A failure is written to the event log under "Design" before it is
-      /// rethrown.
+      /// Runs on the pool thread. The exception is written to the event log and not rethrown, since
+      /// an exception left unhandled on a pool thread would end the whole process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -352,7 +352,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

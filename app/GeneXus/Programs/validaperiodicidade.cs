@@ -90,9 +90,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Logs the exception, then rethrows it on the pool thread.
+            // The exception is written to the event log and not rethrown, since an
+            // exception left unhandled on a pool thread would end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

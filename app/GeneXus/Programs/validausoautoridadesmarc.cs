@@ -71,8 +71,8 @@ namespace GeneXus.Programs {
 			objvalidausoautoridadesmarc.AV12ParmDscMensagemErro = "" ;
 			objvalidausoautoridadesmarc.context.SetSubmitInitialConfig(context);
 			objvalidausoautoridadesmarc.initialize();
-			// Runs a separate instance on the thread pool. Exceptions there are logged and
-			// rethrown.
+			// Runs a separate instance on the thread pool. A failure of the queued run is
+			// written to the event log and not rethrown.
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )), objvalidausoautoridadesmarc);
 			aP3_ParmIndUsoPermitido=this.AV11ParmIndUsoPermitido;
 			aP4_ParmDscMensagemErro=this.AV12ParmDscMensagemErro;
@@ -87,7 +87,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 

@@ -78,7 +78,6 @@ public class verificaexistenciatipodocumentoregistrado : GeneXus.Procedure.GXPro
       catch ( Exception e )
       {
          GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-         throw e;
       }
    }
 

@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( Object stateInfo )
       {
-         // Exceptions from the background run are written to the event log and then rethrown on
-         // the pool thread.
+         // The exception is written to the event log and not rethrown, since an exception left
+         // unhandled on a pool thread would end the whole process.
          try
          {
             ((aimportarproprietariofacecprocedimento)stateInfo).executePrivate();
@@ -74,7 +74,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 
