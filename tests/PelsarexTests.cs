@@ -116,5 +116,47 @@ namespace Tests
                     "DELETE FROM Grt003 WHERE TgeCodTabe = 'FERIADOS' AND TgeCodChav = '09320250507'");
             }
         }
+
+        /// <summary>
+        /// A late return whose suspension is handed to the financial system in the background (the online fines flag of
+        /// integration 1 is "S") leaves the web server answering when that hand-off fails: here the temporary folder it
+        /// writes its request into is missing. The return runs on a web server of its own.
+        /// </summary>
+        [Fact]
+        public void ServerStillAnswersAfterTheFinanceHandOffOfASuspensionFails()
+        {
+            DeskRows(93204, 932004, "LN TITULO DA SUSPENSAO", "LNL6", "Leitor Seis");
+            object temps = Db.Scalar("SELECT CfgValCont FROM GST017 WHERE CfgCod = 'PATH-TEMPS'");
+            Sql("DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93", "INSERT INTO T0093(UndCod, TiuCod, CaeCod, CecQtdSusp, CecQtdPraz, CecTipPraz, CecQtdMaxI) VALUES (93,'LNA',93,2,7,'D',1)",
+                "DELETE FROM Abt035 WHERE CrcNroTomb = 932004", "DELETE FROM Abt019 WHERE EptNroSequ = 93204",
+                "INSERT INTO Abt019(EptNroSequ, EpiNroTomb, DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, EpiCodBibU, EpiIndDevo, EpiDatReti, EpiDatDevP, EpiTipPraz, EpiTipEmpr) " +
+                "VALUES (93204,932004,93204,93,1,1,0,'LNL6','N','2025-04-30 10:00','2025-05-07 18:00','D','N')",
+                "DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 1", "INSERT INTO IntegracaoKohaErp(IaeTipInte, IaeNomApli, IaeNomServ, IaeNroPort, IaeInd2Liv) VALUES (1,'MENTOR','127.0.0.1',9,'S')");
+            Db.Setting("PATH-TEMPS", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxtests", Guid.NewGuid().ToString("N")) + "/");
+            System.Diagnostics.Process server;
+            string root = SiteServer.Start(out server);
+            try
+            {
+                Db.Run("UPDATE T0017 SET UsuCodUsua = 'OPLNOP1' WHERE UsuCod = 'LNOP1'");
+                var desk = new System.Net.CookieContainer();
+                desk.Add(new System.Net.Cookie("multiacervoiduser", "07OPLNOP1", "/", "localhost"));
+                string body;
+                Assert.Equal(200, SiteServer.Fetch("", out body, null, desk, root));
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, null, desk, root));
+                Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, ReturnForm("08/05/2025 10:00") + "932004", desk, root));
+                Assert.Contains("Devolu\u00e7\u00e3o efetuada com sucesso", body);
+                System.Threading.Thread.Sleep(3000);
+                Assert.False(server.HasExited);
+                Assert.Equal(200, SiteServer.Fetch("", out body, null, null, root));
+            }
+            finally
+            {
+                try { server.Kill(); } catch (Exception) { }
+                Db.Setting("PATH-TEMPS", temps);
+                Sql("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 1", "DELETE FROM Abt035 WHERE CrcNroTomb = 932004", "DELETE FROM Abt019 WHERE EptNroSequ = 93204",
+                    "DELETE FROM T0050 WHERE DocNro = 93204", "DELETE FROM T0008 WHERE DocNro = 93204", "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93",
+                    "DELETE FROM T0048 WHERE UndCod = 93", "UPDATE T0017 SET UsuCodUsua = NULL WHERE UsuCod = 'LNOP1'");
+            }
+        }
     }
 }

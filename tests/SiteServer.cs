@@ -37,6 +37,13 @@ namespace Tests
 
         static string Start()
         {
+            Process server;
+            return Start(out server);
+        }
+
+        /// <summary>Starts another web server on build/site, apart from the one the tests share; returns its root URL.</summary>
+        public static string Start(out Process server)
+        {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -47,12 +54,13 @@ namespace Tests
             info.RedirectStandardOutput = true;
             info.RedirectStandardError = true;
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
-            Process server = Process.Start(info);
+            server = Process.Start(info);
+            Process started = server;
             server.OutputDataReceived += (s, e) => { };
             server.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine("server: " + e.Data); };
             server.BeginOutputReadLine();
             server.BeginErrorReadLine();
-            EventHandler stop = (s, e) => { try { server.Kill(); } catch (Exception) { } };
+            EventHandler stop = (s, e) => { try { started.Kill(); } catch (Exception) { } };
             AppDomain.CurrentDomain.ProcessExit += stop;
             AppDomain.CurrentDomain.DomainUnload += stop;
             string root = "http://localhost:" + port + "/";
@@ -77,10 +85,10 @@ namespace Tests
             return m.Success ? m.Groups[1].Value : "";
         }
 
-        /// <summary>GET (or POST when form is given) a page; returns the status code and the body.</summary>
-        public static int Fetch(string path, out string body, string form = null, CookieContainer cookies = null)
+        /// <summary>GET (or POST when form is given) a page (of the server at root, else the shared one); returns the status code and the body.</summary>
+        public static int Fetch(string path, out string body, string form = null, CookieContainer cookies = null, string root = null)
         {
-            var request = (HttpWebRequest)WebRequest.Create(Url + path.TrimStart('/'));
+            var request = (HttpWebRequest)WebRequest.Create((root ?? Url) + path.TrimStart('/'));
             request.AllowAutoRedirect = false;
             request.CookieContainer = cookies ?? new CookieContainer();
             if (form != null)
