@@ -361,7 +361,7 @@ namespace GeneXus.Data.NTier.ADO
             {
                 bool updlock = Regex.IsMatch(s, @"WITH\s*\(\s*UPDLOCK", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\s*WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)[^)]*\)", "", RegexOptions.IgnoreCase);
-                s = Regex.Replace(s, @"\s*OPTION\s*\([^)]*\)\s*$", " ", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\s*OPTION\s*\((?:[^()]|\([^()]*\))*\)\s*$", " ", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bNEWID\(\)", "RAND()", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bCONVERT\(\s*(?:int|smallint|bigint|tinyint)\s*,\s*([^()]+?)\)", "CAST($1 AS SIGNED)", RegexOptions.IgnoreCase);
                 Match top = Regex.Match(s, @"^(\s*SELECT\s+(DISTINCT\s+)?)TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
