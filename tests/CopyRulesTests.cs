@@ -257,5 +257,18 @@ namespace Tests
             new GeneXus.Programs.retornacodigoemprestimodoitem(new GeneXus.Application.GxContext()).execute("EMP-ITEM-2", out code);
             Assert.Equal("", code);
         }
+
+        // Document 970009's copy -3 and its volume move to copy number 2, where no row stands yet: both are kept there.
+        [Fact]
+        public void CorrectingACopyNumberMovesTheCopyAndItsVolume()
+        {
+            Sql("DELETE FROM T0049 WHERE DocNro = 970009; DELETE FROM T0050 WHERE DocNro = 970009;" +
+                "INSERT INTO T0049 (DocNro, UndCod, DoeNroSequ, TpaCod) VALUES (970009, 97, -3, 'CMP');" +
+                "INSERT INTO T0050 (DocNro, UndCod, DoeNroSequ, DvoNroVolu, DvoNroTomo, DvoNroTomb, LocCod) VALUES (970009, 97, -3, 0, 0, 970901, 71);");
+            new corrigeexemplarnegativoouestourado(new GxContext()).execute("970009", 2);
+            Assert.Equal("2 CMP", Db.Scalar("SELECT GROUP_CONCAT(DoeNroSequ, ' ', TpaCod) FROM T0049 WHERE DocNro = 970009"));
+            Assert.Equal("2 970901", Db.Scalar("SELECT GROUP_CONCAT(DoeNroSequ, ' ', DvoNroTomb) FROM T0050 WHERE DocNro = 970009"));
+            Sql("DELETE FROM T0049 WHERE DocNro = 970009; DELETE FROM T0050 WHERE DocNro = 970009;");
+        }
     }
 }

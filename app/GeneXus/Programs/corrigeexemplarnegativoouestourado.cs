@@ -878,6 +878,98 @@ namespace GeneXus.Programs {
        }
     }
 
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((string[]) buf[0])[0] = rslt.getString(1, 1);
+                ((short[]) buf[1])[0] = rslt.getShort(2);
+                ((string[]) buf[2])[0] = rslt.getString(3, 1);
+                ((string[]) buf[3])[0] = rslt.getString(4, 1);
+                ((int[]) buf[4])[0] = rslt.getInt(5);
+                ((string[]) buf[5])[0] = rslt.getString(6, 60);
+                ((string[]) buf[6])[0] = rslt.getString(7, 80);
+                ((string[]) buf[7])[0] = rslt.getString(8, 1);
+                ((short[]) buf[8])[0] = rslt.getShort(9);
+                ((string[]) buf[9])[0] = rslt.getString(10, 60);
+                ((string[]) buf[10])[0] = rslt.getString(11, 60);
+                ((DateTime[]) buf[11])[0] = rslt.getGXDateTime(12);
+                ((DateTime[]) buf[12])[0] = rslt.getGXDateTime(13);
+                ((int[]) buf[13])[0] = rslt.getInt(14);
+                ((bool[]) buf[14])[0] = rslt.wasNull(14);
+                ((string[]) buf[15])[0] = rslt.getVarchar(15);
+                ((string[]) buf[16])[0] = rslt.getVarchar(16);
+                ((decimal[]) buf[17])[0] = rslt.getDecimal(17);
+                ((string[]) buf[18])[0] = rslt.getVarchar(18);
+                ((DateTime[]) buf[19])[0] = rslt.getGXDateTime(19);
+                ((string[]) buf[20])[0] = rslt.getVarchar(20);
+                ((DateTime[]) buf[21])[0] = rslt.getGXDateTime(21);
+                ((short[]) buf[22])[0] = rslt.getShort(22);
+                ((int[]) buf[23])[0] = rslt.getInt(23);
+                return;
+             case 3 :
+                ((string[]) buf[0])[0] = rslt.getString(1, 80);
+                ((string[]) buf[1])[0] = rslt.getString(2, 1);
+                ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                ((short[]) buf[3])[0] = rslt.getShort(3);
+                ((short[]) buf[4])[0] = rslt.getShort(4);
+                ((bool[]) buf[5])[0] = rslt.wasNull(4);
+                ((DateTime[]) buf[6])[0] = rslt.getGXDate(5);
+                ((short[]) buf[7])[0] = rslt.getShort(6);
+                ((string[]) buf[8])[0] = rslt.getString(7, 1);
+                ((string[]) buf[9])[0] = rslt.getString(8, 1);
+                ((string[]) buf[10])[0] = rslt.getString(9, 1);
+                ((string[]) buf[11])[0] = rslt.getString(10, 1);
+                ((string[]) buf[12])[0] = rslt.getString(11, 255);
+                ((decimal[]) buf[13])[0] = rslt.getDecimal(12);
+                ((bool[]) buf[14])[0] = rslt.wasNull(12);
+                ((short[]) buf[15])[0] = rslt.getShort(13);
+                ((bool[]) buf[16])[0] = rslt.wasNull(13);
+                ((string[]) buf[17])[0] = rslt.getVarchar(14);
+                ((bool[]) buf[18])[0] = rslt.wasNull(14);
+                ((short[]) buf[19])[0] = rslt.getShort(15);
+                ((bool[]) buf[20])[0] = rslt.wasNull(15);
+                ((short[]) buf[21])[0] = rslt.getShort(16);
+                ((bool[]) buf[22])[0] = rslt.wasNull(16);
+                ((string[]) buf[23])[0] = rslt.getString(17, 13);
+                ((bool[]) buf[24])[0] = rslt.wasNull(17);
+                ((string[]) buf[25])[0] = rslt.getString(18, 3);
+                ((short[]) buf[26])[0] = rslt.getShort(19);
+                ((bool[]) buf[27])[0] = rslt.wasNull(19);
+                ((string[]) buf[28])[0] = rslt.getString(20, 1);
+                ((bool[]) buf[29])[0] = rslt.wasNull(20);
+                ((DateTime[]) buf[30])[0] = rslt.getGXDateTime(21);
+                ((string[]) buf[31])[0] = rslt.getString(22, 80);
+                ((string[]) buf[32])[0] = rslt.getString(23, 1);
+                ((short[]) buf[33])[0] = rslt.getShort(24);
+                ((string[]) buf[34])[0] = rslt.getString(25, 4);
+                ((int[]) buf[35])[0] = rslt.getInt(26);
+                ((string[]) buf[36])[0] = rslt.getString(27, 2);
+                ((short[]) buf[37])[0] = rslt.getShort(28);
+                ((short[]) buf[38])[0] = rslt.getShort(29);
+                ((DateTime[]) buf[39])[0] = rslt.getGXDateTime(30);
+                ((short[]) buf[40])[0] = rslt.getShort(31);
+                ((string[]) buf[41])[0] = rslt.getString(32, 80);
+                ((DateTime[]) buf[42])[0] = rslt.getGXDateTime(33);
+                ((int[]) buf[43])[0] = rslt.getInt(34);
+                ((short[]) buf[44])[0] = rslt.getShort(35);
+                ((int[]) buf[45])[0] = rslt.getInt(36);
+                ((short[]) buf[46])[0] = rslt.getShort(37);
+                ((int[]) buf[47])[0] = rslt.getInt(38);
+                return;
+             case 6 :
+                ((string[]) buf[0])[0] = rslt.getString(1, 25);
+                ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                ((string[]) buf[4])[0] = rslt.getVarchar(5);
+                return;
+       }
+    }
+
  }
 
 }
