@@ -12,9 +12,10 @@ namespace Tests
         /// A browser in which the operator of that code is signed in: the reader linked to the operator (T0017's UsuCodUsua,
         /// reader code "OP" and the operator's) reaches the home page with the reader's cookie, and the home page signs the
         /// operator in for the session. T0017 is then left as it was (a row stored only for the link is removed again, so an
-        /// operator no row named stays one without rights), and the browser keeps its session but not the reader's cookie.
+        /// operator no row named stays one without rights), and the browser keeps its session but not the reader's cookie. The
+        /// sign-in is at the web server at root, else at the one the tests share.
         /// </summary>
-        public static CookieContainer Operator(string code)
+        public static CookieContainer Operator(string code, string root = null)
         {
             string reader = "OP" + code;
             bool stored = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T0017 WHERE UsuCod = ?", code)) > 0;
@@ -26,7 +27,7 @@ namespace Tests
             string html;
             try
             {
-                Assert.Equal(200, SiteServer.Fetch("", out html, null, browser));
+                Assert.Equal(200, SiteServer.Fetch("", out html, null, browser, root));
             }
             finally
             {
@@ -34,8 +35,9 @@ namespace Tests
                 else Db.Run("DELETE FROM T0017 WHERE UsuCod = ?", code);
             }
             var cookies = new CookieContainer();
-            foreach (Cookie c in browser.GetCookies(new Uri(SiteServer.Url)))
-                if (c.Name != "multiacervoiduser") cookies.Add(new Uri(SiteServer.Url), c);
+            Uri site = new Uri(root ?? SiteServer.Url);
+            foreach (Cookie c in browser.GetCookies(site))
+                if (c.Name != "multiacervoiduser") cookies.Add(site, c);
             return cookies;
         }
 

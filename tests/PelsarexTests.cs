@@ -137,11 +137,8 @@ namespace Tests
             string root = SiteServer.Start(out server);
             try
             {
-                Db.Run("UPDATE T0017 SET UsuCodUsua = 'OPLNOP1' WHERE UsuCod = 'LNOP1'");
-                var desk = new System.Net.CookieContainer();
-                desk.Add(new System.Net.Cookie("multiacervoiduser", "07OPLNOP1", "/", "localhost"));
+                var desk = Operator("LNOP1", root);
                 string body;
-                Assert.Equal(200, SiteServer.Fetch("", out body, null, desk, root));
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, null, desk, root));
                 Assert.Equal(200, SiteServer.Fetch("pelsarex.aspx?1", out body, ReturnForm("08/05/2025 10:00") + "932004", desk, root));
                 Assert.Contains("Devolu\u00e7\u00e3o efetuada com sucesso", body);
@@ -155,7 +152,7 @@ namespace Tests
                 Db.Setting("PATH-TEMPS", temps);
                 Sql("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 1", "DELETE FROM Abt035 WHERE CrcNroTomb = 932004", "DELETE FROM Abt019 WHERE EptNroSequ = 93204",
                     "DELETE FROM T0050 WHERE DocNro = 93204", "DELETE FROM T0008 WHERE DocNro = 93204", "DELETE FROM T0093 WHERE UndCod = 93 AND CaeCod = 93",
-                    "DELETE FROM T0048 WHERE UndCod = 93", "UPDATE T0017 SET UsuCodUsua = NULL WHERE UsuCod = 'LNOP1'");
+                    "DELETE FROM T0048 WHERE UndCod = 93");
             }
         }
     }
