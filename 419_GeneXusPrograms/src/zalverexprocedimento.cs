@@ -1266,7 +1266,7 @@ namespace GeneXus.Programs {
 					AV202EptNroSequencia = (long)(NumberUtil.Val( StringUtil.Trim( AV473VetTextos[0]), ".")) ;
 					// Column 1 is the copy's registration number. garnorex372 resolves it to the full
 					// copy key: document, unit, acquisition sequence, volume and tomo.
-					AV518EpiNroSequencia = (short)(NumberUtil.Val( StringUtil.Trim( AV473VetTextos[1]), ".")) ;
+					AV518EpiNroSequencia = (int)(NumberUtil.Val( StringUtil.Trim( AV473VetTextos[1]), ".")) ;
 					AV514DateTimeString = "";
 					AV514DateTimeString = StringUtil.Trim( AV473VetTextos[2]);
 					new pgsp223(context ).execute(  GxRegex.Replace(AV514DateTimeString, "[^0-9]", ""), out  AV200EpiDatDevPrev) ;
@@ -2347,7 +2347,7 @@ namespace GeneXus.Programs {
 		private short AV443UndCodAux ;
 		private short AV155DoeNroSequ ;
 		private short GXt_int1 ;
-		private short AV518EpiNroSequencia ;
+		private int AV518EpiNroSequencia ;
 		private short AV523DoeNroSequencia ;
 		private short AV181DvoNroTomo ;
 		private short AV525EpiCodUnidadeMovimentacao ;
