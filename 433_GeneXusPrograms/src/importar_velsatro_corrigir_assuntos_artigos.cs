@@ -747,7 +747,6 @@ namespace GeneXus.Programs {
           new ParDef("CedNroRepC",GXType.Int16,3,0) ,
           new ParDef("CedVal1Ind",GXType.NVarChar,50,0) ,
           new ParDef("CedVal2Ind",GXType.NVarChar,50,0){Nullable=true} ,
-          new ParDef("CedVal2Ind",GXType.NVarChar,50,0){Nullable=true} ,
           new ParDef("CedCampo1L",GXType.NVarChar,2048,0)
           };
           Object[] prmP01UA9;
@@ -770,12 +769,12 @@ namespace GeneXus.Programs {
              ,new CursorDef("P01UA3", "SELECT CedVal1Ind, CedNroArti, CedNroItem, DocNro, CedCampo1L, CedVal2Ind, CedNroRepC, CedNroSeqC FROM MAT011 WHERE DocNro = ( :AV222CodPublicacao) and CedNroArti = 0 and CedNroSeqC = 125 and CedNroRepC = 1 and CedVal1Ind = 'U" +
                 "P' ORDER BY DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC  FOR UPDATE OF MAT" +
                 "011",true, GxErrorMask.GX_NOMASK | GxDbAccess.TIX_NO, false, this,prmP01UA3,0, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P01UA8", "UPDATE MAT011 SET CedVal1Ind=:CedVal1Ind, CedVal2Ind=:CedVal2Ind, CedCampo1L=:CedCampo1L  WHERE DocNro = :DocNro AND CedNroItem = :CedNroItem AND CedNroArti = :CedNroArti AND CedNroSeqC = :CedNroSeqC AND CedNroRepC = :CedNroRepC", GxErrorMask.GX_NOMASK + GxDbAccess.TIX_NO, prmP01UA8)
              ,new CursorDef("P01UA5", "SELECT ScdTipEnti, CedNroArti, CedNroItem, DocNro, ScdValRecu, ScdCampo1L, ScdCodEnti, ScdNroRepS, ScdNroSeqS, ScdNroAgru, CedNroRepC, CedNroSeqC FROM MAT012 WHERE DocNro = ( :AV222CodPublicacao) and CedNroArti = 0 and CedNroSeqC = 125 and CedNroRepC = 1 and ScdCodEnti =" +
                 " 'UP' ORDER BY DocNro, CedNroItem, CedNroArti, CedNroSeqC, CedNroRepC, ScdNroAgru, S" +
                 "cdNroSeqS, ScdNroRepS, ScdTipEnti  FOR UPDATE OF MAT012",true, GxErrorMask.GX_NOMASK | GxDbAccess.TIX_NO, false, this,prmP01UA5,0, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P01UA7", "SELECT TidCod, DocNro, DocIndDivu FROM DOCUMENTO WHERE DocNro = ( :AV63DocNro) ORDER BY DocNro ",false, GxErrorMask.GX_NOMASK | GxDbAccess.TIX_NO, true, this,prmP01UA7,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P01UA8", "UPDATE MAT011 SET CedVal1Ind=:CedVal1Ind, CedVal2Ind=:CedVal2Ind, CedCampo1L=:CedCampo1L  WHERE DocNro = :DocNro AND CedNroItem = :CedNroItem AND CedNroArti = :CedNroArti AND CedNroSeqC = :CedNroSeqC AND CedNroRepC = :CedNroRepC", GxErrorMask.GX_NOMASK + GxDbAccess.TIX_NO, prmP01UA8)
              ,new CursorDef("P01UA9", "UPDATE MAT012 SET ScdTipEnti=:ScdTipEnti, ScdCodEnti=:ScdCodEnti, ScdCampo1L=:ScdCampo1L, ScdValRecu=:ScdValRecu  WHERE DocNro = :DocNro AND CedNroItem = :CedNroItem AND CedNroArti = :CedNroArti AND CedNroSeqC = :CedNroSeqC AND CedNroRepC = :CedNroRepC AND ScdNroAgru = :ScdNroAgru AND ScdNroSeqS = :ScdNroSeqS AND ScdNroRepS = :ScdNroRepS", GxErrorMask.GX_NOMASK + GxDbAccess.TIX_NO, prmP01UA9)
+             ,new CursorDef("P01UA7", "SELECT TidCod, DocNro, DocIndDivu FROM DOCUMENTO WHERE DocNro = ( :AV63DocNro) ORDER BY DocNro ",false, GxErrorMask.GX_NOMASK | GxDbAccess.TIX_NO, true, this,prmP01UA7,1, GxCacheFrequency.OFF ,true,false )
           };
        }
     }
