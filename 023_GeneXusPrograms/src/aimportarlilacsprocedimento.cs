@@ -762,8 +762,8 @@ namespace GeneXus.Programs {
          {
             AV575DatEntradaAmd_008 = AV567DataCriacaoRegistroLilacs;
             AV577TipDataStatus_008 = AV568TipoDataStatusLilacs;
-            AV573Data1_008 = "   ";
-            AV574Data2_008 = "   ";
+            AV573Data1_008 = "    ";
+            AV574Data2_008 = "    ";
             AV579ValPosicao19 = " ";
             AV580ValPosicao20 = " ";
             AV581ValPosicao21 = " ";
@@ -784,6 +784,7 @@ namespace GeneXus.Programs {
             AV571CodIdioma_008 = "   ";
             AV576IndRegistroModificado_008 = "#";
             AV570CodFonteCatalogacao_008 = "d";
+            AV578ValCampo008 = StringUtil.PadR( AV575DatEntradaAmd_008, 6, " ") + AV577TipDataStatus_008 + AV573Data1_008 + AV574Data2_008 + StringUtil.PadR( AV572CodPaisProducao_008, 3, " ") + AV579ValPosicao19 + AV580ValPosicao20 + AV581ValPosicao21 + StringUtil.PadR( AV582ValPosicao22, 1, " ") + AV583ValPosicao23 + AV584ValPosicao24 + AV585ValPosicao25 + AV586ValPosicao26 + AV587ValPosicao27 + AV588ValPosicao28 + AV589ValPosicao29 + AV590ValPosicao30 + AV591ValPosicao31 + AV592ValPosicao32 + AV593ValPosicao33 + AV594ValPosicao34 + AV595ValPosicao35 + AV571CodIdioma_008 + AV576IndRegistroModificado_008 + AV570CodFonteCatalogacao_008;
             AV596CmdCodSistema = "TAG008";
             new gravacomplementodocumento(context ).execute(  AV137DocNro,  AV596CmdCodSistema,  AV578ValCampo008) ;
          }
