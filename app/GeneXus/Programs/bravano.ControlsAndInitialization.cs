@@ -253,13 +253,10 @@ namespace GeneXus.Programs {
          {
             if ( nOrientation == 1 )
             {
-               // j cycles through 0 to nRadioColumns - 1 and a row opens and closes when j returns
-               // to 0. With 3 columns, items 3 and 6 get tr tags, not items 1 and 4. With 1 or
-               // fewer columns j stays 0, so every item is its own row.
-               if ( nRadioColumns > 1 )
-               {
-                  j = ((j)+1) % nRadioColumns;
-               }
+               // j cycles through 0 to nRadioColumns - 1: a row opens at an item where j is 0 and
+               // closes after the item that brings j back to 0. With 3 columns, items 1 and 4 open
+               // rows and items 3 and 6 close them. With 1 or fewer columns j stays 0, so every
+               // item is its own row.
                if ( j == 0 )
                {
                   context.WriteHtmlText( "<tr>") ;
@@ -288,6 +285,10 @@ namespace GeneXus.Programs {
             if ( nOrientation == 1 )
             {
                context.WriteHtmlText( "</td>") ;
+               if ( nRadioColumns > 1 )
+               {
+                  j = ((j)+1) % nRadioColumns;
+               }
                if ( j == 0 )
                {
                   context.WriteHtmlText( "</tr>") ;
@@ -385,10 +386,6 @@ namespace GeneXus.Programs {
          {
             if ( nOrientation == 1 )
             {
-               if ( nRadioColumns > 1 )
-               {
-                  j = ((j)+1) % nRadioColumns;
-               }
                if ( j == 0 )
                {
                   context.WriteHtmlText( "<tr>") ;
@@ -415,6 +412,10 @@ namespace GeneXus.Programs {
             if ( nOrientation == 1 )
             {
                context.WriteHtmlText( "</td>") ;
+               if ( nRadioColumns > 1 )
+               {
+                  j = ((j)+1) % nRadioColumns;
+               }
                if ( j == 0 )
                {
                   context.WriteHtmlText( "</tr>") ;
