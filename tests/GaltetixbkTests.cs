@@ -29,5 +29,21 @@ namespace Tests
                 Sql("DELETE FROM GST017 WHERE CfgCod = 'CRTHELPWEB'; INSERT INTO GST017 SELECT * FROM kept_help; DROP TABLE kept_help;");
             }
         }
+
+        [Fact]
+        public void ReaderFrameSendsAVisitorToTheLoginWhenTheLibraryRequiresLoginForConsultation()
+        {
+            Sql("CREATE TABLE kept_parameters AS SELECT * FROM cpt005; INSERT IGNORE INTO cpt005 (ParCod) VALUES (1); UPDATE cpt005 SET ParIndLogi = 'S' WHERE ParCod = 1;");
+            try
+            {
+                string html;
+                Assert.Equal(302, SiteServer.Fetch("galtetixbk.aspx", out html));
+                Assert.StartsWith("Location: quariren005.aspx?USUARIO,FAZLOGIN,0,0,0", html);
+            }
+            finally
+            {
+                Sql("DELETE FROM cpt005; INSERT INTO cpt005 SELECT * FROM kept_parameters; DROP TABLE kept_parameters;");
+            }
+        }
     }
 }

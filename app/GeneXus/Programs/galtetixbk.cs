@@ -640,6 +640,7 @@ namespace GeneXus.Programs {
             // With no reader identified and the consultation-login indicator at "S", the page
             // redirects to the login page. The document, item and article numbers are all 0,
             // giving quariren005.aspx?USUARIO,FAZLOGIN,0,0,0.
+            new pgsp079(context ).execute( out  AV30ParIndLoginConsulta) ;
             if ( StringUtil.StrCmp(AV30ParIndLoginConsulta, "S") == 0 )
             {
                AV12DocNro = 0;
