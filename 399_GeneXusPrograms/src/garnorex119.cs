@@ -103,7 +103,8 @@ namespace GeneXus.Programs
                                  ref string aP8_TipProtocolo,
                                  ref string aP9_DscHistorico1Log,
                                  ref string aP10_DscHistorico2Log,
-                                 ref string aP11_UsuCod)
+                                 ref string aP11_UsuCod,
+                                 string aP12_TrnCod)
         {
             execute(ref aP0_DatEmiss, ref aP1_IndTipEmis, ref aP2_ParTipForm, ref aP3_IndAutent, ref aP4_UserName, ref aP5_PassWord, ref aP6_NomSmtp, ref aP7_NroPortaSmtp, ref aP8_TipProtocolo, ref aP9_DscHistorico1Log, ref aP10_DscHistorico2Log, ref aP11_UsuCod, ref aP12_TrnCod);
             return AV149TrnCod;

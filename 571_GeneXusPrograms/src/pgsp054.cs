@@ -58,7 +58,8 @@ namespace GeneXus.Programs {
 								  ref string aP1_HstCodEntidade ,
 								  ref string aP2_UsuCod ,
 								  ref string aP3_HstTipOcorrencia ,
-								  ref string aP4_HstCodEstacao )
+								  ref string aP4_HstCodEstacao ,
+								  string aP5_HstDscLog )
 		{
 			execute(ref aP0_HstTipEntidade, ref aP1_HstCodEntidade, ref aP2_UsuCod, ref aP3_HstTipOcorrencia, ref aP4_HstCodEstacao, ref aP5_HstDscLog);
 			return AV15HstDscLog ;

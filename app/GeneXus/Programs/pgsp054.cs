@@ -69,10 +69,10 @@ namespace GeneXus.Programs {
                                   ref string aP1_HstCodEntidade ,
                                   ref string aP2_UsuCod ,
                                   ref string aP3_HstTipOcorrencia ,
-                                  ref string aP4_HstCodEstacao )
+                                  ref string aP4_HstCodEstacao ,
+                                  string aP5_HstDscLog )
 		{
-			// aP5 here is the instance field, not a caller argument, so the log text comes from
-			// that field and is returned.
+			// The log text given is stored and returned.
 			execute(ref aP0_HstTipEntidade, ref aP1_HstCodEntidade, ref aP2_UsuCod, ref aP3_HstTipOcorrencia, ref aP4_HstCodEstacao, ref aP5_HstDscLog);
 			return AV15HstDscLog ;
 		}

@@ -61,10 +61,10 @@ namespace GeneXus.Programs {
 		                          ref int aP2_CedNroItem ,
 		                          ref short aP3_CedNroArtigo ,
 		                          ref short aP4_CedNroSeqC ,
-		                          ref short aP5_CedNroRepC )
+		                          ref short aP5_CedNroRepC ,
+		                          string aP6_CedValIndi )
 		{
-			// The aP6 argument here is this object's own field. The resulting indicator value is
-			// returned from AV13CedValIndi.
+			// The indicator value given is written and returned from AV13CedValIndi.
 			execute(ref aP0_TipFuncao, ref aP1_DocNro, ref aP2_CedNroItem, ref aP3_CedNroArtigo, ref aP4_CedNroSeqC, ref aP5_CedNroRepC, ref aP6_CedValIndi);
 			return AV13CedValIndi ;
 		}
