@@ -3164,6 +3164,7 @@ CREATE TABLE IF NOT EXISTS ValneTec_HstUsuLog (
   HstNro BIGINT NOT NULL,
   HstDat DATE,
   HstCod VARCHAR(10),
+  HstCodEnti INT,
   HstTip VARCHAR(255),
   Hstent VARCHAR(255),
   HstHor VARCHAR(255),

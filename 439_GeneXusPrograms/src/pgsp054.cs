@@ -473,8 +473,8 @@ namespace GeneXus.Programs {
 				 def = new CursorDef[] {
 					 new CursorDef("P00CW2", "SELECT HstNro, HstDat, HstCod FROM ValneTec_HstUsuLog ORDER BY HstCod DESC ",false, false, false, false , 0,false,false )
 					,new CursorDef("P00CW3", "UPDATE ValneTec_HstUsuLog SET HstCod=?  WHERE HstNro = ?", GxErrorMask.GX_NOMASK,false)
-					,new CursorDef("P00CW4", "INSERT INTO ValneTec_HstUsuLog(HstNro, HstTip, HstCod, Hstent, HstDat, HstHor, HstCod, HstInd, HstTipOco)  VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,false)
-					,new CursorDef("P00CW5", "INSERT INTO ValneTec_HstUsuLog(HstNro, HstTip, HstCod, Hstent, HstDat, HstHor, HstCod, HstInd, HstTipOco)  VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,false)
+					,new CursorDef("P00CW4", "INSERT INTO ValneTec_HstUsuLog(HstNro, HstTip, HstCodEnti, Hstent, HstDat, HstHor, HstCod, HstInd, HstTipOco)  VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,false)
+					,new CursorDef("P00CW5", "INSERT INTO ValneTec_HstUsuLog(HstNro, HstTip, HstCodEnti, Hstent, HstDat, HstHor, HstCod, HstInd, HstTipOco)  VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,false)
 					,new CursorDef("P00CW6", "INSERT INTO ValneTec_HstUsuLogDet(HstNro, HdeNro, HdeDes) VALUES(?, ?, ?)", GxErrorMask.GX_NOMASK,false)
 					,new CursorDef("P00CW7", "SELECT HstCod, HstNro FROM ValneTec_HstUsuLog ORDER BY HstNro DESC  OPTION (FAST 1)",false, true, false, false , 0,true,false )
 					,new CursorDef("P00CW8", "SELECT HstNro, HstCod FROM ValneTec_HstUsuLog ORDER BY HstNro DESC  OPTION (FAST 1)",false, true, true, false , 0,true,false )
