@@ -523,7 +523,7 @@ namespace GeneXus.Programs {
                     new Object[] {"AV10DatCon",SqlDbType.Date,8,0}
           };
           def= new CursorDef[] {
-              new CursorDef("R00SE2", "SELECT HstNro, HstTip, HstDat, HstCod FROM B3OAACR WHERE (HstDat >= :AV9DatCons) AND (HstDat <= :AV10DatCon) ORDER BY HstDat, HstCod  ",true, GxErrorMask.GX_NOMASK, false, this,prmR00SE2,100,0,true,false )
+              new CursorDef("R00SE2", "SELECT HstNro, HstTip, HstDat, HstTipOco, HstCod FROM B3OAACR WHERE (HstDat >= :AV9DatCons) AND (HstDat <= :AV10DatCon) ORDER BY HstDat, HstCod  ",true, GxErrorMask.GX_NOMASK, false, this,prmR00SE2,100,0,true,false )
           };
        }
     }
