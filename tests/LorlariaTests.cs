@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The reader card report (lorlaria) through the start, and the procedure that draws each card
-    /// (rabr085).
+    /// The reader card report (lorlaria) through the start, and the procedures that draw each card
+    /// (rabr085, rabr130).
     /// </summary>
     public class LorlariaTests
     {
@@ -88,6 +88,37 @@ namespace Tests
             Assert.Contains("(05/03/2024) Tj", text);
             Assert.Contains("/Count 1", text);
             Sql("DELETE FROM Emt011 WHERE UsbCod = 'TSTCARTA01'");
+        }
+
+        /// <summary>The card with photo (rabr130), drawn in the WIN environment, shows the institution's logo and the reader's photo from their stored files.</summary>
+        [Fact]
+        public void CardWithPhotoDrawsTheStoredLogoAndPhoto()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "card130-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            string logo = System.IO.Path.Combine(dir, "logo.jpg"), photo = System.IO.Path.Combine(dir, "foto.jpg");
+            using (var picture = new System.Drawing.Bitmap(4, 4)) { picture.Save(logo, System.Drawing.Imaging.ImageFormat.Jpeg); picture.SetPixel(0, 0, System.Drawing.Color.Red); picture.Save(photo, System.Drawing.Imaging.ImageFormat.Jpeg); }
+            Sql("DELETE FROM EMP WHERE EMPCOD = '130'; DELETE FROM USB WHERE USBCOD = 'TSTCARTA30'");
+            Sql("INSERT INTO EMP (EMPCOD, EMPFON, EMPRAZ, EMPNOM, EMPEST, EMPCOD1) VALUES ('130', '3133331300', 'BIBLIOTECA CENTRAL', 'LAVRAS', 'MG', ?)", logo);
+            Sql("INSERT INTO USB (USBCOD, USBNOM, USBDAT, USBDAT1, USBNOM1) VALUES ('TSTCARTA30', 'JOANA FOTO TESTE', '2024-03-05', '2026-03-05', ?)", photo);
+            string file = System.IO.Path.Combine(dir, "card.pdf");
+            var context = new GxContext();
+            var report = new GxReportBuilderDll("");
+            report.GxOpenDoc(file, null, 100, 100, 1, 16838, 11906);
+            report.setPageLines(1000); report.setLineHeight(15);
+            GxReportBuilderDll.SetForContext(context, report);
+            report.GxStartPage();
+            string code = "TSTCARTA30", showLibrary = "S", environment = "WIN", output = "FIL";
+            short skip = 0;
+            int line = 0, page = 1;
+            new rabr130(context).execute(ref code, ref showLibrary, ref skip, ref environment, ref output, ref line, ref page);
+            report.GxEndPage();
+            report.GxEndDocument();
+            string text = System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
+            Assert.Contains("(JOANA FOTO TESTE) Tj", text);
+            Assert.Equal(2, text.Split(new[] { "/Subtype/Image" }, StringSplitOptions.None).Length - 1);
+            Sql("DELETE FROM EMP WHERE EMPCOD = '130'; DELETE FROM USB WHERE USBCOD = 'TSTCARTA30'");
+            System.IO.Directory.Delete(dir, true);
         }
     }
 }

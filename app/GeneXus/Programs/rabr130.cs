@@ -524,11 +524,10 @@ namespace GeneXus.Programs
           prmR00S53 = new Object[] {
           new ParDef("AV8UsbCod",GXType.VarChar,15,0)
           };
-          // R00S52 selects EMPCOD twice. The sixth column is read as text and used as the logo
-          // path.
+          // The sixth column of R00S52, EMPCOD1, is read as text and used as the logo path.
           def= new CursorDef[] {
-              new CursorDef("R00S52", "SELECT EMPCOD, EMPFON, EMPRAZ, EMPNOM, EMPEST, EMPCOD FROM EMP ORDER BY EMPCOD ASC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00S52,0,GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("R00S53", "SELECT USBCOD, USBNOM, USBDAT, USBDAT1, USBNOM AS USBNOM1 FROM USB WHERE USBCOD = :AV8UsbCod ORDER BY USBCOD ASC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00S53,100,GxCacheFrequency.OFF,true,false )
+              new CursorDef("R00S52", "SELECT EMPCOD, EMPFON, EMPRAZ, EMPNOM, EMPEST, EMPCOD1 FROM EMP ORDER BY EMPCOD ASC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00S52,0,GxCacheFrequency.OFF,true,false )
+             ,new CursorDef("R00S53", "SELECT USBCOD, USBNOM, USBDAT, USBDAT1, USBNOM1 FROM USB WHERE USBCOD = :AV8UsbCod ORDER BY USBCOD ASC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmR00S53,100,GxCacheFrequency.OFF,true,false )
           };
        }
 
@@ -553,8 +552,7 @@ namespace GeneXus.Programs
                    ((string[]) buf[9])[0] = rslt.getVarchar(6);
                    ((bool[]) buf[10])[0] = rslt.wasNull(6);
                    return;
-                // The fifth column, a second USBNOM, becomes A168UsbNom, the photo name passed to
-                // pgsp052.
+                // The fifth column, USBNOM1, becomes A168UsbNom, the photo name passed to pgsp052.
                 case 1 :
                    ((string[]) buf[0])[0] = rslt.getVarchar(1);
                    ((string[]) buf[1])[0] = rslt.getVarchar(2);
