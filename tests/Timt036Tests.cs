@@ -24,6 +24,28 @@ namespace Tests
             Assert.Contains(">Manual de encadernacao tm</span>", html);
         }
 
+        // An open request of the order's supplier typed into a blank row of the order is taken in: it is linked to
+        // the order and marked with its number.
+        [Fact]
+        public void OpenRequestTypedIntoANewRowIsTakenIntoTheOrder()
+        {
+            OperatorRights("S");
+            PurchaseOrder("A");
+            Db.Run("DELETE FROM aqt001 WHERE SlcNro = 8366");
+            Db.Run("DELETE FROM Aqt004 WHERE SlcNro = 8366");
+            Db.Run("INSERT INTO aqt001 (SlcNro, SlcNroPedi, SlcNroDocu, SlcDesL1Ti, SlcQuantid, SlcValUnit, SlcIndSitu, ForCod, SlcDatSoli) " +
+                   "VALUES (8366, 0, 918364, 'Manual de encadernacao tm', 1, 20.00, 'A', 8363, '2026-04-02')");
+            Db.Run("INSERT INTO Aqt004 (SlcNro, SctNro, SctCodForn, SctIndSele, CdpCod) VALUES (8366, 1, 8363, 'S', 836)");
+            var cookies = Operator();
+            string html;
+            Assert.Equal(200, SiteServer.Fetch("timt036.aspx", out html, null, cookies));
+            Assert.Equal(200, PageForm.Post("timt036.aspx", html, "=>", cookies, out html, "PEDNRO", "8361"));
+            Assert.Equal(200, PageForm.Post("timt036.aspx", html, "Confirmar", cookies, out html, "SLCNRO_0002", "8366"));
+            Assert.DoesNotContain("já utilizada em outro pedido", html);
+            Assert.Equal(1L, System.Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM aqt0021 WHERE PedNro = 8361 AND SlcNro = 8366")));
+            Assert.Equal(8361, System.Convert.ToInt32(Db.Scalar("SELECT SlcNroPedi FROM aqt001 WHERE SlcNro = 8366")));
+        }
+
         // Cancelling an order marks it cancelled and opens its requests again; a second cancel is refused.
         [Fact]
         public void PurchaseOrderCancelReopensItsRequestsOnce()

@@ -584,11 +584,6 @@ namespace GeneXus.Programs {
 
       protected void AfterConfirm4070( )
       {
-         // The request's order number is set to the current order before any check runs.
-         // UpdateTablesN14070 later writes this value back onto the request row, on insert and on
-         // delete alike.
-         A910SlcNroPedi = A150PedNro;
-         AssignAttri("", false, "A910SlcNroPedi", StringUtil.LTrimStr( (decimal)(A910SlcNroPedi), 6, 0));
          // The checks are chained with else-if, so only the first failing rule is reported. The
          // order is: supplier registered, same supplier as the order, request status "A", same
          // payment condition, and not already used on insert.
@@ -621,6 +616,11 @@ namespace GeneXus.Programs {
             GX_msglist.addItem("Solicitação de compra já utilizada em outro pedido", 1, "");
             AnyError = 1;
          }
+         // The request's order number is set to the current order once the checks have read the
+         // stored one. UpdateTablesN14070 later writes this value back onto the request row, on
+         // insert and on delete alike.
+         A910SlcNroPedi = A150PedNro;
+         AssignAttri("", false, "A910SlcNroPedi", StringUtil.LTrimStr( (decimal)(A910SlcNroPedi), 6, 0));
       }
 
       protected void BeforeInsert4070( )
