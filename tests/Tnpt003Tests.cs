@@ -47,6 +47,29 @@ namespace Tests
             Assert.Equal("AU\t1\t57702\nAU\t2\t57701", Db.Mysql("SELECT DenTipEnti, DenNroSeqE, DenCodEnti FROM T0068 WHERE DocNro = 57701 ORDER BY DenNroSeqE;", true));
         }
 
+        // An article whose text another user changed after it was read is neither overwritten nor deleted; read again, it is saved.
+        [Fact]
+        public void ArticleChangedByAnotherUserSinceItWasReadIsKept()
+        {
+            Db.Mysql("DELETE FROM T0068 WHERE DocNro = 57721; DELETE FROM DocumentoArtigo WHERE DocNro = 57721; DELETE FROM T0060 WHERE DocNro = 57721;" +
+                "INSERT INTO T0060 (DvoNroVolu, DocNro) VALUES (1, 57721);" +
+                "INSERT INTO DocumentoArtigo (DocNro, DvoNroVolu, DarNroSequ, DarTxtArti) VALUES (57721, 1, 1, 'Artigo sobre tombamento tn3');");
+            CookieContainer first = new CookieContainer(), second = new CookieContainer();
+            string html, other;
+            Assert.Equal(200, SiteServer.Fetch("tnpt003.aspx", out html, null, first));
+            Assert.Equal(200, PageForm.Post("tnpt003.aspx", html, "=>", first, out html, "DOCNRO", "57721", "DVONROVOLU", "1", "DARNROSEQU", "1"));
+            Assert.Equal(200, SiteServer.Fetch("tnpt003.aspx", out other, null, second));
+            Assert.Equal(200, PageForm.Post("tnpt003.aspx", other, "=>", second, out other, "DOCNRO", "57721", "DVONROVOLU", "1", "DARNROSEQU", "1"));
+            Assert.Equal(200, PageForm.Post("tnpt003.aspx", other, "Confirmar", second, out other, "DARTXTARTI", "Artigo sobre tombamento e registro tn3"));
+            Assert.Equal(200, PageForm.Post("tnpt003.aspx", html, "Confirmar", first, out html, "DARTXTARTI", "Artigo revisto tn3"));
+            Assert.Contains("foi alterado por outro usuário", html);
+            Assert.Equal(200, PageForm.Post("tnpt003.aspx", html, "Eliminar", first, out html));
+            Assert.Contains("foi alterado por outro usuário", html);
+            Assert.Equal("Artigo sobre tombamento e registro tn3", Db.Scalar("SELECT DarTxtArti FROM DocumentoArtigo WHERE DocNro = 57721"));
+            Assert.Equal(200, PageForm.Post("tnpt003.aspx", other, "Confirmar", second, out other, "DARTXTARTI", "Artigo revisto tn3"));
+            Assert.Equal("Artigo revisto tn3", Db.Scalar("SELECT DarTxtArti FROM DocumentoArtigo WHERE DocNro = 57721"));
+        }
+
         // Articles of a volume (tnpt003): Get shows the article's text and the name of the author it names.
         [Fact]
         public void ArticleScreenShowsTheArticleWithItsAuthor()

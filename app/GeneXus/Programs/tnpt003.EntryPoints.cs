@@ -108,6 +108,7 @@ namespace GeneXus.Programs {
             Z258DocNro = (int)(context.localUtil.CToN( cgiGet( "Z258DocNro"), ",", "."));
             Z317DvoNroVolu = (int)(context.localUtil.CToN( cgiGet( "Z317DvoNroVolu"), ",", "."));
             Z173DarNroSequ = (short)(context.localUtil.CToN( cgiGet( "Z173DarNroSequ"), ",", "."));
+            Z174DarTxtArti = cgiGet( "Z174DarTxtArti");
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
             Gx_mode = cgiGet( "Mode");
@@ -256,6 +257,7 @@ namespace GeneXus.Programs {
             Z258DocNro = A258DocNro;
             Z317DvoNroVolu = A317DvoNroVolu;
             Z173DarNroSequ = A173DarNroSequ;
+            Z174DarTxtArti = A174DarTxtArti;
          }
       }
 

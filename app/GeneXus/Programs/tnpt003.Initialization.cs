@@ -11,6 +11,7 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_hidden_field( context, "Z258DocNro", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z258DocNro), 6, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z317DvoNroVolu", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z317DvoNroVolu), 6, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z173DarNroSequ", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z173DarNroSequ), 3, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z174DarTxtArti", StringUtil.RTrim( Z174DarTxtArti));
 			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));

@@ -381,14 +381,14 @@ namespace GeneXus.Programs {
          {
             // Reads the current row again, keyed by the three key fields, before an update or
             // delete. Status 103 means another session holds the row; status 101 means the row is
-            // gone or its values no longer match what was loaded.
+            // gone, and a text other than the one loaded means someone else changed it since.
             pr_default.execute(11, new Object[] {A258DocNro, A317DvoNroVolu, A173DarNroSequ});
             if ( (pr_default.getStatus(11) == 103) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"T0063"}), "RecordIsLocked", 1, "");
                AnyError = 1;
             }
-            else if ( (pr_default.getStatus(11) == 101) )
+            else if ( ( (pr_default.getStatus(11) == 101) || ( StringUtil.StrCmp(Z174DarTxtArti, T001F16_A174DarTxtArti[0]) != 0 ) ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"T0063"}), "RecordWasChanged", 1, "");
                AnyError = 1;
