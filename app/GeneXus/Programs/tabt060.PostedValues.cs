@@ -98,8 +98,8 @@ namespace GeneXus.Programs
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbDvoIndFasc_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(cmbDvoIndFasc.Enabled), 5, 0)));
          edtDvoCampo1L_Enabled = (int)(context.localUtil.CToN( cgiGet( "DVOCAMPO1L_"+sGXsfl_49_idx+"Enabled"), ",", "."));
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDvoCampo1L_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDvoCampo1L_Enabled), 5, 0)));
-         imgprompt_258_Link = cgiGet( "PROMPT_317_"+sGXsfl_49_idx+"Link");
-         imgprompt_258_Link = cgiGet( "PROMPT_509_"+sGXsfl_49_idx+"Link");
+         imgprompt_317_Link = cgiGet( "PROMPT_317_"+sGXsfl_49_idx+"Link");
+         imgprompt_509_Link = cgiGet( "PROMPT_509_"+sGXsfl_49_idx+"Link");
          // Every numeric field below follows one pattern. The posted text is converted and checked
          // against the field's range while still a decimal, so the later cast to short or int only
          // ever sees an in-range value. Out of range, a GXM_badnum message is attached to that
