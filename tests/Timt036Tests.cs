@@ -25,17 +25,18 @@ namespace Tests
         }
 
         // An open request of the order's supplier typed into a blank row of the order is taken in: it is linked to
-        // the order and marked with its number.
+        // the order and marked with its number. A save checks every request of the order again, so the one it holds
+        // has its chosen quotation in the order's payment condition too.
         [Fact]
         public void OpenRequestTypedIntoANewRowIsTakenIntoTheOrder()
         {
             OperatorRights("S");
             PurchaseOrder("A");
             Db.Run("DELETE FROM aqt001 WHERE SlcNro = 8366");
-            Db.Run("DELETE FROM Aqt004 WHERE SlcNro = 8366");
+            Db.Run("DELETE FROM Aqt004 WHERE SlcNro IN (8362, 8366)");
             Db.Run("INSERT INTO aqt001 (SlcNro, SlcNroPedi, SlcNroDocu, SlcDesL1Ti, SlcQuantid, SlcValUnit, SlcIndSitu, ForCod, SlcDatSoli) " +
                    "VALUES (8366, 0, 918364, 'Manual de encadernacao tm', 1, 20.00, 'A', 8363, '2026-04-02')");
-            Db.Run("INSERT INTO Aqt004 (SlcNro, SctNro, SctCodForn, SctIndSele, CdpCod) VALUES (8366, 1, 8363, 'S', 836)");
+            Db.Run("INSERT INTO Aqt004 (SlcNro, SctNro, SctCodForn, SctIndSele, CdpCod) VALUES (8362, 1, 8363, 'S', 836), (8366, 1, 8363, 'S', 836)");
             var cookies = Operator();
             string html;
             Assert.Equal(200, SiteServer.Fetch("timt036.aspx", out html, null, cookies));
