@@ -48,8 +48,8 @@ namespace GeneXus.Programs {
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFunDesAbre_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFunDesAbre_Enabled), 5, 0)));
 			edtDauTipResp_Enabled = (int)(context.localUtil.CToN( cgiGet( "DAUTIPRESP_"+sGXsfl_240_idx+"Enabled"), ",", "."));
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDauTipResp_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDauTipResp_Enabled), 5, 0)));
-			imgprompt_863_Link = cgiGet( "PROMPT_74_"+sGXsfl_240_idx+"Link");
-			imgprompt_863_Link = cgiGet( "PROMPT_450_"+sGXsfl_240_idx+"Link");
+			imgprompt_74_Link = cgiGet( "PROMPT_74_"+sGXsfl_240_idx+"Link");
+			imgprompt_450_Link = cgiGet( "PROMPT_450_"+sGXsfl_240_idx+"Link");
 			// The range 0 to 9999 matches the four-digit display width. A value outside it logs a
 			// bad-number message, moves focus to the field, sets the error flags and stores 0
 			// instead.

@@ -94,9 +94,9 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtEpiCodBibU_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtEpiCodBibU_Enabled), 5, 0)));
          edtEpiIndDevo_Enabled = (int)(context.localUtil.CToN( cgiGet( "EPIINDDEVO_"+sGXsfl_70_idx+"Enabled"), ",", "."));
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtEpiIndDevo_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtEpiIndDevo_Enabled), 5, 0)));
-         imgprompt_787_Link = cgiGet( "PROMPT_258_"+sGXsfl_70_idx+"Link");
-         imgprompt_787_Link = cgiGet( "PROMPT_922_281_"+sGXsfl_70_idx+"Link");
-         imgprompt_787_Link = cgiGet( "PROMPT_317_316_"+sGXsfl_70_idx+"Link");
+         imgprompt_258_Link = cgiGet( "PROMPT_258_"+sGXsfl_70_idx+"Link");
+         imgprompt_922_281_Link = cgiGet( "PROMPT_922_281_"+sGXsfl_70_idx+"Link");
+         imgprompt_317_316_Link = cgiGet( "PROMPT_317_316_"+sGXsfl_70_idx+"Link");
          // The parsed number must lie in 0..9999. On failure, the error is queued against the
          // field, focus is moved to it, and the value is forced to 0 so later steps always see an
          // in-range number.

@@ -59,8 +59,8 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFunNom_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFunNom_Enabled), 5, 0)));
 			edtFunDesAbre_Enabled = (int)(context.localUtil.CToN( cgiGet( "FUNDESABRE_"+sGXsfl_62_idx+"Enabled"), ",", "."));
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtFunDesAbre_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFunDesAbre_Enabled), 5, 0)));
-			imgprompt_863_Link = cgiGet( "PROMPT_74_"+sGXsfl_62_idx+"Link");
-					imgprompt_863_Link = cgiGet( "PROMPT_450_"+sGXsfl_62_idx+"Link");
+			imgprompt_74_Link = cgiGet( "PROMPT_74_"+sGXsfl_62_idx+"Link");
+					imgprompt_450_Link = cgiGet( "PROMPT_450_"+sGXsfl_62_idx+"Link");
 					// The value must lie in 0..9999. If it does not, a GXM_badnum message is
 					// queued against the field, AnyError and wbErr are set, focus moves to the
 					// field and the value is forced to 0.

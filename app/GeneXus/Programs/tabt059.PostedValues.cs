@@ -113,10 +113,10 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDoeCodAssi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDoeCodAssi_Enabled), 5, 0)));
          edtDoeNroAssi_Enabled = (int)(context.localUtil.CToN( cgiGet( "DOENROASSI_"+sGXsfl_49_idx+"Enabled"), ",", "."));
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDoeNroAssi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDoeNroAssi_Enabled), 5, 0)));
-         imgprompt_863_Link = cgiGet( "PROMPT_922_"+sGXsfl_49_idx+"Link");
-         imgprompt_863_Link = cgiGet( "PROMPT_899_"+sGXsfl_49_idx+"Link");
-         imgprompt_863_Link = cgiGet( "PROMPT_509_"+sGXsfl_49_idx+"Link");
-         imgprompt_863_Link = cgiGet( "PROMPT_433_"+sGXsfl_49_idx+"Link");
+         imgprompt_922_Link = cgiGet( "PROMPT_922_"+sGXsfl_49_idx+"Link");
+         imgprompt_899_Link = cgiGet( "PROMPT_899_"+sGXsfl_49_idx+"Link");
+         imgprompt_509_Link = cgiGet( "PROMPT_509_"+sGXsfl_49_idx+"Link");
+         imgprompt_433_Link = cgiGet( "PROMPT_433_"+sGXsfl_49_idx+"Link");
          // The raw text is range-checked before the cast to short. A value such as 10000 is
          // reported as a bad number instead of being narrowed. On failure the field is set to 0,
          // focus moves to the control and wbErr is raised. Reading still goes on, so one pass

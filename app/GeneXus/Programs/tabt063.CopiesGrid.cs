@@ -558,8 +558,8 @@ namespace GeneXus.Programs
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDitValExte_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDitValExte_Enabled), 5, 0)));
                edtDitDatPubl_Enabled = (int)(context.localUtil.CToN( cgiGet( "DITDATPUBL_"+sGXsfl_172_idx+"Enabled"), ",", "."));
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDitDatPubl_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDitDatPubl_Enabled), 5, 0)));
-               imgprompt_863_Link = cgiGet( "PROMPT_317_"+sGXsfl_172_idx+"Link");
-               imgprompt_863_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
+               imgprompt_317_Link = cgiGet( "PROMPT_317_"+sGXsfl_172_idx+"Link");
+               imgprompt_79_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
                // A posted nested row that did not exist before is sent in INS mode, even when the
                // outer record is in update mode. This makes standaloneModal0841 apply insert-mode
                // rules to that row. The outer mode saved in sMode41 is put back after the loop.

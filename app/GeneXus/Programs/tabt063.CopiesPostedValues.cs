@@ -129,10 +129,10 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDoeIndNovo_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDoeIndNovo_Enabled), 5, 0)));
 			edtDoeCampo1L_Enabled = (int)(context.localUtil.CToN( cgiGet( "DOECAMPO1L_"+sGXsfl_50_idx+"Enabled"), ",", "."));
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDoeCampo1L_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDoeCampo1L_Enabled), 5, 0)));
-			imgprompt_863_Link = cgiGet( "PROMPT_922_"+sGXsfl_50_idx+"Link");
-			imgprompt_863_Link = cgiGet( "PROMPT_899_"+sGXsfl_50_idx+"Link");
-			imgprompt_863_Link = cgiGet( "PROMPT_509_"+sGXsfl_50_idx+"Link");
-			imgprompt_863_Link = cgiGet( "PROMPT_433_"+sGXsfl_50_idx+"Link");
+			imgprompt_922_Link = cgiGet( "PROMPT_922_"+sGXsfl_50_idx+"Link");
+			imgprompt_899_Link = cgiGet( "PROMPT_899_"+sGXsfl_50_idx+"Link");
+			imgprompt_509_Link = cgiGet( "PROMPT_509_"+sGXsfl_50_idx+"Link");
+			imgprompt_433_Link = cgiGet( "PROMPT_433_"+sGXsfl_50_idx+"Link");
 			// Each numeric field is checked against its allowed range before the cast, so the
 			// short or int cast only ever sees 0 to 999 here. On failure the field is flagged,
 			// focus moves to it, wbErr is set and the attribute is forced to zero. For example,

@@ -75,8 +75,8 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDitValExte_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDitValExte_Enabled), 5, 0)));
 			edtDitDatPubl_Enabled = (int)(context.localUtil.CToN( cgiGet( "DITDATPUBL_"+sGXsfl_172_idx+"Enabled"), ",", "."));
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDitDatPubl_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtDitDatPubl_Enabled), 5, 0)));
-			imgprompt_863_Link = cgiGet( "PROMPT_317_"+sGXsfl_172_idx+"Link");
-			imgprompt_863_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
+			imgprompt_317_Link = cgiGet( "PROMPT_317_"+sGXsfl_172_idx+"Link");
+			imgprompt_79_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
 			// Each numeric field is range-checked against its declared width before casting: 0 to
 			// 9999 here, 0 to 999999 for volume and box, 0 to 99 for tome and renewals, and 0 to
 			// 999 for category. This keeps the cast to short or int from overflowing and rejects

@@ -530,7 +530,7 @@ namespace GeneXus.Programs {
                edtCaeNom_Enabled = (int)(context.localUtil.CToN( cgiGet( "CAENOM_"+sGXsfl_172_idx+"Enabled"), ",", "."));
                context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCaeNom_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCaeNom_Enabled), 5, 0)));
                // The prompt link is also restored from the posted form rather than recomputed.
-               imgprompt_863_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
+               imgprompt_79_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
                // A posted row that is not stored, while the form is not in insert mode, is a newly
                // added volume. The mode is switched to INS and the modal rules are rerun so that
                // this row gets insert-mode behaviour. The mode is not switched back inside the

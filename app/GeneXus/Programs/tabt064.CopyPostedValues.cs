@@ -128,9 +128,9 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDoeIndNovo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtDoeIndNovo_Enabled), 5, 0));
 			edtDoeCampo1L_Enabled = (int)(context.localUtil.CToN( cgiGet( "DOECAMPO1L_"+sGXsfl_50_idx+"Enabled"), ",", "."));
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtDoeCampo1L_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtDoeCampo1L_Enabled), 5, 0));
-			imgprompt_863_Link = cgiGet( "PROMPT_899_"+sGXsfl_50_idx+"Link");
-			imgprompt_863_Link = cgiGet( "PROMPT_509_"+sGXsfl_50_idx+"Link");
-			imgprompt_863_Link = cgiGet( "PROMPT_433_"+sGXsfl_50_idx+"Link");
+			imgprompt_899_Link = cgiGet( "PROMPT_899_"+sGXsfl_50_idx+"Link");
+			imgprompt_509_Link = cgiGet( "PROMPT_509_"+sGXsfl_50_idx+"Link");
+			imgprompt_433_Link = cgiGet( "PROMPT_433_"+sGXsfl_50_idx+"Link");
 			// The unit code and the sequence are cast to short with no range check, unlike the
 			// location, supplier and renewal fields further down.
 			A922UndCod = (short)(context.localUtil.CToN( cgiGet( edtUndCod_Internalname), ",", "."));

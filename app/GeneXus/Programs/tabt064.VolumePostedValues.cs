@@ -62,7 +62,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCaeCod_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCaeCod_Enabled), 5, 0)));
          edtCaeNom_Enabled = (int)(context.localUtil.CToN( cgiGet( "CAENOM_"+sGXsfl_172_idx+"Enabled"), ",", "."));
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtCaeNom_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCaeNom_Enabled), 5, 0)));
-         imgprompt_863_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
+         imgprompt_79_Link = cgiGet( "PROMPT_79_"+sGXsfl_172_idx+"Link");
          // The range is tested on the parsed decimal before the cast to short, so only 0..9999
          // ever reaches the cast.
          if ( ! ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_41_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_41_Internalname), ",", ".") <= 9999 ) ) )

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtSlcNroPedi_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtSlcNroPedi_Enabled), 5, 0));
          cmbSlcIndSitu.Enabled = (int)(context.localUtil.CToN( cgiGet( "SLCINDSITU_"+sGXsfl_100_idx+"Enabled"), ",", "."));
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbSlcIndSitu_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbSlcIndSitu.Enabled), 5, 0));
-         imgprompt_100_Link = cgiGet( "PROMPT_819_"+sGXsfl_100_idx+"Link");
+         imgprompt_819_Link = cgiGet( "PROMPT_819_"+sGXsfl_100_idx+"Link");
          // The deleted marker must lie between 0 and 9999. Outside that range an error is raised,
          // focus moves to the cell and the value becomes 0, and reading the row continues.
          if ( ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_74_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_74_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )

@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
          edtLocNom_Enabled = (int)(context.localUtil.CToN( cgiGet( "LOCNOM_"+sGXsfl_138_idx+"Enabled"), ",", "."));
          edtDvoDesMoti_Enabled = (int)(context.localUtil.CToN( cgiGet( "DVODESMOTI_"+sGXsfl_138_idx+"Enabled"), ",", "."));
          edtDvoDesVolu_Enabled = (int)(context.localUtil.CToN( cgiGet( "DVODESVOLU_"+sGXsfl_138_idx+"Enabled"), ",", "."));
-         imgprompt_19_Link = cgiGet( "PROMPT_25_"+sGXsfl_138_idx+"Link");
+         imgprompt_25_Link = cgiGet( "PROMPT_25_"+sGXsfl_138_idx+"Link");
          // Range errors do not stop reading. Each one queues a message on the row's control, sets
          // AnyError, and stores 0 so the rest of the row can still be read.
          if ( ( ( context.localUtil.CToN( cgiGet( edtDvoNroVolu_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtDvoNroVolu_Internalname), ",", ".") > Convert.ToDecimal( 999999 )) ) )

@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtLrcQtdDias_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtLrcQtdDias_Enabled), 5, 0)));
          // The posted link is read from the PROMPT_497 control of this row but stored in
          // imgprompt_652_Link.
-         imgprompt_652_Link = cgiGet( "PROMPT_497_"+sGXsfl_60_idx+"Link");
+         imgprompt_497_Link = cgiGet( "PROMPT_497_"+sGXsfl_60_idx+"Link");
          // The deleted flag must lie within 0..9999. A value outside that range queues the
          // GXM_badnum message, moves focus to the control, sets AnyError and wbErr, and stores 0
          // instead of the input.

@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtRciQtdDias_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtRciQtdDias_Enabled), 5, 0)));
          edtRciCampo1L_Enabled = (int)(context.localUtil.CToN( cgiGet( "RCICAMPO1L_"+sGXsfl_49_idx+"Enabled"), ",", "."));
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, edtRciCampo1L_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtRciCampo1L_Enabled), 5, 0)));
-         imgprompt_652_Link = cgiGet( "PROMPT_787_"+sGXsfl_49_idx+"Link");
+         imgprompt_787_Link = cgiGet( "PROMPT_787_"+sGXsfl_49_idx+"Link");
          // Values outside 0..9999 are rejected rather than cast. The check runs on the decimal
          // value, so the cast to short only ever sees numbers that fit.
          if ( ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_117_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_117_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
