@@ -33,6 +33,24 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The text of the PDF a card procedure draws on a report opened as the calling report (lorlaria) opens it:
+        /// page 1 is open and the card starts at its top.
+        /// </summary>
+        static string CardPdf(string file, Action<GxContext> draw)
+        {
+            var context = new GxContext();
+            var report = new GxReportBuilderDll("");
+            report.GxOpenDoc(file, null, 100, 100, 1, 16838, 11906);
+            report.setPageLines(1000); report.setLineHeight(15);
+            GxReportBuilderDll.SetForContext(context, report);
+            report.GxStartPage();
+            draw(context);
+            report.GxEndPage();
+            report.GxEndDocument();
+            return System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
+        }
+
         [Fact]
         public void ReaderCardReportDrawsTheReaderAskedFor()
         {
@@ -65,24 +83,17 @@ namespace Tests
             Sql("DELETE FROM Emt011 WHERE UsbCod IN ('TSTCARTA01', 'TSTCARTA02')");
             Sql("INSERT INTO Emt011 (UsbCod, UsbNom, UsbDatCada, UsbTurma) VALUES ('TSTCARTA01', 'MARIA CARTAO TESTE', '2024-03-05', 'TURMA X9')");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "card-" + Guid.NewGuid().ToString("N") + ".pdf");
-            var context = new GxContext();
-            var report = new GxReportBuilderDll("");
-            report.GxOpenDoc(file, null, 100, 100, 1, 16838, 11906);
-            report.setPageLines(1000); report.setLineHeight(15);
-            GxReportBuilderDll.SetForContext(context, report);
-            // As the calling report (lorlaria) does: page 1 is open and the card starts at its top.
-            report.GxStartPage();
-            string code = "TSTCARTA01", showLibrary = "S", output = "FIL", missing = "TSTCARTA02";
-            short skip = 0;
-            int line = 0, page = 1;
-            new rabr085(context).execute(ref code, ref showLibrary, ref skip, ref output, ref line, ref page);
-            Assert.Equal(1, page);
-            Assert.Equal(243, line);
-            new rabr085(context).execute(ref missing, ref showLibrary, ref skip, ref output, ref line, ref page);
-            Assert.Equal(243, line);
-            report.GxEndPage();
-            report.GxEndDocument();
-            string text = System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
+            string text = CardPdf(file, context =>
+            {
+                string code = "TSTCARTA01", showLibrary = "S", output = "FIL", missing = "TSTCARTA02";
+                short skip = 0;
+                int line = 0, page = 1;
+                new rabr085(context).execute(ref code, ref showLibrary, ref skip, ref output, ref line, ref page);
+                Assert.Equal(1, page);
+                Assert.Equal(243, line);
+                new rabr085(context).execute(ref missing, ref showLibrary, ref skip, ref output, ref line, ref page);
+                Assert.Equal(243, line);
+            });
             Assert.Contains("(MARIA CARTAO TESTE) Tj", text);
             Assert.Contains("(TURMA X9) Tj", text);
             Assert.Contains("(05/03/2024) Tj", text);
@@ -101,20 +112,13 @@ namespace Tests
             Sql("DELETE FROM EMP WHERE EMPCOD = '130'; DELETE FROM USB WHERE USBCOD = 'TSTCARTA30'");
             Sql("INSERT INTO EMP (EMPCOD, EMPFON, EMPRAZ, EMPNOM, EMPEST, EMPCOD1) VALUES ('130', '3133331300', 'BIBLIOTECA CENTRAL', 'LAVRAS', 'MG', ?)", logo);
             Sql("INSERT INTO USB (USBCOD, USBNOM, USBDAT, USBDAT1, USBNOM1) VALUES ('TSTCARTA30', 'JOANA FOTO TESTE', '2024-03-05', '2026-03-05', ?)", photo);
-            string file = System.IO.Path.Combine(dir, "card.pdf");
-            var context = new GxContext();
-            var report = new GxReportBuilderDll("");
-            report.GxOpenDoc(file, null, 100, 100, 1, 16838, 11906);
-            report.setPageLines(1000); report.setLineHeight(15);
-            GxReportBuilderDll.SetForContext(context, report);
-            report.GxStartPage();
-            string code = "TSTCARTA30", showLibrary = "S", environment = "WIN", output = "FIL";
-            short skip = 0;
-            int line = 0, page = 1;
-            new rabr130(context).execute(ref code, ref showLibrary, ref skip, ref environment, ref output, ref line, ref page);
-            report.GxEndPage();
-            report.GxEndDocument();
-            string text = System.IO.File.ReadAllText(file, Encoding.GetEncoding("iso-8859-1"));
+            string text = CardPdf(System.IO.Path.Combine(dir, "card.pdf"), context =>
+            {
+                string code = "TSTCARTA30", showLibrary = "S", environment = "WIN", output = "FIL";
+                short skip = 0;
+                int line = 0, page = 1;
+                new rabr130(context).execute(ref code, ref showLibrary, ref skip, ref environment, ref output, ref line, ref page);
+            });
             Assert.Contains("(JOANA FOTO TESTE) Tj", text);
             Assert.Equal(2, text.Split(new[] { "/Subtype/Image" }, StringSplitOptions.None).Length - 1);
             Sql("DELETE FROM EMP WHERE EMPCOD = '130'; DELETE FROM USB WHERE USBCOD = 'TSTCARTA30'");
