@@ -1438,7 +1438,7 @@ namespace GeneXus.Programs
 				A22DvoNroVolu = AV63DvoNroVolu;
 				A23DvoNroTomo = AV62DvoNroTomo;
 				A542DvoDatbaix = AV54DvoDatBaix;
-				A543DvoDesMoti = "";
+				A543DvoDesMoti = AV57DvoDesMotivoBaixa;
 				A544DvoDesVolu = AV58DvoDesVolume;
 				A27DvoNroTomb = AV61DvoNroTombo;
 				A548DvoQtdReno = 0;
