@@ -159,6 +159,7 @@ namespace GeneXus.Programs {
             new pgsp005(context ).execute( ref  GXt_char1, ref  AV58PrgDes, ref  AV59EmpNom, ref  AV44Hora) ;
             // The imported counter restarts at zero for each run.
             AV36QtdLid = 0 ;
+            AV38AluDat = DateTimeUtil.Today( context) ;
             /* Using cursor P00G62 */
             pr_default.execute(0);
             while ( (pr_default.getStatus(0) != 101) )
