@@ -1535,12 +1535,17 @@ namespace GeneXus.Programs
 			pr_default.execute(2, new Object[] {A5DocNro, A1TidCod, A13DocCodAssu, A14DocCodAuto, n2IdiCod, A2IdiCod, A11DocNomAuto, A10DocDatInse, n7AcoNro, A7AcoNro, n8SacNro, A8SacNro, A1249DocIndDivu, A1252DocCampo1L, n1319RpiNroSequ, A1319RpiNroSequ});
 			pr_default.close(2);
 			dsDefault.SmartCacheProvider.SetUpdated("T0008");
-			// A status of 1 from the insert sets Gx_err and the no-update message. The import
-			// continues without checking them.
+			// A status of 1 from the insert, such as a kept source number already in use, reports
+			// the no-update message with the source number. As when the file does not open,
+			// cleanup commits and ends the run, so nothing more is written for this document.
 			if ( pr_default.getStatus(2) == 1 )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				GX_msglist.addItem(Gx_emsg+". Documento: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV95DocNroOrig), 6, 0)));
+				cleanup();
+				returnInSub = true;
+				if (true) return;
 			}
 			else
 			{
