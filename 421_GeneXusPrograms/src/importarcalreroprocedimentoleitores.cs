@@ -129,9 +129,9 @@ namespace GeneXus.Programs {
                   // first fields are read; AV420QtdTextos is not checked, so a short line leaves
                   // fields as they were set by the previous line or by initialize.
                   new desfrangalhatextoentreaspasirregular(context ).execute(  AV418ValLinha,  ";",  "@", out  AV419VetTextos, out  AV420QtdTextos) ;
-                  // The counters are short and the arrays hold 999 states or 9999 rows for the
-                  // other files. A state, city or neighbourhood file with more data lines than that
-                  // runs past the array and throws; the address tables grow as needed.
+                  // The arrays hold 999 states or 9999 rows for the other files. A state, city or
+                  // neighbourhood file with more data lines than that runs past the array and
+                  // throws; the address tables grow as needed.
                   AV422iEstado = (short)(AV422iEstado+1);
                   // The id goes through a (short) cast, so an id must fit in -32768..32767.
                   // Substring is 1-based: "SP;São Paulo" keeps only the first two characters of
@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
                {
                   AV417Ret = context.FileIOInstance.dfrgtxt( out  AV418ValLinha, 2000);
                   new desfrangalhatextoentreaspasirregular(context ).execute(  AV418ValLinha,  ";",  "@", out  AV419VetTextos, out  AV420QtdTextos) ;
-                  AV434iEndereco = (short)(AV434iEndereco+1);
+                  AV434iEndereco = (int)(AV434iEndereco+1);
                   if ( AV434iEndereco > AV435Vt4NroEndereco.Length )
                   {
                      Array.Resize( ref AV435Vt4NroEndereco, AV435Vt4NroEndereco.Length*2);
@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
                      Array.Resize( ref AV440Vt4NroCep, AV440Vt4NroCep.Length*2);
                      Array.Resize( ref AV441Vt4NroBairro, AV441Vt4NroBairro.Length*2);
                   }
-                  AV435Vt4NroEndereco[AV434iEndereco-1] = (short)(NumberUtil.Val( AV419VetTextos[0], "."));
+                  AV435Vt4NroEndereco[AV434iEndereco-1] = (int)(NumberUtil.Val( AV419VetTextos[0], "."));
                   AV436Vt4TipLogradouro[AV434iEndereco-1] = StringUtil.Substring( AV419VetTextos[1], 1, 20);
                   AV437Vt4NomLogradouro[AV434iEndereco-1] = StringUtil.Substring( AV419VetTextos[2], 1, 30);
                   AV438Vt4NroEstabelecimento[AV434iEndereco-1] = StringUtil.Substring( AV419VetTextos[3], 1, 20);
@@ -202,16 +202,16 @@ namespace GeneXus.Programs {
                {
                   AV417Ret = context.FileIOInstance.dfrgtxt( out  AV418ValLinha, 2000);
                   new desfrangalhatextoentreaspasirregular(context ).execute(  AV418ValLinha,  ";",  "@", out  AV419VetTextos, out  AV420QtdTextos) ;
-                  AV442iEnderecoPf = (short)(AV442iEnderecoPf+1);
+                  AV442iEnderecoPf = (int)(AV442iEnderecoPf+1);
                   if ( AV442iEnderecoPf > AV443Vt5NroEndereco.Length )
                   {
                      Array.Resize( ref AV443Vt5NroEndereco, AV443Vt5NroEndereco.Length*2);
                      Array.Resize( ref AV444Vt5NroPessoa, AV444Vt5NroPessoa.Length*2);
                   }
                   // Fields 3 and 4 hold the address number and the person number; fields 1 and 2
-                  // are not used. The person number is stored as int, like AV446NroPessoa it is
-                  // compared with.
-                  AV443Vt5NroEndereco[AV442iEnderecoPf-1] = (short)(NumberUtil.Val( AV419VetTextos[2], "."));
+                  // are not used. Both are stored as int, like AV453NroEndereco and AV446NroPessoa
+                  // they are compared with.
+                  AV443Vt5NroEndereco[AV442iEnderecoPf-1] = (int)(NumberUtil.Val( AV419VetTextos[2], "."));
                   AV444Vt5NroPessoa[AV442iEnderecoPf-1] = (int)(NumberUtil.Val( AV419VetTextos[3], "."));
                }
                AV417Ret = context.FileIOInstance.dfrclose();
@@ -257,7 +257,7 @@ namespace GeneXus.Programs {
                         // ignored. The same early exit is used in the four lookups below.
                         AV424i = AV442iEnderecoPf;
                      }
-                     AV424i = (short)(AV424i+1);
+                     AV424i = (int)(AV424i+1);
                   }
                   AV454UsbDesEndereco = "";
                   AV455UsbDscComplementoEndereco = "";
@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
                         AV457NroBairro = AV441Vt4NroBairro[AV424i-1];
                         AV424i = AV434iEndereco;
                      }
-                     AV424i = (short)(AV424i+1);
+                     AV424i = (int)(AV424i+1);
                   }
                   AV458UsbNomBairro = "";
                   AV459NroCidade = 0;
@@ -296,7 +296,7 @@ namespace GeneXus.Programs {
                         AV459NroCidade = AV433Vt3NroCidade[AV424i-1];
                         AV424i = (short)(AV430iBairro);
                      }
-                     AV424i = (short)(AV424i+1);
+                     AV424i = (int)(AV424i+1);
                   }
                   AV460UsbNomCidade = "";
                   AV461NroEstado = 0;
@@ -309,7 +309,7 @@ namespace GeneXus.Programs {
                         AV461NroEstado = AV429Vt2NroEstado[AV424i-1];
                         AV424i = AV426iCidade;
                      }
-                     AV424i = (short)(AV424i+1);
+                     AV424i = (int)(AV424i+1);
                   }
                   AV462UsbDesUF = "";
                   AV424i = 1;
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
                         AV462UsbDesUF = AV423Vt1SiglaEstado[AV424i-1];
                         AV424i = AV422iEstado;
                      }
-                     AV424i = (short)(AV424i+1);
+                     AV424i = (int)(AV424i+1);
                   }
                   // Every imported reader is stored as active ("S"), with sex "M", the fixed
                   // registration and validity dates below, user type "FUN" and SetCod 1. None of
@@ -482,7 +482,7 @@ namespace GeneXus.Programs {
             AV432Vt3NomBairro[GX_I-1] = "";
          }
          AV433Vt3NroCidade = new short [9999] ;
-         AV435Vt4NroEndereco = new short [9999] ;
+         AV435Vt4NroEndereco = new int [9999] ;
          AV436Vt4TipLogradouro = new string [9999] ;
          for ( GX_I = 1 ; GX_I <= 9999 ; GX_I++ )
          {
@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
             AV440Vt4NroCep[GX_I-1] = "";
          }
          AV441Vt4NroBairro = new short [9999] ;
-         AV443Vt5NroEndereco = new short [9999] ;
+         AV443Vt5NroEndereco = new int [9999] ;
          AV444Vt5NroPessoa = new int [9999] ;
          AV445UsbCod = "";
          AV447UsbNom = "";
@@ -578,14 +578,14 @@ namespace GeneXus.Programs {
       private short[] AV429Vt2NroEstado ;
       private short[] AV431Vt3NroBairro ;
       private short[] AV433Vt3NroCidade ;
-      private short AV434iEndereco ;
-      private short[] AV435Vt4NroEndereco ;
+      private int AV434iEndereco ;
+      private int[] AV435Vt4NroEndereco ;
       private short[] AV441Vt4NroBairro ;
-      private short AV442iEnderecoPf ;
-      private short[] AV443Vt5NroEndereco ;
+      private int AV442iEnderecoPf ;
+      private int[] AV443Vt5NroEndereco ;
       private int[] AV444Vt5NroPessoa ;
       private short GXt_int2 ;
-      private short AV424i ;
+      private int AV424i ;
       private short AV459NroCidade ;
       private short AV461NroEstado ;
       private short A890TiuQtdReno ;

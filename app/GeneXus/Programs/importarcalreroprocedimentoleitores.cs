@@ -187,14 +187,14 @@ namespace GeneXus.Programs
 				AV12Ret = context.FileIOInstance.dfrclose();
 				AV10EndArquivo = StringUtil.Trim( AV11EndPastaArquivos) + StringUtil.Trim( "bs_com_endereco.csv");
 				AV12Ret = context.FileIOInstance.dfropen(AV10EndArquivo, 1024, "", "#", AV14ValEncoding);
-				AV31iEndereco = (short)(0);
+				AV31iEndereco = (int)(0);
 				while ( context.FileIOInstance.dfrnext() == 0 )
 				{
 					GXt_int1 = context.FileIOInstance.dfrgtxt( out  AV15ValLinha, 2000);
 					AV12Ret = GXt_int1;
 					new desfrangalhatextoentreaspasirregular(context ).execute(  AV15ValLinha,  "|",  "\"", out  AV16VetTextos, out  AV17QtdTextos) ;
-					AV31iEndereco = (short)(AV31iEndereco+1);
-					AV32Vt4NroEndereco[AV31iEndereco-1] = (short)(NumberUtil.Val( AV16VetTextos[0], "."));
+					AV31iEndereco = (int)(AV31iEndereco+1);
+					AV32Vt4NroEndereco[AV31iEndereco-1] = (int)(NumberUtil.Val( AV16VetTextos[0], "."));
 					AV33Vt4TipLogradouro[AV31iEndereco-1] = StringUtil.Substring( AV16VetTextos[1], 1, 20);
 					AV34Vt4NomLogradouro[AV31iEndereco-1] = StringUtil.Substring( AV16VetTextos[2], 1, 45);
 					AV35Vt4NroEstabelecimento[AV31iEndereco-1] = StringUtil.Substring( AV16VetTextos[3], 1, 20);
@@ -205,20 +205,20 @@ namespace GeneXus.Programs
 				AV12Ret = context.FileIOInstance.dfrclose();
 				AV10EndArquivo = StringUtil.Trim( AV11EndPastaArquivos) + StringUtil.Trim( "bs_com_endereco_pf.csv");
 				AV12Ret = context.FileIOInstance.dfropen(AV10EndArquivo, 1024, "", "#", AV14ValEncoding);
-				AV39iEnderecoPf = (short)(0);
+				AV39iEnderecoPf = (int)(0);
 				while ( context.FileIOInstance.dfrnext() == 0 )
 				{
 					GXt_int1 = context.FileIOInstance.dfrgtxt( out  AV15ValLinha, 2000);
 					AV12Ret = GXt_int1;
 					new desfrangalhatextoentreaspasirregular(context ).execute(  AV15ValLinha,  "|",  "\"", out  AV16VetTextos, out  AV17QtdTextos) ;
-					AV39iEnderecoPf = (short)(AV39iEnderecoPf+1);
-					AV40Vt5NroEndereco[AV39iEnderecoPf-1] = (short)(NumberUtil.Val( AV16VetTextos[2], "."));
+					AV39iEnderecoPf = (int)(AV39iEnderecoPf+1);
+					AV40Vt5NroEndereco[AV39iEnderecoPf-1] = (int)(NumberUtil.Val( AV16VetTextos[2], "."));
 					AV41Vt5NroPessoa[AV39iEnderecoPf-1] = (int)(NumberUtil.Val( AV16VetTextos[3], "."));
 				}
 				AV12Ret = context.FileIOInstance.dfrclose();
 				AV10EndArquivo = StringUtil.Trim( AV11EndPastaArquivos) + StringUtil.Trim( "bs_com_telefone.csv");
 				AV12Ret = context.FileIOInstance.dfropen(AV10EndArquivo, 1024, "", "#", AV14ValEncoding);
-				AV103iTelefone = (short)(0);
+				AV103iTelefone = (int)(0);
 				while ( context.FileIOInstance.dfrnext() == 0 )
 				{
 					GXt_int1 = context.FileIOInstance.dfrgtxt( out  AV15ValLinha, 2000);
@@ -229,7 +229,7 @@ namespace GeneXus.Programs
 					AV108NroFone = StringUtil.Trim( AV16VetTextos[2]);
 					if ( StringUtil.StrCmp(AV108NroFone, "") != 0 )
 					{
-						AV103iTelefone = (short)(AV103iTelefone+1);
+						AV103iTelefone = (int)(AV103iTelefone+1);
 						AV106Vt9TipTelefone[AV103iTelefone-1] = StringUtil.Trim( AV16VetTextos[1]);
 						AV107Vt9NroTelefone[AV103iTelefone-1] = AV108NroFone;
 						AV105Vt9IdPessoa[AV103iTelefone-1] = (int)(NumberUtil.Val( AV16VetTextos[3], "."));
@@ -711,7 +711,7 @@ namespace GeneXus.Programs
 				GX_I = (int)(GX_I+1);
 			}
 			AV30Vt3NroCidade = new short [9999] ;
-			AV32Vt4NroEndereco = new short [99999] ;
+			AV32Vt4NroEndereco = new int [99999] ;
 			AV33Vt4TipLogradouro = new String [99999] ;
 			GX_I = 1;
 			while ( GX_I <= 99999 )
@@ -748,7 +748,7 @@ namespace GeneXus.Programs
 				GX_I = (int)(GX_I+1);
 			}
 			AV38Vt4NroBairro = new short [99999] ;
-			AV40Vt5NroEndereco = new short [99999] ;
+			AV40Vt5NroEndereco = new int [99999] ;
 			AV41Vt5NroPessoa = new int [99999] ;
 			AV108NroFone = "";
 			AV106Vt9TipTelefone = new String [99999] ;
@@ -873,13 +873,13 @@ namespace GeneXus.Programs
 		private short[] AV26Vt2NroEstado ;
 		private short[] AV28Vt3NroBairro ;
 		private short[] AV30Vt3NroCidade ;
-		private short AV31iEndereco ;
-		private short[] AV32Vt4NroEndereco ;
+		private int AV31iEndereco ;
+		private int[] AV32Vt4NroEndereco ;
 		private short[] AV38Vt4NroBairro ;
-		private short AV39iEnderecoPf ;
-		private short[] AV40Vt5NroEndereco ;
+		private int AV39iEnderecoPf ;
+		private int[] AV40Vt5NroEndereco ;
 		private int[] AV41Vt5NroPessoa ;
-		private short AV103iTelefone ;
+		private int AV103iTelefone ;
 		private short AV55NroCidade ;
 		private short AV57NroEstado ;
 		private short GXt_int1 ;
