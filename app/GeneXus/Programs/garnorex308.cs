@@ -464,7 +464,6 @@ namespace GeneXus.Programs {
           };
           Object[] prmP007Z4;
           prmP007Z4 = new Object[] {
-          new Object[] {"n8TidCodDi",SqlDbType.Bit,1,0} ,
           new Object[] {"A8TidCodDi",SqlDbType.Char,25,0}
           };
           Object[] prmP007Z5;
@@ -485,7 +484,7 @@ namespace GeneXus.Programs {
           def= new CursorDef[] {
               new CursorDef("P007Z2", "SELECT [TidCod], [TidCodDi], [DocNro], [DocTip] FROM [AcervoDocumento] WITH (NOLOCK) WHERE [DocNro] = @AV37DocNro ORDER BY [DocNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmP007Z2,100,0,true,false )
              ,new CursorDef("P007Z3", "SELECT [AutNro], [DocNro], [DauTip], [AutNom], [DauNro] FROM [AcervoDocumentoAutor] WITH (NOLOCK) WHERE [DocNro] = @A68DocNro ORDER BY [DocNro], [DauNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmP007Z3,100,0,false,false )
-             ,new CursorDef("P007Z4", "SELECT [DicTip], [DicNro], [DicNro] FROM [Diccionario] WITH (NOLOCK) WHERE [DicTip] = @n8TidCodDi and [DicNro] = CONVERT(SMALLINT, @A8TidCodDi) ORDER BY [DicTip], [DicNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmP007Z4,100,0,false,false )
+             ,new CursorDef("P007Z4", "SELECT [DicTip], [DicNro], [DicNro] FROM [Diccionario] WITH (NOLOCK) WHERE [DicTip] = @A8TidCodDi and [DicNro] = CONVERT(SMALLINT, @A8TidCodDi) ORDER BY [DicTip], [DicNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmP007Z4,100,0,false,false )
              ,new CursorDef("P007Z5", "SELECT [DocNro], [CedNro], [ScdNro], [ScdPad] AS ScdNro, [CedPad] AS CedNro, [CedPad] AS CedNro, [ScdCod], [ScdTip], [ScdNro] FROM [AcervoClaDes] WITH (NOLOCK) WHERE ([DocNro] = @A68DocNro) AND ([ScdPad] = @A658DicNro) ORDER BY [DocNro], [AcervoClaDes].[CedNro], [ScdPad], [ScdPad] ",true, GxErrorMask.GX_NOMASK, false, this,prmP007Z5,100,0,false,false )
              ,new CursorDef("P007Z6", "SELECT [AutNro], [AutNom] FROM [Autor] WITH (NOLOCK) WHERE [AutNro] = @AV73AutNro ORDER BY [AutNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmP007Z6,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P007Z7", "SELECT [AtdNro], [AtdDes] FROM [TablasDesarrollo] WITH (NOLOCK) WHERE [AtdNro] = @AV73AutNro ORDER BY [AtdNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmP007Z7,1, GxCacheFrequency.OFF ,true,false )
