@@ -167,6 +167,18 @@ namespace Tests
             Sql("DELETE FROM Abt035 WHERE CrcNroTomb = 931101");
         }
 
+        // A fine's amount payable that the financial system cannot be reached for reports the call's error text.
+        [Fact]
+        public void FineHandedToAnUnreachableFinanceServiceReportsTheCallsError()
+        {
+            Sql("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 1", "INSERT INTO IntegracaoKohaErp(IaeTipInte, IaeNomServ, IaeNroPort) VALUES (1,'127.0.0.1',9)");
+            var ctx = Context();
+            new pgrp005(ctx).execute("GERAR", 93013, "LNL5", new DateTime(2031, 5, 6), new DateTime(2031, 6, 6), 12.50m, 0m, 0m);
+            Sql("DELETE FROM IntegracaoKohaErp WHERE IaeTipInte = 1");
+            Assert.NotEqual("", ctx.GetSoapErrMsg());
+            Assert.Equal("Erro SOAP: " + ctx.GetSoapErrMsg(), ctx.GX_msglist.getItemText(1));
+        }
+
         // Reservations of a document: the next sequence, whether the item exists and its specification.
         [Fact]
         public void ReservationItemIsCheckedAndNumberedPerDocument()

@@ -130,10 +130,12 @@ namespace GeneXus.Programs {
 			{
 				// The issue date text and the due date text are passed in the two date positions.
 				AV8CodRetorno = AV17IntegracaoFinanceiro.geravalorapagar(AV31NroPenalidadeChr, AV19UsbCod, AV13DatChar10, AV46DatVencChar10, AV20ValorStr, "2", "BIBLIOTECA");
-				Gx_msg = context.GetSoapErrMsg();
-				// Adds the service's return code to the message list every time GERAR runs,
-				// whether or not the call failed.
-				GX_msglist.addItem("Erro SOAP: "+AV8CodRetorno );
+				// Adds the service's error text to the message list only when the call failed.
+				if ( context.nSOAPErr != 0 )
+				{
+					Gx_msg = context.GetSoapErrMsg();
+					GX_msglist.addItem("Erro SOAP: "+Gx_msg );
+				}
 			}
 			else if ( StringUtil.StrCmp(AV18TipFuncao, "BAIXA") == 0 )
 			{

@@ -151,8 +151,11 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV18TipFuncao, "GERAR") == 0 )
          {
             AV8CodRetorno = AV17IntegracaoFinanceiro.geravalorapagar(AV31NroPenalidadeChr, AV19UsbCod, AV13DatChar10, AV46DatVencChar10, AV20ValorStr, "2", "BIBLIOTECA");
-            Gx_msg = context.GetSoapErrMsg( );
-            GX_msglist.addItem("Erro SOAP: "+AV8CodRetorno);
+            if ( context.nSOAPErr != 0 )
+            {
+               Gx_msg = context.GetSoapErrMsg( );
+               GX_msglist.addItem("Erro SOAP: "+Gx_msg);
+            }
          }
          else if ( StringUtil.StrCmp(AV18TipFuncao, "BAIXA") == 0 )
          {
