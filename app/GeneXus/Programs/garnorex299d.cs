@@ -146,7 +146,8 @@ namespace GeneXus.Programs {
 		/// Fixed lookup table: column 0 is the author-mark code and column 1 is the surname prefix
 		/// it stands for. Row i goes to index i of both arrays, so row 0 gives "114" and "Fabe" and
 		/// row 1 gives "115" and "Faber". Codes are not unique across the table, because the G rows
-		/// start again at 111 ("111" and "Ga"). That means the two arrays stay linked only by
+		/// start again at 111 ("111" and "Ga") and "Fel" and "Funn" share the codes of the rows after
+		/// them ("Feld" and "Fur"). That means the two arrays stay linked only by
 		/// position, and reordering, inserting or removing a row shifts every later index in both.
 		/// In the listing the numbering skips values ending in 0: 119 is followed by 121, and 199
 		/// by 211. It is static and only read, so concurrent runs share it.
@@ -312,7 +313,7 @@ namespace GeneXus.Programs {
 			{ "298", "Feildi" },
 			{ "299", "Fein" },
 			{ "311", "Feit" },
-			{ "48", "Fel" },
+			{ "312", "Fel" },
 			{ "312", "Feld" },
 			{ "313", "Feli" },
 			{ "314", "Felic" },
@@ -863,7 +864,7 @@ namespace GeneXus.Programs {
 			{ "979", "Fun" },
 			{ "981", "Fund" },
 			{ "982", "Funk" },
-			{ "943", "Funn" },
+			{ "983", "Funn" },
 			{ "983", "Fur" },
 			{ "984", "Furi" },
 			{ "985", "Furl" },
