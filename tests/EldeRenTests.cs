@@ -67,6 +67,14 @@ namespace Tests
         }
 
         [Fact]
+        public void SpecLineOfOneWordIsReadAsThatWord()
+        {
+            var reader = new EldeRen.SpecFileReader.SReader();
+            reader.LoadStringCollection(new System.Collections.Specialized.StringCollection { "Greet" });
+            Assert.Equal("Greet", reader.Parse()[0]);
+        }
+
+        [Fact]
         public void TraceLevelComesFromTheEnvironmentThenFromTheInfoFile()
         {
             // The level 2 message "Checking build status" shows only at trace level 2 and up.

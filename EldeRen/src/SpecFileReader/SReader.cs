@@ -77,11 +77,11 @@ namespace EldeRen.SpecFileReader
 			StringCollection sc = (StringCollection) lines[n];
 			if(sc[i].Length==0)
 				return "";
-			// A token that starts with a letter must not be the last on its line, because the next
-			// token is read to test for "(".
+			// A token that starts with a letter and is followed by "(" on its line begins a
+			// function; the last token on a line is an atom.
 			if(sc[i]=="[")
 				return parseList(lines,ref n,ref i);
-			else if(Char.IsLetter(sc[i][0]) && (sc[i+1][0] == '('))
+			else if(Char.IsLetter(sc[i][0]) && i+1<sc.Count && (sc[i+1][0] == '('))
 				return parseFunction(lines,ref n,ref i);
 			else
 				return parseAtom(sc[i]);
