@@ -60,6 +60,14 @@ namespace Tests
             try { run(); }
             finally { Mysql("DELETE FROM T0027 WHERE StpCod = 1; INSERT INTO T0027 SELECT * FROM kept_t0027; DROP TABLE kept_t0027;"); }
         }
+
+        /// <summary>Runs with the library's parameters (cpt005) copied aside, and puts them back as they were after.</summary>
+        public static void KeepingParameters(Action run)
+        {
+            Mysql("DROP TABLE IF EXISTS kept_parameters; CREATE TABLE kept_parameters AS SELECT * FROM cpt005;");
+            try { run(); }
+            finally { Mysql("DELETE FROM cpt005; INSERT INTO cpt005 SELECT * FROM kept_parameters; DROP TABLE kept_parameters;"); }
+        }
     }
 
     /// <summary>Statements run through the mysql client on the tests' database (Db.Mysql).</summary>

@@ -33,17 +33,13 @@ namespace Tests
         [Fact]
         public void ReaderFrameSendsAVisitorToTheLoginWhenTheLibraryRequiresLoginForConsultation()
         {
-            Sql("CREATE TABLE kept_parameters AS SELECT * FROM cpt005; INSERT IGNORE INTO cpt005 (ParCod) VALUES (1); UPDATE cpt005 SET ParIndLogi = 'S' WHERE ParCod = 1;");
-            try
+            Db.KeepingParameters(() =>
             {
+                Sql("INSERT IGNORE INTO cpt005 (ParCod) VALUES (1); UPDATE cpt005 SET ParIndLogi = 'S' WHERE ParCod = 1;");
                 string html;
                 Assert.Equal(302, SiteServer.Fetch("galtetixbk.aspx", out html));
                 Assert.StartsWith("Location: quariren005.aspx?USUARIO,FAZLOGIN,0,0,0", html);
-            }
-            finally
-            {
-                Sql("DELETE FROM cpt005; INSERT INTO cpt005 SELECT * FROM kept_parameters; DROP TABLE kept_parameters;");
-            }
+            });
         }
     }
 }

@@ -18,16 +18,17 @@ namespace Tests
             File.WriteAllText(Path.Combine(dir, "bs_com_pessoa_fisica.csv"), "R97401|40001|Maria Silva|||m@x.org|1980-05-17\n");
             File.WriteAllText(Path.Combine(dir, "bs_com_endereco.csv"), "40000|Rua|Central|12|ap 3|80000-000|0\n");
             File.WriteAllText(Path.Combine(dir, "bs_com_endereco_pf.csv"), "1|1|40000|40001\n");
-            Db.Mysql("DELETE FROM EMT014 WHERE UsbCod = 'R97401'; DELETE FROM Emt011 WHERE UsbCod = 'R97401'; CREATE TABLE kept_parameters AS SELECT * FROM cpt005;");
+            Db.Mysql("DELETE FROM EMT014 WHERE UsbCod = 'R97401'; DELETE FROM Emt011 WHERE UsbCod = 'R97401';");
             try
             {
-                new GeneXus.Programs.importarcalreroprocedimentoleitores(new GeneXus.Application.GxContext()).execute(dir + "/", "");
+                Db.KeepingParameters(() =>
+                    new GeneXus.Programs.importarcalreroprocedimentoleitores(new GeneXus.Application.GxContext()).execute(dir + "/", ""));
 
                 Assert.Equal("Rua Central, 12|ap 3|80000-000", Db.Scalar("SELECT CONCAT(UsbDesEnde, '|', UsbDscComp, '|', UsbNroCep) FROM Emt011 WHERE UsbCod = 'R97401'"));
             }
             finally
             {
-                Db.Mysql("DELETE FROM EMT014 WHERE UsbCod = 'R97401'; DELETE FROM Emt011 WHERE UsbCod = 'R97401'; DELETE FROM cpt005; INSERT INTO cpt005 SELECT * FROM kept_parameters; DROP TABLE kept_parameters;");
+                Db.Mysql("DELETE FROM EMT014 WHERE UsbCod = 'R97401'; DELETE FROM Emt011 WHERE UsbCod = 'R97401';");
                 Directory.Delete(dir, true);
             }
         }
